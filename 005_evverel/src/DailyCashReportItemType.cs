@@ -1,0 +1,79 @@
+namespace evverel
+{
+    /// <summary>
+    /// Empty is value 0, so an unset item gives a blank line. All income members come first, then
+    /// all pay members, so any split of the groups by value depends on this order. The
+    /// collection-payment fee and other both appear in each group as separate members.
+    /// </summary>
+    public enum DailyCashReportItemType
+    {
+        /// <summary>
+        /// 空行
+        /// </summary>
+        Empty,
+        /// <summary>
+        /// 运单运费
+        /// </summary>
+        IncomeConsignmentCash,
+        /// <summary>
+        /// 收件费
+        /// </summary>
+        IncomeConsignmentPickUp,
+        /// <summary>
+        /// 仓储费
+        /// </summary>
+        IncomeStorageFee,
+        /// <summary>
+        /// 代收货款手续费
+        /// </summary>
+        IncomeCollectionPayment,
+        /// <summary>
+        /// 送货费
+        /// </summary>
+        IncomeDeliveryFee,
+        /// <summary>
+        /// 转货运费
+        /// </summary>
+        IncomeConsignmentSupply,
+        /// <summary>
+        /// 其他
+        /// </summary>
+        IncomeOther,
+        /// <summary>
+        /// 支付提货费
+        /// </summary>
+        PayPickUpFee,
+        /// <summary>
+        /// 支付装车送货
+        /// </summary>
+        PayLoadingDeliveryFee,
+        /// <summary>
+        /// 支付外发费
+        /// </summary>
+        PayOutsourcingFee,
+        /// <summary>
+        /// 支付转货费
+        /// </summary>
+        PayReconsignmentFee,
+        /// <summary>
+        /// 支付装卸车费
+        /// </summary>
+        PayLoadingArrivalFee,
+        /// <summary>
+        /// 支付外发到车费
+        /// </summary>
+        PayOutsourcingArrivalFee,
+        /// <summary>
+        /// 代理费
+        /// </summary>
+        PayAgencyFee,
+        /// <summary>
+        /// 代收货款手续费
+        /// </summary>
+        PayCollectionReturn,
+        /// <summary>
+        /// 其他
+        /// </summary>
+        PayOther
+    }
+}

@@ -1,0 +1,67 @@
+namespace evverel
+{
+    /// <summary>
+    /// 功能界面类型
+    /// </summary>
+    public enum EnumFunctionUIType
+    {
+        /// <summary>
+        /// Names read area, platform, group, then screen. Values run from zero in declared order,
+        /// so inserting a member shifts every later value.
+        /// </summary>
+        WorkCenter_ReceivingPlatform_Billing_Transport,
+        WorkCenter_ReceivingPlatform_Billing_Reconsignment,
+        WorkCenter_ReceivingPlatform_Billing_DirectDelivery,
+        WorkCenter_ReceivingPlatform_Billing_Appointment,
+        WorkCenter_ReceivingPlatform_PickUp_ArrangeDelivery,
+        /// <summary>
+        /// A popup form of the arrange-delivery screen, with its own value.
+        /// </summary>
+        WorkCenter_ReceivingPlatform_PickUp_ArrangeDelivery_Popup,
+        WorkCenter_ReceivingPlatform_PickUp_DeliveryCarsInfo,
+        WorkCenter_ReceivingPlatform_PickUp_DeleteDelivery,
+        WorkCenter_ReceivingPlatform_OrderProcceding_TodayReceiving,
+        WorkCenter_ReceivingPlatform_OrderProcceding_HistoryReceiving,
+        WorkCenter_ReceivingPlatform_OrderProcceding_VoidWayBill,
+        WorkCenter_DeliveryPlatform_LoadingCar,
+        WorkCenter_DeliveryPlatform_Outsourcing,
+        WorkCenter_DeliveryPlatform_Reconsignment,
+        WorkCenter_DeliveryPlatform_InTransit,
+        WorkCenter_DeliveryPlatform_ReceiveBillManage,
+        WorkCenter_DeliveryPlatform_DeliveringCar,
+        /// <summary>
+        /// A separate value for the delivering-car screen without insurance.
+        /// </summary>
+        WorkCenter_DeliveryPlatform_DeliveringCar_WithoutInsurance,
+        WorkCenter_ArrivalPlatform_ArrivalProcess,
+        WorkCenter_ArrivalPlatform_SelfLifting,
+        WorkCenter_ArrivalPlatform_InTransit,
+        WorkCenter_FinancialManage_CashReport,
+        WorkCenter_FinancialManage_ManageStatistics,
+        WorkCenter_FinancialManage_ManageData,
+        WorkCenter_FinancialManage_ReceiveStatistics,
+        WorkCenter_FinancialManage_DeliveryStatistics,
+        WorkCenter_FinancialManage_ArrivalStatistics,
+        WorkCenter_FinancialManage_ExportStatistics,
+        WorkCenter_FinancialManage_SubmitConclusion,
+        WorkCenter_FinaicalManage_ReceiptManage,
+        /// <summary>
+        /// Manager screens start here. Registe, financial and operate centres each have one Main,
+        /// one per EnumManageContentType member.
+        /// </summary>
+        Manager_FinancialCenter_Main,
+        Manager_FinancialCenter_ConsignmentConcluded,
+        Manager_FinancialCenter_CarConcluded,
+        Manager_FinancialCenter_ReConsignmentConcluded,
+        Manager_FinancialCenter_OutsourcingConcluded,
+        Manager_FinancialCenter_PickUpFeeConcluded,
+        Manager_FinancialCenter_HandlingFeeConcluded,
+        Manager_FinancialCenter_FinancialReport,
+        Manager_FinancialCenter_LinePrice,
+        Manager_FinancialCenter_CorpNotification,
+        Manager_FinancialCenter_Ansurance,
+        Manager_FinancialCenter_MMS,
+        Manager_OperateCenter_Main,
+        Manager_RegisteCenter_Main,
+    }
+}

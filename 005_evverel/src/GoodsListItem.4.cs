@@ -1,0 +1,261 @@
+using EvveRel.Application.MainBoundedContext.DTO;
+using EvveRel.Entity;
+using ee56ControlLib;
+using velmenia;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace evverel
+{
+
+    public partial class GoodsListItem : UserControl
+    {
+        /// <summary>
+        /// Builds a change description in FNxc6yo8d4p from the old and new goods lines. Both lists
+        /// must hold at least one line, since index 0 is read without a check. The field is cleared
+        /// first, so a call with no differences leaves it empty.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void CompareGoodsDetails(List<ConsignmentNoteDetailDTO> oldList, List<ConsignmentNoteDetailDTO> newList)
+        {
+            FNxc6yo8d4p = string.Empty;
+            var newNames = string.Empty;
+            var oldNames = string.Empty;
+            string newPackages = string.Empty;
+            var newQuantities = string.Empty;
+            var oldPackages = string.Empty;
+            string newWeights = string.Empty;
+            var newVolumes = string.Empty;
+            var oldVolumes = string.Empty;
+            string oldWeights = string.Empty;
+            var oldQuantities = string.Empty;
+            // The old weight unit is taken from the first old line only and reused for every old
+            // line in the loop below.
+            var oldWeightUnitText = oldList[0].WeightUnit == ConsignmentNoteDTO.WeightUnitEnum.VQPQ8VVuP9i ? "公斤" : "方";
+
+            newNames = newList[0].GoodsName;
+            newPackages = newList[0].PackageName;
+            newQuantities = string.Format("运输费(x{0})//", newList[0].Quantity);
+            // The new weight unit comes from this control's unit field, not from each new line, so
+            // all new lines share one unit label.
+            newWeights = string.Format("运输重量({0}{1})//", newList[0].Weight, hIUc6IaDrFa == ConsignmentNoteDTO.WeightUnitEnum.Vg1JQwFaF6W ? "方" : "公斤");
+            newVolumes = string.Format("货品体积({0})//", newList[0].Volume);
+            // Names and packages are joined with commas. Quantities, weights and volumes are
+            // appended as "//"-ended segments; for example, quantities 2 and 5 give
+            // "运输费(x2)//运输费(x5)//".
+            for (var i = 1; i < newList.Count; i++)
+            {
+                newNames = newNames + "," + newList[i].GoodsName;
+                newPackages = newPackages + "," + newList[i].PackageName;
+                newQuantities += string.Format("运输费(x{0})//", newList[i].Quantity);
+                newWeights += string.Format("运输重量({0}{1})//", newList[i].Weight, hIUc6IaDrFa == ConsignmentNoteDTO.WeightUnitEnum.Vg1JQwFaF6W ? "方" : "公斤");
+                newVolumes += string.Format("货品体积({0})//", newList[i].Volume);
+            }
+
+            oldNames = oldList[0].GoodsName;
+            oldPackages = oldList[0].PackageName;
+            oldQuantities = string.Format("运输费(x{0})//", oldList[0].Quantity);
+            oldWeights = string.Format("运输重量({0}{1})//", oldList[0].Weight, oldWeightUnitText);
+            oldVolumes = string.Format("货品体积({0})//", oldList[0].Volume);
+            for (var i = 1; i < oldList.Count; i++)
+            {
+                oldNames = oldNames + "," + oldList[i].GoodsName;
+                oldPackages = oldPackages + "," + oldList[i].PackageName;
+                oldQuantities += string.Format("运输费(x{0})//", oldList[i].Quantity);
+                oldWeights += string.Format("运输重量({0}{1})//", oldList[i].Weight, oldWeightUnitText);
+                oldVolumes += string.Format("货品体积({0})//", oldList[i].Volume);
+            }
+            // A difference in any line, or a different line count, changes the joined text and
+            // records the whole new list.
+            if (!newNames.Equals(oldNames))
+                FNxc6yo8d4p += W2bcLREHhss("品名修改为：", newNames);
+
+            if (!newPackages.Equals(string.Format("[{0}]", oldPackages)))
+                FNxc6yo8d4p += W2bcLREHhss("包装修改为：", newPackages);
+
+            if (!newQuantities.Equals(oldQuantities))
+                FNxc6yo8d4p += W2bcLREHhss("件数修改为：", newQuantities);
+
+            if (!newWeights.Equals(oldWeights))
+                FNxc6yo8d4p += W2bcLREHhss("重量修改为：", newWeights);
+
+            if (!newVolumes.Equals(oldVolumes))
+                FNxc6yo8d4p += W2bcLREHhss("体积修改为：", newVolumes);
+
+            // The fees and values below compare only the first line of each list, so later lines
+            // never add fee entries.
+            if (!newList[0].FreightFee.Equals(oldList[0].FreightFee))
+                FNxc6yo8d4p += W2bcLREHhss("运费修改为：",
+                    string.Format("{0}元", newList[0].FreightFee));
+
+            if (!newList[0].PickUpFee.Equals(oldList[0].PickUpFee))
+                FNxc6yo8d4p += W2bcLREHhss("提货手续费修改为：",
+                    string.Format("{0}元", newList[0].PickUpFee));
+
+            if (!newList[0].DeliveryFee.Equals(oldList[0].DeliveryFee))
+                FNxc6yo8d4p += W2bcLREHhss("送货手续费修改为：",
+                    string.Format("{0}元", newList[0].DeliveryFee));
+
+            if (!newList[0].TotalOtherFee.Equals(oldList[0].TotalOtherFee))
+                FNxc6yo8d4p += W2bcLREHhss("其他费合计修改为：",
+                    string.Format("{0}元", newList[0].TotalOtherFee));
+
+            if (!newList[0].DeclaredValue.Equals(oldList[0].DeclaredValue))
+                FNxc6yo8d4p += W2bcLREHhss("声明价值修改为：",
+                    string.Format("{0}元", newList[0].DeclaredValue));
+
+            if (!newList[0].ValueInsuredTransport.Equals(oldList[0].ValueInsuredTransport))
+                FNxc6yo8d4p += W2bcLREHhss("保价运输修改为：",
+                    string.Format("{0}元", newList[0].ValueInsuredTransport));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ApplyQuantitySelection()
+        {
+            // ReturnControl stays null until an item has been chosen, and then nothing is copied.
+            if (whGc6sB4qpH.ReturnControl != null)
+            {
+                var dropDownItemControl = (DropDownItemControl)whGc6sB4qpH.ReturnControl;
+                whGc6sB4qpH.Text = dropDownItemControl.ItemText;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ApplyGoodsNameSelection()
+        {
+            if (PSfc6BDQ954.ReturnControl != null)
+            {
+                // The handler is detached while the picked text is written, so this programmatic
+                // change does not run the same logic as a user edit; it is reattached right after.
+                PSfc6BDQ954.TextChanged -= JV1cLsQMDvP;
+                var dropDownItemControl = (DropDownItemControl)PSfc6BDQ954.ReturnControl;
+                PSfc6BDQ954.Text = dropDownItemControl.ItemText;
+                PSfc6BDQ954.TextChanged += JV1cLsQMDvP;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ApplyThirdSelection()
+        {
+            if (NrBc6DFjk4S.ReturnControl != null)
+            {
+                // The handler is detached around the write for the same reason as in the
+                // goods-name selection, and reattached afterwards.
+                NrBc6DFjk4S.TextChanged -= JV1cLsQMDvP;
+                var dropDownItemControl = (DropDownItemControl)NrBc6DFjk4S.ReturnControl;
+                NrBc6DFjk4S.Text = dropDownItemControl.ItemText;
+                NrBc6DFjk4S.TextChanged += JV1cLsQMDvP;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ApplyFourthSelection()
+        {
+            if (kYjc652IJOA.ReturnControl != null)
+            {
+                var dropDownItemControl = (DropDownItemControl)kYjc652IJOA.ReturnControl;
+                kYjc652IJOA.Text = dropDownItemControl.ItemText;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ApplyFifthSelection()
+        {
+            if (DbMc6GfM2PM.ReturnControl != null)
+            {
+                var dropDownItemControl = (DropDownItemControl)DbMc6GfM2PM.ReturnControl;
+                DbMc6GfM2PM.Text = dropDownItemControl.ItemText;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ApplySixthSelection()
+        {
+            if (JBIc6d18OFI.ReturnControl != null)
+            {
+                var dropDownItemControl = (DropDownItemControl)JBIc6d18OFI.ReturnControl;
+                JBIc6d18OFI.Text = dropDownItemControl.ItemText;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void AlignTextBoxes()
+        {
+            foreach (Control control in Controls)
+            {
+                // The inner box is pinned to the bottom of its host, one pixel above the edge for
+                // this type and flush for the search box.
+                if (control.GetType() == typeof(AlphaBlendTextBox))
+                    (control as AlphaBlendTextBox).textbox.Top = control.Height - (control as AlphaBlendTextBox).textbox.Height - 1;
+                if (control.GetType() == typeof(SearchTextBoxDropDown))
+                    (control as SearchTextBoxDropDown).textbox.Top = control.Height - (control as SearchTextBoxDropDown).textbox.Height;
+            }
+        }
+
+        /// <summary>
+        /// The read-only state is read from rsMc6Njp0at, so that field must be set before the call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ApplyReadOnlyState(bool value)
+        {
+            foreach (Control control in Controls)
+            {
+                if (control.GetType() == typeof(SearchTextBoxDropDown))
+                {
+                    Color backColor = (control as SearchTextBoxDropDown).BackColor;
+
+                    // Boxes with this grey background keep their own read-only setting whatever
+                    // the row state is.
+                    if (!backColor.Equals(Color.FromArgb(209, 209, 209)))
+                    {
+                        (control as SearchTextBoxDropDown).ReadOnly = rsMc6Njp0at;
+                    }
+
+                    // Text is reset to black only when the row is editable and lDqc6vJlxd2 is
+                    // false; otherwise the existing color is kept.
+                    if (!rsMc6Njp0at && !lDqc6vJlxd2)
+                    {
+                        (control as SearchTextBoxDropDown).ForeColor = Color.Black;
+                    }
+                }
+                else if (control.GetType() == typeof(AlphaBlendTextBox))
+                {
+                    if (!(control as AlphaBlendTextBox).BackColor.Equals(Color.FromArgb(209, 209, 209)))
+                    {
+                        (control as AlphaBlendTextBox).ReadOnly = rsMc6Njp0at;
+                    }
+
+                    if (!rsMc6Njp0at && !lDqc6vJlxd2)
+                    {
+                        (control as AlphaBlendTextBox).ForeColor = Color.Black;
+                    }
+                }
+            }
+            // In read-only mode the button has no image. Otherwise WXxc62XFIou picks one of the
+            // two images.
+            epQcL4OlWSS.Image = rsMc6Njp0at ? null : WXxc62XFIou ? OYtc6YGK2TE : Xh3c6hlm5De;
+            epQcL4OlWSS.Enabled = !rsMc6Njp0at;
+
+            wr6cL3MDUL2.ReadOnly = rsMc6Njp0at;
+            wr6cL3MDUL2.OtherFeeDetailReadonly = rsMc6Njp0at;
+
+            if (!rsMc6Njp0at && !lDqc6vJlxd2)
+            {
+                wr6cL3MDUL2.ForeColor = Color.Black;
+            }
+            // This box is read-only in every state.
+            Yt8c6cliKTW.ReadOnly = true;
+
+            // When iS0c6lJsto7 is set, the button is hidden and the box gets the same grey
+            // background that the loop above treats as fixed.
+            if (iS0c6lJsto7)
+            {
+                epQcL4OlWSS.Visible = false;
+                Yt8c6cliKTW.BackColor = Color.FromArgb(209, 209, 209);
+            }
+        }
+    }
+}

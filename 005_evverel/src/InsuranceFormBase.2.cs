@@ -1,0 +1,274 @@
+using Ee.Common;
+using Ee.Common.DTO.WebAPI;
+using Ee.Initialization;
+using Ee.Interface;
+using galdalor.Client.BLL.Operate;
+using ee56ControlLib;
+using EvveRel.Application.MainBoundedContext.DTO;
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Windows.Forms;
+
+namespace evverel
+{
+    public partial class InsuranceFormBase : PopupContentForm, IMessageControl
+    {
+        #region 初始化设置
+        /// <summary>
+        /// Runs when the insured amount is confirmed: validates input, has the user accept the
+        /// terms, switches to the confirmation page and fills it.
+        /// </summary>
+        private void initInsurModify(object sender, EventArgs e)
+        {
+            // Stop before any page switch while the insured amount fails its pattern check.
+            if (!fvucErxENWY.IsRegexMatchs)
+            {
+                fvucErxENWY.ShowErrorTip();
+                return;
+            }
+            // This insurer needs a policy agreement and a public name chosen first, and its own
+            // terms dialog must return Yes; other insurers use the prompt dialog, which must
+            // return OK.
+            if (StaticDatas.selectBx == (short)StateEnum.InsuranceCompany.中国太平洋财产保险股份有限公司)
+            {
+                if (string.IsNullOrWhiteSpace(r08clDokfct.Text))
+                {
+                    RUicpeH2bed(r08clDokfct, "请选择保单协议！");
+                    return;
+                }
+                if (string.IsNullOrWhiteSpace(xy4clsskwqF.Text))
+                {
+                    RUicpeH2bed(xy4clsskwqF, "请选择公共名称！");
+                    return;
+                }
+                CPICInsurancepolicyForm policyForm = new CPICInsurancepolicyForm(CPICInsurancepolicyForm.TypeofInsurance.CargoInsurance);
+                policyForm.ShowDialog(this);
+                if (policyForm.DialogResult != DialogResult.Yes)
+                {
+                    policyForm.Dispose();
+                    return;
+                }
+                policyForm.Dispose();
+            }
+            else
+            {
+                InsurancePromptForm promptForm = new InsurancePromptForm(false);
+                promptForm.ShowDialog(this);
+                if (promptForm.DialogResult != DialogResult.OK)
+                {
+                    promptForm.Dispose();
+                    return;
+                }
+                promptForm.Dispose();
+            }
+            // Only after the terms are accepted is the box checked; the payment step refuses to go
+            // on while it is unchecked.
+            qa5cpxUpy9j.Checked = true;
+            rrCcEWdL78o.SendToBack();
+            zSrcp4Zbt5t.BringToFront();
+            QfucpqTUVek(2);
+            TAbcEOluBIh.PerformClick();
+
+            // If the first party name matches the second, the consignor side of the note is the
+            // insured party; otherwise the consignee side is used.
+            bool isConsignor = pEqcPn4UpV7.Text == amIcEJqcFdo.Text;
+            H1QcE81jtm1.Text = isConsignor ? YWgcphg2NPL.ConsignorName : YWgcphg2NPL.ConsigneeName;
+            DHKcEvndKeY.Text = isConsignor ? YWgcphg2NPL.AttnName : YWgcphg2NPL.ContactName;
+            zNFcEurKhjU.Text = isConsignor ? YWgcphg2NPL.AttnMobile : YWgcphg2NPL.ContactMobile;
+            LiDcEI2gTeo.Text = isConsignor ? YWgcphg2NPL.AttnAddress : YWgcphg2NPL.ContactAddress;
+            nAFcE2jlXqR.Text = isConsignor ? YWgcphg2NPL.AttnPhone : YWgcphg2NPL.ContactPhone;
+            P3TcP7WDT4K.Text = sYScPZSkA58.Text;
+            this.aeHcP9xPgnV.Text = "保险编码: " + RaScl5qxJAi.Text;
+            SIgcPcwM11j.Text = "运单编码" + c97clBONpeY.Text;
+            g11cE9qVNuU.Text = StaticDatas.EnvironmentDateTime.ToString("yyyy年MM月dd日 启运");
+            ScwcED5m8RR.Text = this.fvucErxENWY.Text + "元  保费";
+            
+            // The insured amount must parse as a decimal greater than zero; if it does not,
+            // lowPrice has no value and the premium and policy text are skipped, but the step
+            // still goes on to the account and company checks.
+            decimal? lowPrice = SetControlStyle.ConvertToDecimal("goodsPrice.", "最低保险额不能为空、格式不正确或者不大于零！", this.fvucErxENWY.Text, 0);
+            bool dang=false;
+           
+          
+            if (lowPrice.HasValue)
+            {
+                List<string> types = new List<string>();//货物类型列表
+                if (s92cpCPr24m != null && s92cpCPr24m.Count > 0)
+                {
+                    foreach (ConsignmentNoteDetailDTO itemConDetailDTO in s92cpCPr24m)
+                    {
+                        types.Add(itemConDetailDTO.GoodsTypeCode);
+                    }
+                }
+                InsurancePremium insur = new InsurancePremium();
+                
+                if (StaticDatas.selectBx == (short)StateEnum.InsuranceCompany.中国太平洋财产保险股份有限公司)
+                {
+                    // The out arguments fill the premium, the per-type flag, the clause code and
+                    // the error text that the confirmation text below reads; a result other than
+                    // 200 leaves the page half-filled and stops here.
+                    var res = insur.GetFreightInsuranceTotalPremiumForCPIC(lowPrice.Value, LKtcpnEN5JL, out hNtcpp09WuP, out dang, out h4YcplG2tmJ, out VSXcpaN92fn);
+                    if (res != 200) { return; }
+                }
+                else
+                {
+                    // Without a rate for the goods type no premium can be worked out, so the step
+                    // ends before any premium text is set.
+                    if (WwkcpjRmBGe.FreightInsuranceRate == null) { return; }
+                    JXRcEUmwghj.Text = ("货物：" + WwkcpjRmBGe.GoodsTypeCode);
+                    var res = insur.GetFreightInsuranceTotalPremium(types, lowPrice.Value, (decimal)WwkcpjRmBGe.FreightInsuranceRate, out hNtcpp09WuP, out dang, out h4YcplG2tmJ, out VSXcpaN92fn);
+                    if (res != 200) { return; }
+                }      
+                cQNcEsnEkm2.Text = hNtcpp09WuP.ToString() + "元";
+                // Premium divided by insured amount gives the rate; e.g. 12 yuan on 10000 yuan is
+                // 0.0012, kept to 6 decimals so the percent shown below keeps its 3 places
+                // (0.120%).
+                LlpcpNhPoVS = decimal.Round(hNtcpp09WuP / lowPrice.Value, 6);//浮点数有可能会存在精度问题
+                HgOcET6rPw1.Text = String.Format("+{0:f3}%", (LlpcpNhPoVS * 100));
+                //是否为险种费率
+                if (dang)
+                {
+                    cQNcEsnEkm2.Text += "(险种费)";
+                    eqkcPKk5TfX.Visible = false;
+                    HgOcET6rPw1.Visible = false;
+                }
+                else
+                {
+                    eqkcPKk5TfX.Visible = true;
+                    HgOcET6rPw1.Visible = true;
+                }
+                var sb = new StringBuilder();
+                if (StaticDatas.selectBx == (short)StateEnum.InsuranceCompany.中国太平洋财产保险股份有限公司)
+                {
+                    if (zDgcpAFJiEw)
+                    {
+                        sb.Append("该保单已经生效，内容如下：");
+                    }
+                    else
+                    {
+                        sb.Append("预计该保单会在客户确认后生成，内容如下：");
+                    }
+                    sb.Append(System.Environment.NewLine);
+                    sb.AppendFormat("保险编码:${0}$, 保险名称或类型:保险, 投保项目:保险公司, 保险期间:0.5小时", h4YcplG2tmJ);
+                    sb.Append(System.Environment.NewLine);
+                    sb.Append("产品系列代码码:TPIC - 车务通系统");
+                    sb.Append(System.Environment.NewLine);
+                    sb.Append("TPIC - 2009H11产品版本");
+                    sb.Append(System.Environment.NewLine);
+                    // The error part is added only when the insurer returned a non-empty error
+                    // text.
+                    if (VSXcpaN92fn != string.Empty)
+                        sb.AppendFormat("错误消息:{0},此保单生成下单", VSXcpaN92fn);
+                }
+                else
+                {
+                    sb.Append("该保单已经生效，内容如下：");
+                    sb.Append(System.Environment.NewLine);
+                    sb.Append("保险名称：货物运输保险");
+                    sb.Append(System.Environment.NewLine);
+                    sb.AppendFormat("保险条款：{0}", h4YcplG2tmJ);
+                    sb.Append(System.Environment.NewLine);
+                    if (VSXcpaN92fn != string.Empty)
+                        sb.AppendFormat("错误消息:{0}", VSXcpaN92fn);
+                }
+                sb.Append(System.Environment.NewLine);
+                QqOcEdhAsWa.Text = sb.ToString();
+            }
+            // If no consumption point is found for the current loading place, the company contact
+            // fields below are left unfilled.
+            if (!OperateAccount.CanBuyInsurance())//查找消费点
+            {
+                StaticDatas.EvveRelLog.Error("该企业找不到当前上车地的消费点，于是不允许购买保险！");
+                return;
+            }
+            // This insurer shows fixed contact details; other insurers show the logged-in
+            // company's own details.
+            if (StaticDatas.selectBx == (short)StateEnum.InsuranceCompany.中国太平洋财产保险股份有限公司)
+            {
+                zyTcEF1m0rD.Text = "联系人：示例供应链有限公司";
+                Y8kcEwWvcpu.Text = "联系人：示例";
+                KtncpztmVdG.Text = "委托人Email地址：consignment@example.com";
+                w53cEcshJV9.Text = "联系电话：000-00000000";
+                aYucEtErtZY.Text = "联系电话：000-00000001";
+                sxwcEKqo3b4.Text = "收货人地址：示例市示例区示例大街1号";
+            }
+            else
+            {
+                zyTcEF1m0rD.Text = StaticDatas.ebtCompanyInfoDTO.CompanyName;
+                Y8kcEwWvcpu.Text = StaticDatas.ebtCompanyInfoDTO.Name;
+                KtncpztmVdG.Text = StaticDatas.ebtCompanyInfoDTO.Email;
+                sxwcEKqo3b4.Text = StaticDatas.ebtCompanyInfoDTO.RegisterAddress;
+                w53cEcshJV9.Text = StaticDatas.ebtCompanyInfoDTO.MobilePhone;
+                aYucEtErtZY.Text = StaticDatas.ebtCompanyInfoDTO.Telephone;
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Moves from the confirmation page to payment and requests the insurance account balance;
+        /// the reply comes back through the message service to this form.
+        /// </summary>
+        private void NextToPayment_Click(object sender, EventArgs e)
+        {
+            // A non-empty value here blocks the move to payment.
+            if (!string.IsNullOrEmpty(jywcp7bw9Y4))
+            {
+                return;
+            }
+            if (qa5cpxUpy9j.Checked)
+            {
+                zSrcp4Zbt5t.SendToBack();
+                GOJcEyxa43c.BringToFront();
+                QfucpqTUVek(3);
+                O4FcE4sqkQr.PerformClick();
+                // Guards the goods type read in the summary below when no type was chosen.
+                if (WwkcpjRmBGe == null)
+                {
+                    WwkcpjRmBGe = new GoodsClassifyDTO();
+                }
+                if (s92cpCPr24m != null && s92cpCPr24m.Count > 0)
+                {
+                    e07cPHbag2q.Text = sYScPZSkA58.Text;
+                }
+                JiPcPVpUaXr.Text = StaticDatas.ebtCompanyInfoDTO.CompanyName;
+                if (StaticDatas.selectBx == (short)StateEnum.InsuranceCompany.中国太平洋财产保险股份有限公司)
+                {
+                    mxYcPg1AMDK.Text = "货物运输保险";
+                    string format = "货物类型：{0}" + System.Environment.NewLine
+                        + "保险金额：{1}元" + System.Environment.NewLine
+                        + "保险费率：{2:f3}%" + System.Environment.NewLine
+                        + "保费：{3}元" + System.Environment.NewLine
+                        + "被保险人：{4}";
+                    // The rate is shown as a percent with 3 decimals, so 0.0012 appears as 0.120%.
+                    sD4clKMu0H4.Text = string.Format(format, WwkcpjRmBGe.GoodsTypeCode, fvucErxENWY.Text, LlpcpNhPoVS * 100, hNtcpp09WuP, H1QcE81jtm1.Text);
+                }
+                else
+                {
+                    sD4clKMu0H4.Text = string.Format("保险金额：{0}元，被保险人：{1}，费率：{2}，保费：{3}元", fvucErxENWY.Text, H1QcE81jtm1.Text, HgOcET6rPw1.Text, hNtcpp09WuP);
+                }
+                // The processing indicator is shown before the request is queued.
+                DataProcessing.ShowDataProcessing(StaticDatas.CurrentMainForm);
+                // With no balance id known yet, the balance is looked up by company user instead
+                // of by id.
+                if (StaticDatas.InsuranceAccountBalanceId == string.Empty)
+                {
+                    MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.Request, EnumUIDataType.GetInsuranceAccountBalanceByUser, this, StaticDatas.CompanyUserId));
+                    return;
+                }
+                MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.Request, EnumUIDataType.GetInsuranceAccountBalance, this, StaticDatas.InsuranceAccountBalanceId));
+            }
+        }
+
+        /// <summary>
+        /// Returns from the confirmation page to the contract page.
+        /// </summary>
+        private void BackToContract_Click(object sender, EventArgs e)
+        {
+            zSrcp4Zbt5t.SendToBack();
+            rrCcEWdL78o.BringToFront();
+            QfucpqTUVek(1);
+            AHHcESdGt1P.PerformClick();
+        }
+    }
+}

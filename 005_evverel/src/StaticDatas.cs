@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using EvveRel.Entity;
+using System.Windows.Forms;
+using log4net;
+using EvveRel.Application.MainBoundedContext.DTO.Query;
+
+namespace evverel
+{
+    /// <summary>
+    /// 静态类（静态数据）
+    /// </summary>
+    public static class StaticDatas
+    {      
+        /// <summary>
+        /// 当前登录工号
+        /// </summary>
+        public static string StaffId = string.Empty;
+
+        /// <summary>
+        /// 当前登录员工的员工ＥＥＩＤ
+        /// </summary>
+        public static int StaffEeId = 0;
+
+        /// <summary>
+        /// 当前登录员工的职位名
+        /// </summary>
+        public static string staffPostName = string.Empty;
+
+        /// <summary>
+        /// 当前登录员工的模块权限
+        /// </summary>
+        public static int StaffModulePermission = 0;
+
+        /// <summary>
+        /// 当前登录的员工名字
+        /// </summary>        
+        public static string StaffName = string.Empty;
+
+        /// <summary>
+        /// 进入系统时所选择的供电所ID
+        /// </summary>
+        public static string InputStationId = string.Empty;
+
+        /// <summary>
+        /// 进入系统时所选择的供电所名
+        /// </summary>
+        public static string InputStationName = string.Empty;
+
+        /// <summary>
+        /// 当前登录账号所能操作的供电所
+        /// </summary>
+        public static List<EvveRel.Application.MainBoundedContext.DTO.StationDTO> listStation = null;
+
+        /// <summary>
+        /// 供电所框下的员工
+        /// </summary>
+        public static List<EvveRel.Application.MainBoundedContext.DTO.StationStaffDTO> listStaff = null;
+
+        /// <summary>
+        /// 当前登录账号的公司名称
+        /// </summary>
+        public static string CompanyName = string.Empty;
+
+        /// <summary>
+        /// 当前登录账号的公司用户Id
+        /// </summary>
+        public static int CompanyUserId = 0;
+
+        /// <summary>
+        /// 当前登录账号的公司地址
+        /// </summary>
+        public static string CompanyAddress = string.Empty;
+
+        /// <summary>
+        /// 当前登录账号的公司用户的EE_ID
+        /// </summary>
+        public static int CompanyEeid = 0;
+
+        /// <summary>
+        /// 当前登录账号的公司用户名
+        /// </summary>
+        public static string CompanyUserName = string.Empty;
+
+        /// <summary>
+        /// 当前登录账号的公司的注册时间
+        /// </summary>
+        public static DateTime? CompanyRegisteredTime = null;
+
+        /// <summary>
+        /// 当前登录账号的公司用户密码
+        /// </summary>
+        public static string CompanyUserPwd = string.Empty;
+
+        /// <summary>
+        /// 当前登录账号的公司的相关信息
+        /// </summary>
+        public static EvveRel.Application.MainBoundedContext.DTO.EbtCompanyInfoDTO ebtCompanyInfoDTO = null;
+
+        /// <summary>
+        /// 员工登录的类型
+        /// </summary>
+        public static string LoginUserSessionId = string.Empty;
+
+        /// <summary>
+        /// 退出系统操作员的类目
+        /// </summary>
+        public static string LogoutUserSessionId = string.Empty;
+
+        /// <summary>
+        /// 保险账号id
+        /// </summary>
+        public static string InsuranceAccountBalanceId = string.Empty;
+
+        /// <summary>
+        /// 短信账号id
+        /// </summary>
+        public static string SMSAccountBalanceId = string.Empty;
+
+        /// <summary>
+        /// 初始化程序要设置的数据
+        /// </summary>
+        public static Dictionary<string, string> DicInitParams = null;
+
+        /// <summary>
+        /// 操作日志
+        /// </summary>
+        public static ILog EvveRelLog = null;
+
+        /// <summary>
+        /// 服务器端的版本号
+        /// </summary>
+        public static string ServerVersion = string.Empty;
+
+        /// <summary>
+        /// 客户端可编辑配置文件的路径
+        /// </summary>
+        public readonly static string EditableConfigFileRootPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\EvveRelClient";
+
+        /// <summary>
+        /// 存储服务器环境时间
+        /// </summary>
+        public static DateTime EnvironmentDateTime = DateTime.Now;
+
+        /// <summary>
+        /// 版本号（日期+时间）
+        /// </summary>
+        public static string VersionId = "20140809103500";
+        
+        /// <summary>
+        /// 当前主窗体
+        /// </summary>
+        public static Form CurrentMainForm = null;
+
+        /// <summary>
+        /// 已经执行过打开的弹幕公告ID（只在当前会话期间有效）
+        /// </summary>
+        public static int ContentGuidShowed = 0;
+
+        /// <summary>
+        /// 工控机AutoUpdate
+        /// </summary>
+        public static bool IsToUpdate = false;
+
+        /// <summary>
+        /// 工控机Updater
+        /// </summary>
+        public static bool IsToUpdateUpdater = false;
+
+        /// <summary>
+        /// 工控机Updater
+        /// </summary>
+        public static string UpdaterRemoteUrl = string.Empty;
+
+        /// <summary>
+        /// 工控机Updater
+        /// </summary>
+        public static string UpdaterMd5 = string.Empty;
+
+        /// <summary>
+        /// 工控机Updater
+        /// </summary>
+        public static bool IsToRestart = false;
+    }
+}

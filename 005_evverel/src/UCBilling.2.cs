@@ -1,0 +1,388 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using EvveRel.Common;
+using EvveRel.Application.MainBoundedContext.DTO;
+using EvveRel.Domain.Service.Party.Partner;
+using ee56ControlLib;
+using EvveRel.Proxy;
+using EvveRel.Infrastructure;
+
+using EvveRel.Infrastructure.Common;
+using EvveRel.Domain.Model.Dictionary;
+using EvveRel.Application;
+using EvveRel.Infrastructure.PublicModule;
+using EvveRel.Common.BaseXmlClass;
+using EvveRel.Domain.Service.Data;
+using EvveRel.Domain.Service.Barcode;
+using EvveRel.Infrastructure.Helper;
+using EvveRel.Infrastructure.SystemSetting;
+using EvveRel.Common.LogOperator;
+using EvveRel.Application.Common.DTO;
+using AccountSystem;
+
+namespace evverel
+{
+    public partial class UCBilling : UCContentControl
+    {
+        private void UCBilling_Load(object sender, EventArgs e)
+        {
+            this.AutoSetSize();
+            if (StaticDatas.ExperienceIdentification)
+            {
+                this.InitStation(EvveRel.Application.MainBoundedContext.DTO.StateEnum.CooperationType.InvalidCoo.GetHashCode().ToString());
+            }
+            if (this.Parent != null)
+            {
+                this.Parent.Layout += new LayoutEventHandler(ParentPanel_Layout);
+            }
+            AlphaBlendTextBox abtb;
+            XTextBox xtb;
+            Panel panel;
+            XCheckBox chbox;
+            XRadioButton radbtn;
+            ScrollableMultiLineTextBox smltb;
+            // Only direct children are matched, and the type must be exact, so subclasses are
+            // skipped. A panel of type XColorPanel is handed to SetForeColor, which may walk its
+            // own children.
+            foreach (Object obj in this.Controls)
+            {
+                // A SearchTextBoxDropDown is cast with as AlphaBlendTextBox, so it must derive
+                // from that type for this cast to produce an object.
+                if (obj.GetType() == typeof(SearchTextBoxDropDown) || obj.GetType() == typeof(AlphaBlendTextBox))
+                {
+                    abtb = obj as AlphaBlendTextBox;
+                    abtb.ForeColor = Color.Red;
+                }
+                else if (obj.GetType() == typeof(XTextBox))
+                {
+                    xtb = obj as XTextBox;
+                    xtb.ForeColor = Color.Red;
+                }
+                else if (obj.GetType() == typeof(XColorPanel))
+                {
+                    panel = obj as Panel;
+                    SetForeColor(panel);
+                }
+                else if (obj.GetType() == typeof(XCheckBox))
+                {
+                    chbox = obj as XCheckBox;
+                    chbox.IsChangeForeColor = true;
+                    chbox.SetCheckedForeColor = Color.Red;
+                }
+                else if (obj.GetType() == typeof(XRadioButton))
+                {
+                    radbtn = obj as XRadioButton;
+                    radbtn.IsChangedColor = true;
+                    radbtn.SetCheckedColor = Color.Red;
+                }
+                else if (obj.GetType() == typeof(ScrollableMultiLineTextBox))
+                {
+                    smltb = obj as ScrollableMultiLineTextBox;
+                    smltb.ForeColor = Color.Red;
+                }
+            }
+            // Subscribing to a static event keeps this control reachable from StaticEventManager
+            // until it unsubscribes.
+            StaticEventManager.OnStationDispatch += new StaticEventManager.StationDispatch(ChangeStationRefresh);
+        }
+
+
+
+        /// <summary>
+        /// Handler for StaticEventManager.OnStationDispatch. A blank InputStationId makes the whole
+        /// refresh a no-op, so nothing is cleared until a station is actually chosen.
+        /// </summary>
+        private void ChangeStationRefresh()
+        {
+            if (!string.IsNullOrWhiteSpace(StaticDatas.InputStationId))
+            {
+                this.AutoSetSize();
+                if (StaticDatas.ExperienceIdentification)
+                {
+                    // The carrier and station lists for both the sending and arriving side are
+                    // emptied before InitStation refills them, so choices tied to the previous
+                    // station cannot remain selectable.
+                    xddlTransportCompany.clearItems();
+                    xddlTransportStation.clearItems();
+                    xddlArrivalCompany.clearItems();
+                    xddlArrivalStation.clearItems();
+                    if (CbgcHVwsGaR != null)
+                    {
+                        CbgcHVwsGaR.Clear();
+                    }
+                    // The combine option is unticked and locked here, and stays that way until
+                    // other code enables it again.
+                    chbCombineNote.Checked = false;
+                    chbCombineNote.Enabled = false;
+                    this.InitStation(EvveRel.Application.MainBoundedContext.DTO.StateEnum.CooperationType.InvalidCoo.GetHashCode().ToString());
+                }
+                // Child index 0 is the front-most control in the parent, which the inline note
+                // marks as the new-note screen. Only that screen has its entered data wiped on a
+                // station change.
+                if (this.Parent != null && this.Parent.Controls.GetChildIndex(this) == 0)//运单新增
+                {
+                    this.ClearConsignmentNoteData();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Paint calls Invalidate, which queues another paint, so this control keeps repainting for
+        /// as long as it is shown.
+        /// </summary>
+        private void UCBilling_Paint(object sender, EventArgs e)
+        {
+            this.Invalidate();
+        }
+
+        /// <summary>
+        /// Subscribed to the parent's Layout event in UCBilling_Load. It runs whenever the parent
+        /// relays out, which includes the z-order change when another screen is brought to the
+        /// front.
+        /// </summary>
+        void ParentPanel_Layout(object sender, LayoutEventArgs e)
+        {
+            // The guard prevents touching the parent's control collection while it is being torn
+            // down.
+            if (this.Parent != null && !this.Parent.Disposing && !this.Parent.IsDisposed)
+            {
+                // When this control is front-most, error tips are switched on and the method
+                // returns. The arrival tips and the fee tool strips are left untouched in that
+                // case.
+                if (this.Parent.Controls.GetChildIndex(this) == 0)//运单新增
+                {
+                    SetAutoShowErrorTip(true);
+                    return;
+                }
+                // When this control is behind another screen, all tips are turned off and every
+                // goods row closes its extra-fee tool strip. This keeps tips and drop-downs from
+                // showing on top of the active screen.
+                SetAutoArrivalShowErrorTip(false);
+                SetAutoShowErrorTip(false);
+                foreach (GoodsListItem gli in huucm7ELpQY.Controls)
+                {
+                    gli.CloseOtherFeeToolStrip();
+                }
+            }
+        }
+
+        void panelMain_Paint(object sender, PaintEventArgs e)
+        {
+            // The frame is 1027 x 480. It starts 22 px left of label7 and 20 px above label1, so
+            // for example with label7.Left = 30 and label1.Top = 40, it spans x 8..1035 and y
+            // 20..500.
+            Rectangle rect = new Rectangle(label7.Left - 22, label1.Top - 20, 1024 + 3, 475 + 5);
+
+            // Nothing is painted while the panel fits within 1024 x 475. Beyond that size, the
+            // spare area below and to the side of the form is filled with the background colour
+            // and image before the white form frame is drawn.
+            if (cYacmHtEtw5.Width > 1024 || cYacmHtEtw5.Height > 475)
+            {
+                Rectangle rRight = Rectangle.Empty, rBottom = Rectangle.Empty, rMiddle = Rectangle.Empty;
+
+                if (cYacmHtEtw5.Height > 475)
+                    rBottom = new Rectangle(label7.Left - 14, label1.Top + 461, 1015, cYacmHtEtw5.Height - label1.Top - 461);
+                if (cYacmHtEtw5.Width > 1024)
+                {
+                    rRight = new Rectangle(0, label1.Top - 19, label7.Left - 14, cYacmHtEtw5.Height - label1.Top + 19);
+                    // The middle band starts 1001 px past label7.Left. Its width is the panel
+                    // width minus 1029 plus label7.Left.
+                    rMiddle = new Rectangle(1001 + label7.Left, label1.Top - 19, cYacmHtEtw5.Width - 1029 + label7.Left, cYacmHtEtw5.Height - label1.Top + 19);
+                }
+                // The bands that do not apply stay Rectangle.Empty, so filling all three at once
+                // draws only the bands that exist.
+                using (
+                    SolidBrush sb = new SolidBrush(ColorManager.UcBillingBackColor))
+                {
+                    e.Graphics.FillRectangles(sb, new Rectangle[] { rBottom, rRight, rMiddle });
+                }
+                using (Image leftImage = ExtendResourceManager.GetResource(559230.OxS()))
+                {
+                    try
+                    {
+
+                        if (leftImage != null)
+                        {
+                            // The first 322 px of the image's width form the strip drawn at the
+                            // right edge of the right band. The remaining parts are cut from after
+                            // that offset, so the image has to be wider than 322 px plus the
+                            // bottom band.
+                            if (rRight.Width > 0)
+                                e.Graphics.DrawImage(leftImage, new Rectangle(rRight.Right - 322, cYacmHtEtw5.Height - leftImage.Height, 322, leftImage.Height), 0, 0, 322, leftImage.Height, GraphicsUnit.Pixel);
+                            if (rMiddle.Width > 0)
+                                e.Graphics.DrawImage(leftImage, new Rectangle(rBottom.Right, cYacmHtEtw5.Height - leftImage.Height, leftImage.Width - 322 - rBottom.Width, leftImage.Height), 322 + rBottom.Width, 0, leftImage.Width - 322 - rBottom.Width, leftImage.Height, GraphicsUnit.Pixel);
+                            if (rBottom.Height > 0)
+                                e.Graphics.DrawImage(leftImage, rBottom, 322, leftImage.Height - rBottom.Height, rBottom.Width, rBottom.Height, GraphicsUnit.Pixel);
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        StaticDatas.EvveRelLog.ErrorFormat(559282.OxS(), ex);
+                    }
+                }
+                using (SolidBrush sb = new SolidBrush(Color.White))
+                {
+                    e.Graphics.FillRectangle(sb, rect);
+                }
+                using (Pen p = new Pen(ColorManager.UcBillingForm_MainColor))
+                {
+                    e.Graphics.DrawRectangle(p, rect);
+                }
+            }
+        }
+
+        void label7_Paint(object sender, PaintEventArgs e)
+        {
+            // This pen is never disposed.
+            Pen p = new Pen(Color.Silver);
+
+            Point pntLeftTop = new Point(0, 0);
+            Point pntRightTop = new Point(xColorPanel2.Width, 0);
+            e.Graphics.DrawLine(p, pntLeftTop, pntRightTop);
+
+            //画xColorPanel2的底部线条
+            pntLeftTop = new Point(0, xColorPanel2.Height);
+            pntRightTop = new Point(xColorPanel2.Width, xColorPanel2.Height);
+            e.Graphics.DrawLine(p, pntLeftTop, pntRightTop);
+        }
+
+        private void flpGoods_Paint(object sender, PaintEventArgs e)
+        {
+            using (Pen p = new Pen(xTableLayoutPanel1.BorderColor))
+            {
+                e.Graphics.DrawRectangle(p, 0, 0, huucm7ELpQY.Width - 1, huucm7ELpQY.Height - 1);
+            }
+        }
+
+        /// <summary>
+        /// Most rules set a maximum length, or a telephone, email, phone or mobile pattern. Integer
+        /// ranges are set as 1-999 on one field and 0-999999 on two others. Float rules are set as
+        /// (2, 6) on eight fees. The later block marks every one of these fields as allowed to be
+        /// empty, plus two fields that get no other rule.
+        /// </summary>
+        private void SetTextRegexRules()
+        {
+            SetControlStyle.SetTextRegexMaxLength(nNFcHUHiOxG, 10);
+            SetControlStyle.SetTextRegexMaxLength(ULkcH2A7sBV, 10);
+            SetControlStyle.SetTextRegexMaxLength(oVJcmT2mu4u, 12);
+            SetControlStyle.SetTextRegexMaxLength(OaEcHDwrRYx, 30);
+            SetControlStyle.SetTextRegexMaxLength(NBicmFgJqlv, 10);
+            SetControlStyle.SetTextRegexTel(OQEcHSh47KH);
+            SetControlStyle.SetTextRegexMaxLength(l1HcH0vdK7C, 30);
+            SetControlStyle.SetTextRegexEmail(qJCcmtR4S5H);
+            SetControlStyle.SetTextRegexMaxLength(dVucHGvOaNI, 30);
+            SetControlStyle.SetTextRegexMaxLength(ioicm9RA1bj, 10);
+            SetControlStyle.SetTextRegexTel(toEcHxXVQJL);
+            SetControlStyle.SetTextRegexMaxLength(wfkcHzx61oZ, 30);
+            SetControlStyle.SetTextRegexEmail(OnucHOvFufV);
+            SetControlStyle.SetTextRegexMaxLength(jxAcmXVvJRA, 30);
+            SetControlStyle.SetTextRegexMaxLength(zcXcmuo2GLr, 30);
+            SetControlStyle.SetTextRegexPhone(dCXcm8XaDd8);
+            SetControlStyle.SetTextRegexMobile(kXJcmyRBZMg);
+            SetControlStyle.SetTextRegexMaxLength(cwdcmIe3LEf, 10);
+            SetControlStyle.SetTextRegexIntRange(RfVcmKYTJi3, 1, 999);
+            SetControlStyle.SetTextRegexMaxLength(oMFcmcwFGRa, 12);
+            SetControlStyle.SetTextRegexMaxLength(Ib6cHBrhOZM, 10);
+            SetControlStyle.SetTextRegexMaxLength(Dr3cmwj2h5u, 30);
+            SetControlStyle.SetTextRegexFloat(qNxcmsrusGM, 2, 6);
+            SetControlStyle.SetTextRegexFloat(XbfcmBtyxDw, 2, 6);
+            SetControlStyle.SetTextRegexFloat(mk4cmDIycWE, 2, 6);
+            SetControlStyle.SetTextRegexFloat(H9Scm5bYRWo, 2, 6);
+            SetControlStyle.SetTextRegexFloat(u3hcmGogE5T, 2, 6);
+            SetControlStyle.SetTextRegexFloat(sZUcmboJeNP, 2, 6);
+            SetControlStyle.SetTextRegexFloat(XSPcmPjAk9l, 2, 6);
+            SetControlStyle.SetTextRegexIntRange(GYucmdFPe2x, 0, 999999);
+            SetControlStyle.SetTextRegexIntRange(LvmcmUVSTIb, 0, 999999);
+            SetControlStyle.SetTextRegexFloat(xCZcm2vGECF, 2, 6);
+            SetControlStyle.SetTextRegexMaxLength(TBNcmvLD00O, 30);
+            SetControlStyle.SetTextRegexMaxLength(s66cmeFKnYM, 10);
+            SetControlStyle.SetTextRegexMaxLength(t4RcmqXR3kt, 10);
+            // The nullable marks are applied after all format rules have been set.
+            SetControlStyle.SetTextRegexNullable(nNFcHUHiOxG);
+            SetControlStyle.SetTextRegexNullable(ULkcH2A7sBV);
+            SetControlStyle.SetTextRegexNullable(oVJcmT2mu4u);
+            SetControlStyle.SetTextRegexNullable(OaEcHDwrRYx);
+            SetControlStyle.SetTextRegexNullable(NBicmFgJqlv);
+            SetControlStyle.SetTextRegexNullable(FQLcH5CRRhS);
+            SetControlStyle.SetTextRegexNullable(OQEcHSh47KH);
+            SetControlStyle.SetTextRegexNullable(l1HcH0vdK7C);
+            SetControlStyle.SetTextRegexNullable(qJCcmtR4S5H);
+            SetControlStyle.SetTextRegexNullable(dVucHGvOaNI);
+            SetControlStyle.SetTextRegexNullable(ioicm9RA1bj);
+            SetControlStyle.SetTextRegexNullable(hGYcHdxmxfK);
+            SetControlStyle.SetTextRegexNullable(toEcHxXVQJL);
+            SetControlStyle.SetTextRegexNullable(wfkcHzx61oZ);
+            SetControlStyle.SetTextRegexNullable(OnucHOvFufV);
+            SetControlStyle.SetTextRegexNullable(jxAcmXVvJRA);
+            SetControlStyle.SetTextRegexNullable(zcXcmuo2GLr);
+            SetControlStyle.SetTextRegexNullable(dCXcm8XaDd8);
+            SetControlStyle.SetTextRegexNullable(kXJcmyRBZMg);
+            SetControlStyle.SetTextRegexNullable(cwdcmIe3LEf);
+            SetControlStyle.SetTextRegexNullable(RfVcmKYTJi3);
+            SetControlStyle.SetTextRegexNullable(oMFcmcwFGRa);
+            SetControlStyle.SetTextRegexNullable(Ib6cHBrhOZM);
+            SetControlStyle.SetTextRegexNullable(Dr3cmwj2h5u);
+            SetControlStyle.SetTextRegexNullable(qNxcmsrusGM);
+            SetControlStyle.SetTextRegexNullable(XbfcmBtyxDw);
+            SetControlStyle.SetTextRegexNullable(mk4cmDIycWE);
+            SetControlStyle.SetTextRegexNullable(H9Scm5bYRWo);
+            SetControlStyle.SetTextRegexNullable(u3hcmGogE5T);
+            SetControlStyle.SetTextRegexNullable(sZUcmboJeNP);
+            SetControlStyle.SetTextRegexNullable(XSPcmPjAk9l);
+            SetControlStyle.SetTextRegexNullable(GYucmdFPe2x);
+            SetControlStyle.SetTextRegexNullable(LvmcmUVSTIb);
+            SetControlStyle.SetTextRegexNullable(xCZcm2vGECF);
+            SetControlStyle.SetTextRegexNullable(TBNcmvLD00O);
+            SetControlStyle.SetTextRegexNullable(s66cmeFKnYM);
+            SetControlStyle.SetTextRegexNullable(t4RcmqXR3kt);
+        }
+        /// <summary>
+        /// The same flag is passed to every listed text box and to each goods row, so tips are
+        /// switched on and off together. Rows added later only follow the flag the next time this
+        /// method runs.
+        /// </summary>
+        private void SetAutoShowErrorTip(bool isShowErrorTip)
+        {
+            WwdcH4cLVuV.IsAutoShowErrorTip = isShowErrorTip;
+            nNFcHUHiOxG.IsAutoShowErrorTip = isShowErrorTip;
+            ULkcH2A7sBV.IsAutoShowErrorTip = isShowErrorTip;
+            oVJcmT2mu4u.IsAutoShowErrorTip = isShowErrorTip;
+            OaEcHDwrRYx.IsAutoShowErrorTip = isShowErrorTip;
+            NBicmFgJqlv.IsAutoShowErrorTip = isShowErrorTip;
+            OQEcHSh47KH.IsAutoShowErrorTip = isShowErrorTip;
+            l1HcH0vdK7C.IsAutoShowErrorTip = isShowErrorTip;
+            qJCcmtR4S5H.IsAutoShowErrorTip = isShowErrorTip;
+            dVucHGvOaNI.IsAutoShowErrorTip = isShowErrorTip;
+            ioicm9RA1bj.IsAutoShowErrorTip = isShowErrorTip;
+            toEcHxXVQJL.IsAutoShowErrorTip = isShowErrorTip;
+            wfkcHzx61oZ.IsAutoShowErrorTip = isShowErrorTip;
+            OnucHOvFufV.IsAutoShowErrorTip = isShowErrorTip;
+            jxAcmXVvJRA.IsAutoShowErrorTip = isShowErrorTip;
+            zcXcmuo2GLr.IsAutoShowErrorTip = isShowErrorTip;
+            dCXcm8XaDd8.IsAutoShowErrorTip = isShowErrorTip;
+            kXJcmyRBZMg.IsAutoShowErrorTip = isShowErrorTip;
+            cwdcmIe3LEf.IsAutoShowErrorTip = isShowErrorTip;
+            RfVcmKYTJi3.IsAutoShowErrorTip = isShowErrorTip;
+            oMFcmcwFGRa.IsAutoShowErrorTip = isShowErrorTip;
+            Ib6cHBrhOZM.IsAutoShowErrorTip = isShowErrorTip;
+            Dr3cmwj2h5u.IsAutoShowErrorTip = isShowErrorTip;
+            qNxcmsrusGM.IsAutoShowErrorTip = isShowErrorTip;
+            XbfcmBtyxDw.IsAutoShowErrorTip = isShowErrorTip;
+            mk4cmDIycWE.IsAutoShowErrorTip = isShowErrorTip;
+            H9Scm5bYRWo.IsAutoShowErrorTip = isShowErrorTip;
+            u3hcmGogE5T.IsAutoShowErrorTip = isShowErrorTip;
+            sZUcmboJeNP.IsAutoShowErrorTip = isShowErrorTip;
+            GYucmdFPe2x.IsAutoShowErrorTip = isShowErrorTip;
+            LvmcmUVSTIb.IsAutoShowErrorTip = isShowErrorTip;
+            xCZcm2vGECF.IsAutoShowErrorTip = isShowErrorTip;
+            TBNcmvLD00O.IsAutoShowErrorTip = isShowErrorTip;
+            s66cmeFKnYM.IsAutoShowErrorTip = isShowErrorTip;
+            t4RcmqXR3kt.IsAutoShowErrorTip = isShowErrorTip;
+            foreach (GoodsListItem gli in huucm7ELpQY.Controls)
+            {
+                gli.SetTextRegexShowErrorTip(isShowErrorTip);
+            }
+        }
+    }
+}

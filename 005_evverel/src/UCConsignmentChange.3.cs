@@ -1,0 +1,288 @@
+namespace evverel
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Drawing;
+    using System.Linq;
+    using System.Windows.Forms;
+    using EvveRel.Application.MainBoundedContext.DTO;
+    using galdalor.Client.BLL.Operate;
+    using galdalor.Client.BLL.PublicData;
+    using System.Collections.Concurrent;
+    using galdalor.Client.BLL.UserStatus;
+    using galdalor.Client.Model.SearchHint;
+    using galdalor.Client.BLL.Finan;
+    using ee56ControlLib;
+
+    public partial class UCConsignmentChange : UCContentControl
+    {
+        /// <summary>
+        /// Builds up to three detail records, one per filled-in goods row, in row order, so the
+        /// list holds 0 to 3 items. Each record is filled from the form, and the running totals are
+        /// gathered along the way.
+        /// </summary>
+        private List<ConsignmentNoteDetailDTO> SetConsignmentNoteDetailList(string type)
+        {
+            List<ConsignmentNoteDetailDTO> newListDetail = new List<ConsignmentNoteDetailDTO>();
+            string strGoodsName = string.Empty, strPackName = string.Empty;
+            int? strQuantity = null;
+            decimal? strWeight = null, strVolume = null;
+            if (!string.IsNullOrEmpty(IkMKYu7MIhw.Text) || !string.IsNullOrEmpty(ewuKYyFFIev.Text)
+                       || !string.IsNullOrEmpty(u7bK6Y830gx.Text) || !string.IsNullOrEmpty(MAtK66H0FO6.Text)
+                       || !string.IsNullOrEmpty(RCHK6JUb7rg.Text))
+            {
+                ConsignmentNoteDetailDTO consignmentNoteDetailDTO_1 = null;
+                if (FGYKYslo81H != null && FGYKYslo81H.ConsignmentNoteDetailList != null && FGYKYslo81H.ConsignmentNoteDetailList.Count > 0)
+                {
+                    consignmentNoteDetailDTO_1 = CopyConsignmentNoteDetailDTO(FGYKYslo81H.ConsignmentNoteDetailList[0]);
+                }
+                else
+                {
+                    consignmentNoteDetailDTO_1 = new ConsignmentNoteDetailDTO();
+                }
+                consignmentNoteDetailDTO_1.GoodsName = IkMKYu7MIhw.Text;
+                consignmentNoteDetailDTO_1.PackageName = ewuKYyFFIev.Text;
+                consignmentNoteDetailDTO_1.Quantity = SetControlStyle.ConvertToInt("收货单位(日志id:698340) ", this.Name, u7bK6Y830gx.Text, null);
+                consignmentNoteDetailDTO_1.Weight = SetControlStyle.ConvertToDecimal("收货地址(日志id:698376) ", this.Name, MAtK66H0FO6.Text, null);
+                // Any unit text other than "公斤" is stored as "g", including an empty selection.
+                consignmentNoteDetailDTO_1.WeightUnit = eKaK6VaXaRg.Text == "公斤" ? "kg" : "g";
+                consignmentNoteDetailDTO_1.Volume = SetControlStyle.ConvertToDecimal("发货信息地址(日志id:698430) ", this.Name, RCHK6JUb7rg.Text, null);
+                // This reads FGYKYslo81H without the null check used above it, so a note must be
+                // loaded before this runs.
+                consignmentNoteDetailDTO_1.ConsignmentNoteId = FGYKYslo81H.ConsignmentNoteId;
+                newListDetail.Add(consignmentNoteDetailDTO_1);
+                // Each name is followed by a full-width comma, so two rows give "A，B，" with a
+                // trailing separator. These strings and the totals are built but not returned
+                // here.
+                strGoodsName += consignmentNoteDetailDTO_1.GoodsName + "，";
+                strPackName += consignmentNoteDetailDTO_1.PackageName + "，";
+                // The running sums start as null, and each filled row passes its parsed value in
+                // with the sum so far.
+                strQuantity = SetControlStyle.CalculateToInt(consignmentNoteDetailDTO_1.Quantity, strQuantity);
+                strWeight = SetControlStyle.CalculateToDecimal(consignmentNoteDetailDTO_1.Weight, strWeight);
+                strVolume = SetControlStyle.CalculateToDecimal(consignmentNoteDetailDTO_1.Volume, strVolume);
+
+            }
+            if (!string.IsNullOrEmpty(lg5KYIdYKuA.Text) || !string.IsNullOrEmpty(FrJKYXI5Okl.Text)
+                    || !string.IsNullOrEmpty(q4jK6hd9oqM.Text) || !string.IsNullOrEmpty(d2KK6LDg1Yf.Text)
+                    || !string.IsNullOrEmpty(F6GK6oAn7yp.Text))
+            {
+                ConsignmentNoteDetailDTO consignmentNoteDetailDTO_2 = null;
+                // Row two takes stored detail 0 when row one added nothing, so an existing detail
+                // is reused instead of creating a new one. Without that, an edited note whose
+                // first row was cleared would lose its original detail record.
+                if (FGYKYslo81H != null && FGYKYslo81H.ConsignmentNoteDetailList != null)
+                {
+                    if (newListDetail.Count == 0 && FGYKYslo81H.ConsignmentNoteDetailList.Count > 0)
+                    {
+                        consignmentNoteDetailDTO_2 = CopyConsignmentNoteDetailDTO(FGYKYslo81H.ConsignmentNoteDetailList[0]);
+                    }
+                    else if (FGYKYslo81H.ConsignmentNoteDetailList.Count > 1)
+                    {
+                        consignmentNoteDetailDTO_2 = CopyConsignmentNoteDetailDTO(FGYKYslo81H.ConsignmentNoteDetailList[1]);
+                    }
+                    else
+                    {
+                        consignmentNoteDetailDTO_2 = new ConsignmentNoteDetailDTO();
+                    }
+                }
+                else
+                {
+                    consignmentNoteDetailDTO_2 = new ConsignmentNoteDetailDTO();
+                }
+                consignmentNoteDetailDTO_2.GoodsName = lg5KYIdYKuA.Text;
+                consignmentNoteDetailDTO_2.PackageName = FrJKYXI5Okl.Text;
+                consignmentNoteDetailDTO_2.Quantity = SetControlStyle.ConvertToInt("收货城市(日志id:698478) ", this.Name, q4jK6hd9oqM.Text, null);
+                consignmentNoteDetailDTO_2.Weight = SetControlStyle.ConvertToDecimal("发货单位(日志id:698514) ", this.Name, d2KK6LDg1Yf.Text, null);
+                consignmentNoteDetailDTO_2.WeightUnit = eKaK6VaXaRg.Text == "公斤" ? "kg" : "g";
+                consignmentNoteDetailDTO_2.Volume = SetControlStyle.ConvertToDecimal("收货人(日志id:698568) ", this.Name, F6GK6oAn7yp.Text, null);
+                consignmentNoteDetailDTO_2.ConsignmentNoteId = FGYKYslo81H.ConsignmentNoteId;
+                newListDetail.Add(consignmentNoteDetailDTO_2);
+                strGoodsName += consignmentNoteDetailDTO_2.GoodsName + "，";
+                strPackName += consignmentNoteDetailDTO_2.PackageName + "，";
+                strQuantity = SetControlStyle.CalculateToInt(consignmentNoteDetailDTO_2.Quantity, strQuantity);
+                strWeight = SetControlStyle.CalculateToDecimal(consignmentNoteDetailDTO_2.Weight, strWeight);
+                strVolume = SetControlStyle.CalculateToDecimal(consignmentNoteDetailDTO_2.Volume, strVolume);
+            }
+            // If the earlier rows were empty, row three reuses an earlier stored detail (index 0
+            // or 1) rather than index 2. This keeps the records in the list matched to stored
+            // details by position, not by which screen row they came from.
+            if (!string.IsNullOrEmpty(kq9KY8QDbFx.Text) || !string.IsNullOrEmpty(te6KYbLu83Z.Text)
+                      || !string.IsNullOrEmpty(GI4K6Q3j6Am.Text) || !string.IsNullOrEmpty(kNSK6RdCPqP.Text)
+                      || !string.IsNullOrEmpty(IZ9K6kbvgiY.Text))
+            {
+                ConsignmentNoteDetailDTO consignmentNoteDetailDTO_3 = null;
+                if (FGYKYslo81H != null && FGYKYslo81H.ConsignmentNoteDetailList != null)
+                {
+                    if (newListDetail.Count == 0 && FGYKYslo81H.ConsignmentNoteDetailList.Count > 0)
+                    {
+                        consignmentNoteDetailDTO_3 = CopyConsignmentNoteDetailDTO(FGYKYslo81H.ConsignmentNoteDetailList[0]);
+                    }
+                    else if (newListDetail.Count == 1 && FGYKYslo81H.ConsignmentNoteDetailList.Count > 1)
+                    {
+                        consignmentNoteDetailDTO_3 = CopyConsignmentNoteDetailDTO(FGYKYslo81H.ConsignmentNoteDetailList[1]);
+                    }
+                    else if (FGYKYslo81H.ConsignmentNoteDetailList.Count > 2)
+                    {
+                        consignmentNoteDetailDTO_3 = CopyConsignmentNoteDetailDTO(FGYKYslo81H.ConsignmentNoteDetailList[2]);
+                    }
+                    else
+                    {
+                        consignmentNoteDetailDTO_3 = new ConsignmentNoteDetailDTO();
+                    }
+                }
+                else
+                {
+                    consignmentNoteDetailDTO_3 = new ConsignmentNoteDetailDTO();
+                }
+                consignmentNoteDetailDTO_3.GoodsName = kq9KY8QDbFx.Text;
+                consignmentNoteDetailDTO_3.PackageName = te6KYbLu83Z.Text;
+                consignmentNoteDetailDTO_3.Quantity = SetControlStyle.ConvertToInt("配载城市(日志id:698616) ", this.Name, GI4K6Q3j6Am.Text, null);
+                consignmentNoteDetailDTO_3.Weight = SetControlStyle.ConvertToDecimal("始发点(日志id:698652) ", this.Name, kNSK6RdCPqP.Text, null);
+                consignmentNoteDetailDTO_3.WeightUnit = eKaK6VaXaRg.Text == "公斤" ? "kg" : "g";
+                consignmentNoteDetailDTO_3.Volume = SetControlStyle.ConvertToDecimal("配载单位(日志id:698706) ", this.Name, IZ9K6kbvgiY.Text, null);
+                consignmentNoteDetailDTO_3.ConsignmentNoteId = FGYKYslo81H.ConsignmentNoteId;
+                newListDetail.Add(consignmentNoteDetailDTO_3);
+                strGoodsName += consignmentNoteDetailDTO_3.GoodsName + "，";
+                strPackName += consignmentNoteDetailDTO_3.PackageName + "，";
+                strQuantity = SetControlStyle.CalculateToInt(consignmentNoteDetailDTO_3.Quantity, strQuantity);
+                strWeight = SetControlStyle.CalculateToDecimal(consignmentNoteDetailDTO_3.Weight, strWeight);
+                strVolume = SetControlStyle.CalculateToDecimal(consignmentNoteDetailDTO_3.Volume, strVolume);
+            }
+
+            // The handler is attached before the request is sent, so a completion that fires right
+            // away is still caught.
+            OperateInsurance OperateIns = new OperateInsurance();
+            // This runs only after the lookup finishes. It sets GoodsClassify on records already
+            // in the list it returns, so a caller that reads the list straight away may see the
+            // field unset.
+            OperateIns.OnGetGoodsClassifyByGoodsNameListCompelete += delegate(List<GoodsClassify> goodsClassifyList)
+            {
+                SetControlStyle.BingDataToEndPoint(goodsClassifyList, this, OperateStatus.货类信息, s =>
+                {
+                });
+
+                if (newListDetail != null)
+                {
+                    foreach (var item in goodsClassifyList)
+                    {
+                        foreach (var item1 in newListDetail)
+                        {
+                            // The match is an exact comparison of the goods name with the category
+                            // name. A classify value that is already set (for example one copied
+                            // from a stored detail) is never overwritten.
+                            if (item1.GoodsName == item.GoodsClassifyName && string.IsNullOrEmpty(item1.GoodsClassify))
+                            {
+                                item1.GoodsClassify = item.GoodsClassifyId.ToString();
+                            }
+                        }
+                    }
+                }
+            };
+            // The list is never null here, so the lookup always runs, even with an empty name list
+            // when no row is filled.
+            if (newListDetail != null)
+            {
+                List<string> strGoodsNameList = new List<string>();
+                foreach (var item in newListDetail)
+                {
+                    strGoodsNameList.Add(item.GoodsName);
+                }
+                OperateIns.GetGoodsClassifyByGoodsNameList(strGoodsNameList);
+            }
+
+            return newListDetail;
+        }
+
+        /// <summary>
+        /// Shows the given popup panel and hides every other known popup panel among the
+        /// container's panels. It then sizes and places SvNKLNPR1XW under OUBK6P8fh9p at the
+        /// panel's left edge.
+        /// </summary>
+        private void ShowPan(Size size, Panel pan)
+        {
+            // Records which panel is open, taken from its name.
+            iaiKYkNfOQZ = pan.Name;
+            // Only panels with these names are hidden. Any other panel in the container keeps its
+            // visibility.
+            string[] ControlNameList = new string[] { "pan_bg", "pan_dtmc", "pan_ysfs", "panBaoXian_xx", "pan_dtzt", "pan_kunBGContainer", "pan_shengPan" };
+            pan.Visible = true;
+            foreach (Panel ctrl in sZ6KL5Vwxqx.Controls.OfType<Panel>())
+            {
+                for (int j = 0; j < ControlNameList.Length; j++)
+                {
+                    if (ControlNameList[j].Equals(ctrl.Name) && ctrl.Name != pan.Name)
+                    {
+                        ctrl.Visible = false;
+                    }
+                }
+            }
+
+            // For example, with pan.Height = 30 and OUBK6P8fh9p.Top = 100, the top of SvNKLNPR1XW
+            // is set to 130.
+            SvNKLNPR1XW.Size = size;
+            SvNKLNPR1XW.Location = new Point(pan.Left, OUBK6P8fh9p.Top + pan.Height);
+        }
+
+        /// <summary>
+        /// Returns true when any visible goods-name or quantity box is empty or holds only
+        /// whitespace. Hidden rows are skipped, so only the rows shown on screen have to be filled
+        /// in.
+        /// </summary>
+        private bool CheckControlTextIsEmpty()
+        {
+            bool isShow = false;
+            // Because && binds tighter than ||, each field counts only while it is visible.
+            if (IkMKYu7MIhw.Visible && string.IsNullOrWhiteSpace(IkMKYu7MIhw.Text) || lg5KYIdYKuA.Visible && string.IsNullOrWhiteSpace(lg5KYIdYKuA.Text) ||
+                kq9KY8QDbFx.Visible && string.IsNullOrWhiteSpace(kq9KY8QDbFx.Text) || u7bK6Y830gx.Visible && string.IsNullOrWhiteSpace(u7bK6Y830gx.Text) ||
+                q4jK6hd9oqM.Visible && string.IsNullOrWhiteSpace(q4jK6hd9oqM.Text) || GI4K6Q3j6Am.Visible && string.IsNullOrWhiteSpace(GI4K6Q3j6Am.Text))
+            {
+                // The four buttons are disabled before the blocking tip dialog opens. They are
+                // enabled again only by a later call that passes the check.
+                yS8KLXRantc.Enabled = LlHKhiuBhRi.Enabled = fjyKLbH1Eil.Enabled = U5jKhf8ww26.Enabled = false;
+                OperateTipForm operateTipForm = new OperateTipForm("列信息不能为空，请输入后继续添加！", null, false, false);
+                operateTipForm.ShowDialog(this);
+                isShow = true;
+            }
+            else
+            {
+                isShow = false;
+                yS8KLXRantc.Enabled = LlHKhiuBhRi.Enabled = fjyKLbH1Eil.Enabled = U5jKhf8ww26.Enabled = true;
+            }
+            return isShow;
+        }
+
+        /// <summary>
+        /// Copies the selected customer suggestion into the shipper fields. It does nothing while
+        /// no suggestion is chosen.
+        /// </summary>
+        private void ConsignerHintSelected()
+        {
+            if (fRvKYvRNegR.ReturnControl != null)
+            {
+                CboHintItem(fRvKYvRNegR);
+                // IsAuto is set after the copy, once the text has been filled in.
+                fRvKYvRNegR.IsAuto = true;
+            }
+        }
+
+        private void CboHintItem(SearchTextBoxDropDown control)
+        {
+            // This cast throws if ReturnControl is some other control type. The fields below are
+            // always written to fRvKYvRNegR and the contact boxes, whatever control is passed in.
+            var item = ((CustomerInfoDropDownItemControl)control.ReturnControl);
+            // The handler is removed while the name is set, so filling in the text does not run
+            // txb_Comsigner_TextChanged. It is added back right after, so later typing still
+            // triggers it.
+            this.fRvKYvRNegR.TextChanged -= new System.EventHandler(this.txb_Comsigner_TextChanged);
+            this.fRvKYvRNegR.Text = item.ShipperName;
+            this.fRvKYvRNegR.TextChanged += new System.EventHandler(this.txb_Comsigner_TextChanged);
+            this.JIHKL6cPBTR.Text = item.OperatorName;
+            this.XJ7KLLTsxi4.Text = item.MobileNumber;
+            this.VP1KLg1Jfu1.Text = item.Adress;
+            this.CYPKLVpv113.Text = item.Phone;
+            // The customer id is kept in Tag, linking the shown name to the chosen record.
+            this.fRvKYvRNegR.Tag = item.CompanyCustomerId;
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Windows.Forms;
+using ee56ControlLib;
+using log4net;
+using DBOperator.Model;
+using DBOperatorLib;
+using eepBarcode;
+using BaseWin;
+using EvveRel.Application.MainBoundedContext.DTO;
+using EvveRel.Application.MainBoundedContext.Query;
+using EvveRel.Application.MainBoundedContext.Command;
+
+namespace evverel
+{
+    /// <summary>
+    /// 订单修改页面
+    /// </summary>
+    public partial class UCConsignmentChange : UCContentControl
+    {
+        #region 非UI事件函数处理
+
+        /// <summary>
+        /// 检查送货信息的改变
+        /// </summary>
+        private string CheckDeliveryInfo(string modifyDetail)
+        {
+            // Each changed field is written back onto the order and appended to the note;
+            // unchanged fields add nothing, so an unedited form returns modifyDetail as passed in.
+            if (!IsConsistencyString(FGYKYslo81H.DeliveryAddress, CbJKLxIgdWf.Text.Trim()))
+            {
+                FGYKYslo81H.DeliveryAddress = CbJKLxIgdWf.Text.Trim();
+                modifyDetail += AddValueLine("送货地址", CbJKLxIgdWf.Text.Trim());
+            }
+            if (!IsConsistencyString(FGYKYslo81H.DeliveryContactName, nO4KLOG8W9y.Text.Trim()))
+            {
+                FGYKYslo81H.DeliveryContactName = nO4KLOG8W9y.Text.Trim();
+                modifyDetail += AddValueLine("送货联系人", nO4KLOG8W9y.Text.Trim());
+            }
+
+            if (!IsConsistencyString(FGYKYslo81H.DeliveryContactMobile, YYUKLfghZH1.Text.Trim()))
+            {
+                FGYKYslo81H.DeliveryContactMobile = YYUKLfghZH1.Text.Trim();
+                modifyDetail += AddValueLine("送货手机", YYUKLfghZH1.Text.Trim());
+            }
+
+            return modifyDetail;
+        }
+     
+
+        /// <summary>
+        /// 检查提货信息改变
+        /// </summary>
+        private string CheckPickUpInfo(string modifyDetail)
+        {
+            // Unlike the delivery fields, pickup values are compared and stored untrimmed, so a
+            // change in surrounding whitespace alone counts as a modification and is written to
+            // the order as typed.
+            if (!IsConsistencyString(FGYKYslo81H.PickUpAddress, UpmKYwicPXY.Text))
+            {
+                FGYKYslo81H.PickUpAddress = UpmKYwicPXY.Text;
+                modifyDetail += AddValueLine("提货地址", UpmKYwicPXY.Text);
+            }
+            if (!IsConsistencyString(FGYKYslo81H.PickUpPhone, XLiKYtCdLTo.Text))
+            {
+                FGYKYslo81H.PickUpPhone = XLiKYtCdLTo.Text;
+                modifyDetail += AddValueLine("提货电话", XLiKYtCdLTo.Text);
+            }
+            return modifyDetail;
+        }
+
+        private string AddValueLine(string text, string value)
+        {
+            // Each entry ends with CRLF, e.g. field "送货手机" and value "138" gives
+            // "送货手机:修改该改为[138]\r\n".
+            string temp = text + @":修改该改为[" + value + "]\r\n";
+            return temp;
+        }
+
+        /// <summary>
+        /// 检查字符串是否一致
+        /// </summary>
+        private bool IsConsistencyString(string left, string right)
+        {
+            // Null and empty are treated as the same value, so clearing a field whose stored value
+            // is null does not register as a change; otherwise ordinary string equality applies,
+            // case-sensitive.
+            if (string.IsNullOrEmpty(left) && string.IsNullOrEmpty(right))
+            {
+                return true;
+            }
+            else
+            {
+                return left == right;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,433 @@
+using System;
+using System.Windows.Forms;
+using System.Collections.Generic;
+using EvveRel.Application.MainBoundedContext.DTO;
+using ee56ControlLib;
+using System.Linq;
+using EvveRel.Common;
+using log4net;
+using EvveRel.Common.ExtensionMethod;
+using EvveRel.Shared.MainBoundedContext.Environment;
+using System.Runtime.CompilerServices;
+
+
+namespace evverel
+{
+    public partial class UCDynamicControl : UCContentControl
+    {
+        /// <summary>
+        /// Exports the grid chosen by the current summary type to an .xls file. If o is not null,
+        /// it is bound to that grid only for the duration of the export.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ExportExcel(object o)
+        {
+            // bUserX is cleared only for the five daily cases where it is set to false below.
+            // Every other handled case keeps the default of true.
+            bool bUserX = true;
+            string titleHeader1 = null;
+            string titleHeader2 = null;
+
+            switch (HZnKAoHFHby)
+            {
+                case UCDynamicType.ReceiptsForDate:
+                    bUserX = false;
+                    titleHeader1 = "收料过衡";
+                    titleHeader2 = "按日汇总数据";
+                    break;
+                case UCDynamicType.CarForDate:
+                    bUserX = false;
+                    titleHeader1 = "其他汽车衡";
+                    titleHeader2 = "按日汇总数据";
+                    break;
+                case UCDynamicType.OutSourcingForDate:
+                    bUserX = false;
+                    titleHeader1 = "代储过衡";
+                    titleHeader2 = "按日汇总数据";
+                    break;
+                case UCDynamicType.TransportForDate:
+                    bUserX = false;
+                    titleHeader1 = "场内运输过衡";
+                    titleHeader2 = "按日汇总数据";
+                    break;
+                case UCDynamicType.ArriverDelForDate:
+                    bUserX = false;
+                    titleHeader1 = "到货干扰";
+                    titleHeader2 = "按日汇总数据";
+                    break;
+                case UCDynamicType.TakeDelForDate:
+                    titleHeader1 = "取数干扰";
+                    titleHeader2 = "按日汇总数据";
+                    break;
+
+                case UCDynamicType.DeliveryForDate:
+                    titleHeader1 = "发料干扰";
+                    titleHeader2 = "按日汇总数据";
+                    break;
+    
+
+                case UCDynamicType.ReceiptsForMonth:
+                    titleHeader1 = "收料过衡";
+                    titleHeader2 = "按月汇总数据";
+                    break;
+                case UCDynamicType.CarForMonth:
+                    titleHeader1 = "其他汽车衡";
+                    titleHeader2 = "按月汇总数据";
+                    break;
+                case UCDynamicType.OutSourcingForMonth:
+                    titleHeader1 = "代储过衡";
+                    titleHeader2 = "按月汇总数据";
+                    break;
+                case UCDynamicType.TransportForMonth:
+                    titleHeader1 = "场内运输过衡";
+                    titleHeader2 = "按月汇总数据";
+                    break;
+                case UCDynamicType.TakeDelForMonth:
+                    titleHeader1 = "取数干扰";
+                    titleHeader2 = "按月汇总数据";
+                    break;
+                case UCDynamicType.ArriverDelForMonth:
+                    titleHeader1 = "到货干扰";
+                    titleHeader2 = "按月汇总数据";
+                    break;
+                case UCDynamicType.DeliveryForMonth:
+                    titleHeader1 = "发料干扰";
+                    titleHeader2 = "按月汇总数据";
+                    break;
+              
+                case UCDynamicType.ReceiptsForYear:
+                    titleHeader1 = "收料过衡";
+                    titleHeader2 = "按年汇总数据";
+                    break;
+                case UCDynamicType.CarForYear:
+                    titleHeader1 = "其他汽车衡";
+                    titleHeader2 = "按年汇总数据";
+                    break;
+                case UCDynamicType.OutSourcingForYear:
+                    titleHeader1 = "代储过衡";
+                    titleHeader2 = "按年汇总数据";
+                    break;
+                case UCDynamicType.TransportForYear:
+                    titleHeader1 = "场内运输过衡";
+                    titleHeader2 = "按年汇总数据";
+                    break;
+                case UCDynamicType.TakeDelForYear:
+                    titleHeader1 = "取数干扰";
+                    titleHeader2 = "按年汇总数据";
+                    break;
+                case UCDynamicType.ArriverDelForYear:
+                    titleHeader1 = "到货干扰";
+                    titleHeader2 = "按年汇总数据";
+                    break;
+                case UCDynamicType.DeliveryForYear:
+                    titleHeader1 = "发料干扰";
+                    titleHeader2 = "按年汇总数据";
+                    break;
+
+                // Any other type exports nothing, and no dialog is shown.
+                default:
+                    return;
+            }
+
+
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+
+            saveFileDialog.Filter = "Excel files (*.xls)|*.xls";
+            saveFileDialog.FilterIndex = 0;
+            saveFileDialog.RestoreDirectory = true;
+            saveFileDialog.CreatePrompt = true;
+            saveFileDialog.Title = "保存文件";
+
+
+            // The title also serves as the suggested file name. "场站" stands in when no station is
+            // set. The date part is year only, year and month, or the full day, depending on which
+            // selector is active.
+            string strMergeUcHeaderText = string.Format("{0}  {1} {2} {3}",
+                xTQKA6W0Lu0 == null ? "场站" : xTQKA6W0Lu0.StationName,
+                titleHeader1, titleHeader2,
+                (H07KAzD8G9r.IsSelected ?
+                        qL6KASNRMwc.SelectDate.ToString("yyyy") :
+                        (I8MKA0vb34e.IsSelected ?
+                                qL6KASNRMwc.SelectDate.ToString("yyyy年MM月") :
+                                qL6KASNRMwc.SelectDate.ToString("yyyy年MM月dd日") 
+                        )
+                )
+            );
+
+            saveFileDialog.FileName =  strMergeUcHeaderText;
+
+
+            DialogResult dlgRes = saveFileDialog.ShowDialog();
+            // The export runs only when the dialog was confirmed and the chosen name is not blank.
+            if (!string.IsNullOrEmpty(saveFileDialog.FileName.Trim()) && dlgRes == DialogResult.OK)
+            {
+                // bUserX picks which grid is exported and also decides between the single-row and
+                // the two-row header layout.
+                XDataGridViewBase srcUC = bUserX ? V2RKAOKuyv3 : (XDataGridViewBase)YwbKAf0MAQk;
+                object oldDataSource = srcUC.DataSource;
+                if (o != null)
+                {
+                    // Setting null first forces the grid to rebind even when o is the same object.
+                    // The previous source is put back once the file is saved.
+                    srcUC.DataSource = null;
+                    srcUC.DataSource = o;
+                }
+
+                ExcelWriter exportExcelWriter = new ExcelWriter();
+
+                exportExcelWriter.CreateSheet(string.Format("{0}-{1}", titleHeader1, titleHeader2));
+                exportExcelWriter.CreateRow(27);
+
+                List<DataGridViewColumn> listColumn = new List<DataGridViewColumn>();
+
+                DataGridViewColumn firstColumn = srcUC.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+                while (firstColumn != null)
+                {
+                    // The enumeration already filters on Visible; this check repeats it on the
+                    // column itself.
+                    if (firstColumn.Visible)
+                    {
+                        if (bUserX)
+                        {
+                            listColumn.Add(firstColumn);
+                        }
+                        else if (this.YwbKAf0MAQk == srcUC && ((MergerDataGridView)srcUC).IsColumnDefaultVisible(firstColumn.Index))
+                        {
+                            listColumn.Add(firstColumn);
+                        }
+                    }
+                    firstColumn = srcUC.Columns.GetNextColumn(firstColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
+                }
+
+                // The title is merged across exactly as many columns as will be exported, so
+                // listColumn must be complete before this call.
+                exportExcelWriter.CreateMergeHeaderCellString(strMergeUcHeaderText, listColumn.Count);
+
+                ExportHeader(exportExcelWriter, listColumn, bUserX);
+
+                ExportRows(exportExcelWriter, listColumn, srcUC);
+
+                lt3KABG6pw4(exportExcelWriter, listColumn, this.YwbKAf0MAQk == srcUC);
+
+                exportExcelWriter.Save(saveFileDialog.FileName);
+
+                if (o != null)
+                {
+                    srcUC.DataSource = oldDataSource;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes either one header row of column titles, or two rows where grouped columns share a
+        /// merged group title above their own titles.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ExportHeader(ExcelWriter exportExcelWriter, List<DataGridViewColumn> listColumn, bool bUserX)
+        {
+            if (bUserX)
+            {
+                exportExcelWriter.CreateRow();
+                foreach (DataGridViewColumn dataGridViewColumn in listColumn)
+                {
+                    exportExcelWriter.CreateCellString(dataGridViewColumn.HeaderText, -1, ExcelWriter.EnumStyle.None, "");
+                }
+            }
+            else
+            {
+                exportExcelWriter.CreateRow();
+
+                Dictionary<string, List<string>> dicName = this.YwbKAf0MAQk.ColNameDictionary;
+
+                List<string> allName = new List<string>();
+                List<string> colexitName = new List<string>();
+                List<string> createdHeaderText = new List<string>();
+                foreach (List<string> nameList in dicName.Values)
+                {
+                    allName.AddRange(nameList);
+                }
+                foreach (DataGridViewColumn currColumn in listColumn)
+                {
+                    colexitName.Add(currColumn.Name);
+                }
+
+                foreach (DataGridViewColumn item in listColumn)
+                {
+                    if (allName.Contains(item.Name))
+                    {
+                        foreach (KeyValuePair<string, List<string>> kvp in dicName)
+                        {
+                            if (kvp.Value.Contains(item.Name))
+                            {
+                                // createdHeaderText ensures each group header is written once, at
+                                // its first member. Later members of the same group add no cell to
+                                // this row.
+                                if (createdHeaderText.Contains(kvp.Key))
+                                {
+                                    break;
+                                }
+                                else
+                                {
+                                    // A group header spans only those of its member columns that
+                                    // are actually exported. A group of four with three columns
+                                    // present gets a span of 3. This assumes the group's members
+                                    // sit next to each other in listColumn.
+                                    int nameMerger = 0;
+                                    foreach (string currColumnName in kvp.Value)
+                                    {
+                                        if (colexitName.Contains(currColumnName))
+                                        {
+                                            nameMerger++;
+                                        }
+                                    }
+                                    createdHeaderText.Add(kvp.Key);
+                                    exportExcelWriter.CreateMergeCellString(kvp.Key, nameMerger, 1, ExcelWriter.EnumStyle.None);
+                                }
+                            }
+                        }
+                    }
+                    else
+                    {
+                        // A column outside every group spans both header rows, so the second
+                        // header row writes nothing for it.
+                        exportExcelWriter.CreateMergeCellString(item.HeaderText, 1, 2, ExcelWriter.EnumStyle.None);
+                    }
+                }
+
+                exportExcelWriter.CreateRow();
+                foreach (DataGridViewColumn dataGridViewColumn in listColumn)
+                {
+                    if (allName.Contains(dataGridViewColumn.Name))
+                    {
+                        // Second-row cells are placed by position, the list index plus one,
+                        // because the cells spanning two rows leave gaps. The third exported
+                        // column lands at position 3.
+                        exportExcelWriter.CreateCellString(dataGridViewColumn.HeaderText, listColumn.IndexOf(dataGridViewColumn) + 1, ExcelWriter.EnumStyle.None, "");
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes one row per grid row, picking the cell writer from each cell's value type, or
+        /// from the column itself for the columns singled out here.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ExportRows(ExcelWriter exportExcelWriter, List<DataGridViewColumn> listColumn, XDataGridViewBase tupleDataGridViewBase)
+        {
+            for (int i = 0; i < tupleDataGridViewBase.RowCount; i++)
+            {
+                exportExcelWriter.CreateRow();
+                for (int j = 0; j < listColumn.Count; j++)
+                {
+                    DataGridViewColumn column = listColumn[j];
+
+                    // Cells are looked up by column name, which works because every column in
+                    // listColumn was taken from this same grid.
+                    if (tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(DateTime?))
+                    {
+                        if (tupleDataGridViewBase.Rows[i].Cells[column.Name].Value != null)
+                        {
+                            // Dates are written as text with the weekday name, not as Excel date
+                            // cells.
+                            exportExcelWriter.CreateCellString(((DateTime)tupleDataGridViewBase.Rows[i].Cells[column.Name].Value).ToString("yyyy年MM月dd日 dddd"), -1, ExcelWriter.EnumStyle.None, "");
+                        }
+                        else
+                        {
+                            exportExcelWriter.CreateCellString(null, -1, ExcelWriter.EnumStyle.None, "");
+                        }
+                    }
+                    else if (tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(decimal?) ||
+                        column == mMIKpViOYXn || column == p2kKp6JiuJ3 || column == IEUKNacybKF || column == nJVKEQLQGQD)
+                    {
+                        // Only the listed columns are written as plain numbers. Every other
+                        // decimal column goes out in the fee number format.
+                        if (column == FN4KN8GFV54 ||
+                           column == uKNKNy0iBg8 ||
+                           column == AXvKNX02vMB || 
+                           column == yCqKpq3vrQl ||
+                           column == kXNKpkl7nZw ||
+                           column == dM7KpRHEc2J ||
+                           column == gXIKpQ6jkdZ ||
+                           column == fmEKEYjRs3j ||
+                           column == zQSKEjGtlhY ||
+                           column == KbnKEnjg0Sp ||
+                           column == AJ9KECbIrlU ||
+                           column == cGKKE6NGEfd ||
+                           column == DOSKEpX4GjE ||
+                           column == vy2KEPvKyXm ||
+                           column == PIFKEhRXt4w ||
+                           column == kR4Kp4UiS4d ||
+                           column == mAMKpO0XydN ||
+                           column == EwcKpS8Wwpy ||
+                           column == OhCKpxkrtly ||
+                           column == KRUKE0cMvHT ||
+                           column == JHJKPwkJ5VZ ||
+                           column == WOHKEdnlhps ||
+                           column == hr2KEUw9WRW ||
+                           column == foUKE21xIUe )
+                        {                       
+                            exportExcelWriter.CreateCellNumber((decimal?)tupleDataGridViewBase.Rows[i].Cells[column.Name].Value);
+                        }
+                        else
+                        {
+                            exportExcelWriter.CreateCellFeeNumber((decimal?)tupleDataGridViewBase.Rows[i].Cells[column.Name].Value);
+                        }
+                    }
+                    else if (tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(int?) ||
+                        tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(int))
+                    {
+                        // The int? cast accepts both a boxed int and null, which is why int and
+                        // int? share this branch.
+                        exportExcelWriter.CreateCellNumber((int?)tupleDataGridViewBase.Rows[i].Cells[column.Name].Value);
+                    }
+                    else if (tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(short) ||
+                             tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(short?))
+                    {
+                        if (tupleDataGridViewBase.Rows[i].Cells[column.Name].Value == null)
+                        {
+                            exportExcelWriter.CreateCellNumber((int?)null);
+                        }
+                        else
+                        {
+                            // A boxed short cannot be unboxed straight to int?, so the value goes
+                            // through its text form and int.Parse instead.
+                            exportExcelWriter.CreateCellNumber(int.Parse(tupleDataGridViewBase.Rows[i].Cells[column.Name].Value.ToString()));
+                        }
+                    }
+                    else if (tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(long) ||
+                             tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(long?))
+                    {
+                        exportExcelWriter.CreateCellNumber((long?)tupleDataGridViewBase.Rows[i].Cells[column.Name].Value);
+                    }
+                    else if (column == BK4KpGCUHBw || column == IN4KEIEjaLt )
+                    {
+                        // The flag text is read as five positions, each "1" turning on one marker,
+                        // so it must hold at least five characters or Substring throws. "10100" is
+                        // written as "采--倒--", with empty slots kept between the dashes.
+                        if (tupleDataGridViewBase.Rows[i].Cells[EdfKpdK40b0.Name].Value != null)
+                        {
+                            string[] tmpStr = new string[5];
+
+                            for (int k = 0; k < tmpStr.Length; k++)
+                            {
+                                tmpStr[k] = tupleDataGridViewBase.Rows[i].Cells[EdfKpdK40b0.Name].Value.ToString().Substring(k, 1);
+                            }
+
+                            exportExcelWriter.CreateCellString(string.Format("{0}-{1}-{2}-{3}-{4}",
+                                tmpStr[0] == "1" ? "采" : "",
+                                tmpStr[1] == "1" ? "制" : "",
+                                tmpStr[2] == "1" ? "倒" : "",
+                                tmpStr[3] == "1" ? "火" : "",
+                                tmpStr[4] == "1" ? "其" : ""), -1, ExcelWriter.EnumStyle.None, "");
+                        }
+                    }
+                    else
+                    {
+                        exportExcelWriter.CreateCellString(string.Format("{0}", tupleDataGridViewBase.Rows[i].Cells[column.Name].Value), -1, ExcelWriter.EnumStyle.None, "");
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,2416 @@
+namespace evverel {
+	partial class UCDynamicControl {
+		private void InitializeComponent() {
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UCDynamicControl));
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+			this.ER3Krijw8qn = new System.Windows.Forms.Label();
+			this.VpUKANpk4m5 = new ee56ControlLib.XColorPanel();
+			this.B22KA4o2Lg0 = new System.Windows.Forms.Label();
+			this.CX7KrwMme1x = new ee56ControlLib.ClickChangedLabel();
+			this.VK2KA3WX7tc = new ee56ControlLib.ImageButton();
+			this.RggKAHZsMG4 = new System.Windows.Forms.Panel();
+			this.miBKAmeTAXe = new System.Windows.Forms.Panel();
+			this.EkOKrtQcIbj = new System.Windows.Forms.FlowLayoutPanel();
+			this.SY2KAE3fylI = new ee56ControlLib.ImageButton();
+			this.kNYKAPbS6Mk = new ee56ControlLib.ImageButton();
+			this.lYGKAl7Jbeg = new ee56ControlLib.ImageButton();
+			this.K6OKApcx3sa = new ee56ControlLib.XColorPanel();
+			this.WLxKAxG54Jk = new ee56ControlLib.ClickChangedLabel();
+			this.I8MKA0vb34e = new ee56ControlLib.ClickChangedLabel();
+			this.H07KAzD8G9r = new ee56ControlLib.ClickChangedLabel();
+			this.qL6KASNRMwc = new ee56ControlLib.CalendarPicker();
+			this.SKpKAZFQlEN = new System.Windows.Forms.Label();
+			this.MlVKA7Nc3Vv = new ee56ControlLib.ImageButton();
+			this.io8KAMZQ9hc = new System.Windows.Forms.Label();
+			this.mm0KAaZV1hU = new ee56ControlLib.ImageButton();
+			this.Lv6KAWxFfV0 = new ee56ControlLib.XColorPanel();
+			this.AEEKNtBMkY7 = new System.Windows.Forms.FlowLayoutPanel();
+			this.rYrKNw1EoYY = new global::evverel.UCPagination();
+			this.rpQKNcgSGJP = new ee56ControlLib.XShadowButton();
+			this.OBCKrSX1E8e = new ee56ControlLib.XColorPanel();
+			this.aQ0Kr0dUw5H = new System.Windows.Forms.Label();
+			this.a4pKrx9sP8e = new System.Windows.Forms.Label();
+			this.iHRKrzuTWCD = new System.Windows.Forms.Label();
+			this.oowKr4ACJCn = new ee56ControlLib.DataGiridViewVScrollBar();
+			this.BHYKrcY1Frw = new ee56ControlLib.XColorPanel();
+			this.hYlKpM99sCU = new System.Windows.Forms.Label();
+			this.IHFKrKpfwqM = new System.Windows.Forms.Label();
+			this.aV1KrF3wrwI = new System.Windows.Forms.Label();
+			this.mp1KrT9qi6Q = new System.Windows.Forms.Label();
+			this.toYKr93OwJt = new System.Windows.Forms.Label();
+			this.cnLKrsvj51c = new System.Windows.Forms.Label();
+			this.VTfKrBu7rAS = new System.Windows.Forms.Label();
+			this.EPWKrDw6fgS = new System.Windows.Forms.Label();
+			this.E6bKr5FABls = new System.Windows.Forms.Label();
+			this.MfxKrGvkRHR = new System.Windows.Forms.Label();
+			this.mw0KrdUuMF4 = new System.Windows.Forms.Label();
+			this.MePKrU3XKRg = new System.Windows.Forms.Label();
+			this.HQyKr2S9XBQ = new System.Windows.Forms.Label();
+			this.iMpKrvEBGEk = new System.Windows.Forms.Label();
+			this.I2XKrusAXNl = new System.Windows.Forms.Label();
+			this.nkHKrIsGmog = new System.Windows.Forms.Label();
+			this.av2Kr8OoM6I = new System.Windows.Forms.Label();
+			this.PcTKryT19My = new System.Windows.Forms.Label();
+			this.GRqKrXX6cfN = new System.Windows.Forms.Label();
+			this.EmHKrbHN7Rs = new System.Windows.Forms.Label();
+			this.KKiKrewxJTW = new System.Windows.Forms.Label();
+			this.RElKrq1cdnS = new System.Windows.Forms.Label();
+			this.g8fKrkOVJvb = new System.Windows.Forms.Label();
+			this.MAMKrRdU7Bj = new System.Windows.Forms.Label();
+			this.Gy3KrQV6bMc = new System.Windows.Forms.Label();
+			this.UdHKroXkgPI = new System.Windows.Forms.Label();
+			this.rEuKrJxsFWH = new System.Windows.Forms.Label();
+			this.BKwKrL8y6LC = new System.Windows.Forms.Label();
+			this.OwiKr617uP9 = new System.Windows.Forms.Label();
+			this.mTFKrh2TiQU = new System.Windows.Forms.Label();
+			this.yFyKrmefxlI = new System.Windows.Forms.Label();
+			this.MrBKr3Tqww7 = new System.Windows.Forms.Label();
+			this.lfSKrWBY51x = new System.Windows.Forms.Label();
+			this.p1PKrf8ZHrq = new System.Windows.Forms.Label();
+			this.uf9KrHRw3vJ = new System.Windows.Forms.Label();
+			this.R15KrY52JN3 = new System.Windows.Forms.Label();
+			this.zhAKrCnbLOS = new System.Windows.Forms.Label();
+			this.m4NKrjNTFaj = new System.Windows.Forms.Label();
+			this.FVmKrnFp2Y9 = new System.Windows.Forms.Label();
+			this.FelKr142ky4 = new System.Windows.Forms.Label();
+			this.AvTKrgk6eUA = new System.Windows.Forms.Label();
+			this.SJkKrOTwyQx = new System.Windows.Forms.Label();
+			this.fV5KrVQb1GK = new System.Windows.Forms.Label();
+			this.S38KrAEdGhs = new System.Windows.Forms.Label();
+			this.D8LKrr1ssy2 = new System.Windows.Forms.Label();
+			this.FwdKrNu4GGR = new System.Windows.Forms.Label();
+			this.A6mKrpgLvHv = new System.Windows.Forms.Label();
+			this.G9UKrE7h1Nl = new System.Windows.Forms.Label();
+			this.ONtKrPpY4aS = new System.Windows.Forms.Label();
+			this.PbsKrlENB3o = new System.Windows.Forms.Label();
+			this.QBqKraY4jFE = new System.Windows.Forms.Label();
+			this.VDcKrMZ7ukQ = new System.Windows.Forms.Label();
+			this.euDKrZnlCfq = new System.Windows.Forms.Label();
+			this.wjYKr7YPqUP = new System.Windows.Forms.Label();
+			this.V2RKAOKuyv3 = new ee56ControlLib.XDataGridViewBase();
+			this.augKpZ8EL12 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.OeRKp7bh6X4 = new System.Windows.Forms.DataGridViewLinkColumn();
+			this.iGyKpHZ7F8N = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.BjRKpm0J7qu = new System.Windows.Forms.DataGridViewLinkColumn();
+			this.ws3Kp3P4C45 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Vm8KpWtAgTC = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.FV8KpfJ2aRk = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.IUvKpinDHnM = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.kR4Kp4UiS4d = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.mAMKpO0XydN = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.EwcKpS8Wwpy = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.OhCKpxkrtly = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.fDmKp0ylSyG = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.O6iKpzWIMJL = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.PtiKEtdOTkD = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.UJtKEwV9AyW = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.uFnKEcvOonC = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.g0uKEKiCcqw = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.W15KEFQQDMw = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.F9VKETxNm8v = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.OVEKE9pGS69 = new System.Windows.Forms.DataGridViewLinkColumn();
+			this.g60KEs0LFeA = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.pleKEBQJmOM = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.S7jKEDgFE3I = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.I4eKE5TkEWi = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.oJ7KEGn43YV = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.WOHKEdnlhps = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.hr2KEUw9WRW = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.foUKE21xIUe = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.rwcKEvMPv96 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.KBPKEuvAe53 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.IN4KEIEjaLt = new System.Windows.Forms.DataGridViewImageColumn();
+			this.lesKE8e6qyD = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.GMVKEyadk0J = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.WNVKEXbUFOl = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.M9rKEbj7dtU = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.oG9KEem8yC5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.xHwKEqhXX8s = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.q2jKEkSAJ0C = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.ig6KERAdAMV = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.nJVKEQLQGQD = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.T77KEoUboa4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.uY9KEJrua01 = new System.Windows.Forms.DataGridViewLinkColumn();
+			this.PkmKELo4JGm = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cGKKE6NGEfd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.PIFKEhRXt4w = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.fmEKEYjRs3j = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.AJ9KECbIrlU = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.zQSKEjGtlhY = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.KbnKEnjg0Sp = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.W1uKE1c3eEZ = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.jWRKEg6t8E3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.gTkKEVhvKmq = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.nqJKEABE73C = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.aQlKErMMUTj = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Ak1KENFPov0 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.DOSKEpX4GjE = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.m3xKEEe9VLE = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.vy2KEPvKyXm = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.H1oKElQr8fG = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.JRIKEaMDlwI = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.aqNKEMQvuU5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.IFuKEZOZ0OA = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.GM3KE7kYXSa = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.DM3KEHf2G63 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.TOrKEm3PMkI = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dk3KE3Ebmt3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.O2kKEWTocyF = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.vDiKEfvcUrt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.CT7KEi1k91P = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.hjvKE4Jw4j5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.wgXKEOTFB33 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.a6RKESvFnSS = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.EiVKExu8ege = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.KRUKE0cMvHT = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.g7ZKEzXVEn9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.TdWKPt0CfN1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.JHJKPwkJ5VZ = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.LaBKPcbKkLj = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.NUUKPKha96h = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.jDRKPFUK7SC = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dHNKPTah0Oq = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.PwqKP9BYbXd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.BOhKPsRtoOa = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.YwbKAf0MAQk = new global::evverel.MergerDataGridView();
+			this.pfAKNKV8mfL = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.hlRKNFSp1dS = new System.Windows.Forms.DataGridViewLinkColumn();
+			this.WntKNT5YXdN = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Jn8KN9odr45 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.KW8KNs5gTkG = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Eh0KNByYqOb = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.hcAKNDSwXTj = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Ji2KN5KByuY = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.finKNGYlAD8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.UHdKNdZvc0b = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.eOCKNUDZQwU = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.MtYKN2D9O4w = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.S1GKNvhB8cv = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.qDbKNuWkIst = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.VKmKNI8S5sN = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.FN4KN8GFV54 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.uKNKNy0iBg8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.AXvKNX02vMB = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.CWZKNbGyBjF = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.R8GKNeU0WxC = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.WgpKNqOZUQL = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.iamKNkds3sQ = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.aRMKNRqClFu = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.pauKNQGyO4u = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.k4AKNoOgAJ6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.fNSKNJO8JqC = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.JAqKNLX2hPc = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.PwRKN6Vp4ru = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.DgRKNh3Rc0J = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.F95KNY5bbaH = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.gRMKNCdbVvo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cIBKNjrDG3j = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.AUhKNniqr2g = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.oERKN110OEk = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Hj7KNgjFk35 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.E1iKNVu0w4V = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.KpOKNAkhTfR = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.vFpKNrf4f4p = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.q0bKNNqu4c7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Uv8KNp4N5xv = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.SgkKNEAIEwZ = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.hktKNPaqyq9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Q57KNl7u4eM = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.IEUKNacybKF = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.kAMKNMowOvi = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.XqUKNZb3OxH = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.RnxKN7ONRlJ = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.kyDKNHY93eA = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.qxVKNmM8PXZ = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.EF4KN3XMLFW = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.vr6KNWFg1t5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.QLjKNffY7bw = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.HUoKNir2s5i = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.R73KN4b55qY = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.OvaKNOhCQhK = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.AcfKNSF2RAG = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.DlSKNxNWthF = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.FXuKN0V4PkV = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.gW8KNzieYOG = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.vUVKptt5T3g = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.fGuKpw8MDB8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.IibKpcxHjWs = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dHQKpKQlEvW = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.gNbKpF1CoMC = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.tymKpTcgMkW = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.PERKp9p0ElY = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.vvgKpsLMked = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.sMmKpB2atuW = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.JExKpDx7NEg = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.unYKp5PDasK = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.BK4KpGCUHBw = new System.Windows.Forms.DataGridViewImageColumn();
+			this.EdfKpdK40b0 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.HIGKpUofYxj = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.OwQKp2Z0ApY = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.rRPKpvpuOcZ = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dJmKpuiVJ8x = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.LUIKpImama1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.vhLKp8D1r8B = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.m3SKpysj0rU = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cxSKpXKy0cb = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.as5Kpbs9kJu = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Sb8KpeYItKC = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.yCqKpq3vrQl = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.kXNKpkl7nZw = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dM7KpRHEc2J = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.gXIKpQ6jkdZ = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.qAwKpoqlAow = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.xwbKpJHIff4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.agcKpLPbacW = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.p2kKp6JiuJ3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.BEYKphBxYmA = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cInKpYMReT4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.r0EKpCh83WY = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.IhRKpjvRYtg = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.zYvKpnUd9Af = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.vFoKp1qnPDO = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.qXpKpgADcXv = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.mMIKpViOYXn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.F6OKpAUIM2w = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.VKpKprIibxg = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dHRKpNJ30LD = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Up0Kppgkjfn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.UH1KpEagj4X = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.l16KpPwmZPb = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.C0KKplmFsdn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.upbKpa1h08C = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.VpUKANpk4m5.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize) (this.VK2KA3WX7tc)).BeginInit();
+			this.miBKAmeTAXe.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize) (this.SY2KAE3fylI)).BeginInit();
+			((System.ComponentModel.ISupportInitialize) (this.kNYKAPbS6Mk)).BeginInit();
+			((System.ComponentModel.ISupportInitialize) (this.lYGKAl7Jbeg)).BeginInit();
+			this.K6OKApcx3sa.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize) (this.MlVKA7Nc3Vv)).BeginInit();
+			((System.ComponentModel.ISupportInitialize) (this.mm0KAaZV1hU)).BeginInit();
+			this.Lv6KAWxFfV0.SuspendLayout();
+			this.AEEKNtBMkY7.SuspendLayout();
+			this.OBCKrSX1E8e.SuspendLayout();
+			this.BHYKrcY1Frw.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize) (this.V2RKAOKuyv3)).BeginInit();
+			((System.ComponentModel.ISupportInitialize) (this.YwbKAf0MAQk)).BeginInit();
+			this.SuspendLayout();
+			this.ER3Krijw8qn.AutoSize = true;
+			this.ER3Krijw8qn.Location = new System.Drawing.Point(358, 200);
+			this.ER3Krijw8qn.Name = "ER3Krijw8qn";
+			this.ER3Krijw8qn.Size = new System.Drawing.Size(228, 16);
+			this.ER3Krijw8qn.TabIndex = 12;
+			this.ER3Krijw8qn.Text = "暂无相关检查记录，请选择其他记录";
+			this.ER3Krijw8qn.Visible = false;
+			this.VpUKANpk4m5.Anchor =
+				(System.Windows.Forms.AnchorStyles)
+				((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+				 | System.Windows.Forms.AnchorStyles.Left);
+			this.VpUKANpk4m5.Angle = 90;
+			this.VpUKANpk4m5.BackColor = System.Drawing.Color.White;
+			this.VpUKANpk4m5.BelowColor = System.Drawing.Color.Empty;
+			this.VpUKANpk4m5.BorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (25)))), ((int) (((byte) (125)))),
+			                                                             ((int) (((byte) (175)))));
+			this.VpUKANpk4m5.Controls.Add(this.B22KA4o2Lg0);
+			this.VpUKANpk4m5.Controls.Add(this.CX7KrwMme1x);
+			this.VpUKANpk4m5.Controls.Add(this.VK2KA3WX7tc);
+			this.VpUKANpk4m5.Controls.Add(this.RggKAHZsMG4);
+			this.VpUKANpk4m5.Controls.Add(this.miBKAmeTAXe);
+			this.VpUKANpk4m5.Controls.Add(this.SY2KAE3fylI);
+			this.VpUKANpk4m5.Controls.Add(this.kNYKAPbS6Mk);
+			this.VpUKANpk4m5.Controls.Add(this.lYGKAl7Jbeg);
+			this.VpUKANpk4m5.isMouseWheelEnabled = true;
+			this.VpUKANpk4m5.IsTopBorderDraw = true;
+			this.VpUKANpk4m5.Location = new System.Drawing.Point(2, 3);
+			this.VpUKANpk4m5.Name = "VpUKANpk4m5";
+			this.VpUKANpk4m5.Radius = 0;
+			this.VpUKANpk4m5.Size = new System.Drawing.Size(130, 416);
+			this.VpUKANpk4m5.TabIndex = 0;
+			this.VpUKANpk4m5.TopColor = System.Drawing.Color.Empty;
+			this.VpUKANpk4m5.Paint += new System.Windows.Forms.PaintEventHandler(this.VpUKANpk4m5_Paint);
+			this.B22KA4o2Lg0.Anchor =
+				(System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+			this.B22KA4o2Lg0.AutoSize = true;
+			this.B22KA4o2Lg0.BackColor = System.Drawing.Color.Transparent;
+			this.B22KA4o2Lg0.Font = new System.Drawing.Font("宋体", 8.25F, System.Drawing.FontStyle.Regular,
+			                                                System.Drawing.GraphicsUnit.Point, ((byte) (134)));
+			this.B22KA4o2Lg0.ForeColor = System.Drawing.Color.Coral;
+			this.B22KA4o2Lg0.Location = new System.Drawing.Point(76, 8);
+			this.B22KA4o2Lg0.Name = "B22KA4o2Lg0";
+			this.B22KA4o2Lg0.Size = new System.Drawing.Size(24, 16);
+			this.B22KA4o2Lg0.TabIndex = 7;
+			this.B22KA4o2Lg0.Text = "展开";
+			this.B22KA4o2Lg0.Visible = false;
+			this.CX7KrwMme1x.Anchor =
+				(System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+			this.CX7KrwMme1x.AutoSize = true;
+			this.CX7KrwMme1x.BackColor = System.Drawing.Color.Transparent;
+			this.CX7KrwMme1x.BackgroundColorClicked = System.Drawing.Color.Transparent;
+			this.CX7KrwMme1x.BackgroundColorUnClick = System.Drawing.Color.Transparent;
+			this.CX7KrwMme1x.BorderColor = System.Drawing.Color.Empty;
+			this.CX7KrwMme1x.Font = new System.Drawing.Font("宋体", 8.25F, System.Drawing.FontStyle.Regular,
+			                                                System.Drawing.GraphicsUnit.Point, ((byte) (134)));
+			this.CX7KrwMme1x.ForeColor = System.Drawing.Color.Coral;
+			this.CX7KrwMme1x.ForeColorClicked = System.Drawing.Color.Coral;
+			this.CX7KrwMme1x.ForeColorUnClick = System.Drawing.Color.Coral;
+			this.CX7KrwMme1x.IsPerformClick = true;
+			this.CX7KrwMme1x.IsSelectBoldChange = false;
+			this.CX7KrwMme1x.IsSelectDispalyLine = false;
+			this.CX7KrwMme1x.LeftLineColor = System.Drawing.Color.Empty;
+			this.CX7KrwMme1x.Location = new System.Drawing.Point(24, 9);
+			this.CX7KrwMme1x.Name = "CX7KrwMme1x";
+			this.CX7KrwMme1x.RightLineColor = System.Drawing.Color.Empty;
+			this.CX7KrwMme1x.Size = new System.Drawing.Size(52, 16);
+			this.CX7KrwMme1x.TabIndex = 8;
+			this.CX7KrwMme1x.Text = "收拢标签";
+			this.CX7KrwMme1x.Visible = false;
+			this.CX7KrwMme1x.Click += new System.EventHandler(this.CX7KrwMme1x_Click);
+			this.VK2KA3WX7tc.Anchor =
+				(System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+			this.VK2KA3WX7tc.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.VK2KA3WX7tc.ImgMouseon = null;
+			this.VK2KA3WX7tc.ImgOrignal = null;
+			this.VK2KA3WX7tc.IsAutoSwitchImage = true;
+			this.VK2KA3WX7tc.IsFireClick = true;
+			this.VK2KA3WX7tc.Location = new System.Drawing.Point(18, 175);
+			this.VK2KA3WX7tc.Name = "VK2KA3WX7tc";
+			this.VK2KA3WX7tc.Size = new System.Drawing.Size(8, 48);
+			this.VK2KA3WX7tc.TabIndex = 5;
+			this.VK2KA3WX7tc.TabStop = false;
+			this.VK2KA3WX7tc.Visible = false;
+			this.RggKAHZsMG4.Anchor =
+				(System.Windows.Forms.AnchorStyles)
+				((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+				   | System.Windows.Forms.AnchorStyles.Right)));
+			this.RggKAHZsMG4.Location = new System.Drawing.Point(1, 29);
+			this.RggKAHZsMG4.Name = "RggKAHZsMG4";
+			this.RggKAHZsMG4.Size = new System.Drawing.Size(127, 385);
+			this.RggKAHZsMG4.TabIndex = 4;
+			this.miBKAmeTAXe.Anchor =
+				(System.Windows.Forms.AnchorStyles)
+				((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+				   | System.Windows.Forms.AnchorStyles.Right)));
+			this.miBKAmeTAXe.Controls.Add(this.EkOKrtQcIbj);
+			this.miBKAmeTAXe.Location = new System.Drawing.Point(-117, 29);
+			this.miBKAmeTAXe.Name = "miBKAmeTAXe";
+			this.miBKAmeTAXe.Size = new System.Drawing.Size(110, 384);
+			this.miBKAmeTAXe.TabIndex = 3;
+			this.EkOKrtQcIbj.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+			this.EkOKrtQcIbj.Location = new System.Drawing.Point(2, 18);
+			this.EkOKrtQcIbj.Name = "EkOKrtQcIbj";
+			this.EkOKrtQcIbj.Size = new System.Drawing.Size(103, 355);
+			this.EkOKrtQcIbj.TabIndex = 0;
+			this.EkOKrtQcIbj.WrapContents = false;
+			this.SY2KAE3fylI.Anchor =
+				(System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+			this.SY2KAE3fylI.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.SY2KAE3fylI.ImgMouseon = null;
+			this.SY2KAE3fylI.ImgOrignal = null;
+			this.SY2KAE3fylI.IsAutoSwitchImage = true;
+			this.SY2KAE3fylI.IsFireClick = true;
+			this.SY2KAE3fylI.Location = new System.Drawing.Point(35, 4);
+			this.SY2KAE3fylI.Name = "SY2KAE3fylI";
+			this.SY2KAE3fylI.Size = new System.Drawing.Size(60, 24);
+			this.SY2KAE3fylI.TabIndex = 0;
+			this.SY2KAE3fylI.TabStop = false;
+			this.SY2KAE3fylI.Visible = false;
+			this.SY2KAE3fylI.Click += new System.EventHandler(this.SY2KAE3fylI_Click);
+			this.kNYKAPbS6Mk.Anchor =
+				(System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+			this.kNYKAPbS6Mk.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.kNYKAPbS6Mk.ImgMouseon = null;
+			this.kNYKAPbS6Mk.ImgOrignal = null;
+			this.kNYKAPbS6Mk.IsAutoSwitchImage = true;
+			this.kNYKAPbS6Mk.IsFireClick = true;
+			this.kNYKAPbS6Mk.Location = new System.Drawing.Point(-52, 6);
+			this.kNYKAPbS6Mk.Name = "kNYKAPbS6Mk";
+			this.kNYKAPbS6Mk.Size = new System.Drawing.Size(18, 18);
+			this.kNYKAPbS6Mk.TabIndex = 0;
+			this.kNYKAPbS6Mk.TabStop = false;
+			this.kNYKAPbS6Mk.Click += new System.EventHandler(this.kNYKAPbS6Mk_Click);
+			this.lYGKAl7Jbeg.Anchor =
+				(System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+			this.lYGKAl7Jbeg.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.lYGKAl7Jbeg.ImgMouseon = null;
+			this.lYGKAl7Jbeg.ImgOrignal = null;
+			this.lYGKAl7Jbeg.IsAutoSwitchImage = true;
+			this.lYGKAl7Jbeg.IsFireClick = true;
+			this.lYGKAl7Jbeg.Location = new System.Drawing.Point(-89, 6);
+			this.lYGKAl7Jbeg.Name = "lYGKAl7Jbeg";
+			this.lYGKAl7Jbeg.Size = new System.Drawing.Size(18, 18);
+			this.lYGKAl7Jbeg.TabIndex = 0;
+			this.lYGKAl7Jbeg.TabStop = false;
+			this.lYGKAl7Jbeg.Click += new System.EventHandler(this.lYGKAl7Jbeg_Click);
+			this.K6OKApcx3sa.Anchor =
+				(System.Windows.Forms.AnchorStyles)
+				((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+				   | System.Windows.Forms.AnchorStyles.Right)));
+			this.K6OKApcx3sa.Angle = 90;
+			this.K6OKApcx3sa.BelowColor = System.Drawing.Color.Empty;
+			this.K6OKApcx3sa.BorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (29)))), ((int) (((byte) (125)))),
+			                                                             ((int) (((byte) (186)))));
+			this.K6OKApcx3sa.Controls.Add(this.WLxKAxG54Jk);
+			this.K6OKApcx3sa.Controls.Add(this.I8MKA0vb34e);
+			this.K6OKApcx3sa.Controls.Add(this.H07KAzD8G9r);
+			this.K6OKApcx3sa.Controls.Add(this.qL6KASNRMwc);
+			this.K6OKApcx3sa.Controls.Add(this.SKpKAZFQlEN);
+			this.K6OKApcx3sa.Controls.Add(this.MlVKA7Nc3Vv);
+			this.K6OKApcx3sa.Controls.Add(this.io8KAMZQ9hc);
+			this.K6OKApcx3sa.Controls.Add(this.mm0KAaZV1hU);
+			this.K6OKApcx3sa.isMouseWheelEnabled = true;
+			this.K6OKApcx3sa.IsTopBorderDraw = true;
+			this.K6OKApcx3sa.Location = new System.Drawing.Point(136, 3);
+			this.K6OKApcx3sa.Name = "K6OKApcx3sa";
+			this.K6OKApcx3sa.Radius = 0;
+			this.K6OKApcx3sa.Size = new System.Drawing.Size(875, 27);
+			this.K6OKApcx3sa.TabIndex = 1;
+			this.K6OKApcx3sa.TopColor = System.Drawing.Color.Empty;
+			this.WLxKAxG54Jk.AutoSize = true;
+			this.WLxKAxG54Jk.BackgroundColorClicked = System.Drawing.Color.Empty;
+			this.WLxKAxG54Jk.BackgroundColorUnClick = System.Drawing.Color.Empty;
+			this.WLxKAxG54Jk.BorderColor = System.Drawing.Color.Empty;
+			this.WLxKAxG54Jk.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.WLxKAxG54Jk.ForeColor = System.Drawing.Color.Black;
+			this.WLxKAxG54Jk.ForeColorClicked = System.Drawing.Color.FromArgb(((int) (((byte) (236)))), ((int) (((byte) (82)))),
+			                                                                  ((int) (((byte) (48)))));
+			this.WLxKAxG54Jk.ForeColorUnClick = System.Drawing.Color.Black;
+			this.WLxKAxG54Jk.IsPerformClick = true;
+			this.WLxKAxG54Jk.IsSelectBoldChange = false;
+			this.WLxKAxG54Jk.IsSelectDispalyLine = true;
+			this.WLxKAxG54Jk.LeftLineColor = System.Drawing.Color.Empty;
+			this.WLxKAxG54Jk.Location = new System.Drawing.Point(96, 7);
+			this.WLxKAxG54Jk.Name = "WLxKAxG54Jk";
+			this.WLxKAxG54Jk.RightLineColor = System.Drawing.Color.Empty;
+			this.WLxKAxG54Jk.Size = new System.Drawing.Size(41, 16);
+			this.WLxKAxG54Jk.TabIndex = 6;
+			this.WLxKAxG54Jk.Text = "统计图";
+			this.WLxKAxG54Jk.Click += new System.EventHandler(this.WLxKAxG54Jk_Click);
+			this.I8MKA0vb34e.AutoSize = true;
+			this.I8MKA0vb34e.BackgroundColorClicked = System.Drawing.Color.Empty;
+			this.I8MKA0vb34e.BackgroundColorUnClick = System.Drawing.Color.Empty;
+			this.I8MKA0vb34e.BorderColor = System.Drawing.Color.Empty;
+			this.I8MKA0vb34e.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.I8MKA0vb34e.ForeColor = System.Drawing.Color.Black;
+			this.I8MKA0vb34e.ForeColorClicked = System.Drawing.Color.FromArgb(((int) (((byte) (236)))), ((int) (((byte) (82)))),
+			                                                                  ((int) (((byte) (48)))));
+			this.I8MKA0vb34e.ForeColorUnClick = System.Drawing.Color.Black;
+			this.I8MKA0vb34e.IsPerformClick = true;
+			this.I8MKA0vb34e.IsSelectBoldChange = false;
+			this.I8MKA0vb34e.IsSelectDispalyLine = true;
+			this.I8MKA0vb34e.LeftLineColor = System.Drawing.Color.Empty;
+			this.I8MKA0vb34e.Location = new System.Drawing.Point(51, 7);
+			this.I8MKA0vb34e.Name = "I8MKA0vb34e";
+			this.I8MKA0vb34e.RightLineColor = System.Drawing.Color.Empty;
+			this.I8MKA0vb34e.Size = new System.Drawing.Size(41, 16);
+			this.I8MKA0vb34e.TabIndex = 6;
+			this.I8MKA0vb34e.Text = "列表式";
+			this.I8MKA0vb34e.Click += new System.EventHandler(this.I8MKA0vb34e_Click);
+			this.H07KAzD8G9r.AutoSize = true;
+			this.H07KAzD8G9r.BackgroundColorClicked = System.Drawing.Color.Empty;
+			this.H07KAzD8G9r.BackgroundColorUnClick = System.Drawing.Color.Empty;
+			this.H07KAzD8G9r.BorderColor = System.Drawing.Color.Empty;
+			this.H07KAzD8G9r.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.H07KAzD8G9r.ForeColor = System.Drawing.Color.Black;
+			this.H07KAzD8G9r.ForeColorClicked = System.Drawing.Color.FromArgb(((int) (((byte) (236)))), ((int) (((byte) (82)))),
+			                                                                  ((int) (((byte) (48)))));
+			this.H07KAzD8G9r.ForeColorUnClick = System.Drawing.Color.Black;
+			this.H07KAzD8G9r.IsPerformClick = true;
+			this.H07KAzD8G9r.IsSelectBoldChange = false;
+			this.H07KAzD8G9r.IsSelectDispalyLine = true;
+			this.H07KAzD8G9r.LeftLineColor = System.Drawing.Color.Empty;
+			this.H07KAzD8G9r.Location = new System.Drawing.Point(5, 7);
+			this.H07KAzD8G9r.Name = "H07KAzD8G9r";
+			this.H07KAzD8G9r.RightLineColor = System.Drawing.Color.Empty;
+			this.H07KAzD8G9r.Size = new System.Drawing.Size(41, 16);
+			this.H07KAzD8G9r.TabIndex = 6;
+			this.H07KAzD8G9r.Text = "图文式";
+			this.H07KAzD8G9r.Click += new System.EventHandler(this.H07KAzD8G9r_Click);
+			this.qL6KASNRMwc.BackColor = System.Drawing.Color.Transparent;
+			this.qL6KASNRMwc.BoldDateList = null;
+			this.qL6KASNRMwc.BorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (220)))), ((int) (((byte) (220)))),
+			                                                             ((int) (((byte) (210)))));
+			this.qL6KASNRMwc.CalendarPickerStyle = ee56ControlLib.EnumCalendarPickerStyle.StyleMenu;
+			this.qL6KASNRMwc.CalendarPickerType = ee56ControlLib.EnumCalendarPickerType.Month;
+			this.qL6KASNRMwc.DropDownButtonImage =
+				((System.Drawing.Image)
+				 (resources.GetObject("qL6KASNRMwc.DropDownButtonImage")));
+			this.qL6KASNRMwc.EnableReadOnlyStyle = false;
+			this.qL6KASNRMwc.IsAlphaUcBilling = false;
+			this.qL6KASNRMwc.IsAlphForeColor = System.Drawing.Color.Black;
+			this.qL6KASNRMwc.IsAutoShowErrorTip = true;
+			this.qL6KASNRMwc.IsDropDownleftAlignment = true;
+			this.qL6KASNRMwc.IsDropDownTopAlignment = false;
+			this.qL6KASNRMwc.IsEnabled = true;
+			this.qL6KASNRMwc.IsMiddleVerticalAlign = true;
+			this.qL6KASNRMwc.Location = new System.Drawing.Point(143, 5);
+			this.qL6KASNRMwc.MaxDate = null;
+			this.qL6KASNRMwc.MaxLength = 32767;
+			this.qL6KASNRMwc.MinDate = null;
+			this.qL6KASNRMwc.Multiline = false;
+			this.qL6KASNRMwc.Name = "qL6KASNRMwc";
+			this.qL6KASNRMwc.ReadOnly = true;
+			this.qL6KASNRMwc.SelectDate = new System.DateTime(2014, 2, 25, 16, 41, 11, 0);
+			this.qL6KASNRMwc.SelectionStart = 0;
+			this.qL6KASNRMwc.Size = new System.Drawing.Size(84, 19);
+			this.qL6KASNRMwc.TabIndex = 5;
+			this.qL6KASNRMwc.TextBorderColor = System.Drawing.Color.Empty;
+			this.qL6KASNRMwc.TextTips = "";
+			this.qL6KASNRMwc.UsePasswordChar = false;
+			this.qL6KASNRMwc.WaterMarkForeColor = System.Drawing.Color.FromArgb(((int) (((byte) (220)))), ((int) (((byte) (220)))),
+			                                                                    ((int) (((byte) (210)))));
+			this.qL6KASNRMwc.OnDateTimeSelected += new System.EventHandler(this.qL6KASNRMwc_OnDateTimeSelected);
+			this.SKpKAZFQlEN.AutoSize = true;
+			this.SKpKAZFQlEN.Location = new System.Drawing.Point(435, 7);
+			this.SKpKAZFQlEN.Name = "SKpKAZFQlEN";
+			this.SKpKAZFQlEN.Size = new System.Drawing.Size(74, 16);
+			this.SKpKAZFQlEN.TabIndex = 4;
+			this.SKpKAZFQlEN.Text = "下次检查：";
+			this.MlVKA7Nc3Vv.ImgMouseon = null;
+			this.MlVKA7Nc3Vv.ImgOrignal = null;
+			this.MlVKA7Nc3Vv.IsAutoSwitchImage = true;
+			this.MlVKA7Nc3Vv.IsFireClick = true;
+			this.MlVKA7Nc3Vv.Location = new System.Drawing.Point(419, 11);
+			this.MlVKA7Nc3Vv.Name = "MlVKA7Nc3Vv";
+			this.MlVKA7Nc3Vv.Size = new System.Drawing.Size(10, 10);
+			this.MlVKA7Nc3Vv.TabIndex = 0;
+			this.MlVKA7Nc3Vv.TabStop = false;
+			this.io8KAMZQ9hc.AutoSize = true;
+			this.io8KAMZQ9hc.Location = new System.Drawing.Point(354, 7);
+			this.io8KAMZQ9hc.Name = "io8KAMZQ9hc";
+			this.io8KAMZQ9hc.Size = new System.Drawing.Size(52, 16);
+			this.io8KAMZQ9hc.TabIndex = 4;
+			this.io8KAMZQ9hc.Text = "上次检查";
+			this.mm0KAaZV1hU.ImgMouseon = null;
+			this.mm0KAaZV1hU.ImgOrignal = null;
+			this.mm0KAaZV1hU.IsAutoSwitchImage = true;
+			this.mm0KAaZV1hU.IsFireClick = true;
+			this.mm0KAaZV1hU.Location = new System.Drawing.Point(333, 6);
+			this.mm0KAaZV1hU.Name = "mm0KAaZV1hU";
+			this.mm0KAaZV1hU.Size = new System.Drawing.Size(14, 18);
+			this.mm0KAaZV1hU.TabIndex = 0;
+			this.mm0KAaZV1hU.TabStop = false;
+			this.Lv6KAWxFfV0.Anchor =
+				(System.Windows.Forms.AnchorStyles)
+				((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+				   | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
+			this.Lv6KAWxFfV0.Angle = 90;
+			this.Lv6KAWxFfV0.BelowColor = System.Drawing.Color.Empty;
+			this.Lv6KAWxFfV0.BorderColor = System.Drawing.Color.White;
+			this.Lv6KAWxFfV0.Controls.Add(this.AEEKNtBMkY7);
+			this.Lv6KAWxFfV0.Controls.Add(this.rpQKNcgSGJP);
+			this.Lv6KAWxFfV0.Controls.Add(this.OBCKrSX1E8e);
+			this.Lv6KAWxFfV0.Controls.Add(this.oowKr4ACJCn);
+			this.Lv6KAWxFfV0.Controls.Add(this.BHYKrcY1Frw);
+			this.Lv6KAWxFfV0.Controls.Add(this.V2RKAOKuyv3);
+			this.Lv6KAWxFfV0.Controls.Add(this.YwbKAf0MAQk);
+			this.Lv6KAWxFfV0.isMouseWheelEnabled = true;
+			this.Lv6KAWxFfV0.IsTopBorderDraw = true;
+			this.Lv6KAWxFfV0.Location = new System.Drawing.Point(137, 30);
+			this.Lv6KAWxFfV0.Name = "Lv6KAWxFfV0";
+			this.Lv6KAWxFfV0.Radius = 0;
+			this.Lv6KAWxFfV0.Size = new System.Drawing.Size(873, 389);
+			this.Lv6KAWxFfV0.TabIndex = 2;
+			this.Lv6KAWxFfV0.TopColor = System.Drawing.Color.Empty;
+			this.AEEKNtBMkY7.Anchor =
+				(System.Windows.Forms.AnchorStyles)
+				((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
+			this.AEEKNtBMkY7.Controls.Add(this.rYrKNw1EoYY);
+			this.AEEKNtBMkY7.Location = new System.Drawing.Point(358, 362);
+			this.AEEKNtBMkY7.Name = "AEEKNtBMkY7";
+			this.AEEKNtBMkY7.Size = new System.Drawing.Size(437, 21);
+			this.AEEKNtBMkY7.TabIndex = 15;
+			this.rYrKNw1EoYY.Anchor =
+				(System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+			this.rYrKNw1EoYY.CurrentPage = 1;
+			this.rYrKNw1EoYY.Cursor = System.Windows.Forms.Cursors.Default;
+			this.rYrKNw1EoYY.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular,
+			                                                System.Drawing.GraphicsUnit.Point, ((byte) (134)));
+			this.rYrKNw1EoYY.IsVisibleRefresh = false;
+			this.rYrKNw1EoYY.Location = new System.Drawing.Point(3, 3);
+			this.rYrKNw1EoYY.Name = "rYrKNw1EoYY";
+			this.rYrKNw1EoYY.Size = new System.Drawing.Size(487, 24);
+			this.rYrKNw1EoYY.TabIndex = 1;
+			this.rYrKNw1EoYY.TotalPage = 1;
+			this.rpQKNcgSGJP.Anchor =
+				(System.Windows.Forms.AnchorStyles)
+				((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
+			this.rpQKNcgSGJP.BackColor = System.Drawing.SystemColors.ControlLight;
+			this.rpQKNcgSGJP.BorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (131)))), ((int) (((byte) (204)))),
+			                                                             ((int) (((byte) (210)))));
+			this.rpQKNcgSGJP.BottomColor = System.Drawing.Color.FromArgb(((int) (((byte) (188)))), ((int) (((byte) (226)))),
+			                                                             ((int) (((byte) (232)))));
+			this.rpQKNcgSGJP.ButtonImage = null;
+			this.rpQKNcgSGJP.EnableBorderColor = System.Drawing.Color.Empty;
+			this.rpQKNcgSGJP.EnabledBottomColor = System.Drawing.Color.Empty;
+			this.rpQKNcgSGJP.EnabledTopColor = System.Drawing.Color.Empty;
+			this.rpQKNcgSGJP.IsAllBtnEnabled = true;
+			this.rpQKNcgSGJP.IsRightAngle = true;
+			this.rpQKNcgSGJP.LeftOrRight = false;
+			this.rpQKNcgSGJP.Location = new System.Drawing.Point(800, 367);
+			this.rpQKNcgSGJP.Name = "rpQKNcgSGJP";
+			this.rpQKNcgSGJP.SelectBorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (155)))), ((int) (((byte) (237)))),
+			                                                                   ((int) (((byte) (243)))));
+			this.rpQKNcgSGJP.SelectBottomColor = System.Drawing.Color.FromArgb(((int) (((byte) (230)))), ((int) (((byte) (248)))),
+			                                                                   ((int) (((byte) (251)))));
+			this.rpQKNcgSGJP.SelectFontColor = System.Drawing.Color.Empty;
+			this.rpQKNcgSGJP.SelectTopColor = System.Drawing.Color.FromArgb(((int) (((byte) (255)))), ((int) (((byte) (255)))),
+			                                                                ((int) (((byte) (255)))));
+			this.rpQKNcgSGJP.Size = new System.Drawing.Size(70, 19);
+			this.rpQKNcgSGJP.TabIndex = 15;
+			this.rpQKNcgSGJP.Text = "跳";
+			this.rpQKNcgSGJP.TopColor = System.Drawing.Color.FromArgb(((int) (((byte) (255)))), ((int) (((byte) (255)))),
+			                                                          ((int) (((byte) (255)))));
+			this.rpQKNcgSGJP.UseVisualStyleBackColor = false;
+			this.rpQKNcgSGJP.Click += new System.EventHandler(this.rpQKNcgSGJP_Click);
+			this.OBCKrSX1E8e.Angle = 90;
+			this.OBCKrSX1E8e.BelowColor = System.Drawing.Color.Empty;
+			this.OBCKrSX1E8e.BorderColor = System.Drawing.Color.Silver;
+			this.OBCKrSX1E8e.Controls.Add(this.aQ0Kr0dUw5H);
+			this.OBCKrSX1E8e.Controls.Add(this.a4pKrx9sP8e);
+			this.OBCKrSX1E8e.Controls.Add(this.iHRKrzuTWCD);
+			this.OBCKrSX1E8e.isMouseWheelEnabled = true;
+			this.OBCKrSX1E8e.IsTopBorderDraw = true;
+			this.OBCKrSX1E8e.Location = new System.Drawing.Point(345, 239);
+			this.OBCKrSX1E8e.Name = "OBCKrSX1E8e";
+			this.OBCKrSX1E8e.Radius = 0;
+			this.OBCKrSX1E8e.Size = new System.Drawing.Size(222, 56);
+			this.OBCKrSX1E8e.TabIndex = 14;
+			this.OBCKrSX1E8e.TopColor = System.Drawing.Color.Empty;
+			this.OBCKrSX1E8e.Visible = false;
+			this.aQ0Kr0dUw5H.AutoSize = true;
+			this.aQ0Kr0dUw5H.BackColor = System.Drawing.Color.Transparent;
+			this.aQ0Kr0dUw5H.Location = new System.Drawing.Point(57, 11);
+			this.aQ0Kr0dUw5H.Name = "aQ0Kr0dUw5H";
+			this.aQ0Kr0dUw5H.Size = new System.Drawing.Size(167, 16);
+			this.aQ0Kr0dUw5H.TabIndex = 1;
+			this.aQ0Kr0dUw5H.Text = "此检查无法进行对比分析";
+			this.a4pKrx9sP8e.AutoSize = true;
+			this.a4pKrx9sP8e.BackColor = System.Drawing.Color.Transparent;
+			this.a4pKrx9sP8e.ForeColor = System.Drawing.Color.Red;
+			this.a4pKrx9sP8e.Location = new System.Drawing.Point(10, 11);
+			this.a4pKrx9sP8e.Name = "a4pKrx9sP8e";
+			this.a4pKrx9sP8e.Size = new System.Drawing.Size(52, 16);
+			this.a4pKrx9sP8e.TabIndex = 0;
+			this.a4pKrx9sP8e.Text = "★提示：";
+			this.iHRKrzuTWCD.AutoSize = true;
+			this.iHRKrzuTWCD.Location = new System.Drawing.Point(10, 30);
+			this.iHRKrzuTWCD.Name = "iHRKrzuTWCD";
+			this.iHRKrzuTWCD.Size = new System.Drawing.Size(52, 16);
+			this.iHRKrzuTWCD.TabIndex = 1;
+			this.iHRKrzuTWCD.Text = "1.备注";
+			this.oowKr4ACJCn.Anchor =
+				(System.Windows.Forms.AnchorStyles)
+				((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
+			this.oowKr4ACJCn.BackColor = System.Drawing.Color.White;
+			this.oowKr4ACJCn.ConnectDatagrid = null;
+			this.oowKr4ACJCn.ImageTextureBackground = null;
+			this.oowKr4ACJCn.Location = new System.Drawing.Point(857, 41);
+			this.oowKr4ACJCn.MaximumSize = new System.Drawing.Size(17, 1500);
+			this.oowKr4ACJCn.MinimumSize = new System.Drawing.Size(17, 90);
+			this.oowKr4ACJCn.Name = "oowKr4ACJCn";
+			this.oowKr4ACJCn.Size = new System.Drawing.Size(17, 294);
+			this.oowKr4ACJCn.TabIndex = 13;
+			this.BHYKrcY1Frw.Anchor =
+				(System.Windows.Forms.AnchorStyles)
+				((((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+				   | System.Windows.Forms.AnchorStyles.Right)));
+			this.BHYKrcY1Frw.Angle = 90;
+			this.BHYKrcY1Frw.BelowColor = System.Drawing.Color.Empty;
+			this.BHYKrcY1Frw.BorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (25)))), ((int) (((byte) (125)))),
+			                                                             ((int) (((byte) (175)))));
+			this.BHYKrcY1Frw.Controls.Add(this.hYlKpM99sCU);
+			this.BHYKrcY1Frw.Controls.Add(this.IHFKrKpfwqM);
+			this.BHYKrcY1Frw.Controls.Add(this.aV1KrF3wrwI);
+			this.BHYKrcY1Frw.Controls.Add(this.mp1KrT9qi6Q);
+			this.BHYKrcY1Frw.Controls.Add(this.toYKr93OwJt);
+			this.BHYKrcY1Frw.Controls.Add(this.cnLKrsvj51c);
+			this.BHYKrcY1Frw.Controls.Add(this.VTfKrBu7rAS);
+			this.BHYKrcY1Frw.Controls.Add(this.EPWKrDw6fgS);
+			this.BHYKrcY1Frw.Controls.Add(this.E6bKr5FABls);
+			this.BHYKrcY1Frw.Controls.Add(this.MfxKrGvkRHR);
+			this.BHYKrcY1Frw.Controls.Add(this.mw0KrdUuMF4);
+			this.BHYKrcY1Frw.Controls.Add(this.MePKrU3XKRg);
+			this.BHYKrcY1Frw.Controls.Add(this.HQyKr2S9XBQ);
+			this.BHYKrcY1Frw.Controls.Add(this.iMpKrvEBGEk);
+			this.BHYKrcY1Frw.Controls.Add(this.I2XKrusAXNl);
+			this.BHYKrcY1Frw.Controls.Add(this.nkHKrIsGmog);
+			this.BHYKrcY1Frw.Controls.Add(this.av2Kr8OoM6I);
+			this.BHYKrcY1Frw.Controls.Add(this.PcTKryT19My);
+			this.BHYKrcY1Frw.Controls.Add(this.GRqKrXX6cfN);
+			this.BHYKrcY1Frw.Controls.Add(this.EmHKrbHN7Rs);
+			this.BHYKrcY1Frw.Controls.Add(this.KKiKrewxJTW);
+			this.BHYKrcY1Frw.Controls.Add(this.RElKrq1cdnS);
+			this.BHYKrcY1Frw.Controls.Add(this.g8fKrkOVJvb);
+			this.BHYKrcY1Frw.Controls.Add(this.MAMKrRdU7Bj);
+			this.BHYKrcY1Frw.Controls.Add(this.Gy3KrQV6bMc);
+			this.BHYKrcY1Frw.Controls.Add(this.UdHKroXkgPI);
+			this.BHYKrcY1Frw.Controls.Add(this.rEuKrJxsFWH);
+			this.BHYKrcY1Frw.Controls.Add(this.BKwKrL8y6LC);
+			this.BHYKrcY1Frw.Controls.Add(this.OwiKr617uP9);
+			this.BHYKrcY1Frw.Controls.Add(this.mTFKrh2TiQU);
+			this.BHYKrcY1Frw.Controls.Add(this.yFyKrmefxlI);
+			this.BHYKrcY1Frw.Controls.Add(this.MrBKr3Tqww7);
+			this.BHYKrcY1Frw.Controls.Add(this.lfSKrWBY51x);
+			this.BHYKrcY1Frw.Controls.Add(this.p1PKrf8ZHrq);
+			this.BHYKrcY1Frw.Controls.Add(this.uf9KrHRw3vJ);
+			this.BHYKrcY1Frw.Controls.Add(this.R15KrY52JN3);
+			this.BHYKrcY1Frw.Controls.Add(this.zhAKrCnbLOS);
+			this.BHYKrcY1Frw.Controls.Add(this.m4NKrjNTFaj);
+			this.BHYKrcY1Frw.Controls.Add(this.FVmKrnFp2Y9);
+			this.BHYKrcY1Frw.Controls.Add(this.FelKr142ky4);
+			this.BHYKrcY1Frw.Controls.Add(this.AvTKrgk6eUA);
+			this.BHYKrcY1Frw.Controls.Add(this.SJkKrOTwyQx);
+			this.BHYKrcY1Frw.Controls.Add(this.fV5KrVQb1GK);
+			this.BHYKrcY1Frw.Controls.Add(this.S38KrAEdGhs);
+			this.BHYKrcY1Frw.Controls.Add(this.D8LKrr1ssy2);
+			this.BHYKrcY1Frw.Controls.Add(this.FwdKrNu4GGR);
+			this.BHYKrcY1Frw.Controls.Add(this.A6mKrpgLvHv);
+			this.BHYKrcY1Frw.Controls.Add(this.G9UKrE7h1Nl);
+			this.BHYKrcY1Frw.Controls.Add(this.ONtKrPpY4aS);
+			this.BHYKrcY1Frw.Controls.Add(this.PbsKrlENB3o);
+			this.BHYKrcY1Frw.Controls.Add(this.QBqKraY4jFE);
+			this.BHYKrcY1Frw.Controls.Add(this.VDcKrMZ7ukQ);
+			this.BHYKrcY1Frw.Controls.Add(this.euDKrZnlCfq);
+			this.BHYKrcY1Frw.Controls.Add(this.wjYKr7YPqUP);
+			this.BHYKrcY1Frw.isMouseWheelEnabled = true;
+			this.BHYKrcY1Frw.IsTopBorderDraw = true;
+			this.BHYKrcY1Frw.Location = new System.Drawing.Point(-3, 335);
+			this.BHYKrcY1Frw.Name = "BHYKrcY1Frw";
+			this.BHYKrcY1Frw.Radius = 0;
+			this.BHYKrcY1Frw.Size = new System.Drawing.Size(882, 27);
+			this.BHYKrcY1Frw.TabIndex = 11;
+			this.BHYKrcY1Frw.TopColor = System.Drawing.Color.Empty;
+			this.hYlKpM99sCU.Location = new System.Drawing.Point(796, 6);
+			this.hYlKpM99sCU.Name = "hYlKpM99sCU";
+			this.hYlKpM99sCU.Size = new System.Drawing.Size(14, 16);
+			this.hYlKpM99sCU.TabIndex = 1;
+			this.hYlKpM99sCU.Text = "10";
+			this.hYlKpM99sCU.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.IHFKrKpfwqM.Location = new System.Drawing.Point(776, 6);
+			this.IHFKrKpfwqM.Name = "IHFKrKpfwqM";
+			this.IHFKrKpfwqM.Size = new System.Drawing.Size(14, 16);
+			this.IHFKrKpfwqM.TabIndex = 0;
+			this.IHFKrKpfwqM.Text = "3";
+			this.IHFKrKpfwqM.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.aV1KrF3wrwI.Location = new System.Drawing.Point(776, 6);
+			this.aV1KrF3wrwI.Name = "aV1KrF3wrwI";
+			this.aV1KrF3wrwI.Size = new System.Drawing.Size(14, 16);
+			this.aV1KrF3wrwI.TabIndex = 0;
+			this.aV1KrF3wrwI.Text = "4";
+			this.aV1KrF3wrwI.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.mp1KrT9qi6Q.Location = new System.Drawing.Point(776, 6);
+			this.mp1KrT9qi6Q.Name = "mp1KrT9qi6Q";
+			this.mp1KrT9qi6Q.Size = new System.Drawing.Size(14, 16);
+			this.mp1KrT9qi6Q.TabIndex = 0;
+			this.mp1KrT9qi6Q.Text = "1";
+			this.mp1KrT9qi6Q.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.toYKr93OwJt.Location = new System.Drawing.Point(836, 6);
+			this.toYKr93OwJt.Name = "toYKr93OwJt";
+			this.toYKr93OwJt.Size = new System.Drawing.Size(14, 16);
+			this.toYKr93OwJt.TabIndex = 0;
+			this.toYKr93OwJt.Text = "18";
+			this.toYKr93OwJt.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.cnLKrsvj51c.Location = new System.Drawing.Point(836, 6);
+			this.cnLKrsvj51c.Name = "cnLKrsvj51c";
+			this.cnLKrsvj51c.Size = new System.Drawing.Size(14, 16);
+			this.cnLKrsvj51c.TabIndex = 0;
+			this.cnLKrsvj51c.Text = "19";
+			this.cnLKrsvj51c.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.VTfKrBu7rAS.Location = new System.Drawing.Point(776, 6);
+			this.VTfKrBu7rAS.Name = "VTfKrBu7rAS";
+			this.VTfKrBu7rAS.Size = new System.Drawing.Size(14, 16);
+			this.VTfKrBu7rAS.TabIndex = 0;
+			this.VTfKrBu7rAS.Text = "2";
+			this.VTfKrBu7rAS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.EPWKrDw6fgS.Location = new System.Drawing.Point(836, 6);
+			this.EPWKrDw6fgS.Name = "EPWKrDw6fgS";
+			this.EPWKrDw6fgS.Size = new System.Drawing.Size(14, 16);
+			this.EPWKrDw6fgS.TabIndex = 0;
+			this.EPWKrDw6fgS.Text = "19";
+			this.EPWKrDw6fgS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.E6bKr5FABls.Location = new System.Drawing.Point(776, 6);
+			this.E6bKr5FABls.Name = "E6bKr5FABls";
+			this.E6bKr5FABls.Size = new System.Drawing.Size(14, 16);
+			this.E6bKr5FABls.TabIndex = 0;
+			this.E6bKr5FABls.Text = "17";
+			this.E6bKr5FABls.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.MfxKrGvkRHR.Location = new System.Drawing.Point(776, 6);
+			this.MfxKrGvkRHR.Name = "MfxKrGvkRHR";
+			this.MfxKrGvkRHR.Size = new System.Drawing.Size(14, 16);
+			this.MfxKrGvkRHR.TabIndex = 0;
+			this.MfxKrGvkRHR.Text = "25";
+			this.MfxKrGvkRHR.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.mw0KrdUuMF4.Location = new System.Drawing.Point(776, 6);
+			this.mw0KrdUuMF4.Name = "mw0KrdUuMF4";
+			this.mw0KrdUuMF4.Size = new System.Drawing.Size(14, 16);
+			this.mw0KrdUuMF4.TabIndex = 0;
+			this.mw0KrdUuMF4.Text = "26";
+			this.mw0KrdUuMF4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.MePKrU3XKRg.Location = new System.Drawing.Point(776, 6);
+			this.MePKrU3XKRg.Name = "MePKrU3XKRg";
+			this.MePKrU3XKRg.Size = new System.Drawing.Size(14, 16);
+			this.MePKrU3XKRg.TabIndex = 0;
+			this.MePKrU3XKRg.Text = "27";
+			this.MePKrU3XKRg.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.HQyKr2S9XBQ.Location = new System.Drawing.Point(776, 6);
+			this.HQyKr2S9XBQ.Name = "HQyKr2S9XBQ";
+			this.HQyKr2S9XBQ.Size = new System.Drawing.Size(14, 16);
+			this.HQyKr2S9XBQ.TabIndex = 0;
+			this.HQyKr2S9XBQ.Text = "28";
+			this.HQyKr2S9XBQ.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.iMpKrvEBGEk.Location = new System.Drawing.Point(776, 6);
+			this.iMpKrvEBGEk.Name = "iMpKrvEBGEk";
+			this.iMpKrvEBGEk.Size = new System.Drawing.Size(14, 16);
+			this.iMpKrvEBGEk.TabIndex = 0;
+			this.iMpKrvEBGEk.Text = "29";
+			this.iMpKrvEBGEk.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.I2XKrusAXNl.Location = new System.Drawing.Point(680, 6);
+			this.I2XKrusAXNl.Name = "I2XKrusAXNl";
+			this.I2XKrusAXNl.Size = new System.Drawing.Size(14, 16);
+			this.I2XKrusAXNl.TabIndex = 0;
+			this.I2XKrusAXNl.Text = "7";
+			this.I2XKrusAXNl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.nkHKrIsGmog.Location = new System.Drawing.Point(660, 6);
+			this.nkHKrIsGmog.Name = "nkHKrIsGmog";
+			this.nkHKrIsGmog.Size = new System.Drawing.Size(14, 16);
+			this.nkHKrIsGmog.TabIndex = 0;
+			this.nkHKrIsGmog.Text = "50";
+			this.nkHKrIsGmog.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.av2Kr8OoM6I.Location = new System.Drawing.Point(660, 6);
+			this.av2Kr8OoM6I.Name = "av2Kr8OoM6I";
+			this.av2Kr8OoM6I.Size = new System.Drawing.Size(14, 16);
+			this.av2Kr8OoM6I.TabIndex = 0;
+			this.av2Kr8OoM6I.Text = "30";
+			this.av2Kr8OoM6I.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.PcTKryT19My.Location = new System.Drawing.Point(600, 6);
+			this.PcTKryT19My.Name = "PcTKryT19My";
+			this.PcTKryT19My.Size = new System.Drawing.Size(14, 16);
+			this.PcTKryT19My.TabIndex = 0;
+			this.PcTKryT19My.Text = "500";
+			this.PcTKryT19My.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.GRqKrXX6cfN.Location = new System.Drawing.Point(600, 6);
+			this.GRqKrXX6cfN.Name = "GRqKrXX6cfN";
+			this.GRqKrXX6cfN.Size = new System.Drawing.Size(14, 16);
+			this.GRqKrXX6cfN.TabIndex = 0;
+			this.GRqKrXX6cfN.Text = "100";
+			this.GRqKrXX6cfN.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.EmHKrbHN7Rs.Location = new System.Drawing.Point(726, 6);
+			this.EmHKrbHN7Rs.Name = "EmHKrbHN7Rs";
+			this.EmHKrbHN7Rs.Size = new System.Drawing.Size(14, 16);
+			this.EmHKrbHN7Rs.TabIndex = 0;
+			this.EmHKrbHN7Rs.Text = "9";
+			this.EmHKrbHN7Rs.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.KKiKrewxJTW.Location = new System.Drawing.Point(726, 6);
+			this.KKiKrewxJTW.Name = "KKiKrewxJTW";
+			this.KKiKrewxJTW.Size = new System.Drawing.Size(14, 16);
+			this.KKiKrewxJTW.TabIndex = 0;
+			this.KKiKrewxJTW.Text = "14";
+			this.KKiKrewxJTW.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.RElKrq1cdnS.Location = new System.Drawing.Point(726, 6);
+			this.RElKrq1cdnS.Name = "RElKrq1cdnS";
+			this.RElKrq1cdnS.Size = new System.Drawing.Size(14, 16);
+			this.RElKrq1cdnS.TabIndex = 0;
+			this.RElKrq1cdnS.Text = "13";
+			this.RElKrq1cdnS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.g8fKrkOVJvb.Location = new System.Drawing.Point(726, 6);
+			this.g8fKrkOVJvb.Name = "g8fKrkOVJvb";
+			this.g8fKrkOVJvb.Size = new System.Drawing.Size(14, 16);
+			this.g8fKrkOVJvb.TabIndex = 0;
+			this.g8fKrkOVJvb.Text = "12";
+			this.g8fKrkOVJvb.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.MAMKrRdU7Bj.Location = new System.Drawing.Point(726, 6);
+			this.MAMKrRdU7Bj.Name = "MAMKrRdU7Bj";
+			this.MAMKrRdU7Bj.Size = new System.Drawing.Size(14, 16);
+			this.MAMKrRdU7Bj.TabIndex = 0;
+			this.MAMKrRdU7Bj.Text = "11";
+			this.MAMKrRdU7Bj.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.Gy3KrQV6bMc.Location = new System.Drawing.Point(726, 6);
+			this.Gy3KrQV6bMc.Name = "Gy3KrQV6bMc";
+			this.Gy3KrQV6bMc.Size = new System.Drawing.Size(14, 16);
+			this.Gy3KrQV6bMc.TabIndex = 0;
+			this.Gy3KrQV6bMc.Text = "10";
+			this.Gy3KrQV6bMc.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.UdHKroXkgPI.Location = new System.Drawing.Point(512, 6);
+			this.UdHKroXkgPI.Name = "UdHKroXkgPI";
+			this.UdHKroXkgPI.Size = new System.Drawing.Size(14, 16);
+			this.UdHKroXkgPI.TabIndex = 0;
+			this.UdHKroXkgPI.Text = "22";
+			this.UdHKroXkgPI.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.rEuKrJxsFWH.Location = new System.Drawing.Point(512, 6);
+			this.rEuKrJxsFWH.Name = "rEuKrJxsFWH";
+			this.rEuKrJxsFWH.Size = new System.Drawing.Size(14, 16);
+			this.rEuKrJxsFWH.TabIndex = 0;
+			this.rEuKrJxsFWH.Text = "26";
+			this.rEuKrJxsFWH.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.BKwKrL8y6LC.Location = new System.Drawing.Point(512, 6);
+			this.BKwKrL8y6LC.Name = "BKwKrL8y6LC";
+			this.BKwKrL8y6LC.Size = new System.Drawing.Size(14, 16);
+			this.BKwKrL8y6LC.TabIndex = 0;
+			this.BKwKrL8y6LC.Text = "24";
+			this.BKwKrL8y6LC.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.OwiKr617uP9.Location = new System.Drawing.Point(512, 6);
+			this.OwiKr617uP9.Name = "OwiKr617uP9";
+			this.OwiKr617uP9.Size = new System.Drawing.Size(14, 16);
+			this.OwiKr617uP9.TabIndex = 0;
+			this.OwiKr617uP9.Text = "27";
+			this.OwiKr617uP9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.mTFKrh2TiQU.Location = new System.Drawing.Point(512, 6);
+			this.mTFKrh2TiQU.Name = "mTFKrh2TiQU";
+			this.mTFKrh2TiQU.Size = new System.Drawing.Size(14, 16);
+			this.mTFKrh2TiQU.TabIndex = 0;
+			this.mTFKrh2TiQU.Text = "25";
+			this.mTFKrh2TiQU.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.yFyKrmefxlI.Location = new System.Drawing.Point(467, 6);
+			this.yFyKrmefxlI.Name = "yFyKrmefxlI";
+			this.yFyKrmefxlI.Size = new System.Drawing.Size(14, 16);
+			this.yFyKrmefxlI.TabIndex = 0;
+			this.yFyKrmefxlI.Text = "40";
+			this.yFyKrmefxlI.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.MrBKr3Tqww7.Location = new System.Drawing.Point(447, 6);
+			this.MrBKr3Tqww7.Name = "MrBKr3Tqww7";
+			this.MrBKr3Tqww7.Size = new System.Drawing.Size(14, 16);
+			this.MrBKr3Tqww7.TabIndex = 0;
+			this.MrBKr3Tqww7.Text = "50";
+			this.MrBKr3Tqww7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.lfSKrWBY51x.Location = new System.Drawing.Point(427, 6);
+			this.lfSKrWBY51x.Name = "lfSKrWBY51x";
+			this.lfSKrWBY51x.Size = new System.Drawing.Size(14, 16);
+			this.lfSKrWBY51x.TabIndex = 0;
+			this.lfSKrWBY51x.Text = "60";
+			this.lfSKrWBY51x.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.p1PKrf8ZHrq.Location = new System.Drawing.Point(407, 6);
+			this.p1PKrf8ZHrq.Name = "p1PKrf8ZHrq";
+			this.p1PKrf8ZHrq.Size = new System.Drawing.Size(14, 16);
+			this.p1PKrf8ZHrq.TabIndex = 0;
+			this.p1PKrf8ZHrq.Text = "70";
+			this.p1PKrf8ZHrq.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.uf9KrHRw3vJ.Location = new System.Drawing.Point(387, 6);
+			this.uf9KrHRw3vJ.Name = "uf9KrHRw3vJ";
+			this.uf9KrHRw3vJ.Size = new System.Drawing.Size(14, 16);
+			this.uf9KrHRw3vJ.TabIndex = 0;
+			this.uf9KrHRw3vJ.Text = "80";
+			this.uf9KrHRw3vJ.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.R15KrY52JN3.Location = new System.Drawing.Point(367, 6);
+			this.R15KrY52JN3.Name = "R15KrY52JN3";
+			this.R15KrY52JN3.Size = new System.Drawing.Size(14, 16);
+			this.R15KrY52JN3.TabIndex = 0;
+			this.R15KrY52JN3.Text = "90";
+			this.R15KrY52JN3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.zhAKrCnbLOS.Location = new System.Drawing.Point(367, 6);
+			this.zhAKrCnbLOS.Name = "zhAKrCnbLOS";
+			this.zhAKrCnbLOS.Size = new System.Drawing.Size(14, 16);
+			this.zhAKrCnbLOS.TabIndex = 0;
+			this.zhAKrCnbLOS.Text = "150";
+			this.zhAKrCnbLOS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.m4NKrjNTFaj.Location = new System.Drawing.Point(367, 6);
+			this.m4NKrjNTFaj.Name = "m4NKrjNTFaj";
+			this.m4NKrjNTFaj.Size = new System.Drawing.Size(14, 16);
+			this.m4NKrjNTFaj.TabIndex = 0;
+			this.m4NKrjNTFaj.Text = "120";
+			this.m4NKrjNTFaj.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.FVmKrnFp2Y9.Location = new System.Drawing.Point(367, 6);
+			this.FVmKrnFp2Y9.Name = "FVmKrnFp2Y9";
+			this.FVmKrnFp2Y9.Size = new System.Drawing.Size(14, 16);
+			this.FVmKrnFp2Y9.TabIndex = 0;
+			this.FVmKrnFp2Y9.Text = "110";
+			this.FVmKrnFp2Y9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.FelKr142ky4.Location = new System.Drawing.Point(367, 6);
+			this.FelKr142ky4.Name = "FelKr142ky4";
+			this.FelKr142ky4.Size = new System.Drawing.Size(14, 16);
+			this.FelKr142ky4.TabIndex = 0;
+			this.FelKr142ky4.Text = "100";
+			this.FelKr142ky4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.AvTKrgk6eUA.Location = new System.Drawing.Point(367, 6);
+			this.AvTKrgk6eUA.Name = "AvTKrgk6eUA";
+			this.AvTKrgk6eUA.Size = new System.Drawing.Size(14, 16);
+			this.AvTKrgk6eUA.TabIndex = 0;
+			this.AvTKrgk6eUA.Text = "400";
+			this.AvTKrgk6eUA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.SJkKrOTwyQx.Location = new System.Drawing.Point(257, 6);
+			this.SJkKrOTwyQx.Name = "SJkKrOTwyQx";
+			this.SJkKrOTwyQx.Size = new System.Drawing.Size(14, 16);
+			this.SJkKrOTwyQx.TabIndex = 0;
+			this.SJkKrOTwyQx.Text = "15";
+			this.SJkKrOTwyQx.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.fV5KrVQb1GK.Location = new System.Drawing.Point(217, 6);
+			this.fV5KrVQb1GK.Name = "fV5KrVQb1GK";
+			this.fV5KrVQb1GK.Size = new System.Drawing.Size(14, 16);
+			this.fV5KrVQb1GK.TabIndex = 0;
+			this.fV5KrVQb1GK.Text = "30";
+			this.fV5KrVQb1GK.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.S38KrAEdGhs.Location = new System.Drawing.Point(215, 6);
+			this.S38KrAEdGhs.Name = "S38KrAEdGhs";
+			this.S38KrAEdGhs.Size = new System.Drawing.Size(14, 16);
+			this.S38KrAEdGhs.TabIndex = 0;
+			this.S38KrAEdGhs.Text = "29";
+			this.S38KrAEdGhs.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.D8LKrr1ssy2.Location = new System.Drawing.Point(217, 6);
+			this.D8LKrr1ssy2.Name = "D8LKrr1ssy2";
+			this.D8LKrr1ssy2.Size = new System.Drawing.Size(14, 16);
+			this.D8LKrr1ssy2.TabIndex = 0;
+			this.D8LKrr1ssy2.Text = "28";
+			this.D8LKrr1ssy2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.FwdKrNu4GGR.Location = new System.Drawing.Point(217, 6);
+			this.FwdKrNu4GGR.Name = "FwdKrNu4GGR";
+			this.FwdKrNu4GGR.Size = new System.Drawing.Size(14, 16);
+			this.FwdKrNu4GGR.TabIndex = 0;
+			this.FwdKrNu4GGR.Text = "27";
+			this.FwdKrNu4GGR.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.A6mKrpgLvHv.Location = new System.Drawing.Point(217, 6);
+			this.A6mKrpgLvHv.Name = "A6mKrpgLvHv";
+			this.A6mKrpgLvHv.Size = new System.Drawing.Size(14, 16);
+			this.A6mKrpgLvHv.TabIndex = 0;
+			this.A6mKrpgLvHv.Text = "26";
+			this.A6mKrpgLvHv.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.G9UKrE7h1Nl.Location = new System.Drawing.Point(217, 6);
+			this.G9UKrE7h1Nl.Name = "G9UKrE7h1Nl";
+			this.G9UKrE7h1Nl.Size = new System.Drawing.Size(14, 16);
+			this.G9UKrE7h1Nl.TabIndex = 0;
+			this.G9UKrE7h1Nl.Text = "25";
+			this.G9UKrE7h1Nl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.ONtKrPpY4aS.Location = new System.Drawing.Point(90, 6);
+			this.ONtKrPpY4aS.Name = "ONtKrPpY4aS";
+			this.ONtKrPpY4aS.Size = new System.Drawing.Size(14, 16);
+			this.ONtKrPpY4aS.TabIndex = 0;
+			this.ONtKrPpY4aS.Text = "6";
+			this.ONtKrPpY4aS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.PbsKrlENB3o.Location = new System.Drawing.Point(90, 6);
+			this.PbsKrlENB3o.Name = "PbsKrlENB3o";
+			this.PbsKrlENB3o.Size = new System.Drawing.Size(14, 16);
+			this.PbsKrlENB3o.TabIndex = 0;
+			this.PbsKrlENB3o.Text = "5";
+			this.PbsKrlENB3o.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.QBqKraY4jFE.Location = new System.Drawing.Point(90, 6);
+			this.QBqKraY4jFE.Name = "QBqKraY4jFE";
+			this.QBqKraY4jFE.Size = new System.Drawing.Size(14, 16);
+			this.QBqKraY4jFE.TabIndex = 0;
+			this.QBqKraY4jFE.Text = "4";
+			this.QBqKraY4jFE.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.VDcKrMZ7ukQ.Location = new System.Drawing.Point(90, 6);
+			this.VDcKrMZ7ukQ.Name = "VDcKrMZ7ukQ";
+			this.VDcKrMZ7ukQ.Size = new System.Drawing.Size(14, 16);
+			this.VDcKrMZ7ukQ.TabIndex = 0;
+			this.VDcKrMZ7ukQ.Text = "3";
+			this.VDcKrMZ7ukQ.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.euDKrZnlCfq.Location = new System.Drawing.Point(90, 6);
+			this.euDKrZnlCfq.Name = "euDKrZnlCfq";
+			this.euDKrZnlCfq.Size = new System.Drawing.Size(14, 16);
+			this.euDKrZnlCfq.TabIndex = 0;
+			this.euDKrZnlCfq.Text = "2";
+			this.euDKrZnlCfq.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.wjYKr7YPqUP.AutoSize = true;
+			this.wjYKr7YPqUP.Location = new System.Drawing.Point(0, 6);
+			this.wjYKr7YPqUP.Name = "wjYKr7YPqUP";
+			this.wjYKr7YPqUP.Size = new System.Drawing.Size(59, 16);
+			this.wjYKr7YPqUP.TabIndex = 0;
+			this.wjYKr7YPqUP.Text = "1时间";
+			this.wjYKr7YPqUP.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.V2RKAOKuyv3.AllowUserToAddRows = false;
+			this.V2RKAOKuyv3.AllowUserToDeleteRows = false;
+			this.V2RKAOKuyv3.AllowUserToResizeRows = false;
+			this.V2RKAOKuyv3.Anchor =
+				(System.Windows.Forms.AnchorStyles)
+				(((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+				    | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+			this.V2RKAOKuyv3.BackgroundColor = System.Drawing.Color.White;
+			this.V2RKAOKuyv3.CellBackColor = System.Drawing.Color.FromArgb(((int) (((byte) (254)))), ((int) (((byte) (248)))),
+			                                                               ((int) (((byte) (188)))));
+			this.V2RKAOKuyv3.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
+			this.V2RKAOKuyv3.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+			this.V2RKAOKuyv3.ColumnHeaderBottomLineColor = System.Drawing.Color.FromArgb(((int) (((byte) (13)))), ((int) (((byte) (126)))),
+			                                                                             ((int) (((byte) (196)))));
+			this.V2RKAOKuyv3.ColumnHeaderColor = System.Drawing.Color.White;
+			this.V2RKAOKuyv3.ColumnHeaderHoverColor = System.Drawing.Color.Empty;
+			dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+			dataGridViewCellStyle1.BackColor =
+				System.Drawing.SystemColors.Control;
+			dataGridViewCellStyle1.Font =
+				new System.Drawing.Font("宋体",
+				                        11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+			dataGridViewCellStyle1.ForeColor =
+				System.Drawing.SystemColors.WindowText;
+			dataGridViewCellStyle1.SelectionBackColor =
+				System.Drawing.SystemColors.Highlight;
+			dataGridViewCellStyle1.SelectionForeColor =
+				System.Drawing.SystemColors.HighlightText;
+			dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+			this.V2RKAOKuyv3.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+			this.V2RKAOKuyv3.ColumnHeadersHeightSizeMode =
+				System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.V2RKAOKuyv3.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[]
+			                                  {
+			                                  	this.augKpZ8EL12,
+			                                  	this.OeRKp7bh6X4,
+			                                  	this.iGyKpHZ7F8N,
+			                                  	this.BjRKpm0J7qu,
+			                                  	this.ws3Kp3P4C45,
+			                                  	this.Vm8KpWtAgTC,
+			                                  	this.FV8KpfJ2aRk,
+			                                  	this.IUvKpinDHnM,
+			                                  	this.kR4Kp4UiS4d,
+			                                  	this.mAMKpO0XydN,
+			                                  	this.EwcKpS8Wwpy,
+			                                  	this.OhCKpxkrtly,
+			                                  	this.fDmKp0ylSyG,
+			                                  	this.O6iKpzWIMJL,
+			                                  	this.PtiKEtdOTkD,
+			                                  	this.UJtKEwV9AyW,
+			                                  	this.uFnKEcvOonC,
+			                                  	this.g0uKEKiCcqw,
+			                                  	this.W15KEFQQDMw,
+			                                  	this.F9VKETxNm8v,
+			                                  	this.OVEKE9pGS69,
+			                                  	this.g60KEs0LFeA,
+			                                  	this.pleKEBQJmOM,
+			                                  	this.S7jKEDgFE3I,
+			                                  	this.I4eKE5TkEWi,
+			                                  	this.oJ7KEGn43YV,
+			                                  	this.WOHKEdnlhps,
+			                                  	this.hr2KEUw9WRW,
+			                                  	this.foUKE21xIUe,
+			                                  	this.rwcKEvMPv96,
+			                                  	this.KBPKEuvAe53,
+			                                  	this.IN4KEIEjaLt,
+			                                  	this.lesKE8e6qyD,
+			                                  	this.GMVKEyadk0J,
+			                                  	this.WNVKEXbUFOl,
+			                                  	this.M9rKEbj7dtU,
+			                                  	this.oG9KEem8yC5,
+			                                  	this.xHwKEqhXX8s,
+			                                  	this.q2jKEkSAJ0C,
+			                                  	this.ig6KERAdAMV,
+			                                  	this.nJVKEQLQGQD,
+			                                  	this.T77KEoUboa4,
+			                                  	this.uY9KEJrua01,
+			                                  	this.PkmKELo4JGm,
+			                                  	this.cGKKE6NGEfd,
+			                                  	this.PIFKEhRXt4w,
+			                                  	this.fmEKEYjRs3j,
+			                                  	this.AJ9KECbIrlU,
+			                                  	this.zQSKEjGtlhY,
+			                                  	this.KbnKEnjg0Sp,
+			                                  	this.W1uKE1c3eEZ,
+			                                  	this.jWRKEg6t8E3,
+			                                  	this.gTkKEVhvKmq,
+			                                  	this.nqJKEABE73C,
+			                                  	this.aQlKErMMUTj,
+			                                  	this.Ak1KENFPov0,
+			                                  	this.DOSKEpX4GjE,
+			                                  	this.m3xKEEe9VLE,
+			                                  	this.vy2KEPvKyXm,
+			                                  	this.H1oKElQr8fG,
+			                                  	this.JRIKEaMDlwI,
+			                                  	this.aqNKEMQvuU5,
+			                                  	this.IFuKEZOZ0OA,
+			                                  	this.GM3KE7kYXSa,
+			                                  	this.DM3KEHf2G63,
+			                                  	this.TOrKEm3PMkI,
+			                                  	this.dk3KE3Ebmt3,
+			                                  	this.O2kKEWTocyF,
+			                                  	this.vDiKEfvcUrt,
+			                                  	this.CT7KEi1k91P,
+			                                  	this.hjvKE4Jw4j5,
+			                                  	this.wgXKEOTFB33,
+			                                  	this.a6RKESvFnSS,
+			                                  	this.EiVKExu8ege,
+			                                  	this.KRUKE0cMvHT,
+			                                  	this.g7ZKEzXVEn9,
+			                                  	this.TdWKPt0CfN1,
+			                                  	this.JHJKPwkJ5VZ,
+			                                  	this.LaBKPcbKkLj,
+			                                  	this.NUUKPKha96h,
+			                                  	this.jDRKPFUK7SC,
+			                                  	this.dHNKPTah0Oq,
+			                                  	this.PwqKP9BYbXd,
+			                                  	this.BOhKPsRtoOa
+			                                  });
+			this.V2RKAOKuyv3.ColumnSplitLineColor = System.Drawing.Color.Empty;
+			dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+			dataGridViewCellStyle2.BackColor =
+				System.Drawing.SystemColors.Window;
+			dataGridViewCellStyle2.Font =
+				new System.Drawing.Font("宋体",
+				                        11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+			dataGridViewCellStyle2.ForeColor =
+				System.Drawing.SystemColors.ControlText;
+			dataGridViewCellStyle2.SelectionBackColor =
+				System.Drawing.Color.FromArgb(((int) (((byte) (235)))), ((int) (((byte) (241)))), ((int) (((byte) (218)))));
+			dataGridViewCellStyle2.SelectionForeColor = System.Drawing.Color.Black;
+			dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+			this.V2RKAOKuyv3.DefaultCellStyle = dataGridViewCellStyle2;
+			this.V2RKAOKuyv3.EnableHeadersVisualStyles = false;
+			this.V2RKAOKuyv3.GridViewLineColor = System.Drawing.Color.Empty;
+			this.V2RKAOKuyv3.GroupRowColor = System.Drawing.Color.LightGray;
+			this.V2RKAOKuyv3.IsDescendingSorted = false;
+			this.V2RKAOKuyv3.IsDisplayBackgroundImage = false;
+			this.V2RKAOKuyv3.IsRowSeparate = false;
+			this.V2RKAOKuyv3.IsSelectFullRow = false;
+			this.V2RKAOKuyv3.IsShowAsSimpleStyle = false;
+			this.V2RKAOKuyv3.IsShowEmptyTip = true;
+			this.V2RKAOKuyv3.IsShowLoading = false;
+			this.V2RKAOKuyv3.ListGroupRow = null;
+			this.V2RKAOKuyv3.Location = new System.Drawing.Point(2, 0);
+			this.V2RKAOKuyv3.Name = "V2RKAOKuyv3";
+			this.V2RKAOKuyv3.ReadOnly = true;
+			this.V2RKAOKuyv3.RowHeadersVisible = false;
+			this.V2RKAOKuyv3.RowTemplate.Height = 23;
+			this.V2RKAOKuyv3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
+			this.V2RKAOKuyv3.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+			this.V2RKAOKuyv3.SelectionRowsBackColor = System.Drawing.Color.FromArgb(((int) (((byte) (235)))), ((int) (((byte) (241)))),
+			                                                                        ((int) (((byte) (218)))));
+			this.V2RKAOKuyv3.Size = new System.Drawing.Size(869, 335);
+			this.V2RKAOKuyv3.SortedColumnIndex = -1;
+			this.V2RKAOKuyv3.TabIndex = 8;
+			this.V2RKAOKuyv3.ColumnWidthChanged +=
+				new System.Windows.Forms.DataGridViewColumnEventHandler(this.V2RKAOKuyv3_ColumnWidthChanged);
+			this.V2RKAOKuyv3.Scroll += new System.Windows.Forms.ScrollEventHandler(this.V2RKAOKuyv3_Scroll);
+			this.augKpZ8EL12.FillWeight = 40F;
+			this.augKpZ8EL12.HeaderText = "序号";
+			this.augKpZ8EL12.MinimumWidth = 40;
+			this.augKpZ8EL12.Name = "augKpZ8EL12";
+			this.augKpZ8EL12.ReadOnly = true;
+			this.augKpZ8EL12.Width = 40;
+			this.OeRKp7bh6X4.HeaderText = "报告描述";
+			this.OeRKp7bh6X4.MinimumWidth = 100;
+			this.OeRKp7bh6X4.Name = "OeRKp7bh6X4";
+			this.OeRKp7bh6X4.ReadOnly = true;
+			this.OeRKp7bh6X4.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+			this.OeRKp7bh6X4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+			this.iGyKpHZ7F8N.HeaderText = "审核操作医生";
+			this.iGyKpHZ7F8N.MinimumWidth = 100;
+			this.iGyKpHZ7F8N.Name = "iGyKpHZ7F8N";
+			this.iGyKpHZ7F8N.ReadOnly = true;
+			this.BjRKpm0J7qu.HeaderText = "导出日期";
+			this.BjRKpm0J7qu.MinimumWidth = 80;
+			this.BjRKpm0J7qu.Name = "BjRKpm0J7qu";
+			this.BjRKpm0J7qu.ReadOnly = true;
+			this.BjRKpm0J7qu.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+			this.BjRKpm0J7qu.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+			this.BjRKpm0J7qu.Width = 80;
+			this.ws3Kp3P4C45.HeaderText = "审核日期";
+			this.ws3Kp3P4C45.MinimumWidth = 80;
+			this.ws3Kp3P4C45.Name = "ws3Kp3P4C45";
+			this.ws3Kp3P4C45.ReadOnly = true;
+			this.ws3Kp3P4C45.Width = 80;
+			this.Vm8KpWtAgTC.HeaderText = "检验编码";
+			this.Vm8KpWtAgTC.MinimumWidth = 100;
+			this.Vm8KpWtAgTC.Name = "Vm8KpWtAgTC";
+			this.Vm8KpWtAgTC.ReadOnly = true;
+			this.FV8KpfJ2aRk.HeaderText = "备注";
+			this.FV8KpfJ2aRk.MinimumWidth = 60;
+			this.FV8KpfJ2aRk.Name = "FV8KpfJ2aRk";
+			this.FV8KpfJ2aRk.ReadOnly = true;
+			this.FV8KpfJ2aRk.Width = 60;
+			this.IUvKpinDHnM.HeaderText = "前次对比";
+			this.IUvKpinDHnM.MinimumWidth = 60;
+			this.IUvKpinDHnM.Name = "IUvKpinDHnM";
+			this.IUvKpinDHnM.ReadOnly = true;
+			this.IUvKpinDHnM.Width = 60;
+			this.kR4Kp4UiS4d.HeaderText = "进展情况";
+			this.kR4Kp4UiS4d.MinimumWidth = 60;
+			this.kR4Kp4UiS4d.Name = "kR4Kp4UiS4d";
+			this.kR4Kp4UiS4d.ReadOnly = true;
+			this.kR4Kp4UiS4d.Width = 60;
+			this.mAMKpO0XydN.HeaderText = "诊断";
+			this.mAMKpO0XydN.MinimumWidth = 60;
+			this.mAMKpO0XydN.Name = "mAMKpO0XydN";
+			this.mAMKpO0XydN.ReadOnly = true;
+			this.mAMKpO0XydN.Width = 60;
+			this.EwcKpS8Wwpy.HeaderText = "检验医师";
+			this.EwcKpS8Wwpy.MinimumWidth = 60;
+			this.EwcKpS8Wwpy.Name = "EwcKpS8Wwpy";
+			this.EwcKpS8Wwpy.ReadOnly = true;
+			this.EwcKpS8Wwpy.Width = 60;
+			this.OhCKpxkrtly.HeaderText = "检验医师";
+			this.OhCKpxkrtly.MinimumWidth = 60;
+			this.OhCKpxkrtly.Name = "OhCKpxkrtly";
+			this.OhCKpxkrtly.ReadOnly = true;
+			this.OhCKpxkrtly.Width = 60;
+			this.fDmKp0ylSyG.HeaderText = "检验医师";
+			this.fDmKp0ylSyG.MinimumWidth = 60;
+			this.fDmKp0ylSyG.Name = "fDmKp0ylSyG";
+			this.fDmKp0ylSyG.ReadOnly = true;
+			this.fDmKp0ylSyG.Width = 60;
+			this.O6iKpzWIMJL.HeaderText = "检验医师";
+			this.O6iKpzWIMJL.MinimumWidth = 60;
+			this.O6iKpzWIMJL.Name = "O6iKpzWIMJL";
+			this.O6iKpzWIMJL.ReadOnly = true;
+			this.O6iKpzWIMJL.Width = 60;
+			this.PtiKEtdOTkD.HeaderText = "分辨率";
+			this.PtiKEtdOTkD.MinimumWidth = 60;
+			this.PtiKEtdOTkD.Name = "PtiKEtdOTkD";
+			this.PtiKEtdOTkD.ReadOnly = true;
+			this.PtiKEtdOTkD.Width = 60;
+			this.UJtKEwV9AyW.HeaderText = "扫描范围";
+			this.UJtKEwV9AyW.MinimumWidth = 60;
+			this.UJtKEwV9AyW.Name = "UJtKEwV9AyW";
+			this.UJtKEwV9AyW.ReadOnly = true;
+			this.UJtKEwV9AyW.Width = 60;
+			this.uFnKEcvOonC.HeaderText = "扫描范围";
+			this.uFnKEcvOonC.MinimumWidth = 60;
+			this.uFnKEcvOonC.Name = "uFnKEcvOonC";
+			this.uFnKEcvOonC.ReadOnly = true;
+			this.uFnKEcvOonC.Width = 60;
+			this.g0uKEKiCcqw.HeaderText = "扫描范围";
+			this.g0uKEKiCcqw.MinimumWidth = 60;
+			this.g0uKEKiCcqw.Name = "g0uKEKiCcqw";
+			this.g0uKEKiCcqw.ReadOnly = true;
+			this.g0uKEKiCcqw.Width = 60;
+			this.W15KEFQQDMw.HeaderText = "造影信息";
+			this.W15KEFQQDMw.MinimumWidth = 60;
+			this.W15KEFQQDMw.Name = "W15KEFQQDMw";
+			this.W15KEFQQDMw.ReadOnly = true;
+			this.W15KEFQQDMw.Width = 60;
+			this.F9VKETxNm8v.HeaderText = "造影信息";
+			this.F9VKETxNm8v.MinimumWidth = 60;
+			this.F9VKETxNm8v.Name = "F9VKETxNm8v";
+			this.F9VKETxNm8v.ReadOnly = true;
+			this.F9VKETxNm8v.Width = 60;
+			this.OVEKE9pGS69.HeaderText = "报告医生";
+			this.OVEKE9pGS69.MinimumWidth = 90;
+			this.OVEKE9pGS69.Name = "OVEKE9pGS69";
+			this.OVEKE9pGS69.ReadOnly = true;
+			this.OVEKE9pGS69.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+			this.OVEKE9pGS69.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+			this.OVEKE9pGS69.Width = 90;
+			this.g60KEs0LFeA.HeaderText = "随访";
+			this.g60KEs0LFeA.MinimumWidth = 57;
+			this.g60KEs0LFeA.Name = "g60KEs0LFeA";
+			this.g60KEs0LFeA.ReadOnly = true;
+			this.g60KEs0LFeA.Width = 57;
+			this.pleKEBQJmOM.HeaderText = "术后病理报告";
+			this.pleKEBQJmOM.MinimumWidth = 100;
+			this.pleKEBQJmOM.Name = "pleKEBQJmOM";
+			this.pleKEBQJmOM.ReadOnly = true;
+			this.S7jKEDgFE3I.HeaderText = "术后病理报告";
+			this.S7jKEDgFE3I.MinimumWidth = 100;
+			this.S7jKEDgFE3I.Name = "S7jKEDgFE3I";
+			this.S7jKEDgFE3I.ReadOnly = true;
+			this.I4eKE5TkEWi.HeaderText = "传染病";
+			this.I4eKE5TkEWi.MinimumWidth = 60;
+			this.I4eKE5TkEWi.Name = "I4eKE5TkEWi";
+			this.I4eKE5TkEWi.ReadOnly = true;
+			this.I4eKE5TkEWi.Width = 60;
+			this.oJ7KEGn43YV.HeaderText = "检查可行性";
+			this.oJ7KEGn43YV.MinimumWidth = 80;
+			this.oJ7KEGn43YV.Name = "oJ7KEGn43YV";
+			this.oJ7KEGn43YV.ReadOnly = true;
+			this.oJ7KEGn43YV.Width = 80;
+			this.WOHKEdnlhps.HeaderText = "操作者";
+			this.WOHKEdnlhps.MinimumWidth = 60;
+			this.WOHKEdnlhps.Name = "WOHKEdnlhps";
+			this.WOHKEdnlhps.ReadOnly = true;
+			this.WOHKEdnlhps.Width = 60;
+			this.hr2KEUw9WRW.HeaderText = "显示内容";
+			this.hr2KEUw9WRW.MinimumWidth = 60;
+			this.hr2KEUw9WRW.Name = "hr2KEUw9WRW";
+			this.hr2KEUw9WRW.ReadOnly = true;
+			this.hr2KEUw9WRW.Width = 60;
+			this.foUKE21xIUe.HeaderText = "处理意见";
+			this.foUKE21xIUe.MinimumWidth = 60;
+			this.foUKE21xIUe.Name = "foUKE21xIUe";
+			this.foUKE21xIUe.ReadOnly = true;
+			this.foUKE21xIUe.Width = 60;
+			this.rwcKEvMPv96.HeaderText = "测量";
+			this.rwcKEvMPv96.MinimumWidth = 60;
+			this.rwcKEvMPv96.Name = "rwcKEvMPv96";
+			this.rwcKEvMPv96.ReadOnly = true;
+			this.rwcKEvMPv96.Width = 60;
+			this.KBPKEuvAe53.HeaderText = "临床诊断";
+			this.KBPKEuvAe53.MinimumWidth = 60;
+			this.KBPKEuvAe53.Name = "KBPKEuvAe53";
+			this.KBPKEuvAe53.ReadOnly = true;
+			this.KBPKEuvAe53.Width = 60;
+			this.IN4KEIEjaLt.HeaderText = "三级检查";
+			this.IN4KEIEjaLt.MinimumWidth = 90;
+			this.IN4KEIEjaLt.Name = "IN4KEIEjaLt";
+			this.IN4KEIEjaLt.ReadOnly = true;
+			this.IN4KEIEjaLt.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+			this.IN4KEIEjaLt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+			this.IN4KEIEjaLt.Width = 90;
+			this.lesKE8e6qyD.HeaderText = "摄像成功帧数";
+			this.lesKE8e6qyD.Name = "lesKE8e6qyD";
+			this.lesKE8e6qyD.ReadOnly = true;
+			this.GMVKEyadk0J.HeaderText = "术后病理报告";
+			this.GMVKEyadk0J.MinimumWidth = 80;
+			this.GMVKEyadk0J.Name = "GMVKEyadk0J";
+			this.GMVKEyadk0J.ReadOnly = true;
+			this.GMVKEyadk0J.Width = 80;
+			this.WNVKEXbUFOl.HeaderText = "社保中心上传标识";
+			this.WNVKEXbUFOl.MinimumWidth = 100;
+			this.WNVKEXbUFOl.Name = "WNVKEXbUFOl";
+			this.WNVKEXbUFOl.ReadOnly = true;
+			this.M9rKEbj7dtU.HeaderText = "RIS报告单号";
+			this.M9rKEbj7dtU.MinimumWidth = 80;
+			this.M9rKEbj7dtU.Name = "M9rKEbj7dtU";
+			this.M9rKEbj7dtU.ReadOnly = true;
+			this.M9rKEbj7dtU.Width = 80;
+			this.oG9KEem8yC5.HeaderText = "诊疗目的";
+			this.oG9KEem8yC5.MinimumWidth = 60;
+			this.oG9KEem8yC5.Name = "oG9KEem8yC5";
+			this.oG9KEem8yC5.ReadOnly = true;
+			this.oG9KEem8yC5.Width = 60;
+			this.xHwKEqhXX8s.HeaderText = "危险因素";
+			this.xHwKEqhXX8s.MinimumWidth = 60;
+			this.xHwKEqhXX8s.Name = "xHwKEqhXX8s";
+			this.xHwKEqhXX8s.ReadOnly = true;
+			this.xHwKEqhXX8s.Width = 60;
+			this.q2jKEkSAJ0C.HeaderText = "影像质量评价";
+			this.q2jKEkSAJ0C.MinimumWidth = 60;
+			this.q2jKEkSAJ0C.Name = "q2jKEkSAJ0C";
+			this.q2jKEkSAJ0C.ReadOnly = true;
+			this.q2jKEkSAJ0C.Width = 60;
+			this.ig6KERAdAMV.HeaderText = "影像资料";
+			this.ig6KERAdAMV.MinimumWidth = 60;
+			this.ig6KERAdAMV.Name = "ig6KERAdAMV";
+			this.ig6KERAdAMV.ReadOnly = true;
+			this.ig6KERAdAMV.Width = 60;
+			this.nJVKEQLQGQD.HeaderText = "影像资料";
+			this.nJVKEQLQGQD.MinimumWidth = 60;
+			this.nJVKEQLQGQD.Name = "nJVKEQLQGQD";
+			this.nJVKEQLQGQD.ReadOnly = true;
+			this.nJVKEQLQGQD.Width = 60;
+			this.T77KEoUboa4.HeaderText = "共享治疗";
+			this.T77KEoUboa4.MinimumWidth = 60;
+			this.T77KEoUboa4.Name = "T77KEoUboa4";
+			this.T77KEoUboa4.ReadOnly = true;
+			this.T77KEoUboa4.Width = 60;
+			this.uY9KEJrua01.HeaderText = "检车CT诊断";
+			this.uY9KEJrua01.MinimumWidth = 80;
+			this.uY9KEJrua01.Name = "uY9KEJrua01";
+			this.uY9KEJrua01.ReadOnly = true;
+			this.uY9KEJrua01.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+			this.uY9KEJrua01.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+			this.uY9KEJrua01.Width = 80;
+			this.PkmKELo4JGm.HeaderText = "检查者签名";
+			this.PkmKELo4JGm.Name = "PkmKELo4JGm";
+			this.PkmKELo4JGm.ReadOnly = true;
+			this.PkmKELo4JGm.Visible = false;
+			this.cGKKE6NGEfd.HeaderText = "影像质量评价";
+			this.cGKKE6NGEfd.MinimumWidth = 60;
+			this.cGKKE6NGEfd.Name = "cGKKE6NGEfd";
+			this.cGKKE6NGEfd.ReadOnly = true;
+			this.cGKKE6NGEfd.Width = 60;
+			this.PIFKEhRXt4w.HeaderText = "超声描述";
+			this.PIFKEhRXt4w.MinimumWidth = 60;
+			this.PIFKEhRXt4w.Name = "PIFKEhRXt4w";
+			this.PIFKEhRXt4w.ReadOnly = true;
+			this.PIFKEhRXt4w.Width = 60;
+			this.fmEKEYjRs3j.HeaderText = "物贴费";
+			this.fmEKEYjRs3j.MinimumWidth = 60;
+			this.fmEKEYjRs3j.Name = "fmEKEYjRs3j";
+			this.fmEKEYjRs3j.ReadOnly = true;
+			this.fmEKEYjRs3j.Width = 60;
+			this.AJ9KECbIrlU.HeaderText = "药物";
+			this.AJ9KECbIrlU.MinimumWidth = 60;
+			this.AJ9KECbIrlU.Name = "AJ9KECbIrlU";
+			this.AJ9KECbIrlU.ReadOnly = true;
+			this.AJ9KECbIrlU.Width = 60;
+			this.zQSKEjGtlhY.HeaderText = "确认医办建议";
+			this.zQSKEjGtlhY.MinimumWidth = 60;
+			this.zQSKEjGtlhY.Name = "zQSKEjGtlhY";
+			this.zQSKEjGtlhY.ReadOnly = true;
+			this.zQSKEjGtlhY.Width = 60;
+			this.KbnKEnjg0Sp.HeaderText = "入ICU";
+			this.KbnKEnjg0Sp.MinimumWidth = 60;
+			this.KbnKEnjg0Sp.Name = "KbnKEnjg0Sp";
+			this.KbnKEnjg0Sp.ReadOnly = true;
+			this.KbnKEnjg0Sp.Width = 60;
+			this.W1uKE1c3eEZ.HeaderText = "病理号";
+			this.W1uKE1c3eEZ.MinimumWidth = 60;
+			this.W1uKE1c3eEZ.Name = "W1uKE1c3eEZ";
+			this.W1uKE1c3eEZ.ReadOnly = true;
+			this.W1uKE1c3eEZ.Width = 60;
+			this.jWRKEg6t8E3.HeaderText = "导管号";
+			this.jWRKEg6t8E3.MinimumWidth = 60;
+			this.jWRKEg6t8E3.Name = "jWRKEg6t8E3";
+			this.jWRKEg6t8E3.ReadOnly = true;
+			this.jWRKEg6t8E3.Width = 60;
+			this.gTkKEVhvKmq.HeaderText = "支架号";
+			this.gTkKEVhvKmq.MinimumWidth = 60;
+			this.gTkKEVhvKmq.Name = "gTkKEVhvKmq";
+			this.gTkKEVhvKmq.ReadOnly = true;
+			this.gTkKEVhvKmq.Width = 60;
+			this.nqJKEABE73C.HeaderText = "桡动脉";
+			this.nqJKEABE73C.MinimumWidth = 60;
+			this.nqJKEABE73C.Name = "nqJKEABE73C";
+			this.nqJKEABE73C.ReadOnly = true;
+			this.nqJKEABE73C.Width = 60;
+			this.aQlKErMMUTj.HeaderText = "材料费";
+			this.aQlKErMMUTj.MinimumWidth = 60;
+			this.aQlKErMMUTj.Name = "aQlKErMMUTj";
+			this.aQlKErMMUTj.ReadOnly = true;
+			this.aQlKErMMUTj.Width = 60;
+			this.Ak1KENFPov0.HeaderText = "造影剂";
+			this.Ak1KENFPov0.MinimumWidth = 60;
+			this.Ak1KENFPov0.Name = "Ak1KENFPov0";
+			this.Ak1KENFPov0.ReadOnly = true;
+			this.Ak1KENFPov0.Width = 60;
+			this.DOSKEpX4GjE.HeaderText = "治疗方式";
+			this.DOSKEpX4GjE.MinimumWidth = 60;
+			this.DOSKEpX4GjE.Name = "DOSKEpX4GjE";
+			this.DOSKEpX4GjE.ReadOnly = true;
+			this.DOSKEpX4GjE.Width = 60;
+			this.m3xKEEe9VLE.HeaderText = "修改者、修改时间";
+			this.m3xKEEe9VLE.MinimumWidth = 60;
+			this.m3xKEEe9VLE.Name = "m3xKEEe9VLE";
+			this.m3xKEEe9VLE.ReadOnly = true;
+			this.m3xKEEe9VLE.Width = 60;
+			this.vy2KEPvKyXm.HeaderText = "医保结算";
+			this.vy2KEPvKyXm.MinimumWidth = 60;
+			this.vy2KEPvKyXm.Name = "vy2KEPvKyXm";
+			this.vy2KEPvKyXm.ReadOnly = true;
+			this.vy2KEPvKyXm.Width = 60;
+			this.H1oKElQr8fG.HeaderText = "检查可行性";
+			this.H1oKElQr8fG.MinimumWidth = 60;
+			this.H1oKElQr8fG.Name = "H1oKElQr8fG";
+			this.H1oKElQr8fG.ReadOnly = true;
+			this.H1oKElQr8fG.Width = 60;
+			this.JRIKEaMDlwI.HeaderText = "影像质量评价";
+			this.JRIKEaMDlwI.MinimumWidth = 60;
+			this.JRIKEaMDlwI.Name = "JRIKEaMDlwI";
+			this.JRIKEaMDlwI.ReadOnly = true;
+			this.JRIKEaMDlwI.Width = 60;
+			this.aqNKEMQvuU5.HeaderText = "辅助诊断";
+			this.aqNKEMQvuU5.MinimumWidth = 60;
+			this.aqNKEMQvuU5.Name = "aqNKEMQvuU5";
+			this.aqNKEMQvuU5.ReadOnly = true;
+			this.aqNKEMQvuU5.Width = 60;
+			this.IFuKEZOZ0OA.HeaderText = "诊断依据";
+			this.IFuKEZOZ0OA.MinimumWidth = 60;
+			this.IFuKEZOZ0OA.Name = "IFuKEZOZ0OA";
+			this.IFuKEZOZ0OA.ReadOnly = true;
+			this.IFuKEZOZ0OA.Width = 60;
+			this.GM3KE7kYXSa.HeaderText = "环境";
+			this.GM3KE7kYXSa.MinimumWidth = 60;
+			this.GM3KE7kYXSa.Name = "GM3KE7kYXSa";
+			this.GM3KE7kYXSa.ReadOnly = true;
+			this.GM3KE7kYXSa.Width = 60;
+			this.DM3KEHf2G63.HeaderText = "检查内容";
+			this.DM3KEHf2G63.MinimumWidth = 60;
+			this.DM3KEHf2G63.Name = "DM3KEHf2G63";
+			this.DM3KEHf2G63.ReadOnly = true;
+			this.DM3KEHf2G63.Width = 60;
+			this.TOrKEm3PMkI.HeaderText = "突出防确定";
+			this.TOrKEm3PMkI.MinimumWidth = 70;
+			this.TOrKEm3PMkI.Name = "TOrKEm3PMkI";
+			this.TOrKEm3PMkI.ReadOnly = true;
+			this.TOrKEm3PMkI.Width = 70;
+			this.dk3KE3Ebmt3.HeaderText = "摄像部位";
+			this.dk3KE3Ebmt3.MinimumWidth = 60;
+			this.dk3KE3Ebmt3.Name = "dk3KE3Ebmt3";
+			this.dk3KE3Ebmt3.ReadOnly = true;
+			this.dk3KE3Ebmt3.Width = 60;
+			this.O2kKEWTocyF.HeaderText = "基础疾病血酶";
+			this.O2kKEWTocyF.MinimumWidth = 70;
+			this.O2kKEWTocyF.Name = "O2kKEWTocyF";
+			this.O2kKEWTocyF.ReadOnly = true;
+			this.O2kKEWTocyF.Width = 70;
+			this.vDiKEfvcUrt.HeaderText = "术前诊断";
+			this.vDiKEfvcUrt.MinimumWidth = 60;
+			this.vDiKEfvcUrt.Name = "vDiKEfvcUrt";
+			this.vDiKEfvcUrt.ReadOnly = true;
+			this.vDiKEfvcUrt.Width = 60;
+			this.CT7KEi1k91P.HeaderText = "冠脉CTA说明";
+			this.CT7KEi1k91P.MinimumWidth = 70;
+			this.CT7KEi1k91P.Name = "CT7KEi1k91P";
+			this.CT7KEi1k91P.ReadOnly = true;
+			this.CT7KEi1k91P.Width = 70;
+			this.hjvKE4Jw4j5.HeaderText = "不良影响";
+			this.hjvKE4Jw4j5.MinimumWidth = 60;
+			this.hjvKE4Jw4j5.Name = "hjvKE4Jw4j5";
+			this.hjvKE4Jw4j5.ReadOnly = true;
+			this.hjvKE4Jw4j5.Width = 60;
+			this.wgXKEOTFB33.HeaderText = "胎盘、羊膜、脐带邻接关系扫描";
+			this.wgXKEOTFB33.MinimumWidth = 70;
+			this.wgXKEOTFB33.Name = "wgXKEOTFB33";
+			this.wgXKEOTFB33.ReadOnly = true;
+			this.wgXKEOTFB33.Width = 70;
+			this.a6RKESvFnSS.HeaderText = "DSA操作";
+			this.a6RKESvFnSS.MinimumWidth = 60;
+			this.a6RKESvFnSS.Name = "a6RKESvFnSS";
+			this.a6RKESvFnSS.ReadOnly = true;
+			this.a6RKESvFnSS.Width = 60;
+			this.EiVKExu8ege.HeaderText = "处置费";
+			this.EiVKExu8ege.MinimumWidth = 60;
+			this.EiVKExu8ege.Name = "EiVKExu8ege";
+			this.EiVKExu8ege.ReadOnly = true;
+			this.EiVKExu8ege.Width = 60;
+			this.KRUKE0cMvHT.HeaderText = "临床提供信息";
+			this.KRUKE0cMvHT.MinimumWidth = 60;
+			this.KRUKE0cMvHT.Name = "KRUKE0cMvHT";
+			this.KRUKE0cMvHT.ReadOnly = true;
+			this.KRUKE0cMvHT.Width = 60;
+			this.g7ZKEzXVEn9.HeaderText = "打印状态";
+			this.g7ZKEzXVEn9.MinimumWidth = 60;
+			this.g7ZKEzXVEn9.Name = "g7ZKEzXVEn9";
+			this.g7ZKEzXVEn9.ReadOnly = true;
+			this.g7ZKEzXVEn9.Width = 60;
+			this.TdWKPt0CfN1.HeaderText = "患者过敏史";
+			this.TdWKPt0CfN1.MinimumWidth = 60;
+			this.TdWKPt0CfN1.Name = "TdWKPt0CfN1";
+			this.TdWKPt0CfN1.ReadOnly = true;
+			this.TdWKPt0CfN1.Width = 60;
+			this.JHJKPwkJ5VZ.HeaderText = "报告信息";
+			this.JHJKPwkJ5VZ.MinimumWidth = 60;
+			this.JHJKPwkJ5VZ.Name = "JHJKPwkJ5VZ";
+			this.JHJKPwkJ5VZ.ReadOnly = true;
+			this.JHJKPwkJ5VZ.Width = 60;
+			this.LaBKPcbKkLj.HeaderText = "统计_内部随访";
+			this.LaBKPcbKkLj.MinimumWidth = 90;
+			this.LaBKPcbKkLj.Name = "LaBKPcbKkLj";
+			this.LaBKPcbKkLj.ReadOnly = true;
+			this.LaBKPcbKkLj.Width = 90;
+			this.NUUKPKha96h.HeaderText = "三级检查";
+			this.NUUKPKha96h.MinimumWidth = 70;
+			this.NUUKPKha96h.Name = "NUUKPKha96h";
+			this.NUUKPKha96h.ReadOnly = true;
+			this.NUUKPKha96h.Width = 70;
+			this.jDRKPFUK7SC.HeaderText = "是否治疗";
+			this.jDRKPFUK7SC.Name = "jDRKPFUK7SC";
+			this.jDRKPFUK7SC.ReadOnly = true;
+			this.dHNKPTah0Oq.HeaderText = "日志最后修改时间";
+			this.dHNKPTah0Oq.Name = "dHNKPTah0Oq";
+			this.dHNKPTah0Oq.ReadOnly = true;
+			this.PwqKP9BYbXd.HeaderText = "超声设备信息";
+			this.PwqKP9BYbXd.Name = "PwqKP9BYbXd";
+			this.PwqKP9BYbXd.ReadOnly = true;
+			this.BOhKPsRtoOa.HeaderText = "医保标志";
+			this.BOhKPsRtoOa.Name = "BOhKPsRtoOa";
+			this.BOhKPsRtoOa.ReadOnly = true;
+			this.YwbKAf0MAQk.AddCheckBoxByDynamic = null;
+			this.YwbKAf0MAQk.AddorDelColumnIndexAndCount = null;
+			this.YwbKAf0MAQk.AddorDelColumnIndexByDynamic = null;
+			this.YwbKAf0MAQk.AllowUserToAddRows = false;
+			this.YwbKAf0MAQk.AllowUserToDeleteRows = false;
+			this.YwbKAf0MAQk.AllowUserToResizeRows = false;
+			this.YwbKAf0MAQk.Anchor =
+				(System.Windows.Forms.AnchorStyles)
+				((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left |
+				  System.Windows.Forms.AnchorStyles.Right));
+			this.YwbKAf0MAQk.BackgroundColor = System.Drawing.Color.White;
+			this.YwbKAf0MAQk.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.YwbKAf0MAQk.CellBackColor = System.Drawing.Color.FromArgb(((int) (((byte) (254)))), ((int) (((byte) (248)))),
+			                                                               ((int) (((byte) (188)))));
+			this.YwbKAf0MAQk.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
+			this.YwbKAf0MAQk.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+			this.YwbKAf0MAQk.ColNameDictionary = null;
+			this.YwbKAf0MAQk.ColumnHeaderBottomLineColor = System.Drawing.Color.FromArgb(((int) (((byte) (153)))), ((int) (((byte) (204)))),
+			                                                                             ((int) (((byte) (207)))));
+			this.YwbKAf0MAQk.ColumnHeaderColor = System.Drawing.Color.White;
+			this.YwbKAf0MAQk.ColumnHeaderHoverColor = System.Drawing.Color.Empty;
+			dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+			dataGridViewCellStyle3.BackColor =
+				System.Drawing.SystemColors.Control;
+			dataGridViewCellStyle3.Font =
+				new System.Drawing.Font("宋体",
+				                        11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+			dataGridViewCellStyle3.ForeColor =
+				System.Drawing.SystemColors.WindowText;
+			dataGridViewCellStyle3.SelectionBackColor =
+				System.Drawing.SystemColors.Highlight;
+			dataGridViewCellStyle3.SelectionForeColor =
+				System.Drawing.SystemColors.HighlightText;
+			dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+			this.YwbKAf0MAQk.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle3;
+			this.YwbKAf0MAQk.ColumnHeadersHeightSizeMode =
+				System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.YwbKAf0MAQk.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[]
+			                                  {
+			                                  	this.pfAKNKV8mfL,
+			                                  	this.hlRKNFSp1dS,
+			                                  	this.WntKNT5YXdN,
+			                                  	this.Jn8KN9odr45,
+			                                  	this.KW8KNs5gTkG,
+			                                  	this.Eh0KNByYqOb,
+			                                  	this.hcAKNDSwXTj,
+			                                  	this.Ji2KN5KByuY,
+			                                  	this.finKNGYlAD8,
+			                                  	this.UHdKNdZvc0b,
+			                                  	this.eOCKNUDZQwU,
+			                                  	this.MtYKN2D9O4w,
+			                                  	this.S1GKNvhB8cv,
+			                                  	this.qDbKNuWkIst,
+			                                  	this.VKmKNI8S5sN,
+			                                  	this.FN4KN8GFV54,
+			                                  	this.uKNKNy0iBg8,
+			                                  	this.AXvKNX02vMB,
+			                                  	this.CWZKNbGyBjF,
+			                                  	this.R8GKNeU0WxC,
+			                                  	this.WgpKNqOZUQL,
+			                                  	this.iamKNkds3sQ,
+			                                  	this.aRMKNRqClFu,
+			                                  	this.pauKNQGyO4u,
+			                                  	this.k4AKNoOgAJ6,
+			                                  	this.fNSKNJO8JqC,
+			                                  	this.JAqKNLX2hPc,
+			                                  	this.PwRKN6Vp4ru,
+			                                  	this.DgRKNh3Rc0J,
+			                                  	this.F95KNY5bbaH,
+			                                  	this.gRMKNCdbVvo,
+			                                  	this.cIBKNjrDG3j,
+			                                  	this.AUhKNniqr2g,
+			                                  	this.oERKN110OEk,
+			                                  	this.Hj7KNgjFk35,
+			                                  	this.E1iKNVu0w4V,
+			                                  	this.KpOKNAkhTfR,
+			                                  	this.vFpKNrf4f4p,
+			                                  	this.q0bKNNqu4c7,
+			                                  	this.Uv8KNp4N5xv,
+			                                  	this.SgkKNEAIEwZ,
+			                                  	this.hktKNPaqyq9,
+			                                  	this.Q57KNl7u4eM,
+			                                  	this.IEUKNacybKF,
+			                                  	this.kAMKNMowOvi,
+			                                  	this.XqUKNZb3OxH,
+			                                  	this.RnxKN7ONRlJ,
+			                                  	this.kyDKNHY93eA,
+			                                  	this.qxVKNmM8PXZ,
+			                                  	this.EF4KN3XMLFW,
+			                                  	this.vr6KNWFg1t5,
+			                                  	this.QLjKNffY7bw,
+			                                  	this.HUoKNir2s5i,
+			                                  	this.R73KN4b55qY,
+			                                  	this.OvaKNOhCQhK,
+			                                  	this.AcfKNSF2RAG,
+			                                  	this.DlSKNxNWthF,
+			                                  	this.FXuKN0V4PkV,
+			                                  	this.gW8KNzieYOG,
+			                                  	this.vUVKptt5T3g,
+			                                  	this.fGuKpw8MDB8,
+			                                  	this.IibKpcxHjWs,
+			                                  	this.dHQKpKQlEvW,
+			                                  	this.gNbKpF1CoMC,
+			                                  	this.tymKpTcgMkW,
+			                                  	this.PERKp9p0ElY,
+			                                  	this.vvgKpsLMked,
+			                                  	this.sMmKpB2atuW,
+			                                  	this.JExKpDx7NEg,
+			                                  	this.unYKp5PDasK,
+			                                  	this.BK4KpGCUHBw,
+			                                  	this.EdfKpdK40b0,
+			                                  	this.HIGKpUofYxj,
+			                                  	this.OwQKp2Z0ApY,
+			                                  	this.rRPKpvpuOcZ,
+			                                  	this.dJmKpuiVJ8x,
+			                                  	this.LUIKpImama1,
+			                                  	this.vhLKp8D1r8B,
+			                                  	this.m3SKpysj0rU,
+			                                  	this.cxSKpXKy0cb,
+			                                  	this.as5Kpbs9kJu,
+			                                  	this.Sb8KpeYItKC,
+			                                  	this.yCqKpq3vrQl,
+			                                  	this.kXNKpkl7nZw,
+			                                  	this.dM7KpRHEc2J,
+			                                  	this.gXIKpQ6jkdZ,
+			                                  	this.qAwKpoqlAow,
+			                                  	this.xwbKpJHIff4,
+			                                  	this.agcKpLPbacW,
+			                                  	this.p2kKp6JiuJ3,
+			                                  	this.BEYKphBxYmA,
+			                                  	this.cInKpYMReT4,
+			                                  	this.r0EKpCh83WY,
+			                                  	this.IhRKpjvRYtg,
+			                                  	this.zYvKpnUd9Af,
+			                                  	this.vFoKp1qnPDO,
+			                                  	this.qXpKpgADcXv,
+			                                  	this.mMIKpViOYXn,
+			                                  	this.F6OKpAUIM2w,
+			                                  	this.VKpKprIibxg,
+			                                  	this.dHRKpNJ30LD,
+			                                  	this.Up0Kppgkjfn,
+			                                  	this.UH1KpEagj4X,
+			                                  	this.l16KpPwmZPb,
+			                                  	this.C0KKplmFsdn,
+			                                  	this.upbKpa1h08C
+			                                  });
+			this.YwbKAf0MAQk.ColumnSplitLineColor = System.Drawing.Color.Empty;
+			dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+			dataGridViewCellStyle4.BackColor =
+				System.Drawing.SystemColors.Window;
+			dataGridViewCellStyle4.Font =
+				new System.Drawing.Font("宋体",
+				                        11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+			dataGridViewCellStyle4.ForeColor =
+				System.Drawing.SystemColors.ControlText;
+			dataGridViewCellStyle4.SelectionBackColor =
+				System.Drawing.Color.FromArgb(((int) (((byte) (235)))), ((int) (((byte) (241)))), ((int) (((byte) (218)))));
+			dataGridViewCellStyle4.SelectionForeColor = System.Drawing.Color.Black;
+			dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+			this.YwbKAf0MAQk.DefaultCellStyle = dataGridViewCellStyle4;
+			this.YwbKAf0MAQk.EnableHeadersVisualStyles = false;
+			this.YwbKAf0MAQk.GridViewLineColor = System.Drawing.Color.FromArgb(((int) (((byte) (191)))), ((int) (((byte) (241)))),
+			                                                                   ((int) (((byte) (240)))));
+			this.YwbKAf0MAQk.GroupRowColor = System.Drawing.Color.LightGray;
+			this.YwbKAf0MAQk.HeaderHorizonalLineColor = System.Drawing.Color.FromArgb(((int) (((byte) (12)))), ((int) (((byte) (163)))),
+			                                                                          ((int) (((byte) (159)))));
+			this.YwbKAf0MAQk.IsDescendingSorted = false;
+			this.YwbKAf0MAQk.IsDisplayBackgroundImage = false;
+			this.YwbKAf0MAQk.IsRowSeparate = false;
+			this.YwbKAf0MAQk.IsSelectFullRow = false;
+			this.YwbKAf0MAQk.IsShowAsSimpleStyle = false;
+			this.YwbKAf0MAQk.IsShowEmptyTip = true;
+			this.YwbKAf0MAQk.IsShowLoading = true;
+			this.YwbKAf0MAQk.ListGroupRow = null;
+			this.YwbKAf0MAQk.Location = new System.Drawing.Point(2, 0);
+			this.YwbKAf0MAQk.MergerHeaderForeColor = System.Drawing.Color.FromArgb(((int) (((byte) (191)))), ((int) (((byte) (106)))),
+			                                                                       ((int) (((byte) (77)))));
+			this.YwbKAf0MAQk.Name = "YwbKAf0MAQk";
+			this.YwbKAf0MAQk.ReadOnly = true;
+			this.YwbKAf0MAQk.RowHeadersVisible = false;
+			this.YwbKAf0MAQk.RowTemplate.Height = 23;
+			this.YwbKAf0MAQk.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
+			this.YwbKAf0MAQk.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+			this.YwbKAf0MAQk.SelectionRowsBackColor =
+				System.Drawing.Color.FromArgb(((int) (((byte) (235)))), ((int) (((byte) (241)))), ((int) (((byte) (218)))));
+			this.YwbKAf0MAQk.Size = new System.Drawing.Size(869, 335);
+			this.YwbKAf0MAQk.SortedColumnIndex = -1;
+			this.YwbKAf0MAQk.TabIndex = 7;
+			this.YwbKAf0MAQk.CellMouseEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_CellMouseEnter);
+			this.YwbKAf0MAQk.CellMouseLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_CellMouseLeave);
+			this.YwbKAf0MAQk.ColumnWidthChanged +=
+				new System.Windows.Forms.DataGridViewColumnEventHandler(this.YwbKAf0MAQk_ColumnWidthChanged);
+			this.YwbKAf0MAQk.Scroll += new System.Windows.Forms.ScrollEventHandler(this.YwbKAf0MAQk_Scroll);
+			this.pfAKNKV8mfL.HeaderText = "序号";
+			this.pfAKNKV8mfL.MinimumWidth = 48;
+			this.pfAKNKV8mfL.Name = "pfAKNKV8mfL";
+			this.pfAKNKV8mfL.ReadOnly = true;
+			this.pfAKNKV8mfL.Width = 48;
+			this.hlRKNFSp1dS.HeaderText = "报告描述";
+			this.hlRKNFSp1dS.MinimumWidth = 120;
+			this.hlRKNFSp1dS.Name = "hlRKNFSp1dS";
+			this.hlRKNFSp1dS.ReadOnly = true;
+			this.hlRKNFSp1dS.Width = 120;
+			this.WntKNT5YXdN.HeaderText = "状态";
+			this.WntKNT5YXdN.MinimumWidth = 60;
+			this.WntKNT5YXdN.Name = "WntKNT5YXdN";
+			this.WntKNT5YXdN.ReadOnly = true;
+			this.WntKNT5YXdN.Width = 60;
+			this.Jn8KN9odr45.HeaderText = "检查医师";
+			this.Jn8KN9odr45.MinimumWidth = 60;
+			this.Jn8KN9odr45.Name = "Jn8KN9odr45";
+			this.Jn8KN9odr45.ReadOnly = true;
+			this.Jn8KN9odr45.Width = 60;
+			this.KW8KNs5gTkG.HeaderText = "扫描方式";
+			this.KW8KNs5gTkG.MinimumWidth = 58;
+			this.KW8KNs5gTkG.Name = "KW8KNs5gTkG";
+			this.KW8KNs5gTkG.ReadOnly = true;
+			this.KW8KNs5gTkG.Width = 58;
+			this.Eh0KNByYqOb.HeaderText = "厚度(MM)";
+			this.Eh0KNByYqOb.MinimumWidth = 70;
+			this.Eh0KNByYqOb.Name = "Eh0KNByYqOb";
+			this.Eh0KNByYqOb.ReadOnly = true;
+			this.Eh0KNByYqOb.Width = 70;
+			this.hcAKNDSwXTj.HeaderText = "升压药1用量(CC)";
+			this.hcAKNDSwXTj.MinimumWidth = 100;
+			this.hcAKNDSwXTj.Name = "hcAKNDSwXTj";
+			this.hcAKNDSwXTj.ReadOnly = true;
+			this.Ji2KN5KByuY.HeaderText = "升压药2用量(CC)";
+			this.Ji2KN5KByuY.MinimumWidth = 70;
+			this.Ji2KN5KByuY.Name = "Ji2KN5KByuY";
+			this.Ji2KN5KByuY.ReadOnly = true;
+			this.Ji2KN5KByuY.Width = 70;
+			this.finKNGYlAD8.HeaderText = "增速1(UG/KG/M)";
+			this.finKNGYlAD8.MinimumWidth = 58;
+			this.finKNGYlAD8.Name = "finKNGYlAD8";
+			this.finKNGYlAD8.ReadOnly = true;
+			this.finKNGYlAD8.Width = 58;
+			this.UHdKNdZvc0b.HeaderText = "增速2(UG/KG/M)";
+			this.UHdKNdZvc0b.MinimumWidth = 70;
+			this.UHdKNdZvc0b.Name = "UHdKNdZvc0b";
+			this.UHdKNdZvc0b.ReadOnly = true;
+			this.UHdKNdZvc0b.Width = 70;
+			this.eOCKNUDZQwU.HeaderText = "扫描速度(MM/SEC)";
+			this.eOCKNUDZQwU.MinimumWidth = 70;
+			this.eOCKNUDZQwU.Name = "eOCKNUDZQwU";
+			this.eOCKNUDZQwU.ReadOnly = true;
+			this.eOCKNUDZQwU.Width = 70;
+			this.MtYKN2D9O4w.HeaderText = "输液速度(ML/H)";
+			this.MtYKN2D9O4w.MinimumWidth = 58;
+			this.MtYKN2D9O4w.Name = "MtYKN2D9O4w";
+			this.MtYKN2D9O4w.ReadOnly = true;
+			this.MtYKN2D9O4w.Width = 58;
+			this.S1GKNvhB8cv.HeaderText = "扫描时间(MM:SS)";
+			this.S1GKNvhB8cv.MinimumWidth = 58;
+			this.S1GKNvhB8cv.Name = "S1GKNvhB8cv";
+			this.S1GKNvhB8cv.ReadOnly = true;
+			this.S1GKNvhB8cv.Width = 58;
+			this.qDbKNuWkIst.HeaderText = "DIS血浆容量(ML/M2)";
+			this.qDbKNuWkIst.MinimumWidth = 58;
+			this.qDbKNuWkIst.Name = "qDbKNuWkIst";
+			this.qDbKNuWkIst.ReadOnly = true;
+			this.qDbKNuWkIst.Width = 58;
+			this.VKmKNI8S5sN.HeaderText = "单元造影剂容量(ML)";
+			this.VKmKNI8S5sN.MinimumWidth = 80;
+			this.VKmKNI8S5sN.Name = "VKmKNI8S5sN";
+			this.VKmKNI8S5sN.ReadOnly = true;
+			this.VKmKNI8S5sN.Width = 80;
+			this.FN4KN8GFV54.HeaderText = "DIS压力(KPA)";
+			this.FN4KN8GFV54.MinimumWidth = 48;
+			this.FN4KN8GFV54.Name = "FN4KN8GFV54";
+			this.FN4KN8GFV54.ReadOnly = true;
+			this.FN4KN8GFV54.Width = 48;
+			this.uKNKNy0iBg8.HeaderText = "单元造影剂浓度(MGI/ML)";
+			this.uKNKNy0iBg8.MinimumWidth = 58;
+			this.uKNKNy0iBg8.Name = "uKNKNy0iBg8";
+			this.uKNKNy0iBg8.ReadOnly = true;
+			this.uKNKNy0iBg8.Width = 58;
+			this.AXvKNX02vMB.HeaderText = "柱塞前进速度(ML/S)";
+			this.AXvKNX02vMB.MinimumWidth = 58;
+			this.AXvKNX02vMB.Name = "AXvKNX02vMB";
+			this.AXvKNX02vMB.ReadOnly = true;
+			this.AXvKNX02vMB.Width = 58;
+			this.CWZKNbGyBjF.HeaderText = "DIS速度(ML/S)";
+			this.CWZKNbGyBjF.MinimumWidth = 48;
+			this.CWZKNbGyBjF.Name = "CWZKNbGyBjF";
+			this.CWZKNbGyBjF.ReadOnly = true;
+			this.CWZKNbGyBjF.Width = 48;
+			this.R8GKNeU0WxC.HeaderText = "DIS后注射量(ML)";
+			this.R8GKNeU0WxC.MinimumWidth = 70;
+			this.R8GKNeU0WxC.Name = "R8GKNeU0WxC";
+			this.R8GKNeU0WxC.ReadOnly = true;
+			this.R8GKNeU0WxC.Width = 70;
+			this.WgpKNqOZUQL.HeaderText = "单位造影剂浓度(微克/KG/M)";
+			this.WgpKNqOZUQL.MinimumWidth = 90;
+			this.WgpKNqOZUQL.Name = "WgpKNqOZUQL";
+			this.WgpKNqOZUQL.ReadOnly = true;
+			this.WgpKNqOZUQL.Width = 90;
+			this.iamKNkds3sQ.HeaderText = "柱塞后移速度(ML/S)";
+			this.iamKNkds3sQ.MinimumWidth = 58;
+			this.iamKNkds3sQ.Name = "iamKNkds3sQ";
+			this.iamKNkds3sQ.ReadOnly = true;
+			this.iamKNkds3sQ.Width = 58;
+			this.aRMKNRqClFu.HeaderText = "柱塞前进容量(ML)";
+			this.aRMKNRqClFu.MinimumWidth = 48;
+			this.aRMKNRqClFu.Name = "aRMKNRqClFu";
+			this.aRMKNRqClFu.ReadOnly = true;
+			this.aRMKNRqClFu.Width = 48;
+			this.pauKNQGyO4u.HeaderText = "单位糖或盐浓度(微克/KG/M)";
+			this.pauKNQGyO4u.MinimumWidth = 90;
+			this.pauKNQGyO4u.Name = "pauKNQGyO4u";
+			this.pauKNQGyO4u.ReadOnly = true;
+			this.pauKNQGyO4u.Width = 90;
+			this.k4AKNoOgAJ6.HeaderText = "柱塞后移容量(ML)";
+			this.k4AKNoOgAJ6.MinimumWidth = 80;
+			this.k4AKNoOgAJ6.Name = "k4AKNoOgAJ6";
+			this.k4AKNoOgAJ6.ReadOnly = true;
+			this.k4AKNoOgAJ6.Width = 80;
+			this.fNSKNJO8JqC.HeaderText = "单位冲洗水浓度(微克/KG/M)";
+			this.fNSKNJO8JqC.MinimumWidth = 90;
+			this.fNSKNJO8JqC.Name = "fNSKNJO8JqC";
+			this.fNSKNJO8JqC.ReadOnly = true;
+			this.fNSKNJO8JqC.Width = 90;
+			this.JAqKNLX2hPc.HeaderText = "DIS中止容量(ML)";
+			this.JAqKNLX2hPc.MinimumWidth = 58;
+			this.JAqKNLX2hPc.Name = "JAqKNLX2hPc";
+			this.JAqKNLX2hPc.ReadOnly = true;
+			this.JAqKNLX2hPc.Width = 58;
+			this.PwRKN6Vp4ru.HeaderText = "持续时间(SEC)";
+			this.PwRKN6Vp4ru.MinimumWidth = 48;
+			this.PwRKN6Vp4ru.Name = "PwRKN6Vp4ru";
+			this.PwRKN6Vp4ru.ReadOnly = true;
+			this.PwRKN6Vp4ru.Width = 48;
+			this.DgRKNh3Rc0J.HeaderText = "单位糖或盐容量(克/KG)";
+			this.DgRKNh3Rc0J.MinimumWidth = 90;
+			this.DgRKNh3Rc0J.Name = "DgRKNh3Rc0J";
+			this.DgRKNh3Rc0J.ReadOnly = true;
+			this.DgRKNh3Rc0J.Width = 90;
+			this.F95KNY5bbaH.HeaderText = "单位冲洗水容量(ML/KG)";
+			this.F95KNY5bbaH.MinimumWidth = 80;
+			this.F95KNY5bbaH.Name = "F95KNY5bbaH";
+			this.F95KNY5bbaH.ReadOnly = true;
+			this.F95KNY5bbaH.Width = 80;
+			this.gRMKNCdbVvo.HeaderText = "升压药容量(CC)";
+			this.gRMKNCdbVvo.MinimumWidth = 70;
+			this.gRMKNCdbVvo.Name = "gRMKNCdbVvo";
+			this.gRMKNCdbVvo.ReadOnly = true;
+			this.gRMKNCdbVvo.Width = 70;
+			this.cIBKNjrDG3j.HeaderText = "单位补液容量(ML/KG)";
+			this.cIBKNjrDG3j.MinimumWidth = 70;
+			this.cIBKNjrDG3j.Name = "cIBKNjrDG3j";
+			this.cIBKNjrDG3j.ReadOnly = true;
+			this.cIBKNjrDG3j.Width = 70;
+			this.AUhKNniqr2g.HeaderText = "扫描时间(SEC)";
+			this.AUhKNniqr2g.MinimumWidth = 58;
+			this.AUhKNniqr2g.Name = "AUhKNniqr2g";
+			this.AUhKNniqr2g.ReadOnly = true;
+			this.AUhKNniqr2g.Width = 58;
+			this.oERKN110OEk.HeaderText = "DIS中止压力(KPA)";
+			this.oERKN110OEk.MinimumWidth = 58;
+			this.oERKN110OEk.Name = "oERKN110OEk";
+			this.oERKN110OEk.ReadOnly = true;
+			this.oERKN110OEk.Width = 58;
+			this.Hj7KNgjFk35.HeaderText = "单元冲洗水容量(ML)";
+			this.Hj7KNgjFk35.MinimumWidth = 70;
+			this.Hj7KNgjFk35.Name = "Hj7KNgjFk35";
+			this.Hj7KNgjFk35.ReadOnly = true;
+			this.Hj7KNgjFk35.Width = 70;
+			this.E1iKNVu0w4V.HeaderText = "DIS后持续时间(SEC)";
+			this.E1iKNVu0w4V.MinimumWidth = 58;
+			this.E1iKNVu0w4V.Name = "E1iKNVu0w4V";
+			this.E1iKNVu0w4V.ReadOnly = true;
+			this.E1iKNVu0w4V.Width = 58;
+			this.KpOKNAkhTfR.HeaderText = "注射时间(SEC)";
+			this.KpOKNAkhTfR.MinimumWidth = 48;
+			this.KpOKNAkhTfR.Name = "KpOKNAkhTfR";
+			this.KpOKNAkhTfR.ReadOnly = true;
+			this.KpOKNAkhTfR.Width = 48;
+			this.vFpKNrf4f4p.HeaderText = "单位造影剂容量(ML/KG)";
+			this.vFpKNrf4f4p.MinimumWidth = 90;
+			this.vFpKNrf4f4p.Name = "vFpKNrf4f4p";
+			this.vFpKNrf4f4p.ReadOnly = true;
+			this.vFpKNrf4f4p.Width = 90;
+			this.q0bKNNqu4c7.HeaderText = "单位核素注射容量(ML/KG)";
+			this.q0bKNNqu4c7.MinimumWidth = 70;
+			this.q0bKNNqu4c7.Name = "q0bKNNqu4c7";
+			this.q0bKNNqu4c7.ReadOnly = true;
+			this.q0bKNNqu4c7.Width = 70;
+			this.Uv8KNp4N5xv.HeaderText = "扫描时间(MS)";
+			this.Uv8KNp4N5xv.MinimumWidth = 48;
+			this.Uv8KNp4N5xv.Name = "Uv8KNp4N5xv";
+			this.Uv8KNp4N5xv.ReadOnly = true;
+			this.Uv8KNp4N5xv.Width = 48;
+			this.SgkKNEAIEwZ.HeaderText = "机器调压Kv";
+			this.SgkKNEAIEwZ.MinimumWidth = 58;
+			this.SgkKNEAIEwZ.Name = "SgkKNEAIEwZ";
+			this.SgkKNEAIEwZ.ReadOnly = true;
+			this.SgkKNEAIEwZ.Width = 58;
+			this.hktKNPaqyq9.HeaderText = "机器调流";
+			this.hktKNPaqyq9.MinimumWidth = 48;
+			this.hktKNPaqyq9.Name = "hktKNPaqyq9";
+			this.hktKNPaqyq9.ReadOnly = true;
+			this.hktKNPaqyq9.Width = 48;
+			this.Q57KNl7u4eM.HeaderText = "照射时间(MM:SS)";
+			this.Q57KNl7u4eM.MinimumWidth = 48;
+			this.Q57KNl7u4eM.Name = "Q57KNl7u4eM";
+			this.Q57KNl7u4eM.ReadOnly = true;
+			this.Q57KNl7u4eM.Width = 48;
+			this.IEUKNacybKF.HeaderText = "单位造影剂容量(ML/M2)";
+			this.IEUKNacybKF.MinimumWidth = 70;
+			this.IEUKNacybKF.Name = "IEUKNacybKF";
+			this.IEUKNacybKF.ReadOnly = true;
+			this.IEUKNacybKF.Width = 70;
+			this.kAMKNMowOvi.HeaderText = "单位脉冲冲洗水浓度(微克/KG/M)";
+			this.kAMKNMowOvi.MinimumWidth = 70;
+			this.kAMKNMowOvi.Name = "kAMKNMowOvi";
+			this.kAMKNMowOvi.ReadOnly = true;
+			this.kAMKNMowOvi.Width = 70;
+			this.XqUKNZb3OxH.HeaderText = "单位糖或盐容量(克/M2)";
+			this.XqUKNZb3OxH.MinimumWidth = 70;
+			this.XqUKNZb3OxH.Name = "XqUKNZb3OxH";
+			this.XqUKNZb3OxH.ReadOnly = true;
+			this.XqUKNZb3OxH.Width = 70;
+			this.RnxKN7ONRlJ.HeaderText = "单位冲洗水容量(ML/M2)";
+			this.RnxKN7ONRlJ.MinimumWidth = 70;
+			this.RnxKN7ONRlJ.Name = "RnxKN7ONRlJ";
+			this.RnxKN7ONRlJ.ReadOnly = true;
+			this.RnxKN7ONRlJ.Width = 70;
+			this.kyDKNHY93eA.HeaderText = "单位核素注射浓度(微居里/KG)";
+			this.kyDKNHY93eA.MinimumWidth = 90;
+			this.kyDKNHY93eA.Name = "kyDKNHY93eA";
+			this.kyDKNHY93eA.ReadOnly = true;
+			this.kyDKNHY93eA.Width = 90;
+			this.qxVKNmM8PXZ.HeaderText = "单位补液容量(ML/M2)";
+			this.qxVKNmM8PXZ.MinimumWidth = 70;
+			this.qxVKNmM8PXZ.Name = "qxVKNmM8PXZ";
+			this.qxVKNmM8PXZ.ReadOnly = true;
+			this.qxVKNmM8PXZ.Width = 70;
+			this.EF4KN3XMLFW.HeaderText = "单位脉冲诊察浓度(微克/KG/M)";
+			this.EF4KN3XMLFW.MinimumWidth = 90;
+			this.EF4KN3XMLFW.Name = "EF4KN3XMLFW";
+			this.EF4KN3XMLFW.ReadOnly = true;
+			this.EF4KN3XMLFW.Width = 90;
+			this.vr6KNWFg1t5.HeaderText = "单位脉冲冲洗水容量(ML/KG)";
+			this.vr6KNWFg1t5.MinimumWidth = 70;
+			this.vr6KNWFg1t5.Name = "vr6KNWFg1t5";
+			this.vr6KNWFg1t5.ReadOnly = true;
+			this.vr6KNWFg1t5.Width = 70;
+			this.QLjKNffY7bw.HeaderText = "单位脉冲诊察容量(ML/KG)";
+			this.QLjKNffY7bw.MinimumWidth = 70;
+			this.QLjKNffY7bw.Name = "QLjKNffY7bw";
+			this.QLjKNffY7bw.ReadOnly = true;
+			this.QLjKNffY7bw.Width = 70;
+			this.HUoKNir2s5i.HeaderText = "STEPI(ML/S)";
+			this.HUoKNir2s5i.MinimumWidth = 70;
+			this.HUoKNir2s5i.Name = "HUoKNir2s5i";
+			this.HUoKNir2s5i.ReadOnly = true;
+			this.HUoKNir2s5i.Width = 70;
+			this.R73KN4b55qY.HeaderText = "单位核素注射容量(MCI/KG)";
+			this.R73KN4b55qY.MinimumWidth = 70;
+			this.R73KN4b55qY.Name = "R73KN4b55qY";
+			this.R73KN4b55qY.ReadOnly = true;
+			this.R73KN4b55qY.Width = 70;
+			this.OvaKNOhCQhK.HeaderText = "单位核素注射容量(MCI/M2)";
+			this.OvaKNOhCQhK.Name = "OvaKNOhCQhK";
+			this.OvaKNOhCQhK.ReadOnly = true;
+			this.AcfKNSF2RAG.HeaderText = "机器调毫安";
+			this.AcfKNSF2RAG.MinimumWidth = 58;
+			this.AcfKNSF2RAG.Name = "AcfKNSF2RAG";
+			this.AcfKNSF2RAG.ReadOnly = true;
+			this.AcfKNSF2RAG.Width = 58;
+			this.DlSKNxNWthF.HeaderText = "升压药浓度(UG/ML)";
+			this.DlSKNxNWthF.MinimumWidth = 58;
+			this.DlSKNxNWthF.Name = "DlSKNxNWthF";
+			this.DlSKNxNWthF.ReadOnly = true;
+			this.DlSKNxNWthF.Width = 58;
+			this.FXuKN0V4PkV.HeaderText = "单位脉冲冲洗水容量(ML/M2)";
+			this.FXuKN0V4PkV.MinimumWidth = 90;
+			this.FXuKN0V4PkV.Name = "FXuKN0V4PkV";
+			this.FXuKN0V4PkV.ReadOnly = true;
+			this.FXuKN0V4PkV.Width = 90;
+			this.gW8KNzieYOG.HeaderText = "单位脉冲诊察容量(ML/M2)";
+			this.gW8KNzieYOG.MinimumWidth = 100;
+			this.gW8KNzieYOG.Name = "gW8KNzieYOG";
+			this.gW8KNzieYOG.ReadOnly = true;
+			this.vUVKptt5T3g.HeaderText = "DIS后千伏(KV)";
+			this.vUVKptt5T3g.MinimumWidth = 90;
+			this.vUVKptt5T3g.Name = "vUVKptt5T3g";
+			this.vUVKptt5T3g.ReadOnly = true;
+			this.vUVKptt5T3g.Width = 90;
+			this.fGuKpw8MDB8.HeaderText = "注射时间(MS)";
+			this.fGuKpw8MDB8.MinimumWidth = 70;
+			this.fGuKpw8MDB8.Name = "fGuKpw8MDB8";
+			this.fGuKpw8MDB8.ReadOnly = true;
+			this.fGuKpw8MDB8.Width = 70;
+			this.IibKpcxHjWs.HeaderText = "单位糖或盐浓度(微克/KG/SEC)";
+			this.IibKpcxHjWs.MinimumWidth = 70;
+			this.IibKpcxHjWs.Name = "IibKpcxHjWs";
+			this.IibKpcxHjWs.ReadOnly = true;
+			this.IibKpcxHjWs.Width = 70;
+			this.dHQKpKQlEvW.HeaderText = "对比剂注射容量(ML/M2)";
+			this.dHQKpKQlEvW.MinimumWidth = 100;
+			this.dHQKpKQlEvW.Name = "dHQKpKQlEvW";
+			this.dHQKpKQlEvW.ReadOnly = true;
+			this.gNbKpF1CoMC.HeaderText = "两针间隔(小时)";
+			this.gNbKpF1CoMC.MinimumWidth = 58;
+			this.gNbKpF1CoMC.Name = "gNbKpF1CoMC";
+			this.gNbKpF1CoMC.ReadOnly = true;
+			this.gNbKpF1CoMC.Width = 58;
+			this.tymKpTcgMkW.HeaderText = "单位脉冲注射容量(ML/M2)";
+			this.tymKpTcgMkW.MinimumWidth = 90;
+			this.tymKpTcgMkW.Name = "tymKpTcgMkW";
+			this.tymKpTcgMkW.ReadOnly = true;
+			this.tymKpTcgMkW.Width = 90;
+			this.PERKp9p0ElY.HeaderText = "单位脉冲诊察浓度(微克/M2/M)";
+			this.PERKp9p0ElY.MinimumWidth = 70;
+			this.PERKp9p0ElY.Name = "PERKp9p0ElY";
+			this.PERKp9p0ElY.ReadOnly = true;
+			this.PERKp9p0ElY.Width = 70;
+			this.vvgKpsLMked.HeaderText = "单位脉冲冲洗水浓度(微克/M2/M)";
+			this.vvgKpsLMked.MinimumWidth = 70;
+			this.vvgKpsLMked.Name = "vvgKpsLMked";
+			this.vvgKpsLMked.ReadOnly = true;
+			this.vvgKpsLMked.Width = 70;
+			this.sMmKpB2atuW.HeaderText = "多针数";
+			this.sMmKpB2atuW.MinimumWidth = 48;
+			this.sMmKpB2atuW.Name = "sMmKpB2atuW";
+			this.sMmKpB2atuW.ReadOnly = true;
+			this.sMmKpB2atuW.Width = 48;
+			this.JExKpDx7NEg.HeaderText = "单位脉冲诊察浓度(微克/M2/SEC)";
+			this.JExKpDx7NEg.MinimumWidth = 70;
+			this.JExKpDx7NEg.Name = "JExKpDx7NEg";
+			this.JExKpDx7NEg.ReadOnly = true;
+			this.JExKpDx7NEg.Width = 70;
+			this.unYKp5PDasK.HeaderText = "单位核素注射浓度(微居里/M2)";
+			this.unYKp5PDasK.MinimumWidth = 58;
+			this.unYKp5PDasK.Name = "unYKp5PDasK";
+			this.unYKp5PDasK.ReadOnly = true;
+			this.unYKp5PDasK.Width = 58;
+			this.BK4KpGCUHBw.HeaderText = "是否治疗";
+			this.BK4KpGCUHBw.MinimumWidth = 70;
+			this.BK4KpGCUHBw.Name = "BK4KpGCUHBw";
+			this.BK4KpGCUHBw.ReadOnly = true;
+			this.BK4KpGCUHBw.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+			this.BK4KpGCUHBw.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+			this.BK4KpGCUHBw.Width = 70;
+			this.EdfKpdK40b0.HeaderText = "员工信息";
+			this.EdfKpdK40b0.Name = "EdfKpdK40b0";
+			this.EdfKpdK40b0.ReadOnly = true;
+			this.HIGKpUofYxj.HeaderText = "主机参数";
+			this.HIGKpUofYxj.MinimumWidth = 58;
+			this.HIGKpUofYxj.Name = "HIGKpUofYxj";
+			this.HIGKpUofYxj.ReadOnly = true;
+			this.OwQKp2Z0ApY.HeaderText = "医师信息";
+			this.OwQKp2Z0ApY.MinimumWidth = 48;
+			this.OwQKp2Z0ApY.Name = "OwQKp2Z0ApY";
+			this.OwQKp2Z0ApY.ReadOnly = true;
+			this.rRPKpvpuOcZ.HeaderText = "心肌代谢研究方案";
+			this.rRPKpvpuOcZ.MinimumWidth = 100;
+			this.rRPKpvpuOcZ.Name = "rRPKpvpuOcZ";
+			this.rRPKpvpuOcZ.ReadOnly = true;
+			this.dJmKpuiVJ8x.HeaderText = "植入时间";
+			this.dJmKpuiVJ8x.MinimumWidth = 70;
+			this.dJmKpuiVJ8x.Name = "dJmKpuiVJ8x";
+			this.dJmKpuiVJ8x.ReadOnly = true;
+			this.dJmKpuiVJ8x.Width = 70;
+			this.LUIKpImama1.HeaderText = "检查状态标识";
+			this.LUIKpImama1.MinimumWidth = 80;
+			this.LUIKpImama1.Name = "LUIKpImama1";
+			this.LUIKpImama1.ReadOnly = true;
+			this.LUIKpImama1.Width = 80;
+			this.vhLKp8D1r8B.HeaderText = "检查医生评价";
+			this.vhLKp8D1r8B.MinimumWidth = 70;
+			this.vhLKp8D1r8B.Name = "vhLKp8D1r8B";
+			this.vhLKp8D1r8B.ReadOnly = true;
+			this.vhLKp8D1r8B.Width = 70;
+			this.m3SKpysj0rU.HeaderText = "检查顺利否";
+			this.m3SKpysj0rU.MinimumWidth = 50;
+			this.m3SKpysj0rU.Name = "m3SKpysj0rU";
+			this.m3SKpysj0rU.ReadOnly = true;
+			this.m3SKpysj0rU.Width = 67;
+			this.cxSKpXKy0cb.HeaderText = "记录时间";
+			this.cxSKpXKy0cb.MinimumWidth = 50;
+			this.cxSKpXKy0cb.Name = "cxSKpXKy0cb";
+			this.cxSKpXKy0cb.ReadOnly = true;
+			this.cxSKpXKy0cb.Width = 50;
+			this.as5Kpbs9kJu.HeaderText = "超声诊断描述1";
+			this.as5Kpbs9kJu.MinimumWidth = 75;
+			this.as5Kpbs9kJu.Name = "as5Kpbs9kJu";
+			this.as5Kpbs9kJu.ReadOnly = true;
+			this.as5Kpbs9kJu.Width = 75;
+			this.Sb8KpeYItKC.HeaderText = "防护器具";
+			this.Sb8KpeYItKC.MinimumWidth = 50;
+			this.Sb8KpeYItKC.Name = "Sb8KpeYItKC";
+			this.Sb8KpeYItKC.ReadOnly = true;
+			this.Sb8KpeYItKC.Width = 67;
+			this.yCqKpq3vrQl.HeaderText = "图像质量";
+			this.yCqKpq3vrQl.MinimumWidth = 48;
+			this.yCqKpq3vrQl.Name = "yCqKpq3vrQl";
+			this.yCqKpq3vrQl.ReadOnly = true;
+			this.yCqKpq3vrQl.Width = 48;
+			this.kXNKpkl7nZw.HeaderText = "并发症情况";
+			this.kXNKpkl7nZw.MinimumWidth = 48;
+			this.kXNKpkl7nZw.Name = "kXNKpkl7nZw";
+			this.kXNKpkl7nZw.ReadOnly = true;
+			this.kXNKpkl7nZw.Width = 48;
+			this.dM7KpRHEc2J.HeaderText = "材料实收";
+			this.dM7KpRHEc2J.MinimumWidth = 58;
+			this.dM7KpRHEc2J.Name = "dM7KpRHEc2J";
+			this.dM7KpRHEc2J.ReadOnly = true;
+			this.dM7KpRHEc2J.Width = 58;
+			this.gXIKpQ6jkdZ.HeaderText = "客户端";
+			this.gXIKpQ6jkdZ.MinimumWidth = 60;
+			this.gXIKpQ6jkdZ.Name = "gXIKpQ6jkdZ";
+			this.gXIKpQ6jkdZ.ReadOnly = true;
+			this.gXIKpQ6jkdZ.Width = 60;
+			this.qAwKpoqlAow.HeaderText = "心电图";
+			this.qAwKpoqlAow.MinimumWidth = 48;
+			this.qAwKpoqlAow.Name = "qAwKpoqlAow";
+			this.qAwKpoqlAow.ReadOnly = true;
+			this.qAwKpoqlAow.Width = 67;
+			this.xwbKpJHIff4.HeaderText = "术前Hb";
+			this.xwbKpJHIff4.MinimumWidth = 70;
+			this.xwbKpJHIff4.Name = "xwbKpJHIff4";
+			this.xwbKpJHIff4.ReadOnly = true;
+			this.xwbKpJHIff4.Width = 70;
+			this.agcKpLPbacW.HeaderText = "图像质量评分";
+			this.agcKpLPbacW.MinimumWidth = 70;
+			this.agcKpLPbacW.Name = "agcKpLPbacW";
+			this.agcKpLPbacW.ReadOnly = true;
+			this.agcKpLPbacW.Width = 70;
+			this.p2kKp6JiuJ3.HeaderText = "单位核素注射浓度";
+			this.p2kKp6JiuJ3.MinimumWidth = 70;
+			this.p2kKp6JiuJ3.Name = "p2kKp6JiuJ3";
+			this.p2kKp6JiuJ3.ReadOnly = true;
+			this.p2kKp6JiuJ3.Width = 70;
+			this.BEYKphBxYmA.HeaderText = "心电图诊断";
+			this.BEYKphBxYmA.MinimumWidth = 70;
+			this.BEYKphBxYmA.Name = "BEYKphBxYmA";
+			this.BEYKphBxYmA.ReadOnly = true;
+			this.BEYKphBxYmA.Width = 70;
+			this.cInKpYMReT4.HeaderText = "扫描基线问题";
+			this.cInKpYMReT4.MinimumWidth = 100;
+			this.cInKpYMReT4.Name = "cInKpYMReT4";
+			this.cInKpYMReT4.ReadOnly = true;
+			this.r0EKpCh83WY.HeaderText = "DIS后心电图术后";
+			this.r0EKpCh83WY.MinimumWidth = 85;
+			this.r0EKpCh83WY.Name = "r0EKpCh83WY";
+			this.r0EKpCh83WY.ReadOnly = true;
+			this.r0EKpCh83WY.Width = 85;
+			this.IhRKpjvRYtg.HeaderText = "升压药清洗容量(CC)";
+			this.IhRKpjvRYtg.MinimumWidth = 110;
+			this.IhRKpjvRYtg.Name = "IhRKpjvRYtg";
+			this.IhRKpjvRYtg.ReadOnly = true;
+			this.IhRKpjvRYtg.Width = 110;
+			this.zYvKpnUd9Af.HeaderText = "检查部位图像质量";
+			this.zYvKpnUd9Af.MinimumWidth = 100;
+			this.zYvKpnUd9Af.Name = "zYvKpnUd9Af";
+			this.zYvKpnUd9Af.ReadOnly = true;
+			this.vFoKp1qnPDO.HeaderText = "单位核素注射容量";
+			this.vFoKp1qnPDO.MinimumWidth = 90;
+			this.vFoKp1qnPDO.Name = "vFoKp1qnPDO";
+			this.vFoKp1qnPDO.ReadOnly = true;
+			this.vFoKp1qnPDO.Width = 90;
+			this.qXpKpgADcXv.HeaderText = "摄( 录) 像板清洗容量(ML)";
+			this.qXpKpgADcXv.MinimumWidth = 110;
+			this.qXpKpgADcXv.Name = "qXpKpgADcXv";
+			this.qXpKpgADcXv.ReadOnly = true;
+			this.qXpKpgADcXv.Width = 110;
+			this.mMIKpViOYXn.HeaderText = "检查时间";
+			this.mMIKpViOYXn.MinimumWidth = 60;
+			this.mMIKpViOYXn.Name = "mMIKpViOYXn";
+			this.mMIKpViOYXn.ReadOnly = true;
+			this.mMIKpViOYXn.Width = 60;
+			this.F6OKpAUIM2w.HeaderText = "就诊号";
+			this.F6OKpAUIM2w.Name = "F6OKpAUIM2w";
+			this.F6OKpAUIM2w.ReadOnly = true;
+			this.F6OKpAUIM2w.Visible = false;
+			this.VKpKprIibxg.HeaderText = "处方号";
+			this.VKpKprIibxg.Name = "VKpKprIibxg";
+			this.VKpKprIibxg.ReadOnly = true;
+			this.VKpKprIibxg.Visible = false;
+			this.dHRKpNJ30LD.HeaderText = "诊次号";
+			this.dHRKpNJ30LD.Name = "dHRKpNJ30LD";
+			this.dHRKpNJ30LD.ReadOnly = true;
+			this.dHRKpNJ30LD.Visible = false;
+			this.Up0Kppgkjfn.HeaderText = "报告人";
+			this.Up0Kppgkjfn.Name = "Up0Kppgkjfn";
+			this.Up0Kppgkjfn.ReadOnly = true;
+			this.UH1KpEagj4X.HeaderText = "哮喘";
+			this.UH1KpEagj4X.Name = "UH1KpEagj4X";
+			this.UH1KpEagj4X.ReadOnly = true;
+			this.l16KpPwmZPb.HeaderText = "审核医生";
+			this.l16KpPwmZPb.Name = "l16KpPwmZPb";
+			this.l16KpPwmZPb.ReadOnly = true;
+			this.l16KpPwmZPb.Visible = false;
+			this.C0KKplmFsdn.HeaderText = "面色";
+			this.C0KKplmFsdn.Name = "C0KKplmFsdn";
+			this.C0KKplmFsdn.ReadOnly = true;
+			this.C0KKplmFsdn.Visible = false;
+			this.upbKpa1h08C.HeaderText = "药物过敏史";
+			this.upbKpa1h08C.Name = "upbKpa1h08C";
+			this.upbKpa1h08C.ReadOnly = true;
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+			this.Controls.Add(this.ER3Krijw8qn);
+			this.Controls.Add(this.VpUKANpk4m5);
+			this.Controls.Add(this.K6OKApcx3sa);
+			this.Controls.Add(this.Lv6KAWxFfV0);
+			this.Name = "UCDynamicControl";
+			this.Size = new System.Drawing.Size(1014, 420);
+			this.VpUKANpk4m5.ResumeLayout(false);
+			this.VpUKANpk4m5.PerformLayout();
+			((System.ComponentModel.ISupportInitialize) (this.VK2KA3WX7tc)).EndInit();
+			this.miBKAmeTAXe.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize) (this.SY2KAE3fylI)).EndInit();
+			((System.ComponentModel.ISupportInitialize) (this.kNYKAPbS6Mk)).EndInit();
+			((System.ComponentModel.ISupportInitialize) (this.lYGKAl7Jbeg)).EndInit();
+			this.K6OKApcx3sa.ResumeLayout(false);
+			this.K6OKApcx3sa.PerformLayout();
+			((System.ComponentModel.ISupportInitialize) (this.MlVKA7Nc3Vv)).EndInit();
+			((System.ComponentModel.ISupportInitialize) (this.mm0KAaZV1hU)).EndInit();
+			this.Lv6KAWxFfV0.ResumeLayout(false);
+			this.AEEKNtBMkY7.ResumeLayout(false);
+			this.OBCKrSX1E8e.ResumeLayout(false);
+			this.OBCKrSX1E8e.PerformLayout();
+			this.BHYKrcY1Frw.ResumeLayout(false);
+			this.BHYKrcY1Frw.PerformLayout();
+			((System.ComponentModel.ISupportInitialize) (this.V2RKAOKuyv3)).EndInit();
+			((System.ComponentModel.ISupportInitialize) (this.YwbKAf0MAQk)).EndInit();
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+	}
+}

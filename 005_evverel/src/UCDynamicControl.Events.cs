@@ -1,0 +1,398 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using EE.CSCJ.RemoteStation.UI.Controls;
+using EvveRel.Application.MainBoundedContext.DTO;
+using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using END.ClientCommunication;
+using Telerik.WinControls.UI;
+using EQiPai;
+using EvveRel.Application.MainBoundedContext.DTO.ParameterCash;
+using EvveRel.UIFrame.ControlLib;
+using EvveRel.Client.FlowCore;
+
+namespace evverel
+{
+    public partial class UCDynamicControl
+    {
+        private void Grid_HeaderCellClick(object sender, DataGridViewCellEventArgs e)
+        {
+
+            // The page is read before any query is re-run, so a header click keeps the user on the
+            // same page instead of jumping back to the first.
+            this.UA0KAjh0KV6 = rYrKNw1EoYY.CurrentPage;
+            if (e.RowIndex == -1)
+            {
+                // For these view types, sorting happens in memory on the list already cached under
+                // key 1, and no new query is sent. The date-based car and arrival views only take
+                // this path while WLxKAxG54Jk is selected; otherwise they fall through to the
+                // server-side sort below.
+                if (this.HZnKAoHFHby == UCDynamicType.Car || this.HZnKAoHFHby == UCDynamicType.DepartCar
+                    || ((this.HZnKAoHFHby == UCDynamicType.CarForDate || this.HZnKAoHFHby == UCDynamicType.ArriverDelForDate) && this.WLxKAxG54Jk.IsSelected))
+                {
+                    // Clicks on the pfAKNKV8mfL column are ignored. Nothing happens until the
+                    // cache holds an entry under key 1.
+                    if (e.ColumnIndex != pfAKNKV8mfL.Index && TDUKAnN2948 != null && TDUKAnN2948.ContainsKey(1))
+                    {
+                        if (TDUKAnN2948[1] is List<StatisticsLoadingDTO>)
+                        {
+                            this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
+                            // The direction flips on every click, even when a different column is
+                            // clicked, so the first click on a new column keeps the opposite of
+                            // the previous direction.
+                            this.YwbKAf0MAQk.IsDescendingSorted = !this.YwbKAf0MAQk.IsDescendingSorted;
+                            S4lKVg9DXhT(TDUKAnN2948[1] as List<StatisticsLoadingDTO>);
+                        }
+                        else if (TDUKAnN2948[1] is List<StatisticsArrivalDTO>)
+                        {
+                            YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
+                            YwbKAf0MAQk.IsDescendingSorted = !YwbKAf0MAQk.IsDescendingSorted;
+                            HikKVVPBrsu(TDUKAnN2948[1] as List<StatisticsArrivalDTO>);
+                        }
+                    }
+                    return;
+                }
+                // Every branch below rebuilds the sort map for the current view type from scratch,
+                // so only the clicked column's key survives. The earlier sort key is dropped
+                // rather than kept as a secondary order.
+                Dictionary<string, string> sortOrders = new Dictionary<string, string>();
+                string sortExpression = string.Empty;
+                System.Windows.Forms.DataGridViewColumn column = this.YwbKAf0MAQk.Columns[e.ColumnIndex];
+                if (e.ColumnIndex == WntKNT5YXdN.Index)
+                {
+                    this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
+                    sortOrders = new Dictionary<string, string>();
+                    // The indexer requires axPKAg8RQqS to already hold an entry for the current
+                    // view type; a missing type throws KeyNotFoundException here.
+                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey(F6OKpAUIM2w.DataPropertyName))
+                    {
+                        // A stored "desc" becomes "asc", and anything else becomes "desc". The
+                        // first click on a column therefore always sorts descending.
+                        sortOrders.Add(F6OKpAUIM2w.DataPropertyName, this.axPKAg8RQqS[HZnKAoHFHby][F6OKpAUIM2w.DataPropertyName] == "desc" ? "asc" : "desc");
+                    }
+                    else
+                    {
+                        sortOrders.Add(F6OKpAUIM2w.DataPropertyName, "desc");
+                        this.YwbKAf0MAQk.IsDescendingSorted = false;
+                    }
+                    // Remove on a missing key is a no-op, so Remove followed by Add acts as an
+                    // overwrite and never throws on a duplicate key.
+                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
+                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][F6OKpAUIM2w.DataPropertyName] == "asc");
+                }
+                else if (e.ColumnIndex == Jn8KN9odr45.Index)
+                {
+                    this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
+                    sortOrders = new Dictionary<string, string>();
+                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey(VKpKprIibxg.DataPropertyName))
+                    {
+                        sortOrders.Add(VKpKprIibxg.DataPropertyName, this.axPKAg8RQqS[HZnKAoHFHby][VKpKprIibxg.DataPropertyName] == "desc" ? "asc" : "desc");
+                    }
+                    else
+                    {
+                        sortOrders.Add(VKpKprIibxg.DataPropertyName, "desc");
+                        this.YwbKAf0MAQk.IsDescendingSorted = false;
+                    }
+                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
+                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][VKpKprIibxg.DataPropertyName] == "asc");
+                }
+                else if (e.ColumnIndex == UHdKNdZvc0b.Index)
+                {
+                    this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
+                    sortOrders = new Dictionary<string, string>();
+                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey(dHRKpNJ30LD.DataPropertyName))
+                    {
+                        sortOrders.Add(dHRKpNJ30LD.DataPropertyName, this.axPKAg8RQqS[HZnKAoHFHby][dHRKpNJ30LD.DataPropertyName] == "desc" ? "asc" : "desc");
+                    }
+                    else
+                    {
+                        sortOrders.Add(dHRKpNJ30LD.DataPropertyName, "desc");
+                        this.YwbKAf0MAQk.IsDescendingSorted = false;
+                    }
+                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
+                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][dHRKpNJ30LD.DataPropertyName] == "asc");
+                }
+                else if (e.ColumnIndex == pfAKNKV8mfL.Index)
+                {
+                    return;
+                }
+                else if (e.ColumnIndex == IEUKNacybKF.Index)
+                {
+                    this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
+                    // The sort key is an expression string sent with the query, and that same
+                    // string is the map key. Because it is rebuilt identically on each click, the
+                    // toggle can find the previous direction. Nulls count as 0: with values 5,
+                    // null and 10 the key evaluates to ABS(5+0-10) = 5.
+                    sortExpression = string.Format("ABS(ifnull({0},0)+ifnull({1},0)-ifnull({2},0))", kAMKNMowOvi.DataPropertyName, XqUKNZb3OxH.DataPropertyName, RnxKN7ONRlJ.DataPropertyName);
+                    sortOrders = new Dictionary<string, string>();
+                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey(sortExpression))
+                    {
+                        sortOrders.Add(sortExpression, this.axPKAg8RQqS[HZnKAoHFHby][sortExpression] == "desc" ? "asc" : "desc");
+                    }
+                    else
+                    {
+                        sortOrders.Add(sortExpression, "desc");
+                        this.YwbKAf0MAQk.IsDescendingSorted = false;
+                    }
+                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
+                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][sortExpression] == "asc");
+                }
+                else if (e.ColumnIndex == PERKp9p0ElY.Index)
+                {
+                    this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
+                    sortOrders = new Dictionary<string, string>();
+                    // Toggling happens only when all four count keys are present. If any one is
+                    // missing, all four reset to "desc" together, so they always move in the same
+                    // direction.
+                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey("TotalCount") && this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey("EmptyCarHaulCount") && this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey("TrainHaulCount") && this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey("MotorcycleCount"))
+                    {
+                        sortOrders.Add("TotalCount", this.axPKAg8RQqS[HZnKAoHFHby]["TotalCount"] == "desc" ? "asc" : "desc");
+                        sortOrders.Add("EmptyCarHaulCount", this.axPKAg8RQqS[HZnKAoHFHby]["EmptyCarHaulCount"] == "desc" ? "asc" : "desc");
+                        sortOrders.Add("TrainHaulCount", this.axPKAg8RQqS[HZnKAoHFHby]["TrainHaulCount"] == "desc" ? "asc" : "desc");
+                        sortOrders.Add("MotorcycleCount", this.axPKAg8RQqS[HZnKAoHFHby]["MotorcycleCount"] == "desc" ? "asc" : "desc");
+                    }
+                    else
+                    {
+                        sortOrders.Add("TotalCount", "desc");
+                        sortOrders.Add("EmptyCarHaulCount", "desc");
+                        sortOrders.Add("TrainHaulCount", "desc");
+                        sortOrders.Add("MotorcycleCount", "desc");
+                        this.YwbKAf0MAQk.IsDescendingSorted = false;
+                    }
+                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
+                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby]["TotalCount"] != "asc");
+                }
+                else if (e.ColumnIndex == BK4KpGCUHBw.Index)
+                {
+                    this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
+                    sortOrders = new Dictionary<string, string>();
+                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey(EdfKpdK40b0.DataPropertyName))
+                    {
+                        sortOrders.Add(EdfKpdK40b0.DataPropertyName, this.axPKAg8RQqS[HZnKAoHFHby][EdfKpdK40b0.DataPropertyName] == "desc" ? "asc" : "desc");
+                    }
+                    else
+                    {
+                        sortOrders.Add(EdfKpdK40b0.DataPropertyName, "desc");
+                        this.YwbKAf0MAQk.IsDescendingSorted = false;
+                    }
+                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
+                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][EdfKpdK40b0.DataPropertyName] == "asc");
+                }
+                else if (e.ColumnIndex == p2kKp6JiuJ3.Index)
+                {
+                    this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
+                    // The first operand has no ifnull guard, unlike the subtracted one. For 10 and
+                    // null the key evaluates to ABS(10-0) = 10.
+                    sortExpression = string.Format("ABS({0}-ifnull({1},0))", cIBKNjrDG3j.DataPropertyName, qxVKNmM8PXZ.DataPropertyName);
+                    sortOrders = new Dictionary<string, string>();
+                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey(sortExpression))
+                    {
+                        sortOrders.Add(sortExpression, this.axPKAg8RQqS[HZnKAoHFHby][sortExpression] == "desc" ? "asc" : "desc");
+                    }
+                    else
+                    {
+                        sortOrders.Add(sortExpression, "desc");
+                        this.YwbKAf0MAQk.IsDescendingSorted = false;
+                    }
+                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
+                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][sortExpression] == "asc");
+                }
+                else if (e.ColumnIndex == mMIKpViOYXn.Index)
+                {
+                    this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
+                    // Four nullable amounts are subtracted from the first column. For example, 20,
+                    // 5, null, 3, 2 gives ABS(20-5-0-3-2) = 10.
+                    sortExpression = string.Format("ABS({0}-ifnull({1},0)-ifnull({2},0)-ifnull({3},0)-ifnull({4},0))", cIBKNjrDG3j.DataPropertyName, qxVKNmM8PXZ.DataPropertyName, BEYKphBxYmA.DataPropertyName, r0EKpCh83WY.DataPropertyName, vFoKp1qnPDO.DataPropertyName);
+                    sortOrders = new Dictionary<string, string>();
+                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey(sortExpression))
+                    {
+                        sortOrders.Add(sortExpression, this.axPKAg8RQqS[HZnKAoHFHby][sortExpression] == "desc" ? "asc" : "desc");
+                    }
+                    else
+                    {
+                        sortOrders.Add(sortExpression, "desc");
+                        this.YwbKAf0MAQk.IsDescendingSorted = false;
+                    }
+                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
+                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][sortExpression] == "asc");
+                }
+                else
+                {
+                    this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
+                    sortOrders = new Dictionary<string, string>();
+                    string propertyName = column.DataPropertyName;
+                    // The hlRKNFSp1dS column has no data property, so it sorts by
+                    // "BelongToStation". Any other column with an empty property name is stored
+                    // under an empty key.
+                    if (string.IsNullOrEmpty(propertyName) && e.ColumnIndex == hlRKNFSp1dS.Index)
+                    {
+                        propertyName = "BelongToStation";
+                    }
+                    if (this.axPKAg8RQqS[HZnKAoHFHby].Keys.Contains(propertyName))
+                    {
+                        sortOrders.Add(propertyName, this.axPKAg8RQqS[HZnKAoHFHby][propertyName] == "desc" ? "asc" : "desc");
+                        this.axPKAg8RQqS.Remove(HZnKAoHFHby);
+                        this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
+                        this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][propertyName] == "asc");
+                    }
+                    else
+                    {
+                        this.axPKAg8RQqS.Remove(HZnKAoHFHby);
+                        sortOrders.Add(propertyName, "desc");
+                        this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
+                        this.YwbKAf0MAQk.IsDescendingSorted = false;
+                    }
+                }
+                // The cached lists are cleared before the re-query, so the in-memory sort path
+                // cannot act on rows loaded under the old order.
+                this.TDUKAnN2948.Clear();
+                // For a view type with no case here, the cache is still cleared but nothing is
+                // reloaded.
+                switch (HZnKAoHFHby)
+                {
+                    case UCDynamicType.OneReceipt:
+                        // When no station is selected, a null station id is passed to the query.
+                        eFWKVmfYcH7(QueryType.Receipts_OneStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+
+                        break;
+                    case UCDynamicType.DepartCar:
+                        rKVKV3vu7gX(QueryType.CarDepartById, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+
+                        break;
+                    case UCDynamicType.OneOutSourcing:
+                        jpnKVWMVhJL(QueryType.OutsourcingOneStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+
+                        break;
+                    case UCDynamicType.OneTransportSourcing:
+                        c9WKVf5Fpm6(QueryType.TransportOneStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+
+                        break;
+                    case UCDynamicType.Car:
+                        rKVKV3vu7gX(QueryType.CarShowById, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+
+                        break;
+                    case UCDynamicType.TwoOutSourcing:
+                        jpnKVWMVhJL(QueryType.OutsourcingTwoStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+
+                        break;
+                    case UCDynamicType.TwoTransportSourcing:
+                        c9WKVf5Fpm6(QueryType.TransportTwoStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+
+                        break;
+                    case UCDynamicType.ReceiptsForDate:
+                        // Date views query a single day taken from qL6KASNRMwc.SelectDate, using
+                        // the page and sort map captured above.
+                        eMTKV4UIon0(QueryType.Receipts_OneStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+
+                        break;
+                    case UCDynamicType.CarForDate:
+                        rNSKVOst80m(QueryType.CarShowById, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+
+                        break;
+                    case UCDynamicType.OutSourcingForDate:
+                        aNUKVSkxXU4(QueryType.OutsourcingOneStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+
+                        break;
+                    case UCDynamicType.TransportForDate:
+                        REjKVx1i3F9(QueryType.TransportOneStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+
+                        break;
+                    case UCDynamicType.ArriverDelForDate:
+                        // This view uses the same loader as CarForDate and differs only in the
+                        // query type.
+                        rNSKVOst80m(QueryType.ArriverDelByDate, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+
+                        break;
+                }
+            }
+        }
+
+        private void Grid_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            // Only header cells show the explanation box; body cells are ignored.
+            if (e.RowIndex == -1)
+            {
+                // The cursor is converted to this control's client coordinates, because the box's
+                // Location is set relative to this control.
+                Point mousePoint = PointToClient(Control.MousePosition);
+                if (e.ColumnIndex == gRMKNCdbVvo.Index)
+                {
+                    // The flag is set to true for this column and to false for the other explained
+                    // column, so it records which explanation is currently showing.
+                    this.hYKKAAgdwwG = true;
+                    this.a4pKrx9sP8e.Text = "    实际提取数大于计划数：";
+                    // The size and label offset are set on every hover because the two
+                    // explanations have different heights and widths.
+                    this.OBCKrSX1E8e.Height = 56;
+                    this.OBCKrSX1E8e.Width = 180;
+                    this.aQ0Kr0dUw5H.Left = 56;
+                    this.aQ0Kr0dUw5H.Text = "能到账-收货单数";
+                    this.iHRKrzuTWCD.Text = "     计划提取数-实际提取数";
+                    Rectangle columnRect = YwbKAf0MAQk.GetColumnDisplayRectangle(gRMKNCdbVvo.Index, false);
+                    // The box is placed to the left of the cursor, offset by its own width and
+                    // RggKAHZsMG4's width. Vertically it sits just below the top of the hovered
+                    // header.
+                    OBCKrSX1E8e.Location = new Point(mousePoint.X - OBCKrSX1E8e.Width - RggKAHZsMG4.Width + 13, columnRect.Top + 42 + 8);
+                    this.OBCKrSX1E8e.Visible = true;
+                }
+                if (e.ColumnIndex == IEUKNacybKF.Index)
+                {
+                    this.hYKKAAgdwwG = false;
+                    this.a4pKrx9sP8e.Text = "    100%=全部转序/计划转序...";
+                    this.OBCKrSX1E8e.Height = 34;
+                    this.OBCKrSX1E8e.Width = 211;
+                    this.aQ0Kr0dUw5H.Left = 36;
+                    this.aQ0Kr0dUw5H.Text = "全部转序/计划转序...";
+                    // This explanation has only one line, so the third label is emptied to avoid
+                    // showing text left over from the other column.
+                    this.iHRKrzuTWCD.Text = "";
+                    Rectangle columnRect = YwbKAf0MAQk.GetColumnDisplayRectangle(IEUKNacybKF.Index, false);
+                    OBCKrSX1E8e.Location = new Point(mousePoint.X - OBCKrSX1E8e.Width - RggKAHZsMG4.Width + 13, columnRect.Top + 42 + 8);
+                    this.OBCKrSX1E8e.Visible = true;
+                }
+            }
+
+        }
+
+        private void Grid_CellMouseLeave(object sender, DataGridViewCellEventArgs e)
+        {
+
+            // Leaving any cell, header or body, hides the box, so it never stays visible after the
+            // cursor moves on.
+            this.OBCKrSX1E8e.Visible = false;
+        }
+
+        /// <summary>
+        /// Call this after the view type changes so the pager matches the new view.
+        /// </summary>
+        private void UpdatePagerVisibility()
+        {
+            // These view types are not paged, so the pager is hidden for them. A new view type
+            // shows the pager unless it is added to this list.
+            if (this.HZnKAoHFHby == UCDynamicType.Car ||
+                this.HZnKAoHFHby == UCDynamicType.DepartCar || 
+                this.HZnKAoHFHby == UCDynamicType.CarForDate ||
+                this.HZnKAoHFHby == UCDynamicType.ArriverDelForDate ||
+                this.HZnKAoHFHby == UCDynamicType.TransportForDate ||
+                this.HZnKAoHFHby == UCDynamicType.OneTransportSourcing ||
+                this.HZnKAoHFHby == UCDynamicType.TwoTransportSourcing
+                )
+            {
+                this.rYrKNw1EoYY.Visible = false;
+            }
+            else
+                this.rYrKNw1EoYY.Visible = true;
+           
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Windows.Forms;
+using clientEnviroment;
+using clientModel;
+using clientPublicResource;
+using ee56ControlLib;
+
+namespace evverel
+{
+    public partial class UCDynamicControl : UCContentControl
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void RefreshVisibleGrid()
+        {
+            // Runs before either refresh, so the grid redraws with the prepared state.
+            DR5KVRslt0d();
+            // Only one of the two grids is refreshed; when YwbKAf0MAQk is hidden, V2RKAOKuyv3 is
+            // taken to be the one on screen.
+            if (YwbKAf0MAQk.Visible)
+            {
+                YwbKAf0MAQk.Refresh();
+            }
+            else
+            {
+                V2RKAOKuyv3.Refresh();
+            }
+        }
+    }
+}

@@ -1,0 +1,616 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using ee56ControlLib;
+using galdalor.Client.Model;
+using EvveRel.Application.MainBoundedContext.DTO;
+using EvveRel.Application.MainBoundedContext.Enumeration;
+using ReconsignmentNoteState = EvveRel.Application.MainBoundedContext.DTO.StateEnum.ReconsignmentNoteState;
+
+namespace evverel
+{
+    public partial class UCOutsourcingGoods : UCContentControl, IMessageControl
+    {
+        #region 事件处理
+
+        /// <summary>
+        /// 模糊查询文本框内容改变事件
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txtSearchParams_TextChanged(object sender, EventArgs e)
+        {
+            if (!U6Zjcfl0JO.Visible)
+            {
+                U6Zjcfl0JO.Visible = true;
+            }
+            string strSearchParam = cDDjK1Bpts.Text.Trim();
+            // 当文本框内容为空时初始化控件数据显示
+            if (string.IsNullOrEmpty(strSearchParam))
+            {
+                U6Zjcfl0JO.Visible = false;
+                return;
+            }
+
+
+            if (l7kC3EAOKd.IsSelected && B1f1K1MXqA != null)
+            {
+                List<ReconsignmentNoteModel> searchList = new List<ReconsignmentNoteModel>();
+                foreach (ReconsignmentNoteModel model in B1f1K1MXqA)
+                {
+                    // 模糊匹配条件(编号/货物名称/总件数/装卸地点)
+                    if (string.Format("{0}", 
+                        model.ConsignmentNoteNumber).Contains(strSearchParam)
+                        || string.Format("{0}", model.GoodsName).Contains(strSearchParam)
+                        || string.Format("{0}", model.TotalQuantity).Contains(strSearchParam)
+                        || string.Format("{0}", model.ArrivalLocation).Contains(strSearchParam)
+                        || string.Format("{0}", model.PackageName).Contains(strSearchParam))
+                    {
+                        searchList.Add(model);
+                    }
+                }
+                dmcjt2D4XU.DataSource = searchList;
+            }
+
+            else if (gwLC4IhEDg.IsSelected && GHu1FjkaEg != null)
+            {
+                List<OutsourcingNoteDTO> searchList = new List<OutsourcingNoteDTO>();
+                foreach (OutsourcingNoteDTO tempDto in GHu1FjkaEg)
+                {
+                    // 模糊匹配条件(委外单编号)
+                    if (string.Format("{0}", tempDto.OutsourcingNoteNumber).Contains(strSearchParam))
+                    {
+                        searchList.Add(tempDto);
+                    }
+                }
+                ryOjwvSytD.DataSource = searchList;
+            }
+        }
+
+        /// <summary>
+        /// 模糊搜索框LOGO点击事件
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void pbSearchLogo_Click(object sender, EventArgs e)
+        {
+            cDDjK1Bpts.Text = string.Empty;
+            U6Zjcfl0JO.Visible = false;
+            if (l7kC3EAOKd.IsSelected)
+            {
+                dmcjt2D4XU.DataSource = B1f1K1MXqA;
+            }
+            else if (gwLC4IhEDg.IsSelected)
+            {
+                ryOjwvSytD.DataSource = GHu1FjkaEg;
+            }
+        }
+
+        /// <summary>
+        ///未取货单据查看事件
+        ///增加委外的查询----【快托运和零担货物的查询】
+        /// </summary>
+        private void dgvLingDanList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            //零担货物的委外查询
+            if (e.RowIndex != -1 && e.ColumnIndex != -1)
+            {
+                // 当前行委外单获取
+                OutsourcingNoteDTO dto = GHu1FjkaEg.Find(
+                    delegate(OutsourcingNoteDTO outsourcingNoteDTO)
+                    {
+                        // The row is matched by reference against the bound item, so this only
+                        // finds the DTO while the grid is bound directly to this list. After a
+                        // search has filtered the rows, the bound items are still the same
+                        // instances, so the match still holds.
+                        return outsourcingNoteDTO == ryOjwvSytD.Rows[e.RowIndex].DataBoundItem;
+                    }
+                );
+                ConsignmentNoteForm consignmentNoteForm = null;
+
+
+             
+                // 显示未取货零担货物查询单据信息
+                if (e.ColumnIndex == NOnjBd8YoQ.Index || e.ColumnIndex == H14j2rfhd2.Index || e.ColumnIndex == RmfjvxUWF8.Index)
+                {
+                    consignmentNoteForm = new ConsignmentNoteForm(dto);
+                
+
+                    RequestShowPopupForm(consignmentNoteForm, true);
+
+
+                 
+                    // 委托查询
+                    if (consignmentNoteForm != null && (consignmentNoteForm.DialogResult == DialogResult.OK 
+                    || consignmentNoteForm.DialogResult == DialogResult.Yes))
+                    {
+                        // The list, the per-partner count and the tab counter are all decremented
+                        // together. Skipping any one of them leaves the tab total and the partner
+                        // badges out of step with the rows.
+                        GHu1FjkaEg.Remove(dto);
+
+                        if (GHu1FjkaEg.Count <= 0)
+                        {
+                            ryOjwvSytD.DataSource = new object();
+                            // 列表没数据时，删除左边委托面板内容
+                            Dws1dNxp8l.Remove(Dws1dNxp8l.Find((delegate(BatchOutsourcingDTO o)
+                            {
+                                // When the list empties, the left-panel batch is matched on the
+                                // note's own outsourcing number against BatchOutsourcingNumber,
+                                // while the chase-order branch below matches on
+                                // BatchOutsourcingNumber. Find returns null on no match and
+                                // Remove(null) on a List just returns false, so no entry is
+                                // removed in that case.
+                                return o.BatchOutsourcingNumber == dto.OutsourcingNoteNumber;
+                            })));
+
+                            // 重新绘制分类树
+                            InitLeftData();
+                        }
+                        else
+                        {
+                            //获取配货点员工（特殊派送和委外员工不获取）
+                            foreach (UCStationNameControl uc in RdCjy1Qu1h.Controls)
+                            {
+                                // This runs only when rows remain; when the list empties, the
+                                // partner panel is rebuilt by InitLeftData instead of being
+                                // decremented.
+                                if (uc.CarrierPersonName.Equals(dto.CarrierPartnerName))
+                                {
+                                    // Every station control whose name equals the partner is
+                                    // decremented, so duplicate names are each reduced by one.
+                                    uc.CountTicket -= 1;
+                                }
+                            }
+
+                            // Setting a dummy object first forces the grid to drop its binding.
+                            // Reassigning the same list instance alone would not refresh the rows
+                            // after Remove.
+                            ryOjwvSytD.DataSource = new object();
+                            // 重绑数据源
+                            ryOjwvSytD.DataSource = GHu1FjkaEg;
+                        }
+                        // Example: with 5 open notes, closing one shows 4 in the tab caption. The
+                        // counter is not clamped, so repeated handling could drive it below zero.
+                        WFLnpFCO79--;
+                        gwLC4IhEDg.Text = string.Format(StringHelper.Get(AppResource.UCOutsourcingGoods_Over_039), WFLnpFCO79);
+                    }
+                }
+                // 追单委托
+                else if (e.ColumnIndex == BpfjutpVx8.Index)
+                {
+                    OperateTipForm operateTipForm = new OperateTipForm(
+                        StringHelper.Get(AppResource.UCOutsourcingGoods_Chasing_ForOutsource_Order),
+                        string.Format(StringHelper.Get(AppResource.UCOutsourcingGoods_Chasing_ForOutsource_Order_Title) + Environment.NewLine + AppResource.Common_Confirm,
+                        ryOjwvSytD.Rows[e.RowIndex].Cells[NOnjBd8YoQ.Name].Value.ToString()),
+                        StringHelper.Get(AppResource.OperateTip_Prompt),
+                        true, true);
+                    operateTipForm.Size = new Size(450, 250);
+                    operateTipForm.ShowDialog(this);
+                    
+                    if (operateTipForm.DialogResult == DialogResult.OK || operateTipForm.DialogResult == DialogResult.Yes)
+                    {
+                        // The instruction is sent before the local list changes, using the value
+                        // from the row's QwQjI8pEeG cell.
+                        UploadInstructsMessage(ryOjwvSytD.Rows[e.RowIndex].Cells[QwQjI8pEeG.Name].Value.ToString());
+                        // 一条数据都没有后，关闭页面
+                        GHu1FjkaEg.Remove(dto);
+                        if (GHu1FjkaEg.Count <= 0)
+                        {
+                            ryOjwvSytD.DataSource = new object();
+                            // 去掉左边树列表数据，然后重新绑定
+                            if (Dws1dNxp8l != null && dto.CarrierPartnerName != null)
+                            {
+                                Dws1dNxp8l.Remove(Dws1dNxp8l.Find((delegate(BatchOutsourcingDTO o)
+                                {
+                                    return o.BatchOutsourcingNumber == dto.BatchOutsourcingNumber;
+                                })));
+
+                                // 重新绘制分类树
+                                InitLeftData();
+                            }
+                        }
+                        else
+                        {
+                            //循环获取配货点员工（特殊派送和委外员工不获取）
+                            foreach (UCStationNameControl uc in RdCjy1Qu1h.Controls)
+                            {
+                                if (uc.CarrierPersonName.Equals(dto.CarrierPartnerName))
+                                {
+                                    uc.CountTicket -= 1;
+                                }
+                            }
+
+                            ryOjwvSytD.DataSource = new object();
+                            // 重绑数据源
+                            ryOjwvSytD.DataSource = GHu1FjkaEg;
+                        }
+
+                        WFLnpFCO79--;
+                        gwLC4IhEDg.Text = string.Format(StringHelper.Get(AppResource.UCOutsourcingGoods_Over_039), WFLnpFCO79);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// 快运追单信息查询事件
+        /// </summary>
+        private void dgvKuaiYuanList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Header row or row-header clicks come in with index -1 and are ignored.
+            if (e.RowIndex != -1 && e.ColumnIndex != -1)
+            {
+                // 货运单编号
+                string consignmentNoteNumber = string.Format("{0}",
+                    this.dmcjt2D4XU.Rows[e.RowIndex].Cells[fsVnDWgk1r.Name].Value);
+
+                // 追单状态
+                string reconsignmentNoteState = string.Format("{0}",
+                    this.dmcjt2D4XU.Rows[e.RowIndex].Cells[LLPnynJJH4.Name].Value);
+
+                // 如果点击的是追单编号和状态的文本框，查询追单信息
+                if (e.ColumnIndex == fsVnDWgk1r.Index
+                    || e.ColumnIndex == QKKnuVL3ob.Index)
+                {
+                    // 是未处理和已处理状态
+                    if (
+                        reconsignmentNoteState.Equals(((int)ReconsignmentNoteState.AttachOrderState).GetHashCode().ToString())
+                        || reconsignmentNoteState.Equals(((int)ReconsignmentNoteState.InDelivery).GetHashCode().ToString())
+                        || ((int)DeliveryCategory.SpecialSend).GetHashCode().ToString().Equals(this.dmcjt2D4XU.Rows[e.RowIndex].Cells[YvhnqQJhdy.Name].Value)
+                    )
+                    {
+                        ConsignmentNoteForm consignmentNoteForm = new ConsignmentNoteForm(true, consignmentNoteNumber);
+                        consignmentNoteForm.ShowDialog(this);
+                        if (consignmentNoteForm.DialogResult == DialogResult.OK || consignmentNoteForm.DialogResult == DialogResult.Yes)
+                        {
+                            // consignmentNoteForm点击退单发送指令或存销售仓库
+                            l7kC3EAOKd.PerformClick();
+                        }
+                        consignmentNoteForm.Dispose();
+                    }
+                    else
+                    {
+                        ReconsignmentCargoDispose(dmcjt2D4XU, e);
+                    }
+                }
+                else if (e.ColumnIndex == ccJnIyl1Tl.Index)
+                {
+                    ReconsignmentCargoDispose(dmcjt2D4XU, e);
+                }
+                else if (e.ColumnIndex == u0gn8EXluu.Index)
+                {
+                    SalesCargoDispose(dmcjt2D4XU, e);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 销售仓库处理-快运货物
+        /// </summary>
+        /// <param name="cellDBClickArgs"></param>
+        private void SalesCargoDispose(XDataGridViewBase dataGirdView, DataGridViewCellEventArgs cellDBClickArgs)
+        {
+            // Both handlers do nothing while kN3nC2Nbhm is set.
+            if (!kN3nC2Nbhm)
+            {
+                // This is set before any branch runs, so the state stays ClickReturn even when no
+                // branch matches.
+                sQ31BIpq7g = ClickState.ClickReturn;
+                // 追单状态
+                string reconsignmentState = string.Format("{0}",
+                    dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[LLPnynJJH4.Name].Value);
+                // 车牌号
+                string carrierTaxiNumber = string.Format("{0}",
+                    dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[kpWnXWTS8X.Name].Value);
+                // 追单单主键
+                string reconsignmentNoteId = string.Format("{0}",
+                    dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[UVgnb8qpM5.Name].Value);
+                // 单据状态
+                string consignmentState = string.Format("{0}",
+                    dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[lxMnewosBf.Name].Value);
+
+                if (reconsignmentState.Equals(((int)ReconsignmentNoteState.AttachOrderState).GetHashCode().ToString())
+                    || reconsignmentState.Equals(((int)ReconsignmentNoteState.InDelivery).GetHashCode().ToString()))
+                {
+                    SaleStorageHandling(reconsignmentNoteId, consignmentState, carrierTaxiNumber);
+                }
+                else if (reconsignmentState.Equals(((int)ReconsignmentNoteState.SaleStroage).GetHashCode().ToString()))
+                {
+                    SaleCargoCallBack(reconsignmentNoteId, consignmentState, carrierTaxiNumber);
+                }
+                else if (reconsignmentState.Equals(((int)ReconsignmentNoteState.AbnormalSign).GetHashCode().ToString())
+                    && LGw1stI1Jf != null)
+                {
+                    ReconsignmentNoteDTO dto = LGw1stI1Jf.Find(
+                        delegate(ReconsignmentNoteDTO noteDTO)
+                        {
+                            return string.Format("{0}", noteDTO.Id) == reconsignmentNoteId;
+                        }
+                    );
+
+                    if (dto != null)
+                    {
+                        TerminationOfTransportOrder ter = new TerminationOfTransportOrder(dto,false);
+                        ter.ShowDialog(this);
+
+                        //退单处理
+                        if (ter.DialogResult == DialogResult.OK)
+                        {
+                            sQ31BIpq7g = ClickState.ClickReturn;
+                            ReSetReconsignmentNote(carrierTaxiNumber, sQ31BIpq7g); 
+                            
+                        }
+                        ter.Dispose();
+                    }
+                }              
+            }
+        }
+
+        /// <summary>
+        /// 追单货物处理-快运货物
+        /// </summary>
+        /// <param name="dataGirdView"></param>
+        /// <param name="cellDBClickArgs"></param>
+        private void ReconsignmentCargoDispose(XDataGridViewBase dataGirdView, DataGridViewCellEventArgs cellDBClickArgs)
+        {
+            if (!kN3nC2Nbhm)
+            {
+                // Any exception in this block, including a null from Find on line 402, is
+                // swallowed silently, and the grid is left as it was.
+                try
+                {
+                    string carrierName = string.Empty;
+                    // 货运单编号
+                    string consignmentNumber = string.Format("{0}",
+                        dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[fsVnDWgk1r.Name].Value);
+                    // 追单状态
+                    string reconsignmentState = string.Format("{0}",
+                        dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[LLPnynJJH4.Name].Value);
+                    // 车牌号
+                    string carrierTaxiNumber = string.Format("{0}",
+                        dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[kpWnXWTS8X.Name].Value);
+                    // 追单单主键
+                    string reconsignmentNoteId = string.Format("{0}",
+                        dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[UVgnb8qpM5.Name].Value);
+
+                    // 未处理和暂不处理：离开销售仓库
+                    if (reconsignmentState.Equals(((int)ReconsignmentNoteState.AttachOrderState).GetHashCode().ToString())
+                        || reconsignmentState.Equals(((int)ReconsignmentNoteState.InDelivery).GetHashCode().ToString()))
+                    {
+                        if (LGw1stI1Jf != null)
+                        {
+                            ReconsignmentNoteDTO dto = LGw1stI1Jf.Find(
+                                delegate(ReconsignmentNoteDTO noteDTO)
+                                {
+                                    return string.Format("{0}", noteDTO.Id) == reconsignmentNoteId;
+                                }
+                            );
+
+                            if (dto != null)
+                            {
+                                List<ReconsignmentNoteDTO> leaveList = new List<ReconsignmentNoteDTO>();
+                                leaveList.Add(dto);
+                                ReconsignmentLeaveForm leaveForm = new ReconsignmentLeaveForm(leaveList);
+                                leaveForm.ShowDialog(this);
+                                if (leaveForm.DialogResult == DialogResult.OK || leaveForm.HasReturn)
+                                {
+                                    carrierName = leaveForm.CarrierPersonName;
+                                    // When the chosen carrier matches the note's partner, the row
+                                    // only changes state to sale-storage. When it differs, the row
+                                    // is dropped from this partner's list.
+                                    if (carrierName.Equals(dto.CarrierPartnerName))
+                                    {
+                                        sQ31BIpq7g = ClickState.ClickLeaveStorange;
+                                        ReSetReconsignmentNote(carrierTaxiNumber, sQ31BIpq7g);
+                                    }
+                                    else
+                                    {
+                                        B1f1K1MXqA.Remove(B1f1K1MXqA.Find(
+                                            delegate(ReconsignmentNoteModel tempModel) { return tempModel.ConsignmentNoteNumber == consignmentNumber; }));
+                                        l7kC3EAOKd.PerformClick();
+                                        this.dmcjt2D4XU.DataSource = new object();
+                                        this.dmcjt2D4XU.DataSource = B1f1K1MXqA;
+                                    }
+                                }
+                                leaveForm.Dispose();
+                            }
+                        }
+                    }
+                    // 销售仓库退货
+                    else if (reconsignmentState.Equals(((int)ReconsignmentNoteState.SaleStroage).GetHashCode().ToString()))
+                    {
+                        ConsignmentNoteForm form = new ConsignmentNoteForm(consignmentNumber, carrierTaxiNumber, ReconsignmentEnum.ShowOutStock);
+                        form.ShowDialog(this);
+                        // The form is disposed before its DialogResult is read. DialogResult is a
+                        // plain property and stays readable after Dispose.
+                        form.Dispose();
+                        if (form.DialogResult == DialogResult.OK || form.DialogResult == DialogResult.Yes)
+                        {
+                            carrierName = form.CarrierPersonName;
+                            // 承运人匹配
+                            if (carrierName.Equals(B1f1K1MXqA.Find(
+                                delegate(ReconsignmentNoteModel tempModel) { return tempModel.ConsignmentNoteNumber == consignmentNumber; }).CarrirePersonName))
+                            {
+                                sQ31BIpq7g = ClickState.ClickNoDeal;
+                                ReSetReconsignmentNote(carrierTaxiNumber, sQ31BIpq7g);
+                            }
+                            else
+                            {
+                                B1f1K1MXqA.Remove(B1f1K1MXqA.Find(
+                                    delegate(ReconsignmentNoteModel tempModel) { return tempModel.ConsignmentNoteNumber == consignmentNumber; }));
+
+                                this.dmcjt2D4XU.DataSource = new object();
+                                this.dmcjt2D4XU.DataSource = B1f1K1MXqA;
+                                l7kC3EAOKd.PerformClick();
+                            }
+                        }
+                    }
+                    // 异常单据：查看追单动态
+                    else if (reconsignmentState.Equals(((int)ReconsignmentNoteState.AbnormalSign).GetHashCode().ToString()))
+                    {
+                        ConsignmentNoteForm form = new ConsignmentNoteForm(consignmentNumber, carrierTaxiNumber, ReconsignmentEnum.ShowReconsignmentDynamic);
+                        form.ShowDialog(this);
+                        form.Dispose();
+                        if (form.DialogResult == DialogResult.OK || form.DialogResult == DialogResult.Yes)
+                        {
+                            sQ31BIpq7g = ClickState.ClickHasDeal;
+                            ReSetReconsignmentNote(carrierTaxiNumber, sQ31BIpq7g);
+                        }
+                        else if (form.DialogResult == DialogResult.Abort)
+                        {
+                            sQ31BIpq7g = ClickState.ClickReturn;
+                            ReSetReconsignmentNote(carrierTaxiNumber, sQ31BIpq7g);
+                        }
+                    }
+                }
+                catch
+                {
+                }
+            }
+        }
+
+        /// <summary>
+        /// 改变追单条数，重新绑定
+        /// </summary>
+        /// <param name="taxiNumber"></param>
+        private void ReSetReconsignmentNote(string taxiNumber, ClickState clickState)
+        {
+            if (this.l7kC3EAOKd.IsSelected && B1f1K1MXqA != null)
+            {
+                // The row is found by vehicle number, not note id, so the first row with that
+                // vehicle number is the one changed. If there is no match, the ClickNoDeal and
+                // ClickLeaveStorange cases throw a NullReferenceException on the null row.
+                var reconsignmentNote = B1f1K1MXqA.Find(
+                delegate(ReconsignmentNoteModel tempModel) { return tempModel.CarrierTaxiNumber == taxiNumber; });
+
+                switch (clickState)
+                {
+                    case ClickState.ClickNoDeal://暂不处理
+                        reconsignmentNote.ReconsignmentNoteState = ((int)ReconsignmentNoteState.AbnormalSign).GetHashCode().ToString();
+                        l7kC3EAOKd.PerformClick();
+                        break;
+                    case ClickState.ClickHasDeal://已处理
+                        // With a single row left, nulling the list makes the tab click reload it
+                        // instead of reusing the cached copy.
+                        if (B1f1K1MXqA.Count == 1)//只有一条数据时，刷新追单面板
+                        {
+                            B1f1K1MXqA = null;
+                        }
+                        l7kC3EAOKd.PerformClick();
+                        break;
+                    case ClickState.ClickLeaveStorange://离开销售仓库
+                        reconsignmentNote.ReconsignmentNoteState = ((int)ReconsignmentNoteState.SaleStroage).GetHashCode().ToString();
+                        break;
+                    case ClickState.ClickReturn://退单完成
+                        // This checks the grid's row count rather than the list count, so a search
+                        // filter affects it.
+                        if (dmcjt2D4XU.Rows.Count == 1)//只有一条数据时，刷新追单面板
+                        {
+                            B1f1K1MXqA = null;
+                        }
+                        l7kC3EAOKd.PerformClick();
+                        break;
+                }
+
+                // 重新绑定追单数据
+                this.dmcjt2D4XU.DataSource = new object();
+                // This may bind null when the cases above cleared the list.
+                this.dmcjt2D4XU.DataSource = B1f1K1MXqA;
+            }
+        }
+
+        /// <summary>
+        /// 快运数据绑定完成后，将主键编号为一、单据状态进行重绑
+        /// </summary>
+        private void dgvLingDanList_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            // Rows are numbered from 1 and the action captions are rewritten on every bind,
+            // because the bound models don't carry these display texts.
+            if (this.dmcjt2D4XU.Rows.Count > 0)
+            {
+                foreach (DataGridViewRow row in this.dmcjt2D4XU.Rows)
+                {
+                    //序号
+                    row.Cells[Gb4nsH8vv3.Name].Value = row.Index + 1;
+                    row.Cells[QKKnuVL3ob.Name].Value = "退单";
+                    // 非送货状态，强换追单主键文本颜色
+                    if (!"送货".Equals(row.Cells[YvhnqQJhdy.Name].Value))
+                    {
+                        // 追单状态
+                        string reconsignmentNoteState = string.Format("{0}", row.Cells[LLPnynJJH4.Name].Value);
+                        // 未处理和暂不处理
+                        if (reconsignmentNoteState.Equals(((int)ReconsignmentNoteState.AttachOrderState).GetHashCode().ToString()) 
+                            || reconsignmentNoteState.Equals(((int)ReconsignmentNoteState.InDelivery).GetHashCode().ToString()))
+                        {
+                            row.Cells[ccJnIyl1Tl.Name].Value = "退货";
+                            row.Cells[u0gn8EXluu.Name].Value = "离开销售仓库";
+                        }
+                        // 离开销售仓库
+                        else if (reconsignmentNoteState.Equals(((int)ReconsignmentNoteState.SaleStroage).GetHashCode().ToString()))
+                        {
+                            row.Cells[ccJnIyl1Tl.Name].Value = "销售退单";
+                            row.Cells[u0gn8EXluu.Name].Value = "点击发送指令";
+                        }
+                        // 异常单据
+                        else if (reconsignmentNoteState.Equals(((int)ReconsignmentNoteState.AbnormalSign).GetHashCode().ToString()))
+                        {
+                            row.Cells[ccJnIyl1Tl.Name].Value = "异常处理";
+                            row.Cells[u0gn8EXluu.Name].Value = "退单完成";
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// 零担货物的委外单数据绑定完成后，将主键编号为一
+        /// </summary>
+        private void dgvLingDanList2_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            //零担货物的委外单
+            if (this.ryOjwvSytD.Rows.Count > 0)
+            {
+                foreach (DataGridViewRow row in this.ryOjwvSytD.Rows)
+                {
+                    // Example: the third row, with index 2, shows 3.
+                    row.Cells[Obijs4wJtD.Name].Value = row.Index + 1;
+                    row.Cells[H14j2rfhd2.Name].Value = AppResource.UCOutsourcingGoods_Over_041;
+                    row.Cells[RmfjvxUWF8.Name].Value = AppResource.UCOutsourcingGoods_Over_042;
+                    row.Cells[BpfjutpVx8.Name].Value = AppResource.UCOutsourcingGoods_Commit_Entrust;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 显示配货点悬浮框选中效果
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        void UCOutsourcingGoods_ReverseSelectEvent(object sender, EventArgs e)
+        {
+            // 绘制样式
+            LXt1Doof5e += 1;
+            // LXt1Doof5e counts how many station pop-ups are selected. Select adds one, unselect
+            // removes one, and the tree is redrawn each time, so the two events must stay paired.
+            InitLeftData();
+        }
+
+        /// <summary>
+        /// 显示配货点悬浮框取消选中效果
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        void UCOutsourcingGoods_UnselectedEvent(object sender, EventArgs e)
+        {
+            // 绘制样式
+            LXt1Doof5e -= 1;
+            InitLeftData();
+        }
+
+        #endregion
+    }
+
+}
