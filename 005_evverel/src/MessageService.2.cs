@@ -4238,7 +4238,7 @@ namespace evverel
                                 if (message.MsgControl is ISynchronizeInvoke && (message.MsgControl as ISynchronizeInvoke).InvokeRequired)
                                 {
                                     ISynchronizeInvoke invoker = message.MsgControl as ISynchronizeInvoke;
-                                    MessageService.MessageHandler method = GetInstant().g0dRuOPkFig;
+                                    MessageService.MessageHandler method = GetInstant().MessageProcess;
                                     object[] invokeArgs = new object[1]
                                     {
                                         message
@@ -4247,7 +4247,7 @@ namespace evverel
                                 }
                                 else
                                 {
-                                    GetInstant().ngiRubqNPVv(message);
+                                    GetInstant().MessageProcess(message);
                                 }
                             }
                         }

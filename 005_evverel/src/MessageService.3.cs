@@ -1,7 +1,6 @@
 using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Timers;
-using DBOperator;
 
 namespace evverel
 {
@@ -24,8 +23,6 @@ namespace evverel
             thread_stopped
         };
 
-        public delegate void MessageHandler(CMessage msg);
-
         /// <summary>
         /// Dispatches to the control attached to the message; a message with no MsgControl is
         /// dropped silently.
@@ -38,15 +35,6 @@ namespace evverel
             }
         }
 
-        /// <summary>
-        /// 构造函数
-        /// </summary> 
-        static MessageService()
-        {
-            // The static constructor builds the single default instance once, before any static
-            // member of the class is first used.
-            __defaultInstance = new MessageService();
-        }
 
     }
 }

@@ -35,7 +35,7 @@ namespace evverel
             queueSemaphore = new Semaphore(0, maxQueueSize);
       
 
-            OnMessageReceived += new MessageService.MessageHandler(OnMessageReceivedHandler);
+            OnMessageReceived += new MessageService.MessageHandler(MessageProcess);
         }
 
         public bool Start()
@@ -96,7 +96,7 @@ namespace evverel
                 if (msg.MsgType != EnumMsgType.m_stopService)
                 {
                     //process message in thread pool
-                    ThreadPool.QueueUserWorkItem(ThreadPoolCallback, msg);
+                    ThreadPool.QueueUserWorkItem(ProcessMessage, msg);
                 }
                 else
                 {

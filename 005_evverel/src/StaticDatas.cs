@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using EvveRel.Entity;
 using System.Windows.Forms;
 using log4net;
-using EvveRel.Application.MainBoundedContext.DTO.Query;
 
 namespace evverel
 {
@@ -181,5 +179,25 @@ namespace evverel
         /// 工控机Updater
         /// </summary>
         public static bool IsToRestart = false;
+
+        /// <summary>
+        /// 是否测试版本
+        /// </summary>
+        public static bool isTestVersions = false;
+
+        /// <summary>
+        /// Web服务器地址
+        /// </summary>
+        public static string WebHost = string.Empty;
+
+        /// <summary>
+        /// Web服务器端口
+        /// </summary>
+        public static string WebPort = string.Empty;
+
+        /// <summary>
+        /// 主服务器地址
+        /// </summary>
+        public static string MainHost = string.Empty;
     }
 }

@@ -1,0 +1,64 @@
+namespace evverel
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// 工作台主窗体：左侧列出 EnumFunctionUIType 中已有界面的功能，右侧显示所选功能的界面
+    /// </summary>
+    public partial class WorkForm : Form
+    {
+        /// <summary>
+        /// 功能和它的界面；没有界面的功能不列出
+        /// </summary>
+        private static readonly Dictionary<EnumFunctionUIType, Func<Control>> contentUIs = new Dictionary<EnumFunctionUIType, Func<Control>>();
+
+        public WorkForm()
+        {
+            this.InitializeComponent();
+            this.lblStaffInfo.Text = string.Format("{0}  {1}  {2}", StaticDatas.CompanyName, StaticDatas.InputStationName, string.IsNullOrEmpty(StaticDatas.StaffName) ? StaticDatas.CompanyUserName : StaticDatas.StaffName);
+            foreach (EnumFunctionUIType type in Enum.GetValues(typeof(EnumFunctionUIType)))
+            {
+                if (contentUIs.ContainsKey(type))
+                {
+                    this.lstFunctions.Items.Add(type);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 左侧功能栏是否展开
+        /// </summary>
+        public bool IsExpand
+        {
+            get { return this.lstFunctions.Visible; }
+        }
+
+        /// <summary>
+        /// 显示所选功能的界面
+        /// </summary>
+        private void lstFunctions_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!(this.lstFunctions.SelectedItem is EnumFunctionUIType))
+            {
+                return;
+            }
+            Control content = contentUIs[(EnumFunctionUIType)this.lstFunctions.SelectedItem]();
+            content.Dock = DockStyle.Fill;
+            foreach (Control old in this.pnlContent.Controls)
+            {
+                old.Dispose();
+            }
+            this.pnlContent.Controls.Clear();
+            this.pnlContent.Controls.Add(content);
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            StaticDatas.CurrentMainForm = null;
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.UserLogout, null, null));
+            base.OnFormClosed(e);
+        }
+    }
+}
