@@ -513,7 +513,7 @@ namespace DBOperatorLib
         /// <param name="exportType">导出类型</param>
         /// <param name="id">样式导出ID</param>
         /// <returns></returns>
-        public bool UpdateSeletedRecord(StaticExportType exportType, int id)
+        public bool UpdateSeletedRecord(DBOperatorLib.StaticExportType exportType, int id)
         {
             bool result = false;
             try

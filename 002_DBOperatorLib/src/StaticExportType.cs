@@ -12,6 +12,13 @@ namespace DBOperatorLib
         LoadingNote,
         LoadingNoteDetail,
         OutsourcingNote,
-        OutsourcingNoteDetail
+        OutsourcingNoteDetail,
+        发运单信息导出列样式,
+        外发单信息导出列样式,
+        订单对账单,
+        退货对账单,
+        退货明细对账单,
+        配送对账单,
+        外发对账单
     }
 }
