@@ -1,6 +1,5 @@
 using System;
 using AutoMapper;
-using EvveRel.Domain.MainBoundedContext.Entities;
 using EvveRel.Domain.Seedwork;
 using System.Collections.Generic;
 

@@ -1,6 +1,5 @@
 using System.Text;
 using EvveRel.Domain.Seedwork;
-using EvveRel.Domain.MainBoundedContext.Entities;
 
 namespace EvveRel.Application.MainBoundedContext.DTO
 {

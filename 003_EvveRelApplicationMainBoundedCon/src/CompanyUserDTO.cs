@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using CM = EvveRel.Domain.MainBoundedContext.Entities;
-using EvveRel.Domain.MainBoundedContext.Entities;
 using EvveRel.Domain.Seedwork;
 namespace EvveRel.Application.MainBoundedContext.DTO
 {

@@ -1,7 +1,6 @@
 using System.Text;
 using AutoMapper;
 using EvveRel.Domain.Seedwork;
-using F = EvveRel.Domain.MainBoundedContext.Entities;
 
 namespace EvveRel.Application.MainBoundedContext.DTO
 {

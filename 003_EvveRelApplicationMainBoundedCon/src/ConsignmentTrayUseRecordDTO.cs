@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using EvveRel.Domain.Seedwork;
 using AutoMapper.Mappers;
-using EvveRel.Domain.MainBoundedContext.Entities;
 using AutoMapper;
 
 namespace EvveRel.Application.MainBoundedContext.DTO

@@ -1,5 +1,4 @@
 using System;
-using EvveRel.Domain.MainBoundedContext.Entities;
 namespace EvveRel.Application.MainBoundedContext.DTO
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using EvveRel.Domain.MainBoundedContext.Entities;
 using EvveRel.Domain.Seedwork;
 using System;
 namespace EvveRel.Application.MainBoundedContext.DTO

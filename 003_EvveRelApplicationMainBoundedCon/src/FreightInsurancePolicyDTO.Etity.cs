@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using EvveRel.Application.MainBoundedContext.OrderTransport.DTO;
-using EvveRel.Domain.MainBoundedContext.Entities;
 
 
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using EvveRel.Domain.Seedwork;
 using System.Runtime.Serialization.Formatters.Binary;
-using EvveRel.Domain.MainBoundedContext.Aggregates;
 
 namespace EvveRel.Application.MainBoundedContext.DTO
 {

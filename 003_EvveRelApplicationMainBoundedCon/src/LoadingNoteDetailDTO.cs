@@ -1,5 +1,4 @@
 using System;
-using EvveRel.Domain.MainBoundedContext.Entities;
 using EvveRel.Domain.Seedwork;
 
 namespace EvveRel.Application.MainBoundedContext.DTO

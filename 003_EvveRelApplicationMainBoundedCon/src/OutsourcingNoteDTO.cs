@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EvveRel.Domain.Seedwork;
-using EvveRel.Domain.MainBoundedContext.Entities;
 namespace EvveRel.Application.MainBoundedContext.DTO
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using AutoMapper;
-using EvveRel.Domain.MainBoundedContext.Entities;
 using EvveRel.Domain.Seedwork;
 
 namespace EvveRel.Application.MainBoundedContext.DTO

@@ -1,5 +1,4 @@
 using EvveRel.Domain.Seedwork;
-using EvveRel.Domain.MainBoundedContext.Entities;
 
 namespace EvveRel.Application.MainBoundedContext.DTO
 {

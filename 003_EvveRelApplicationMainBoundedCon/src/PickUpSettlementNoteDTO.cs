@@ -1,4 +1,3 @@
-using EvveRel.Domain.MainBoundedContext.Entities;
 using System;
 using System.Collections.Generic;
 using System.Text;

@@ -1,6 +1,5 @@
 using System;
 using EvveRel.Domain.Seedwork;
-using EvveRel.Domain.MainBoundedContext.Entities;
 using System.Collections.Generic;
 
 namespace EvveRel.Application.MainBoundedContext.DTO

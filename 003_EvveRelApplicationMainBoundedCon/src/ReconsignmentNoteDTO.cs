@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using EvveRel.Domain.Seedwork;
-using EvveRel.Application.Seedwork;
 using AutoMapper;
-using EvveRel.Domain.MainBoundedContext.Entities;
 using System.Diagnostics.CodeAnalysis;
 
 namespace EvveRel.Application.MainBoundedContext.DTO

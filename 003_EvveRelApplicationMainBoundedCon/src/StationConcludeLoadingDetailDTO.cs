@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Linq.Expressions;
-using EvveRel.Domain.MainBoundedContext.Entities;
 using EvveRel.Domain.Seedwork;
 using AutoMapper;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using EvveRel.Domain.Seedwork;
-using EvveRel.Domain.MainBoundedContext.Entities;
 
 namespace EvveRel.Application.MainBoundedContext.DTO
 {
