@@ -1,11 +1,7 @@
 namespace evverel
 {
-    using EvveRel.Application.ACL.Abstraction;
-    using EvveRel.Application.EESuperExtension;
     using EvveRel.Application.MainBoundedContext.DTO;
     using EvveRel.DistributedServices.MainBoundedContextServices;
-    using EvveRelTCPClientLib;
-    using LibTcpLib;
     using log4net;
     using System;
     using System.Collections.Generic;
