@@ -40,5 +40,29 @@ namespace evverel
                 return "";
             }
         }
+
+        /// <summary>
+        /// GET with the given encoding of the body and a timeout in seconds; any failure is logged and gives "".
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static string DoGet(string url, Encoding encoding, int timeout)
+        {
+            try
+            {
+                HttpWebRequest request = (HttpWebRequest) WebRequest.Create(new Uri(url));
+                request.Method = "GET";
+                request.Timeout = timeout * 1000;
+                using (HttpWebResponse response = (HttpWebResponse) request.GetResponse())
+                using (StreamReader reader = new StreamReader(response.GetResponseStream(), encoding))
+                {
+                    return reader.ReadToEnd();
+                }
+            }
+            catch (Exception exception)
+            {
+                StaticDatas.EvveRelLog.ErrorFormat("调用WebService出错，uri：{0}， {1}", url, exception);
+                return "";
+            }
+        }
     }
 }

@@ -3655,8 +3655,8 @@ namespace evverel
                                     string cityCode = message.ContactObj as string;
                                     if (cityCode != null)
                                     {
-                                        WeatherLib.Weather weather = new WeatherLib.Weather();
-                                        WeatherOperate weatherOperate = new WeatherOperate();
+                                        galdalor.Client.Model.Weather weather = new galdalor.Client.Model.Weather();
+                                        App.Forecasts.ForecastNode weatherOperate = new WeatherCities.WeatherCityCatalog();
                                         try
                                         {
                                             weather = weatherOperate.GetWeather(cityCode);

@@ -4,7 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.ServiceModel;
 using System.Resources;
-using galdalor.Client.Communication;
+using evverel;
 using galdalor.Client.Model;
 using System.Text.RegularExpressions;
 namespace WeatherCities
@@ -38,7 +38,7 @@ namespace WeatherCities
             if (model != null && !string.IsNullOrWhiteSpace(model.CityCode))
             {
                 string url = string.Format(StringResolver.fOdTy5LPc4GuReMsDl.BMrEPEElY(78686), model.CityCode);
-                string strWeather = galdalor.Client.Communication.HttpOperator.DoGet(url, Encoding.UTF8, 10);
+                string strWeather = evverel.HttpOperator.DoGet(url, Encoding.UTF8, 10);
                 // Any exception while matching is swallowed, so a failure in either source falls
                 // through to the parent provider instead of propagating.
                 try

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Net;
 using System.Text.RegularExpressions;
 using System.IO;
+using galdalor.Client.Model;
 
 namespace WeatherLib
 {
@@ -34,7 +35,7 @@ namespace WeatherLib
             sbCitys = new StringBuilder();
             sbCitys.Append("78,AS;78,HK;78,BABX;78,CG;78,CY; 78,DYLK;78,DZ;78,EX;78,HRL;78,HG;" +
                 "78,NYM; 78,QHM;78,TBD;78,TLK;78,XX;78,YK;78,YB;78,YA7;78,YK7;78,YL7;78,YUQ;" +
-                "78,YUQ7;78,YEY;78,ZMD;78,DX;SX;78,LF;78,HDC;78,BD;78,BJ;78,CDU;78,CZN;78,DC;" +
+                "78,YUQ7;78,YEY;78,ZMD;78,DX;78,SX;78,LF;78,HDC;78,BD;78,BJ;78,CDU;78,CZN;78,DC;" +
                 "78,TG;78,TSN;80,EEJ;78,FS;78,HS;78,HHHT;78,ROT;78,HZ;78,JN;78,LYI;78,LYG;78,LZH;" +
                 "78,GYB;78,NDAK;78,MYB;78,XUZ;78,NE;78,NJG;78,NJY;78,QD;78,QQHAER;78,RZ;78,SHZG;" +
                 "78,TAZ;78,SIJ;78,TN;78,WUWL;78,WH;78,WXI;78,WAY;78,HYB;78,XAMB;78,XDSR;78,XZG;" +
