@@ -1,0 +1,5 @@
+using System.Reflection;
+
+[assembly: AssemblyTitle("evverel")]
+[assembly: AssemblyProduct("evverel")]
+[assembly: log4net.Config.XmlConfigurator]
