@@ -23,6 +23,14 @@ namespace evverel
             return GetChannel<IQueryService>("QueryService");
         }
 
+        /// <summary>
+        /// isNewChannel 为 true 时建立一个单独的通道（耗时的查询用），调用者用完后释放
+        /// </summary>
+        public static IQueryService GetQueryServiceInstance(bool isNewChannel)
+        {
+            return isNewChannel ? CreateChannel<IQueryService>("QueryService") : GetQueryServiceInstance();
+        }
+
         public static INoteService GetNoteServiceInstance()
         {
             return GetChannel<INoteService>("NoteService");
@@ -60,18 +68,23 @@ namespace evverel
                 {
                     return (T)channel;
                 }
-                BasicHttpBinding binding = new BasicHttpBinding
-                {
-                    MaxReceivedMessageSize = int.MaxValue,
-                    SendTimeout = TimeSpan.FromSeconds(60),
-                };
-                binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
-                binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
-                string address = string.Format("http://{0}:{1}/{2}", StaticDatas.MainHost, ConfigurationManager.AppSettings["MainPort"], serviceName);
-                T created = new ChannelFactory<T>(binding, new EndpointAddress(address)).CreateChannel();
+                T created = CreateChannel<T>(serviceName);
                 channels[typeof(T)] = created;
                 return created;
             }
+        }
+
+        private static T CreateChannel<T>(string serviceName)
+        {
+            BasicHttpBinding binding = new BasicHttpBinding
+            {
+                MaxReceivedMessageSize = int.MaxValue,
+                SendTimeout = TimeSpan.FromMinutes(5),
+            };
+            binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+            binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+            string address = string.Format("http://{0}:{1}/{2}", StaticDatas.MainHost, ConfigurationManager.AppSettings["MainPort"], serviceName);
+            return new ChannelFactory<T>(binding, new EndpointAddress(address)).CreateChannel();
         }
     }
 }
