@@ -49,6 +49,13 @@ namespace EvveRel.Application.MainBoundedContext.DTO
         /// </summary>
         public string ApplyState { get; set; }
 
+        #region 属性名（表格列绑定用）
+        public const string __AttendantIdPropertyName = "AttendantId";
+        public const string __AttendantLinkmanPropertyName = "AttendantLinkman";
+        public const string __DriverIdPropertyName = "DriverId";
+        public const string __DriverMobileStateNamePropertyName = "DriverMobileStateName";
+        #endregion
+
         /// <summary>
         /// Overrides ToString so that string conversion and string interpolation of this record
         /// produce the text built by the GetString extension rather than the type name.

@@ -60,5 +60,19 @@ namespace EvveRel.Application.MainBoundedContext.DTO
         /// <summary><para>垫付货款核对</para></summary>
         public decimal? AdvanceCollectionGoodsCheck { get; set; }
 
+        /// <summary><para>开单运单号：运单类型为开单时即 NoteNumber，否则为 null</para></summary>
+        public string ConsignmentNoteNumber => NoteNumberOf(StateEnum.NoteNumberType.ConsignmentNote);
+
+        /// <summary><para>干线单号：运单类型为干线时即 NoteNumber，否则为 null</para></summary>
+        public string LoadingNoteNumber => NoteNumberOf(StateEnum.NoteNumberType.LoadingNote);
+
+        /// <summary><para>配转单号：运单类型为配转时即 NoteNumber，否则为 null</para></summary>
+        public string ReconsignmentNoteNumber => NoteNumberOf(StateEnum.NoteNumberType.ReconsignmentNote);
+
+        private string NoteNumberOf(StateEnum.NoteNumberType type)
+        {
+            return ((int)type).ToString() == NoteNumberType ? NoteNumber : null;
+        }
+
     }
 }

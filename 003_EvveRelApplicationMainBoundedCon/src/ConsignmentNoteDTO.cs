@@ -1015,6 +1015,24 @@ namespace EvveRel.Application.MainBoundedContext.DTO
         /// </summary>
         public DateTime? SupplementaryTime { get; set; }
         /// <summary>
+        /// 创建时间（即录入时间 InputTime）
+        /// </summary>
+        public DateTime? CreateDatetime => InputTime;
+        /// <summary>
+        /// 货品重量单位的取值（与明细的 WeightUnit 比较）
+        /// </summary>
+        public static class WeightUnitEnum
+        {
+            /// <summary>
+            /// 公斤（StateEnum.WeightUnit.Kg）
+            /// </summary>
+            public const string VQPQ8VVuP9i = "2";
+            /// <summary>
+            /// 方（立方米），排在 StateEnum.WeightUnit 的吨、公斤、斤之后
+            /// </summary>
+            public const string Vg1JQwFaF6W = "4";
+        }
+        /// <summary>
         /// This field holds the current lock owner record for this note. It stays null until a lock
         /// is assigned through Locker, and this class never sets it on its own. Code that reads
         /// Locker must handle null, because null means no owner has been attached.

@@ -283,6 +283,15 @@ namespace EvveRel.Application.MainBoundedContext.DTO
 		}
 
         /// <summary>
+        /// 标签号
+        /// </summary>
+        public string TagNumber { get; set; }
+        /// <summary>
+        /// 货品行号
+        /// </summary>
+        public int? ArticleRowNo { get; set; }
+
+        /// <summary>
         /// 输出对象字符串
         /// </summary>
         /// <returns></returns>

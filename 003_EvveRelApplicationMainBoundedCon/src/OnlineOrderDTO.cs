@@ -611,6 +611,15 @@ namespace EvveRel.Application.MainBoundedContext.DTO
 		/// </summary>
 		public decimal ? Otherprice { get; set; }
 
+		/// <summary>
+		/// 订单状态（OrderStatus 的取值）
+		/// </summary>
+		public enum StatusEnum
+		{
+			未处理 = 1,//待受理
+			交易关闭 = -1,//已取消
+		}
+
 		
 	}
 }

@@ -515,7 +515,7 @@ namespace EvveRel.Application.MainBoundedContext.DTO
             // only holds while the member's underlying value fits in the short range, from -32768
             // to 32767. A larger value would be cut down silently in an unchecked context instead
             // of raising an error.
-            get { return (short)EnumResourceType.ReconsignmentNote; }
+            get { return (short)StateEnum.ResourceType.ReconsignmentNote; }
         }
 
         /// <summary>

@@ -22,6 +22,12 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			HasDirect = 5,//已直送完毕
 			HasCommissioned = 6,//已委托
 			HasReceived = 7,//已回单
+			跟单指派 = HasScheduled,
+			调度指派 = HasReceived,
+			揽件 = HasPiackUp,
+			退货 = HasReturn,
+			直送 = HasDirect,
+			受托方收件 = HasCommissioned,
 		}
 		public enum AppTaskType {
 			PickUp	 = 1,//接货
@@ -43,6 +49,26 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			Transport	 = 1,//运输
 			Commissioned = 2,//委托
 			Direct = 3,//直送
+			Lump = 4,
+			CashOnDelivery = 5,
+			DestinationPay = 6,
+			Send = 7,
+			MonthlySettlement = 8,
+			发货 = 9,
+			物流 = 10,
+			Baggage = 11,
+			Seal = 12,
+			IncompleteCharge = 13,
+			SplitOrder = 14,
+			零担 = 15,
+			物流协议 = 16,
+			Express = 17,
+			Air = 18,
+			DropAndPull = 19,
+			Todoor = 20,
+			Irregular = 21,
+			专线 = 22,
+			运输业务 = Transport,
 		}
 		public enum CallsState {
 			NotCalled	= 1,//未呼叫
@@ -51,6 +77,8 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 		public enum CarrierType {
 			Outsourcing	= 1,//外协承运商
 			Reconsignment = 2,//配转承运商
+			Delivery = 3,
+			Atrran = 4,
 		}
 		public enum CashAuditType {
 			CashCheck	 = 1,//盘点
@@ -109,6 +137,89 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			OutsourcingNote = 4,//外协还
 			ReconsignmentNote = 5,//配转盘点
 			PickUpSettlementNote = 6,//接货结算盘点
+			PickUp = 7,
+			Outsourcing = 8,
+			Take = 9,
+			Read = 10,
+			Modify = 11,
+			Outcome = 12,
+			Transfer = 13,
+			ToStationCash = 14,
+			StationInventory = 15,
+			BranchInventory = 16,
+			Pickup = 17,
+			ReconsignmentConfirm = 18,
+			Receipt = 19,
+			Sign = 20,
+			BulkPaymentIn = 21,
+			AcceptCheck = 22,
+			Out = 23,
+			Cash = 24,
+			CreditCounter = 25,
+			Cheque = 26,
+			OYSterCard = 27,
+			POS = 28,
+			SkiptracingCheck = 29,
+			CarCheck = 30,
+			StationInventoryContainer = 31,
+			StationInventoryBag = 32,
+			TransitStationInventory = 33,
+			ThirdPartyInventory = 34,
+			ChargeFee = 35,
+			AllowanceFee = 36,
+			Collection = 37,
+			FeeDetailCheck = 38,
+			OutsideCheck = 39,
+			LTLCheck = 40,
+			Recharge = 41,
+			AdjustBusi = 42,
+			OtherCharge = 43,
+			OtherChargeAdjust = 44,
+			CheckMeter = 45,
+			NoteStation = 46,
+			OriginalMeasuredData = 47,
+			DefectRemove = 48,
+			UploadRecheckData = 49,
+			CheckSumData = 50,
+			Checkable = 51,
+			OriginalData = 52,
+			派件 = 53,
+			中转出 = 54,
+			提货 = 55,
+			装车 = 56,
+			委托运输 = 57,
+			发货 = 58,
+			Delivery = 59,
+			Loading = 60,
+			PickUpSettlement = 61,
+			Reconsignment = 62,
+			DeliverCheck = 63,
+			VehicleCheck = 64,
+			DaiCheck = 65,
+			ShangCheck = 66,
+			运单号 = 67,
+			CFKC = 68,
+			ZHYD = 69,
+			CYJS = 70,
+			ZYJS = 71,
+			TLJS = 72,
+			DISPATCH = 73,
+			同行评审 = 74,
+			性能验收 = 75,
+			抽样试验 = 76,
+			厂外第三方检测 = 77,
+			例行试验 = 78,
+			调试监造 = 79,
+			CauseError = 80,
+			Total = 81,
+			Return = 82,
+			Forward = 83,
+			回扣返款 = 84,
+			承运清单 = 85,
+			返单 = 86,
+			中转清单 = 87,
+			下货场提付 = 88,
+			提货提付 = 89,
 		}
 		public enum ClientLocate {
 			ReceivingPlatform	 = 1,//接货平台
@@ -118,6 +229,9 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			FinancialCenter = 5,//财务中心
 			OperationCenter = 6,//运营中心
             FinancialManagement = 7, // 财务管理
+			Distribute = 8,
+			Target = ArrivalPlatform,
+			Source = DeliveryPlatform,
 		}
 		public enum CombineState {
 			/// <summary>
@@ -127,6 +241,19 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			CombineReceive = 101,//综合峰收：开单/发货/干线/到货/派送/回单保存后自动生成账单
 			CombineTransport = 201,//综合专运：勾选该项可以选择财务中心现场下单保存后生成账单
 			CombineDistribution = 301,//综合派送：接单
+			PlanHasCreateConsignmentNote = 302,
+			集货 = 303,
+			合入Ep_Consignment_170009 = 304,
+			WaitingCombine = 305,
+			整单分解单 = 306,
+			转包运输单 = 307,
+			多式联运单 = 308,
+			NOT_COMBINE = 309,
+			Combined = 310,
+			Danger = 311,
+			Combine = 312,
+			分货 = 313,
+			被集货 = 314,
 		}
 		public enum ConcludeFlag {
 			CanConcluded = 1,
@@ -143,6 +270,7 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			Handling = 6,//装卸车费
 			LoadingNoteAndHandling = 7,//干线费用数据
 			OutsourcingNoteAndHandling = 8,//外协费用数据
+			SaveChargeType = 9,
 		}
 		/// <summary>
 		/// Values follow the waybill lifecycle order, so a comparison such as state &gt;=
@@ -180,22 +308,108 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
             //接货
             PickUp = 16,//接货
             PickUpHasDeleted = 17,//删除
+			PartSelfStore = 18,
+			LoadConfirmed = 19,
+			ReturningGoods = 20,
+			GoDeparture = 21,
+			Loaded = 22,
+			Send = 23,
+			HasChecked = 24,
+			CheckComplete = 25,
+			StorageCheck = 26,
+			PayFreightBill = 27,
+			PayFreight = 28,
+			MustBeReceived = 29,
+			NoNotify = 30,
+			WaitNotify = 31,
+			Posted = 32,
+			PartPosted = 33,
+			NoAccount = 34,
+			IsAccount = 35,
+			IsVirify = 36,
+			PartSigned = 37,
+			SecondAllocation = 38,
+			SecondAllocated = 39,
+			Packaged = 40,
+			Receipt = 41,
+			Extraction = 42,
+			PendingLoading = 43,
+			PendingDistribution = 44,
+			Delivering = 45,
+			ArrivedAtTheTerminal = 46,
+			OpenSingle = 47,
+			Accept = 48,
+			WDHCTZD = 49,
+			DJD = 50,
+			YFQRTZ = 51,
+			YCLQR = 52,
+			GZQCA = 53,
+			GZQDQR = 54,
+			ZZCQR = 55,
+			YHG = 56,
+			YDC = 57,
+			YRK = 58,
+			YZDKH = 59,
+			YYJ = 60,
+			DSCTZD = 61,
+			COMPLETE = 62,
+			PaidFee = 63,
+			ReceivedFee = 64,
+			ReceivedModify = 65,
+			ReceivedFeeing = 66,
+			InTransportModify = 67,
+			InTransport = 68,
+			OwnTrans = 69,
+			ReceivedWaybill = 70,
+			UnpaiedFee = 71,
+			UnpaiedWaybill = 72,
+			InTransportInterrupted = 73,
+			UnpaiedInterrupt = 74,
+			PlanConsignment = 75,
+			NoShipping = 76,
+			BeenNotShippined = 77,
+			PartNotShipping = 78,
+			WaitLoad = 79,
+			LoadFinished = 80,
+			StorageCheckBill = 81,
+			Received = 82,
+			Settled = 83,
+			PartOwnStore = 84,
+			Rejected = 85,
+			ConsignmentNoteAbnormal = 86,
+			Arrived = 87,
+			TicketOut = 88,
+			Signed = DeliverySignedReceipt,
         }
+		public enum ConsignmentTerminationState {
+			FINISH = 1,//已完成
+		}
 		public enum ConsignmentType {
 			PickUpAppointment	= 1,//接货预约运单
 			Consignment = 2,//运输运单
 			PickUpDistribution = 3,//接货派送运单
+			Land = 4,
+			Plains = 5,
+			Land_Transfer = 6,
 		}
 		public enum CooperationType {
 			Outsourcing	 = 1,//外协
 			Reconsignment = 2,//配转
 			CombineTransport = 3,//综合派费
 			CombineDistribution = 4,//综合接货提成
+			InvalidCoo = 5,
+			ArriveTransport = 6,
+			Transport = 7,
 		}
 		public enum CreateType {
 			Consignment	 = 1,//运输/委托开单
 			Appointment = 2,//接货预约
 			Blank = 3,//空白运单
+			CreateByYL = 4,
+			CreateByYS = 5,
+			WaybillFromOrder = 6,
+			Subcontracting = 7,
+			SelfCreated = 8,
 		}
 		public enum CurrentState {
 			InTransit	= 1,//在途
@@ -203,10 +417,22 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			HaveDelivered = 3,//已送达
 			HasDelivery = 4,//已签收
 			HasTerminated = 5,//已终止
+			HaveAudid = 6,
+			NoSend = 7,
+			HaveInDelivery = 8,
+			HaveVerify = 9,
+			Delivered = HaveDelivered,
 		}
 		public enum CustomerType {
 			ConsignorCustomer	= 1,//委托方客户
 			ConsigneeCustomer = 2,//收货方客户
+			ProxyCustomer = 3,
+			Customer = 4,
+			收货账号 = 5,
+			原账号 = 6,
+			SENDER = ConsignorCustomer,
+			DELIVER = ConsigneeCustomer,
+			CONSIGNEE = ConsigneeCustomer,
 		}
 		public enum DataInitializationType
 		{
@@ -219,12 +445,17 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			DeliveryPlatformCommissioned = 3,//发货平台-委托
 			ArrivalPlatformDelivery = 4,//到货平台-派送
 		}
+		public enum DetailedType {
+			BillDetails = 1,//账单明细
+		}
 		public enum DistributionSelectType {
 			PickUpAppointment	 = 1,//接货预约：生成配载
 			PickUpSettlement = 2,//接货结算：生成接货结算单
 			PickUpAppointmentDelete = 3,//接货预约删除按钮
 			PickUpScheduling = 4,//接货：生成配载
 			PickUpReconsignment = 5,//接货：生成配转单
+			WaitArrive = 6,
+			GetGoods = 7,
 		}
 		public enum DistributionState {
 			Unallocated	 = 1,//未分配
@@ -238,11 +469,20 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			HasReleased = 4,//已解除合作
 			HasIgnored = 5,//已忽略
 			HasApplied = 6,//申请合作
+			已认证 = 7,
+			Lock = 8,
+			OnLine = 9,
+		}
+		public enum EnumBool {
+			Yes = 1,//是
 		}
 		public enum ExportDataType {
 			Change	 = 1,
 			Original = 2,
 			ChangeAndOriginal = 3,
+		}
+		public enum ExpressWay {
+			到达站自提 = 1,
 		}
 		/// <summary>
 		/// The hundreds digit gives the fee group: 1xx revenue, 2xx expenditure, 3xx amounts
@@ -275,6 +515,9 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			FreightInsurance = 301,//货物运输保险费
 			CollectionGoodsPayment = 302,//代收货款
 		}
+		public enum FreightInsuranceType {
+			INDEPENDENT = 1,//单独投保
+		}
 		/// <summary>
 		/// The tens digit gives the source, 1x for the GPS unit and 2x for the app device, and the
 		/// units digit is 0 for off or offline and 1 for on or online.
@@ -288,6 +531,21 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 		public enum GoodsDeliveryWay {
 			PickUp	 = 1,//接货
 			Delivery = 2,//上门送货
+			OutGoods = 3,
+			Push = 4,
+			Logistics = 5,
+			Partner = 6,
+			Custody = 7,
+			CustomerToSelf = 8,
+			GoodsReceiptOrder = 9,
+			Others = 10,
+			SelfToWarehouse = 11,
+			SendGoods = Delivery,
+			送货 = Delivery,
+			PickUpGoods = PickUp,
+			PICK_UP = PickUp,
+			SHIPPING = Delivery,
+			WillCall = PickUp,
 		}
 		/// <summary>
 		/// Numbers here are not in stage order: DepartureLogisticDynamic is 111 and lies outside
@@ -312,9 +570,20 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			TerminationBackStorage = 20, //终止退仓
 
         }
+		public enum InitParam {
+			二次标签参数 = 1,
+			官网地址 = 2,
+		}
 		public enum InsuranceCompany {
 			PINGAN = 1,// 平安保险 
 			CPIC = 2,// 中国人寿保险
+			华农 = 3,
+			众安 = 4,
+			HuaGuoYu = 5,
+			中国太平洋财产保险股份有限公司 = CPIC,
+			TPYBXGS = CPIC,
+			TaiPing = CPIC,
+			TAIPINGYANG_BAOXIAN = CPIC,
 		}
 		/// <summary>
 		/// Failure states are 1 and 2, success states 3 to 7 and appointment states 13 to 15,
@@ -334,6 +603,9 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			InsuredAppointmentNotSubmit = 13,//预约投保未出单
 			InsuredAppointmentNotDeparture = 14,//处理中投保未出单
 			InsuredAppointmentComplete  = 15,//预约投保已完成
+			Confirmed = 16,
+			Insured = 17,
+			Printed = 18,
 		}
 		public enum InsuranceType {
 			Freight	 = 1,//货物运输
@@ -345,6 +617,7 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			DeliveryNotSignedReceipt = 3,//未签收回单
 			HaveDelivered = 4,//已送达
 			HasRefunding = 5,//拒收
+			Cancel = 6,
 		}
 		public enum LoadingNoteState {
 			NotLoading	= 1,//待装车	
@@ -355,6 +628,13 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			HaveDelivered = 6,//已送达
 			HasReceived = 7,//已回单
 			HasReturned = 8,//已返货
+			Loaded = 9,
+			Finished = 10,
+			InTransit = 11,
+			LoadingComplete = 12,
+			运输中 = InTransit,
+			已发车 = HasDeparture,
+			待发车 = PendingDeparture,
 		}
 		public enum LoadingNoteType{
 			Transport = 1,//运输
@@ -368,6 +648,10 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			Loading	 = 1,//干线
 			Outsourcing = 2,//外协
 			Reconsignment = 3,//配转
+			GoodsLoading = Loading,
+		}
+		public enum Locker2 {
+			SameStationPickUpAppointmentNote = 1,//同站接货预约单
 		}
 		public enum LoginEntrance {
 			ScreenLogin	 = 1,//掌上登录
@@ -388,7 +672,21 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			FundsSupplement = 8,
 			FundsTurnedOver = 9,// 资金上交
 			CustomRevenue = 10, // 自定义代收
-			CustomExpenditure = 11 // 自定义代付
+			CustomExpenditure = 11, // 自定义代付
+			Accept = 12,
+			工程量改变 = 13,
+			LoadAndUnloadStation = 14,
+			OutboundStation = 15,
+			PickUpFee = 16,
+			BatchReturn = 17,
+			PayOut = 18,
+			PayIn = 19,
+			Income = 20,
+			Prepayment = 21,
+			OtherPayment = 22,
+			UnpaidRowLossMakeupFee = 23,
+			RowFeeMakeupFee = 24,
+			单价计算改变 = 25,
 		}
 		public enum ModifyType {
 			CompanyUserDefined	= 1,//企业用户自定义
@@ -412,6 +710,21 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			LiabilityInsurancePolicy = 7,//承运商责任险保单
 			PayOrder = 8,//线上支付订单
 			PickUpSettlementNote = 9,//接货结算
+			提货 = 10,
+			Accept = 11,
+			收货场装车单号 = 12,
+			零担装货 = 13,
+			LoadAndUnloading = 14,
+			ExternalHair = 15,
+			Receipt = 16,
+			BatchPayment = 17,
+			SequenceId = 18,
+			派车单号 = 19,
+			场站收货确认单 = 20,
+			场站发货确认单 = 21,
+			场站结算单 = 22,
+			外发 = OutsourcingNote,
+			Outsourcing = OutsourcingNote,
 		}
 		public enum NoteStationType {
 			ConsignmentReceive	 = 1,//开单站点-发货岗
@@ -430,6 +743,58 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			OutsourcingTermination = 14,//外协站点-终止岗
 			ReconsignmentTermination = 15,//配转站点-终止岗
             ReconsignmentDeparture = 16,//配转站点-多发岗
+			DepartAfterCollection = 17,
+			Delivery = 18,
+			TerminationComplete = 19,
+			outCreditRefund = 20,
+			cancleCheck = 21,
+			spotCheck = 22,
+			TransitStation = 23,
+			Terminal = 24,
+			DepartAfterSend = 25,
+			SendTerminationComplete = 26,
+			OutsourcingTransfer = 27,
+			creditApply = 28,
+			SortingMerchant = 29,
+			OutsourcingTerminal = 30,
+			外转派送 = 31,
+			InvalidReconsignment = 32,
+			InvalidOutsourcing = 33,
+			ModifyStaion = 34,
+			ReceiveGoods = 35,
+			InvalidLoading = 36,
+			InvalidDispatch = 37,
+			收入_站点零担货物签发 = 38,
+			收入_总公司零担货物签发 = 39,
+			ConsignmentStation = 40,
+			MakeUpStation = 41,
+			Termination = 42,
+			cx = 43,
+			zh = 44,
+			wf = 45,
+			ll = 46,
+			noAdvance = 47,
+			power = 48,
+			guaranteeFee = 49,
+			incredit = 50,
+			StationStorage = 51,
+			Store = 52,
+			OutsideTransfer = 53,
+			SortingOutside = 54,
+			DeliveryDepartment = 55,
+			ArrivalDepartment = 56,
+			外协点 = 57,
+			路由 = 58,
+			乙方 = 59,
+			SelfStation = 60,
+			DestinationStation = 61,
+			外转 = 62,
+			外发 = 63,
+			DepartureOutsourcing = OutsourcingDelivery,
+			DepartureLoading = LoadingDelivery,
+			ArrivalLoading = LoadingArrival,
+			ArrivalOutsourcing = OutsourcingArrival,
+			LoadingDeparture = LoadingDelivery,
          }
 		public enum NoteTypeVehicleTaskRecord {
 			LoadingNoteTaskRecord	 = 1,//干线/外协/配转配载任务记录
@@ -445,10 +810,14 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 		public enum NumberType {
 			SystemGenerated	 = 1,//系统生成
 			Custom = 2,//客户自定义
+			Fixed = 3,
+			Change = 4,
+			SYSTEM = SystemGenerated,
 		}
 		public enum OccupiedType {
 			ReadableAndUnchangeable	 = 1,//可读无法操作
             UnreadableAndUnchangeable = 2,//无法读写操作
+			Lock = 3,
         }
 		/// <summary>
 		/// OrderType and PaymentType share the same values; PaymentType also has SMSCardPurchases5
@@ -488,12 +857,26 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			HasReceived = 7,//已回单
 			HasReturned = 8,//已返货
 			HasTerminated = 9,//已终止
+			Received = 10,
+			Finished = 11,
+			InTransit = 12,
+			Dispatching = 13,
+			Arrived = 14,
+			在途 = 15,
+			到达目的地 = 16,
+			已签收 = 17,
+			返单回上级网点 = 18,
+			待出库 = 19,
+			Unassembled = 20,
+			Demolition = 21,
+			InAndOutOfStock = 22,
 		}
 		public enum PaymentMode {
 			Pay99bill = 1,//线上支付
 			Prepaid = 2,//预付款
 			Alipay = 3,//支付宝
-			Offline = 4 // 线下支付
+			Offline = 4, // 线下支付
+			Bank = 5,
 		}
 		public enum PaymentType {
 			InsuranceRecharge	 = 11,//保险充值
@@ -552,7 +935,17 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			StationConcludeOutsourcing = 122,//外协数据
 			StationConcludeReconsignment = 123,//配转数据
 			StationConcludePickUp = 124,//接货数据
-			StationConcludeConsignmentDelivery = 125//配送数据
+			StationConcludeConsignmentDelivery = 125,//配送数据
+			NoteCounter_07 = 7,
+			DailyCash_02 = 2,
+			NoteCheque_03 = 3,
+			OystercardCount_04 = 4,
+			EscapeVerify_06 = 6,
+			Pos_05 = 5,
+			PERInReturnOrder = 307,
+			PERInReturnedOrder = 308,
+			PEROutToOrder = 309,
+			PEROutBeenOrder = 310,
 		}
 		public enum PickUpAppointmentNoteState {
 			AppointmentNotPickUp	= 1,//预约未接货
@@ -561,10 +954,16 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			HasDeleted = 4,//作废
 			HasTerminated = 5,//已终止
 			HasCanceled = 6,//已取消（接货无货，该状态下明细不提供操作）
+			收可以安排送货 = 7,
+			Arrived = 8,
+			送货完成 = HaveCompleted,
 		}
 		public enum PickUpAppointmentNoteType {
 			AppointmentPickUp	 = 1,//预约接货
 			Delivery = 2,//明示交货
+			集团客户端 = 3,
+			普通客户端 = 4,
+			DeliverNotice = Delivery,
 		}
 		public enum PickUpNoteDetailState {
 			HasArranged	 = 1,//已安排
@@ -585,12 +984,44 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			HasTerminated = 5,//已终止
 			HasScheduled = 6,//已排班
 			HaveCompleted = 7,//已完成
+			PartDispatched = 8,
+			Dispatched = 9,
+			CarLoadDispatched = 10,
+			CarLoadPartDispatched = 11,
+			Printed = 12,
+			YL = 13,
+			YZB = 14,
+			WZL = 15,
+			YTC = 16,
+			BFZ = 17,
+			YJD = 18,
+			YHD = 19,
+			AlreadyCreated = 20,
+			AuditBefore = 21,
+			AuditBeforeModify = 22,
+			AuditLater = 23,
+			AuditLaterModify = 24,
+			CustomerOut = 25,
+			AutomaticReviewIsComplete = 26,
+			NotDispatchedAll = 27,
+			NotDispatched = 28,
+			CarLoadNotDispatched = 29,
+			DriverReceived = 30,
         }
 		public enum PlanDeliveryType {
 			ReturnStation	 = 1,//回本部派送站
 			Direct = 2,//上门直送
 			Commissioned = 3,//委托他人
 			ReturnOtherStation = 4,//回其他派送站
+			ConsignmentNoteReceipt = 5,
+			ValueAddedService = 6,
+			派件 = 7,
+			ComeBackDeliveryService = 8,
+			RepairService = 9,
+			退货 = 10,
+			ArrivalDelivery = 11,
+			直送 = Direct,
+			受托方 = Commissioned,
 		}
 		public enum PositionType {
 			Station	 = 1,//派送站
@@ -618,10 +1049,87 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			StatisticsDepartureOutsourcing = 205,//统计今日发货外协
 			StatisticsDeparturePickUp = 206,//统计今日发货接货
 			StatisticsArrival = 207,//统计到货
+			TransJobMergeDate = 208,
+			TakeDelMergeDate = 209,
+			ArriverDelMergeDate = 210,
+			DeliveryForDateMergeDate = 211,
+			shouMergeDate = 212,
+			CarMergeDate = 213,
+			shouOwnMerDate = 214,
+			TakePlan = 215,
+			shouUnEnd = 216,
+			NearlyDepart = 217,
+			shouOwnUnEnd = 218,
+			TransJob = 219,
+			CarAppointment = 220,
+			receOwnUnArri = 221,
+			receiJob = 222,
+			shouReceiptInputs = 223,
+			shouTransfer = 224,
+			shouArrive = 225,
+			receTransfer = 226,
+			receArrive = 227,
+			receTake = 228,
+			站站交接班 = 229,
+			站外包合同 = 230,
+			一户一档 = 231,
+			客户资料 = 232,
+			托运受理 = 233,
+			OneTransportSourcing = 234,
+			Car = 235,
+			TwoOutSourcing = 236,
+			TwoTransportSourcing = 237,
+			TwoReceipt = 238,
+			OneTransfer = 239,
+			OneArrive = 240,
+			TwoTransfer = 241,
+			TwoArrive = 242,
+			TakeTheir = 243,
+			OneReceipt = 244,
+			DepartCar = 245,
+			OneOutSourcing = 246,
+			Receipts_OneStation = 247,
+			OutsourcingOneStation = 248,
+			TransportOneStation = 249,
+			CarShowById = 250,
+			站用车 = 251,
+			站空配置 = 252,
+			一户一闸 = 253,
+			发车装车 = 254,
+			发车转运 = 255,
+			发车外协 = 256,
+			发车提货 = 257,
+			在途装车 = 258,
+			在途转运 = 259,
+			在途外协 = 260,
+			库存接车 = 261,
+			库存中转 = 262,
+			库存到达 = 263,
+			到达转运 = 264,
+			到达派件 = 265,
+			到达提货 = 266,
+			查询待提货清单 = 267,
+			查询待接货清单 = 268,
+			查询待已接货本站货物倒运清单 = 269,
+			查询待已接货到达清单 = 270,
+			查询已接货本站货物倒运清单 = 271,
+			查询已接货到达清单 = 272,
+			查询待签收导货清单 = 273,
+			查询提到货日报表 = 274,
+			查询本部署点短废货物日报表 = 275,
+			CarDepartById = 276,
+			OutsourcingTwoStation = 277,
+			TransportTwoStation = 278,
+			ArriverDelByDate = 279,
 		}
 		public enum ReceiptConfirmType {
 			ReceiptReceived	 = 1,//回单收回
 			CustomerLedAway = 2,//客户已自提
+			PaperConfirm = 3,
+			SmsConfirm = 4,
+			发货 = 5,
+			签收 = 6,
+			Normal = 7,
 		}
 		public enum ReceiptType {
 			Self	 = 1,//自有运输方
@@ -663,6 +1171,29 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			StationConsignmentDelivery = 202,//派送岗
 			StationLoading = 203,//干线岗
 			StationOutsourcing = 204,//外协岗
+			应收应付初始化 = 205,
+			核算年结 = 206,
+			退货单 = 207,
+			现金银行初始化 = 208,
+			辅助核算 = 209,
+			一次性科目卡片 = 210,
+			Form_Of_Calculating_CarrierNote_Charge = 211,
+			Form_Of_DestinationStationLoading_Record_Charge = 212,
+			Forms_Of_outsourcingformscostSettlement = 213,
+			Forms_Of_ReconsingneFormsOfSettlement = 214,
+			Forms_Of_PickupFormSettlement = 215,
+			收发存生产入库汇总 = 216,
+			起运站库存结存统计 = 217,
+			起运站产品俩月汇总 = 218,
+			收发存库存数据 = 219,
+			交付点汇总月结明细表 = 220,
+			收发存调运管存数据 = 221,
+			交付点调配差额处理单月结导出 = 222,
+			起运站调配差额处理单底账 = 223,
+			收发存生产统计数据 = 224,
+			起运站泵站总存统计 = 225,
+			起运站之间调配量表 = 226,
+			InstantPay = 227,
 		}
 		public enum ReconciliationObject {
 			ConsignorName	 = 1,//委托方
@@ -679,6 +1210,14 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			PickUpDriverName = 12,//接货司机
 			LoadingDriverName = 13,//干线司机
 			PickUpSettlementObjectName = 14,//接货结算结算对象
+			下级网点 = 15,
+			应收单 = 16,
+			应付单 = 17,
+			现金银行 = 18,
+			往来账总计 = 19,
+			现金银行总计 = 20,
+			辅助核算核对信息 = 21,
+			一次性创建科目总计 = 22,
 		}
 		/// <summary>
 		/// Tens digit 2 covers trunk loading and 3 covers outsourcing or reconsignment; values 24
@@ -721,6 +1260,18 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			PlanCommissioned =	6,//计划委托(生成的计划开单还未设置件数提交时)
 			HasReturned =	7,//已返货（作废计划开单）
 			HasRefused =	8,//已拒收（计划拒收）
+			AttachOrderState = 9,
+			InDelivery = 10,
+			SaleStroage = 11,
+			AbnormalSign = 12,
+			BalanceEnd = 13,
+			BalanceRefuse = 14,
+			Arrived = 15,
+			SecondTransportCheck = 16,
+			Consigned = 17,
+			Delivering = 18,
+			SecondTransportAccept = 19,
+			Delivered = HaveDelivered,
 		}
 		public enum ReconsignmentPlatform {
 			DeliveryPlatform	 = 1,//发货平台
@@ -774,6 +1325,10 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			SMSScheduled	 = 1,//短信排班
 			NoteScheduled = 2,//面单排班
 			AppScheduled = 3,//App排班
+			Modify = 4,
+			IsQuickBook = 5,
+			Scheduling = 6,
+			Sms = SMSScheduled,
 		}
 		public enum SendState{
 			NotSending	 = 1,//未发送
@@ -805,6 +1360,9 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			Transport	= 1,//派车
 			Commissioned = 2,//委托
 			Direct = 3,//直送
+			Batch = 4,
+			Summary = 5,
+			FCC_LineTransport = 6,
 		}
 		public enum SplitFlag {
 			AllArrive	= 1,//全部到货
@@ -829,6 +1387,35 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			ArrivalHandling = 10,//到货站点-装卸车费
 			LoadingReconciliation = 11,//干线站点-对账岗
 			StationHandling = 12,//站点-装卸车费
+			托运单 = 13,
+			发货场 = 14,
+			上二为中转货 = 15,
+			StationRunningSituationSummarize = 16,
+			DeviceChangeStatistics = 17,
+			StationRunningSituationSummarize_0 = 18,
+			DeviceBasicInfo = 19,
+			OperatingSituation = 20,
+			车辆 = 21,
+			收货场 = 22,
+			场站发货确认 = 23,
+			场站结算 = 24,
+			上二为外发到货 = 25,
+			上二为外发 = 26,
+			上二为中转装 = 27,
+			任务单用车结算 = 28,
+			外转任务单用车结算 = 29,
+			手续费 = 30,
+			送货手续费 = 31,
+			STATIONRUNSTANDARD = 32,
+			STATIONHANDOVER = 33,
+			STATIONRUN = 34,
+			TargetExecutionStation = 35,
+			配载 = 36,
+			转货 = 37,
+			卸货 = 38,
+			装车 = 39,
+			委外 = 40,
+			派送 = 41,
 		}
 		public enum StationFinancialStatisticType {
 			OperatingStatistics	 = 1,//统计分析
@@ -877,7 +1464,30 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			OtherExpenditure = 209,//其他代付款
             VehicleCost = 210, // 派车费
             OutsourcingCost = 211, // 外协运费
-            HandlingCost = 212 // 装卸费
+            HandlingCost = 212, // 装卸费
+			已装货未卸货 = 213,
+			已装货 = 214,
+			已中转 = 215,
+			已接单 = 216,
+			已卸货 = 217,
+			已卸货未完成 = 218,
+			已卸货未中转 = 219,
+			识码_提货费 = 220,
+			其他_收款金额 = 221,
+			分包外转_外发 = 222,
+			外发收入_应付明细 = 223,
+			其他_直派运费 = 224,
+			ConsignmentValue = 225,
+			已发运 = 226,
+			已完成 = 227,
+			已发运但未装货 = 228,
+			已发运或已装货未中转 = 229,
+			已中转未发运 = 230,
+			异常_异常处理补录运费 = 231,
+			其他_代付比 = 232,
+			其他_代收比 = 233,
+			收支_代收货款 = 234,
+			送服_代理落地费 = 235,
         }
 		/// <summary>
 		/// StatisticalType and StatisticsTimeType have the same three periods in reverse numeric
@@ -895,6 +1505,12 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			Year	= 1,//年度统计
 			Month = 2,//月统计
 			Day = 3,//日统计
+			ForDate = Day,
+			ForMonth = Month,
+			ForYear = Year,
+			Date = Day,
+			CountMonth = Month,
+			月统计 = Month,
 		}
 		public enum SubjectProject {
 			LastBalance	 = 1,//昨日余额
@@ -962,6 +1578,45 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 		public enum TransportAreaType {
 			StartLocation	 = 1,//始发地
 			ArrivalLocation = 2,//到达地
+			MyPieces_Originplace = StartLocation,
+			MyPieces_Destination = ArrivalLocation,
+		}
+		public enum UCDynamicType {
+			OneReceipt = 1,
+			TwoReceipt = 2,
+			OneTransfer = 3,
+			TwoTransfer = 4,
+			OneArrive = 5,
+			TwoArrive = 6,
+			DepartCar = 7,
+			Car = 8,
+			TakePlan = 9,
+			TakeTheir = 10,
+			OneOutSourcing = 11,
+			TwoOutSourcing = 12,
+			OneTransportSourcing = 13,
+			TwoTransportSourcing = 14,
+			ReceiptsForDate = 15,
+			ReceiptsForMonth = 16,
+			ReceiptsForYear = 17,
+			CarForDate = 18,
+			CarForMonth = 19,
+			CarForYear = 20,
+			OutSourcingForDate = 21,
+			OutSourcingForMonth = 22,
+			OutSourcingForYear = 23,
+			TransportForDate = 24,
+			TransportForMonth = 25,
+			TransportForYear = 26,
+			TakeDelForDate = 27,
+			TakeDelForMonth = 28,
+			TakeDelForYear = 29,
+			DeliveryForDate = 30,
+			DeliveryForMonth = 31,
+			DeliveryForYear = 32,
+			ArriverDelForDate = 33,
+			ArriverDelForMonth = 34,
+			ArriverDelForYear = 35,
 		}
 		public enum UnauditedType {
 			UnauditedConsignmentReceive	 = 1,//开单档口发货岗
@@ -997,10 +1652,19 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			Vehicle	 = 1,//整车
 			Trailer = 2,//挂车
 			Headstock = 3,//车头
+			Common = 4,
 		}
 		public enum WeightUnit {
 			T = 1,//吨
 			Kg = 2,//公斤
+			Jin = 3,
+			KG = Kg,
+			Ton = T,
+			公斤 = Kg,
+			吨 = T,
+			千克 = Kg,
+			KILOGRAM = Kg,
+			Kilogram = Kg,
 		}
     }
 }

@@ -317,6 +317,11 @@ public class StationCashMakeupDTO
         set; 
     }
 
+    /// <summary>
+    /// 扩展备注（自定义收支项目名称）
+    /// </summary>
+    public string ExMemo { get; set; }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override string ToString()
     {

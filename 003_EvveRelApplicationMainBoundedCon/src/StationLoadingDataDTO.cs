@@ -228,6 +228,11 @@ namespace EvveRel.Application.MainBoundedContext.DTO
  }
 
         /// <summary>
+        /// 派送单号
+        /// </summary>
+        public string DeliveryRefNumber { get; set; }
+
+        /// <summary>
         /// NoInlining here and on every accessor keeps each member a separate call; keep the
         /// attribute on any member added so the type stays consistent.
         /// </summary>

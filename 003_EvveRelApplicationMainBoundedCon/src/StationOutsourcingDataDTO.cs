@@ -368,6 +368,16 @@ namespace EvveRel.Application.MainBoundedContext.DTO
         public List<StationCashCheckDTO> StationCashCheckList { get; set; }
 
         /// <summary>
+        /// 外发费（即外发运费 OutsourcingFreightFee）
+        /// </summary>
+        public decimal? OutsourcingFee => OutsourcingFreightFee;
+
+        /// <summary>
+        /// 明细类型（StateEnum.DetailedType）
+        /// </summary>
+        public string DetailedType { get; set; }
+
+        /// <summary>
         /// ToString hands back whatever the GetString helper builds for this instance. Log and
         /// debugger text for this record therefore depends on that helper, not on the fields
         /// declared here.

@@ -77,6 +77,23 @@ namespace EvveRel.Application.MainBoundedContext.DTO
         public List<StationCashCheckDTO> StationCashCheckList { get; set; }
 
         /// <summary>
+        /// 配转费（即 ReconsignmentFee）
+        /// </summary>
+        public decimal? ReconSignmentFee => ReconsignmentFee;
+        /// <summary>
+        /// 代收费（即代收货款 CollectionGoodsPayment）
+        /// </summary>
+        public decimal? CollectionFee => CollectionGoodsPayment;
+        /// <summary>
+        /// 代理费
+        /// </summary>
+        public decimal? AgentFee { get; set; }
+        /// <summary>
+        /// 明细类型（StateEnum.DetailedType）
+        /// </summary>
+        public string DetailedType { get; set; }
+
+        /// <summary>
         /// GetString is an extension method, so this needs the EvveRel.Domain.Seedwork using
         /// above.
         /// </summary>

@@ -555,6 +555,43 @@ namespace EvveRel.Application.MainBoundedContext.DTO
         public string SplitNumber { get; set; }
 
         /// <summary>
+        /// 开单时间（即录入时间 InputTime）
+        /// </summary>
+        public DateTime? OpenTime => InputTime;
+
+        /// <summary>
+        /// 配送时间（即 DeliveryTime）
+        /// </summary>
+        public DateTime? DistributionTime => DeliveryTime;
+
+        /// <summary>
+        /// 回单确认类型（ReceiptConfirmType 的枚举值），无法识别时为 null
+        /// </summary>
+        public StateEnum.ReceiptConfirmType? ReceiptConfirmCodeType
+        {
+            get
+            {
+                int code;
+                return int.TryParse(ReceiptConfirmType, out code) ? (StateEnum.ReceiptConfirmType?)code : null;
+            }
+        }
+
+        /// <summary>
+        /// 代收服务费
+        /// </summary>
+        public decimal? CollectionServiceFee { get; set; }
+
+        /// <summary>
+        /// 其他支出
+        /// </summary>
+        public decimal? OtherExpenses { get; set; }
+
+        /// <summary>
+        /// 其他收费1
+        /// </summary>
+        public decimal? OtherCharges1 { get; set; }
+
+        /// <summary>
         /// Overriding ToString means string interpolation, string.Format, Console output and any
         /// other code that turns this record into text gets the GetString result instead of the
         /// default type name. The text therefore covers whatever GetString reads from this record,

@@ -188,6 +188,15 @@ namespace EvveRel.Application.MainBoundedContext.DTO
         public System.Int32? StatisticsTimeRecordCount { get; set; }
 
         /// <summary>
+        /// 装车日期
+        /// </summary>
+        public System.DateTime LoadingDate { get; set; }
+        /// <summary>
+        /// 提货员
+        /// </summary>
+        public System.String FetchEmployeeName { get; set; }
+
+        /// <summary>
         /// 对象转字符串
         /// </summary>
         public override string ToString() { return RefectionExtensionMethod.GetString(this); }

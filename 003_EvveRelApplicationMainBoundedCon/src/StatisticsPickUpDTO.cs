@@ -489,6 +489,13 @@ namespace EvveRel.Application.MainBoundedContext.DTO
 
         #endregion
 
+        #region Property:PickUpNoteNumber 接货单号
+        /// <summary>
+        /// 接货单号
+        /// </summary>
+        public string PickUpNoteNumber { get; set; }
+        #endregion
+
         #region ToString
 
 
