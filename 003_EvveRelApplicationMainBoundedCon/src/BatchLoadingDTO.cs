@@ -1,5 +1,4 @@
 using System;
-using AutoMapper;
 using EvveRel.Domain.Seedwork;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using EvveRel.Domain.Seedwork;
-using AutoMapper;
 
 namespace EvveRel.Application.MainBoundedContext.DTO
 { 

@@ -1,5 +1,4 @@
 using EvveRel.Domain.Seedwork;
-using AutoMapper;
 using System;
 using System.Runtime.CompilerServices;
 using System.Text;

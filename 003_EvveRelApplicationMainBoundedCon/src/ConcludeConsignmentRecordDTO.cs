@@ -1,5 +1,4 @@
 using System.Text;
-using AutoMapper;
 using EvveRel.Domain.Seedwork;
 
 namespace EvveRel.Application.MainBoundedContext.DTO

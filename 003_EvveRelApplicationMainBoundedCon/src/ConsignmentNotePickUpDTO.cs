@@ -1,4 +1,3 @@
-using AutoMapper;
 using EvveRel.Domain.Seedwork;
 using System;
 using System.Text;

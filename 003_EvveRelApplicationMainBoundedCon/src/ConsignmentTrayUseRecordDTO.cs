@@ -1,8 +1,6 @@
 using System;
 using System.Text;
 using EvveRel.Domain.Seedwork;
-using AutoMapper.Mappers;
-using AutoMapper;
 
 namespace EvveRel.Application.MainBoundedContext.DTO
 {

@@ -1,7 +1,6 @@
 namespace EvveRel.Application.MainBoundedContext.DTO
 {
     using System.Text;
-    using AutoMapper;
     using EvveRel.Domain.Seedwork;
 
     /// <summary>

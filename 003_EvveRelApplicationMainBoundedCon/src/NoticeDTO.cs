@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Linq.Expressions;
 using EvveRel.Domain.Seedwork;
-using AutoMapper;
 
 namespace EvveRel.Application.MainBoundedContext.DTO
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using AutoMapper;
 using EvveRel.Domain.Seedwork;
 
 namespace EvveRel.Application.MainBoundedContext.DTO

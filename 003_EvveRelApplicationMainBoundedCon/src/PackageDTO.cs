@@ -1,6 +1,5 @@
 using System;
 using EvveRel.Domain.Seedwork;
-using AutoMapper;
 
 namespace EvveRel.Application.MainBoundedContext.DTO
 { 

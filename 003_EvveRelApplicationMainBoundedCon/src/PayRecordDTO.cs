@@ -2,7 +2,6 @@ namespace EvveRel.Application.MainBoundedContext.DTO
 {
     using System;
     using System.Text;
-    using AutoMapper;
     using EvveRel.Domain.Seedwork;
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using EvveRel.Domain.Seedwork;
-using AutoMapper;
 using System.Diagnostics.CodeAnalysis;
 
 namespace EvveRel.Application.MainBoundedContext.DTO
