@@ -261,7 +261,7 @@ namespace evverel
                                     string mobile = args[1] as string;
                                     string userNumber = args[2] as string;
                                     string address = args[3] as string;
-                                    SearchTextBoxDropDown searchTextBoxDropDown = args[4] as SearchTextBoxDropDown;
+                                    ee56ControlLib.SearchTextBoxDropDown searchTextBoxDropDown = args[4] as ee56ControlLib.SearchTextBoxDropDown;
                                     List<CompanyCustomerDTO> customers = new List<CompanyCustomerDTO>();
                                     reply.Resut = ServiceFactory.GetQueryServiceInstance().GetCompanyCustomersByNameOrMobile(name, mobile, userNumber, address, out customers);
                                     reply.ContactObj = new object[2]

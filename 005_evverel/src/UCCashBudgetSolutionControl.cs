@@ -11,7 +11,7 @@ namespace evverel
 	/// <summary>
 	/// 资金预算-站存资金收支情况 UC
 	/// </summary>
-	public partial class UCCashBudgetSolutionControl : ee56ControlLib.UCContentControl
+	public partial class UCCashBudgetSolutionControl : UCContentControl
 	{
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.Label label1;

@@ -435,12 +435,12 @@ namespace evverel
         {
             isDataChanged = true;
             this.btn_NoteSave.Enabled = this.btn_NoteCancel.Enabled = true;
-            SearchTextBoxDropDown drop = null;
+            ee56ControlLib.SearchTextBoxDropDown drop = null;
             // Only a SearchTextBoxDropDown sender triggers a lookup. The save buttons are enabled
             // before that check either way.
-            if (sender != null && sender.GetType() == typeof(SearchTextBoxDropDown))
+            if (sender != null && sender.GetType() == typeof(ee56ControlLib.SearchTextBoxDropDown))
             {
-                drop = sender as SearchTextBoxDropDown;
+                drop = sender as ee56ControlLib.SearchTextBoxDropDown;
             }
             else
             {

@@ -31,6 +31,7 @@ using Application.MainBoundedContext.BusinessFacadeLayer.Agents;
 using clientCommunication.SyncModels;
 using clientEnviroment.LocalSQLProvider;
 using EvveRel.Application.MainBoundedContext.DTO.Extensions;
+using ee56ControlLib;
 
 namespace evverel
 {

@@ -13,7 +13,7 @@ using velmenia.Bcds;
 using System.Linq;
 namespace evverel
 {
-    public partial class UCLoadingGoods : galdalor.UC.UCContentControl, IMessageControl
+    public partial class UCLoadingGoods : UCContentControl, IMessageControl
     {
         #region 交货未过磅界面
         private void dgvGoodsDeliveryAfterLoad(object sender, DataGridViewBindingCompleteEventArgs e)

@@ -16,7 +16,7 @@ using Microsoft.Reporting.WinForms;
 
 namespace evverel
 {
-    public partial class UCReconciliationStatement : UserControl.UCContentControl
+    public partial class UCReconciliationStatement : UCContentControl
     {
         #region 重绘明细表统计区
         private void redrawFooterPanel()

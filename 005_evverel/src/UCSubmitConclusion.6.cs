@@ -19,7 +19,7 @@ namespace evverel
     /// <summary>
     /// 每日工作总结
     /// </summary>
-    public partial class UCSubmitConclusion : EvveRel.Framework.CustomControl.UCContentControl, EvveRel.Framework.UBase.DataProvider.IMessageControl
+    public partial class UCSubmitConclusion : UCContentControl, IMessageControl
     {
 
         #region//运行状态下月运行工作总结报表
