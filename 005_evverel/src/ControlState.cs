@@ -15,6 +15,8 @@ namespace evverel
         /// <summary>
         /// 保存
         /// </summary>
-        Save
+        Save,
+        Modify,
+        Preview
     }
 }

@@ -74,6 +74,35 @@ namespace evverel
         /// <summary>
         /// 其他
         /// </summary>
-        PayOther
+        PayOther,
+        ConsignmentSpotPayOut,
+        DeliveryIn,
+        DeliveryOut,
+        LiquidataOut,
+        LiquidataIn,
+        LiquidataOutsourcing,
+        OtherExpenditureAdjust,
+        OtherRevenueAdjust,
+        FundsSupplement,
+        FundsTurnedOver,
+        DomesticExpress,
+        InMakeup,
+        ReconsignmentToken,
+        PickUp,
+        Loading,
+        Outsourcing,
+        Report,
+        未知,
+        运输费,
+        回单费,
+        外发费用,
+        装货费用,
+        提货费用,
+        成本_中转应收到达,
+        成本_站点通知提货支付,
+        收入_站点零担装车,
+        收入_站点提货服务,
+        收入_总公司零担货物签发,
+        收入_站点零担货物签发
     }
 }

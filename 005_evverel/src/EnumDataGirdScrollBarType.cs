@@ -17,5 +17,17 @@ namespace evverel
         /// 绿色
         /// </summary>
         Green,
+        /// <summary>
+        /// 黄色（橘黄）
+        /// </summary>
+        YeallowType = Orange,
+        /// <summary>
+        /// 蓝色
+        /// </summary>
+        Blue = 3,
+        /// <summary>
+        /// 竖直滚动面板
+        /// </summary>
+        VerticalScrollBarType,
     }
 }

@@ -63,5 +63,35 @@ namespace evverel
         Manager_FinancialCenter_MMS,
         Manager_OperateCenter_Main,
         Manager_RegisteCenter_Main,
+        /// <summary>
+        /// 以下为各界面内部的功能类型（界面用来区分自己的模式）
+        /// </summary>
+        Turnout,
+        Immutable,
+        Send,
+        Receive,
+        MODIFY,
+        JuMaoPickUp,
+        PickUp,
+        InTickets,
+        ConfirmConsignmentNote,
+        StationCentre,
+        INSERT_BILL_SHOWPRAM,
+        inOrder,
+        IndexView,
+        List,
+        FrmExportStaticReport,
+        FrmExportCheckingReport,
+        ExportReport,
+        ExportReportVPPs,
+        PHYSICS_RETURNPAYKJJ,
+        交付分析表导出,
+        收发存数据导出,
+        /// <summary>
+        /// 代码按数值写的值
+        /// </summary>
+        EnumFunctionUIType_I12 = 12,
+        EnumFunctionUIType_I13 = 13,
+        EnumFunctionUIType_I27 = 27,
     }
 }

@@ -74,7 +74,23 @@ namespace evverel
         /// <summary>
         /// 拆分
         /// </summary>
-        SplitConsignment = 17
+        SplitConsignment = 17,
+        CarriageNumber = 18,
+        LoadingNoteCode = 19,
+        ArrivalCode = 20,
+        ArrivalName = 21,
+        DispatchCount = 22,
+        DispatchWeight = 23,
+        LoadingCount = 24,
+        LoadingWeight = 25,
+        ArrivalTime = 26,
+        DepartTime = 27,
+        UpDownBelt = 28,
+        ArrivalOverCount = 29,
+        ArrivalOverWeight = 30,
+        ArrivalWeightVolume = 31,
+        ArrivalVolume = 32,
+        Status = 33
     }
     
 }

@@ -42,6 +42,10 @@ namespace evverel
         /// <summary>
         ///修改运单管理
         /// </summary>
-        ModifyOrderLoadingBill
+        ModifyOrderLoadingBill,
+        /// <summary>
+        /// 装车
+        /// </summary>
+        LoadingGoods
     }
 }

@@ -17,5 +17,16 @@ namespace evverel
         /// 回复消息
         /// </summary>
         response,
+        /// <summary>
+        /// 请求消息的其他写法
+        /// </summary>
+        Request = request,
+        REQ = request,
+        Query = request,
+        Out = request,
+        EVT_REQUEST = request,
+        DATA_REQUEST = request,
+        ms_nomal = request,
+        ActionEventNotice = request,
     }
 }

@@ -74,6 +74,7 @@ namespace evverel
                                     if (reply.Resut == 200)
                                     {
                                         ConfigManager.SetLastLoginsessionId(sessionId);
+                                        StaticDatas.StaffPassword = (string)args[1];
                                     }
 
                                     reply.ContactObj = staffDTO;

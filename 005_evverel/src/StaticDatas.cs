@@ -199,5 +199,64 @@ namespace evverel
         /// 主服务器地址
         /// </summary>
         public static string MainHost = string.Empty;
+
+        /// <summary>
+        /// 当前登录员工的密码（登录时记下，打开地图程序时带上）
+        /// </summary>
+        public static string StaffPassword = string.Empty;
+
+        /// <summary>
+        /// 选择的保险公司（StateEnum.InsuranceCompany 的值；未选为 null）
+        /// </summary>
+        public static int? selectBx = null;
+
+        /// <summary>
+        /// 是否有零担（Lh）权限
+        /// </summary>
+        public static bool IsLhPermission = false;
+
+        /// <summary>
+        /// 当前网点是否体验网点（所选网点的 ExperienceIdentification 为 "Experience"）
+        /// </summary>
+        public static bool ExperienceIdentification
+        {
+            get
+            {
+                if (listStation == null)
+                    return false;
+                EvveRel.Application.MainBoundedContext.DTO.StationDTO station = listStation.Find(s => s.StationId == InputStationId);
+                return station != null && "Experience".Equals(station.ExperienceIdentification);
+            }
+        }
+
+        /// <summary>
+        /// 当前网点是否有调度人员
+        /// </summary>
+        public static bool HasDispatchStaff = false;
+
+        /// <summary>
+        /// 是否可使用调度（TL）公司
+        /// </summary>
+        public static bool CanUseTLCompany = false;
+
+        /// <summary>
+        /// 最高赔偿金额（输入项名称，用于格式错误的提示）
+        /// </summary>
+        public static string compensation_max_amount = "最高赔偿金额";
+
+        /// <summary>
+        /// 导出文本中含税列的标识
+        /// </summary>
+        public static string specialTax = "(含税)";
+
+        /// <summary>
+        /// 去掉含税标识后接上的文本
+        /// </summary>
+        public static string globalTax = string.Empty;
+
+        /// <summary>
+        /// 业务范围输入框的默认文本
+        /// </summary>
+        public static string SETTING_STRING = "请设置";
     }
 }

@@ -57,5 +57,41 @@ namespace evverel
                 return null;
             }
         }
+
+        /// <summary>
+        /// 以图片格式返回物流标签：内容的二维码，四周留 margin 个模块的空白；showText 时在码下写出内容
+        /// </summary>
+        public static System.Drawing.Bitmap GetLogisticsLabel(string content, int margin, bool showText)
+        {
+            // Each module is drawn 2x2 pixels; QRCoder's matrix carries a 4-module quiet zone that is
+            // replaced by the requested margin.
+            const int moduleSize = 2;
+            const int textHeight = 14;
+            QRCoder.QRCodeData data = new QRCoder.QRCodeGenerator().CreateQrCode(content ?? string.Empty, QRCoder.QRCodeGenerator.ECCLevel.M);
+            int count = data.ModuleMatrix.Count - 8;
+            int side = (count + 2 * margin) * moduleSize;
+            System.Drawing.Bitmap label = new System.Drawing.Bitmap(side, side + (showText ? textHeight : 0));
+            using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(label))
+            {
+                graphics.Clear(System.Drawing.Color.White);
+                for (int y = 0; y < count; y++)
+                {
+                    for (int x = 0; x < count; x++)
+                    {
+                        if (data.ModuleMatrix[y + 4][x + 4])
+                            graphics.FillRectangle(System.Drawing.Brushes.Black, (x + margin) * moduleSize, (y + margin) * moduleSize, moduleSize, moduleSize);
+                    }
+                }
+                if (showText)
+                {
+                    using (System.Drawing.Font font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 8f))
+                    using (System.Drawing.StringFormat format = new System.Drawing.StringFormat { Alignment = System.Drawing.StringAlignment.Center })
+                    {
+                        graphics.DrawString(content, font, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(0, side, side, textHeight), format);
+                    }
+                }
+            }
+            return label;
+        }
     }
 }

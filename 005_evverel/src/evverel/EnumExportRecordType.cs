@@ -1,0 +1,52 @@
+namespace evverel
+{
+    /// <summary>
+    /// 导出记录类型
+    /// </summary>
+    public enum EnumExportRecordType
+    {
+        外发单,
+        托运单,
+        退货单,
+        验货对账单,
+        退货明细,
+        SendStationConfirmationNote,
+        配送单,
+        应收单,
+        应付单,
+        现金银行,
+        核算年结,
+        辅助核算,
+        一次性科目卡片,
+        更新科目总计,
+        更新客户供应商总计,
+        ReceiveTransportFee,
+        SendTransportFee,
+        TransportFee,
+        ReceiveStationConsignmentNote,
+        SendStationConsignmentNote,
+        DispatchVehicleNote,
+        ReceiveStationConfirmationNote,
+        StationSettlement,
+        PlanInfo,
+        非电子化费用,
+        CheckIncharge2,
+        PlanIncharge3,
+        PlanIncharge5,
+        IsCheck2,
+        IsCheck4,
+        WorkList3,
+        StandardtimeInfo,
+        CheckGroupIncharge,
+        CheckIncharge3,
+        StandardtimeInfo3,
+        StandardtimeInfo2,
+        CheckIncharge,
+        CheckInchargeCrew,
+        PlanIncharge,
+        IsCheck,
+        IsCheckGroup,
+        IsCheckCrew,
+        WorkList,
+    }
+}

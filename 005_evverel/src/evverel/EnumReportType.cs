@@ -1,0 +1,12 @@
+namespace evverel
+{
+    /// <summary>
+    /// 报表类型
+    /// </summary>
+    public enum EnumReportType
+    {
+        FinancialReport_ReceivingReports,
+        ReceivingReports,
+        ArrivalReport,
+    }
+}
