@@ -57,10 +57,10 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetConcludeConsignmentListByConcludeId(int arg0, string arg1, string settlementProxy, string arg3, out List<ConcludeConsignmentDTO> concludeConsignmentList, out decimal? sumRoyalty);
 
         [OperationContract]
-        int GetAccountBalanceList(int contactObj, out List<AccountBalanceDTO> accountBalanceList);
+        int GetAccountBalanceList(int companyUserId, out List<AccountBalanceDTO> accountBalanceList);
 
         [OperationContract]
-        int GetAccountBalance(string contactObj, out AccountBalanceDTO accountBalance);
+        int GetAccountBalance(string accountBalanceId, out AccountBalanceDTO accountBalance);
 
         [OperationContract]
         int AddPayOrder(PayOrderDTO payOrderDTO, out string newJsonString, out string orderNumber);
@@ -87,7 +87,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GenerateConsignmentNotePickUpPassword(int arg0, List<string> arg1, List<string> arg2, out Dictionary<string, string> pickUpPasswordList);
 
         [OperationContract]
-        int AddFreightInsurancePolicy(FreightInsurancePolicyDTO freightInsurancePolicyDTO, PayOrderDTO payOrderDTO, out string text, out string policyMessageId);
+        int AddFreightInsurancePolicy(FreightInsurancePolicyDTO freightInsurancePolicyDTO, PayOrderDTO payOrderDTO, out string policyNumber, out string policyMessageId);
 
         [OperationContract]
         int GetFreightInsurancePolicyList(string arg0, DateTime arg1, out List<FreightInsurancePolicyDTO> freightInsurancePolicyList);

@@ -96,13 +96,13 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int AddPickUpSettlement(PickUpSettlementNoteDTO pickUpSettlementNoteDTO);
 
         [OperationContract]
-        int ModifyPickUpAppointmentNoteListForRestore(string contactObj);
+        int ModifyPickUpAppointmentNoteListForRestore(string arg);
 
         [OperationContract]
-        int RemovePickUpAppointmentNoteByDelete(string contactObj);
+        int RemovePickUpAppointmentNoteByDelete(string arg);
 
         [OperationContract]
-        int ModifyPickUpAppointmentNoteForRescheduling(string contactObj);
+        int ModifyPickUpAppointmentNoteForRescheduling(string arg);
 
         [OperationContract]
         int ModifyConsignmentNoteForPlanDelivery(ConsignmentNoteDTO consignmentNoteDTO, int arg1, string arg2);
@@ -150,10 +150,10 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int BatchModifyReconsignmentNoteList(List<string> arg0, Dictionary<string, object> arg1);
 
         [OperationContract]
-        int DeleteLoadingNote(string text);
+        int DeleteLoadingNote(string loadingNoteId);
 
         [OperationContract]
-        int DeleteOutsourcingNote(string text);
+        int DeleteOutsourcingNote(string outsourcingNoteId);
 
         [OperationContract]
         int ModifyLoadingNoteList(List<LoadingNoteDTO> loadingNoteDTOList, int arg1);
@@ -237,7 +237,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetUnlockedLoadingNote(string arg0, string arg1, string arg2, string inputStationId, string inputStationName, short arg3, out string userId, out string inputUserName, out LoadingNoteDTO loadingNoteLocking);
 
         [OperationContract]
-        int UnlockNote(string contactObj, string staffId, out bool unlocked);
+        int UnlockNote(string noteId, string staffId, out bool unlocked);
 
         [OperationContract]
         int BatchLockNote(int arg0, string arg1, List<string> arg2, short arg3, string arg4, string arg5, string inputStationId, string inputStationName, out Dictionary<string, ResourcesOccupiedDTO> lockSelectionNote, out string userId, out string inputUserName);

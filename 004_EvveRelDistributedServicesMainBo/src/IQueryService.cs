@@ -45,7 +45,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetConsignmentNoteNumber(int companyUserId, string transportId, out string tips);
 
         [OperationContract]
-        int GetConsignmentNoteArticle(string contactObj, out string artilce);
+        int GetConsignmentNoteArticle(string arg, out string artilce);
 
         [OperationContract]
         int GetConsignmentNoteById(string consignmentNoteId, out ConsignmentNoteDTO consignmentNoteDTO);
@@ -63,7 +63,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetVehicleByVehicleNumber(string vehicleNumber, int companyUserId, out VehicleDTO vehicleDTO);
 
         [OperationContract]
-        int GetPickUpAppointmentNote(string contactObj, out PickUpAppointmentNoteDTO pickUpAppointmentNote);
+        int GetPickUpAppointmentNote(string pickUpAppointmentNoteId, out PickUpAppointmentNoteDTO pickUpAppointmentNote);
 
         [OperationContract]
         int GetVehicleNumberList(int arg0, string arg1, string arg2, string arg3, string arg4, Dictionary<string, string> arg5, out List<VehicleNumberMatchDTO> vehicleNumberList);
@@ -249,7 +249,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetConsignmentNoteListByPickUp(int arg0, string arg1, string arg2, string[] arg3, string arg4, out List<ConsignmentNoteDTO> noteList);
 
         [OperationContract]
-        int GetUnreadInTransitArrivalNumber(string contactObj, out int? waitArrivalCount);
+        int GetUnreadInTransitArrivalNumber(string stationId, out int? waitArrivalCount);
 
         [OperationContract]
         int GetStationOperatingDataListByMonth(string arg0, int arg1, int arg2, string arg3, Dictionary<string, string> arg4, out List<StationOperatingDataDTO> stationOperatingDataList);
@@ -369,7 +369,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetReceiptMatchList(int arg0, string arg1, int? arg2, int? arg3, string arg4, string arg5, string arg6, string arg7, string arg8, out List<string> matchList);
 
         [OperationContract]
-        int GetCompanyUser(int i, out CompanyUserDTO companyUserDTO);
+        int GetCompanyUser(int companyUserId, out CompanyUserDTO companyUserDTO);
 
         [OperationContract]
         int InitializeStationRegistrationCenter(int companyEeid, out List<StationStaffDTO> stationStaffList);
@@ -387,13 +387,13 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetVehicle(string vehicleId, out VehicleDTO vehicleDTO);
 
         [OperationContract]
-        int GetVehicleList(int contactObj, out List<VehicleDTO> vehicleDTOList);
+        int GetVehicleList(int companyUserId, out List<VehicleDTO> vehicleDTOList);
 
         [OperationContract]
         int GetVehicleTaskRecordList(string vehicleVanId, out List<VehicleTaskRecordDTO> taskList);
 
         [OperationContract]
-        int GetStationOperationCountData(int contactObj, out List<StationOperationCountDataDTO> stationOperationCountDataList);
+        int GetStationOperationCountData(int companyUserId, out List<StationOperationCountDataDTO> stationOperationCountDataList);
 
         [OperationContract]
         int GetDeliveryDynamicList(string arg0, DateTime? arg1, out DeliveryDynamicCountDataDTO deliveryDynamicData);
@@ -402,7 +402,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetGoodsDeliveryDynamicList(string arg0, DateTime? arg1, out GoodsDeliveryDynamicCountDataDTO goodsDeliveryDynamicData);
 
         [OperationContract]
-        int GetStatisticsStateByCompanyUserId(int contactObj, out int statisticsState);
+        int GetStatisticsStateByCompanyUserId(int companyUserId, out int statisticsState);
 
         [OperationContract]
         int GetLastStatisticsListForFinancial(int arg0, string arg1, out List<StationOperatingDataDTO> stationOperatingDataList);
@@ -471,10 +471,10 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetStationConcludePickUpById(int arg0, string arg1, string arg2, string arg3, out StationConcludePickUpDTO concludePickUp);
 
         [OperationContract]
-        int GetCityWeatherList(string contactObj, out List<CityWeatherDTO> cityWeatherList);
+        int GetCityWeatherList(string arg, out List<CityWeatherDTO> cityWeatherList);
 
         [OperationContract]
-        int GetStationList(int contactObj, out List<StationDTO> stationList);
+        int GetStationList(int companyUserId, out List<StationDTO> stationList);
 
         [OperationContract]
         int GetUnreadNoitceIdList(int[] arg0, string arg1, out Dictionary<long, string> unreadNoitceIdList);
@@ -483,7 +483,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetNotice(long noticeId, out NoticeDTO notice);
 
         [OperationContract]
-        int GetLinePriceListByNoticeId(long contactObj, out List<LinePriceDTO> linePriceList);
+        int GetLinePriceListByNoticeId(long noticeId, out List<LinePriceDTO> linePriceList);
 
         [OperationContract]
         int GetSmsRecordCountList(int arg0, string arg1, int arg2, int? arg3, Dictionary<string, string> searchOptions, out List<SmsRecordCountDTO> smsRecordCountList);
@@ -498,10 +498,10 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetSmsRecord(string arg0, string arg1, string arg2, out List<SmsRecordDTO> smsRecordList);
 
         [OperationContract]
-        int GetCompanyUserSmsSignature(int contactObj, out string smsSignature);
+        int GetCompanyUserSmsSignature(int companyUserId, out string smsSignature);
 
         [OperationContract]
-        int GetPolicyByPolicyNumber(string text, out byte[] barCodeImage);
+        int GetPolicyByPolicyNumber(string policyNumber, out byte[] barCodeImage);
 
         [OperationContract]
         int GetFreightInsuranceForException(int arg0, string arg1, string arg2, string arg3, string arg4, out FreightInsurancePolicyDTO freightInsurancePolicy, out PayOrderDTO payOrder);

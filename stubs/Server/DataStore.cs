@@ -1,0 +1,112 @@
+// Stands in for the company's server: its database, kept in memory and seeded from seed.xml.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using EvveRel.Application.MainBoundedContext.DTO;
+
+namespace StubServer
+{
+    /// <summary>
+    /// 服务器数据（内存中），由种子文件初始化；访问时锁定本对象
+    /// </summary>
+    public class DataStore
+    {
+        /// <summary>
+        /// 维护公告，空为未维护
+        /// </summary>
+        public string MaintainNotice = string.Empty;
+
+        /// <summary>
+        /// 最新的客户端版本
+        /// </summary>
+        public string ClientVersion = string.Empty;
+
+        /// <summary>
+        /// 服务器版本
+        /// </summary>
+        public string ServerVersion = string.Empty;
+
+        /// <summary>
+        /// 系统参数（SystemInitialization 返回）
+        /// </summary>
+        public readonly Dictionary<string, string> InitParams = new Dictionary<string, string>();
+
+        public readonly List<CompanyUserDTO> CompanyUsers = new List<CompanyUserDTO>();
+
+        public readonly List<StaffDTO> Staffs = new List<StaffDTO>();
+
+        public readonly List<StationDTO> Stations = new List<StationDTO>();
+
+        public readonly List<VehicleDTO> Vehicles = new List<VehicleDTO>();
+
+        public readonly List<ConsignmentNoteDTO> ConsignmentNotes = new List<ConsignmentNoteDTO>();
+
+        /// <summary>
+        /// 登录会话：sessionId 对应登录者的EEID
+        /// </summary>
+        public readonly Dictionary<string, int> Sessions = new Dictionary<string, int>();
+
+        private int m_lastId = 1000;
+
+        /// <summary>
+        /// 新的编号（新单据、新员工等）
+        /// </summary>
+        public int NextId()
+        {
+            return ++m_lastId;
+        }
+
+        /// <summary>
+        /// 开始登录会话：客户端上次的会话属于同一登录者时沿用，否则新建
+        /// </summary>
+        public string OpenSession(string clientSessionId, int eeid)
+        {
+            int owner;
+            string sessionId = !string.IsNullOrEmpty(clientSessionId) && Sessions.TryGetValue(clientSessionId, out owner) && owner == eeid ? clientSessionId : Guid.NewGuid().ToString("N");
+            Sessions[sessionId] = eeid;
+            return sessionId;
+        }
+
+        public CompanyUserDTO FindCompanyUser(int companyUserId)
+        {
+            return CompanyUsers.FirstOrDefault(c => c.CompanyUserId == companyUserId);
+        }
+
+        /// <summary>
+        /// 读种子文件：根元素下 Maintain、ClientVersion、ServerVersion 的文本，Param 的 Key/Value，
+        /// 以及 CompanyUser、Staff、Station、Vehicle 元素（属性名即DTO的属性名）
+        /// </summary>
+        public static DataStore Load(string path)
+        {
+            XElement root = XDocument.Load(path).Root;
+            DataStore data = new DataStore();
+            data.MaintainNotice = (string)root.Element("Maintain") ?? string.Empty;
+            data.ClientVersion = (string)root.Element("ClientVersion") ?? string.Empty;
+            data.ServerVersion = (string)root.Element("ServerVersion") ?? string.Empty;
+            foreach (XElement e in root.Elements("Param"))
+            {
+                data.InitParams[(string)e.Attribute("Key")] = (string)e.Attribute("Value");
+            }
+            data.CompanyUsers.AddRange(root.Elements("CompanyUser").Select(Fill<CompanyUserDTO>));
+            data.Staffs.AddRange(root.Elements("Staff").Select(Fill<StaffDTO>));
+            data.Stations.AddRange(root.Elements("Station").Select(Fill<StationDTO>));
+            data.Vehicles.AddRange(root.Elements("Vehicle").Select(Fill<VehicleDTO>));
+            return data;
+        }
+
+        private static T Fill<T>(XElement element) where T : new()
+        {
+            T item = new T();
+            foreach (XAttribute attribute in element.Attributes())
+            {
+                PropertyInfo property = typeof(T).GetProperty(attribute.Name.LocalName);
+                Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                property.SetValue(item, Convert.ChangeType(attribute.Value, type, CultureInfo.InvariantCulture), null);
+            }
+            return item;
+        }
+    }
+}
