@@ -30,6 +30,9 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetUnreadReconsignmentNoteListByStationId(string arg0, string[] arg1, DateTime? arg2, out List<ReconsignmentNoteDTO> unreadReconsignmentNoteList);
 
         [OperationContract]
+        int GetReadLinePriceListByStationId(int arg0, string arg1, string arg2, out List<ReadLinePriceDTO> readLinePriceList);
+
+        [OperationContract]
         int AddConcludeConsignmentList(List<ConcludeConsignmentDTO> list);
 
         [OperationContract]
@@ -39,16 +42,25 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int AddRemarkForConclude(ConcludeRemarkDTO concludeRemark, out string remarkMessageId);
 
         [OperationContract]
+        int AddConcludeOutsourcingList(List<ConcludeOutsourcingDTO> list);
+
+        [OperationContract]
         int AddConcludeReconsignmentList(List<ConcludeReconsignmentDTO> list);
 
         [OperationContract]
         int AddConcludeLoadingList(List<ConcludeLoadingDTO> list);
 
         [OperationContract]
+        int AddConcludeHandlingList(List<ConcludeLoadingDTO> concludeLoadingDTOList, List<ConcludeOutsourcingDTO> concludeOutsourcingDTOList);
+
+        [OperationContract]
         int AddConcludePickUpList(List<ConcludePickUpDTO> list);
 
         [OperationContract]
         int CalculateLoadingGrossProfit(int arg0, string arg1, string arg2, string arg3, string arg4, out ConcludeLoadingDTO loadingConcludeDTO);
+
+        [OperationContract]
+        int CalculateOutsourcingGrossProfit(int arg0, string arg1, string arg2, string arg3, string arg4, out ConcludeOutsourcingDTO outsourcingConcludeDTO);
 
         [OperationContract]
         int CalculateReconsignmentGrossProfit(int arg0, string arg1, string arg2, string arg3, string arg4, out ConcludeReconsignmentDTO reconsignmentConcludeDTO);

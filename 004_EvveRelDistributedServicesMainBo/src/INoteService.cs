@@ -141,6 +141,12 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int AddOutsourcingNote(OutsourcingNoteDTO outsourcingNoteDTO, int arg1, out string newJsonString, out string outsourcingNumber);
 
         [OperationContract]
+        int AddReconsignmentInfo(ReconsignmentInfoDTO reconsignmentInfoDTO, out ReconsignmentInfoDTO reconsignmentInfoResutDTO);
+
+        [OperationContract]
+        int ModifyReconsignmentInfo(ReconsignmentInfoDTO reconsignmentInfoDTO);
+
+        [OperationContract]
         int BatchModifyLoadingNoteList(List<string> arg0, Dictionary<string, object> arg1);
 
         [OperationContract]
@@ -328,6 +334,9 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
 
         [OperationContract]
         int DeleteCityWeather(long arg0);
+
+        [OperationContract]
+        int GetTempConsignmentList(string arg0, string arg1, out List<TempConsignmentDTO> tempConsignmentList);
 
         [OperationContract]
         int AddNoticeConfirmRecord(long arg0, string arg1, string arg2);

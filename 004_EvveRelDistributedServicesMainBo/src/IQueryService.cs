@@ -162,6 +162,9 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetConsignmentNoteByNumberSelect(string arg0, string arg1, string arg2, string arg3, string arg4, Dictionary<string, string> arg5, out List<ConsignmentNoteDTO> displaceNoteList, out string newConsignmentNoteNumber, out string displaceConsignmentNoteNumber, out string duplicatedConsignmentNoteNumber);
 
         [OperationContract]
+        int GetReconsignmentInfoList(int arg0, string arg1, string arg2, string arg3, string arg4, out List<ReconsignmentInfoDTO> reconsignmentInfoResultList);
+
+        [OperationContract]
         int GetLoadingNoteListByBatchLoading(string arg0, string arg1, string arg2, string arg3, string[] arrivalRange, Dictionary<string, string> searchOptions, int arg6, out List<BatchLoadingDTO> batchVehicleList);
 
         [OperationContract]
@@ -235,6 +238,9 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
 
         [OperationContract]
         int GetReconsignmentNote(string reconsignmentNoteId, out ReconsignmentNoteDTO reconsignmentNoteDTO);
+
+        [OperationContract]
+        int GetReconsignmentInfo(int arg0, string arg1, List<string> arg2, List<string> arg3, string arg4, out List<ReconsignmentInfoDTO> reconsignmentInfoList);
 
         [OperationContract]
         int GetNoteListByInTransit(string arg0, string arg1, string arg2, int arg3, out List<BatchLoadingDTO> batchVehicleList, out List<BatchOutsourcingDTO> batchOutsourcingList, out List<BatchReconsignmentDTO> batchReconsignmentList, out int waitArrivalCount, out int waitWarehouseCount, out int waitOutsourcingCount);
@@ -396,7 +402,16 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetStationOperationCountData(int companyUserId, out List<StationOperationCountDataDTO> stationOperationCountDataList);
 
         [OperationContract]
+        int GetInTransitVehicleList(int arg, out List<InTransitVehicleDTO> inTransitVehicleList);
+
+        [OperationContract]
+        int GetReceiveDynamicList(string arg0, DateTime? arg1, out ReceiveDynamicCountDataDTO receiveDynamicData);
+
+        [OperationContract]
         int GetDeliveryDynamicList(string arg0, DateTime? arg1, out DeliveryDynamicCountDataDTO deliveryDynamicData);
+
+        [OperationContract]
+        int GetArrivalDynamicList(string arg0, DateTime? arg1, out ArrivalDynamicCountDataDTO arrivalDynamicData);
 
         [OperationContract]
         int GetGoodsDeliveryDynamicList(string arg0, DateTime? arg1, out GoodsDeliveryDynamicCountDataDTO goodsDeliveryDynamicData);
@@ -448,6 +463,9 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
 
         [OperationContract]
         int GetConcludeLoadingListForGrossProfit(int arg0, int arg1, int? arg2, string arg3, out List<ConcludeLoadingDTO> concludeLoadingList);
+
+        [OperationContract]
+        int GetConcludeOutsourcingListForGrossProfit(int arg0, int arg1, int? arg2, string arg3, out List<ConcludeOutsourcingDTO> concludeOutsourcingList);
 
         [OperationContract]
         int GetConcludeReconsignmentListForGrossProfit(int arg0, int arg1, int? arg2, string arg3, out List<ConcludeReconsignmentDTO> concludeReconsignmentList);

@@ -201,6 +201,25 @@ namespace StubServer
             throw new NotImplementedException();
         }
 
+        public int GetReadLinePriceListByStationId(int arg0, string arg1, string arg2, out List<ReadLinePriceDTO> readLinePriceList)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int AddConcludeOutsourcingList(List<ConcludeOutsourcingDTO> list)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int AddConcludeHandlingList(List<ConcludeLoadingDTO> concludeLoadingDTOList, List<ConcludeOutsourcingDTO> concludeOutsourcingDTOList)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int CalculateOutsourcingGrossProfit(int arg0, string arg1, string arg2, string arg3, string arg4, out ConcludeOutsourcingDTO outsourcingConcludeDTO)
+        {
+            throw new NotImplementedException();
+        }
         #endregion
     }
 }

@@ -576,6 +576,20 @@ namespace StubServer
             throw new NotImplementedException();
         }
 
+        public int AddReconsignmentInfo(ReconsignmentInfoDTO reconsignmentInfoDTO, out ReconsignmentInfoDTO reconsignmentInfoResutDTO)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int ModifyReconsignmentInfo(ReconsignmentInfoDTO reconsignmentInfoDTO)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetTempConsignmentList(string arg0, string arg1, out List<TempConsignmentDTO> tempConsignmentList)
+        {
+            throw new NotImplementedException();
+        }
         #endregion
     }
 }

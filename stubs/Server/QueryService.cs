@@ -955,6 +955,35 @@ namespace StubServer
             throw new NotImplementedException();
         }
 
+        public int GetReconsignmentInfoList(int arg0, string arg1, string arg2, string arg3, string arg4, out List<ReconsignmentInfoDTO> reconsignmentInfoResultList)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetReconsignmentInfo(int arg0, string arg1, List<string> arg2, List<string> arg3, string arg4, out List<ReconsignmentInfoDTO> reconsignmentInfoList)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetInTransitVehicleList(int arg, out List<InTransitVehicleDTO> inTransitVehicleList)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetReceiveDynamicList(string arg0, DateTime? arg1, out ReceiveDynamicCountDataDTO receiveDynamicData)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetArrivalDynamicList(string arg0, DateTime? arg1, out ArrivalDynamicCountDataDTO arrivalDynamicData)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetConcludeOutsourcingListForGrossProfit(int arg0, int arg1, int? arg2, string arg3, out List<ConcludeOutsourcingDTO> concludeOutsourcingList)
+        {
+            throw new NotImplementedException();
+        }
         #endregion
     }
 }
