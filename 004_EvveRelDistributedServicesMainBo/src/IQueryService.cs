@@ -81,7 +81,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetLinePriceList(int arg0, string arg1, out List<LinePriceDTO> linePriceList);
 
         [OperationContract]
-        int GetStaffLogList(string stationId, out List<StaffLogDTO> staffLogList);
+        int GetStaffLogList(string staffId, out List<StaffLogDTO> staffLogList);
 
         [OperationContract]
         int GetGoodsRemarkList(int arg0, string arg1, out List<GoodsRemarkDTO> customerList, out List<GoodsRemarkDTO> systemList);

@@ -44,6 +44,10 @@ namespace StubServer
 
         public readonly List<ConsignmentNoteDTO> ConsignmentNotes = new List<ConsignmentNoteDTO>();
 
+        public readonly List<StaffLogDTO> StaffLogs = new List<StaffLogDTO>();
+
+        public readonly List<NoticeDTO> Notices = new List<NoticeDTO>();
+
         /// <summary>
         /// 登录会话：sessionId 对应登录者的EEID
         /// </summary>

@@ -1,6 +1,7 @@
 // Stands in for the company's server: 财务服务
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ServiceModel;
 using EvveRel.Application.MainBoundedContext.DTO;
 using EvveRel.DistributedServices.MainBoundedContextServices;
@@ -24,12 +25,42 @@ namespace StubServer
         {
         }
 
-        #region 未实现
+        #region 公告
 
+        /// <summary>
+        /// 发公告：给每个接收网点（arg1）存一份
+        /// </summary>
         public int AddNotice(NoticeDTO noticeDTO, List<string> arg1)
         {
-            throw new NotImplementedException();
+            lock (m_data)
+            {
+                long noticeId = m_data.NextId();
+                foreach (string receiveStationId in arg1 ?? new List<string>())
+                {
+                    StationDTO station = m_data.Stations.FirstOrDefault(s => s.StationId == receiveStationId);
+                    m_data.Notices.Add(new NoticeDTO
+                    {
+                        NoticeId = noticeId,
+                        CompanyUserId = noticeDTO.CompanyUserId,
+                        NoticeTitle = noticeDTO.NoticeTitle,
+                        NoticeContent = noticeDTO.NoticeContent,
+                        NoteId = noticeDTO.NoteId,
+                        NoticeType = noticeDTO.NoticeType,
+                        InputTime = noticeDTO.InputTime ?? DateTime.Now,
+                        StationId = noticeDTO.StationId,
+                        StaffId = noticeDTO.StaffId,
+                        ReceiveStationId = receiveStationId,
+                        ReceiveStationName = station == null ? null : station.StationName,
+                        NoteIdType = noticeDTO.NoteIdType,
+                    });
+                }
+                return 200;
+            }
         }
+
+        #endregion 公告
+
+        #region 未实现
 
         public int AddLinePrice(List<LinePriceDTO> linePriceDTOList, List<string> arg1)
         {

@@ -1,6 +1,7 @@
 // Stands in for the company's server: 单据服务
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ServiceModel;
 using EvveRel.Application.MainBoundedContext.DTO;
 using EvveRel.DistributedServices.MainBoundedContextServices;
@@ -24,6 +25,71 @@ namespace StubServer
         {
         }
 
+        #region 运单
+
+        /// <summary>
+        /// 保存运单：已有的运单ID则改，否则新增（编运单ID，未给运单号时编号）；同公司运单号重复409
+        /// </summary>
+        public int AddConsignmentNote02(ConsignmentNoteDTO consignmentNote, string companyUserCode, int operationType, string stationCode, string diviedStationCode, int htmlCode, out string errorMessage, out ConsignmentNoteDTO refeshConsignmentNote)
+        {
+            errorMessage = string.Empty;
+            refeshConsignmentNote = null;
+            lock (m_data)
+            {
+                int index = m_data.ConsignmentNotes.FindIndex(n => n.ConsignmentNoteId == consignmentNote.ConsignmentNoteId);
+                if (m_data.ConsignmentNotes.Any(n => n.ConsignmentNoteId != consignmentNote.ConsignmentNoteId && n.CompanyUserId == consignmentNote.CompanyUserId && n.ConsignmentNoteNumber == consignmentNote.ConsignmentNoteNumber))
+                {
+                    return 409;
+                }
+                if (index >= 0)
+                {
+                    m_data.ConsignmentNotes[index] = consignmentNote;
+                }
+                else
+                {
+                    consignmentNote.ConsignmentNoteId = Guid.NewGuid().ToString("N");
+                    if (string.IsNullOrEmpty(consignmentNote.ConsignmentNoteNumber))
+                    {
+                        consignmentNote.ConsignmentNoteNumber = m_data.NextId().ToString();
+                    }
+                    consignmentNote.InputTime = consignmentNote.InputTime ?? DateTime.Now;
+                    m_data.ConsignmentNotes.Add(consignmentNote);
+                }
+                refeshConsignmentNote = consignmentNote;
+                return 200;
+            }
+        }
+
+        public int ModifyConsignmentNoteNoCopy(ConsignmentNoteDTO consignmentNoteDTO)
+        {
+            lock (m_data)
+            {
+                int index = m_data.ConsignmentNotes.FindIndex(n => n.ConsignmentNoteId == consignmentNoteDTO.ConsignmentNoteId);
+                if (index < 0)
+                {
+                    return 404;
+                }
+                m_data.ConsignmentNotes[index] = consignmentNoteDTO;
+                return 200;
+            }
+        }
+
+        #endregion 运单
+
+        #region 记事
+
+        public int AddStaffLog(StaffLogDTO newObj)
+        {
+            lock (m_data)
+            {
+                newObj.StaffLogId = m_data.NextId();
+                m_data.StaffLogs.Add(newObj);
+                return 200;
+            }
+        }
+
+        #endregion 记事
+
         #region 未实现
 
         public int AddConsignmentNoteForPlan(ConsignmentNoteDTO consignmentNoteDTO, StaffDTO staffDTO, int arg2, out string errorMessage, out ConsignmentNoteDTO consignmentNoteDTO2)
@@ -42,11 +108,6 @@ namespace StubServer
         }
 
         public int DeleteCompanyCustomer(string arg0, long arg1)
-        {
-            throw new NotImplementedException();
-        }
-
-        public int AddConsignmentNote02(ConsignmentNoteDTO consignmentNote, string companyUserCode, int operationType, string stationCode, string diviedStationCode, int htmlCode, out string errorMessage, out ConsignmentNoteDTO refeshConsignmentNote)
         {
             throw new NotImplementedException();
         }
@@ -102,11 +163,6 @@ namespace StubServer
         }
 
         public int InvalidConsignmentNote(string noteId, string invalidBy, string arg2, string arg3)
-        {
-            throw new NotImplementedException();
-        }
-
-        public int AddStaffLog(StaffLogDTO newObj)
         {
             throw new NotImplementedException();
         }
@@ -557,11 +613,6 @@ namespace StubServer
         }
 
         public int AddNoticeConfirmRecord(long arg0, string arg1, string arg2)
-        {
-            throw new NotImplementedException();
-        }
-
-        public int ModifyConsignmentNoteNoCopy(ConsignmentNoteDTO consignmentNoteDTO)
         {
             throw new NotImplementedException();
         }

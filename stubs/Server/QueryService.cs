@@ -168,6 +168,43 @@ namespace StubServer
 
         #endregion 车辆
 
+        #region 记事、公告
+
+        /// <summary>
+        /// 员工的记事（客户端传当前工号）
+        /// </summary>
+        public int GetStaffLogList(string staffId, out List<StaffLogDTO> staffLogList)
+        {
+            lock (m_data)
+            {
+                staffLogList = m_data.StaffLogs.Where(l => l.StaffId == staffId).ToList();
+                return 200;
+            }
+        }
+
+        /// <summary>
+        /// 网点收到的（或发出的）公告，noticeType 为空时不分类型
+        /// </summary>
+        public int GetNoticeListByStationId(string stationId, string noticeType, out List<NoticeDTO> noticeList)
+        {
+            lock (m_data)
+            {
+                noticeList = m_data.Notices.Where(n => (n.ReceiveStationId == stationId || n.StationId == stationId) && (string.IsNullOrEmpty(noticeType) || n.NoticeType == noticeType)).ToList();
+                return 200;
+            }
+        }
+
+        public int GetNotice(long noticeId, out NoticeDTO notice)
+        {
+            lock (m_data)
+            {
+                notice = m_data.Notices.FirstOrDefault(n => n.NoticeId == noticeId);
+                return notice == null ? 404 : 200;
+            }
+        }
+
+        #endregion 记事、公告
+
         #region 未实现
 
         public int GetGoodsByCustomer(string arg0, string arg1, out GoodsDTO goodsDTO)
@@ -261,11 +298,6 @@ namespace StubServer
         }
 
         public int GetLinePriceList(int arg0, string arg1, out List<LinePriceDTO> linePriceList)
-        {
-            throw new NotImplementedException();
-        }
-
-        public int GetStaffLogList(string stationId, out List<StaffLogDTO> staffLogList)
         {
             throw new NotImplementedException();
         }
@@ -745,11 +777,6 @@ namespace StubServer
             throw new NotImplementedException();
         }
 
-        public int GetNoticeListByStationId(string stationId, string noticeType, out List<NoticeDTO> noticeList)
-        {
-            throw new NotImplementedException();
-        }
-
         public int GetLinePriceListByStationId(string arg0, string arg1, out List<LinePriceDTO> linePriceDTOList)
         {
             throw new NotImplementedException();
@@ -896,11 +923,6 @@ namespace StubServer
         }
 
         public int GetUnreadNoitceIdList(int[] arg0, string arg1, out Dictionary<long, string> unreadNoitceIdList)
-        {
-            throw new NotImplementedException();
-        }
-
-        public int GetNotice(long noticeId, out NoticeDTO notice)
         {
             throw new NotImplementedException();
         }

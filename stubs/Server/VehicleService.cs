@@ -1,6 +1,7 @@
 // Stands in for the company's server: 车辆服务
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ServiceModel;
 using EvveRel.Application.MainBoundedContext.DTO;
 using EvveRel.DistributedServices.MainBoundedContextServices;
@@ -24,19 +25,44 @@ namespace StubServer
         {
         }
 
-        #region 未实现
-
-        public VehicleDTO GetVehicleById(decimal vehicleId)
-        {
-            throw new NotImplementedException();
-        }
-
+        /// <summary>
+        /// 新增车辆：编车辆ID；同公司车牌号重复409
+        /// </summary>
         public int AddVehicle(VehicleDTO vehicleDTO)
         {
-            throw new NotImplementedException();
+            lock (m_data)
+            {
+                if (m_data.Vehicles.Any(v => v.CompanyUserId == vehicleDTO.CompanyUserId && v.VehicleNumber == vehicleDTO.VehicleNumber))
+                {
+                    return 409;
+                }
+                vehicleDTO.VehicleId = m_data.NextId();
+                m_data.Vehicles.Add(vehicleDTO);
+                return 200;
+            }
         }
 
         public int ModifyVehicle(VehicleDTO vehicleDTO)
+        {
+            lock (m_data)
+            {
+                int index = m_data.Vehicles.FindIndex(v => v.VehicleId == vehicleDTO.VehicleId);
+                if (index < 0)
+                {
+                    return 404;
+                }
+                m_data.Vehicles[index] = vehicleDTO;
+                return 200;
+            }
+        }
+
+        public void Heartbeat()
+        {
+        }
+
+        #region 未实现
+
+        public VehicleDTO GetVehicleById(decimal vehicleId)
         {
             throw new NotImplementedException();
         }
@@ -107,11 +133,6 @@ namespace StubServer
         }
 
         public int AddOrModifyVehicle(VehicleDTO vehicleDTO)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void Heartbeat()
         {
             throw new NotImplementedException();
         }

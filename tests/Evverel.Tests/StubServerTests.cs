@@ -45,6 +45,22 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void SavedNoteIsFoundByTheQueries()
+        {
+            INoteService notes = Channel<INoteService>("NoteService");
+            IQueryService query = Channel<IQueryService>("QueryService");
+            string error;
+            ConsignmentNoteDTO saved, found;
+            bool exists;
+            Assert.Equal(200, notes.AddConsignmentNote02(new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = "T1" }, "1", 1, "10", "", 0, out error, out saved));
+            Assert.Equal(200, query.GetConsignmentNoteById(saved.ConsignmentNoteId, out found));
+            Assert.Equal("T1", found.ConsignmentNoteNumber);
+            Assert.Equal(200, query.IsExistConsignmentNoteNumber("T1", 1, out exists));
+            Assert.True(exists);
+            Assert.Equal(409, notes.AddConsignmentNote02(new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = "T1" }, "1", 1, "10", "", 0, out error, out saved));
+        }
+
+        [Fact]
         public void WebHostTellsMaintenanceAndVersion()
         {
             WebClient web = new WebClient();
