@@ -30,6 +30,9 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetUnreadReconsignmentNoteListByStationId(string arg0, string[] arg1, DateTime? arg2, out List<ReconsignmentNoteDTO> unreadReconsignmentNoteList);
 
         [OperationContract]
+        int GetReadLinePriceListByStationId(int arg0, string arg1, string arg2, out List<ReadLinePriceDTO> readLinePriceList);
+
+        [OperationContract]
         int AddConcludeConsignmentList(List<ConcludeConsignmentDTO> list);
 
         [OperationContract]
@@ -39,10 +42,16 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int AddRemarkForConclude(ConcludeRemarkDTO concludeRemark, out string remarkMessageId);
 
         [OperationContract]
+        int AddConcludeOutsourcingList(List<ConcludeOutsourcingDTO> list);
+
+        [OperationContract]
         int AddConcludeReconsignmentList(List<ConcludeReconsignmentDTO> list);
 
         [OperationContract]
         int AddConcludeLoadingList(List<ConcludeLoadingDTO> list);
+
+        [OperationContract]
+        int AddConcludeHandlingList(List<ConcludeLoadingDTO> concludeLoadingDTOList, List<ConcludeOutsourcingDTO> concludeOutsourcingDTOList);
 
         [OperationContract]
         int AddConcludePickUpList(List<ConcludePickUpDTO> list);
@@ -51,16 +60,19 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int CalculateLoadingGrossProfit(int arg0, string arg1, string arg2, string arg3, string arg4, out ConcludeLoadingDTO loadingConcludeDTO);
 
         [OperationContract]
+        int CalculateOutsourcingGrossProfit(int arg0, string arg1, string arg2, string arg3, string arg4, out ConcludeOutsourcingDTO outsourcingConcludeDTO);
+
+        [OperationContract]
         int CalculateReconsignmentGrossProfit(int arg0, string arg1, string arg2, string arg3, string arg4, out ConcludeReconsignmentDTO reconsignmentConcludeDTO);
 
         [OperationContract]
         int GetConcludeConsignmentListByConcludeId(int arg0, string arg1, string settlementProxy, string arg3, out List<ConcludeConsignmentDTO> concludeConsignmentList, out decimal? sumRoyalty);
 
         [OperationContract]
-        int GetAccountBalanceList(int contactObj, out List<AccountBalanceDTO> accountBalanceList);
+        int GetAccountBalanceList(int companyUserId, out List<AccountBalanceDTO> accountBalanceList);
 
         [OperationContract]
-        int GetAccountBalance(string contactObj, out AccountBalanceDTO accountBalance);
+        int GetAccountBalance(string accountBalanceId, out AccountBalanceDTO accountBalance);
 
         [OperationContract]
         int AddPayOrder(PayOrderDTO payOrderDTO, out string newJsonString, out string orderNumber);
@@ -87,7 +99,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GenerateConsignmentNotePickUpPassword(int arg0, List<string> arg1, List<string> arg2, out Dictionary<string, string> pickUpPasswordList);
 
         [OperationContract]
-        int AddFreightInsurancePolicy(FreightInsurancePolicyDTO freightInsurancePolicyDTO, PayOrderDTO payOrderDTO, out string text, out string policyMessageId);
+        int AddFreightInsurancePolicy(FreightInsurancePolicyDTO freightInsurancePolicyDTO, PayOrderDTO payOrderDTO, out string policyNumber, out string policyMessageId);
 
         [OperationContract]
         int GetFreightInsurancePolicyList(string arg0, DateTime arg1, out List<FreightInsurancePolicyDTO> freightInsurancePolicyList);

@@ -45,7 +45,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetConsignmentNoteNumber(int companyUserId, string transportId, out string tips);
 
         [OperationContract]
-        int GetConsignmentNoteArticle(string contactObj, out string artilce);
+        int GetConsignmentNoteArticle(string arg, out string artilce);
 
         [OperationContract]
         int GetConsignmentNoteById(string consignmentNoteId, out ConsignmentNoteDTO consignmentNoteDTO);
@@ -63,7 +63,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetVehicleByVehicleNumber(string vehicleNumber, int companyUserId, out VehicleDTO vehicleDTO);
 
         [OperationContract]
-        int GetPickUpAppointmentNote(string contactObj, out PickUpAppointmentNoteDTO pickUpAppointmentNote);
+        int GetPickUpAppointmentNote(string pickUpAppointmentNoteId, out PickUpAppointmentNoteDTO pickUpAppointmentNote);
 
         [OperationContract]
         int GetVehicleNumberList(int arg0, string arg1, string arg2, string arg3, string arg4, Dictionary<string, string> arg5, out List<VehicleNumberMatchDTO> vehicleNumberList);
@@ -81,7 +81,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetLinePriceList(int arg0, string arg1, out List<LinePriceDTO> linePriceList);
 
         [OperationContract]
-        int GetStaffLogList(string stationId, out List<StaffLogDTO> staffLogList);
+        int GetStaffLogList(string staffId, out List<StaffLogDTO> staffLogList);
 
         [OperationContract]
         int GetGoodsRemarkList(int arg0, string arg1, out List<GoodsRemarkDTO> customerList, out List<GoodsRemarkDTO> systemList);
@@ -162,6 +162,9 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetConsignmentNoteByNumberSelect(string arg0, string arg1, string arg2, string arg3, string arg4, Dictionary<string, string> arg5, out List<ConsignmentNoteDTO> displaceNoteList, out string newConsignmentNoteNumber, out string displaceConsignmentNoteNumber, out string duplicatedConsignmentNoteNumber);
 
         [OperationContract]
+        int GetReconsignmentInfoList(int arg0, string arg1, string arg2, string arg3, string arg4, out List<ReconsignmentInfoDTO> reconsignmentInfoResultList);
+
+        [OperationContract]
         int GetLoadingNoteListByBatchLoading(string arg0, string arg1, string arg2, string arg3, string[] arrivalRange, Dictionary<string, string> searchOptions, int arg6, out List<BatchLoadingDTO> batchVehicleList);
 
         [OperationContract]
@@ -237,6 +240,9 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetReconsignmentNote(string reconsignmentNoteId, out ReconsignmentNoteDTO reconsignmentNoteDTO);
 
         [OperationContract]
+        int GetReconsignmentInfo(int arg0, string arg1, List<string> arg2, List<string> arg3, string arg4, out List<ReconsignmentInfoDTO> reconsignmentInfoList);
+
+        [OperationContract]
         int GetNoteListByInTransit(string arg0, string arg1, string arg2, int arg3, out List<BatchLoadingDTO> batchVehicleList, out List<BatchOutsourcingDTO> batchOutsourcingList, out List<BatchReconsignmentDTO> batchReconsignmentList, out int waitArrivalCount, out int waitWarehouseCount, out int waitOutsourcingCount);
 
         [OperationContract]
@@ -249,7 +255,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetConsignmentNoteListByPickUp(int arg0, string arg1, string arg2, string[] arg3, string arg4, out List<ConsignmentNoteDTO> noteList);
 
         [OperationContract]
-        int GetUnreadInTransitArrivalNumber(string contactObj, out int? waitArrivalCount);
+        int GetUnreadInTransitArrivalNumber(string stationId, out int? waitArrivalCount);
 
         [OperationContract]
         int GetStationOperatingDataListByMonth(string arg0, int arg1, int arg2, string arg3, Dictionary<string, string> arg4, out List<StationOperatingDataDTO> stationOperatingDataList);
@@ -369,7 +375,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetReceiptMatchList(int arg0, string arg1, int? arg2, int? arg3, string arg4, string arg5, string arg6, string arg7, string arg8, out List<string> matchList);
 
         [OperationContract]
-        int GetCompanyUser(int i, out CompanyUserDTO companyUserDTO);
+        int GetCompanyUser(int companyUserId, out CompanyUserDTO companyUserDTO);
 
         [OperationContract]
         int InitializeStationRegistrationCenter(int companyEeid, out List<StationStaffDTO> stationStaffList);
@@ -387,22 +393,31 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetVehicle(string vehicleId, out VehicleDTO vehicleDTO);
 
         [OperationContract]
-        int GetVehicleList(int contactObj, out List<VehicleDTO> vehicleDTOList);
+        int GetVehicleList(int companyUserId, out List<VehicleDTO> vehicleDTOList);
 
         [OperationContract]
         int GetVehicleTaskRecordList(string vehicleVanId, out List<VehicleTaskRecordDTO> taskList);
 
         [OperationContract]
-        int GetStationOperationCountData(int contactObj, out List<StationOperationCountDataDTO> stationOperationCountDataList);
+        int GetStationOperationCountData(int companyUserId, out List<StationOperationCountDataDTO> stationOperationCountDataList);
+
+        [OperationContract]
+        int GetInTransitVehicleList(int arg, out List<InTransitVehicleDTO> inTransitVehicleList);
+
+        [OperationContract]
+        int GetReceiveDynamicList(string arg0, DateTime? arg1, out ReceiveDynamicCountDataDTO receiveDynamicData);
 
         [OperationContract]
         int GetDeliveryDynamicList(string arg0, DateTime? arg1, out DeliveryDynamicCountDataDTO deliveryDynamicData);
 
         [OperationContract]
+        int GetArrivalDynamicList(string arg0, DateTime? arg1, out ArrivalDynamicCountDataDTO arrivalDynamicData);
+
+        [OperationContract]
         int GetGoodsDeliveryDynamicList(string arg0, DateTime? arg1, out GoodsDeliveryDynamicCountDataDTO goodsDeliveryDynamicData);
 
         [OperationContract]
-        int GetStatisticsStateByCompanyUserId(int contactObj, out int statisticsState);
+        int GetStatisticsStateByCompanyUserId(int companyUserId, out int statisticsState);
 
         [OperationContract]
         int GetLastStatisticsListForFinancial(int arg0, string arg1, out List<StationOperatingDataDTO> stationOperatingDataList);
@@ -450,6 +465,9 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetConcludeLoadingListForGrossProfit(int arg0, int arg1, int? arg2, string arg3, out List<ConcludeLoadingDTO> concludeLoadingList);
 
         [OperationContract]
+        int GetConcludeOutsourcingListForGrossProfit(int arg0, int arg1, int? arg2, string arg3, out List<ConcludeOutsourcingDTO> concludeOutsourcingList);
+
+        [OperationContract]
         int GetConcludeReconsignmentListForGrossProfit(int arg0, int arg1, int? arg2, string arg3, out List<ConcludeReconsignmentDTO> concludeReconsignmentList);
 
         [OperationContract]
@@ -471,10 +489,10 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetStationConcludePickUpById(int arg0, string arg1, string arg2, string arg3, out StationConcludePickUpDTO concludePickUp);
 
         [OperationContract]
-        int GetCityWeatherList(string contactObj, out List<CityWeatherDTO> cityWeatherList);
+        int GetCityWeatherList(string arg, out List<CityWeatherDTO> cityWeatherList);
 
         [OperationContract]
-        int GetStationList(int contactObj, out List<StationDTO> stationList);
+        int GetStationList(int companyUserId, out List<StationDTO> stationList);
 
         [OperationContract]
         int GetUnreadNoitceIdList(int[] arg0, string arg1, out Dictionary<long, string> unreadNoitceIdList);
@@ -483,7 +501,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetNotice(long noticeId, out NoticeDTO notice);
 
         [OperationContract]
-        int GetLinePriceListByNoticeId(long contactObj, out List<LinePriceDTO> linePriceList);
+        int GetLinePriceListByNoticeId(long noticeId, out List<LinePriceDTO> linePriceList);
 
         [OperationContract]
         int GetSmsRecordCountList(int arg0, string arg1, int arg2, int? arg3, Dictionary<string, string> searchOptions, out List<SmsRecordCountDTO> smsRecordCountList);
@@ -498,10 +516,10 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetSmsRecord(string arg0, string arg1, string arg2, out List<SmsRecordDTO> smsRecordList);
 
         [OperationContract]
-        int GetCompanyUserSmsSignature(int contactObj, out string smsSignature);
+        int GetCompanyUserSmsSignature(int companyUserId, out string smsSignature);
 
         [OperationContract]
-        int GetPolicyByPolicyNumber(string text, out byte[] barCodeImage);
+        int GetPolicyByPolicyNumber(string policyNumber, out byte[] barCodeImage);
 
         [OperationContract]
         int GetFreightInsuranceForException(int arg0, string arg1, string arg2, string arg3, string arg4, out FreightInsurancePolicyDTO freightInsurancePolicy, out PayOrderDTO payOrder);
