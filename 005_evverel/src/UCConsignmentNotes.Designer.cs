@@ -22,7 +22,7 @@ namespace evverel
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UCConsignmentNotes));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             this.panel = new System.Windows.Forms.Panel();
-            this.pnlCenter = new ChatPanel(this.components);
+            this.pnlCenter = new ee56ControlLib.ChatPanel(this.components);
             this.lblTotalText = new System.Windows.Forms.Label();
             this.lblWeightTotal = new System.Windows.Forms.Label();
             this.lblTotalBillingWeight = new System.Windows.Forms.Label();
@@ -157,7 +157,7 @@ namespace evverel
             this.pnlCenter.Location = new System.Drawing.Point(125, 2);
             this.pnlCenter.Name = tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(362278);
             this.pnlCenter.PointY = -20;
-            this.pnlCenter.ShowDirection = ChatPanel.Direction.Left;
+            this.pnlCenter.ShowDirection = ee56ControlLib.ChatPanel.Direction.Left;
             this.pnlCenter.Size = new System.Drawing.Size(896, 472);
             this.pnlCenter.TabIndex = 2;
             this.pnlCenter.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlCenter_Paint);
