@@ -163,8 +163,8 @@ namespace evverel
             base()
         {
             InitializeComponent();
-            ee56ControlLib.SetControlStyle.SetWhiteBackAndGrayForeButtonStyle(btnProceed);
-            ee56ControlLib.SetControlStyle.SetWhiteBackAndGrayForeButtonStyle(btnSetPrint);
+            SetControlStyle.SetWhiteBackAndGrayForeButtonStyle(btnProceed);
+            SetControlStyle.SetWhiteBackAndGrayForeButtonStyle(btnSetPrint);
             btnSetPrint.ButtonImage = galdalor.Client.PublicResource.Properties.Resources.ico_gear_black;
             this.cachedConsignmentNoteDTO = dto;
             this.Shown += CombineConsignmentForm_Shown;

@@ -17,5 +17,17 @@ namespace evverel
         /// 绿色
         /// </summary>
         Green,
+        /// <summary>
+        /// 黄色
+        /// </summary>
+        YeallowType,
+        /// <summary>
+        /// 蓝色
+        /// </summary>
+        Blue,
+        /// <summary>
+        /// 竖直滚动条（面板用）
+        /// </summary>
+        VerticalScrollBarType,
     }
 }

@@ -84,7 +84,7 @@ namespace evverel {
 			tabCompleted.Tag = (int)ColorLabelText.ConsignmentState.Completed;
 			// Raising the click here selects the Completed tab as the opening view; it must follow
 			// the Tag assignments above so any handler reading Tag sees the state value.
-			tabCompleted.performClick();
+			tabCompleted.PerformClick();
 		}
 		#endregion Constructor
 
