@@ -18,15 +18,15 @@ namespace evverel
         /// </summary>
         Green,
         /// <summary>
-        /// 黄色（橘黄）
+        /// 黄色
         /// </summary>
-        YeallowType = Orange,
+        YeallowType,
         /// <summary>
         /// 蓝色
         /// </summary>
-        Blue = 3,
+        Blue,
         /// <summary>
-        /// 竖直滚动面板
+        /// 竖直滚动条（面板用）
         /// </summary>
         VerticalScrollBarType,
     }
