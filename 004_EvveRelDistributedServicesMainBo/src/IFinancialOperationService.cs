@@ -93,7 +93,7 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int AddSmsRecordBatch(List<SmsRecordDTO> smsRecordList, int arg1, string arg2, int arg3);
 
         [OperationContract]
-        int ModifyCompanyUserSmsSignature(int arg0, string arg1);
+        int ModifyCompanyUserSmsSignature(int companyUserId, string smsSignature);
 
         [OperationContract]
         int GenerateConsignmentNotePickUpPassword(int arg0, List<string> arg1, List<string> arg2, out Dictionary<string, string> pickUpPasswordList);

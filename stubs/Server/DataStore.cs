@@ -53,7 +53,7 @@ namespace StubServer
         /// </summary>
         public readonly Dictionary<string, int> Sessions = new Dictionary<string, int>();
 
-        private int m_lastId = 1000;
+        private int m_lastId = 100000;
 
         /// <summary>
         /// 新的编号（新单据、新员工等）

@@ -60,6 +60,24 @@ namespace StubServer
 
         #endregion 公告
 
+        #region 短信签名
+
+        public int ModifyCompanyUserSmsSignature(int companyUserId, string smsSignature)
+        {
+            lock (m_data)
+            {
+                CompanyUserDTO companyUser = m_data.FindCompanyUser(companyUserId);
+                if (companyUser == null)
+                {
+                    return 404;
+                }
+                companyUser.SmsSignature = smsSignature;
+                return 200;
+            }
+        }
+
+        #endregion 短信签名
+
         #region 未实现
 
         public int AddLinePrice(List<LinePriceDTO> linePriceDTOList, List<string> arg1)
@@ -168,11 +186,6 @@ namespace StubServer
         }
 
         public int AddSmsRecordBatch(List<SmsRecordDTO> smsRecordList, int arg1, string arg2, int arg3)
-        {
-            throw new NotImplementedException();
-        }
-
-        public int ModifyCompanyUserSmsSignature(int arg0, string arg1)
         {
             throw new NotImplementedException();
         }

@@ -205,6 +205,20 @@ namespace StubServer
 
         #endregion 记事、公告
 
+        #region 短信签名
+
+        public int GetCompanyUserSmsSignature(int companyUserId, out string smsSignature)
+        {
+            lock (m_data)
+            {
+                CompanyUserDTO companyUser = m_data.FindCompanyUser(companyUserId);
+                smsSignature = companyUser == null ? null : companyUser.SmsSignature;
+                return companyUser == null ? 404 : 200;
+            }
+        }
+
+        #endregion 短信签名
+
         #region 未实现
 
         public int GetGoodsByCustomer(string arg0, string arg1, out GoodsDTO goodsDTO)
@@ -948,11 +962,6 @@ namespace StubServer
         }
 
         public int GetSmsRecord(string arg0, string arg1, string arg2, out List<SmsRecordDTO> smsRecordList)
-        {
-            throw new NotImplementedException();
-        }
-
-        public int GetCompanyUserSmsSignature(int companyUserId, out string smsSignature)
         {
             throw new NotImplementedException();
         }

@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Evverel.Tests
 {
+    [Collection("Server")]
     public class StubServerTests : IClassFixture<StubServerTests.Hosting>
     {
         // TripleDES.EncryptWithKey("123456"), the seed's password as the client sends it
