@@ -338,6 +338,36 @@ namespace StubServer
             }
         }
 
+        /// <summary>
+        /// 新增网点和它的员工（网点负责人）
+        /// </summary>
+        public int AddStationStaff(StaffDTO staffDTO, StationDTO stationDTO, out string staffId, out int? staffEeid, out string stationId)
+        {
+            lock (m_data)
+            {
+                staffId = null;
+                staffEeid = null;
+                if (!string.IsNullOrEmpty(staffDTO.StaffId) && m_data.Staffs.Any(s => s.StaffId == staffDTO.StaffId))
+                {
+                    stationId = null;
+                    return 409;
+                }
+                this.AddStation(stationDTO, out stationId);
+                staffDTO.StationId = stationId;
+                staffDTO.StationName = stationDTO.StationName;
+                return this.AddStaff(staffDTO, out staffId, out staffEeid);
+            }
+        }
+
+        public int ModifyStationStaff(StaffDTO staffDTO, StationDTO stationDTO)
+        {
+            lock (m_data)
+            {
+                int result = this.ModifyStation(stationDTO);
+                return result == 200 ? this.ModifyStaff(staffDTO) : result;
+            }
+        }
+
         #endregion 账号、员工、网点
 
         #region 未实现
@@ -408,16 +438,6 @@ namespace StubServer
         }
 
         public List<StationStaffDTO> InitializeStationRegistrationCenter(int companyUserId)
-        {
-            throw new NotImplementedException();
-        }
-
-        public int AddStationStaff(StaffDTO staffDTO, StationDTO stationDTO, out string staffId, out int? staffEeid, out string stationId)
-        {
-            throw new NotImplementedException();
-        }
-
-        public int ModifyStationStaff(StaffDTO staffDTO, StationDTO stationDTO)
         {
             throw new NotImplementedException();
         }
