@@ -12,7 +12,7 @@ namespace StubServer
     /// <summary>
     /// 服务器数据（内存中），由种子文件初始化；访问时锁定本对象
     /// </summary>
-    public class DataStore
+    public partial class DataStore
     {
         /// <summary>
         /// 维护公告，空为未维护

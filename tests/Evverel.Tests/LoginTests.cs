@@ -11,18 +11,21 @@ namespace Evverel.Tests
     /// stand-in server, then the static data chain, then the main window.
     /// </summary>
     [Collection("Server")]
-    public class LoginTests : IDisposable
+    public class LoginTests : IClassFixture<LoginTests.ServerFixture>
     {
-        public LoginTests()
+        public class ServerFixture : IDisposable
         {
-            StubServer.Server.Start(8781, 8782);
-            StaticDatas.MainHost = "127.0.0.1";
-            MessageService.GetInstant().Start();
-        }
+            public ServerFixture()
+            {
+                StubServer.Server.Start(8781, 8782);
+                StaticDatas.MainHost = "127.0.0.1";
+                MessageService.GetInstant().Start();
+            }
 
-        public void Dispose()
-        {
-            StubServer.Server.Stop();
+            public void Dispose()
+            {
+                StubServer.Server.Stop();
+            }
         }
 
         private class Receiver : Control, IMessageControl
