@@ -84,7 +84,13 @@ namespace evverel
             binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
             string address = string.Format("http://{0}:{1}/{2}", StaticDatas.MainHost, ConfigurationManager.AppSettings["MainPort"], serviceName);
-            return new ChannelFactory<T>(binding, new EndpointAddress(address)).CreateChannel();
+            ChannelFactory<T> factory = new ChannelFactory<T>(binding, new EndpointAddress(address));
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                factory.Endpoint.Behaviors.Add(new NullableOutFormatter());
+            }
+
+            return factory.CreateChannel();
         }
     }
 }
