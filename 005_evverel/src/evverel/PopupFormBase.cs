@@ -69,18 +69,18 @@ namespace evverel
             this.panelContent.Dock = DockStyle.Fill;
             this.panelContent.Name = "panelContent";
             // pictureBox1
-            this.pictureBox1.Location = new Point(20, 12);
+            this.pictureBox1.Location = new Point(16, 14);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new Size(32, 32);
             this.pictureBox1.SizeMode = PictureBoxSizeMode.Zoom;
             // panelTipContent
             this.panelTipContent.Controls.Add(this.lblTip);
-            this.panelTipContent.Location = new Point(0, 0);
+            this.panelTipContent.Location = new Point(56, 6);
             this.panelTipContent.Name = "panelTipContent";
-            this.panelTipContent.Size = new Size(343, 70);
+            this.panelTipContent.Size = new Size(280, 70);
             // lblTip
             this.lblTip.AutoSize = true;
-            this.lblTip.Location = new Point(60, 20);
+            this.lblTip.Location = new Point(4, 12);
             this.lblTip.Name = "lblTip";
             // PopupFormBase
             this.ClientSize = new Size(343, 180);
