@@ -114,13 +114,21 @@ namespace ee56ControlLib
         /// </summary>
         public void ShowErrorTip()
         {
+            this.ShowErrorTip(string.IsNullOrEmpty(this.m_RegexTip) ? "输入格式不正确" : this.m_RegexTip);
+        }
+
+        /// <summary>
+        /// 在文本框上方显示指定的错误提示
+        /// </summary>
+        public void ShowErrorTip(string message)
+        {
             if (this.m_ErrorTip == null)
             {
                 this.m_ErrorTip = new XToolTip();
                 this.m_ErrorTip.AutoClose = true;
                 this.m_ErrorTip.Direction = XToolTip.DisPalyDirection.Up;
             }
-            this.m_ErrorTip.Text = string.IsNullOrEmpty(this.m_RegexTip) ? "输入格式不正确" : this.m_RegexTip;
+            this.m_ErrorTip.Text = message;
             this.m_ErrorTip.Show(this, 0, -this.m_ErrorTip.Height);
         }
 

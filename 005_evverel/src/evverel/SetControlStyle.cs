@@ -30,18 +30,15 @@ namespace evverel
         }
 
         /// <summary>
-        /// 蓝色按钮；isBlue 为 false 时白底蓝字
+        /// 蓝色按钮；is55 为 true 时宽度取标准的 55 像素
         /// </summary>
-        public static void SetNewBlueButtonStyle(XShadowButton button, bool isBlue = true)
+        public static void SetNewBlueButtonStyle(XShadowButton button, bool is55 = true)
         {
             Color blue = Color.FromArgb(29, 125, 186);
-            if (isBlue)
+            SetButtonColors(button, blue, blue, blue, Color.White, Color.FromArgb(52, 146, 206), Color.FromArgb(52, 146, 206));
+            if (is55)
             {
-                SetButtonColors(button, blue, blue, blue, Color.White, Color.FromArgb(52, 146, 206), Color.FromArgb(52, 146, 206));
-            }
-            else
-            {
-                SetButtonColors(button, Color.White, Color.White, blue, blue, Color.FromArgb(235, 244, 251), Color.FromArgb(235, 244, 251));
+                button.Width = 55;
             }
         }
 
@@ -50,7 +47,7 @@ namespace evverel
         /// </summary>
         public static void SetBlueButtonStyle(XShadowButton button)
         {
-            SetNewBlueButtonStyle(button, true);
+            SetNewBlueButtonStyle(button, false);
         }
 
         /// <summary>
@@ -58,7 +55,8 @@ namespace evverel
         /// </summary>
         public static void SetBlueLineButtonStyle(XShadowButton button)
         {
-            SetNewBlueButtonStyle(button, false);
+            Color blue = Color.FromArgb(29, 125, 186);
+            SetButtonColors(button, Color.White, Color.White, blue, blue, Color.FromArgb(235, 244, 251), Color.FromArgb(235, 244, 251));
         }
 
         /// <summary>
@@ -66,7 +64,14 @@ namespace evverel
         /// </summary>
         public static void SetWhiteBlueButtonStyle(XShadowButton button, bool isSelected)
         {
-            SetNewBlueButtonStyle(button, isSelected);
+            if (isSelected)
+            {
+                SetNewBlueButtonStyle(button, false);
+            }
+            else
+            {
+                SetBlueLineButtonStyle(button);
+            }
         }
 
         /// <summary>

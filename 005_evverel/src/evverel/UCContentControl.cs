@@ -46,17 +46,17 @@ namespace evverel
 
         /// <summary>
         /// 以模态方式显示弹出窗体，关闭后才返回。
-        /// isShowMask 为 true 时，弹出期间用半透明遮罩盖住主窗体；
+        /// isShowMask 为 true 时，弹出期间用遮罩（PopupCoverForm）盖住主窗体；
         /// normalBounds 非空时，弹出窗体盖在本界面上（位置与本界面重合），否则居中于主窗体。
         /// </summary>
         public DialogResult RequestShowPopupForm(Form form, bool isShowMask = true, Rectangle normalBounds = default(Rectangle))
         {
             Form owner = base.FindForm();
-            Form mask = null;
+            Point location = base.PointToScreen(Point.Empty);
             if (!normalBounds.IsEmpty)
             {
                 form.StartPosition = FormStartPosition.Manual;
-                form.Location = base.PointToScreen(Point.Empty);
+                form.Location = location;
             }
             else if (owner != null && form.StartPosition != FormStartPosition.Manual)
             {
@@ -64,27 +64,15 @@ namespace evverel
             }
             if (isShowMask && owner != null && owner.Visible)
             {
-                mask = new Form();
-                mask.FormBorderStyle = FormBorderStyle.None;
-                mask.ShowInTaskbar = false;
-                mask.StartPosition = FormStartPosition.Manual;
-                mask.BackColor = Color.Black;
-                mask.Opacity = 0.3;
-                mask.Bounds = owner.Bounds;
-                mask.Show(owner);
-            }
-            try
-            {
-                return owner == null ? form.ShowDialog() : form.ShowDialog(mask ?? (IWin32Window)owner);
-            }
-            finally
-            {
-                if (mask != null)
+                Point inCover = normalBounds.IsEmpty ? Point.Empty : new Point(location.X - owner.Left, location.Y - owner.Top);
+                using (PopupCoverForm cover = new PopupCoverForm(form, inCover, Rectangle.Empty))
                 {
-                    mask.Close();
-                    mask.Dispose();
+                    cover.StartPosition = FormStartPosition.Manual;
+                    cover.Bounds = owner.Bounds;
+                    return cover.ShowDialog(owner);
                 }
             }
+            return owner == null ? form.ShowDialog() : form.ShowDialog(owner);
         }
 
         protected override void OnPaint(PaintEventArgs e)
