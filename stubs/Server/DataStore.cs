@@ -12,7 +12,7 @@ namespace StubServer
     /// <summary>
     /// 服务器数据（内存中），由种子文件初始化；访问时锁定本对象
     /// </summary>
-    public class DataStore
+    public partial class DataStore
     {
         /// <summary>
         /// 维护公告，空为未维护
@@ -53,7 +53,7 @@ namespace StubServer
         /// </summary>
         public readonly Dictionary<string, int> Sessions = new Dictionary<string, int>();
 
-        private int m_lastId = 1000;
+        private int m_lastId = 100000;
 
         /// <summary>
         /// 新的编号（新单据、新员工等）
