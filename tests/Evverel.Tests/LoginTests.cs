@@ -18,6 +18,7 @@ namespace Evverel.Tests
             public ServerFixture()
             {
                 StubServer.Server.Start(8781, 8782);
+                StaticDatas.EvveRelLog = log4net.LogManager.GetLogger(typeof(LoginTests));
                 StaticDatas.MainHost = "127.0.0.1";
                 MessageService.GetInstant().Start();
             }
