@@ -370,93 +370,323 @@ namespace StubServer
 
         #endregion 账号、员工、网点
 
-        #region 未实现
+        #region 注册、账号
 
+        /// <summary>
+        /// 员工登录（旧接口）：loginState 为登录的结果码，成功时返回员工
+        /// </summary>
         public StaffDTO LoginByStaff(string loginName, string password, out int loginState)
         {
-            throw new NotImplementedException();
+            StaffDTO staffDTO;
+            string sessionId;
+            loginState = this.LoginByStaff(loginName, password, null, out staffDTO, out sessionId);
+            return staffDTO;
         }
 
+        /// <summary>
+        /// 退出登录（不带会话ID）：不知道是谁，400
+        /// </summary>
+        public int UserLogout()
+        {
+            return 400;
+        }
+
+        /// <summary>
+        /// 给公司邮箱发邮件：本服务器不发信，只记发信时间；邮箱不属于任何公司404
+        /// </summary>
         public int SendEmail(string email)
         {
-            throw new NotImplementedException();
+            lock (m_data)
+            {
+                CompanyUserDTO companyUser = m_data.CompanyUsers.FirstOrDefault(c => c.Email == email);
+                if (companyUser == null)
+                {
+                    return 404;
+                }
+                companyUser.MailTime = DateTime.Now;
+                return 200;
+            }
         }
 
+        /// <summary>
+        /// 重发激活邮件：用户名和邮箱须对得上（否则404）
+        /// </summary>
         public int RerequestActiveCompanyUser(string userName, string email)
         {
-            throw new NotImplementedException();
+            lock (m_data)
+            {
+                return m_data.CompanyUsers.Any(c => c.UserName == userName && c.Email == email) ? this.SendEmail(email) : 404;
+            }
         }
 
+        /// <summary>
+        /// 用户名已有409，没有200
+        /// </summary>
         public int VerifyUserName(string username)
         {
-            throw new NotImplementedException();
+            lock (m_data)
+            {
+                return m_data.CompanyUsers.Any(c => c.UserName == username) ? 409 : 200;
+            }
         }
 
+        /// <summary>
+        /// 邮箱已有409，没有200
+        /// </summary>
         public int VerifyEmail(string email)
         {
-            throw new NotImplementedException();
+            lock (m_data)
+            {
+                return m_data.CompanyUsers.Any(c => c.Email == email) ? 409 : 200;
+            }
         }
 
+        /// <summary>
+        /// 注册公司：用户名或邮箱已有409；编公司用户ID、EEID和注册码
+        /// </summary>
         public int AddCompanyUser(CompanyUserDTO companyUserDTO)
         {
-            throw new NotImplementedException();
+            lock (m_data)
+            {
+                if (this.VerifyUserName(companyUserDTO.UserName) != 200 || this.VerifyEmail(companyUserDTO.Email) != 200)
+                {
+                    return 409;
+                }
+                companyUserDTO.CompanyUserId = m_data.CompanyUsers.Select(c => c.CompanyUserId).DefaultIfEmpty().Max() + 1;
+                companyUserDTO.CompanyEeid = m_data.NextId();
+                companyUserDTO.ActivationCode = companyUserDTO.ActivationCode ?? Guid.NewGuid().ToString("N");
+                companyUserDTO.RegisteredTime = DateTime.Now;
+                m_data.CompanyUsers.Add(companyUserDTO);
+                return 200;
+            }
         }
 
+        /// <summary>
+        /// 按注册码找公司：返回其邮箱和用户名；没有404
+        /// </summary>
         public int ResetCertificate(string certificateName, int certificateType, out string email, out string userName)
         {
-            throw new NotImplementedException();
+            lock (m_data)
+            {
+                CompanyUserDTO companyUser = m_data.CompanyUsers.FirstOrDefault(c => c.ActivationCode == certificateName);
+                email = companyUser == null ? null : companyUser.Email;
+                userName = companyUser == null ? null : companyUser.UserName;
+                return companyUser == null ? 404 : 200;
+            }
         }
 
         public int ModifyCompanyName(int companyUserId, string newCompanyName)
         {
-            throw new NotImplementedException();
+            lock (m_data)
+            {
+                CompanyUserDTO companyUser = m_data.FindCompanyUser(companyUserId);
+                if (companyUser == null)
+                {
+                    return 404;
+                }
+                companyUser.CompanyName = newCompanyName;
+                return 200;
+            }
         }
+
+        /// <summary>
+        /// 改邮箱：旧邮箱不符401，新邮箱已被用409
+        /// </summary>
+        public int ModifyEmail(int companyUserId, string oldEmail, string newEmail)
+        {
+            lock (m_data)
+            {
+                CompanyUserDTO companyUser = m_data.FindCompanyUser(companyUserId);
+                if (companyUser == null)
+                {
+                    return 404;
+                }
+                if (companyUser.Email != oldEmail)
+                {
+                    return 401;
+                }
+                if (newEmail != oldEmail && this.VerifyEmail(newEmail) != 200)
+                {
+                    return 409;
+                }
+                companyUser.Email = newEmail;
+                return 200;
+            }
+        }
+
+        #endregion 注册、账号
+
+        #region 统计时间、数据初始化
 
         public int ModifyDailyStatisticalTime(int companyUserId, DateTime newDailyStatisticalTime)
         {
-            throw new NotImplementedException();
+            lock (m_data)
+            {
+                CompanyUserDTO companyUser = m_data.FindCompanyUser(companyUserId);
+                if (companyUser == null)
+                {
+                    return 404;
+                }
+                companyUser.DailyStatisticalTime = newDailyStatisticalTime;
+                return 200;
+            }
         }
 
+        /// <summary>
+        /// 本次和下次的每日统计时间：统计时刻为公司的每日统计时间的钟点（未设为零点），本次为现在或之前最近的一次
+        /// </summary>
         public int GetNowStatisticalTime(int companyUserId, out List<DateTime> dateTimeList)
         {
-            throw new NotImplementedException();
+            lock (m_data)
+            {
+                dateTimeList = null;
+                CompanyUserDTO companyUser = m_data.FindCompanyUser(companyUserId);
+                if (companyUser == null)
+                {
+                    return 404;
+                }
+                DateTime now = DateTime.Now;
+                DateTime current = now.Date + (companyUser.DailyStatisticalTime.HasValue ? companyUser.DailyStatisticalTime.Value.TimeOfDay : TimeSpan.Zero);
+                current = current > now ? current.AddDays(-1) : current;
+                dateTimeList = new List<DateTime> { current, current.AddDays(1) };
+                return 200;
+            }
         }
 
+        /// <summary>
+        /// 数据初始化：0 全部业务和登记数据，2、14 车辆和司机，3 客户，6 业务单据，8 登录记录；其他类型400
+        /// </summary>
         public int InitializeData(int companyUserId, int initializeType)
         {
-            throw new NotImplementedException();
+            lock (m_data)
+            {
+                if (m_data.FindCompanyUser(companyUserId) == null)
+                {
+                    return 404;
+                }
+                switch (initializeType)
+                {
+                    case 0:
+                    case 6:
+                        this.ClearData(companyUserId, initializeType == 0);
+                        return 200;
+                    case 2:
+                    case 14:
+                        m_data.Vehicles.RemoveAll(v => v.CompanyUserId == companyUserId);
+                        m_data.Drivers.RemoveAll(d => d.CompanyUserId == companyUserId);
+                        return 200;
+                    case 3:
+                        m_data.Customers.RemoveAll(c => c.CompanyUserId == companyUserId);
+                        return 200;
+                    case 8:
+                        m_data.StaffLogs.RemoveAll(l => m_data.Staffs.Any(s => s.CompanyUserId == companyUserId && s.StaffId == l.StaffId));
+                        return 200;
+                    default:
+                        return 400;
+                }
+            }
         }
 
-        public int ModifyEmail(int companyUserId, string oldEmail, string newEmail)
-        {
-            throw new NotImplementedException();
-        }
-
-        public List<StaffDTO> InitializeRegistrationCenter(int companyUserId)
-        {
-            throw new NotImplementedException();
-        }
-
-        public List<StationStaffDTO> InitializeStationRegistrationCenter(int companyUserId)
-        {
-            throw new NotImplementedException();
-        }
-
+        /// <summary>
+        /// 系统数据初始化：清除业务数据（DataInitializationType 1），或连同登记数据（2）；其他400
+        /// </summary>
         public int CompanyUserDataInitialization(int companyUserId, string dataInitializationType)
         {
-            throw new NotImplementedException();
+            bool registered = dataInitializationType == ((int)StateEnum.DataInitializationType.ClearOperatingAndRegisteredData).ToString();
+            if (!registered && dataInitializationType != ((int)StateEnum.DataInitializationType.ClearOperatingData).ToString())
+            {
+                return 400;
+            }
+            lock (m_data)
+            {
+                if (m_data.FindCompanyUser(companyUserId) == null)
+                {
+                    return 404;
+                }
+                this.ClearData(companyUserId, registered);
+                return 200;
+            }
         }
 
+        /// <summary>
+        /// 清除公司的业务数据（单据、结单、报表）；registered 时连同登记数据（车辆、司机、客户、线路价格、公告），账号、员工和网点留着
+        /// </summary>
+        private void ClearData(int id, bool registered)
+        {
+            m_data.ConsignmentNotes.RemoveAll(n => n.CompanyUserId == id);
+            m_data.LoadingNotes.RemoveAll(n => n.CompanyUserId == id);
+            m_data.OutsourcingNotes.RemoveAll(n => n.CompanyUserId == id);
+            m_data.ReconsignmentNotes.RemoveAll(n => n.CompanyUserId == id);
+            m_data.PickUpNotes.RemoveAll(n => n.CompanyUserId == id);
+            m_data.PickUpAppointmentNotes.RemoveAll(n => n.CompanyUserId == id);
+            m_data.PickUpSettlementNotes.RemoveAll(n => n.CompanyUserId == id);
+            m_data.ArrivalReports.RemoveAll(r => r.CompanyUserId == id);
+            m_data.ReceiveReports.RemoveAll(r => r.CompanyUserId == id);
+            m_data.DeliveryReports.RemoveAll(r => r.CompanyUserId == id);
+            m_data.CashReports.RemoveAll(r => r.CompanyUserId == id);
+            m_data.ConcludeConsignments.RemoveAll(c => c.CompanyUserId == id);
+            m_data.ConcludeLoadings.RemoveAll(c => c.CompanyUserId == id);
+            m_data.ConcludeReconsignments.RemoveAll(c => c.CompanyUserId == id);
+            m_data.ConcludePickUps.RemoveAll(c => c.CompanyUserId == id);
+            m_data.ConcludeRemarks.RemoveAll(c => c.CompanyUserId == id);
+            if (registered)
+            {
+                m_data.Vehicles.RemoveAll(v => v.CompanyUserId == id);
+                m_data.Drivers.RemoveAll(d => d.CompanyUserId == id);
+                m_data.Customers.RemoveAll(c => c.CompanyUserId == id);
+                m_data.LinePrices.RemoveAll(p => p.CompanyUserId == id);
+                m_data.Notices.RemoveAll(n => n.CompanyUserId == id);
+            }
+        }
+
+        #endregion 统计时间、数据初始化
+
+        #region 注册中心初始化、编号
+
+        /// <summary>
+        /// 公司的员工（密码为加密后的）
+        /// </summary>
+        public List<StaffDTO> InitializeRegistrationCenter(int companyUserId)
+        {
+            lock (m_data)
+            {
+                return m_data.Staffs.Where(s => s.CompanyUserId == companyUserId).ToList();
+            }
+        }
+
+        /// <summary>
+        /// 公司的员工和其所在网点（同查询服务的，按公司用户ID）
+        /// </summary>
+        public List<StationStaffDTO> InitializeStationRegistrationCenter(int companyUserId)
+        {
+            lock (m_data)
+            {
+                CompanyUserDTO companyUser = m_data.FindCompanyUser(companyUserId);
+                List<StationStaffDTO> stationStaffList = new List<StationStaffDTO>();
+                if (companyUser != null)
+                {
+                    new QueryService(m_data).InitializeStationRegistrationCenter(companyUser.CompanyEeid ?? 0, out stationStaffList);
+                }
+                return stationStaffList;
+            }
+        }
+
+        /// <summary>
+        /// 取 intputInt 个连续的新编号，返回第一个
+        /// </summary>
         public int GetNumber(out int outputInt, int intputInt = 1)
         {
-            throw new NotImplementedException();
+            lock (m_data)
+            {
+                outputInt = m_data.NextId();
+                for (int i = 1; i < intputInt; i++)
+                {
+                    m_data.NextId();
+                }
+                return 200;
+            }
         }
 
-        public int UserLogout()
-        {
-            throw new NotImplementedException();
-        }
-
-        #endregion
+        #endregion 注册中心初始化、编号
     }
 }
