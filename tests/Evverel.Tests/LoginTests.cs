@@ -1,57 +1,30 @@
-using System;
-using System.Threading;
 using System.Windows.Forms;
+using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
 using Xunit;
+using static Evverel.Tests.ServerFixture;
 
 namespace Evverel.Tests
 {
     /// <summary>
-    /// The start's login job: the form's request through MessageService and ServiceFactory to the
-    /// stand-in server, then the static data chain, then the main window.
+    /// The start: the web host's maintenance notice and version check, then the login form's request
+    /// through MessageService and ServiceFactory to the stand-in server, the static data chain and the
+    /// main window; the register center's staff.
     /// </summary>
     [Collection("Server")]
-    public class LoginTests : IClassFixture<LoginTests.ServerFixture>
+    public class LoginTests
     {
-        public class ServerFixture : IDisposable
+        [Fact]
+        public void WebHostTellsMaintenanceAndVersion()
         {
-            public ServerFixture()
+            int statusCode;
+            Assert.Equal(string.Empty, UpdaterFrm.GetServerMaintainAnnoucement(out statusCode));
+            Assert.Equal(200, statusCode);
+            using (UpdaterFrm updater = new UpdaterFrm(0))
             {
-                StubServer.Server.Start(8781, 8782);
-                StaticDatas.EvveRelLog = log4net.LogManager.GetLogger(typeof(LoginTests));
-                StaticDatas.MainHost = "127.0.0.1";
-                MessageService.GetInstant().Start();
+                Assert.False(updater.IsThereNewVersion());
             }
-
-            public void Dispose()
-            {
-                StubServer.Server.Stop();
-            }
-        }
-
-        private class Receiver : Control, IMessageControl
-        {
-            public CMessage Reply;
-
-            public Receiver()
-            {
-                this.CreateHandle();
-            }
-
-            public void HandleRecievedMsg(CMessage msg)
-            {
-                this.Reply = msg;
-            }
-        }
-
-        private static void WaitFor(Func<bool> done)
-        {
-            DateTime until = DateTime.Now.AddSeconds(30);
-            while (!done() && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            Assert.Equal("20140809103500", StaticDatas.ServerVersion);
         }
 
         [Fact]
@@ -74,12 +47,19 @@ namespace Evverel.Tests
         [Fact]
         public void WrongPasswordIsRefusedWithATip()
         {
-            Receiver receiver = new Receiver();
-            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.LoginByCompanyUser, receiver, new object[] { "demo", "wrong" }));
-            WaitFor(() => receiver.Reply != null);
-            Assert.Equal(401, receiver.Reply.Resut);
-            Assert.False(string.IsNullOrEmpty(receiver.Reply.ErrorTips));
-            Assert.Equal(EnumUIDataType.LoginByCompanyUser, receiver.Reply.ContactMsg.BussinessType);
+            CMessage reply = Dispatch(EnumUIDataType.LoginByCompanyUser, new object[] { "demo", "wrong" });
+            Assert.Equal(401, reply.Resut);
+            Assert.False(string.IsNullOrEmpty(reply.ErrorTips));
+            Assert.Equal(EnumUIDataType.LoginByCompanyUser, reply.ContactMsg.BussinessType);
+        }
+
+        [Fact]
+        public void AddedStaffGetsItsNumber()
+        {
+            // a nullable out value, which Mono's channel writes back wrongly without ServiceFactory's formatter
+            CMessage reply = Dispatch(EnumUIDataType.AddStaff, new object[] { new StaffDTO { Password = "1" }, null });
+            Assert.Equal(200, reply.Resut);
+            Assert.True((int?)Out(reply, 2) > 0);
         }
     }
 }
