@@ -1,5 +1,6 @@
 namespace evverel
 {
+    using System;
     using System.Drawing;
     using System.Windows.Forms;
 
@@ -20,6 +21,12 @@ namespace evverel
             this.Controls.Add(lblAnnoucement);
             this.Controls.Add(btnClose);
             this.AcceptButton = btnClose;
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            SplashLoading.CloseLoading();
         }
     }
 }

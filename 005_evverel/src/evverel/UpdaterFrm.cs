@@ -30,6 +30,12 @@ namespace evverel
             this.Controls.Add(btnUpdate);
         }
 
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            SplashLoading.CloseLoading();
+        }
+
         /// <summary>
         /// 取服务器维护公告；statusCode 为HTTP状态，服务器不可达时为404
         /// </summary>
