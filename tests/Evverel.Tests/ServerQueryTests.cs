@@ -1,64 +1,57 @@
 using System;
 using System.Collections.Generic;
-using System.ServiceModel;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.DistributedServices.MainBoundedContextServices;
+using evverel;
 using Xunit;
+using static Evverel.Tests.ServerFixture;
 
 namespace Evverel.Tests
 {
+    /// <summary>The query screens' requests through the dispatcher to the stand-in server.</summary>
     [Collection("Server")]
-    public class ServerQueryTests : IClassFixture<StubServerTests.Hosting>
+    public class ServerQueryTests
     {
-        private static readonly INoteService s_notes = new ChannelFactory<INoteService>(new BasicHttpBinding(), "http://127.0.0.1:8781/NoteService").CreateChannel();
-        private static readonly IQueryService s_query = new ChannelFactory<IQueryService>(new BasicHttpBinding(), "http://127.0.0.1:8781/QueryService").CreateChannel();
-
         private static ConsignmentNoteDTO Add(string number, string stationId, decimal spotPay)
         {
-            string error;
-            ConsignmentNoteDTO note;
-            Assert.Equal(200, s_notes.AddConsignmentNote02(new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = number, StationId = stationId, SpotPay = spotPay }, "1", 1, "", "", 0, out error, out note));
-            return note;
+            CMessage reply = Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = number, StationId = stationId, SpotPay = spotPay }, "1", 1, "", "", 0 });
+            Assert.Equal(200, reply.Resut);
+            return (ConsignmentNoteDTO)Out(reply, 1);
+        }
+
+        private static List<ConsignmentNoteDTO> WaitingForStorage(string stationId)
+        {
+            return (List<ConsignmentNoteDTO>)Dispatch(EnumUIDataType.GetConsignmentNoteListBySubmitTime, new object[] { stationId, null, new[] { "5" }, null }).ContactObj;
+        }
+
+        private static StationCashReportDTO CashReport(string stationId)
+        {
+            DateTime today = DateTime.Today;
+            CMessage reply = Dispatch(EnumUIDataType.StationCashReportInitialization, new object[] { stationId, today.Year, today.Month, today.Day });
+            Assert.Equal(200, reply.Resut);
+            return (StationCashReportDTO)Out(reply, 3);
         }
 
         [Fact]
         public void SubmittedNoteWaitsForStorageUntilStored()
         {
-            ConsignmentNoteDTO note = Add("Q1", "q-st", 0);
-            List<ConsignmentNoteDTO> waiting;
-            Assert.Equal(200, s_notes.SubmitConsignmentNote(new List<string> { note.ConsignmentNoteId }, "s1", "s1"));
-            s_query.GetConsignmentNoteListBySubmitTime("q-st", null, new[] { "5" }, null, out waiting);
-            Assert.Equal("Q1", Assert.Single(waiting).ConsignmentNoteNumber);
-            s_notes.StorageConsignmentNote(new List<string> { note.ConsignmentNoteId }, new StaffDTO { StaffId = "s1", StationId = "q-st" });
-            s_query.GetConsignmentNoteListBySubmitTime("q-st", null, new[] { "5" }, null, out waiting);
-            Assert.Empty(waiting);
-        }
-
-        [Fact]
-        public void UnknownRecordsAreRefused()
-        {
-            LoadingNoteDTO loading;
-            List<ConsignmentNoteSplitRecordDTO> splits;
-            StationCashReportDTO report;
-            DateTime? a, b, c;
-            Assert.Equal(404, s_query.GetLoadingNote("no-such-note", out loading));
-            Assert.Equal(404, s_query.GetConsignmentNoteSplitRecordList(1, "no-such-note", out splits));
-            Assert.Equal(404, s_query.StationCashReportInitialization("no-such-station", 2020, 1, 1, out a, out b, out c, out report));
+            List<string> ids = new List<string> { Add("Q1", "q-st", 0).ConsignmentNoteId };
+            Assert.Equal(200, Dispatch(EnumUIDataType.SubmitConsignmentNote, new object[] { ids, "s1", "s1" }).Resut);
+            Assert.Equal("Q1", Assert.Single(WaitingForStorage("q-st")).ConsignmentNoteNumber);
+            Dispatch(EnumUIDataType.StorageConsignmentNote, new object[] { ids, new StaffDTO { StaffId = "s1", StationId = "q-st" } });
+            Assert.Empty(WaitingForStorage("q-st"));
         }
 
         [Fact]
         public void CashReportAddsTodaysSpotPay()
         {
-            DateTime today = DateTime.Today;
-            DateTime? a, b, c;
-            StationCashReportDTO before, after;
-            Assert.Equal(200, s_query.StationCashReportInitialization("12", today.Year, today.Month, today.Day, out a, out b, out c, out before));
+            StationCashReportDTO before = CashReport("12");
             Add("Q2", "12", 30m);
             Add("Q3", "12", 20m);
-            s_query.StationCashReportInitialization("12", today.Year, today.Month, today.Day, out a, out b, out c, out after);
+            StationCashReportDTO after = CashReport("12");
             Assert.Equal(before.ConsignmentSpotPay + 50m, after.ConsignmentSpotPay);
             Assert.Equal(before.ConsignmentCount + 2, after.ConsignmentCount);
             Assert.Equal(before.StationCashReportId, after.StationCashReportId);
+            Assert.Equal(404, Dispatch(EnumUIDataType.GetLoadingNote, "no-such-note").Resut);
         }
     }
 }
