@@ -2228,11 +2228,20 @@ namespace StubServer
         #region 未实现
 
         /// <summary>
-        /// 改保单的投保状态：保单由财务服务保存，不在本服务的数据中
+        /// 改责任险保单的投保状态：arg1 保单ID，arg2 新状态（arg0、arg3 不用）
         /// </summary>
         public int ModifyInsuranceState(int arg0, string arg1, string arg2, string arg3)
         {
-            throw new NotImplementedException();
+            lock (m_data)
+            {
+                LiabilityInsurancePolicyDTO policy = m_data.LiabilityInsurancePolicies.FirstOrDefault(p => p.LiabilityInsurancePolicyId == arg1);
+                if (policy == null)
+                {
+                    return 404;
+                }
+                policy.InsuranceState = arg2;
+                return 200;
+            }
         }
 
         #endregion
