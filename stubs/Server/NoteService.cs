@@ -2225,7 +2225,7 @@ namespace StubServer
 
         #endregion 辅助
 
-        #region 未实现
+        #region 保险
 
         /// <summary>
         /// 改责任险保单的投保状态：arg1 保单ID，arg2 新状态（arg0、arg3 不用）
