@@ -12,7 +12,27 @@ namespace evverel
         /// <summary>
         /// 功能和它的界面；没有界面的功能不列出
         /// </summary>
-        private static readonly Dictionary<EnumFunctionUIType, Func<Control>> contentUIs = new Dictionary<EnumFunctionUIType, Func<Control>>();
+        private static readonly Dictionary<EnumFunctionUIType, Func<Control>> contentUIs = new Dictionary<EnumFunctionUIType, Func<Control>>
+        {
+            // #13 开单
+
+            // #14 订单处理
+
+            // #15 提货安排、网上订单
+
+            // #16 装车、送货、在途
+
+            // #17 外包、中转
+
+            // #18 现金日报
+
+            // #19 统计
+
+            // #20 导出
+
+            // #22 回单管理
+
+        };
 
         public WorkForm()
         {
