@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.ServiceModel;
 using System.Xml.Linq;
 using EvveRel.Application.MainBoundedContext.DTO;
 
@@ -72,6 +73,23 @@ namespace StubServer
             string sessionId = !string.IsNullOrEmpty(clientSessionId) && Sessions.TryGetValue(clientSessionId, out owner) && owner == eeid ? clientSessionId : Guid.NewGuid().ToString("N");
             Sessions[sessionId] = eeid;
             return sessionId;
+        }
+
+        /// <summary>
+        /// 调用者的公司用户ID：请求头 SessionId（客户端的 SessionHeaderBehavior）所属登录者（员工或公司账号）的公司；没有会话为null
+        /// </summary>
+        public int? CallerCompanyUserId()
+        {
+            OperationContext context = OperationContext.Current;
+            int index = context == null ? -1 : context.IncomingMessageHeaders.FindHeader("SessionId", "urn:evverel:session");
+            int eeid;
+            if (index < 0 || !Sessions.TryGetValue(context.IncomingMessageHeaders.GetHeader<string>(index), out eeid))
+            {
+                return null;
+            }
+            StaffDTO staff = Staffs.FirstOrDefault(s => s.StaffEeid == eeid);
+            CompanyUserDTO user = CompanyUsers.FirstOrDefault(c => c.CompanyEeid == eeid);
+            return staff != null ? staff.CompanyUserId : user == null ? (int?)null : user.CompanyUserId;
         }
 
         public CompanyUserDTO FindCompanyUser(int companyUserId)

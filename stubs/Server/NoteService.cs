@@ -823,8 +823,13 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 分单装上配载单：运单都在才动；未给件数的装余下全部，重量体积按件数分摊；运单扣余量，
-        /// 状态装车中（仍有余量为部分发货）；分单记为装车中并存入分单记录；每个分单交 add 生成明细
+        /// 不能再配载的运单状态：作废、返货、终止、已送达及签收、接货已删除
+        /// </summary>
+        private static readonly CS[] s_unloadableStates = { CS.Invalid, CS.BeReturned, CS.HasReturned, CS.BeTerminated, CS.HasTerminated, CS.HaveDelivered, CS.DeliveryNoReceipt, CS.DeliveryNotSignedReceipt, CS.DeliverySignedReceipt, CS.PickUpHasDeleted };
+
+        /// <summary>
+        /// 分单装上配载单：运单都在（否则404）、都可配载且所装件数不超过余量（否则400）才动；未给件数的装余下全部，
+        /// 重量体积按件数分摊；运单扣余量，状态装车中（仍有余量为部分发货）；分单记为装车中并存入分单记录；每个分单交 add 生成明细
         /// </summary>
         private int Load(IEnumerable<ConsignmentNoteSplitRecordDTO> splits, Action<ConsignmentNoteDTO, ConsignmentNoteSplitRecordDTO> add)
         {
@@ -832,6 +837,14 @@ namespace StubServer
             if (list.Any(s => NoteOf(s) == null))
             {
                 return 404;
+            }
+            foreach (IGrouping<ConsignmentNoteDTO, ConsignmentNoteSplitRecordDTO> g in list.GroupBy(NoteOf))
+            {
+                int remainder = g.Key.RemainderQuantity ?? g.Key.TotalQuantity ?? 0;
+                if (s_unloadableStates.Any(state => g.Key.ConsignmentState == S(state)) || remainder <= 0 || g.Sum(s => s.Quantity ?? remainder) > remainder)
+                {
+                    return 400;
+                }
             }
             foreach (ConsignmentNoteSplitRecordDTO split in list)
             {
@@ -1071,7 +1084,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 批量卸下：键为干线单ID，值为要取下的明细（arg1 员工ID）；他人锁着的运单不动
+        /// 批量卸下：键为干线单ID，值为要取下的明细（arg1 员工ID）；他人锁着的运单不动；一个也没取下时，有他人锁着的409，否则404
         /// </summary>
         public int LoadingNoteBatchR2L(Dictionary<string, List<LoadingNoteDetailDTO>> arg0, string arg1, short arg2, string arg3, string arg4, string arg5, string arg6, int arg7, string arg8, string arg9, out List<ConsignmentNoteDTO> refreshConsignmentNoteList, out Dictionary<string, ResourcesOccupiedDTO> resourcesOccupiedDictionary)
         {
@@ -1079,7 +1092,7 @@ namespace StubServer
             {
                 Dictionary<string, ResourcesOccupiedDTO> occupied = resourcesOccupiedDictionary = Occupied(arg0.Values.SelectMany(d => d).Select(d => d.ConsignmentNoteId), arg1);
                 refreshConsignmentNoteList = arg0.SelectMany(p => p.Value.Where(d => !occupied.ContainsKey(d.ConsignmentNoteId ?? string.Empty)).Select(d => Unload(Loading(p.Key), d.LoadingNoteDetailId ?? d.ConsignmentNoteId))).Where(n => n != null).ToList();
-                return 200;
+                return refreshConsignmentNoteList.Count > 0 ? 200 : occupied.Count > 0 ? 409 : 404;
             }
         }
 
@@ -1334,7 +1347,7 @@ namespace StubServer
             {
                 Dictionary<string, ResourcesOccupiedDTO> occupied = resourcesOccupiedDictionary = Occupied(arg0.Values.SelectMany(d => d).Select(d => d.ConsignmentNoteId), arg1);
                 refreshConsignmentNoteList = arg0.SelectMany(p => p.Value.Where(d => !occupied.ContainsKey(d.ConsignmentNoteId ?? string.Empty)).Select(d => Unload(Outsourcing(p.Key), d.OutsourcingNoteDetailId ?? d.ConsignmentNoteId))).Where(n => n != null).ToList();
-                return 200;
+                return refreshConsignmentNoteList.Count > 0 ? 200 : occupied.Count > 0 ? 409 : 404;
             }
         }
 
@@ -1563,14 +1576,14 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 批量取下：键为配转单ID，值为运单ID
+        /// 批量取下：键为配转单ID，值为运单ID；一个也没取下时404
         /// </summary>
         public int ReconsignmentNoteBatchR2L(Dictionary<string, List<string>> arg0, string arg1, string arg2, string arg3, string arg4, out List<ConsignmentNoteDTO> refreshConsignmentNoteList)
         {
             lock (m_data)
             {
                 refreshConsignmentNoteList = arg0.SelectMany(p => p.Value.Select(id => Unload(Reconsignment(p.Key), id))).Where(n => n != null).ToList();
-                return 200;
+                return refreshConsignmentNoteList.Count > 0 ? 200 : 404;
             }
         }
 

@@ -336,6 +336,15 @@ namespace StubServer
         /// <summary>
         /// 不重复的非空文本，按包含的文本筛选、排序
         /// </summary>
+        /// <summary>
+        /// 调用者公司的运单
+        /// </summary>
+        private IEnumerable<ConsignmentNoteDTO> CallerNotes()
+        {
+            int? company = m_data.CallerCompanyUserId();
+            return m_data.ConsignmentNotes.Where(n => n.CompanyUserId == company);
+        }
+
         private static List<string> Names(IEnumerable<string> names, string nameLike)
         {
             return names.Where(n => !string.IsNullOrEmpty(n) && Has(n, nameLike)).Distinct().OrderBy(n => n).ToList();
@@ -655,14 +664,14 @@ namespace StubServer
         #region 货物、客户
 
         /// <summary>
-        /// 客户最近发的货物：arg0 托运人，arg1 收货人（客户ID或名称，为空不限）
+        /// 调用者公司的客户最近发的货物：arg0 托运人，arg1 收货人（客户ID或名称，为空不限）
         /// </summary>
         public int GetGoodsByCustomer(string arg0, string arg1, out GoodsDTO goodsDTO)
         {
             lock (m_data)
             {
                 string consignor = CustomerName(arg0), consignee = CustomerName(arg1);
-                ConsignmentNoteDTO note = m_data.ConsignmentNotes.Where(n => Is(n.ConsignorName, consignor) && Is(n.ConsigneeName, consignee) && !string.IsNullOrEmpty(n.GoodsName)).OrderByDescending(n => n.InputTime).FirstOrDefault();
+                ConsignmentNoteDTO note = CallerNotes().Where(n => Is(n.ConsignorName, consignor) && Is(n.ConsigneeName, consignee) && !string.IsNullOrEmpty(n.GoodsName)).OrderByDescending(n => n.InputTime).FirstOrDefault();
                 goodsDTO = note == null ? null : new GoodsDTO { GoodsName = note.GoodsName, PackageName = note.PackageName, StationId = note.StationId, StaffId = note.StaffId, InputTime = note.InputTime };
                 return note == null ? 404 : 200;
             }
@@ -687,49 +696,50 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 客户：name 名称，address 地址（模糊），pageType 客户类型
+        /// 调用者公司的客户：name 名称，address 地址（模糊），pageType 客户类型
         /// </summary>
         public int GetCompanyCustomersByCustomer(string name, string address, string pageType, out List<CompanyCustomerDTO> customers)
         {
             lock (m_data)
             {
-                customers = m_data.Customers.Where(c => c.DeleteTime == null && Has(c.CustomerName, name) && Has(c.Address, address) && Is(c.CustomerType, pageType)).ToList();
+                int? company = m_data.CallerCompanyUserId();
+                customers = m_data.Customers.Where(c => c.CompanyUserId == company && c.DeleteTime == null && Has(c.CustomerName, name) && Has(c.Address, address) && Is(c.CustomerType, pageType)).ToList();
                 return 200;
             }
         }
 
         /// <summary>
-        /// 用过的签收凭证名（totalVehicleTransportTheme 为客户端的界面主题，不参与查询）
+        /// 调用者公司用过的签收凭证名（totalVehicleTransportTheme 为客户端的界面主题，不参与查询）
         /// </summary>
         public int GetSignCertificateName(string nameLike, string totalVehicleTransportTheme, out List<string> signCertificatList)
         {
             lock (m_data)
             {
-                signCertificatList = Names(m_data.ConsignmentNotes.Select(n => n.SignCertificateName), nameLike);
+                signCertificatList = Names(CallerNotes().Select(n => n.SignCertificateName), nameLike);
                 return 200;
             }
         }
 
         /// <summary>
-        /// 用过的货物名称（运单及其明细）
+        /// 调用者公司用过的货物名称（运单及其明细）
         /// </summary>
         public int GetGoodsNames(string nameLike, string totalVehicleTransportTheme, out List<string> goodsNameList)
         {
             lock (m_data)
             {
-                goodsNameList = Names(m_data.ConsignmentNotes.Select(n => n.GoodsName).Concat(m_data.ConsignmentNotes.SelectMany(n => (n.ConsignmentNoteDetailList ?? new List<ConsignmentNoteDetailDTO>()).Select(d => d.GoodsName))), nameLike);
+                goodsNameList = Names(CallerNotes().Select(n => n.GoodsName).Concat(CallerNotes().SelectMany(n => (n.ConsignmentNoteDetailList ?? new List<ConsignmentNoteDetailDTO>()).Select(d => d.GoodsName))), nameLike);
                 return 200;
             }
         }
 
         /// <summary>
-        /// 用过的包装名称（运单及其明细）
+        /// 调用者公司用过的包装名称（运单及其明细）
         /// </summary>
         public int GetPackageName(string nameLike, string totalVehicleTransportTheme, out List<string> packageNameList)
         {
             lock (m_data)
             {
-                packageNameList = Names(m_data.ConsignmentNotes.Select(n => n.PackageName).Concat(m_data.ConsignmentNotes.SelectMany(n => (n.ConsignmentNoteDetailList ?? new List<ConsignmentNoteDetailDTO>()).Select(d => d.PackageName))), nameLike);
+                packageNameList = Names(CallerNotes().Select(n => n.PackageName).Concat(CallerNotes().SelectMany(n => (n.ConsignmentNoteDetailList ?? new List<ConsignmentNoteDetailDTO>()).Select(d => d.PackageName))), nameLike);
                 return 200;
             }
         }

@@ -58,6 +58,33 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void LoadingMoreThanTheRemainderOrAVoidNoteIsRefused()
+        {
+            ConsignmentNoteDTO note = Stored("N5"), voided = Stored("N6");
+            string number = (string)Out(Dispatch(EnumUIDataType.AddLoadingNote, new object[] { new LoadingNoteDTO { CompanyUserId = 1 }, 0 }), 1);
+            string loadingId = ((LoadingNoteDTO)Out(Dispatch(EnumUIDataType.GetUnlockedLoadingNote, new object[] { number, "s1", "A", (short)1 }), 2)).LoadingNoteId;
+            System.Func<string, int, int> load = (id, quantity) => Dispatch(EnumUIDataType.LoadingNoteL2R, new object[] { loadingId, new List<ConsignmentNoteSplitRecordDTO> { new ConsignmentNoteSplitRecordDTO { ConsignmentNoteId = id, Quantity = quantity } }, "s1", "A", 1, 1 }).Resut;
+            Assert.Equal(200, load(note.ConsignmentNoteId, 4));
+            Assert.Equal(400, load(note.ConsignmentNoteId, 7));
+            Assert.Equal(6, ((ConsignmentNoteDTO)Out(Dispatch(EnumUIDataType.GetUnlockedConsignmentNote, new object[] { "N5", "s1", "A", (short)4 }), 2)).RemainderQuantity);
+            Assert.Equal(200, Dispatch(EnumUIDataType.InvalidConsignmentNote, new object[] { voided.ConsignmentNoteId, "s1" }).Resut);
+            Assert.Equal(400, load(voided.ConsignmentNoteId, 1));
+        }
+
+        [Fact]
+        public void CustomersAndGoodsNamesStayWithTheCallersCompany()
+        {
+            Assert.Equal(200, Dispatch(EnumUIDataType.LoginByCompanyUser, new object[] { "demo", "123456" }).Resut);
+            foreach (int company in new[] { 1, 2 })
+            {
+                Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = company, ConsignmentNoteNumber = "CO" + company, ConsignorName = "本公司托运" + company, GoodsName = "本公司货物" + company }, "1", 1, "", "", 0 }).Resut);
+            }
+            List<CompanyCustomerDTO> customers = (List<CompanyCustomerDTO>)Out(Dispatch(EnumUIDataType.GetCompanyCustomersByCustomer, new[] { "本公司托运", "", "" }), 0);
+            Assert.Equal(new[] { "本公司托运1" }, customers.Select(c => c.CustomerName));
+            Assert.Equal(new[] { "本公司货物1" }, (List<string>)Dispatch(EnumUIDataType.GetGoodsNames, new[] { "本公司货物", "" }).ContactObj);
+        }
+
+        [Fact]
         public void NoteLockedByAnotherOrUnknownIsRefused()
         {
             Stored("N2");

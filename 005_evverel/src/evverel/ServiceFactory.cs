@@ -85,6 +85,7 @@ namespace evverel
             binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
             string address = string.Format("http://{0}:{1}/{2}", StaticDatas.MainHost, ConfigurationManager.AppSettings["MainPort"], serviceName);
             ChannelFactory<T> factory = new ChannelFactory<T>(binding, new EndpointAddress(address));
+            factory.Endpoint.Behaviors.Add(new SessionHeaderBehavior());
             if (Type.GetType("Mono.Runtime") != null)
             {
                 factory.Endpoint.Behaviors.Add(new NullableOutFormatter());
