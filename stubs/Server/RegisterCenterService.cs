@@ -28,7 +28,7 @@ namespace StubServer
         #region 登录
 
         /// <summary>
-        /// 公司账号登录：账号不存在404，密码（客户端加密后的）不符401，成功200并返回会话ID
+        /// 公司账号登录：账号不存在404，密码（客户端加密后的）不符401，账号停用（IsEnabled 为0）403，成功200并返回会话ID
         /// </summary>
         public int LoginByCompanyUser(string loginName, string password, string clientSessionId, out CompanyUserDTO companyUserDTO, out string currentSessionId)
         {
@@ -45,6 +45,11 @@ namespace StubServer
                     companyUserDTO = null;
                     return 401;
                 }
+                if (companyUserDTO.IsEnabled == "0")
+                {
+                    companyUserDTO = null;
+                    return 403;
+                }
                 currentSessionId = m_data.OpenSession(clientSessionId, companyUserDTO.CompanyEeid ?? 0);
                 return 200;
             }
@@ -57,7 +62,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 员工登录（登录名为工号）：不存在404，密码不符401，成功200并返回会话ID
+        /// 员工登录（登录名为工号）：不存在404，密码不符401，账号停用（IsEnabled 为0）403，成功200并返回会话ID
         /// </summary>
         public int LoginByStaff(string loginName, string password, string clientSessionId, out StaffDTO staffDTO, out string currentSessionId)
         {
@@ -73,6 +78,11 @@ namespace StubServer
                 {
                     staffDTO = null;
                     return 401;
+                }
+                if (staffDTO.IsEnabled == "0")
+                {
+                    staffDTO = null;
+                    return 403;
                 }
                 currentSessionId = m_data.OpenSession(clientSessionId, staffDTO.StaffEeid);
                 return 200;

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
@@ -9,7 +11,7 @@ namespace Evverel.Tests
     /// <summary>
     /// The start: the web host's maintenance notice and version check, then the login form's request
     /// through MessageService and ServiceFactory to the stand-in server, the static data chain and the
-    /// main window; the register center's staff.
+    /// main window of a station's staff or of the company account; the register center's staff.
     /// </summary>
     [Collection("Server")]
     public class LoginTests
@@ -28,20 +30,47 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void SeededUserOpensTheMainWindow()
+        public void StaffOpensTheWorkFormOfItsStation()
         {
-            using (LoginFormNew login = new LoginFormNew())
+            using (LoginFormNew login = SignIn("1001", "123456", false))
             {
-                login.Show();
-                login.Controls["txtUserName"].Text = "demo";
-                login.Controls["txtPassword"].Text = "123456";
-                ((Button)login.AcceptButton).PerformClick();
                 WaitFor(() => StaticDatas.CurrentMainForm is WorkForm);
-                Assert.IsType<WorkForm>(StaticDatas.CurrentMainForm);
+                WorkForm workForm = Assert.IsType<WorkForm>(StaticDatas.CurrentMainForm);
+                Assert.Equal("10", StaticDatas.InputStationId);
+                Assert.Contains("总站", workForm.Controls["lblStaffInfo"].Text);
+                Assert.Equal(3, StaticDatas.listStation.Count);
+                // the staff's functions: each one that has a screen, once, under its own name
+                ListBox functions = (ListBox)workForm.Controls["lstFunctions"];
+                List<EnumFunctionUIType> listed = functions.Items.Cast<EnumFunctionUIType>().ToList();
+                Assert.Equal(WorkForm.contentUIs.Keys.Union(ManageForm.contentUIs.Keys).OrderBy(t => t), listed.OrderBy(t => t));
+                Assert.All(listed, t => Assert.Matches("^(WorkCenter|Manager)_", functions.GetItemText(t)));
+                workForm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CompanyAccountOpensTheRegisterCenter()
+        {
+            using (LoginFormNew login = SignIn("demo", "123456", true))
+            {
+                WaitFor(() => StaticDatas.CurrentMainForm is ManageForm);
+                Assert.Equal(EnumManageContentType.RegisteCenter, Assert.IsType<ManageForm>(StaticDatas.CurrentMainForm).ContentType);
                 Assert.Equal(1, StaticDatas.CompanyUserId);
+                Assert.Equal(string.Empty, StaticDatas.InputStationId);
                 Assert.Equal(3, StaticDatas.listStation.Count);
                 StaticDatas.CurrentMainForm.Dispose();
             }
+        }
+
+        private static LoginFormNew SignIn(string userName, string password, bool companyUser)
+        {
+            LoginFormNew login = new LoginFormNew();
+            login.Show();
+            login.Controls["txtUserName"].Text = userName;
+            login.Controls["txtPassword"].Text = password;
+            ((CheckBox)login.Controls["chkCompanyUser"]).Checked = companyUser;
+            ((Button)login.AcceptButton).PerformClick();
+            return login;
         }
 
         [Fact]
@@ -54,12 +83,16 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void AddedStaffGetsItsNumber()
+        public void AddedDisabledStaffGetsItsNumberButCannotSignIn()
         {
             // a nullable out value, which Mono's channel writes back wrongly without ServiceFactory's formatter
-            CMessage reply = Dispatch(EnumUIDataType.AddStaff, new object[] { new StaffDTO { Password = "1" }, null });
+            CMessage reply = Dispatch(EnumUIDataType.AddStaff, new object[] { new StaffDTO { Password = "1", CompanyUserId = 1, IsEnabled = "0" }, null });
             Assert.Equal(200, reply.Resut);
             Assert.True((int?)Out(reply, 2) > 0);
+            reply = Dispatch(EnumUIDataType.LoginByStaff, new object[] { (string)Out(reply, 1), "1" });
+            Assert.Equal(403, reply.Resut);
+            Assert.Null(reply.ContactObj);
+            Assert.False(string.IsNullOrEmpty(reply.ErrorTips));
         }
     }
 }

@@ -6,6 +6,7 @@ namespace evverel
         private System.Windows.Forms.TextBox txtUserName;
         private System.Windows.Forms.Label lblPassword;
         private System.Windows.Forms.TextBox txtPassword;
+        private System.Windows.Forms.CheckBox chkCompanyUser;
         private System.Windows.Forms.Button btnLogin;
 
         private void InitializeComponent()
@@ -14,6 +15,7 @@ namespace evverel
             this.txtUserName = new System.Windows.Forms.TextBox();
             this.lblPassword = new System.Windows.Forms.Label();
             this.txtPassword = new System.Windows.Forms.TextBox();
+            this.chkCompanyUser = new System.Windows.Forms.CheckBox();
             this.btnLogin = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -44,9 +46,16 @@ namespace evverel
             this.txtPassword.Size = new System.Drawing.Size(200, 24);
             this.txtPassword.UseSystemPasswordChar = true;
             // 
+            // chkCompanyUser
+            // 
+            this.chkCompanyUser.Location = new System.Drawing.Point(120, 108);
+            this.chkCompanyUser.Name = "chkCompanyUser";
+            this.chkCompanyUser.Size = new System.Drawing.Size(200, 24);
+            this.chkCompanyUser.Text = "公司账号";
+            // 
             // btnLogin
             // 
-            this.btnLogin.Location = new System.Drawing.Point(120, 124);
+            this.btnLogin.Location = new System.Drawing.Point(120, 140);
             this.btnLogin.Name = "btnLogin";
             this.btnLogin.Size = new System.Drawing.Size(200, 32);
             this.btnLogin.Text = "登录";
@@ -55,11 +64,12 @@ namespace evverel
             // LoginFormNew
             // 
             this.AcceptButton = this.btnLogin;
-            this.ClientSize = new System.Drawing.Size(380, 200);
+            this.ClientSize = new System.Drawing.Size(380, 210);
             this.Controls.Add(this.lblUserName);
             this.Controls.Add(this.txtUserName);
             this.Controls.Add(this.lblPassword);
             this.Controls.Add(this.txtPassword);
+            this.Controls.Add(this.chkCompanyUser);
             this.Controls.Add(this.btnLogin);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;

@@ -5,7 +5,7 @@ namespace evverel
     using EvveRel.Application.MainBoundedContext.DTO;
 
     /// <summary>
-    /// 登录窗体：公司账号登录，成功后初始化静态数据并打开工作台
+    /// 登录窗体：网点员工（工号）或公司账号登录，成功后初始化静态数据，员工打开工作台，公司账号打开登记中心
     /// </summary>
     public partial class LoginFormNew : Form, IMessageControl
     {
@@ -32,12 +32,13 @@ namespace evverel
                 return;
             }
             this.btnLogin.Enabled = false;
-            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.LoginByCompanyUser, this, new object[] { this.txtUserName.Text.Trim(), this.txtPassword.Text }));
+            EnumUIDataType loginType = this.chkCompanyUser.Checked ? EnumUIDataType.LoginByCompanyUser : EnumUIDataType.LoginByStaff;
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, loginType, this, new object[] { this.txtUserName.Text.Trim(), this.txtPassword.Text }));
         }
 
         public void HandleRecievedMsg(CMessage msg)
         {
-            if (msg.BussinessType != EnumUIDataType.LoginByCompanyUser)
+            if (msg.BussinessType != EnumUIDataType.LoginByCompanyUser && msg.BussinessType != EnumUIDataType.LoginByStaff)
             {
                 return;
             }
@@ -47,12 +48,17 @@ namespace evverel
                 this.m_initControl.StartInit(msg.ContactObj as CompanyUserDTO);
                 return;
             }
+            if (msg.Resut == 200 && msg.ContactObj is StaffDTO)
+            {
+                this.m_initControl.StartInit(msg.ContactObj as StaffDTO);
+                return;
+            }
             this.btnLogin.Enabled = true;
             DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, msg.ContactMsg);
         }
 
         /// <summary>
-        /// 静态数据初始化完成：成功时打开工作台，关闭工作台时退出
+        /// 静态数据初始化完成：成功时打开员工的工作台或公司账号的登记中心，关闭它时退出
         /// </summary>
         private void InitControl_OnInitalStaticDatased(InitalStaticDatasControl sender, bool isInitedSuccess, EnumUIDataType type, int errorCode)
         {
@@ -64,11 +70,11 @@ namespace evverel
                     DataProcessing.ShowErrorTips(string.Empty, type, errorCode);
                     return;
                 }
-                WorkForm workForm = new WorkForm();
-                StaticDatas.CurrentMainForm = workForm;
-                workForm.FormClosed += (s, e) => this.Close();
+                Form mainForm = sender.IsInitCompanyUser ? (Form)new ManageForm(EnumManageContentType.RegisteCenter) : new WorkForm();
+                StaticDatas.CurrentMainForm = mainForm;
+                mainForm.FormClosed += (s, e) => this.Close();
                 this.Hide();
-                workForm.Show();
+                mainForm.Show();
             });
         }
     }

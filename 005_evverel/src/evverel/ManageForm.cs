@@ -72,5 +72,18 @@ namespace evverel
             this.pnlContent.Controls.Clear();
             this.pnlContent.Controls.Add(content);
         }
+
+        /// <summary>
+        /// 公司账号的登记中心是主窗体：关闭时退出登录
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (StaticDatas.CurrentMainForm == this)
+            {
+                StaticDatas.CurrentMainForm = null;
+                MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.UserLogout, null, null));
+            }
+            base.OnFormClosed(e);
+        }
     }
 }

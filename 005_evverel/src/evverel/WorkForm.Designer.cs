@@ -23,6 +23,8 @@ namespace evverel
             // lstFunctions
             // 
             this.lstFunctions.Dock = System.Windows.Forms.DockStyle.Left;
+            this.lstFunctions.FormattingEnabled = true;
+            this.lstFunctions.Format += new System.Windows.Forms.ListControlConvertEventHandler(this.lstFunctions_Format);
             this.lstFunctions.Name = "lstFunctions";
             this.lstFunctions.Size = new System.Drawing.Size(260, 728);
             this.lstFunctions.SelectedIndexChanged += new System.EventHandler(this.lstFunctions_SelectedIndexChanged);

@@ -2,17 +2,18 @@ namespace evverel
 {
     using System;
     using System.Collections.Generic;
+    using System.Reflection;
     using System.Windows.Forms;
 
     /// <summary>
-    /// 工作台主窗体：左侧列出 EnumFunctionUIType 中已有界面的功能，右侧显示所选功能的界面
+    /// 工作台主窗体：左侧列出 EnumFunctionUIType 中已有界面的功能（管理功能在其中心的 ManageForm 中打开），右侧显示所选功能的界面
     /// </summary>
     public partial class WorkForm : Form
     {
         /// <summary>
         /// 功能和它的界面；没有界面的功能不列出
         /// </summary>
-        private static readonly Dictionary<EnumFunctionUIType, Func<Control>> contentUIs = new Dictionary<EnumFunctionUIType, Func<Control>>
+        internal static readonly Dictionary<EnumFunctionUIType, Func<Control>> contentUIs = new Dictionary<EnumFunctionUIType, Func<Control>>
         {
             // #13 开单
 
@@ -40,11 +41,31 @@ namespace evverel
             this.lblStaffInfo.Text = string.Format("{0}  {1}  {2}", StaticDatas.CompanyName, StaticDatas.InputStationName, string.IsNullOrEmpty(StaticDatas.StaffName) ? StaticDatas.CompanyUserName : StaticDatas.StaffName);
             foreach (EnumFunctionUIType type in Enum.GetValues(typeof(EnumFunctionUIType)))
             {
-                if (contentUIs.ContainsKey(type))
+                if ((contentUIs.ContainsKey(type) || ManageForm.contentUIs.ContainsKey(type)) && !this.lstFunctions.Items.Contains(type))
                 {
                     this.lstFunctions.Items.Add(type);
                 }
             }
+        }
+
+        /// <summary>
+        /// 功能自己的名称：同值的名称中最先声明的一个
+        /// </summary>
+        internal static string NameOf(EnumFunctionUIType type)
+        {
+            foreach (FieldInfo field in typeof(EnumFunctionUIType).GetFields(BindingFlags.Public | BindingFlags.Static))
+            {
+                if (type.Equals(field.GetValue(null)))
+                {
+                    return field.Name;
+                }
+            }
+            return type.ToString();
+        }
+
+        private void lstFunctions_Format(object sender, ListControlConvertEventArgs e)
+        {
+            e.Value = NameOf((EnumFunctionUIType)e.ListItem);
         }
 
         /// <summary>
@@ -56,7 +77,7 @@ namespace evverel
         }
 
         /// <summary>
-        /// 显示所选功能的界面
+        /// 显示所选功能的界面；管理功能打开其中心的 ManageForm
         /// </summary>
         private void lstFunctions_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -64,7 +85,15 @@ namespace evverel
             {
                 return;
             }
-            Control content = contentUIs[(EnumFunctionUIType)this.lstFunctions.SelectedItem]();
+            EnumFunctionUIType type = (EnumFunctionUIType)this.lstFunctions.SelectedItem;
+            if (!contentUIs.ContainsKey(type))
+            {
+                ManageForm manageForm = new ManageForm(ManageForm.CenterOf(type));
+                manageForm.ShowContent(type);
+                manageForm.Show(this);
+                return;
+            }
+            Control content = contentUIs[type]();
             content.Dock = DockStyle.Fill;
             foreach (Control old in this.pnlContent.Controls)
             {
