@@ -94,7 +94,7 @@ namespace evverel
             this.lblStatus.Size = new System.Drawing.Size(294, 16);
             this.lblStatus.TabIndex = 4;
             this.lblStatus.Text = "";
-            this.pictureBox2.Image = evverel.Properties.Resources.ico_warn;
+            this.pictureBox2.Image = galdalor.Client.PublicResource.Properties.Resources.ico_warn;
             this.pictureBox2.Location = new System.Drawing.Point(323, 80);
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.Size = new System.Drawing.Size(11, 11);

@@ -1,9 +1,6 @@
 using DBOperatorLib;
 using EvveRel.Application.MainBoundedContext.DTO;
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.Environment;
-using galdalor.Common.Environment;
-using galdalor.Domain.ClientModel.InsuranceRulesVo;
 using ee56ControlLib;
 using System;
 using System.Collections.Generic;
@@ -11,7 +8,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using galdalor.Client.PublicResource;
-using EvveRel.Extesion;
 namespace evverel
 {
     /// <summary>

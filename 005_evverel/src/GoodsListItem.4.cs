@@ -1,7 +1,5 @@
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Entity;
 using ee56ControlLib;
-using velmenia;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

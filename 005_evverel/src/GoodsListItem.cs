@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ee56ControlLib;
-using clientEnviroment;
-using clientModel;
 
 namespace evverel
 {

@@ -1,31 +1,16 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using EvveRel.Common;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Domain.Service.Party.Partner;
 using ee56ControlLib;
-using EvveRel.Proxy;
-using EvveRel.Infrastructure;
 
-using EvveRel.Infrastructure.Common;
-using EvveRel.Domain.Model.Dictionary;
 using EvveRel.Application;
-using EvveRel.Infrastructure.PublicModule;
-using EvveRel.Common.BaseXmlClass;
-using EvveRel.Domain.Service.Data;
-using EvveRel.Domain.Service.Barcode;
-using EvveRel.Infrastructure.Helper;
-using EvveRel.Infrastructure.SystemSetting;
-using EvveRel.Common.LogOperator;
-using EvveRel.Application.Common.DTO;
-using AccountSystem;
 
 namespace evverel
 {
     public partial class UCBilling : UCContentControl
     {
-        private void UCBilling_Load(object sender, EventArgs e)
+        private void UCBilling_LoadStyle(object sender, EventArgs e)
         {
             this.AutoSetSize();
             if (StaticDatas.ExperienceIdentification)

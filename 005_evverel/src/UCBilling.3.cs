@@ -1,6 +1,5 @@
 using galdalor;
 using galdalor.Client.BLL.Operate;
-using galdalor.Model;
 using ee56ControlLib;
 using log4net;
 using System;

@@ -3,33 +3,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DBOperatorLib;
-using galdalor.Client.BLL.Query;
-using galdalor.Client.Enviroment.Properties;
 using galdalor.Client.PublicResource;
-using galdalor.Client.PublicResource.Class;
-using galdalor.Client.PublicResource.Events;
-using galdalor.Client.PublicResource.Printers;
-using galdalor.Client.PublicResource.PubControl;
-using galdalor.Client.PublicResource.Tools;
-using galdalor.Client.PublicResource.UserLogin;
 using ee56ControlLib;
-using galdalor.Client.PublicResource.UserOption.Toolbar;
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.Model.Model;
-using galdalor.Client.PublicResource.Share;
-using galdalor.Client.Model.MetaData;
-using galdalor.Client.BLL.PrintHelper;
 using log4net;
-using EvveRel.Application.MainBoundedContext.DTO.ApplicationThreeDTO;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Interface.ClientIntegration.ApplicationThree;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
-using EvveRel.Application.MainBoundedContext.DTO.RequestDTO;
-using EvveRel.Application.MainBoundedContext.DTO.RequestDTO.ApplicationThreeRequestDTO;
-using galdalor.Client.PublicResource.AddressTool;
-using galdalor.Client.BLL.Operate.Bill;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 
-using init = galdalor.Client.Enviroment.EE56Initialize;
 
 namespace evverel
 {

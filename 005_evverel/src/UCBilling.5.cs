@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using ee56ControlLib;
 using galdalor;
 using EvveRel.Application.MainBoundedContext.DTO;
-using galdalor.BLL;
 
 
-using galdalor.Client.BLL.Enviroment;
 namespace evverel
 {
     public partial class UCBilling : UCContentControl

@@ -6,15 +6,12 @@ using System.Windows.Forms;
 
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
-using sjjq;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 
 
 
 using galdalor.Client.Model;
-using galdalor.Client.UI.Controls;
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.Model.StateConstType;
 
 namespace evverel
 {

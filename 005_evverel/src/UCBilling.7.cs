@@ -1,21 +1,13 @@
 using System;
 using System.Windows.Forms;
-using EvveRel.Application.Enum;
 using System.Linq;
 using System.Drawing;
 using log4net;
 using log4net.Config;
 using EvveRel.Application.MainBoundedContext.DTO;
 using galdalor.Client.Model;
-using galdalor.Client.BLL.Delivery;
-using galdalor.clientEnviroment;
-using galdalor.Client.Communication.BasicData.StaffDataInfo;
-using galdalor.Client.Communication.BasicData.StaffDataTransaction;
 using DBOperatorLib;
-using galdalor.Client.Communication.BasicData.CompanyInfo;
-using galdalor.Client.Communication.BasicData.CompanyTrans;
 using ee56ControlLib;
-using galdalor.Client.Enviroment;
 using galdalor.Client.BLL.Operate;
 using PublicResource = galdalor.Client.PublicResource;
 

@@ -5,13 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
 
-using clientEnviroment;
 using ee56ControlLib;
 using galdalor.Client.PublicResource.Properties;
-using clientModel;
-using clientCommunication;
-using clientBLL;
-using velmenia;
 
 using EvveRel.Application.MainBoundedContext.DTO;
 
@@ -292,6 +287,7 @@ namespace evverel
 
             xColorPanel2.Paint += new PaintEventHandler(panel5_Paint);
             this.Load += new System.EventHandler(this.UCBilling_Load);
+            this.Load += new System.EventHandler(this.UCBilling_LoadStyle);
             this.OnLoadedCompelete += new EventHandler(UCBilling_OnLoadedCompelete);
 
             this.chbUncertainNumber.MouseLeave += new EventHandler(chkIsForInsurance_MouseLeave);

@@ -6,13 +6,10 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using ee56ControlLib;
-using EvveRel.ClientEnviroment;
 using galdalor.Client.BLL.Operate;
 using galdalor.Client.Model;
-using galdalor.Client.BLL.Helper;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.AppUnit.BillingHelper;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 
 namespace evverel
 {

@@ -3,10 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using ee56ControlLib;
-using clientModel;
-using velmenia;
 using log4net;
-using clientCommunication;
 
 namespace evverel
 {

@@ -1,16 +1,7 @@
 using System;
 using System.Windows.Forms;
-using EvveRel.DBOperator;
-using EvveRel.Entity;
-using EvveRel.Client.BLL.EntityFrom;
-using EvveRel.Client.UIModule.UCOrg;
-using EvveRel.EntLib.EntityToForm;
-using EvveRel.Main;
-using EvveRel.Entity.EnumValue;
 using EvveRel.Application.MainBoundedContext.DTO;
 using EvveRel.Application.MainBoundedContext;
-using com.belvolor.entlib;
-using EvveRel.Resource;
 using System.Drawing.Printing;
 
 

@@ -1,7 +1,3 @@
-using galdalor.Client.CommunicationModel.Client;
-using galdalor.Client.CommunicationModel.Client.Employee;
-using galdalor.Client.Environment;
-using galdalor.Client.Environment.POCO;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
 using System;
@@ -9,17 +5,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using log4net.Config;
 using DBOperatorLib;
-using ee56BLL.SystemManage;
-using ee56Model.POCO;
-using ee56BLL.BasicData;
-using ee56ModelDTO;
 using log4net;
 using System.Drawing;
-using ee56Model.ENUMERATE.BusinessEnum;
-using ee56BLL.Consignment;
 using galdalor.Client.PublicResource;
-using galdalor.Client.CommunicationModel.IService.Consignment;
-using ee56Model.Security;
 using System.Runtime.CompilerServices;
 
 
