@@ -5,17 +5,13 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.Enviroment.GlobalInstance;
 using galdalor.Client.Model;
-using galdalor.Client.PublicResource.Interface;
-using galdalor.Common.Command;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
 using Gma.QrCodeNet.Encoding.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
-using galdalor.Client.Enviroment.Method;
 namespace evverel
 {
     public partial class CombineConsignmentForm : PopupContentForm

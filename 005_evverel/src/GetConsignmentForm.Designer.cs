@@ -535,7 +535,7 @@ namespace evverel
             // 
             // wait
             // 
-            this.wait.Image = evverel.Properties.Resources.wait;
+            this.wait.Image = galdalor.Client.PublicResource.Properties.Resources.wait;
             this.wait.Location = new System.Drawing.Point(65, 143);
             this.wait.Name = "wait";
             this.wait.Size = new System.Drawing.Size(16, 16);

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using evverel.Entity;
 using log4net;
 
 namespace evverel
@@ -124,7 +123,7 @@ namespace evverel
             // 
             this.pbCloseBtn.BackColor = System.Drawing.Color.Transparent;
             this.pbCloseBtn.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pbCloseBtn.Image = global::evverel.Properties.Resources.ico_BillSearchingClose;
+            this.pbCloseBtn.Image = global::galdalor.Client.PublicResource.Properties.Resources.ico_BillSearchingClose;
             this.pbCloseBtn.Location = new System.Drawing.Point(300, 5);
             this.pbCloseBtn.Name = "pbCloseBtn";
             this.pbCloseBtn.Size = new System.Drawing.Size(20, 20);

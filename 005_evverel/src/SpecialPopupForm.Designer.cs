@@ -35,7 +35,7 @@ namespace evverel
             // 
             // pic_close
             // 
-            this.pic_close.Image = global::evverel.Properties.Resources.btn_shiftPlatform_close;
+            this.pic_close.Image = global::galdalor.Client.PublicResource.Properties.Resources.btn_shiftPlatform_close;
             this.pic_close.Location = new System.Drawing.Point(214, 21);
             this.pic_close.Name = "pic_close";
             this.pic_close.Size = new System.Drawing.Size(18, 18);

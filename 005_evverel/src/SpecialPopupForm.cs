@@ -80,7 +80,7 @@ namespace evverel
             // The fill polygon uses seven points, one pixel inside the region, so the 2-pixel
             // border drawn afterward covers its edge.
             graph.AddPolygon(new Point[] { TwoPoint, ThreePoint, FourPoint, FivePoint, SixPoint, EightPoint,TenPoint});
-            Bitmap bm = new Bitmap(Properties.Resources.background_specialpopupform);
+            Bitmap bm = new Bitmap(galdalor.Client.PublicResource.Properties.Resources.background_specialpopupform);
             TextureBrush brush2 = new TextureBrush(bm);
             g.FillPath(brush2, graph);
             //画边框

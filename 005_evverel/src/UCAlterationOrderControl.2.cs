@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using galdalor.Client.Model;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
-using galdalor.Client.Common;
 using Gma.QrCodeNet.Encoding.Windows.Forms;
 using galdalor.Client.BLL.Operate;
 using System.Text;

@@ -2,14 +2,7 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using EvveRel.Control;
-using DbEntity;
-using velmenia;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Presentation;
-using EvveRel.Application.BasicBoundedContext.DTO;
-using EvveRel.Presentation.BusinessFacade;
-using EvveRel.Presentation.BusinessFacade.ClientOA;
 using ee56ControlLib;
 
 namespace evverel

@@ -9,12 +9,7 @@ using System.Drawing; //如果是拖的控件义件用到Drawing可根据需要�
 using System.Linq;
 using System.Windows.Forms;
 using galdalor;
-using galdalor.Base.HelpfulTool.Log;
-using galdalor.Client.BLL.Basis;
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.Model.Basis;
-using galdalor.Client.Model.Operate;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 
 
 #endregion

@@ -7,11 +7,7 @@ namespace evverel
     using System.Windows.Forms;
     using EvveRel.Application.MainBoundedContext.DTO;
     using galdalor.Client.BLL.Operate;
-    using galdalor.Client.BLL.PublicData;
     using System.Collections.Concurrent;
-    using galdalor.Client.BLL.UserStatus;
-    using galdalor.Client.Model.SearchHint;
-    using galdalor.Client.BLL.Finan;
     using ee56ControlLib;
 
     public partial class UCConsignmentChange : UCContentControl

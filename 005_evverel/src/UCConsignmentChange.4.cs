@@ -1,18 +1,8 @@
 using System;
 using System.Windows.Forms;
 using EvveRel;
-using EvveRel.Json;
-using EvveRel.Model;
-using EvveRel.BS;
-using EvveRel.Communication;
-using EvveRel.Environment;
-using EvveRel.Message;
-using EvveRel.Event;
-using EvveRel.UserControls;
 using ee56ControlLib;
-using EvveRel.Application.WebOperator;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.AppService.ClientSide;
 
 namespace evverel
 {

@@ -2,13 +2,8 @@ using System;
 using System.Windows.Forms;
 using ee56ControlLib;
 using log4net;
-using DBOperator.Model;
 using DBOperatorLib;
-using eepBarcode;
-using BaseWin;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.Query;
-using EvveRel.Application.MainBoundedContext.Command;
 
 namespace evverel
 {

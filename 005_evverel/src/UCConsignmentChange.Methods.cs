@@ -4,19 +4,9 @@ namespace evverel
     using System.Linq;
     using System.Collections.Generic;
     using System.Windows.Forms;
-    using EvveRel.Application.CommunicationObjects;
     using EvveRel.Application.MainBoundedContext.DTO;
-    using EvveRel.Entity;
-    using EvveRel.Application.CommonBoundedContext.BLL;
-    using VelmeNia;
-    using EvveRel.Application.CommonBoundedContext.DTO;
-    using EvveRel.PhotoService;
-    using ee56withPicture.PhotoBLL;
     using System.Media;
     using System.Drawing.Printing;
-    using Neusoft.NApplicationModules.DBKEEPER;
-    using EvveRel.Model;
-    using evverel.ConfigurationBll;
 
     public partial class UCConsignmentChange : UCContentControl
     {

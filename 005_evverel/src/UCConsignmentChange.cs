@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.Environment;
 using galdalor.Client.Model;
 using galdalor.Client.PublicResource.Properties;
-using galdalor.Client.PublicResource.UIControl;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
 

@@ -2,14 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.DBOperatorLib;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.Service;
-using EvveRel.Domain.MainBoundedContext.Model;
-using EvveRel.Client.Enviroment;
-using EvveRel.Enviroment;
-using DrmDrplus.Client;
-using DrmDrplus.Client.WinFormsUi;
 using ee56ControlLib;
 
 namespace evverel

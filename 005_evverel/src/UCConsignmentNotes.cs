@@ -3,19 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using EvveRel.Model.MainBoundedContext.Resource;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.BasicData;
 using EvveRel.Application.MainBoundedContext;
-using EvveRel.Application.MainBoundedContext.Resource.ButtonPermission;
 using ee56ControlLib;
-using EvveRelCommon2;
-using velmenia.Report;
-using ClientModel;
-using Common;
-using ElectronicSign;
-using velmenia.Resource.ButtonPermission;
-using EvveRel.Application.MainBoundedContext.Resource;
 
 namespace evverel
 {

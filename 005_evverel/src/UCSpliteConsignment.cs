@@ -5,15 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using EvveRel.Application.BLL.IManager;
-using EvveRel.Application.Common.Helper;
-using EvveRel.Application.BLL.Manager;
-using EvveRel.Application.Common;
-using EvveRel.Application.Domain.Entity;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.SearchDTO;
 using ee56ControlLib;
-using evverel.UserControl;
 
 #endregion
 

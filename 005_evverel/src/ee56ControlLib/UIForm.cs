@@ -34,7 +34,7 @@ namespace ee56ControlLib
         /// <summary>
         /// 让某个子控件（如标题栏）也能拖动窗体
         /// </summary>
-        protected void AttachMoveHandle(Control handle)
+        protected void ContactBaseFormDrop(Control handle)
         {
             handle.MouseDown += delegate(object sender, MouseEventArgs e) { this.BeginDrag(e); };
             handle.MouseMove += delegate(object sender, MouseEventArgs e) { this.Drag(); };

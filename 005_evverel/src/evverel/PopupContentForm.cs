@@ -19,8 +19,8 @@ namespace evverel
         public PopupContentForm()
         {
             this.InitializeComponent();
-            base.AttachMoveHandle(this.panelHeader);
-            base.AttachMoveHandle(this.lblTitle);
+            base.ContactBaseFormDrop(this.panelHeader);
+            base.ContactBaseFormDrop(this.lblTitle);
         }
 
         /// <summary>窗体边框颜色</summary>

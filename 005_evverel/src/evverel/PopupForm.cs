@@ -19,7 +19,7 @@ namespace evverel
             this.lblTitle.Location = new Point(10, 4);
             this.lblTitle.Name = "lblTitle";
             base.Controls.Add(this.lblTitle);
-            base.AttachMoveHandle(this.lblTitle);
+            base.ContactBaseFormDrop(this.lblTitle);
             this.BorderColor = Color.Gray;
         }
     }

@@ -21,8 +21,8 @@ namespace evverel
         public PopupFormBase()
         {
             this.InitializeComponent();
-            base.AttachMoveHandle(this.panelHeader);
-            base.AttachMoveHandle(this.lblHeadline);
+            base.ContactBaseFormDrop(this.panelHeader);
+            base.ContactBaseFormDrop(this.lblHeadline);
         }
 
         private void xCloseBtn1_Click(object sender, EventArgs e)

@@ -31,7 +31,7 @@ namespace evverel
             this.xCloseBtn1.Click += delegate { base.Close(); };
             base.Controls.Add(this.lblTitle);
             base.Controls.Add(this.xCloseBtn1);
-            base.AttachMoveHandle(this.lblTitle);
+            base.ContactBaseFormDrop(this.lblTitle);
             this.BorderColor = this.m_HeaderBackgroundColor;
         }
 

@@ -21,8 +21,8 @@ namespace evverel
         public PopupTipFormBase()
         {
             this.InitializeComponent();
-            base.AttachMoveHandle(this.xColorPanel1);
-            base.AttachMoveHandle(this.lblTitle);
+            base.ContactBaseFormDrop(this.xColorPanel1);
+            base.ContactBaseFormDrop(this.lblTitle);
         }
 
         private void xCloseBtn1_Click(object sender, EventArgs e)
