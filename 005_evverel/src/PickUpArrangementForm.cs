@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.Query;
-using galdalor.Client.BLL.Base;
 using galdalor.Client.BLL.Operate;
 using galdalor.Client.BLL;
 using galdalor;

@@ -4,16 +4,11 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.DataAccess.Service;
 using galdalor.Client.PublicResource.Properties;
 using EvveRel.Application.MainBoundedContext;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Remote.Operate;
 using galdalor;
-using galdalor.Client.Environment.ToolUtil;
-using galdalor.Communication.Client;
 using ee56ControlLib;
-using EvveRel.Communication.Client;
 
 namespace evverel
 {

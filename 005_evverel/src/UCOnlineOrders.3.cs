@@ -8,13 +8,8 @@ using galdalor.Client.Model;
 using galdalor.Client.BLL.Util;
 using ee56ControlLib;
 using log4net;
-using galdalor.Client.Public.Resource;
-using galdalor.Client.Enviroment;
 using galdalor.Client.BLL;
 using galdalor.Client.Communication;
-using EvveRel.Application.MainBoundedContext.Message.Query;
-using EvveRel.Application.MainBoundedContext.Message.Command;
-using EvveRel.Application.MainBoundedContext.Message.Response;
 
 using EvveRel.Application.MainBoundedContext.DTO;
 namespace evverel
