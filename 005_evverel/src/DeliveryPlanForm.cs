@@ -6,14 +6,11 @@ using System.Linq;
 using System.Windows.Forms;
 
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.BLL.Query;
 
 using galdalor.Client.PublicResource;
 
 using galdalor.Client.Model;
 
-using galdalor.Client.Resources;
-using galdalor.Common.Util;
 using ee56ControlLib;
 
 using EvveRel.Application.MainBoundedContext.DTO;

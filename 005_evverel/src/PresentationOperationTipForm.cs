@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using ee56ControlLib;
-using evverel.Resources;
 
 namespace evverel
 {

@@ -3,16 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using clientModel.ClientEntity;
-using clientEnvironment;
-using BasicForm;
-using ExportExcel;
-using clientBLL;
 using log4net;
-using clientPublicResource;
-using printengine;
-using clientCommunication;
-using evverel.BasicMethod;
 using tsOq4ruI5gNAZ7X2uf;
 namespace evverel
 {

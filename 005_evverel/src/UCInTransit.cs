@@ -1,9 +1,8 @@
 namespace evverel
 {
-  using clientEnviroment;
   using ee56ControlLib;
-  using velmenia;
   using DBOperatorLib;
+  using StringProtection;
   using Microsoft.Reporting.WinForms;
   using System;
   using System.Collections.Generic;

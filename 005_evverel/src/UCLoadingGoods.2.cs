@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using galdalor.Client.BLL;
 using galdalor.Client.BLL.Util;
 using galdalor.Client.Communication;
-using galdalor.Client.Enviroment;
 using galdalor.Client.Model;
 using galdalor.Client.PublicResource.Properties;
 using ee56ControlLib;
-using velmenia.Bcds;
 using System.Linq;
 namespace evverel
 {

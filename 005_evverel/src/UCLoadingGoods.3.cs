@@ -6,12 +6,7 @@ using System.Windows.Forms;
 
 using ee56ControlLib;
 
-using clientBLL;
-using clientCommunication;
-using clientEnviroment;
-using clientModel;
 using DBOperatorLib;
-using clientPublicResource;
 using EvveRel.Application.MainBoundedContext.DTO;
 
 namespace evverel

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using galdalor.Client.Bll;
 using galdalor.Client.Communication;
 using galdalor.Client.Model;
 using galdalor.Client.PublicResource.Properties;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.SystemBoundedContext.WebHelper;
-using evverel.Utils;
 
 namespace evverel
 {

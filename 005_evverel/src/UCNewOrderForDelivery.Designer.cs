@@ -1,4 +1,3 @@
-using galdalor.Client.UI.CargoTransitUI.Global;
 using ee56ControlLib;
 using System;
 using System.Collections.Generic;

@@ -1,9 +1,5 @@
-using Dialog.CommonControlDialog;
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.DAO;
 using galdalor.Client.Model;
-using galdalor.Client.UI.CargoTransitUI.Global;
-using galdalor.Client.UI.CargoTransitUI.Order;
 using ee56ControlLib;
 using galdalor.Client.PublicResource.Properties;
 using System;
@@ -13,7 +9,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.Utilities;
 
 namespace evverel
 {

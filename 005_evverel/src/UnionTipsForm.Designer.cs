@@ -366,7 +366,7 @@ namespace evverel
             // 
             // pbModify
             // 
-            this.pbModify.Image = global::evverel.Properties.Resources.wait;
+            this.pbModify.Image = global::galdalor.Client.PublicResource.Properties.Resources.wait;
             this.pbModify.Location = new System.Drawing.Point(67, 118);
             this.pbModify.Name = "pbModify";
             this.pbModify.Size = new System.Drawing.Size(16, 16);
