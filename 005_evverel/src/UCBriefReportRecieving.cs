@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
-using DllColorManager;
 
 namespace evverel
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 using galdalor;
-using galdalor.ApplicationService;
-using galdalor.DataAccessObject;
-using galdalor.Entity;
-using galdalor.client;
 
 namespace evverel
 {

@@ -3,32 +3,13 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ee56Control.Control;
-using ClientModel.Common;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
-using ClientModel.CarBoundedContext;
-using ClientModel.DispatcherBoundedContext;
-using ClientModel.DispatcherBoundedContext.ReceiptAgg;
-using ClientBLL.CarBoundedContext;
-using ClientCommunication;
-using ClientModel;
-using ClientEnviroment;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using EvveRel.Application.MainBoundedContext.DTO;
 using System.Runtime.CompilerServices;
-using ee56ControlLib.Control;
-using ClientPublicResource;
 using DBOperatorLib;
 using System.Drawing.Imaging;
-using ClientModel.MaterielBoundedContext.ComplaintAgg;
 using Gma.QrCodeNet.Encoding;
 using log4net;
-using ClientBLL.DispatcherBoundedContext.BLLStationCommand;
-using ReceiptVoC.Main;
-using ClientPublicResource.Service.Station;
-using ClientPublicResource.Resource;
-using ClientBLL.DispatcherBoundedContext;
-using ClientEnviroment.FileManager;
-using ClientEnviroment.GpsWater;
 
 namespace evverel {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Reflection;
-using galdalor.Client.Enviroment;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
 using DataGridViewTriState = System.Windows.Forms.DataGridViewTriState;
@@ -17,7 +16,7 @@ using Binding = System.Windows.Forms.Binding;
 using Point = System.Drawing.Point;
 using Size = System.Drawing.Size;
 using galdalor.Client.BLL.Operate;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using EvveRel.Application.MainBoundedContext.DTO;
 using ee56ControlLib;
 

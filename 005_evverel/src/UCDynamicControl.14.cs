@@ -1,18 +1,11 @@
 using galdalor;
 using galdalor.Client.BLL.Operate;
 using galdalor.Client.PublicResource;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
-using evverel.Views.CarManage;
-using evverel.Views.Dynamic;
-using evverel.Views.OrderCar;
-using galdalor.pos.ClientModel.DO.Operate;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using galdalor.pos.ClientModel.DTO.Operate;
-using galdalor.pos.ClientModel.DTO.Config;
-using galdalor.Client.Modle;
 using DBOperatorLib;
 namespace evverel
 {

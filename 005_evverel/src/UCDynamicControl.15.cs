@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using EvveRel.Application.MainBoundedContext.DTO;
 using ee56ControlLib;
 using System.Linq;
-using EvveRel.Common;
 using log4net;
-using EvveRel.Common.ExtensionMethod;
-using EvveRel.Shared.MainBoundedContext.Environment;
 using System.Runtime.CompilerServices;
 
 

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using EvveRel.Application.MainBoundedContext.DTO;
-using clientPublicResource;
-using clientModel;
 
 namespace evverel
 {

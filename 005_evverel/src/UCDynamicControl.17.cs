@@ -1,7 +1,4 @@
-using galdalor.ControlLib.PageQuery;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Host;
-using EvveRel.Host.Util;
 using System.Windows.Forms;
 
 namespace evverel

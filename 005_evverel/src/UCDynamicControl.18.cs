@@ -1,8 +1,5 @@
 using System.Windows.Forms;
-using EvveRel.Entity;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.Services;
-using EvveRel.Common;
 using log4net;
 
 

@@ -1,7 +1,6 @@
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using EvveRel.Entity;
 using DTO = EvveRel.Application.MainBoundedContext.DTO;
 
 namespace evverel

@@ -3,11 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ee56ControlLib;
-using clientEnviroment;
-using clientBLL;
-using clientModel;
-using clientCommunication;
-using clientPublicResource;
 
 
 namespace evverel

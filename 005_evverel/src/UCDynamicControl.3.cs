@@ -1,16 +1,10 @@
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
-using EvveRel.Application.ServicePresentationInterface;
-using velmenia.BLL;
-using velmenia.Model;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using ee56ControlLib;
 using log4net;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Windows.Forms;
-using velmenia.Public;
-using eeClient.Public.Class;
-using EvveRelCommunication;
 
 namespace evverel
 {

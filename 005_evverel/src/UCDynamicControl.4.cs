@@ -12,22 +12,10 @@ namespace evverel
 
     using ee56ControlLib;
 
-    using EvveRel.Common;
     using log4net;
-    using EvveRel.Application.MainBoundedContext.BLL;
     using EvveRel.Application.MainBoundedContext.DTO;
-    using EvveRel.Application.MainBoundedContext.Model;
-    using EvveRel.Application.CommunicationStrategy;
     using Microsoft.Reporting.WinForms;
-    using quicklyRegexp;
-    using exputil;
-    using 导入导出;
-    using timefctHandle;
-    using ShareClass;
     using Gma.QrCodeNet.Encoding;
-    using Gma.QrCodeNet.Encoding.Windows.Render;
-    using VelmeNia;
-    using EvveRel.Forms;
     using StateEnum = EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 
     public partial class UCDynamicControl : UCContentControl

@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using galdalor;
 using galdalor.Client.BLL.Operate;
 using galdalor.Client.BLL.Util;
-using galdalor.Common.Utils;
 using ee56ControlLib;
-using ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
 
 namespace evverel

@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Ass;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
-using EvveRel.Domain.MainBoundedContext.Entity;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using ee56ControlLib;
-using EvveRel.WinFormAssistant.UserControlAssistant;
-using EvveRel.WinFormAssistant.Printer;
 using StateEnum = EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 namespace evverel
 {

@@ -1,13 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Common;
-using Common.DBManager;
-using Common.Exceptions;
-using Common.Sequence;
-using Common.Utilities;
 using EvveRel.Application;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Windows;
 using ee56ControlLib;
 
 namespace evverel

@@ -1,5 +1,4 @@
 using EvveRel.Application.MainBoundedContext.DTO;
-using evverel.EIF;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -7,12 +6,8 @@ using System.Windows.Forms;
 using evverel.Util;
 using galdalor;
 using evverel.Properties;
-using EvveRel.Application.MainBoundedContext.DTO.BillGroupByAtt;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using System.Linq;
-using evverel.Printinformation;
-using evverel.PrintNote;
-using EvveRel.Application.PublicResource;
 using ee56ControlLib;
 namespace evverel
 {

@@ -3,15 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using EE.CSCJ.RemoteStation.UI.Controls;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
-using END.ClientCommunication;
-using Telerik.WinControls.UI;
-using EQiPai;
-using EvveRel.Application.MainBoundedContext.DTO.ParameterCash;
-using EvveRel.UIFrame.ControlLib;
-using EvveRel.Client.FlowCore;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 
 namespace evverel
 {

@@ -1,11 +1,6 @@
 using galdalor;
-using galdalor.ControlLib;
-using ee56Control;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRelCommon;
-using evverelV3.Client.Utilities.StaticData;
-using evverelV3.Client.View.Base;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

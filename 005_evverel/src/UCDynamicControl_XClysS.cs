@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using clientEnviroment;
-using clientModel;
-using clientPublicResource;
 using ee56ControlLib;
 
 namespace evverel
