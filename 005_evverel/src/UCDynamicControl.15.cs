@@ -6,6 +6,7 @@ using ee56ControlLib;
 using System.Linq;
 using log4net;
 using System.Runtime.CompilerServices;
+using UCDynamicType = EvveRel.Application.MainBoundedContext.DTO.StateEnum.UCDynamicType;
 
 
 namespace evverel
