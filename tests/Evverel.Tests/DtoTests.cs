@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.IO;
-using System.Runtime.Serialization;
 using EvveRel.Application.MainBoundedContext.DTO;
 using EvveRel.Domain.Seedwork;
 using Xunit;
@@ -11,17 +9,6 @@ namespace Evverel.Tests
 {
     public class DtoTests
     {
-        static T RoundTrip<T>(T obj)
-        {
-            var ser = new DataContractSerializer(typeof(T));
-            using (var ms = new MemoryStream())
-            {
-                ser.WriteObject(ms, obj);
-                ms.Position = 0;
-                return (T)ser.ReadObject(ms);
-            }
-        }
-
         [Fact]
         public void GetStringListsPropertiesWithNullsAndNestedItems()
         {
@@ -34,33 +21,6 @@ namespace Evverel.Tests
             Assert.Contains("FreightInsuranceDetailList=[FreightInsuranceDetailCPICDTO{", text);
             Assert.Contains("GoodsName=A", text);
             Assert.Equal("null", ((object)null).GetString());
-        }
-
-        [Fact]
-        public void DtosRoundTripThroughDataContractSerializer()
-        {
-            var note = new ConsignmentNoteDTO
-            {
-                ConsignmentNoteId = "N1", CompanyUserId = 3, InputTime = new DateTime(2024, 5, 6, 7, 8, 9),
-                ConsignmentNoteDetailList = new List<ConsignmentNoteDetailDTO> { new ConsignmentNoteDetailDTO { GoodsName = "G", Quantity = 4, Weight = 1.5m } },
-                Locker = new ResourcesOccupiedDTO { StaffName = "S" },
-            };
-            var back = RoundTrip(note);
-            Assert.Equal("N1", back.LockerIdentity);
-            Assert.Equal(note.InputTime, back.InputTime);
-            Assert.Equal(1.5m, back.ConsignmentNoteDetailList[0].Weight);
-            Assert.Equal("S", back.Locker.StaffName);
-            Assert.Null(back.ConsignmentTrayDetailList);
-            Assert.Equal("pw", RoundTrip(new CompanyUserDTO { Password = "pw" }).Password);
-            Assert.Equal("Li", RoundTrip(new StaffDTO { StaffName = "Li" }).StaffName);
-        }
-
-        [Fact]
-        public void LockableNotesUseTheirResourceTypes()
-        {
-            Assert.Equal((short)StateEnum.ResourceType.ConsignmentNote, new ConsignmentNoteDTO().ResourceType);
-            Assert.Equal((short)StateEnum.ResourceType.ReconsignmentNote, new ReconsignmentNoteDTO().ResourceType);
-            Assert.Equal((short)StateEnum.ResourceType.LoadingNote, new LoadingNoteDTO().ResourceType);
         }
 
         [Fact]

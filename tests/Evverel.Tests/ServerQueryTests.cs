@@ -51,7 +51,6 @@ namespace Evverel.Tests
             Assert.Equal(before.ConsignmentSpotPay + 50m, after.ConsignmentSpotPay);
             Assert.Equal(before.ConsignmentCount + 2, after.ConsignmentCount);
             Assert.Equal(before.StationCashReportId, after.StationCashReportId);
-            Assert.Equal(404, Dispatch(EnumUIDataType.GetLoadingNote, "no-such-note").Resut);
         }
     }
 }

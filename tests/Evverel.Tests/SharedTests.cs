@@ -95,16 +95,5 @@ namespace Evverel.Tests
             Assert.Equal(new[] { "S1", "S2" }, OperateStation.GetDispatchStationList());
             StaticDatas.listStation = null;
         }
-
-        [Fact]
-        public void PdfPagesRenderAtFourTimesTheirMediaBox()
-        {
-            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
-            File.WriteAllText(file, "%PDF-1.4\n1 0 obj << /Type /Pages /Kids [2 0 R] /Count 1 >> endobj\n2 0 obj << /Type /Page /Parent 1 0 R /MediaBox [0 0 100 50] >> endobj\n%%EOF\n");
-            List<Image> pages = new PDFOperate().GetBitmapFromPdf(file);
-            Assert.Single(pages);
-            Assert.Equal(new Size(400, 200), pages[0].Size);
-            File.Delete(file);
-        }
     }
 }

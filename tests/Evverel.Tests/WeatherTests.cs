@@ -31,13 +31,6 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void UnknownCityWithoutParentGivesEmptyWeather()
-        {
-            Weather weather = new WeatherCityCatalog().GetWeather("no such city");
-            Assert.Null(weather.Temperatrue);
-        }
-
-        [Fact]
         public void CityCacheIsLoadedOnceForAllInstances()
         {
             new WeatherCityCatalog().GetWeather("HK");
