@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using MessageClass;
-using EvveRel.ClientService.UiProcess;
 using EvveRel.Application.MainBoundedContext.DTO;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
