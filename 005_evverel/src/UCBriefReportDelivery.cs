@@ -32,7 +32,7 @@ namespace evverel
             wxs.Text = dto.CountOutsourcingNote.ToString();
             pjs.Text = dto.PayOutsourcingFreightFee.ToString();
             wwss.Text = dto.CountReconsignmentNote.ToString();
-            ch1.Text = dto.PayOutsourcingFreightFee.ToString();
+            ch1.Text = dto.PayReconsignmentFee.ToString();
         }
 
         /// <summary>

@@ -133,15 +133,15 @@ namespace evverel
                         case UCDynamicType.TwoArrive:
                         case UCDynamicType.TakeTheir:
                         case UCDynamicType.DeliveryForDate:
-                            this.o2XKV1kDAOL(EnumNoteType.接货单, text, Rectangle.Empty,false);
+                            this.PerformFindNumberClick(EnumNoteType.接货单, text, Rectangle.Empty,false);
                             break;
                         case UCDynamicType.TakePlan:
                             // TakePlan is the only view that passes true for the last argument.
                             // TakeDelForDate opens the same note type with false.
-                            this.o2XKV1kDAOL(EnumNoteType.提货单, text, rect, true);
+                            this.PerformFindNumberClick(EnumNoteType.提货单, text, rect, true);
                             break;
                         case UCDynamicType.TakeDelForDate:
-                            this.o2XKV1kDAOL(EnumNoteType.提货单, text, rect, false);
+                            this.PerformFindNumberClick(EnumNoteType.提货单, text, rect, false);
                             break;
                         default:
                             break;
@@ -210,21 +210,21 @@ namespace evverel
                         case UCDynamicType.OutSourcingForDate:
                             // Receipt and outsourcing views pass Rectangle.Empty. The other note
                             // types receive the cell position.
-                            this.o2XKV1kDAOL(EnumNoteType.接货单, text, Rectangle.Empty, false);
+                            this.PerformFindNumberClick(EnumNoteType.接货单, text, Rectangle.Empty, false);
                             break;
                         case UCDynamicType.DepartCar:
                         case UCDynamicType.Car:
                         case UCDynamicType.CarForDate:
-                            this.o2XKV1kDAOL(EnumNoteType.发车单, text, rect, false);
+                            this.PerformFindNumberClick(EnumNoteType.发车单, text, rect, false);
                             break;
                         case UCDynamicType.OneTransportSourcing:
                         case UCDynamicType.TwoTransportSourcing:
                         case UCDynamicType.TransportForDate:
-                            this.o2XKV1kDAOL(EnumNoteType.运输单, text, rect, false);
+                            this.PerformFindNumberClick(EnumNoteType.运输单, text, rect, false);
                           
                             break;
                         case UCDynamicType.ArriverDelForDate:
-                            this.o2XKV1kDAOL(EnumNoteType.到付单, text, rect, false);
+                            this.PerformFindNumberClick(EnumNoteType.到付单, text, rect, false);
                             break;
                         default:
                             break;

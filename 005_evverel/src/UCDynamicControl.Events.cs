@@ -36,13 +36,13 @@ namespace evverel
                             // clicked, so the first click on a new column keeps the opposite of
                             // the previous direction.
                             this.YwbKAf0MAQk.IsDescendingSorted = !this.YwbKAf0MAQk.IsDescendingSorted;
-                            S4lKVg9DXhT(TDUKAnN2948[1] as List<StatisticsLoadingDTO>);
+                            ShowListWithExecuted(TDUKAnN2948[1] as List<StatisticsLoadingDTO>);
                         }
                         else if (TDUKAnN2948[1] is List<StatisticsArrivalDTO>)
                         {
                             YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
                             YwbKAf0MAQk.IsDescendingSorted = !YwbKAf0MAQk.IsDescendingSorted;
-                            HikKVVPBrsu(TDUKAnN2948[1] as List<StatisticsArrivalDTO>);
+                            ShowListWithWaitExecution(TDUKAnN2948[1] as List<StatisticsArrivalDTO>);
                         }
                     }
                     return;
