@@ -936,16 +936,17 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 在途到货：arg0 到达站，arg1 车牌号或单号（模糊），arg2 发车网点（为空不限），arg3 公司用户ID；
+        /// 在途到货：arg0 到达站，arg1 提问的平台（StateEnum.ClientLocate，调度计划为 Distribute），
+        /// arg2 单据所在平台（StateEnum.LoadingPlatform），arg3 页码（一页列出全部），三者都不筛选；
         /// 待到车数为在途干线车次数，待入库数为已到达未入库的运单数，待外协到货数为在途外协单数
         /// </summary>
         public int GetNoteListByInTransit(string arg0, string arg1, string arg2, int arg3, out List<BatchLoadingDTO> batchVehicleList, out List<BatchOutsourcingDTO> batchOutsourcingList, out List<BatchReconsignmentDTO> batchReconsignmentList, out int waitArrivalCount, out int waitWarehouseCount, out int waitOutsourcingCount)
         {
             lock (m_data)
             {
-                batchVehicleList = Batches(InTransitLoadings(arg0).Where(l => (arg3 <= 0 || l.CompanyUserId == arg3) && Is(l.StationId, arg2) && (Has(l.VehicleNumber, arg1) || Has(l.LoadingNoteNumber, arg1))));
-                batchOutsourcingList = Batches(InTransitOutsourcings(arg0).Where(o => Is(o.StationId, arg2) && (Has(o.CarrierNumber, arg1) || Has(o.OutsourcingNoteNumber, arg1))));
-                batchReconsignmentList = Batches(m_data.ReconsignmentNotes.Where(r => (r.DistributionStationId ?? r.ReceiveStationId) == arg0 && r.ReconsignmentNoteState == S(StateEnum.ReconsignmentNoteState.HasCommissioned) && Is(r.StationId, arg2) && Has(r.ReconsignmentNoteNumber, arg1)));
+                batchVehicleList = Batches(InTransitLoadings(arg0));
+                batchOutsourcingList = Batches(InTransitOutsourcings(arg0));
+                batchReconsignmentList = Batches(m_data.ReconsignmentNotes.Where(r => (r.DistributionStationId ?? r.ReceiveStationId) == arg0 && r.ReconsignmentNoteState == S(StateEnum.ReconsignmentNoteState.HasCommissioned)));
                 waitArrivalCount = batchVehicleList.Count;
                 waitWarehouseCount = m_data.ConsignmentNotes.Count(n => n.ArrivalStationId == arg0 && n.CurrentStationId == arg0 && n.ArrivalStorageTime == null && n.DeliveryTime == null && n.ConsignmentState != S(StateEnum.ConsignmentState.Invalid));
                 waitOutsourcingCount = batchOutsourcingList.Count;
