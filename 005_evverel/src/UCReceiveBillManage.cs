@@ -510,12 +510,12 @@ namespace evverel
             #endregion
 
             this.DGVDgCenter.ReadOnly = true;
-            this.serial_number.DataPropertyName = "ConsignmentNoteNO";
-            this.listvolume.DataPropertyName = "totalVolumeForReportsheet";
-            this.destination.DataPropertyName = "destinationName";
-            this.signType.DataPropertyName = "customerSAllot";//标签为
+            this.serial_number.DataPropertyName = "ConsignmentNoteNumber";
+            this.listvolume.DataPropertyName = "TotalVolume";
+            this.destination.DataPropertyName = "ArrivalLocation";
+            this.signType.DataPropertyName = "LogisticsLabel";//标签为
             this.totalFreight.DataPropertyName = "totalFreight";
-            this.customerPickupOrDelivery.DataPropertyName = "customerPickupOrDelivery";
+            this.customerPickupOrDelivery.DataPropertyName = "GoodsDeliveryWay";
             this.quantityForReportsheet.DataPropertyName = "totalQuantity";
             this.col_FreightInsuranceFee.DataPropertyName = "totalFreightInsurance";
             this.consignmentNoteId.DataPropertyName = "consignmentNoteId";
@@ -526,7 +526,7 @@ namespace evverel
             this.CheckSelect.ReadOnly = false;
             this.CheckSelect.FlatStyle = FlatStyle.Standard;
             this.CheckSelect.CheckColor = Color.Black;
-            this.col_status.DataPropertyName = "status";//状态为
+            this.col_status.DataPropertyName = "ConsignmentState";//状态为
             this.SupplierSN.DataPropertyName = "CostomerSN";
             this.col_vehiclenum.DataPropertyName = "vehicleNum";
             //超链接列

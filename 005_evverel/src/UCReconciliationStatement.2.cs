@@ -1,13 +1,9 @@
 using galdalor.Client.BLL;
 using galdalor.Client.Communication;
-using galdalor.Client.Enviroment;
 using galdalor.Client.Model;
-using galdalor.Client.PublicResource.Core;
 using galdalor.Client.PublicResource.Properties;
-using EvveRel.Application.BLL.Contract.Station;
-using EvveRel.Application.BLL.Contract.Vehicle;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using DBOperatorLib;
 using ee56ControlLib;
 using System;

@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using clientModel;
-using clientEnviroment;
-using clientBLL;
 using ee56ControlLib;
-using clientPublicResource;
-using clientCommunication;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 
 using log4net;
 

@@ -4,12 +4,9 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using galdalor.Client.BLL;
-using galdalor.Client.Common;
 using galdalor.Client.Communication;
-using galdalor.Client.Entity;
 using galdalor.Client.Model;
 using EvveRel.Application.MainBoundedContext.DTO;
-using galdalor.Client.UI;
 
 namespace evverel
 {

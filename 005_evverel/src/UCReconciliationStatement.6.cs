@@ -3,19 +3,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using galdalor.Client.Model;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
-using EvveRel.Application.MainBoundedContext.Interface;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using galdalor.Client.BLL.Operate;
-using galdalor.Communication;
-using galdalor.Enviroment;
-using galdalor.Model;
 using galdalor.Client.BLL.Util;
 using System.Drawing.Imaging;
 using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
-using DBOperator.Lib.Util;
-using galdalor.Repository;
-using EvveRel.Application.MainBoundedContext.DTO.InnerMessage;
 
 namespace evverel
 {

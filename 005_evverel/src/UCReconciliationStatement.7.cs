@@ -1,7 +1,6 @@
 using ee56ControlLib;
-using ee56ControlLib.Rule;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using log4net;
 using System;
 using System.Collections.Generic;

@@ -32,6 +32,7 @@ namespace evverel
             // #20 导出
 
             // #22 回单管理
+            { EnumFunctionUIType.WorkCenter_DeliveryPlatform_ReceiveBillManage, () => new UCReceiveBillManage() },
 
         };
 
