@@ -349,5 +349,8 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
 
         [OperationContract]
         int ModifyInsuranceState(int arg0, string arg1, string arg2, string arg3);
+
+        [OperationContract]
+        int DeletePickUpNoteDetailForPickUpNote(string pickUpNoteDetailId);
     }
 }

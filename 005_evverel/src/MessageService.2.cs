@@ -1013,6 +1013,14 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.DeletePickUpNoteDetailForPickUpNote:
+                                if (message.ContactObj != null)
+                                {
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().DeletePickUpNoteDetailForPickUpNote((string)message.ContactObj);
+                                    reply.ContactObj = (System.Net.HttpStatusCode)reply.Resut;
+                                }
+
+                                break;
                             case EnumUIDataType.ModifyConsignmentNoteForPlanDelivery:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 3)

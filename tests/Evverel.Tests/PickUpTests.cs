@@ -1,8 +1,11 @@
 using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 using ee56ControlLib;
+using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
 using Xunit;
+using static Evverel.Tests.ServerFixture;
 
 namespace Evverel.Tests
 {
@@ -56,6 +59,46 @@ namespace Evverel.Tests
 
             Assert.Same(loading, list.selectCar);
             Assert.Empty(announced);
+        }
+    }
+
+    /// <summary>The appointment dialogs' requests through the dispatcher to the stand-in server.</summary>
+    [Collection("Server")]
+    public class PickUpServerTests
+    {
+        private static ConfirmDeleteAppointmentForm AnswerYes(string pickUpNoteDetailId)
+        {
+            var form = new ConfirmDeleteAppointmentForm(pickUpNoteDetailId, "tip1", "tip2");
+            form.Show();
+            ((Button)typeof(ConfirmDeleteAppointmentForm).GetField("btnDeleteYes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+            return form;
+        }
+
+        [Fact]
+        public void ConfirmingTheDeleteVoidsTheCouriersEarlierAppointment()
+        {
+            var detail = new PickUpNoteDetailDTO { PickUpNoteDetailId = "pd-1", PickUpAppointmentNoteState = "1" };
+            StubServer.Server.Data.PickUpNotes.Add(new PickUpNoteDTO { PickUpNoteId = "pn-1", PickUpNoteDetailList = new List<PickUpNoteDetailDTO> { detail } });
+
+            ConfirmDeleteAppointmentForm form = AnswerYes("pd-1");
+            WaitFor(() => form.DialogResult == DialogResult.Yes);
+
+            Assert.Equal(DialogResult.Yes, form.DialogResult);
+            Assert.Equal(((int)StateEnum.PickUpNoteDetailState.DeleteAppointment).ToString(), detail.PickUpAppointmentNoteState);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void AnUnknownAppointmentKeepsTheDialogOpenWithTheRetryTip()
+        {
+            ConfirmDeleteAppointmentForm form = AnswerYes("pd-none");
+            Label tip = (Label)typeof(PopupFormBase).GetField("lblTip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            WaitFor(() => tip.Text != "tip2");
+
+            Assert.Equal("操作出现错误，请重试", tip.Text);
+            Assert.True(form.Visible);
+            Assert.NotEqual(DialogResult.Yes, form.DialogResult);
+            form.Dispose();
         }
     }
 }
