@@ -105,8 +105,8 @@ namespace evverel
 			this.SetTextBoxReadOnly(this.y2jq5gZ1nb);
 			this.SetTextBoxReadOnly(this.POOkKdxgi5);
 			this.kkIkdxuaVB.Visible = (this.MnTkGNLwcT.Visible = false);
-			this.SetDropDownReadOnly(this.V9Le3IZLNH);
-			this.SetDropDownReadOnly(this.xIMe7wBGA4);
+			this.SetDropDownReadOnly(this.dtxtVchDriver);
+			this.SetDropDownReadOnly(this.txtVchVehilceNumber);
 			this.xpAqqNYFGg.Enabled = false;
 			this.xpAqqNYFGg.ShowUpDown = false;
 			this.NweqbB9CHF.IsEnabled = false;
@@ -141,25 +141,25 @@ namespace evverel
 				this.ShowTip(this.POOkKdxgi5, "请输入收货人姓名！");
 				return false;
 			}
-			if (string.IsNullOrWhiteSpace(this.cXKqFD9r5y.Text))
+			if (string.IsNullOrWhiteSpace(this.txtVchAddress3.Text))
 			{
-				this.ShowTip(this.cXKqFD9r5y, "请输入收货人单位！");
+				this.ShowTip(this.txtVchAddress3, "请输入收货人单位！");
 				return false;
 			}
 			// The address is required only for consignment-note receipt tasks. The repair contact
 			// name is checked only when an address was entered and the task is a value-added
 			// service.
-			if (string.IsNullOrWhiteSpace(this.TsMqwVyIo6.Text))
+			if (string.IsNullOrWhiteSpace(this.txtNomineeName.Text))
 			{
 				if (this.dQVeQGQvob.PlanDeliveryType == StateEnum.PlanDeliveryType.ConsignmentNoteReceipt.GetHashCode().ToString())
 				{
-					this.ShowTip(this.TsMqwVyIo6, "请输入送货地址！");
+					this.ShowTip(this.txtNomineeName, "请输入送货地址！");
 					return false;
 				}
 			}
-			else if (string.IsNullOrWhiteSpace(this.Hd4ejL64TL.Text) && this.dQVeQGQvob.PlanDeliveryType == StateEnum.PlanDeliveryType.ValueAddedService.GetHashCode().ToString())
+			else if (string.IsNullOrWhiteSpace(this.txtVchNomineeName.Text) && this.dQVeQGQvob.PlanDeliveryType == StateEnum.PlanDeliveryType.ValueAddedService.GetHashCode().ToString())
 			{
-				this.ShowTip(this.Hd4ejL64TL, "请输入接返修人姓名！");
+				this.ShowTip(this.txtVchNomineeName, "请输入接返修人姓名！");
 				return false;
 			}
 			return true;

@@ -189,7 +189,7 @@ namespace evverel
 
                 // The handler is called directly with a null EventArgs so the layout for the
                 // chosen mode is applied even when setting Checked raised no change event.
-                radioBtn_CheckedChanged(radDirectlyDeliver, null);
+                PickUpTypeRadio_CheckedChanged(radDirectlyDeliver, null);
             }
             else if (item.PlanDeliveryType == ((int)StateEnum.PlanDeliveryType.派件).GetHashCode().ToString())
             {
@@ -210,7 +210,7 @@ namespace evverel
                 textBoxX14.Visible = lblCommon.Visible = lblService.Visible = txtReconsignmentFee.Visible =
                     false;
 
-                radioBtn_CheckedChanged(radMessenger, null);
+                PickUpTypeRadio_CheckedChanged(radMessenger, null);
             }
             else if (item.PlanDeliveryType == ((int)StateEnum.PlanDeliveryType.受托方).GetHashCode().ToString())
             {
@@ -229,7 +229,7 @@ namespace evverel
                 txtVchReceivingStation.Text = lblCommon.Text = item.ReceiveStationName;
                 lblDelivery.Visible = txtStorageFee.Visible = false;
 
-                radioBtn_CheckedChanged(radCommissioned, null);
+                PickUpTypeRadio_CheckedChanged(radCommissioned, null);
             }
             else
             {
@@ -259,7 +259,7 @@ namespace evverel
                     txtReconsignmentFee.Visible = lblDelivery.Visible = txtStorageFee.Visible =
                         lblCommon.Visible = textBoxX14.Visible = false;
 
-                radioBtn_CheckedChanged(radDirectlyDeliver, null);
+                PickUpTypeRadio_CheckedChanged(radDirectlyDeliver, null);
             }
         }
 

@@ -23,7 +23,7 @@ namespace evverel
         {
             // The old drop-down is closed first so that stale customer entries never stay open
             // while the new results are loaded or an error is shown.
-            this.Hd4ejL64TL.dropDownClose();
+            this.txtVchNomineeName.dropDownClose();
             if (checkResult)
             {
                 var ControlList = new List<Control>();
@@ -39,17 +39,17 @@ namespace evverel
                         ControlList.Add(control);
                     }
 
-                    this.Hd4ejL64TL.ControlList = ControlList;
+                    this.txtVchNomineeName.ControlList = ControlList;
                     // The list was just filled from a non-empty input, so this check always passes
                     // and the drop-down opens.
                     if (ControlList != null && ControlList.Count > 0)
-                        this.Hd4ejL64TL.dropDownShow();
+                        this.txtVchNomineeName.dropDownShow();
                 }
                 else
                 {
                     // An empty or null result clears the entries, so no old customers remain in
                     // the list.
-                    this.Hd4ejL64TL.ControlList = null;
+                    this.txtVchNomineeName.ControlList = null;
                 }
             }
             else
@@ -79,15 +79,15 @@ namespace evverel
                     }
                 }
 
-                xIMe7wBGA4.DropDownSize = new Size(xIMe7wBGA4.Width + 20, 100);
-                string text = xIMe7wBGA4.Text;
-                object tag = xIMe7wBGA4.Tag;
-                xIMe7wBGA4.setItems(ControlList);
+                txtVchVehilceNumber.DropDownSize = new Size(txtVchVehilceNumber.Width + 20, 100);
+                string text = txtVchVehilceNumber.Text;
+                object tag = txtVchVehilceNumber.Tag;
+                txtVchVehilceNumber.setItems(ControlList);
                 
                 // setItems can change the box's text and tag, so the values saved just before it
                 // are put back to keep the vehicle already chosen.
-                xIMe7wBGA4.Text = text;
-                xIMe7wBGA4.Tag = tag;
+                txtVchVehilceNumber.Text = text;
+                txtVchVehilceNumber.Tag = tag;
             }
             else
             {
@@ -117,22 +117,22 @@ namespace evverel
                             continue;
 
                         if (string.IsNullOrWhiteSpace(item.DriverName) || string.IsNullOrWhiteSpace(item.ContactPhone)) continue;
-                        ControlList.Add(new Label() { Text = string.Format("{0}({1})", item.DriverName, item.ContactPhone), Tag = item.DriverId, AutoEllipsis = true, Width = this.V9Le3IZLNH.Width });
+                        ControlList.Add(new Label() { Text = string.Format("{0}({1})", item.DriverName, item.ContactPhone), Tag = item.DriverId, AutoEllipsis = true, Width = this.dtxtVchDriver.Width });
                     }
                 }
 
-                V9Le3IZLNH.DropDownSize = new Size(V9Le3IZLNH.Width + 20, 100);
-                this.V9Le3IZLNH.TextChanged -= this.iAhbVFec9C;
-                V9Le3IZLNH.setItems(ControlList);
+                dtxtVchDriver.DropDownSize = new Size(dtxtVchDriver.Width + 20, 100);
+                this.dtxtVchDriver.TextChanged -= this.iAhbVFec9C;
+                dtxtVchDriver.setItems(ControlList);
 
                 // Detaching the TextChanged handler first means putting back the saved driver name
                 // here does not fire that handler; it is attached again right after, so only user
                 // edits reach it.
-                this.V9Le3IZLNH.Text = this.cv9qi4PUl5.Text = dQVeQGQvob.DriverName;
-                this.V9Le3IZLNH.TextChanged += this.iAhbVFec9C;
+                this.dtxtVchDriver.Text = this.txtVchDrivierName2.Text = dQVeQGQvob.DriverName;
+                this.dtxtVchDriver.TextChanged += this.iAhbVFec9C;
                 // The tag is set after the handler is attached again, so setting it does not go
                 // through that text handler.
-                this.V9Le3IZLNH.Tag = dQVeQGQvob.DriverId;
+                this.dtxtVchDriver.Tag = dQVeQGQvob.DriverId;
             }
             else
             {
@@ -255,7 +255,7 @@ namespace evverel
                     this.FlZe4D9utB.Enabled = false;
                     // The vehicle box and FlZe4D9utB are locked only when a policy exists; nothing
                     // in this method unlocks them again.
-                    this.xIMe7wBGA4.Enabled = false;
+                    this.txtVchVehilceNumber.Enabled = false;
                 }
             }
             else
@@ -276,9 +276,9 @@ namespace evverel
                 // The returned note replaces the form's copy, so later reads of dQVeQGQvob see the
                 // vehicle and driver data from this response.
                 this.dQVeQGQvob = pickUpAppointmentNoteDto;
-                this.xIMe7wBGA4.Text = this.QYrqWiUFKM.Text = pickUpAppointmentNoteDto.VehicleNumber;
-                this.u8ek2Trsbo.Text = this.zQHqfJ7Fgj.Text = pickUpAppointmentNoteDto.DriverMobile;
-                this.pa3b0DCfAE(pickUpAppointmentNoteDto);
+                this.txtVchVehilceNumber.Text = this.txtVchVehilceNumber2.Text = pickUpAppointmentNoteDto.VehicleNumber;
+                this.txtVchDrivierMobile.Text = this.txtvchDriverPhone.Text = pickUpAppointmentNoteDto.DriverMobile;
+                this.SetArrangementInitBll(pickUpAppointmentNoteDto);
 
                 string insuranceState = liabilityInsurancePolicyCPICDTO.InsuranceState;
                 if (insuranceState == ((int)StateEnum.InsuranceState.Insured).ToString())

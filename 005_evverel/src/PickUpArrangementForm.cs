@@ -43,15 +43,15 @@ namespace evverel
         {
             // The note is refreshed from the form before validating, so the later save and print
             // both use what is on screen.
-            dQVeQGQvob = SdfbzcQFHN(dQVeQGQvob);
-            if (string.IsNullOrWhiteSpace(xIMe7wBGA4.Text))
+            dQVeQGQvob = GetPickUpAppointmentNoteDtoNew(dQVeQGQvob);
+            if (string.IsNullOrWhiteSpace(txtVchVehilceNumber.Text))
             {
-                DM4bSqfU20(xIMe7wBGA4, UIWordHelper.SearchUIWord(UIWordHelper.CommonInputErrWordKey));
+                ShowTip(txtVchVehilceNumber, UIWordHelper.SearchUIWord(UIWordHelper.CommonInputErrWordKey));
                 return;
             }
-            if (string.IsNullOrWhiteSpace(V9Le3IZLNH.Text))
+            if (string.IsNullOrWhiteSpace(dtxtVchDriver.Text))
             {
-                DM4bSqfU20(V9Le3IZLNH, UIWordHelper.SearchUIWord(UIWordHelper.CommonInputErrWordKey));
+                ShowTip(dtxtVchDriver, UIWordHelper.SearchUIWord(UIWordHelper.CommonInputErrWordKey));
                 return;
             }
             if (!ValidateText())
@@ -228,9 +228,9 @@ namespace evverel
         {
             // The input is checked only when the control is visible, that is in transit mode. A
             // hidden field never blocks an operation.
-            if (R9lexbFRgh.Visible && !R9lexbFRgh.IsRegexMatchs)
+            if (txtVchRetreatFee.Visible && !txtVchRetreatFee.IsRegexMatchs)
             {
-                R9lexbFRgh.ShowErrorTip();
+                txtVchRetreatFee.ShowErrorTip();
                 return false;
             }            
             return true;
@@ -243,12 +243,12 @@ namespace evverel
         /// <param name="e"></param>
         private void NoticeOrSchedulingButton_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrWhiteSpace(xIMe7wBGA4.Text))
+            if (string.IsNullOrWhiteSpace(txtVchVehilceNumber.Text))
             {
-                DM4bSqfU20(xIMe7wBGA4, UIWordHelper.SearchUIWord(UIWordHelper.CommonInputErrWordKey));
+                ShowTip(txtVchVehilceNumber, UIWordHelper.SearchUIWord(UIWordHelper.CommonInputErrWordKey));
                 return;
             }
-            if (string.IsNullOrWhiteSpace(V9Le3IZLNH.Text))
+            if (string.IsNullOrWhiteSpace(dtxtVchDriver.Text))
             {
                 // An empty driver here returns without any error tip, unlike the same check in
                 // Save.
@@ -271,7 +271,7 @@ namespace evverel
                 List<SmsRecordDTO> smrList = null;
                 // The note is refreshed before the message window opens, so the SMS text is built
                 // from what is currently on screen.
-                dQVeQGQvob = SdfbzcQFHN(dQVeQGQvob);
+                dQVeQGQvob = GetPickUpAppointmentNoteDtoNew(dQVeQGQvob);
                 SendShortMessageSelectedForm ssmsf = new SendShortMessageSelectedForm(SMSType.预约提货短信, dQVeQGQvob);
                 ssmsf.ShowDialog(this);
                 if (ssmsf.DialogResult == DialogResult.Yes)
@@ -310,26 +310,26 @@ namespace evverel
                 // The cast to int and GetHashCode both give the enum's numeric value, which is
                 // then compared as text with the driver's mobile state.
                 string driverOnLine = ((int)StateEnum.DriverMobileState.OnLine).GetHashCode().ToString();
-                var driver = this.BMveJILwWr.Find(vh => vh.DriverId == V9Le3IZLNH.SelectID);
+                var driver = this.BMveJILwWr.Find(vh => vh.DriverId == dtxtVchDriver.SelectID);
                 // An offline driver is rejected before the missing-driver check. A null driver
                 // falls through to the next branch.
                 if(null !=driver && driver.MobileState != driverOnLine)
                 {
-                    DM4bSqfU20(V9Le3IZLNH, UIWordHelper.SearchUIWord("FreightNoteDetail_DriverLeaveLine"));
+                    ShowTip(dtxtVchDriver, UIWordHelper.SearchUIWord("FreightNoteDetail_DriverLeaveLine"));
                     return;
                 }
                 // The driver may be missing from the cached list when that list is stale. The user
                 // is asked to retry and no dispatch is sent.
                 if (null == driver)
                 {
-                    DM4bSqfU20(V9Le3IZLNH, "客户端未找到司机选项请稍候重试！");
+                    ShowTip(dtxtVchDriver, "客户端未找到司机选项请稍候重试！");
                     return;
                 }
                 #region 调度
-                dQVeQGQvob = SdfbzcQFHN(dQVeQGQvob);
+                dQVeQGQvob = GetPickUpAppointmentNoteDtoNew(dQVeQGQvob);
                 SchedulingPickUpTipForm schedulingPickUpTipForm = new SchedulingPickUpTipForm(dQVeQGQvob
-                    .ConsignmentNoteNumber, this.V9Le3IZLNH.Text + ","
-                    + this.u8ek2Trsbo.Text);
+                    .ConsignmentNoteNumber, this.dtxtVchDriver.Text + ","
+                    + this.txtVchDrivierMobile.Text);
                     if (schedulingPickUpTipForm.ShowDialog(this) == DialogResult.OK)
                     {
                         // When this flag is set, the shared insurance check handles buying. It
@@ -418,7 +418,7 @@ namespace evverel
             // committed, and "Save" shown means the edit mode is being toggled.
             if (wKJeVGmSsy.Text == FormUITextHelper.GetButtonTextValue("NodeDetails_btnModify"))
             {
-                dQVeQGQvob = SdfbzcQFHN(dQVeQGQvob);
+                dQVeQGQvob = GetPickUpAppointmentNoteDtoNew(dQVeQGQvob);
                 xuXes6BjX4(dQVeQGQvob);
                 return; 
             }
@@ -441,7 +441,7 @@ namespace evverel
                                 // Once insurance is in place these two controls stay disabled, so
                                 // the insured fields cannot be changed again.
                                 this.FlZe4D9utB.Enabled = false;
-                                this.xIMe7wBGA4.Enabled = false;
+                                this.txtVchVehilceNumber.Enabled = false;
                                 return;
                             }
                             else
@@ -494,72 +494,72 @@ namespace evverel
             // Each pickup mode moves the shared contact controls to the same positions. The
             // transit-only controls sit on the row at y=172 and the delivery fields share that
             // row, so the other mode's controls must be hidden first.
-            if (sender == D9JqI1YI0T)
+            if (sender == radDirectlyDeliver)
             {
                 this.RnhqKqPEFr.Text = FormUITextHelper.GetLabelTextValue("FreightNoteDetail_PickupContact");
-                this.TsMqwVyIo6.Visible =
-                    this.Hd4ejL64TL.Visible= this.ScUqtNeCTO.Visible = RZTezcB6i8.Visible =
+                this.txtNomineeName.Visible =
+                    this.txtVchNomineeName.Visible= this.ScUqtNeCTO.Visible = txtVchReceivingStation.Visible =
                     TfkeSZT7H7.Visible = mT2eOR5eIA.Visible =
-                    R9lexbFRgh.Visible = R9lexbFRgh.Visible= this.grFe0KMLXy.Visible = false;
-                this.FAxqcoK7mK.Visible = true;
+                    txtVchRetreatFee.Visible = txtVchRetreatFee.Visible= this.grFe0KMLXy.Visible = false;
+                this.txtReceivingStation.Visible = true;
 
                 this.qk8qDLBIqq.Location = new System.Drawing.Point(486, 79);
-                this.Mcuq9s8Cs5.Location = new System.Drawing.Point(544, 74);
+                this.txtVchContactName3.Location = new System.Drawing.Point(544, 74);
                 this.h9mqscyFuF.Location = new System.Drawing.Point(681, 79);
-                NGaqTeUHw8.Location = new System.Drawing.Point(726, 74);
+                txtVchContactPhone3.Location = new System.Drawing.Point(726, 74);
 
                 this.cn6qBDjKXW.Location = new System.Drawing.Point(486, 113);
-                this.cXKqFD9r5y.Location = new System.Drawing.Point(544, 108);
+                this.txtVchAddress3.Location = new System.Drawing.Point(544, 108);
                 // Pickup mode fills the shared contact fields from the planned return contact.
                 // Switching modes overwrites any text typed there.
-                this.Mcuq9s8Cs5.Text = dQVeQGQvob.PlanReturnContactName;
-                this.cXKqFD9r5y.Text = dQVeQGQvob.PlanReturnAddress;
-                NGaqTeUHw8.Text = dQVeQGQvob.PlanReturnContactPhone;
+                this.txtVchContactName3.Text = dQVeQGQvob.PlanReturnContactName;
+                this.txtVchAddress3.Text = dQVeQGQvob.PlanReturnAddress;
+                txtVchContactPhone3.Text = dQVeQGQvob.PlanReturnContactPhone;
             }
-            else if (sender == hFdqvMoKaa)
+            else if (sender == radMessenger)
             {
                 this.RnhqKqPEFr.Text = FormUITextHelper.GetLabelTextValue("FreightNoteDetail_DelivereContact");
-                this.FAxqcoK7mK.Visible = this.Hd4ejL64TL.Visible= this.ScUqtNeCTO.Visible = RZTezcB6i8.Visible = this.R9lexbFRgh.Visible= this.grFe0KMLXy.Visible = false;
-                this.TsMqwVyIo6.Visible = mT2eOR5eIA.Visible = TfkeSZT7H7.Visible = true;
+                this.txtReceivingStation.Visible = this.txtVchNomineeName.Visible= this.ScUqtNeCTO.Visible = txtVchReceivingStation.Visible = this.txtVchRetreatFee.Visible= this.grFe0KMLXy.Visible = false;
+                this.txtNomineeName.Visible = mT2eOR5eIA.Visible = TfkeSZT7H7.Visible = true;
                 this.qk8qDLBIqq.Location = new System.Drawing.Point(486, 79);
-                this.Mcuq9s8Cs5.Location = new System.Drawing.Point(544, 74);
+                this.txtVchContactName3.Location = new System.Drawing.Point(544, 74);
                 this.h9mqscyFuF.Location = new System.Drawing.Point(681, 79);
-                this.NGaqTeUHw8.Location = new System.Drawing.Point(726, 74);
+                this.txtVchContactPhone3.Location = new System.Drawing.Point(726, 74);
                 this.cn6qBDjKXW.Location = new System.Drawing.Point(486, 113);
-                this.cXKqFD9r5y.Location = new System.Drawing.Point(544, 108);
+                this.txtVchAddress3.Location = new System.Drawing.Point(544, 108);
                 this.TfkeSZT7H7.Location = new System.Drawing.Point(486, 172);
                 this.mT2eOR5eIA.Location = new System.Drawing.Point(544, 168);
-                this.TsMqwVyIo6.Text = dQVeQGQvob.ConsigneeName;
-                this.Mcuq9s8Cs5.Text = dQVeQGQvob.PlanDeliveryContactName;
-                this.NGaqTeUHw8.Text = dQVeQGQvob.PlanDeliveryContactPhone;
-                this.cXKqFD9r5y.Text = dQVeQGQvob.PlanDeliveryAddress;
+                this.txtNomineeName.Text = dQVeQGQvob.ConsigneeName;
+                this.txtVchContactName3.Text = dQVeQGQvob.PlanDeliveryContactName;
+                this.txtVchContactPhone3.Text = dQVeQGQvob.PlanDeliveryContactPhone;
+                this.txtVchAddress3.Text = dQVeQGQvob.PlanDeliveryAddress;
                 // The arrival station service charge is put into the label template taken from the
                 // UI text resources.
                 this.BQ5qQsC8RN.Text = string.Format(FormUITextHelper.GetLabelTextValue("FreightNoteDetail_ArrivalStationService"), dQVeQGQvob.ServiceCharge);            
             }
-            else if (sender == Eu6qUHLnqY)
+            else if (sender == radCommissioned)
             {
                 this.ScUqtNeCTO.Location = new System.Drawing.Point(486, 172);
-                this.RZTezcB6i8.Location = new System.Drawing.Point(544, 168);
+                this.txtVchReceivingStation.Location = new System.Drawing.Point(544, 168);
                 this.grFe0KMLXy.Location = new System.Drawing.Point(681, 172);
-                this.R9lexbFRgh.Location = new System.Drawing.Point(760, 168);
+                this.txtVchRetreatFee.Location = new System.Drawing.Point(760, 168);
                 this.qk8qDLBIqq.Location = new System.Drawing.Point(486, 79);
-                this.Mcuq9s8Cs5.Location = new System.Drawing.Point(544, 74);
+                this.txtVchContactName3.Location = new System.Drawing.Point(544, 74);
                 this.h9mqscyFuF.Location = new System.Drawing.Point(681, 79);
-                this.NGaqTeUHw8.Location = new System.Drawing.Point(726, 74);
+                this.txtVchContactPhone3.Location = new System.Drawing.Point(726, 74);
                 RnhqKqPEFr.Text = FormUITextHelper.GetLabelTextValue("FreightNoteDetail_TransitContact");
-                this.FAxqcoK7mK.Visible = this.TfkeSZT7H7.Visible = this.mT2eOR5eIA.Visible = false;
-                this.TsMqwVyIo6.Visible = false;
-            	this.Hd4ejL64TL.Visible=this.ScUqtNeCTO.Visible = this.RZTezcB6i8.Visible = this.grFe0KMLXy.Visible = this.ScUqtNeCTO.Visible = this.RZTezcB6i8.Visible = this.grFe0KMLXy.Visible =
-            	this.R9lexbFRgh.Visible = this.R9lexbFRgh.Visible=true;
-            	this.Hd4ejL64TL.Text = dQVeQGQvob.CarrierPartnerName;
+                this.txtReceivingStation.Visible = this.TfkeSZT7H7.Visible = this.mT2eOR5eIA.Visible = false;
+                this.txtNomineeName.Visible = false;
+            	this.txtVchNomineeName.Visible=this.ScUqtNeCTO.Visible = this.txtVchReceivingStation.Visible = this.grFe0KMLXy.Visible = this.ScUqtNeCTO.Visible = this.txtVchReceivingStation.Visible = this.grFe0KMLXy.Visible =
+            	this.txtVchRetreatFee.Visible = this.txtVchRetreatFee.Visible=true;
+            	this.txtVchNomineeName.Text = dQVeQGQvob.CarrierPartnerName;
                 // In transit mode the same control that ValidateText checks shows the planned
                 // reconsignment fee text. That check then applies only while this mode is active.
-                R9lexbFRgh.Text = string.Format(FormUITextHelper.GetLabelTextValue("FreightNoteDetail_StartStationService"), dQVeQGQvob.PlanReconsignmentFee); 
-                this.Mcuq9s8Cs5.Text = dQVeQGQvob.PlanCommissionedContactName;
-                this.NGaqTeUHw8.Text = dQVeQGQvob.PlanCommissionedContactPhone;
-                this.cXKqFD9r5y.Text = dQVeQGQvob.PlanCommissionedAddress;
-                this.RZTezcB6i8.Text = dQVeQGQvob.ReceiveStationName;
+                txtVchRetreatFee.Text = string.Format(FormUITextHelper.GetLabelTextValue("FreightNoteDetail_StartStationService"), dQVeQGQvob.PlanReconsignmentFee); 
+                this.txtVchContactName3.Text = dQVeQGQvob.PlanCommissionedContactName;
+                this.txtVchContactPhone3.Text = dQVeQGQvob.PlanCommissionedContactPhone;
+                this.txtVchAddress3.Text = dQVeQGQvob.PlanCommissionedAddress;
+                this.txtVchReceivingStation.Text = dQVeQGQvob.ReceiveStationName;
             }
         }
         #endregion

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ee56ControlLib;
@@ -86,6 +87,44 @@ namespace Evverel.Tests
             Assert.Equal(DialogResult.Yes, form.DialogResult);
             Assert.Equal(((int)StateEnum.PickUpNoteDetailState.DeleteAppointment).ToString(), detail.PickUpAppointmentNoteState);
             form.Dispose();
+        }
+
+        private static List<PickUpAppointmentNoteDTO> Listed(string stationId)
+        {
+            return (List<PickUpAppointmentNoteDTO>)Out(Dispatch(EnumUIDataType.GetPickUpAppointmentNoteListByScheduling, new object[] { stationId, 0, "", null }), 2);
+        }
+
+        [Fact]
+        public void ArrangedAppointmentIsTheCarsTaskUntilDeletedAndComesBackWhenRestored()
+        {
+            var staff = new StaffDTO { StaffId = "pk1", StaffName = "P", StationId = "pk-st", StationName = "PK" };
+            foreach (string number in new[] { "PK001", "PK002" })
+            {
+                var plan = new ConsignmentNoteDTO { CompanyUserId = 7, ConsignmentNoteNumber = number, ConsignorName = "C" + number, TotalQuantity = 2, TotalWeight = 10 };
+                Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNoteForPlan, new object[] { plan, staff, 0 }).Resut);
+            }
+            List<PickUpAppointmentNoteDTO> waiting = Listed("pk-st");
+            Assert.Equal(2, waiting.Count);
+
+            PickUpAppointmentNoteDTO arranged = waiting.Single(a => a.ConsignmentNoteNumber == "PK001");
+            arranged.VehicleNumber = "粤A12345";
+            arranged.DriverName = "D";
+            Assert.Equal(200, Dispatch(EnumUIDataType.SchedulingPickUpAppointmentNote, new object[] { arranged, null, (int)StateEnum.SchedulingType.Scheduling }).Resut);
+            var tasks = (List<PickUpAppointmentNoteDTO>)Out(Dispatch(EnumUIDataType.GetPickUpAppointmentNoteListByVehicleNumber, new object[] { 7, "pk-st", "粤A12345", 0 }), 5);
+            Assert.Equal(new[] { "PK001" }, tasks.Select(a => a.ConsignmentNoteNumber));
+            Assert.Equal(1, (int?)Out(Dispatch(EnumUIDataType.GetPickUpAppointmentNoteListByVehicleNumber, new object[] { 7, "pk-st", "粤A12345", 0 }), 0));
+
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyPickUpAppointmentNoteForDelete, new object[] { arranged.PickUpAppointmentNoteId, 0 }).Resut);
+            Assert.Equal(new[] { "PK002" }, Listed("pk-st").Select(a => a.ConsignmentNoteNumber));
+            var deleted = (List<PickUpAppointmentNoteDTO>)Dispatch(EnumUIDataType.GetPickUpAppointmentNoteListByDelete, new object[] { "pk-st", null }).ContactObj;
+            Assert.Equal(new[] { "PK001" }, deleted.Select(a => a.ConsignmentNoteNumber));
+
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyPickUpAppointmentNoteListForRestore, arranged.PickUpAppointmentNoteId).Resut);
+            Assert.Equal(2, Listed("pk-st").Count);
+
+            Assert.Equal(200, Dispatch(EnumUIDataType.RemovePickUpAppointmentNoteByDelete, arranged.PickUpAppointmentNoteId).Resut);
+            Assert.Equal(404, Dispatch(EnumUIDataType.GetPickUpAppointmentNote, arranged.PickUpAppointmentNoteId).Resut);
+            Assert.Equal(404, Dispatch(EnumUIDataType.ModifyPickUpAppointmentNoteForDelete, new object[] { arranged.PickUpAppointmentNoteId, 0 }).Resut);
         }
 
         [Fact]
