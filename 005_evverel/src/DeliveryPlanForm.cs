@@ -289,7 +289,7 @@ namespace evverel
             eepTransferNumberNote_Column.DataPropertyName = "Transitnumber";//单据号
             eepPrimaryNumberNote_Column.DataPropertyName = "Primarynumber";//主单据号
             eepArmyIdNote_Column.DataPropertyName = "StoreID"; // 物资ID
-            eepTranceLoadingNoteNumber_Column.DataPropertyName = "TrancedepartureTime"; //发车时间
+            eepTranceLoadingNoteNumber_Column.DataPropertyName = "TranceLoadingNoteNumber"; //单据号
             eepBillingQuantity_Column.DataPropertyName = "BillingNumber"; //开单数量
             eepActualWeightNumber_Column.DataPropertyName = "Factnumber"; //实际数量
             eepArrivalQuantity_Column.DataPropertyName = "ArrivalNumber"; //到货数量

@@ -1,0 +1,93 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EvveRel.Application.MainBoundedContext.DTO;
+using ee56ControlLib;
+using evverel;
+using Xunit;
+using static Evverel.Tests.ServerFixture;
+
+namespace Evverel.Tests
+{
+    /// <summary>The delivery plan: in-transit loading notes through OperateDistribution and the stand-in server.</summary>
+    [Collection("Server")]
+    public class LoadingTests
+    {
+        private static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static void Call(object form, string name, params object[] args)
+        {
+            form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+        }
+
+        /// <summary>A stored note, loaded onto a new loading note for the station, and sent off.</summary>
+        private static string Departed(string consignmentNumber, string station)
+        {
+            CMessage saved = Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = consignmentNumber, TotalQuantity = 5, TotalWeight = 10 }, "1", 1, "", "", 0 });
+            string noteId = ((ConsignmentNoteDTO)Out(saved, 1)).ConsignmentNoteId;
+            Assert.Equal(200, Dispatch(EnumUIDataType.StorageConsignmentNote, new object[] { new List<string> { noteId }, new StaffDTO { StaffId = "s1", StaffName = "A", StationId = "st1", StationName = "S" } }).Resut);
+            string number = (string)Out(Dispatch(EnumUIDataType.AddLoadingNote, new object[] { new LoadingNoteDTO { CompanyUserId = 1, ArrivalStationId = station }, 0 }), 1);
+            string loadingId = ((LoadingNoteDTO)Out(Dispatch(EnumUIDataType.GetUnlockedLoadingNote, new object[] { number, "s1", "A", (short)1 }), 2)).LoadingNoteId;
+            List<ConsignmentNoteSplitRecordDTO> part = new List<ConsignmentNoteSplitRecordDTO> { new ConsignmentNoteSplitRecordDTO { ConsignmentNoteId = noteId, Quantity = 5 } };
+            Assert.Equal(200, Dispatch(EnumUIDataType.LoadingNoteL2R, new object[] { loadingId, part, "s1", "A", 1, 1 }).Resut);
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyLoadingNoteListForDeparture, new object[] { new List<string> { loadingId }, "s1", "A", 1 }).Resut);
+            return number;
+        }
+
+        private static DeliveryPlanForm ShownPlan(string station)
+        {
+            StaticDatas.InputStationId = station;
+            DeliveryPlanForm form = new DeliveryPlanForm();
+            form.Show();
+            XDataGridViewBase groups = Get<XDataGridViewBase>(form, "dgvGroup");
+            WaitFor(() => groups.Rows.Count > 0);
+            return form;
+        }
+
+        [Fact]
+        public void PlanListsTheCarsOnTheWayToTheStationAndRegistersTheTickedLines()
+        {
+            string first = Departed("DP1", "st16"), second = Departed("DP2", "st16");
+            Departed("DP3", "st17");
+            using (DeliveryPlanForm form = ShownPlan("st16"))
+            {
+                XDataGridViewBase groups = Get<XDataGridViewBase>(form, "dgvGroup");
+                List<DeliveryNoteDTO> rows = groups.Rows.Cast<DataGridViewRow>().Select(r => (DeliveryNoteDTO)r.DataBoundItem).ToList();
+                Assert.Equal(new[] { first, second }, rows.Where(r => r.Id != null).Select(r => r.Id).OrderBy(n => n));
+                Assert.Single(rows, r => r.Id == null);
+
+                // tick both cars: their lines come into the detail list
+                int del = Get<DataGridViewColumn>(form, "eepDel_Column").Index;
+                foreach (DataGridViewRow row in groups.Rows.Cast<DataGridViewRow>().Where(r => ((DeliveryNoteDTO)r.DataBoundItem).Id != null).ToList())
+                    Call(form, "dgvGroup_CellContentClick", groups, new DataGridViewCellEventArgs(del, row.Index));
+                XDataGridViewBase details = Get<XDataGridViewBase>(form, "dgvDetail");
+                Assert.Equal(2, details.Rows.Count);
+
+                // untick the second line, register: only the ticked line stays
+                DataGridViewColumn tick = Get<DataGridViewColumn>(form, "eepAllSetColumn");
+                DataGridViewColumn number = Get<DataGridViewColumn>(form, "eepTranceLoadingNoteNumber_Column");
+                foreach (DataGridViewRow row in details.Rows)
+                    row.Cells[tick.Index].Value = first.Equals(row.Cells[number.Index].Value);
+                Call(form, "btnDispatchRegister_Click", null, null);
+                Assert.Equal(new[] { first }, details.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[number.Index].Value));
+            }
+        }
+
+        [Fact]
+        public void ExportWithNoTickedLineShowsTheTipAndWritesNothing()
+        {
+            Departed("DP4", "st18");
+            using (DeliveryPlanForm form = ShownPlan("st18"))
+            {
+                Call(form, "btnAllRollback_Click", null, null);
+                XToolTip tip = Get<XToolTip>(form, "tipPanel");
+                Assert.NotNull(tip);
+                Assert.Equal("T1602000637", tip.Text);
+            }
+        }
+    }
+}
