@@ -1429,6 +1429,18 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.ModifyReconsignmentNoteForDeparture:
+                                {
+                                    // 发车前改配转单（如应付配转费）；调用的窗口从 ContactObj 读结果码
+                                    ReconsignmentNoteDTO reconsignmentNoteDTO = message.ContactObj as ReconsignmentNoteDTO;
+                                    if (reconsignmentNoteDTO != null)
+                                    {
+                                        reply.Resut = ServiceFactory.GetNoteServiceInstance().ModifyReconsignmentNoteList(new List<ReconsignmentNoteDTO> { reconsignmentNoteDTO }, 0);
+                                        reply.ContactObj = reply.Resut;
+                                    }
+
+                                    break;
+                                }
                             case EnumUIDataType.GetLoadingNoteListByNumber:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 10)

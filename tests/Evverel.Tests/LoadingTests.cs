@@ -10,7 +10,7 @@ using static Evverel.Tests.ServerFixture;
 
 namespace Evverel.Tests
 {
-    /// <summary>The delivery plan: in-transit loading notes through OperateDistribution and the stand-in server.</summary>
+    /// <summary>The delivery plan (in-transit loading notes through OperateDistribution) and the reconsignment fee asked at departure (UnionTipsForm), through the stand-in server.</summary>
     [Collection("Server")]
     public class LoadingTests
     {
@@ -24,12 +24,18 @@ namespace Evverel.Tests
             form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
         }
 
-        /// <summary>A stored note, loaded onto a new loading note for the station, and sent off.</summary>
-        private static string Departed(string consignmentNumber, string station)
+        private static string StoredNote(string consignmentNumber)
         {
             CMessage saved = Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = consignmentNumber, TotalQuantity = 5, TotalWeight = 10 }, "1", 1, "", "", 0 });
             string noteId = ((ConsignmentNoteDTO)Out(saved, 1)).ConsignmentNoteId;
             Assert.Equal(200, Dispatch(EnumUIDataType.StorageConsignmentNote, new object[] { new List<string> { noteId }, new StaffDTO { StaffId = "s1", StaffName = "A", StationId = "st1", StationName = "S" } }).Resut);
+            return noteId;
+        }
+
+        /// <summary>A stored note, loaded onto a new loading note for the station, and sent off.</summary>
+        private static string Departed(string consignmentNumber, string station)
+        {
+            string noteId = StoredNote(consignmentNumber);
             string number = (string)Out(Dispatch(EnumUIDataType.AddLoadingNote, new object[] { new LoadingNoteDTO { CompanyUserId = 1, ArrivalStationId = station }, 0 }), 1);
             string loadingId = ((LoadingNoteDTO)Out(Dispatch(EnumUIDataType.GetUnlockedLoadingNote, new object[] { number, "s1", "A", (short)1 }), 2)).LoadingNoteId;
             List<ConsignmentNoteSplitRecordDTO> part = new List<ConsignmentNoteSplitRecordDTO> { new ConsignmentNoteSplitRecordDTO { ConsignmentNoteId = noteId, Quantity = 5 } };
@@ -87,6 +93,38 @@ namespace Evverel.Tests
                 XToolTip tip = Get<XToolTip>(form, "tipPanel");
                 Assert.NotNull(tip);
                 Assert.Equal("T1602000637", tip.Text);
+            }
+        }
+    
+        private static UnionTipsForm Answered(ReconsignmentNoteDTO note, string fee)
+        {
+            UnionTipsForm form = new UnionTipsForm(note);
+            form.Show();
+            Get<XTextBox>(form, "xTextBox_Total").Text = fee;
+            Call(form, "xShadowButtonYES_Click", null, null);
+            Assert.True(Get<XColorPanel>(form, "panel_Modify").Visible);
+            Call(form, "xShadowButtonYES_Click", null, null);
+            WaitFor(() => !Get<PictureBox>(form, "pbModify").Visible);
+            return form;
+        }
+
+        [Fact]
+        public void FeeAskedAtDepartureIsStoredOnTheReconsignmentNote()
+        {
+            string noteId = StoredNote("UT1");
+            ReconsignmentNoteDTO note = (ReconsignmentNoteDTO)Dispatch(EnumUIDataType.ReconsignmentNoteL2R2, new object[] { null, noteId, null, 1, "s1", "A", "st1", "S", new CompanyCarrierDTO(), 0 }).ContactObj;
+            using (UnionTipsForm form = Answered(note, "35"))
+            {
+                Assert.Equal(DialogResult.Yes, form.DialogResult);
+                ReconsignmentNoteDTO stored = (ReconsignmentNoteDTO)Dispatch(EnumUIDataType.GetReconsignmentNote, note.ReconsignmentNoteId).ContactObj;
+                Assert.Equal(35, (int?)stored.PayReconsignmentFee);
+            }
+
+            // a note the server does not hold: the form stays open with its error tip
+            using (UnionTipsForm form = Answered(new ReconsignmentNoteDTO { ReconsignmentNoteId = "none" }, "5"))
+            {
+                Assert.NotEqual(DialogResult.Yes, form.DialogResult);
+                Assert.Equal("数据提交时发生错误！", Get<Label>(form, "lblTip").Text);
             }
         }
     }
