@@ -823,7 +823,8 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 分单装上配载单：运单都在才动；未给件数的装余下全部，重量体积按件数分摊；运单扣余量，
+        /// 分单装上配载单：运单都在才动；只装在库的运单（待配载、部分发货），同一运单的分单合计不超过其余量，
+        /// 否则整单不装（406）；未给件数的装余下全部，重量体积按件数分摊；运单扣余量，
         /// 状态装车中（仍有余量为部分发货）；分单记为装车中并存入分单记录；每个分单交 add 生成明细
         /// </summary>
         private int Load(IEnumerable<ConsignmentNoteSplitRecordDTO> splits, Action<ConsignmentNoteDTO, ConsignmentNoteSplitRecordDTO> add)
@@ -832,6 +833,15 @@ namespace StubServer
             if (list.Any(s => NoteOf(s) == null))
             {
                 return 404;
+            }
+            string[] loadable = { S(CS.HasReceived), S(CS.PartialShipments) };
+            foreach (IGrouping<ConsignmentNoteDTO, ConsignmentNoteSplitRecordDTO> g in list.GroupBy(NoteOf))
+            {
+                int remainder = g.Key.RemainderQuantity ?? g.Key.TotalQuantity ?? 0;
+                if (!loadable.Contains(g.Key.ConsignmentState) || g.Sum(s => s.Quantity ?? remainder) > remainder)
+                {
+                    return 406;
+                }
             }
             foreach (ConsignmentNoteSplitRecordDTO split in list)
             {

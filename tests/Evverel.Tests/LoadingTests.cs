@@ -35,13 +35,38 @@ namespace Evverel.Tests
         /// <summary>A stored note, loaded onto a new loading note for the station, and sent off.</summary>
         private static string Departed(string consignmentNumber, string station)
         {
-            string noteId = StoredNote(consignmentNumber);
+            LoadingNoteDTO loading = NewLoading(station);
+            Assert.Equal(200, Loaded(loading.LoadingNoteId, StoredNote(consignmentNumber), 5));
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyLoadingNoteListForDeparture, new object[] { new List<string> { loading.LoadingNoteId }, "s1", "A", 1 }).Resut);
+            return loading.LoadingNoteNumber;
+        }
+
+        private static LoadingNoteDTO NewLoading(string station)
+        {
             string number = (string)Out(Dispatch(EnumUIDataType.AddLoadingNote, new object[] { new LoadingNoteDTO { CompanyUserId = 1, ArrivalStationId = station }, 0 }), 1);
-            string loadingId = ((LoadingNoteDTO)Out(Dispatch(EnumUIDataType.GetUnlockedLoadingNote, new object[] { number, "s1", "A", (short)1 }), 2)).LoadingNoteId;
-            List<ConsignmentNoteSplitRecordDTO> part = new List<ConsignmentNoteSplitRecordDTO> { new ConsignmentNoteSplitRecordDTO { ConsignmentNoteId = noteId, Quantity = 5 } };
-            Assert.Equal(200, Dispatch(EnumUIDataType.LoadingNoteL2R, new object[] { loadingId, part, "s1", "A", 1, 1 }).Resut);
-            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyLoadingNoteListForDeparture, new object[] { new List<string> { loadingId }, "s1", "A", 1 }).Resut);
-            return number;
+            return (LoadingNoteDTO)Out(Dispatch(EnumUIDataType.GetUnlockedLoadingNote, new object[] { number, "s1", "A", (short)1 }), 2);
+        }
+
+        private static int Loaded(string loadingId, string noteId, int quantity)
+        {
+            List<ConsignmentNoteSplitRecordDTO> part = new List<ConsignmentNoteSplitRecordDTO> { new ConsignmentNoteSplitRecordDTO { ConsignmentNoteId = noteId, Quantity = quantity } };
+            return Dispatch(EnumUIDataType.LoadingNoteL2R, new object[] { loadingId, part, "s1", "A", 1, 1 }).Resut;
+        }
+
+        [Fact]
+        public void LoadingTakesNoMoreThanTheRemainderAndOnlyNotesInTheWarehouse()
+        {
+            string loadingId = NewLoading("st19").LoadingNoteId;
+            string noteId = StoredNote("LR1");
+            Assert.Equal(406, Loaded(loadingId, noteId, 6));
+            Assert.Equal(200, Loaded(loadingId, noteId, 3));
+            Assert.Equal(406, Loaded(loadingId, noteId, 3));
+            ConsignmentNoteDTO note = (ConsignmentNoteDTO)Out(Dispatch(EnumUIDataType.GetUnlockedConsignmentNote, new object[] { "LR1", "s1", "A", (short)4 }), 2);
+            Assert.Equal(2, note.RemainderQuantity);
+
+            // saved but not taken into the warehouse: not loaded
+            CMessage saved = Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = "LR2", TotalQuantity = 5 }, "1", 1, "", "", 0 });
+            Assert.Equal(406, Loaded(loadingId, ((ConsignmentNoteDTO)Out(saved, 1)).ConsignmentNoteId, 1));
         }
 
         private static DeliveryPlanForm ShownPlan(string station)
