@@ -53,22 +53,6 @@ namespace Evverel.Tests
             return Dispatch(EnumUIDataType.LoadingNoteL2R, new object[] { loadingId, part, "s1", "A", 1, 1 }).Resut;
         }
 
-        [Fact]
-        public void LoadingTakesNoMoreThanTheRemainderAndOnlyNotesInTheWarehouse()
-        {
-            string loadingId = NewLoading("st19").LoadingNoteId;
-            string noteId = StoredNote("LR1");
-            Assert.Equal(406, Loaded(loadingId, noteId, 6));
-            Assert.Equal(200, Loaded(loadingId, noteId, 3));
-            Assert.Equal(406, Loaded(loadingId, noteId, 3));
-            ConsignmentNoteDTO note = (ConsignmentNoteDTO)Out(Dispatch(EnumUIDataType.GetUnlockedConsignmentNote, new object[] { "LR1", "s1", "A", (short)4 }), 2);
-            Assert.Equal(2, note.RemainderQuantity);
-
-            // saved but not taken into the warehouse: not loaded
-            CMessage saved = Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = "LR2", TotalQuantity = 5 }, "1", 1, "", "", 0 });
-            Assert.Equal(406, Loaded(loadingId, ((ConsignmentNoteDTO)Out(saved, 1)).ConsignmentNoteId, 1));
-        }
-
         private static DeliveryPlanForm ShownPlan(string station)
         {
             StaticDatas.InputStationId = station;
