@@ -851,6 +851,7 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.ud_query_outsourcing_by_datetime:
                             case EnumUIDataType.GetOutsourcingNoteListByMonth:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 9)
@@ -861,6 +862,7 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.ud_query_reconsignment_By_Datetime:
                             case EnumUIDataType.GetReconsignmentNoteListByMonth:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 7)
@@ -1439,6 +1441,7 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.ud_outsourcing_query:
                             case EnumUIDataType.GetOutsourcingNoteListByNumber:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 10)
@@ -1449,6 +1452,7 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.ud_reconsignment_query_by_keyword_condition:
                             case EnumUIDataType.GetReconsignmentNoteListByNumber:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 9)
@@ -1534,6 +1538,17 @@ namespace evverel
                                     string splitNumber = string.Empty;
                                     reply.Resut = ServiceFactory.GetQueryServiceInstance().GetNewConsignmentNoteSplitNumber((int)args[0], (string)args[1], out splitNumber);
                                     reply.ContactObj = splitNumber;
+                                }
+
+                                break;
+                            case EnumUIDataType.ud_load_data_with_KeyWords:
+                                // 运单号联想：本网点含所输字样的运单号
+                                args = message.ContactObj as object[];
+                                if (args != null)
+                                {
+                                    List<ConsignmentNoteDTO> noteList = new List<ConsignmentNoteDTO>();
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetConsignmentNoteListByNumberFuzzy((int)args[0], (string)args[1], (string)args[2], null, null, null, out noteList);
+                                    reply.ContactObj = noteList == null ? new List<string>() : noteList.ConvertAll(n => n.ConsignmentNoteNumber);
                                 }
 
                                 break;

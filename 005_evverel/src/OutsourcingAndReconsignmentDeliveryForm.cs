@@ -4,12 +4,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using galdalor.Client.BLL;
-using galdalor.Client.BLL.Operator;
-using galdalor.Client.Environment;
 using galdalor.Client.Model;
 using galdalor.Client.PublicResource.Properties;
 using ee56ControlLib;
-using EvveRel.Presentation.UIBoundedContext;
 using EvveRel.Application.MainBoundedContext.DTO;
 
 namespace evverel
@@ -61,6 +58,18 @@ namespace evverel
             searchtextbox.WaterMarkForeColor = ColorManager.WaterMarkForeColor;
             searchtextbox.IsDropDownAutoClose = true;
             searchtextbox.ContractForm = this.ParentForm;
+            searchtextbox.Location = new Point(768, 6);
+            searchtextbox.Size = new Size(130, 20);
+            this.tableLayoutPanel1.Controls.Add(searchtextbox);
+            searchtextbox.TextChanged += new EventHandler(searchtextbox_TextChanged);
+            searchtextbox.KeyPress += new KeyPressEventHandler(searchtextbox_KeyPress);
+            searchtextbox.SetControlDataEventHandler += searchtextbox_SetControlDataEventHandler;
+            this.myDyTextBoxList.TextChanged += new EventHandler(myDyTextBoxList_TextChanged);
+            this.dataGriView.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(total_DataBindingComplete);
+            this.tableLayoutDataGridView.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(tableLayoutDataGridView_DataBindingComplete);
+            this.tableLayoutDataGridView.Scroll += new ScrollEventHandler(tableLayoutDataGridView_Scroll);
+            this.Load += new EventHandler(DeliveryForm_Load);
+            this.Closed += new EventHandler(OutsourcingAndReconsignmentDeliveryForm_Closed);
 
             searchtextbox.Location = new Point(771, 7);
             searchtextbox.AutoClose = false;

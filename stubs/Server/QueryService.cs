@@ -1131,16 +1131,15 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 外协单：arg0 公司用户ID，arg1 单号（模糊），arg2 网点，arg3 单据ID，arg4 承运商（模糊），arg5 收货网点，arg6 批次号，arg7 状态，arg8 查询选项，
-        /// arg9 平台（到货平台时 arg2 为到达站，否则为发出网点）；条件为空不限
+        /// 外协单：arg0 公司用户ID，arg1 起始站，arg2 目的站，arg3 单据ID，arg4 承运商（模糊），arg5 关键字（单号，模糊），arg6 批次号，arg7 状态，arg8 查询选项，
+        /// arg9 正式表（1）；条件为空不限（外发联运交货窗口的查询条件）
         /// </summary>
         public int GetOutsourcingNoteListByNumber(int arg0, string arg1, string arg2, List<string> arg3, string arg4, string arg5, string arg6, string[] arg7, Dictionary<string, string> arg8, int arg9, out List<OutsourcingNoteDTO> outsourcingNoteList)
         {
             lock (m_data)
             {
-                bool arrival = arg9 == (int)StateEnum.LoadingPlatform.ArrivalPlatform;
-                outsourcingNoteList = m_data.OutsourcingNotes.Where(o => OfCompany(arg0, o.StationId) && Has(o.OutsourcingNoteNumber, arg1) && Is(arrival ? o.ArrivalStationId : o.StationId, arg2) && In(o.OutsourcingNoteId, arg3)
-                    && Has(o.CarrierPartnerName, arg4) && Is(o.ReceiveStationId, arg5) && Is(o.BatchNumber, arg6) && In(o.OutsourcingNoteState, arg7) && Match(o, arg8)).ToList();
+                outsourcingNoteList = m_data.OutsourcingNotes.Where(o => OfCompany(arg0, o.StationId) && Is(o.StationId, arg1) && Is(o.ArrivalStationId, arg2) && In(o.OutsourcingNoteId, arg3)
+                    && Has(o.CarrierPartnerName, arg4) && Has(o.OutsourcingNoteNumber, arg5) && Is(o.BatchNumber, arg6) && In(o.OutsourcingNoteState, arg7) && Match(o, arg8)).ToList();
                 return 200;
             }
         }
@@ -1154,15 +1153,16 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 月度外协单：arg0 网点，arg1 年，arg2 月，arg3 承运商，arg4 状态，arg5 收货网点，arg6 单号，arg7 查询选项，arg8 平台（到货平台按到达站）
+        /// 月度外协单：arg0 网点，arg1 年，arg2 月，arg3 运单号，arg4 外协单号（模糊），arg5 出发还是到达（ClientLocate，到达按到达站），arg7 查询选项；arg6、arg8 客户端不填（不读）；条件为空不限
         /// </summary>
         public int GetOutsourcingNoteListByMonth(string arg0, int arg1, int arg2, string arg3, string arg4, string arg5, string arg6, Dictionary<string, string> arg7, int arg8, out List<OutsourcingNoteDTO> outsourcingNoteDTOList)
         {
             lock (m_data)
             {
-                bool arrival = arg8 == (int)StateEnum.LoadingPlatform.ArrivalPlatform;
+                bool arrival = arg5 == ((int)StateEnum.ClientLocate.Target).ToString();
                 outsourcingNoteDTOList = m_data.OutsourcingNotes.Where(o => (arrival ? o.ArrivalStationId : o.StationId) == arg0 && InMonth(arrival ? o.ArrivalDate ?? o.DepartureTime : o.DepartureTime ?? o.InputTime, arg1, arg2)
-                    && Has(o.CarrierPartnerName, arg3) && In(o.OutsourcingNoteState, Split(arg4)) && Is(o.ReceiveStationId, arg5) && Has(o.OutsourcingNoteNumber, arg6) && Match(o, arg7)).ToList();
+                    && (string.IsNullOrEmpty(arg3) || (o.OutsourcingNoteDetailList ?? new List<OutsourcingNoteDetailDTO>()).Any(d => d.ConsignmentNoteNumber == arg3)) && Has(o.OutsourcingNoteNumber, arg4)
+                    && Match(o, arg7)).ToList();
                 return 200;
             }
         }
@@ -1172,7 +1172,10 @@ namespace StubServer
         /// </summary>
         public int GetOutsourcingNoteListByState(int arg0, string arg1, string arg2, string arg3, string[] arg4, int arg5, Dictionary<string, string> arg6, out List<OutsourcingNoteDTO> outsourcingNoteDTOList)
         {
-            return GetOutsourcingNoteListByNumber(arg0, null, arg1, null, arg2, arg3, null, arg4, arg6, arg5, out outsourcingNoteDTOList);
+            bool arrival = arg5 == (int)StateEnum.LoadingPlatform.ArrivalPlatform;
+            int result = GetOutsourcingNoteListByNumber(arg0, arrival ? null : arg1, arrival ? arg1 : null, null, arg2, null, null, arg4, arg6, arg5, out outsourcingNoteDTOList);
+            outsourcingNoteDTOList = outsourcingNoteDTOList.Where(o => Is(o.ReceiveStationId, arg3)).ToList();
+            return result;
         }
 
         /// <summary>
@@ -1194,30 +1197,31 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 配转单：arg0 公司用户ID，arg1 单号（模糊），arg2 单据ID，arg3 网点，arg4 承运商（模糊），arg5 运单号，arg6 状态，arg7 查询选项，
-        /// arg8 平台（到货平台时 arg3 为收货网点，否则为发出网点）；条件为空不限
+        /// 配转单：arg0 公司用户ID，arg1 网点，arg2 单据ID，arg3 承运商（模糊），arg4 关键字（单号，模糊），arg5 运单号，arg6 状态，arg7 查询选项，
+        /// arg8 平台（到货平台时 arg1 为收货网点，否则为发出网点）；条件为空不限（外发联运交货窗口的查询条件）
         /// </summary>
         public int GetReconsignmentNoteListByNumber(int arg0, string arg1, List<string> arg2, string arg3, string arg4, string arg5, string[] arg6, Dictionary<string, string> arg7, int arg8, out List<ReconsignmentNoteDTO> reconsignmentNoteList)
         {
             lock (m_data)
             {
                 bool arrival = arg8 == (int)StateEnum.ReconsignmentPlatform.ArrivalPlatform;
-                reconsignmentNoteList = m_data.ReconsignmentNotes.Where(r => (arg0 <= 0 || r.CompanyUserId == arg0) && Has(r.ReconsignmentNoteNumber, arg1) && In(r.ReconsignmentNoteId, arg2) && Is(arrival ? r.ReceiveStationId : r.StationId, arg3)
-                    && Has(r.CarrierPartnerName, arg4) && (string.IsNullOrEmpty(arg5) || r.ConsignmentNoteNumber == arg5 || (r.ReconsignmentNoteDetailList ?? new List<ReconsignmentNoteDetailDTO>()).Any(d => d.ConsignmentNoteNumber == arg5))
+                reconsignmentNoteList = m_data.ReconsignmentNotes.Where(r => (arg0 <= 0 || r.CompanyUserId == arg0) && Is(arrival ? r.ReceiveStationId : r.StationId, arg1) && In(r.ReconsignmentNoteId, arg2) && Has(r.CarrierPartnerName, arg3)
+                    && Has(r.ReconsignmentNoteNumber, arg4) && (string.IsNullOrEmpty(arg5) || r.ConsignmentNoteNumber == arg5 || (r.ReconsignmentNoteDetailList ?? new List<ReconsignmentNoteDetailDTO>()).Any(d => d.ConsignmentNoteNumber == arg5))
                     && In(r.ReconsignmentNoteState, arg6) && Match(r, arg7)).ToList();
                 return 200;
             }
         }
 
         /// <summary>
-        /// 月度配转单：arg0 网点，arg1 年，arg2 月，arg3 承运商，arg4 状态，arg5 查询选项，arg6 平台（到货平台按收货网点）
+        /// 月度配转单：arg0 网点，arg1 年，arg2 月，arg3 运单号，arg4 承运商（模糊），arg5 查询选项，arg6 平台（到货平台按收货网点）；条件为空不限
         /// </summary>
         public int GetReconsignmentNoteListByMonth(string arg0, int arg1, int arg2, string arg3, string arg4, Dictionary<string, string> arg5, int arg6, out List<ReconsignmentNoteDTO> reconsignmentNoteDTOList)
         {
             lock (m_data)
             {
                 bool arrival = arg6 == (int)StateEnum.ReconsignmentPlatform.ArrivalPlatform;
-                reconsignmentNoteDTOList = m_data.ReconsignmentNotes.Where(r => (arrival ? r.ReceiveStationId : r.StationId) == arg0 && InMonth(r.DepartureTime ?? r.InputTime, arg1, arg2) && Has(r.CarrierPartnerName, arg3) && In(r.ReconsignmentNoteState, Split(arg4)) && Match(r, arg5)).ToList();
+                reconsignmentNoteDTOList = m_data.ReconsignmentNotes.Where(r => (arrival ? r.ReceiveStationId : r.StationId) == arg0 && InMonth(r.DepartureTime ?? r.InputTime, arg1, arg2)
+                    && (string.IsNullOrEmpty(arg3) || r.ConsignmentNoteNumber == arg3 || (r.ReconsignmentNoteDetailList ?? new List<ReconsignmentNoteDetailDTO>()).Any(d => d.ConsignmentNoteNumber == arg3)) && Has(r.CarrierPartnerName, arg4) && Match(r, arg5)).ToList();
                 return 200;
             }
         }
@@ -1227,7 +1231,7 @@ namespace StubServer
         /// </summary>
         public int GetReconsignmentNoteListByState(int arg0, string arg1, string arg2, string[] arg3, int arg4, Dictionary<string, string> arg5, out List<ReconsignmentNoteDTO> reconsignmentNoteDTOList)
         {
-            return GetReconsignmentNoteListByNumber(arg0, null, null, arg1, arg2, null, arg3, arg5, arg4, out reconsignmentNoteDTOList);
+            return GetReconsignmentNoteListByNumber(arg0, arg1, null, arg2, null, null, arg3, arg5, arg4, out reconsignmentNoteDTOList);
         }
 
         /// <summary>

@@ -23,6 +23,7 @@ namespace evverel
             // #16 装车、送货、在途
 
             // #17 外包、中转
+            { EnumFunctionUIType.WorkCenter_DeliveryPlatform_Outsourcing, () => new OutsourcingAndReconsignmentDeliveryForm(false) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Visible = true } },
 
             // #18 现金日报
 
