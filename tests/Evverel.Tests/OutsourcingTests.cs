@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using EvveRel.Application.MainBoundedContext.DTO;
+using evverel;
+using ee56ControlLib;
+using Xunit;
+using static Evverel.Tests.ServerFixture;
+
+namespace Evverel.Tests
+{
+    /// <summary>The delivery platform's outsourcing and reconsignment delivery list, as WorkForm joins it.</summary>
+    [Collection("Server")]
+    public class OutsourcingTests
+    {
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static void Call(object owner, string name, params object[] args)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
+        }
+
+        private static void AddOutsourcingNote(string station, string number, string carrier, params string[] consignmentNoteNumbers)
+        {
+            OutsourcingNoteDTO note = new OutsourcingNoteDTO { CompanyUserId = 1, OutsourcingNoteNumber = number, StationId = station, CarrierPartnerName = carrier, DepartureTime = DateTime.Now, OutsourcingNoteState = ((int)StateEnum.OutsourcingNoteState.Received).ToString(),
+                OutsourcingNoteDetailList = new List<OutsourcingNoteDetailDTO>() };
+            foreach (string consignmentNoteNumber in consignmentNoteNumbers)
+            {
+                note.OutsourcingNoteDetailList.Add(new OutsourcingNoteDetailDTO { ConsignmentNoteNumber = consignmentNoteNumber });
+            }
+            Assert.Equal(200, Dispatch(EnumUIDataType.AddOutsourcingNote, new object[] { note, 1 }).Resut);
+        }
+
+        /// <summary>The screen WorkForm shows for the delivery platform's outsourcing function, shown and loaded.</summary>
+        private static Form OpenScreen(string station)
+        {
+            var contentUIs = (Dictionary<EnumFunctionUIType, Func<Control>>)typeof(WorkForm).GetField("contentUIs", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.InputStationId = station;
+            Form screen = (Form)contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_Outsourcing]();
+            Form host = new Form();
+            screen.Dock = DockStyle.Fill;
+            host.Controls.Add(screen);
+            host.Show();
+            return screen;
+        }
+
+        private static DataGridView List(Form screen)
+        {
+            return Field<DataGridView>(screen, "dataGriView");
+        }
+
+        [Fact]
+        public void ListsTheMonthsOutsourcingNotesAndSearchesByNumber()
+        {
+            AddOutsourcingNote("11", "OS-1", "carrier A", "C1", "C2");
+            AddOutsourcingNote("11", "OS-2", "carrier B", "C3");
+            Form screen = OpenScreen("11");
+            try
+            {
+                WaitFor(() => List(screen).Rows.Count == 2);
+                Assert.Equal(2, List(screen).Rows.Count);
+                Assert.Equal("carrier A", List(screen).Rows[0].Cells["outsourceNoteCarrier"].Value);
+
+                // search by the outsourcing note number, then by a waybill on the other note
+                Field<XTextBoxDropDownList>(screen, "myDyTextBoxList").Text = "外发联运单号";
+                SearchTextBoxDropDown search = Field<SearchTextBoxDropDown>(screen, "searchtextbox");
+                search.Text = "OS-2";
+                Call(screen, "pictureBox2_Click", null, EventArgs.Empty);
+                WaitFor(() => List(screen).Rows.Count == 1);
+                Assert.Equal("OS-2", Assert.Single((List<OutsourcingNoteDTO>)List(screen).DataSource).OutsourcingNoteNumber);
+
+                Field<XTextBoxDropDownList>(screen, "myDyTextBoxList").Text = "快递单号";
+                search.Text = "C2";
+                Call(screen, "pictureBox2_Click", null, EventArgs.Empty);
+                WaitFor(() => List(screen).DataSource is List<OutsourcingNoteDTO> && ((List<OutsourcingNoteDTO>)List(screen).DataSource)[0].OutsourcingNoteNumber == "OS-1");
+                Assert.Equal("OS-1", Assert.Single((List<OutsourcingNoteDTO>)List(screen).DataSource).OutsourcingNoteNumber);
+
+                // a number no note has leaves the list empty
+                search.Text = "NO-SUCH";
+                Call(screen, "pictureBox2_Click", null, EventArgs.Empty);
+                WaitFor(() => List(screen).Rows.Count == 0);
+                Assert.Equal(0, List(screen).Rows.Count);
+            }
+            finally
+            {
+                screen.FindForm().Dispose();
+            }
+        }
+
+        [Fact]
+        public void OpeningANoteShowsItsWaybills()
+        {
+            AddOutsourcingNote("12", "OS-3", "carrier C", "C4", "C5");
+            Form screen = OpenScreen("12");
+            try
+            {
+                WaitFor(() => List(screen).Rows.Count > 0);
+                DataGridView list = List(screen);
+                int row = -1;
+                foreach (DataGridViewRow r in list.Rows)
+                {
+                    if ("OS-3".Equals(r.Cells["outsourceNote"].Value)) row = r.Index;
+                }
+                Assert.True(row >= 0);
+                Call(screen, "dataGirdView_CellContentClick", list, new DataGridViewCellEventArgs(list.Columns["outsourceNote"].Index, row));
+                DataGridView details = Field<DataGridView>(screen, "tableLayoutDataGridView");
+                WaitFor(() => details.Rows.Count == 2);
+                Assert.Equal(2, details.Rows.Count);
+                Assert.Contains("OS-3", Field<Label>(screen, "lblOutsourcingNoteNumber").Text);
+                Assert.Contains("carrier C", Field<Label>(screen, "lblCarrierPartnerName").Text);
+            }
+            finally
+            {
+                screen.FindForm().Dispose();
+            }
+        }
+    }
+}
