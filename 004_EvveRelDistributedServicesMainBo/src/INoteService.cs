@@ -321,6 +321,24 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int SubmitStationCashReportList(List<string> arg0, StaffDTO staffDTO);
 
         [OperationContract]
+        int CheckStationConsignmentDataList(string checkStaffId, int? noteStationType, List<StationConsignmentDataDTO> stationConsignmentDataList);
+
+        [OperationContract]
+        int CheckStationReconsignmentDataList(string checkStaffId, int? noteStationType, List<StationReconsignmentDataDTO> stationReconsignmentDataList);
+
+        [OperationContract]
+        int CheckStationOutsourcingDataList(string checkStaffId, List<StationOutsourcingDataDTO> stationOutsourcingDataList);
+
+        [OperationContract]
+        int CheckStationLoadingDataList(string checkStaffId, List<StationLoadingDataDTO> stationLoadingDataList);
+
+        [OperationContract]
+        int CheckStationPickUpSettlementDataList(string checkStaffId, List<PickUpSettlementNoteDTO> pickUpSettlementNoteList);
+
+        [OperationContract]
+        int AddStationCashMakeup(StationCashMakeupDTO stationCashMakeupDTO, out StationCashChangeDTO stationCashChangeDTO);
+
+        [OperationContract]
         int ConfirmOrSignReceipt(int arg0, string arg1, string arg2, List<string> arg3, string arg4, string arg5, string arg6);
 
         [OperationContract]

@@ -3,9 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Evverel.Popup;
 using ee56ControlLib;
-using evverel.Popup;
 namespace evverel
 {
 public class ConfirmCashDailyReportForm : PopupFormBase

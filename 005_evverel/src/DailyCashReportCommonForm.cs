@@ -3,7 +3,7 @@ using galdalor.Client;
 using galdalor.Client.BLL.Operate;
 using galdalor.Client.PublicResource.Properties;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -2761,6 +2761,54 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.CheckStationConsignmentDataList:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 3)
+                                {
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().CheckStationConsignmentDataList((string)args[0], args[1] as int?, args[2] as List<StationConsignmentDataDTO>);
+                                }
+
+                                break;
+                            case EnumUIDataType.CheckStationReconsignmentDataList:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 3)
+                                {
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().CheckStationReconsignmentDataList((string)args[0], args[1] as int?, args[2] as List<StationReconsignmentDataDTO>);
+                                }
+
+                                break;
+                            case EnumUIDataType.CheckStationOutsourcingDataList:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 2)
+                                {
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().CheckStationOutsourcingDataList((string)args[0], args[1] as List<StationOutsourcingDataDTO>);
+                                }
+
+                                break;
+                            case EnumUIDataType.CheckStationLoadingDataList:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 2)
+                                {
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().CheckStationLoadingDataList((string)args[0], args[1] as List<StationLoadingDataDTO>);
+                                }
+
+                                break;
+                            case EnumUIDataType.CheckStationPickUpSettlementDataList:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 2)
+                                {
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().CheckStationPickUpSettlementDataList((string)args[0], args[1] as List<PickUpSettlementNoteDTO>);
+                                }
+
+                                break;
+                            case EnumUIDataType.AddStationCashMakeup:
+                                {
+                                    StationCashChangeDTO stationCashChangeDTO = null;
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().AddStationCashMakeup(message.ContactObj as StationCashMakeupDTO, out stationCashChangeDTO);
+                                    reply.ContactObj = stationCashChangeDTO;
+                                }
+
+                                break;
                             case EnumUIDataType.GetCashDetailList:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 3)

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using ee56ControlLib;
-using EvveRel.Common;
 
 namespace evverel
 {

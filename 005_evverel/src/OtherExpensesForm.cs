@@ -1,5 +1,4 @@
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.Model.DBOperator.Operate;
 using galdalor.Client.PublicResource.Properties;
 using EvveRel.Application.MainBoundedContext.DTO;
 using System;

@@ -7,20 +7,9 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
-using galdalor.Client.BLL.Basic;
 using galdalor.Client.BLL.Util;
-using galdalor.Client.Communication.JsonProvider;
 using galdalor.Client.Communication;
-using galdalor.Client.ControlLib;
 using galdalor.Client.PublicResource;
-using galdalor.Client.PublicResource.ModelTransform;
-using galdalor.Client.Resource;
-using galdalor.Client.Util.AssistantProvider;
-using galdalor.Client.Util.AssistantProvider.ExcelAssistant;
-using ee56CashControl;
-using galdalor.Client.Util.LogManagerProvider;
-using galdalor.Model.StaticCommon.Dto;
-using UCHeaderMenu;
 using ee56ControlLib;
 
 #endregion

@@ -2,14 +2,12 @@ using System;
 using System.Windows.Forms;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.BaseDAO;
 using galdalor.Client.BLL.Operate;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using log4net;
 using Microsoft.Reporting.WinForms;
-using EvveRel.Application.MainBoundedContext.EntityEnum;
 
 namespace evverel
 {

@@ -7,14 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ee56ControlLib;
-using clientBLL.MainBLL;
-using clientCommunication;
-using clientModel;
-using client56ModelFrame;
-using clientPublicResource;
-using clientBLL.BasicInfoBLL;
 using evverel.Properties;
-using EvveRel.Domain.MainContext.ValueObjects;
 using EvveRel.Application.MainBoundedContext.DTO;
 using log4net;
 #endregion

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ee56ControlLib;
-using clientModel;
 using EvveRel.Application.MainBoundedContext.DTO;
 
 namespace evverel

@@ -1,34 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EvveRel.WinFormsUI.UcGridView;
 using System.Linq;
 
 using log4net;
 
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.Service;
-using EvveRel.Application.MainBoundedContext.Service.Impl;
-using EvveRel.Application.MainBoundedContext.Service.Command;
-using EvveRel.Application.MainBoundedContext.Service.Request;
-using EvveRel.Application.MainBoundedContext.Service.Response;
-using EvveRel.WinFormsUI.Controls;
 
-using BellaRen.OMSModel;
-using BellaRen.OMSBLL;
-using BellaRen.UI;
-using BellaRen.EnterpriseRuleAssembly;
-using BellaRen.OMSPublicResource;
 
-using CommonOprt;
-using CommonPower;
-using CommonObject;
-using DBOperator;
-using ErrCode;
-using CreateContract;
-using evverelbase;
-using eeInterface;
-using eeLibrary;
 
 namespace evverel
 {

@@ -61,7 +61,7 @@ namespace evverel
             // 
             // AddPictureBox
             // 
-            this.AddPictureBox.Image = global::evverel.Properties.Resources.ico_addDefaultReportItem;
+            this.AddPictureBox.Image = global::galdalor.Client.PublicResource.Properties.Resources.ico_addDefaultReportItem;
             this.AddPictureBox.Location = new System.Drawing.Point(104, 0);
             this.AddPictureBox.Name = "AddPictureBox";
             this.AddPictureBox.Size = new System.Drawing.Size(19, 18);
@@ -252,7 +252,7 @@ namespace evverel
                     Category.ReadOnly = true;
                     Category.BorderColor = System.Drawing.Color.FromArgb(131, 204, 210);
                     Category.BackColor = System.Drawing.Color.FromArgb(246,252,253);
-                    deletePictureBox.Image = global::evverel.Properties.Resources.ico_deleteReportItem;
+                    deletePictureBox.Image = global::galdalor.Client.PublicResource.Properties.Resources.ico_deleteReportItem;
                     deletePictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
                     deletePictureBox.Anchor = AnchorStyles.Right;
                     // The delete icon sits inside the text box, 5 px from its right edge and

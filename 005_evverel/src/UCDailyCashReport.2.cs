@@ -4,16 +4,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using galdalor;
-using ee56Service.Net;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using galdalor.Client.Model;
 using galdalor.Client.BLL;
-using velmenia;
-using ee56Service.UINotification;
-using ee56Service.DataProxy.QueryManager;
-using com.galdalor.windows.print;
-using ee56Service.DataProxy;
 using galdalor.Client.Communication;
 using System.Reflection;
 

@@ -1,10 +1,9 @@
 namespace evverel
 {
     using galdalor.Client.BLL.Util;
-    using galdalor.Client.clientModel.ViewModel.HongHuoZhan;
     using ee56ControlLib;
     using EvveRel.Application.MainBoundedContext.DTO;
-    using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+    using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
     using System;
     using System.Collections.Generic;
     using System.Drawing;

@@ -7,13 +7,9 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using ee56ControlLib;
-using velmenia;
-using clientModel;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using evverel.Properties;
-using evverel.Resources;
-using evverel.Resources.zh_CN;
 
 #endregion
 

@@ -3,27 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using galdalor.Model.Constant;
 using System.Runtime.InteropServices;
-using galdalor.Client.Log;
 using ee56ControlLib;
 using galdalor.Client.Communication;
-using galdalor.Model.PVO;
-using galdalor.Model.RequestDTO;
 using galdalor;
 using galdalor.Client.Model;
-using galdalor.Client.Persistence;
-using galdalor.Client.ClientBLL.BillPaymentBLL;
-using galdalor.Client.ClientBLL.StationBLL;
-using galdalor.Model.ResultDTO;
-using galdalor.Client.Utility;
-using galdalor.Client.Print;
-using galdalor.Model.Constant.StatusCode;
-using galdalor.Model;
-using galdalor.Client.ClientBLL.SolidatedBillBLL;
-using galdalor.Model.DomainModel;
-using galdalor.Client.ClientBLL.FeeTypeBLL;
-using galdalor.Client.ClientBLL.AccountBLL;
 using galdalor.Client.PublicResource.Properties;
 namespace evverel
 {

@@ -5,19 +5,12 @@ using System.Drawing;
 using log4net;
 
 using ee56ControlLib;
-using com.bradefen.business;
-using com.bradefen.model;
-using com.bradefen.enviroment;
-using com.velmenia;
-using com.bradefen.resource;
-using com.bradefen.bll;
 
 using Microsoft.Reporting.WinForms;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 
 using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
 
 namespace evverel
 {

@@ -5,14 +5,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Linq;
 using ee56ControlLib;
-using galdalor.Client.CommonUtility;
 using galdalor.Client.PublicResource;
-using galdalor.Client.Resource;
-using galdalor.Client.StaticEnvironment;
-using galdalor.Client.StaticEnvironment.Station;
-using EvveRel.Application.BoundedContext.DTO.SellingPriceDTO;
 using EvveRel.Application.MainBoundedContext.DTO;
-using Message = galdalor.Client.DataCommunication.Message;
 namespace evverel
 {
     /// <summary>

@@ -1,13 +1,10 @@
 using System;
 using System.Linq;
 using galdalor.Client.Communication;
-using EvveRel.Application.MainBoundedContext.DTO.Query;
-using EvveRel.Application.MainBoundedContext.DTO.ViewModel;
 using EvveRel.Application.MainBoundedContext.DTO;
 using ee56ControlLib;
 using System.Windows.Forms;
 using galdalor.Client.Model;
-using galdalor.Client.Enviroment;
 using galdalor.Client.PublicResource;
 using System.Drawing;
 using galdalor.Client.BLL;

@@ -8,29 +8,8 @@ using System.Drawing.Text;
 using System.Text.RegularExpressions;
 using Microsoft.Reporting.WinForms;
 
-using clientModel;
-using LocalDBOperator;
-using clientModel.BillingNoteModel;
-using clientBLL;
-using clientModel.LoadingModel;
-using clientModel.ArrivalModel;
-using clientModel.ReprintModel;
-using clientModel.OutsourcingModel;
-using clientModel.CarOutsourcingModel;
-using clientModel.StaticManager;
-using clientEnviroment;
-using clientModel.LoadingNoteDeliveryModel;
-using clientModel.LoadingNoteDeliveryManager;
-using clientBLL.SystemDateTimeManage;
-using clientEnviroment.UserControlManagement;
-using clientPublicResource;
-using Application.BusinessManagers.PrintManagement.ConsignmentNoteManagement;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
-using Application.MainBoundedContext.BusinessFacadeLayer.Agents;
-using clientCommunication.SyncModels;
-using clientEnviroment.LocalSQLProvider;
-using EvveRel.Application.MainBoundedContext.DTO.Extensions;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using ee56ControlLib;
 
 namespace evverel

@@ -5,11 +5,7 @@ using EvveRel.Application.MainBoundedContext.DTO;
 using log4net;
 using System.Windows.Forms;
 using ee56ControlLib;
-using clientModel;
 using Microsoft.Reporting.WinForms;
-using clientBLL;
-using clientEnviroment;
-using clientPublicResource;
 
 namespace evverel
 {

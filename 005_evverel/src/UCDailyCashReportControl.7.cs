@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.BLL.Staff;
 using galdalor.Client.Communication;
-using galdalor.Client.Resources;
 using EvveRel.Application.MainBoundedContext.DTO;
 using ee56ControlLib;
 using System.Linq;

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
-using ee56ControlLib.ControlBLL;
-using ee56COMMBLL;
-using ee56COMMBLL.ErrorTips;
-using ee56WinformComm;
 
 namespace evverel
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Entity;
 using ee56ControlLib;
 
 namespace evverel

@@ -104,13 +104,13 @@ namespace evverel
             {
             
                 case ControlState.Disabled:
-                     OperateButtonImage = Properties.Resources.ico_addReportItem;
+                     OperateButtonImage = galdalor.Client.PublicResource.Properties.Resources.ico_addReportItem;
                     BackColor=Color.White;
                     BorderColor = Color.FromArgb(241,241,241);
                     ForeColor=Color.FromArgb(215,215,215);
                     break;
                 case ControlState.Save:
-                      OperateButtonImage = Properties.Resources.ico_deleteReportItem;
+                      OperateButtonImage = galdalor.Client.PublicResource.Properties.Resources.ico_deleteReportItem;
                       BorderColor = Color.FromArgb(154, 226, 232);
                     BackColor = Color.FromArgb(246, 252, 253);
                     ForeColor = Color.FromArgb(73,73,73);
@@ -124,7 +124,7 @@ namespace evverel
             picOperate = new PictureBox();
             // The image is set on the field only, not on picOperate, so no icon shows until a
             // state is applied.
-            operateButtonImage = evverel.Properties.Resources.ico_deleteReportItem;
+            operateButtonImage = galdalor.Client.PublicResource.Properties.Resources.ico_deleteReportItem;
             toolTip=new XToolTip();
             #region picOperate
 
