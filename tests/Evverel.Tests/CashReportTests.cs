@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ee56ControlLib;
+using EvveRel.Application.MainBoundedContext.DTO;
+using evverel;
+using Xunit;
+using static Evverel.Tests.ServerFixture;
+
+namespace Evverel.Tests
+{
+    /// <summary>The daily cash report's dialogs: their buttons' handlers, through the dispatcher to the stand-in server.</summary>
+    [Collection("Server")]
+    public class CashReportTests
+    {
+        private static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        private static void Click(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        private static void SignIn()
+        {
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.StaffId = "1001";
+            StaticDatas.StaffName = "张三";
+            StaticDatas.InputStationId = "10";
+            StaticDatas.InputStationName = "总站";
+        }
+
+        [Fact]
+        public void OtherExpenseIsSavedAndAnEmptyAmountCannotBe()
+        {
+            SignIn();
+            DateTime day = new DateTime(2024, 3, 5);
+            int before = StubServer.Server.Data.StationCashMakeups.Count;
+            using (OtherExpensesForm empty = new OtherExpensesForm(false, "员工返利", "放出", day))
+            {
+                Assert.False(Get<XShadowButton>(empty, "btnOk").Enabled);
+                Get<XTextBox>(empty, "txtAmount").Text = "12";
+                Assert.True(Get<XShadowButton>(empty, "btnOk").Enabled);
+                Get<XTextBox>(empty, "txtAmount").Text = " ";
+                Assert.False(Get<XShadowButton>(empty, "btnOk").Enabled);
+            }
+            foreach (string amount in new[] { "120.50", "30" })
+            {
+                using (OtherExpensesForm form = new OtherExpensesForm(false, "员工返利", amount == "30" ? "收入" : "放出", day))
+                {
+                    Get<XTextBox>(form, "txtAmount").Text = amount;
+                    Get<XTextBox>(form, "txtExpenseRemark").Text = "油费";
+                    Click(form, "btnOK_Click");
+                    WaitFor(() => form.DialogResult == DialogResult.OK);
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+            }
+            List<StationCashMakeupDTO> saved = StubServer.Server.Data.StationCashMakeups.Skip(before).ToList();
+            Assert.Equal(new decimal?[] { 120.50m, 30m }, saved.Select(m => m.MakeupAmount));
+            Assert.Equal(new[] { ((int)StateEnum.MakeupType.PayOut).ToString(), ((int)StateEnum.MakeupType.Income).ToString() }, saved.Select(m => m.MakeupType));
+            Assert.All(saved, m => Assert.Equal("10", m.StationId));
+        }
+
+        [Fact]
+        public void ConfirmBooksTheShownPickUpSettlements()
+        {
+            SignIn();
+            List<PickUpSettlementNoteDTO> notes = new[] { "P1", "P2" }.Select(n => new PickUpSettlementNoteDTO { PickUpSettlementNoteId = Guid.NewGuid().ToString("N"), PickUpSettlementNoteNumber = n, CompanyUserId = 1, StationId = "10" }).ToList();
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.PickUpSettlementNotes.AddRange(notes);
+            }
+            using (DailyCashReportCommonForm form = new DailyCashReportCommonForm(StateEnum.CheckType.PickUp, notes.Select(n => (object)new PickUpSettlementNoteDTO { PickUpSettlementNoteId = n.PickUpSettlementNoteId }).ToList()))
+            {
+                Click(form, "btnConfirm_Click");
+                WaitFor(() => form.DialogResult == DialogResult.OK);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.All(notes, n => Assert.Equal("1001", n.CheckStaffId));
+            Assert.All(notes, n => Assert.NotNull(n.CheckTime));
+        }
+
+        [Fact]
+        public void ConfirmBooksReceivedConsignmentsUnderTheReceivingPost()
+        {
+            SignIn();
+            List<object> rows = new[] { "C7", "C8" }.Select(n => (object)new StationConsignmentDataDTO { ConsignmentNoteNumber = n, CompanyUserId = 1, StationId = "10" }).ToList();
+            using (DailyCashReportCommonForm form = new DailyCashReportCommonForm(StateEnum.CheckType.Read, rows))
+            {
+                Click(form, "btnConfirm_Click");
+                WaitFor(() => form.DialogResult == DialogResult.OK);
+            }
+            List<StationConsignmentDataDTO> booked = StubServer.Server.Data.CheckedConsignmentData.Where(d => d.ConsignmentNoteNumber == "C7" || d.ConsignmentNoteNumber == "C8").ToList();
+            Assert.Equal(2, booked.Count);
+            Assert.All(booked, d => Assert.Equal(((int)StateEnum.NoteStationType.ReceiveGoods).ToString(), d.NoteStationType));
+            Assert.All(booked, d => Assert.Equal("张三", d.CheckStaffName));
+        }
+
+        [Fact]
+        public void BookingNeedsAKnownStaffAndStoredNotes()
+        {
+            List<StationLoadingDataDTO> loading = new List<StationLoadingDataDTO> { new StationLoadingDataDTO { LoadingNoteNumber = "L1" } };
+            Assert.Equal(403, Dispatch(EnumUIDataType.CheckStationLoadingDataList, new object[] { "nobody", loading }).Resut);
+            Assert.Equal(400, Dispatch(EnumUIDataType.CheckStationLoadingDataList, new object[] { "1001", new List<StationLoadingDataDTO>() }).Resut);
+            Assert.Equal(200, Dispatch(EnumUIDataType.CheckStationLoadingDataList, new object[] { "1001", loading }).Resut);
+            Assert.Equal(200, Dispatch(EnumUIDataType.CheckStationLoadingDataList, new object[] { "1001", loading }).Resut);
+            Assert.Single(StubServer.Server.Data.CheckedLoadingData, d => d.LoadingNoteNumber == "L1");
+            PickUpSettlementNoteDTO stored = new PickUpSettlementNoteDTO { PickUpSettlementNoteId = Guid.NewGuid().ToString("N") };
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.PickUpSettlementNotes.Add(stored);
+            }
+            Assert.Equal(404, Dispatch(EnumUIDataType.CheckStationPickUpSettlementDataList, new object[] { "1001", new List<PickUpSettlementNoteDTO> { stored, new PickUpSettlementNoteDTO { PickUpSettlementNoteId = "none" } } }).Resut);
+            Assert.Null(stored.CheckStaffId);
+        }
+
+        [Fact]
+        public void MakeupTotalsSplitIncomeFromExpenditurePerStationAndDay()
+        {
+            Func<StateEnum.MakeupType, decimal, string, StationCashChangeDTO> add = (type, amount, station) =>
+                (StationCashChangeDTO)Dispatch(EnumUIDataType.AddStationCashMakeup, new StationCashMakeupDTO { CompanyUserId = 1, StationId = station, ReportDate = new DateTime(2024, 4, 1, 9, 0, 0), MakeupType = ((int)type).ToString(), MakeupAmount = amount }).ContactObj;
+            add(StateEnum.MakeupType.PayIn, 50m, "11");
+            add(StateEnum.MakeupType.Prepayment, 20m, "11");
+            add(StateEnum.MakeupType.Income, 99m, "12");
+            StationCashChangeDTO change = add(StateEnum.MakeupType.OtherPayment, 5m, "11");
+            Assert.Equal(50m, change.CashRevenue);
+            Assert.Equal(25m, change.CashExpenditure);
+            Assert.Equal(3, change.RecordCount);
+            Assert.Equal(400, Dispatch(EnumUIDataType.AddStationCashMakeup, new StationCashMakeupDTO { CompanyUserId = 1, StationId = "11", ReportDate = DateTime.Today }).Resut);
+        }
+    }
+}
