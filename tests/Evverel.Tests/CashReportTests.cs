@@ -35,18 +35,19 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void OtherExpenseIsSavedAndAnEmptyAmountCannotBe()
+        public void OtherExpenseIsSavedAndAnEmptyOrWrongAmountIsNot()
         {
             SignIn();
             DateTime day = new DateTime(2024, 3, 5);
             int before = StubServer.Server.Data.StationCashMakeups.Count;
-            using (OtherExpensesForm empty = new OtherExpensesForm(false, "员工返利", "放出", day))
+            using (OtherExpensesForm wrong = new OtherExpensesForm(false, "员工返利", "放出", day))
             {
-                Assert.False(Get<XShadowButton>(empty, "btnOk").Enabled);
-                Get<XTextBox>(empty, "txtAmount").Text = "12";
-                Assert.True(Get<XShadowButton>(empty, "btnOk").Enabled);
-                Get<XTextBox>(empty, "txtAmount").Text = " ";
-                Assert.False(Get<XShadowButton>(empty, "btnOk").Enabled);
+                Assert.False(Get<XShadowButton>(wrong, "btnOk").Enabled);
+                Get<XTextBox>(wrong, "txtAmount").Text = "12.345";
+                Assert.True(Get<XShadowButton>(wrong, "btnOk").Enabled);
+                Click(wrong, "btnOK_Click");
+                Get<XTextBox>(wrong, "txtAmount").Text = " ";
+                Assert.False(Get<XShadowButton>(wrong, "btnOk").Enabled);
             }
             foreach (string amount in new[] { "120.50", "30" })
             {
@@ -62,7 +63,7 @@ namespace Evverel.Tests
             List<StationCashMakeupDTO> saved = StubServer.Server.Data.StationCashMakeups.Skip(before).ToList();
             Assert.Equal(new decimal?[] { 120.50m, 30m }, saved.Select(m => m.MakeupAmount));
             Assert.Equal(new[] { ((int)StateEnum.MakeupType.PayOut).ToString(), ((int)StateEnum.MakeupType.Income).ToString() }, saved.Select(m => m.MakeupType));
-            Assert.All(saved, m => Assert.Equal("10", m.StationId));
+            Assert.All(saved, m => Assert.Equal("油费", m.MakeupRemark));
         }
 
         [Fact]

@@ -85,6 +85,14 @@ namespace ee56ControlLib
         {
             get { return AlphaBlendTextBox.IsMatch(this.m_RegexPattern, base.Text); }
         }
+
+        /// <summary>
+        /// 是否已设校验规则
+        /// </summary>
+        internal bool HasRegex
+        {
+            get { return !string.IsNullOrEmpty(this.m_RegexPattern); }
+        }
         #endregion
 
         /// <summary>

@@ -324,9 +324,15 @@ namespace evverel
             }
         }
 
-        /// <summary>可为空的任意输入</summary>
+        /// <summary>可为空：已设的规则（都可为空）保留，未设规则时任意输入</summary>
         public static void SetTextRegexNullable(Control control)
         {
+            XTextBox xTextBox = control as XTextBox;
+            AlphaBlendTextBox alphaBlendTextBox = control as AlphaBlendTextBox;
+            if ((xTextBox != null && xTextBox.HasRegex) || (alphaBlendTextBox != null && alphaBlendTextBox.HasRegex))
+            {
+                return;
+            }
             SetRegex(control, @"^[\s\S]*$", null);
         }
 
