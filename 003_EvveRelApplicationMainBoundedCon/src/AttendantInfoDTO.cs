@@ -50,10 +50,10 @@ namespace EvveRel.Application.MainBoundedContext.DTO
         public string ApplyState { get; set; }
 
         #region 属性名（表格列绑定用）
-        public const string __AttendantIdPropertyName = "AttendantId";
-        public const string __AttendantLinkmanPropertyName = "AttendantLinkman";
+        public const string __AttendantIdPropertyName = "ContactPhone";
+        public const string __AttendantLinkmanPropertyName = "DriverName";
         public const string __DriverIdPropertyName = "DriverId";
-        public const string __DriverMobileStateNamePropertyName = "DriverMobileStateName";
+        public const string __DriverMobileStateNamePropertyName = "MobileState";
         #endregion
 
         /// <summary>

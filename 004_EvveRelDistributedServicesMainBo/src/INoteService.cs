@@ -17,6 +17,12 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         [OperationContract]
         int ModifyConsignmentNoteNoCopyForPlan(ConsignmentNoteDTO consignmentNoteDTO, int arg1);
 
+        /// <summary>
+        /// 计算托运单所用托盘的使用费：已记在单上的托盘沿用其费用和付费状态
+        /// </summary>
+        [OperationContract]
+        int CalculationTrayUseFee(string consignmentNoteId, string consignmentNoteNumber, string lineId, List<string> trayNumberList, out decimal? totalFee, out List<ConsignmentTrayDetailDTO> consignmentTrayDetailList);
+
         [OperationContract]
         int SubmitConsignmentNoteByPlan(List<string> arg0);
 

@@ -380,6 +380,12 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         [OperationContract]
         int InitializeStationRegistrationCenter(int companyEeid, out List<StationStaffDTO> stationStaffList);
 
+        /// <summary>
+        /// 托盘使用记录：网点（空为所有网点）、日期范围内托运单用的托盘
+        /// </summary>
+        [OperationContract]
+        int GetConsignmentTrayUseRecord(string stationId, DateTime startDate, DateTime endDate, out List<ConsignmentTrayUseRecordDTO> consignmentTrayUseRecordList);
+
         [OperationContract]
         int InitializeRegistrationCenter(int lastLoginCompanyId, out List<StaffDTO> staffList);
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ServiceModel;
 using EvveRel.Application.MainBoundedContext.DTO;
 
@@ -112,6 +113,18 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         /// <returns></returns>
         [OperationContractAttribute]
         int DeleteDriver(string driverId);
+
+        /// <summary>
+        /// 取装车单可调整的配载员（公司的司机；已绑定该装车单的 ApplyState 为"2"）
+        /// </summary>
+        [OperationContractAttribute]
+        int GetAttendantInfoList(string loadingNoteNumber, out List<AttendantInfoDTO> attendantInfoList);
+
+        /// <summary>
+        /// 把装车单的配载员由 currentDriverId 换成 changeDriverId
+        /// </summary>
+        [OperationContractAttribute]
+        int ChangeAttendant(string loadingNoteNumber, string currentDriverId, string changeDriverId);
 
         /// <summary>
         /// 同意申请司机账号成为登陆端司机账号

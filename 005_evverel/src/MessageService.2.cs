@@ -3094,6 +3094,43 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.GetAttendantInfoList:
+                                {
+                                    List<AttendantInfoDTO> attendantInfoList = null;
+                                    reply.Resut = ServiceFactory.GetVehicleServiceInstance().GetAttendantInfoList(message.ContactObj as string, out attendantInfoList);
+                                    reply.ContactObj = attendantInfoList;
+                                }
+
+                                break;
+                            case EnumUIDataType.ChangeAttendant:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 3)
+                                {
+                                    reply.Resut = ServiceFactory.GetVehicleServiceInstance().ChangeAttendant((string)args[0], (string)args[1], (string)args[2]);
+                                }
+
+                                break;
+                            case EnumUIDataType.GetConsignmentTrayUseRecord:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 3)
+                                {
+                                    List<ConsignmentTrayUseRecordDTO> trayUseRecordList = null;
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetConsignmentTrayUseRecord((string)args[0], (DateTime)args[1], (DateTime)args[2], out trayUseRecordList);
+                                    reply.ContactObj = trayUseRecordList;
+                                }
+
+                                break;
+                            case EnumUIDataType.CalculationTrayUseFee:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 4)
+                                {
+                                    decimal? totalFee;
+                                    List<ConsignmentTrayDetailDTO> trayDetailList;
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().CalculationTrayUseFee((string)args[0], (string)args[1], (string)args[2], args[3] as List<string>, out totalFee, out trayDetailList);
+                                    reply.ContactObj = new object[] { totalFee, trayDetailList };
+                                }
+
+                                break;
                             case EnumUIDataType.AddNotice:
                                 args = message.ContactObj as object[];
                                 if (message.ContactObj != null)

@@ -1,5 +1,3 @@
-using Client.Common;
-using ClientPublicResource;
 using EvveRel.Application;
 using EvveRel.Application.MainBoundedContext.DTO;
 using System;
@@ -7,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using galdalor.Client.DataProcess;
 using DBOperatorLib;
 using galdalor.Client.BLL.Operate;
 using ee56ControlLib;

@@ -4,12 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.Parameter;
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.CommonLibrary;
 using galdalor.Client.PublicResource;
 using galdalor.Client.PublicResource.Properties;
-using galdalor.Client.Enviroment;
 using ee56ControlLib;
 
 namespace evverel

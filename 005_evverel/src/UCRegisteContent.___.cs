@@ -3,19 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using clientIntegral.UCMemberShip;
 using galdalor.Client.BLL.Operate;
-using clientPublicResource.UI;
 using EvveRel.Application.MainBoundedContext.DTO;
 using System.Linq;
-using evverel.Operate;
-using galdalor.Client.Business.StationAccountCenter;
-using galdalor.ClientCommunication.Request;
-using galdalor.ClientCommunication;
 using galdalor.Client.BLL;
-using evverel.BaseInfo.evverelWebServices;
-using galdalor.ClientCommunication.Request.Response;
-using evverel.Station;
 using ee56ControlLib;
 
 namespace evverel

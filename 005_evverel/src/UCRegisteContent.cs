@@ -4,14 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using galdalor.Client.BLL.Operate;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.Service;
-using CZMaster.Advance;
 using log4net;
 using System.Drawing;
-using galdalor.Client.Public.Enviroment;
-using DataBase.Operator;
-using com.ee.ierp.webportal.Res.XUtility;
-using galdalor.Common.Control;
 
 namespace evverel
 {

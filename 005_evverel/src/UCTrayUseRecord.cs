@@ -8,7 +8,6 @@ using System.IO;
 using EvveRel.Application.MainBoundedContext.DTO;
 using galdalor;
 using galdalor.Client.Model;
-using galdalor.Communication.Message;
 
 namespace evverel
 {

@@ -4184,5 +4184,32 @@ namespace galdalor.Client.PublicResource.Properties
                 return (global::System.Drawing.Bitmap) obj;
             }
         }
+
+        public static global::System.Drawing.Bitmap btn_add_green
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("btn_add_green", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
+        public static global::System.Drawing.Bitmap ico_CheckGreen
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_CheckGreen", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
+        public static global::System.Drawing.Bitmap ico_SelectAttendants
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_SelectAttendants", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
     }
 }

@@ -20,7 +20,7 @@ namespace StubServer
     /// 单据服务。状态字段存 StateEnum 枚举值的数字文本；参数未具名的操作按 staffId、staffName 在前的次序取用
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
-    public class NoteService : INoteService
+    public partial class NoteService : INoteService
     {
         private readonly DataStore m_data;
 

@@ -13,7 +13,7 @@ namespace StubServer
     /// 查询服务
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
-    public class QueryService : IQueryService
+    public partial class QueryService : IQueryService
     {
         private readonly DataStore m_data;
 

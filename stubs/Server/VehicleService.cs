@@ -12,7 +12,7 @@ namespace StubServer
     /// 车辆服务
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
-    public class VehicleService : IVehicleService
+    public partial class VehicleService : IVehicleService
     {
         private readonly DataStore m_data;
 

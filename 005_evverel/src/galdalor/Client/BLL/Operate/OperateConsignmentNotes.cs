@@ -23,12 +23,18 @@ namespace galdalor.Client.BLL.Operate
 
         public delegate void AddGoodsRemarkHandler(OperateConsignmentNotes sender, CMessage message, string goodsRemarkId);
 
+        /// <summary>
+        /// 托盘使用费计算完成：合计费用、各托盘明细
+        /// </summary>
+        public delegate void CalculationTrayUseFeeHandler(bool ok, CMessage message, decimal? totalFee, List<ConsignmentTrayDetailDTO> data);
+
         public event GetConsignmentNoteByIdHandler OnGetConsignmentNoteByIdCompelete;
         public event GetGoodsClassifyByGoodsNameHandler OnGetGoodsClassifyByGoodsName;
         public event GetConsignmentNoteListByNoteIdListHandler OnGetConsignmentNoteListByNoteIdList;
         public event ConsignmentNoteForPlanHandler OnAddConsignmentNoteForPlanCompelete;
         public event ConsignmentNoteForPlanHandler OnModifyConsignmentNoteNoCopyForPlanCompelete;
         public event AddGoodsRemarkHandler OnAddGoodsRemarkCompelete;
+        public event CalculationTrayUseFeeHandler OnCalculationTrayUseFee;
 
         /// <summary>
         /// 修改中的计划单（回复里只有返回码）
@@ -83,6 +89,14 @@ namespace galdalor.Client.BLL.Operate
             this.Send(EnumUIDataType.AddGoodsRemark, goodsRemark);
         }
 
+        /// <summary>
+        /// 计算托运单所用托盘（托盘号列表）的使用费
+        /// </summary>
+        public void CalculationTrayUseFee(string consignmentNoteId, string consignmentNoteNumber, string lineId, List<string> trayNumberList)
+        {
+            this.Send(EnumUIDataType.CalculationTrayUseFee, new object[] { consignmentNoteId, consignmentNoteNumber, lineId, trayNumberList });
+        }
+
         public void HandleRecievedMsg(CMessage msg)
         {
             switch (msg.BussinessType)
@@ -115,6 +129,13 @@ namespace galdalor.Client.BLL.Operate
                 case EnumUIDataType.AddGoodsRemark:
                     if (this.OnAddGoodsRemarkCompelete != null)
                         this.OnAddGoodsRemarkCompelete(this, msg, msg.ContactObj as string);
+                    break;
+                case EnumUIDataType.CalculationTrayUseFee:
+                    if (this.OnCalculationTrayUseFee != null)
+                    {
+                        object[] fee = msg.ContactObj as object[] ?? new object[2];
+                        this.OnCalculationTrayUseFee(msg.Resut == 200, msg, fee[0] as decimal?, fee[1] as List<ConsignmentTrayDetailDTO>);
+                    }
                     break;
             }
             this.Dispose();
