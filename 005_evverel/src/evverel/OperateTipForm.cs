@@ -29,6 +29,14 @@ namespace evverel
             this.btnCancel.Visible = btnCancel_disable;
         }
 
+        /// <summary>
+        /// 只有内容的提示框
+        /// </summary>
+        public OperateTipForm(string content, bool btnTrue_disable, bool btnCancel_disable)
+            : this(string.Empty, content, btnTrue_disable, btnCancel_disable)
+        {
+        }
+
         private void btnTrue_Click(object sender, EventArgs e)
         {
             base.DialogResult = DialogResult.OK;
