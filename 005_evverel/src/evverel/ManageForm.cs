@@ -17,6 +17,7 @@ namespace evverel
             // #21 结算
 
             // #23 保险、线路价格
+            { EnumFunctionUIType.Manager_FinancialCenter_LinePrice, () => new LinePriceForm { TopLevel = false, Visible = true } },
 
             // #24 登记中心、运作中心
 
