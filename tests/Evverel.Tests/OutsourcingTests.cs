@@ -119,5 +119,30 @@ namespace Evverel.Tests
                 screen.FindForm().Dispose();
             }
         }
+        [Fact]
+        public void ReconsignmentTabListsTheMonthsReconsignmentNotes()
+        {
+            foreach (string number in new[] { "RC1", "RC2" })
+            {
+                CMessage added = Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = number, StationId = "10", GoodsName = "parts", TotalQuantity = 2 }, "1", 1, "", "", 0 });
+                string noteId = ((ConsignmentNoteDTO)Out(added, 1)).ConsignmentNoteId;
+                CMessage loaded = Dispatch(EnumUIDataType.ReconsignmentNoteL2R2, new object[] { null, noteId, null, 1, "1001", "staff", "10", "station", new CompanyCarrierDTO { CarrierPartnerName = "carrier R" }, 1 });
+                Assert.Equal(200, loaded.Resut);
+            }
+            Form screen = OpenScreen("10");
+            try
+            {
+                WaitFor(() => List(screen).DataSource is List<OutsourcingNoteDTO>);
+                Field<ClickChangedLabel>(screen, "rectType_RdbAll").PerformClick();
+                WaitFor(() => List(screen).DataSource is List<ReconsignmentNoteDTO>);
+                List<ReconsignmentNoteDTO> notes = Assert.IsType<List<ReconsignmentNoteDTO>>(List(screen).DataSource);
+                Assert.Equal(new[] { "RC1", "RC2" }, notes.ConvertAll(n => n.ConsignmentNoteNumber).ToArray());
+                Assert.Equal(2, List(screen).Rows.Count);
+            }
+            finally
+            {
+                screen.FindForm().Dispose();
+            }
+        }
     }
 }
