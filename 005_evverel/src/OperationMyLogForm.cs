@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.ServiceInterface;
-using AppUtils;
-using EvveRelDesktopBussinessLogic;
 using System.Drawing.Drawing2D;
 using System.Drawing;
 
