@@ -133,5 +133,56 @@ namespace Evverel.Tests
             Assert.Equal(3, change.RecordCount);
             Assert.Equal(400, Dispatch(EnumUIDataType.AddStationCashMakeup, new StationCashMakeupDTO { CompanyUserId = 1, StationId = "11", ReportDate = DateTime.Today }).Resut);
         }
+            [Fact]
+        public void CustomItemAddsItsSubjectAndDeleteDisablesIt()
+        {
+            int added = 0;
+            UCCustomIncomAndExpensesItem item = new UCCustomIncomAndExpensesItem();
+            item.addItemEventHandler = () => added++;
+            new Panel().Controls.Add(item);
+            item.ItemName = "装卸费";
+            item.GetType().GetMethod("MouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { null, EventArgs.Empty });
+            Assert.Equal(1, added);
+            Assert.Equal(ControlState.Save, item.CurrrentState);
+            CashSubjectDTO subject = item.CashSubjectDTO;
+            Assert.Equal("装卸费", subject.SubjectName);
+            Assert.Equal("1", subject.IsEnabled);
+            Click(item, "DeleteCategory");
+            Assert.Equal("0", subject.IsEnabled);
+            Assert.False(item.Visible);
+        }
+
+        [Fact]
+        public void CustomNameMustBeNewToBeAccepted()
+        {
+            using (AddCashCustomForm form = new AddCashCustomForm(true, new List<string> { "运费" }))
+            {
+                Timer closeTip = new Timer { Interval = 200 };
+                int tips = 0;
+                closeTip.Tick += delegate { foreach (OperateTipForm tip in Application.OpenForms.OfType<OperateTipForm>().ToList()) { tips++; tip.Close(); } };
+                closeTip.Start();
+                Get<XTextBox>(form, "nameTextBox").Text = " 运费 ";
+                Click(form, "OkButton_Click");
+                closeTip.Stop();
+                Assert.Equal(1, tips);
+                Assert.Equal(DialogResult.None, form.DialogResult);
+                Get<XTextBox>(form, "nameTextBox").Text = " 停车费 ";
+                Click(form, "OkButton_Click");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal("停车费", form.CashCustomName);
+            }
+        }
+
+        [Fact]
+        public void DailyReportIsConfirmedOnlyOnTheSecondPress()
+        {
+            using (ConfirmCashDailyReportForm form = new ConfirmCashDailyReportForm())
+            {
+                Click(form, "btn_pwOk_Click");
+                Assert.Equal(DialogResult.None, form.DialogResult);
+                Click(form, "btn_pwOk_Click");
+                Assert.Equal(DialogResult.Yes, form.DialogResult);
+            }
+        }
     }
 }
