@@ -17,6 +17,12 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         [OperationContract]
         int ModifyConsignmentNoteNoCopyForPlan(ConsignmentNoteDTO consignmentNoteDTO, int arg1);
 
+        /// <summary>
+        /// 计算托运单所用托盘的使用费：已记在单上的托盘沿用其费用和付费状态
+        /// </summary>
+        [OperationContract]
+        int CalculationTrayUseFee(string consignmentNoteId, string consignmentNoteNumber, string lineId, List<string> trayNumberList, out decimal? totalFee, out List<ConsignmentTrayDetailDTO> consignmentTrayDetailList);
+
         [OperationContract]
         int SubmitConsignmentNoteByPlan(List<string> arg0);
 
@@ -367,5 +373,8 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
 
         [OperationContract]
         int ModifyInsuranceState(int arg0, string arg1, string arg2, string arg3);
+
+        [OperationContract]
+        int DeletePickUpNoteDetailForPickUpNote(string pickUpNoteDetailId);
     }
 }

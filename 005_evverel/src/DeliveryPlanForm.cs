@@ -6,14 +6,11 @@ using System.Linq;
 using System.Windows.Forms;
 
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.BLL.Query;
 
 using galdalor.Client.PublicResource;
 
 using galdalor.Client.Model;
 
-using galdalor.Client.Resources;
-using galdalor.Common.Util;
 using ee56ControlLib;
 
 using EvveRel.Application.MainBoundedContext.DTO;
@@ -292,7 +289,7 @@ namespace evverel
             eepTransferNumberNote_Column.DataPropertyName = "Transitnumber";//单据号
             eepPrimaryNumberNote_Column.DataPropertyName = "Primarynumber";//主单据号
             eepArmyIdNote_Column.DataPropertyName = "StoreID"; // 物资ID
-            eepTranceLoadingNoteNumber_Column.DataPropertyName = "TrancedepartureTime"; //发车时间
+            eepTranceLoadingNoteNumber_Column.DataPropertyName = "TranceLoadingNoteNumber"; //单据号
             eepBillingQuantity_Column.DataPropertyName = "BillingNumber"; //开单数量
             eepActualWeightNumber_Column.DataPropertyName = "Factnumber"; //实际数量
             eepArrivalQuantity_Column.DataPropertyName = "ArrivalNumber"; //到货数量

@@ -17,8 +17,10 @@ namespace evverel
             // #21 结算
 
             // #23 保险、线路价格
+            { EnumFunctionUIType.Manager_FinancialCenter_LinePrice, () => new LinePriceForm { TopLevel = false, Visible = true } },
 
             // #24 登记中心、运作中心
+            { EnumFunctionUIType.Manager_OperateCenter_Main, () => new UCTrayUseRecord() },
 
         };
 
@@ -71,6 +73,19 @@ namespace evverel
             }
             this.pnlContent.Controls.Clear();
             this.pnlContent.Controls.Add(content);
+        }
+
+        /// <summary>
+        /// 公司账号的登记中心是主窗体：关闭时退出登录
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (StaticDatas.CurrentMainForm == this)
+            {
+                StaticDatas.CurrentMainForm = null;
+                MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.UserLogout, null, null));
+            }
+            base.OnFormClosed(e);
         }
     }
 }
