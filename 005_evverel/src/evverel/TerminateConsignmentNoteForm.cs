@@ -12,6 +12,7 @@ namespace evverel
     {
         private readonly string m_ConsignmentNoteId;
         private Label lblFreightInsurance;
+        private Label lblFees;
         private TextBox txtRemark;
         private TextBox txtPickUpFee;
         private TextBox txtOtherFee;
@@ -23,7 +24,8 @@ namespace evverel
         {
             this.m_ConsignmentNoteId = consignmentNoteId;
             this.InitializeComponent();
-            this.lblFreightInsurance.Text = freightInsurance;
+            this.lblTitle.Text = "终止运单";
+            this.lblFreightInsurance.Text = "货运险：" + freightInsurance;
         }
 
         /// <summary>
@@ -82,6 +84,7 @@ namespace evverel
         private void InitializeComponent()
         {
             this.lblFreightInsurance = new Label();
+            this.lblFees = new Label();
             this.txtRemark = new TextBox();
             this.txtPickUpFee = new TextBox();
             this.txtOtherFee = new TextBox();
@@ -96,23 +99,29 @@ namespace evverel
             this.txtRemark.Multiline = true;
             this.txtRemark.Name = "txtRemark";
             this.txtRemark.Size = new Size(320, 60);
+            // lblFees
+            this.lblFees.Location = new Point(20, 134);
+            this.lblFees.Name = "lblFees";
+            this.lblFees.Size = new Size(320, 18);
+            this.lblFees.Text = "终止接货费                          其他费用";
             // txtPickUpFee
-            this.txtPickUpFee.Location = new Point(20, 140);
+            this.txtPickUpFee.Location = new Point(20, 154);
             this.txtPickUpFee.Name = "txtPickUpFee";
             this.txtPickUpFee.Size = new Size(150, 22);
             // txtOtherFee
-            this.txtOtherFee.Location = new Point(190, 140);
+            this.txtOtherFee.Location = new Point(190, 154);
             this.txtOtherFee.Name = "txtOtherFee";
             this.txtOtherFee.Size = new Size(150, 22);
             // btnOk
-            this.btnOk.Location = new Point(130, 180);
+            this.btnOk.Location = new Point(130, 190);
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new Size(100, 30);
             this.btnOk.Text = "确定";
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             // TerminateConsignmentNoteForm
-            this.ClientSize = new Size(360, 230);
+            this.ClientSize = new Size(360, 240);
             this.Controls.Add(this.lblFreightInsurance);
+            this.Controls.Add(this.lblFees);
             this.Controls.Add(this.txtRemark);
             this.Controls.Add(this.txtPickUpFee);
             this.Controls.Add(this.txtOtherFee);
