@@ -499,7 +499,7 @@ namespace evverel
                 this.RnhqKqPEFr.Text = FormUITextHelper.GetLabelTextValue("FreightNoteDetail_PickupContact");
                 this.txtNomineeName.Visible =
                     this.txtVchNomineeName.Visible= this.ScUqtNeCTO.Visible = txtVchReceivingStation.Visible =
-                    TfkeSZT7H7.Visible = mT2eOR5eIA.Visible =
+                    TfkeSZT7H7.Visible = txtMoney3.Visible =
                     txtVchRetreatFee.Visible = txtVchRetreatFee.Visible= this.grFe0KMLXy.Visible = false;
                 this.txtReceivingStation.Visible = true;
 
@@ -520,7 +520,7 @@ namespace evverel
             {
                 this.RnhqKqPEFr.Text = FormUITextHelper.GetLabelTextValue("FreightNoteDetail_DelivereContact");
                 this.txtReceivingStation.Visible = this.txtVchNomineeName.Visible= this.ScUqtNeCTO.Visible = txtVchReceivingStation.Visible = this.txtVchRetreatFee.Visible= this.grFe0KMLXy.Visible = false;
-                this.txtNomineeName.Visible = mT2eOR5eIA.Visible = TfkeSZT7H7.Visible = true;
+                this.txtNomineeName.Visible = txtMoney3.Visible = TfkeSZT7H7.Visible = true;
                 this.qk8qDLBIqq.Location = new System.Drawing.Point(486, 79);
                 this.txtVchContactName3.Location = new System.Drawing.Point(544, 74);
                 this.h9mqscyFuF.Location = new System.Drawing.Point(681, 79);
@@ -528,7 +528,7 @@ namespace evverel
                 this.cn6qBDjKXW.Location = new System.Drawing.Point(486, 113);
                 this.txtVchAddress3.Location = new System.Drawing.Point(544, 108);
                 this.TfkeSZT7H7.Location = new System.Drawing.Point(486, 172);
-                this.mT2eOR5eIA.Location = new System.Drawing.Point(544, 168);
+                this.txtMoney3.Location = new System.Drawing.Point(544, 168);
                 this.txtNomineeName.Text = dQVeQGQvob.ConsigneeName;
                 this.txtVchContactName3.Text = dQVeQGQvob.PlanDeliveryContactName;
                 this.txtVchContactPhone3.Text = dQVeQGQvob.PlanDeliveryContactPhone;
@@ -548,7 +548,7 @@ namespace evverel
                 this.h9mqscyFuF.Location = new System.Drawing.Point(681, 79);
                 this.txtVchContactPhone3.Location = new System.Drawing.Point(726, 74);
                 RnhqKqPEFr.Text = FormUITextHelper.GetLabelTextValue("FreightNoteDetail_TransitContact");
-                this.txtReceivingStation.Visible = this.TfkeSZT7H7.Visible = this.mT2eOR5eIA.Visible = false;
+                this.txtReceivingStation.Visible = this.TfkeSZT7H7.Visible = this.txtMoney3.Visible = false;
                 this.txtNomineeName.Visible = false;
             	this.txtVchNomineeName.Visible=this.ScUqtNeCTO.Visible = this.txtVchReceivingStation.Visible = this.grFe0KMLXy.Visible = this.ScUqtNeCTO.Visible = this.txtVchReceivingStation.Visible = this.grFe0KMLXy.Visible =
             	this.txtVchRetreatFee.Visible = this.txtVchRetreatFee.Visible=true;
