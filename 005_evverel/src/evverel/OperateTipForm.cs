@@ -6,7 +6,7 @@ using ee56ControlLib;
 namespace evverel
 {
     /// <summary>
-    /// 操作提示框：标题、内容，以及可选的“确定”“取消”按钮（确定为 OK，取消为 Cancel）
+    /// 操作提示框：标题、内容，以及可选的“确定”“取消”按钮（确定为 Yes，取消为 Cancel）
     /// </summary>
     public class OperateTipForm : PopupFormBase
     {
@@ -39,7 +39,7 @@ namespace evverel
 
         private void btnTrue_Click(object sender, EventArgs e)
         {
-            base.DialogResult = DialogResult.OK;
+            base.DialogResult = DialogResult.Yes;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
