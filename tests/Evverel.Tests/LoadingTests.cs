@@ -74,6 +74,8 @@ namespace Evverel.Tests
                 List<DeliveryNoteDTO> rows = groups.Rows.Cast<DataGridViewRow>().Select(r => (DeliveryNoteDTO)r.DataBoundItem).ToList();
                 Assert.Equal(new[] { first, second }, rows.Where(r => r.Id != null).Select(r => r.Id).OrderBy(n => n));
                 Assert.Single(rows, r => r.Id == null);
+                // the departure time's title row is covered by its title: the time and the count of its cars
+                Assert.Single(groups.Controls.OfType<Label>(), l => l.Text.EndsWith("T16020006282张单据):"));
 
                 // tick both cars: their lines come into the detail list
                 int del = Get<DataGridViewColumn>(form, "eepDel_Column").Index;

@@ -44,9 +44,14 @@ namespace EvveRel.Application.MainBoundedContext.DTO
         public string Id { get; set; }
 
         /// <summary>
-        /// 单据号列（与 Id 相同）
+        /// 单据号列：批次行为批次单号，标题行为发车时间（标题文字按它取该组的单据数）
         /// </summary>
-        public string Transitnumber => Id;
+        public string Transitnumber => Id ?? DepartureTime;
+
+        /// <summary>
+        /// 批次行在勾选框旁显示的单据号；标题行为 null（派送计划据此认出标题行）
+        /// </summary>
+        public string TrancechooseNote => Id;
 
         /// <summary>
         /// 发车时间（yyyy-MM-dd HH:mm），同一时间的批次归入一组
