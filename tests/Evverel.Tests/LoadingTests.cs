@@ -138,5 +138,17 @@ namespace Evverel.Tests
                 Assert.Equal("数据提交时发生错误！", Get<Label>(form, "lblTip").Text);
             }
         }
+    
+        [Fact]
+        public void PayItemTakesTheTypedFeesIntoItsLoadingNoteAndKeepsTheFeeForTextThatIsNoNumber()
+        {
+            LoadingGoodsPayItem item = new LoadingGoodsPayItem { LoadingNoteDTO = new LoadingNoteDTO { LoadingNoteNumber = "L1", DeparturePayVehicleFee = 100m, DepartureHandlingFee = 5m } };
+            Assert.Equal("100", Get<XTextBox>(item, "txtPayVehicleFee").Text);
+            Get<XTextBox>(item, "txtPayVehicleFee").Text = "120.5";
+            Get<XTextBox>(item, "txtHandlingFee").Text = "abc";
+            LoadingNoteDTO note = item.LoadingNoteDTO;
+            Assert.Equal(120.5m, note.DeparturePayVehicleFee);
+            Assert.Equal(5m, note.DepartureHandlingFee);
+        }
     }
 }
