@@ -630,7 +630,7 @@ namespace StubServer
         #region 保险
 
         /// <summary>
-        /// 货运险投保：从账户扣保费（payOrderDTO.PaymentAmount，余额不足402），编保单号存下
+        /// 货运险投保：从账户扣保费（payOrderDTO.PaymentAmount，余额不足402），编保单号存下；支付单记运单号
         /// </summary>
         public int AddFreightInsurancePolicy(FreightInsurancePolicyDTO freightInsurancePolicyDTO, PayOrderDTO payOrderDTO, out string policyNumber, out string policyMessageId)
         {
@@ -645,6 +645,7 @@ namespace StubServer
                 }
                 freightInsurancePolicyDTO.FreightInsurancePolicyId = policyMessageId = m_data.NextId().ToString();
                 freightInsurancePolicyDTO.PolicyNumber = policyNumber = "F" + policyMessageId;
+                payOrderDTO.PayRelevantNumber = freightInsurancePolicyDTO.ConsignmentNoteNumber;
                 freightInsurancePolicyDTO.InputTime = freightInsurancePolicyDTO.InputTime ?? DateTime.Now;
                 m_data.FreightInsurancePolicies.Add(freightInsurancePolicyDTO);
                 return 200;
@@ -713,7 +714,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 责任险投保：同货运险
+        /// 责任险投保：同货运险，支付单记保单ID
         /// </summary>
         public int AddLiabilityInsurancePolicy(LiabilityInsurancePolicyDTO policy, PayOrderDTO payOrder, out string policyNumber, out string policyMessageId)
         {
@@ -728,6 +729,7 @@ namespace StubServer
                 }
                 policy.LiabilityInsurancePolicyId = policyMessageId = m_data.NextId().ToString();
                 policy.PolicyNumber = policyNumber = "L" + policyMessageId;
+                payOrder.PayRelevantNumber = policy.LiabilityInsurancePolicyId;
                 policy.InputTime = policy.InputTime ?? DateTime.Now;
                 m_data.LiabilityInsurancePolicies.Add(policy);
                 return 200;

@@ -1685,13 +1685,13 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 异常的货运险（已出单但回执异常的）：arg0 公司用户ID，arg1 网点，arg2 员工，arg3 运单号，arg4 不用；payOrder 为其支付单
+        /// 异常后重查的货运险（客户端未收到回执时）：该网点员工为运单投的最后一份，arg0 公司用户ID，arg1 网点，arg2 员工，arg3 运单号，arg4 不用；payOrder 为其支付单
         /// </summary>
         public int GetFreightInsuranceForException(int arg0, string arg1, string arg2, string arg3, string arg4, out FreightInsurancePolicyDTO freightInsurancePolicy, out PayOrderDTO payOrder)
         {
             lock (m_data)
             {
-                freightInsurancePolicy = m_data.FreightInsurancePolicies.LastOrDefault(p => p.CompanyUserId == arg0 && Is(p.StationId, arg1) && Is(p.StaffId, arg2) && Is(p.ConsignmentNoteNumber, arg3) && string.IsNullOrEmpty(p.PolicyNumber));
+                freightInsurancePolicy = m_data.FreightInsurancePolicies.LastOrDefault(p => p.CompanyUserId == arg0 && Is(p.StationId, arg1) && Is(p.StaffId, arg2) && Is(p.ConsignmentNoteNumber, arg3));
                 string noteNumber = freightInsurancePolicy == null ? null : freightInsurancePolicy.ConsignmentNoteNumber;
                 payOrder = noteNumber == null ? null : m_data.PayOrders.LastOrDefault(o => o.CompanyUserId == arg0 && o.PayRelevantNumber == noteNumber);
                 return freightInsurancePolicy == null ? 404 : 200;
@@ -1699,7 +1699,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 异常的责任险（未得保单号的）：arg0 公司用户ID，arg1 网点，arg2 员工，arg3 干线单ID，arg4 干线单状态；payOrder 为其支付单
+        /// 异常后重查的责任险：该网点员工为干线单（arg3，状态 arg4）的车辆投的最后一份，arg0 公司用户ID，arg1 网点，arg2 员工；payOrder 为其支付单
         /// </summary>
         public int GetLiabilityInsuranceForException(int arg0, string arg1, string arg2, string arg3, string arg4, out LiabilityInsurancePolicyDTO liabilityInsurancePolicy, out PayOrderDTO payOrder)
         {
@@ -1707,7 +1707,7 @@ namespace StubServer
             {
                 LoadingNoteDTO loading = m_data.LoadingNotes.FirstOrDefault(l => l.LoadingNoteId == arg3 && Is(l.LoadingNoteState, arg4));
                 string vehicleNumber = loading == null ? null : loading.VehicleNumber;
-                liabilityInsurancePolicy = m_data.LiabilityInsurancePolicies.LastOrDefault(p => p.CompanyUserId == arg0 && Is(p.StationId, arg1) && Is(p.StaffId, arg2) && p.VehicleNumber == vehicleNumber && string.IsNullOrEmpty(p.PolicyNumber));
+                liabilityInsurancePolicy = m_data.LiabilityInsurancePolicies.LastOrDefault(p => p.CompanyUserId == arg0 && Is(p.StationId, arg1) && Is(p.StaffId, arg2) && p.VehicleNumber == vehicleNumber);
                 string policyId = liabilityInsurancePolicy == null ? null : liabilityInsurancePolicy.LiabilityInsurancePolicyId;
                 payOrder = policyId == null ? null : m_data.PayOrders.LastOrDefault(o => o.CompanyUserId == arg0 && o.PayRelevantNumber == policyId);
                 return liabilityInsurancePolicy == null ? 404 : 200;

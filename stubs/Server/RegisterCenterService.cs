@@ -200,12 +200,27 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 公司的保险资质信息：本服务器不保存，返回400（客户端视为没有信息并继续）
+        /// 投保用的公司信息（投保人）：取自公司账号的登记；没有这个公司时400（客户端视为没有信息并继续）。
+        /// 每个公司都有保险账户，都可投保，nowTime、canInsurance 不再筛选
         /// </summary>
         public int GetEbtCompanyInfo(int companyUserId, DateTime? nowTime, int canInsurance, out EbtCompanyInfoDTO ebtCompanyInfoDTO)
         {
-            ebtCompanyInfoDTO = null;
-            return 400;
+            lock (m_data)
+            {
+                CompanyUserDTO company = m_data.FindCompanyUser(companyUserId);
+                ebtCompanyInfoDTO = company == null ? null : new EbtCompanyInfoDTO
+                {
+                    CompanyId = company.CompanyUserId,
+                    CompanyName = company.CompanyName,
+                    Name = company.ContactName,
+                    Telephone = company.ContactPhone,
+                    MobilePhone = company.Mobile,
+                    Email = company.Email,
+                    RegisterAddress = company.PovinceName + company.CityName + company.DistrictName + company.CompanyAddress,
+                    EeNumber = company.CompanyEeid.ToString(),
+                };
+                return company == null ? 400 : 200;
+            }
         }
 
         #endregion 系统初始化

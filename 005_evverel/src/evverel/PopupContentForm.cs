@@ -78,7 +78,6 @@ namespace evverel
             this.panelHeader.SuspendLayout();
             this.SuspendLayout();
             // panelHeader
-            this.panelHeader.Controls.Add(this.xCloseBtn1);
             this.panelHeader.Controls.Add(this.lblTitle);
             this.panelHeader.Dock = DockStyle.Top;
             this.panelHeader.Name = "panelHeader";
@@ -97,7 +96,10 @@ namespace evverel
             this.xCloseBtn1.Click += new EventHandler(this.xCloseBtn1_Click);
             // PopupContentForm
             this.ClientSize = new Size(400, 300);
+            // 关闭按钮是窗体的子控件，压在标题栏上（子类按 this.Controls.SetChildIndex(this.xCloseBtn1, 0) 排它）
+            this.Controls.Add(this.xCloseBtn1);
             this.Controls.Add(this.panelHeader);
+            this.xCloseBtn1.BringToFront();
             this.StyleType = EnumPoupFormStyleType.Default;
             this.BorderColor = Color.FromArgb(0, 151, 146);
             this.panelHeader.ResumeLayout(false);
