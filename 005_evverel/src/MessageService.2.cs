@@ -851,6 +851,7 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.ud_query_outsourcing_by_datetime:
                             case EnumUIDataType.GetOutsourcingNoteListByMonth:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 9)
@@ -861,6 +862,7 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.ud_query_reconsignment_By_Datetime:
                             case EnumUIDataType.GetReconsignmentNoteListByMonth:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 7)
@@ -1010,6 +1012,14 @@ namespace evverel
                                 if (message.ContactObj != null)
                                 {
                                     reply.Resut = ServiceFactory.GetNoteServiceInstance().ModifyPickUpAppointmentNoteForRescheduling((string)message.ContactObj);
+                                }
+
+                                break;
+                            case EnumUIDataType.DeletePickUpNoteDetailForPickUpNote:
+                                if (message.ContactObj != null)
+                                {
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().DeletePickUpNoteDetailForPickUpNote((string)message.ContactObj);
+                                    reply.ContactObj = (System.Net.HttpStatusCode)reply.Resut;
                                 }
 
                                 break;
@@ -1429,6 +1439,18 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.ModifyReconsignmentNoteForDeparture:
+                                {
+                                    // 发车前改配转单（如应付配转费）；调用的窗口从 ContactObj 读结果码
+                                    ReconsignmentNoteDTO reconsignmentNoteDTO = message.ContactObj as ReconsignmentNoteDTO;
+                                    if (reconsignmentNoteDTO != null)
+                                    {
+                                        reply.Resut = ServiceFactory.GetNoteServiceInstance().ModifyReconsignmentNoteList(new List<ReconsignmentNoteDTO> { reconsignmentNoteDTO }, 0);
+                                        reply.ContactObj = reply.Resut;
+                                    }
+
+                                    break;
+                                }
                             case EnumUIDataType.GetLoadingNoteListByNumber:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 10)
@@ -1439,6 +1461,7 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.ud_outsourcing_query:
                             case EnumUIDataType.GetOutsourcingNoteListByNumber:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 10)
@@ -1449,6 +1472,7 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.ud_reconsignment_query_by_keyword_condition:
                             case EnumUIDataType.GetReconsignmentNoteListByNumber:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 9)
@@ -1534,6 +1558,17 @@ namespace evverel
                                     string splitNumber = string.Empty;
                                     reply.Resut = ServiceFactory.GetQueryServiceInstance().GetNewConsignmentNoteSplitNumber((int)args[0], (string)args[1], out splitNumber);
                                     reply.ContactObj = splitNumber;
+                                }
+
+                                break;
+                            case EnumUIDataType.ud_load_data_with_KeyWords:
+                                // 运单号联想：本网点含所输字样的运单号
+                                args = message.ContactObj as object[];
+                                if (args != null)
+                                {
+                                    List<ConsignmentNoteDTO> noteList = new List<ConsignmentNoteDTO>();
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetConsignmentNoteListByNumberFuzzy((int)args[0], (string)args[1], (string)args[2], null, null, null, out noteList);
+                                    reply.ContactObj = noteList == null ? new List<string>() : noteList.ConvertAll(n => n.ConsignmentNoteNumber);
                                 }
 
                                 break;
@@ -2761,6 +2796,54 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.CheckStationConsignmentDataList:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 3)
+                                {
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().CheckStationConsignmentDataList((string)args[0], args[1] as int?, args[2] as List<StationConsignmentDataDTO>);
+                                }
+
+                                break;
+                            case EnumUIDataType.CheckStationReconsignmentDataList:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 3)
+                                {
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().CheckStationReconsignmentDataList((string)args[0], args[1] as int?, args[2] as List<StationReconsignmentDataDTO>);
+                                }
+
+                                break;
+                            case EnumUIDataType.CheckStationOutsourcingDataList:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 2)
+                                {
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().CheckStationOutsourcingDataList((string)args[0], args[1] as List<StationOutsourcingDataDTO>);
+                                }
+
+                                break;
+                            case EnumUIDataType.CheckStationLoadingDataList:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 2)
+                                {
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().CheckStationLoadingDataList((string)args[0], args[1] as List<StationLoadingDataDTO>);
+                                }
+
+                                break;
+                            case EnumUIDataType.CheckStationPickUpSettlementDataList:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 2)
+                                {
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().CheckStationPickUpSettlementDataList((string)args[0], args[1] as List<PickUpSettlementNoteDTO>);
+                                }
+
+                                break;
+                            case EnumUIDataType.AddStationCashMakeup:
+                                {
+                                    StationCashChangeDTO stationCashChangeDTO = null;
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().AddStationCashMakeup(message.ContactObj as StationCashMakeupDTO, out stationCashChangeDTO);
+                                    reply.ContactObj = stationCashChangeDTO;
+                                }
+
+                                break;
                             case EnumUIDataType.GetCashDetailList:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 3)
@@ -3091,6 +3174,43 @@ namespace evverel
                                 if (message.ContactObj != null)
                                 {
                                     reply.Resut = ServiceFactory.GetRegisterCenterServiceInstance().CompanyUserDataInitialization(StaticDatas.CompanyUserId, message.ContactObj as string);
+                                }
+
+                                break;
+                            case EnumUIDataType.GetAttendantInfoList:
+                                {
+                                    List<AttendantInfoDTO> attendantInfoList = null;
+                                    reply.Resut = ServiceFactory.GetVehicleServiceInstance().GetAttendantInfoList(message.ContactObj as string, out attendantInfoList);
+                                    reply.ContactObj = attendantInfoList;
+                                }
+
+                                break;
+                            case EnumUIDataType.ChangeAttendant:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 3)
+                                {
+                                    reply.Resut = ServiceFactory.GetVehicleServiceInstance().ChangeAttendant((string)args[0], (string)args[1], (string)args[2]);
+                                }
+
+                                break;
+                            case EnumUIDataType.GetConsignmentTrayUseRecord:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 3)
+                                {
+                                    List<ConsignmentTrayUseRecordDTO> trayUseRecordList = null;
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetConsignmentTrayUseRecord((string)args[0], (DateTime)args[1], (DateTime)args[2], out trayUseRecordList);
+                                    reply.ContactObj = trayUseRecordList;
+                                }
+
+                                break;
+                            case EnumUIDataType.CalculationTrayUseFee:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 4)
+                                {
+                                    decimal? totalFee;
+                                    List<ConsignmentTrayDetailDTO> trayDetailList;
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().CalculationTrayUseFee((string)args[0], (string)args[1], (string)args[2], args[3] as List<string>, out totalFee, out trayDetailList);
+                                    reply.ContactObj = new object[] { totalFee, trayDetailList };
                                 }
 
                                 break;

@@ -24,6 +24,7 @@ namespace evverel
             // #16 装车、送货、在途
 
             // #17 外包、中转
+            { EnumFunctionUIType.WorkCenter_DeliveryPlatform_Outsourcing, () => new OutsourcingAndReconsignmentDeliveryForm(false) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Visible = true } },
 
             // #18 现金日报
 
@@ -32,6 +33,7 @@ namespace evverel
             // #20 导出
 
             // #22 回单管理
+            { EnumFunctionUIType.WorkCenter_DeliveryPlatform_ReceiveBillManage, () => new UCReceiveBillManage() },
 
         };
 
