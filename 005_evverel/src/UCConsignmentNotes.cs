@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
+using EvveRel.Application.MainBoundedContext.Resource;
 using EvveRel.Application.MainBoundedContext;
 using ee56ControlLib;
 
@@ -421,9 +422,9 @@ namespace evverel
         private void SetPanelSelect(ee56ControlLib.XColorPanel panelSelectValue)
         {
             //选中状态        
-            this.agvwH9KqZYj.PointY = panelSelectValue.Top + panelSelectValue.Height / 2;
+            this.pnlCenter.PointY = panelSelectValue.Top + panelSelectValue.Height / 2;
 
-            foreach (System.Windows.Forms.Control item in this.Fa7wHTQ3Wh8.Controls)
+            foreach (System.Windows.Forms.Control item in this.panel.Controls)
             {
                 // ChatPanel children are skipped so their colours are never changed here.
                 if (item.GetType() == typeof(ChatPanel))

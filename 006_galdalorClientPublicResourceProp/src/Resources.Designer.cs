@@ -4184,5 +4184,18 @@ namespace galdalor.Client.PublicResource.Properties
                 return (global::System.Drawing.Bitmap) obj;
             }
         }
+
+        /// <summary>
+        /// 联运（组合运单）标识图：第一版里没有它的隐藏编号，按名称取
+        /// </summary>
+        public static global::System.Drawing.Bitmap ico_combineTransport
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_combineTransport", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
     }
 }

@@ -418,18 +418,16 @@ namespace StubServer
         #region 运单查询
 
         /// <summary>
-        /// 今日回单：arg0 网点（派送站），arg1 运单号（模糊），arg2 客户端选服务用的标记（不参与查询），arg3 公司用户ID；
-        /// 回单为今日确认收回的，待回单为已送货、要回单而未确认的（未委托的和已配转委托的分列）；各列的条数
+        /// 今日收货（订单处理）：arg0 开单网点，arg1 运单号（模糊），arg2 客户端选服务用的标记（不参与查询），arg3 公司用户ID；
+        /// 今日在该网点开的、未作废的运单分三列：全部，待处理（未提交），已委托（已配中转）；各列的条数
         /// </summary>
         public int GetConsignmentNoteListByTodayReceipt(string arg0, string arg1, string arg2, int arg3, out List<ConsignmentNoteDTO> receiptList, out List<ConsignmentNoteDTO> waitList, out List<ConsignmentNoteDTO> entrustedList, out int totalCount, out int waitCount, out int entrustedCount)
         {
             lock (m_data)
             {
-                List<ConsignmentNoteDTO> notes = m_data.ConsignmentNotes.Where(n => (arg3 <= 0 || n.CompanyUserId == arg3) && (n.DeliveryStationId ?? n.ArrivalStationId) == arg0 && Has(n.ConsignmentNoteNumber, arg1)).ToList();
-                receiptList = notes.Where(n => OnDay(n.ReceiptConfirmTime ?? n.ReceiptTime, DateTime.Today)).ToList();
-                List<ConsignmentNoteDTO> waiting = notes.Where(n => n.DeliveryTime != null && n.ReceiptQuantity > 0 && (n.ReceiptConfirmTime ?? n.ReceiptTime) == null).ToList();
-                waitList = waiting.Where(n => string.IsNullOrEmpty(n.ReconsignmentNoteId)).ToList();
-                entrustedList = waiting.Where(n => !string.IsNullOrEmpty(n.ReconsignmentNoteId)).ToList();
+                receiptList = Received(arg0, arg1, DateTime.Today, null, arg3);
+                waitList = receiptList.Where(n => string.IsNullOrEmpty(n.ConsignmentState) || n.ConsignmentState == S(StateEnum.ConsignmentState.NotSubmit)).ToList();
+                entrustedList = receiptList.Where(n => !string.IsNullOrEmpty(n.ReconsignmentNoteId)).ToList();
                 totalCount = receiptList.Count;
                 waitCount = waitList.Count;
                 entrustedCount = entrustedList.Count;
@@ -438,15 +436,23 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 历史回单：arg0 网点，arg1 运单号（模糊），arg2 回单日期，arg3 回单确认方式，arg4 公司用户ID
+        /// 历史收货（订单处理）：arg0 开单网点，arg1 运单号（模糊），arg2 开单日期，arg3 运单状态（为空不限），arg4 公司用户ID；不含作废的
         /// </summary>
         public int GetConsignmentNoteListByHistoryReceipt(string arg0, string arg1, DateTime arg2, string arg3, int arg4, out List<ConsignmentNoteDTO> noteList)
         {
             lock (m_data)
             {
-                noteList = m_data.ConsignmentNotes.Where(n => (arg4 <= 0 || n.CompanyUserId == arg4) && (n.DeliveryStationId ?? n.ArrivalStationId) == arg0 && Has(n.ConsignmentNoteNumber, arg1) && OnDay(n.ReceiptConfirmTime ?? n.ReceiptTime, arg2) && Is(n.ReceiptConfirmType, arg3)).ToList();
+                noteList = Received(arg0, arg1, arg2, arg3, arg4);
                 return 200;
             }
+        }
+
+        /// <summary>
+        /// 某日在网点开的、未作废的运单（按开单时间）
+        /// </summary>
+        private List<ConsignmentNoteDTO> Received(string stationId, string number, DateTime day, string state, int companyUserId)
+        {
+            return m_data.ConsignmentNotes.Where(n => (companyUserId <= 0 || n.CompanyUserId == companyUserId) && n.StationId == stationId && Has(n.ConsignmentNoteNumber, number) && OnDay(n.InputTime, day) && Is(n.ConsignmentState, state) && n.ConsignmentState != S(StateEnum.ConsignmentState.Invalid)).ToList();
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Evverel.Tests
         public void EveryImageIsFoundWithItsType()
         {
             var props = typeof(Resources).GetProperties(BindingFlags.Public | BindingFlags.Static).Where(p => !p.CanWrite).ToList();
-            Assert.Equal(415, props.Count);
+            Assert.Equal(416, props.Count);
             Assert.All(props, p => Assert.IsType(p.PropertyType, p.GetValue(null)));
         }
     }

@@ -17,6 +17,9 @@ namespace evverel
             // #13 开单
 
             // #14 订单处理
+            { EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_TodayReceiving, () => new UCConsignmentNotes(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_TodayReceiving) },
+            { EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_HistoryReceiving, () => new UCConsignmentNotes(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_HistoryReceiving) },
+            { EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_VoidWayBill, () => new UCConsignmentNotes(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_VoidWayBill) },
 
             // #15 提货安排、网上订单
 

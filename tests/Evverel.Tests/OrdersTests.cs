@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EvveRel.Application.MainBoundedContext.DTO;
+using evverel;
+using Xunit;
+using static Evverel.Tests.ServerFixture;
+
+namespace Evverel.Tests
+{
+    /// <summary>Order processing: today's, history and void lists of UCConsignmentNotes as WorkForm opens them.</summary>
+    [Collection("Server")]
+    public class OrdersTests
+    {
+        private const string Station = "t14";
+
+        public OrdersTests()
+        {
+            StaticDatas.InputStationId = Station;
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.StaffName = "张三";
+        }
+
+        private static ConsignmentNoteDTO Saved(string number, string state, DateTime inputTime, string station = Station)
+        {
+            ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, StationId = station, ConsignmentNoteNumber = number, ConsignmentState = state, InputTime = inputTime, TotalQuantity = 3 };
+            CMessage reply = Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { note, "1", 1, "", "", 0 });
+            Assert.Equal(200, reply.Resut);
+            return (ConsignmentNoteDTO)Out(reply, 1);
+        }
+
+        private static T Get<T>(object screen, string name)
+        {
+            return (T)screen.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
+        }
+
+        private static void Call(object screen, string name, params object[] args)
+        {
+            screen.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, args);
+        }
+
+        /// <summary>The screen shown in a window, as WorkForm shows it, with day chosen, once its grid holds rows rows.</summary>
+        private static UCConsignmentNotes Open(EnumFunctionUIType function, Form host, string grid, int rows, DateTime day)
+        {
+            UCConsignmentNotes screen = new UCConsignmentNotes(function) { Dock = DockStyle.Fill };
+            Get<ee56ControlLib.CalendarPicker>(screen, "date_ctrl").SelectDate = day;
+            bool loaded = false;
+            screen.OnLoadedCompelete += delegate { loaded = true; };
+            host.Controls.Add(screen);
+            host.Show();
+            WaitFor(() => loaded && Get<DataGridView>(screen, grid).Rows.Count == rows);
+            return screen;
+        }
+
+        private static string[] Numbers(DataGridView grid, string column)
+        {
+            WaitFor(() => false == grid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells[column].Value == null));
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[column].Value).OrderBy(n => n).ToArray();
+        }
+
+        /// <summary>Answers the void dialog that the click opens, with a remark, or cancels it.</summary>
+        private static void AnswerVoidDialog(bool yes)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                NullifyOperationForm dialog = Application.OpenForms.OfType<NullifyOperationForm>().FirstOrDefault();
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    Control remark = dialog.Controls.Find("txtRemark", true)[0];
+                    remark.Text = "客户取消";
+                    Call(dialog, yes ? "btnYes_Click" : "btnCancel_Click", dialog, EventArgs.Empty);
+                }
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void TodayListsTodaysNotesAndTheWaitingPanelOnlyUnsubmitted()
+        {
+            Saved("T14-A", "5", DateTime.Now);
+            Saved("T14-B", "1", DateTime.Now);
+            Saved("T14-OLD", "5", DateTime.Now.AddDays(-3));
+            using (Form host = new Form())
+            {
+                UCConsignmentNotes screen = Open(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_TodayReceiving, host, "LAZwHsOLn52", 2, DateTime.Today);
+                DataGridView grid = Get<DataGridView>(screen, "LAZwHsOLn52");
+                Assert.Equal(new[] { "T14-A", "T14-B" }, Numbers(grid, "LLdwmcjsbDB"));
+                Assert.Equal("作废", grid.Rows[0].Cells["lHIwmGlMjjl"].Value);
+
+                Call(screen, "fillPanel_Click", Get<Control>(screen, "labWatiAcceptData"), EventArgs.Empty);
+                Assert.Equal(new[] { "T14-B" }, Numbers(grid, "LLdwmcjsbDB"));
+            }
+        }
+
+        [Fact]
+        public void HistoryListsTheChosenDayAndVoidMovesANoteToTheVoidList()
+        {
+            DateTime day = DateTime.Today.AddDays(-1);
+            Saved("H14-A", "5", day.AddHours(9));
+            string voided = Saved("H14-B", "5", day.AddHours(10)).ConsignmentNoteId;
+            using (Form host = new Form())
+            {
+                UCConsignmentNotes screen = Open(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_HistoryReceiving, host, "kSAw74BTjsi", 2, day);
+                DataGridView grid = Get<DataGridView>(screen, "kSAw74BTjsi");
+                Assert.Equal(new[] { "H14-A", "H14-B" }, Numbers(grid, "dNbwHWkul6t"));
+
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["K2lwH7BskSJ"].Value == voided);
+                int column = Get<DataGridViewColumn>(screen, "iBWwHasIRpa").Index;
+                AnswerVoidDialog(false);
+                Call(screen, "dataGridView1_CellContentClick", grid, new DataGridViewCellEventArgs(column, row.Index));
+                Assert.Equal(2, grid.Rows.Count);
+
+                AnswerVoidDialog(true);
+                Call(screen, "dataGridView1_CellContentClick", grid, new DataGridViewCellEventArgs(column, row.Index));
+                WaitFor(() => grid.Rows.Count == 1);
+                Assert.Equal(new[] { "H14-A" }, Numbers(grid, "dNbwHWkul6t"));
+            }
+            using (Form host = new Form())
+            {
+                UCConsignmentNotes screen = Open(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_VoidWayBill, host, "kSAw74BTjsi", 1, DateTime.Today);
+                DataGridView grid = Get<DataGridView>(screen, "kSAw74BTjsi");
+                Assert.Equal(new[] { "H14-B" }, Numbers(grid, "dNbwHWkul6t"));
+                Assert.Null(grid.Rows[0].Cells["iBWwHasIRpa"].Value);
+            }
+        }
+
+        [Fact]
+        public void VoidOfAnUnknownNoteIsRefusedAndVoidedNotesLeaveToday()
+        {
+            Assert.Equal(404, Dispatch(EnumUIDataType.InvalidConsignmentNote, new object[] { "no-such-note", "张三" }).Resut);
+            string id = Saved("V14-A", "1", DateTime.Now, "v14").ConsignmentNoteId;
+            Assert.Equal(1, ((List<ConsignmentNoteDTO>)Out(Dispatch(EnumUIDataType.GetConsignmentNoteListByTodayReceipt, new object[] { "v14", "V14", "", 1 }), 1)).Count);
+            Assert.Equal(200, Dispatch(EnumUIDataType.InvalidConsignmentNote, new object[] { id, "张三" }).Resut);
+            CMessage today = Dispatch(EnumUIDataType.GetConsignmentNoteListByTodayReceipt, new object[] { "v14", "V14", "", 1 });
+            Assert.Empty((List<ConsignmentNoteDTO>)Out(today, 0));
+            Assert.Empty((List<ConsignmentNoteDTO>)Out(today, 1));
+        }
+    }
+}
