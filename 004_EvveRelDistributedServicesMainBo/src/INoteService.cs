@@ -17,6 +17,12 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         [OperationContract]
         int ModifyConsignmentNoteNoCopyForPlan(ConsignmentNoteDTO consignmentNoteDTO, int arg1);
 
+        /// <summary>
+        /// 计算托运单所用托盘的使用费：已记在单上的托盘沿用其费用和付费状态
+        /// </summary>
+        [OperationContract]
+        int CalculationTrayUseFee(string consignmentNoteId, string consignmentNoteNumber, string lineId, List<string> trayNumberList, out decimal? totalFee, out List<ConsignmentTrayDetailDTO> consignmentTrayDetailList);
+
         [OperationContract]
         int SubmitConsignmentNoteByPlan(List<string> arg0);
 
@@ -321,6 +327,24 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int SubmitStationCashReportList(List<string> arg0, StaffDTO staffDTO);
 
         [OperationContract]
+        int CheckStationConsignmentDataList(string checkStaffId, int? noteStationType, List<StationConsignmentDataDTO> stationConsignmentDataList);
+
+        [OperationContract]
+        int CheckStationReconsignmentDataList(string checkStaffId, int? noteStationType, List<StationReconsignmentDataDTO> stationReconsignmentDataList);
+
+        [OperationContract]
+        int CheckStationOutsourcingDataList(string checkStaffId, List<StationOutsourcingDataDTO> stationOutsourcingDataList);
+
+        [OperationContract]
+        int CheckStationLoadingDataList(string checkStaffId, List<StationLoadingDataDTO> stationLoadingDataList);
+
+        [OperationContract]
+        int CheckStationPickUpSettlementDataList(string checkStaffId, List<PickUpSettlementNoteDTO> pickUpSettlementNoteList);
+
+        [OperationContract]
+        int AddStationCashMakeup(StationCashMakeupDTO stationCashMakeupDTO, out StationCashChangeDTO stationCashChangeDTO);
+
+        [OperationContract]
         int ConfirmOrSignReceipt(int arg0, string arg1, string arg2, List<string> arg3, string arg4, string arg5, string arg6);
 
         [OperationContract]
@@ -349,5 +373,8 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
 
         [OperationContract]
         int ModifyInsuranceState(int arg0, string arg1, string arg2, string arg3);
+
+        [OperationContract]
+        int DeletePickUpNoteDetailForPickUpNote(string pickUpNoteDetailId);
     }
 }

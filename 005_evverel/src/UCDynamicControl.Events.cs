@@ -3,15 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using EE.CSCJ.RemoteStation.UI.Controls;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
-using END.ClientCommunication;
-using Telerik.WinControls.UI;
-using EQiPai;
-using EvveRel.Application.MainBoundedContext.DTO.ParameterCash;
-using EvveRel.UIFrame.ControlLib;
-using EvveRel.Client.FlowCore;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 
 namespace evverel
 {
@@ -43,13 +36,13 @@ namespace evverel
                             // clicked, so the first click on a new column keeps the opposite of
                             // the previous direction.
                             this.YwbKAf0MAQk.IsDescendingSorted = !this.YwbKAf0MAQk.IsDescendingSorted;
-                            S4lKVg9DXhT(TDUKAnN2948[1] as List<StatisticsLoadingDTO>);
+                            ShowListWithExecuted(TDUKAnN2948[1] as List<StatisticsLoadingDTO>);
                         }
                         else if (TDUKAnN2948[1] is List<StatisticsArrivalDTO>)
                         {
                             YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
                             YwbKAf0MAQk.IsDescendingSorted = !YwbKAf0MAQk.IsDescendingSorted;
-                            HikKVVPBrsu(TDUKAnN2948[1] as List<StatisticsArrivalDTO>);
+                            ShowListWithWaitExecution(TDUKAnN2948[1] as List<StatisticsArrivalDTO>);
                         }
                     }
                     return;

@@ -4185,15 +4185,38 @@ namespace galdalor.Client.PublicResource.Properties
             }
         }
 
-        /// <summary>
-        /// 联运（组合运单）标识图：第一版里没有它的隐藏编号，按名称取
-        /// </summary>
         public static global::System.Drawing.Bitmap ico_combineTransport
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 object obj = ResourceManager.GetObject("ico_combineTransport", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
+        public static global::System.Drawing.Bitmap btn_add_green
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("btn_add_green", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
+        public static global::System.Drawing.Bitmap ico_CheckGreen
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_CheckGreen", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
+        public static global::System.Drawing.Bitmap ico_SelectAttendants
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_SelectAttendants", resourceCulture);
                 return (global::System.Drawing.Bitmap) obj;
             }
         }

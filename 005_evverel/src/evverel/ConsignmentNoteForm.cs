@@ -1,16 +1,16 @@
-using System;
-using System.Drawing;
-using System.Reflection;
-using System.Windows.Forms;
-using EvveRel.Application.MainBoundedContext.DTO;
-using galdalor.Client.BLL.Operate;
-
 namespace evverel
 {
+    using System;
+    using System.Drawing;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using EvveRel.Application.MainBoundedContext.DTO;
+
     /// <summary>
-    /// 运单详情：按运单ID（或按订单的运单号）向服务端取运单，逐项列出有值的字段
+    /// 运单查看：按运单ID或运单号（或 “字段='运单号'” 形式的条件）向服务器取本公司的运单，逐项列出有值的字段。
+    /// 各界面用到的其他构造在同名的分部文件中
     /// </summary>
-    public class ConsignmentNoteForm : PopupContentForm, IMessageControl
+    public partial class ConsignmentNoteForm : PopupContentForm, IMessageControl
     {
         private DataGridView dgvNote;
 
@@ -20,18 +20,34 @@ namespace evverel
         public ConsignmentNoteForm(string consignmentNoteId)
             : this()
         {
-            OperateConsignmentNotes operate = new OperateConsignmentNotes();
-            operate.OnGetConsignmentNoteByIdCompelete += delegate(OperateConsignmentNotes sender, CMessage message, ConsignmentNoteDTO note) { this.ShowNote(message, note); };
-            operate.GetConsignmentNoteById(consignmentNoteId);
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetConsignmentNoteById, this, consignmentNoteId));
+        }
+
+        /// <param name="isReadOnly">只查看</param>
+        /// <param name="numberOrCondition">运单号，或 “字段='运单号'” 形式的条件（单引号写两遍）</param>
+        public ConsignmentNoteForm(bool isReadOnly, string numberOrCondition)
+            : this(StaticDatas.CompanyUserId, GetConsignmentNoteNumber(numberOrCondition))
+        {
+            this.dgvNote.ReadOnly = isReadOnly;
         }
 
         /// <summary>
-        /// 订单详情：按运单号（订单编号）取本公司的运单
+        /// 中转单上的运单：标题注明中转单号
         /// </summary>
-        public ConsignmentNoteForm(bool isOrder, string consignmentNoteNumber)
+        public ConsignmentNoteForm(bool isReadOnly, string consignmentNoteNumber, string reconsignmentNoteNumber)
+            : this(isReadOnly, consignmentNoteNumber)
+        {
+            this.lblTitle.Text += " / " + reconsignmentNoteNumber;
+        }
+
+        /// <summary>
+        /// 按运单号取公司的运单
+        /// </summary>
+        public ConsignmentNoteForm(int companyUserId, string consignmentNoteNumber)
             : this()
         {
-            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetConsignmentNoteByConsignmentNoteNumberAndCompanyUserId, this, new object[] { consignmentNoteNumber, StaticDatas.CompanyUserId }));
+            this.lblTitle.Text = consignmentNoteNumber;
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetConsignmentNoteByConsignmentNoteNumberAndCompanyUserId, this, new object[] { consignmentNoteNumber, companyUserId }));
         }
 
         private ConsignmentNoteForm()
@@ -39,11 +55,25 @@ namespace evverel
             this.InitializeComponent();
         }
 
+        /// <summary>
+        /// 条件中引号内的值即运单号；没有引号时整段就是运单号
+        /// </summary>
+        public static string GetConsignmentNoteNumber(string numberOrCondition)
+        {
+            string text = (numberOrCondition ?? string.Empty).Trim();
+            int first = text.IndexOf('\'');
+            int last = text.LastIndexOf('\'');
+            return last > first ? text.Substring(first + 1, last - first - 1).Replace("''", "'") : text;
+        }
+
         public void HandleRecievedMsg(CMessage msg)
         {
             this.ShowNote(msg, msg.ContactObj as ConsignmentNoteDTO);
         }
 
+        /// <summary>
+        /// 取回的运单逐项列出；没有这个运单时提示
+        /// </summary>
         private void ShowNote(CMessage message, ConsignmentNoteDTO note)
         {
             if (base.IsDisposed)
@@ -52,10 +82,11 @@ namespace evverel
             }
             if (note == null || message.Resut != 200)
             {
-                DataProcessing.ShowErrorTips(message.ErrorTips, message.BussinessType, message.Resut, message, this);
+                DataProcessing.ShowErrorTips(message.ErrorTips, message.BussinessType, message.Resut == 200 ? 404 : message.Resut, message, this);
                 return;
             }
             this.lblTitle.Text = note.ConsignmentNoteNumber;
+            this.dgvNote.Rows.Clear();
             foreach (PropertyInfo property in typeof(ConsignmentNoteDTO).GetProperties())
             {
                 object value = property.GetIndexParameters().Length == 0 ? property.GetValue(note, null) : null;
