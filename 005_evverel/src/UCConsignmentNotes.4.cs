@@ -9,7 +9,7 @@ using galdalor.Client.BLL.Operate;
 namespace evverel
 {
     /// <summary>
-    /// 订单处理：今日运单（左侧三类：全部、待处理、已委托）、历史运单（按开单日期）、作废运单（按作废日期），
+    /// 订单处理：今日运单（左侧三类：全部、待处理、已委托）、历史运单（按开单月份）、作废运单（按作废月份），
     /// 在列表中作废运单、查看运单
     /// </summary>
     public partial class UCConsignmentNotes : UCContentControl, IMessageControl
@@ -56,6 +56,8 @@ namespace evverel
 
         public UCConsignmentNotes(EnumFunctionUIType functionType)
         {
+            // 先定下界面的设计尺寸，子控件的锚定按这个尺寸计算
+            this.Size = new Size(1024, 478);
             this.InitializeComponent();
             this.m_FunctionType = functionType;
             this.qaxwmXNKlkT = functionType == EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_TodayReceiving ? EnumFunctionUIType.List : functionType;

@@ -434,7 +434,7 @@ namespace StubServer
         {
             lock (m_data)
             {
-                receiptList = Received(arg0, arg1, DateTime.Today, null, arg3);
+                receiptList = Received(arg0, arg1, null, arg3).Where(n => OnDay(n.InputTime, DateTime.Today)).ToList();
                 waitList = receiptList.Where(n => string.IsNullOrEmpty(n.ConsignmentState) || n.ConsignmentState == S(StateEnum.ConsignmentState.NotSubmit)).ToList();
                 entrustedList = receiptList.Where(n => !string.IsNullOrEmpty(n.ReconsignmentNoteId)).ToList();
                 totalCount = receiptList.Count;
@@ -445,23 +445,23 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 历史收货（订单处理）：arg0 开单网点，arg1 运单号（模糊），arg2 开单日期，arg3 运单状态（为空不限），arg4 公司用户ID；不含作废的
+        /// 历史收货（订单处理）：arg0 开单网点，arg1 运单号（模糊），arg2 所在月份为开单月份（日期框只选月份），arg3 运单状态（为空不限），arg4 公司用户ID；不含作废的
         /// </summary>
         public int GetConsignmentNoteListByHistoryReceipt(string arg0, string arg1, DateTime arg2, string arg3, int arg4, out List<ConsignmentNoteDTO> noteList)
         {
             lock (m_data)
             {
-                noteList = Received(arg0, arg1, arg2, arg3, arg4);
+                noteList = Received(arg0, arg1, arg3, arg4).Where(n => InMonth(n.InputTime, arg2.Year, arg2.Month)).ToList();
                 return 200;
             }
         }
 
         /// <summary>
-        /// 某日在网点开的、未作废的运单（按开单时间）
+        /// 在网点开的、未作废的运单
         /// </summary>
-        private List<ConsignmentNoteDTO> Received(string stationId, string number, DateTime day, string state, int companyUserId)
+        private IEnumerable<ConsignmentNoteDTO> Received(string stationId, string number, string state, int companyUserId)
         {
-            return m_data.ConsignmentNotes.Where(n => (companyUserId <= 0 || n.CompanyUserId == companyUserId) && n.StationId == stationId && Has(n.ConsignmentNoteNumber, number) && OnDay(n.InputTime, day) && Is(n.ConsignmentState, state) && n.ConsignmentState != S(StateEnum.ConsignmentState.Invalid)).ToList();
+            return m_data.ConsignmentNotes.Where(n => (companyUserId <= 0 || n.CompanyUserId == companyUserId) && n.StationId == stationId && Has(n.ConsignmentNoteNumber, number) && Is(n.ConsignmentState, state) && n.ConsignmentState != S(StateEnum.ConsignmentState.Invalid));
         }
 
         /// <summary>
@@ -507,13 +507,13 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 作废运单：arg0 网点，arg1 作废日期
+        /// 作废运单：arg0 网点，arg1 所在月份为作废月份（订单处理的日期框只选月份）
         /// </summary>
         public int GetInvalidConsignmentNoteList(string arg0, DateTime arg1, out List<ConsignmentNoteDTO> noteList)
         {
             lock (m_data)
             {
-                noteList = m_data.ConsignmentNotes.Where(n => n.StationId == arg0 && n.ConsignmentState == S(StateEnum.ConsignmentState.Invalid) && OnDay(n.InvalidTime ?? n.ModifyTime, arg1)).ToList();
+                noteList = m_data.ConsignmentNotes.Where(n => n.StationId == arg0 && n.ConsignmentState == S(StateEnum.ConsignmentState.Invalid) && InMonth(n.InvalidTime ?? n.ModifyTime, arg1.Year, arg1.Month)).ToList();
                 return 200;
             }
         }

@@ -41,7 +41,7 @@ namespace Evverel.Tests
             screen.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, args);
         }
 
-        /// <summary>The screen shown in a window, as WorkForm shows it, with day chosen, once its grid holds rows rows.</summary>
+        /// <summary>The screen shown in a window, as WorkForm shows it, with the day (month) chosen, once its grid holds rows rows.</summary>
         private static UCConsignmentNotes Open(EnumFunctionUIType function, Form host, string grid, int rows, DateTime day)
         {
             UCConsignmentNotes screen = new UCConsignmentNotes(function) { Dock = DockStyle.Fill };
@@ -97,9 +97,9 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void HistoryListsTheChosenDayAndVoidMovesANoteToTheVoidList()
+        public void HistoryListsTheChosenMonthAndVoidMovesANoteToTheVoidList()
         {
-            DateTime day = DateTime.Today.AddDays(-1);
+            DateTime day = DateTime.Today.AddMonths(-2);
             Saved("H14-A", "5", day.AddHours(9));
             string voided = Saved("H14-B", "5", day.AddHours(10)).ConsignmentNoteId;
             using (Form host = new Form())
