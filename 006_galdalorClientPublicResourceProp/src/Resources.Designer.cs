@@ -4185,6 +4185,15 @@ namespace galdalor.Client.PublicResource.Properties
             }
         }
 
+        public static global::System.Drawing.Bitmap ico_combineTransport
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_combineTransport", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
         public static global::System.Drawing.Bitmap btn_add_green
         {
             get

@@ -427,18 +427,16 @@ namespace StubServer
         #region 运单查询
 
         /// <summary>
-        /// 今日回单：arg0 网点（派送站），arg1 运单号（模糊），arg2 客户端选服务用的标记（不参与查询），arg3 公司用户ID；
-        /// 回单为今日确认收回的，待回单为已送货、要回单而未确认的（未委托的和已配转委托的分列）；各列的条数
+        /// 今日收货（订单处理）：arg0 开单网点，arg1 运单号（模糊），arg2 客户端选服务用的标记（不参与查询），arg3 公司用户ID；
+        /// 今日在该网点开的、未作废的运单分三列：全部，待处理（未提交），已委托（已配中转）；各列的条数
         /// </summary>
         public int GetConsignmentNoteListByTodayReceipt(string arg0, string arg1, string arg2, int arg3, out List<ConsignmentNoteDTO> receiptList, out List<ConsignmentNoteDTO> waitList, out List<ConsignmentNoteDTO> entrustedList, out int totalCount, out int waitCount, out int entrustedCount)
         {
             lock (m_data)
             {
-                List<ConsignmentNoteDTO> notes = m_data.ConsignmentNotes.Where(n => (arg3 <= 0 || n.CompanyUserId == arg3) && (n.DeliveryStationId ?? n.ArrivalStationId) == arg0 && Has(n.ConsignmentNoteNumber, arg1)).ToList();
-                receiptList = notes.Where(n => OnDay(n.ReceiptConfirmTime ?? n.ReceiptTime, DateTime.Today)).ToList();
-                List<ConsignmentNoteDTO> waiting = notes.Where(n => n.DeliveryTime != null && n.ReceiptQuantity > 0 && (n.ReceiptConfirmTime ?? n.ReceiptTime) == null).ToList();
-                waitList = waiting.Where(n => string.IsNullOrEmpty(n.ReconsignmentNoteId)).ToList();
-                entrustedList = waiting.Where(n => !string.IsNullOrEmpty(n.ReconsignmentNoteId)).ToList();
+                receiptList = Received(arg0, arg1, null, arg3).Where(n => OnDay(n.InputTime, DateTime.Today)).ToList();
+                waitList = receiptList.Where(n => string.IsNullOrEmpty(n.ConsignmentState) || n.ConsignmentState == S(StateEnum.ConsignmentState.NotSubmit)).ToList();
+                entrustedList = receiptList.Where(n => !string.IsNullOrEmpty(n.ReconsignmentNoteId)).ToList();
                 totalCount = receiptList.Count;
                 waitCount = waitList.Count;
                 entrustedCount = entrustedList.Count;
@@ -447,15 +445,23 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 历史回单：arg0 网点，arg1 运单号（模糊），arg2 回单日期，arg3 回单确认方式，arg4 公司用户ID
+        /// 历史收货（订单处理）：arg0 开单网点，arg1 运单号（模糊），arg2 所在月份为开单月份（日期框只选月份），arg3 运单状态（为空不限），arg4 公司用户ID；不含作废的
         /// </summary>
         public int GetConsignmentNoteListByHistoryReceipt(string arg0, string arg1, DateTime arg2, string arg3, int arg4, out List<ConsignmentNoteDTO> noteList)
         {
             lock (m_data)
             {
-                noteList = m_data.ConsignmentNotes.Where(n => (arg4 <= 0 || n.CompanyUserId == arg4) && (n.DeliveryStationId ?? n.ArrivalStationId) == arg0 && Has(n.ConsignmentNoteNumber, arg1) && OnDay(n.ReceiptConfirmTime ?? n.ReceiptTime, arg2) && Is(n.ReceiptConfirmType, arg3)).ToList();
+                noteList = Received(arg0, arg1, arg3, arg4).Where(n => InMonth(n.InputTime, arg2.Year, arg2.Month)).ToList();
                 return 200;
             }
+        }
+
+        /// <summary>
+        /// 在网点开的、未作废的运单
+        /// </summary>
+        private IEnumerable<ConsignmentNoteDTO> Received(string stationId, string number, string state, int companyUserId)
+        {
+            return m_data.ConsignmentNotes.Where(n => (companyUserId <= 0 || n.CompanyUserId == companyUserId) && n.StationId == stationId && Has(n.ConsignmentNoteNumber, number) && Is(n.ConsignmentState, state) && n.ConsignmentState != S(StateEnum.ConsignmentState.Invalid));
         }
 
         /// <summary>
@@ -501,13 +507,13 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 作废运单：arg0 网点，arg1 作废日期
+        /// 作废运单：arg0 网点，arg1 所在月份为作废月份（订单处理的日期框只选月份）
         /// </summary>
         public int GetInvalidConsignmentNoteList(string arg0, DateTime arg1, out List<ConsignmentNoteDTO> noteList)
         {
             lock (m_data)
             {
-                noteList = m_data.ConsignmentNotes.Where(n => n.StationId == arg0 && n.ConsignmentState == S(StateEnum.ConsignmentState.Invalid) && OnDay(n.InvalidTime ?? n.ModifyTime, arg1)).ToList();
+                noteList = m_data.ConsignmentNotes.Where(n => n.StationId == arg0 && n.ConsignmentState == S(StateEnum.ConsignmentState.Invalid) && InMonth(n.InvalidTime ?? n.ModifyTime, arg1.Year, arg1.Month)).ToList();
                 return 200;
             }
         }
