@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EvveRel.Application.MainBoundedContext.DTO;
+using ee56ControlLib;
+using evverel;
+using Xunit;
+using static Evverel.Tests.ServerFixture;
+
+namespace Evverel.Tests
+{
+    [Collection("Server")]
+    public class RegisterTests
+    {
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static void Click(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        private static void AddNoteWithTrays(string stationId, string number, params ConsignmentTrayDetailDTO[] trays)
+        {
+            var note = new ConsignmentNoteDTO { CompanyUserId = 1, StationId = stationId, ConsignmentNoteNumber = number, ConsignmentTrayDetailList = trays.ToList() };
+            Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { note, "1", 1, "", "", 0 }).Resut);
+        }
+
+        [Fact]
+        public void TrayUseRecordScreenListsTheTraysOfTheChosenStationAndClearsThemForAnEmptyResult()
+        {
+            AddNoteWithTrays("tr1", "TR-1", new ConsignmentTrayDetailDTO { TrayNumber = "P1", TrayUseFee = 5 }, new ConsignmentTrayDetailDTO { TrayNumber = "P2", TrayUseFee = 5 });
+            AddNoteWithTrays("tr2", "TR-2", new ConsignmentTrayDetailDTO { TrayNumber = "P3", TrayUseFee = 5 });
+            var screen = (UCTrayUseRecord)ManageForm.contentUIs[EnumFunctionUIType.Manager_OperateCenter_Main]();
+            using (var host = new Form())
+            {
+                host.Controls.Add(screen);
+                host.Show();
+                var grid = Field<XDataGridViewBase>(screen, "dgvTrayUseRecord");
+                var button = Field<Control>(screen, "btnSearch");
+                WaitFor(() => button.Enabled);
+
+                Field<XTextBoxDropDownList>(screen, "cmbUseStationName").Tag = "tr1";
+                Field<CalendarPicker>(screen, "cpStartDate").SelectDate = DateTime.Today;
+                Field<CalendarPicker>(screen, "cpEndDate").SelectDate = DateTime.Today;
+                Click(screen, "btnSearch_Click");
+                Assert.False(button.Enabled);
+                WaitFor(() => button.Enabled);
+                Assert.Equal(new[] { "P1", "P2" }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((ConsignmentTrayUseRecordDTO)r.DataBoundItem).TrayNumber).ToArray());
+
+                // A station with no trays leaves the grid empty, not showing the last rows.
+                Field<XTextBoxDropDownList>(screen, "cmbUseStationName").Tag = "tr-none";
+                Click(screen, "btnSearch_Click");
+                WaitFor(() => button.Enabled);
+                Assert.Equal(0, grid.RowCount);
+            }
+        }
+
+        [Fact]
+        public void TrayFeeDialogKeepsTheRecordedPaidTrayAndChargesTheNewOne()
+        {
+            var paid = new ConsignmentTrayDetailDTO { TrayNumber = "Q1", TrayUseFee = 8, IsPaymentFees = "1" };
+            AddNoteWithTrays("tr3", "TR-3", paid);
+            string noteId = ((List<ConsignmentTrayUseRecordDTO>)Dispatch(EnumUIDataType.GetConsignmentTrayUseRecord, new object[] { "tr3", DateTime.Today, DateTime.Today }).ContactObj).Single().ConsignmentNoteId;
+
+            using (var form = new TrayUseDetailForm(new List<ConsignmentTrayDetailDTO> { paid }, noteId, "TR-3", "line1"))
+            {
+                form.Show();
+                var grid = Field<XDataGridViewBase>(form, "dataGridView");
+                Click(form, "pbCloudTrans_Click");
+                grid.EndEdit();
+                grid.Rows[1].Cells[0].Value = "Q1";
+
+                // The same number twice stops the save before anything is sent.
+                Click(form, "btnOk_Click");
+                Assert.True(Field<Control>(form, "btnOk").Enabled);
+                Assert.Equal(DialogResult.None, form.DialogResult);
+
+                grid.Rows[1].Cells[0].Value = "Q2";
+                Click(form, "btnOk_Click");
+                WaitFor(() => form.TotalTrayUseFee != null);
+                Assert.Equal(13m, form.TotalTrayUseFee);
+                Assert.Equal(new[] { "1", "0" }, form.ConsignmentTrayDetailData.Select(t => t.IsPaymentFees).ToArray());
+            }
+            Assert.Equal(400, Dispatch(EnumUIDataType.CalculationTrayUseFee, new object[] { noteId, "TR-3", "line1", new List<string>() }).Resut);
+        }
+
+        [Fact]
+        public void AttendantsDialogListsVerifiedDriversAndMovesTheNoteToTheChosenOne()
+        {
+            string verified = ((int)StateEnum.DriverMobileState.已认证).ToString();
+            var drivers = new[] { "王一", "王二", "王三" }.Select((name, i) => new DriverDTO { CompanyUserId = 1, DriverName = name, ContactPhone = "1380000000" + i, MobileUserId = i < 2 ? "m" + i : null, MobileState = verified }).ToList();
+            var vehicles = new StubServer.VehicleService(StubServer.Server.Data);
+            drivers.ForEach(d => Assert.Equal(200, vehicles.AddDriver(d)));
+            string number = (string)Out(Dispatch(EnumUIDataType.AddLoadingNote, new object[] { new LoadingNoteDTO { CompanyUserId = 1, DriverId = drivers[0].DriverId }, 0 }), 1);
+
+            using (var form = new PopupAttendantsAdjustForm(number))
+            {
+                form.Show();
+                var grid = Field<XDataGridViewBase>(form, "xDataGridView_UnLoad");
+                WaitFor(() => !grid.IsShowLoading);
+                // The driver without a mobile user cannot be chosen.
+                Assert.Equal(new[] { "王一", "王二" }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((AttendantInfoDTO)r.DataBoundItem).DriverName).ToArray());
+                Assert.Equal(drivers[0].DriverId, Field<string>(form, "strCurrentDriverId"));
+
+                grid.ClearSelection();
+                grid.Rows[1].Selected = true;
+                Click(form, "xbtn_Change_Click");
+                Assert.Equal("电话：13800000001", Field<Label>(form, "xLbl_CarrierPhoneNum").Text);
+                Click(form, "xbtn_OK_Change_Click");
+                WaitFor(() => form.DialogResult == DialogResult.OK);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            var list = (List<AttendantInfoDTO>)Dispatch(EnumUIDataType.GetAttendantInfoList, number).ContactObj;
+            Assert.Equal(drivers[1].DriverId, list.Single(a => a.ApplyState == "2").DriverId);
+            // A change from a driver the note no longer has is refused.
+            Assert.Equal(409, Dispatch(EnumUIDataType.ChangeAttendant, new object[] { number, drivers[0].DriverId, drivers[2].DriverId }).Resut);
+            Assert.Equal(404, Dispatch(EnumUIDataType.GetAttendantInfoList, "no-such-note").Resut);
+        }
+    }
+}
