@@ -90,6 +90,11 @@ namespace EvveRel.Application.MainBoundedContext.DTO
         public string CompanyName { get; set; }
 
         /// <summary>
+        /// 员工序号（登记中心员工表里的次序，从1起）
+        /// </summary>
+        public int UserCode { get; set; }
+
+        /// <summary>
         /// 重写对象信息
         /// </summary>
         /// <returns>对象信息</returns>

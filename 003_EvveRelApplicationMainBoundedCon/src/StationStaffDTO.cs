@@ -162,6 +162,10 @@ namespace EvveRel.Application.MainBoundedContext.DTO
         	get { return this._IsOnline; }
             set { this._IsOnline = value; }
         }
+        /// <summary>
+        /// 网点序号（登记中心网点表里的次序，从1起）
+        /// </summary>
+        public Int32 StationID { get; set; }
         #endregion
         /// <summary>
         /// ToString relies on GetString for its output, so adding a property here needs no change

@@ -72,7 +72,46 @@ namespace evverel
             this.colPrintFilePath = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colPrintText6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colPrintPrinter = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvStationStaffInfo = new ee56ControlLib.XDataGridViewBase();
+            this.ColStationStaffNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffPhone = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffPosType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffPosTypeValue = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffPass = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffPassShow = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffPermission = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffStation = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffAddress = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffTel = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffIsEnable = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffUseState = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffHisture = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffPhoto = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStationStaffIsModifyPassword = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvRegisteInfo = new ee56ControlLib.XDataGridViewBase();
+            this.ColNO = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStaffEeid = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStaffId = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStaffName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStaffPostName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColPositionType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColPositionTypeMarket = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColPhone = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStaffPhoto = new System.Windows.Forms.DataGridViewImageColumn();
+            this.ColStaffPassword = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColIsModifyPassword = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStaffPasswordShow = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColStaffPwdImage = new System.Windows.Forms.DataGridViewImageColumn();
+            this.ColGDUsed = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColGDHisture = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.btnAddStationStaffInfo = new ee56ControlLib.XShadowButton();
+            this.btnAddStaffInfo = new ee56ControlLib.XShadowButton();
+            this.dgvLeft = new ee56ControlLib.XDataGridViewBase();
+            this.dgvCenter = new ee56ControlLib.XDataGridViewBase();
             this.panelManage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvStationStaffInfo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvRegisteInfo)).BeginInit();
             this.panelManageContent.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvManage)).BeginInit();
             this.panelPrint.SuspendLayout();
@@ -862,9 +901,313 @@ namespace evverel
             this.colPrintPrinter.ReadOnly = true;
             this.colPrintPrinter.Visible = false;
             // 
+            // dgvStationStaffInfo
+            // 
+            this.dgvStationStaffInfo.AllowUserToAddRows = false;
+            this.dgvStationStaffInfo.AllowUserToDeleteRows = false;
+            this.dgvStationStaffInfo.AutoGenerateColumns = false;
+            this.dgvStationStaffInfo.BackgroundColor = System.Drawing.Color.White;
+            this.dgvStationStaffInfo.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.ColStationStaffNo,
+            this.ColStationStaffPhone,
+            this.ColStationStaffName,
+            this.ColStationStaffPosType,
+            this.ColStationStaffPosTypeValue,
+            this.ColStationStaffPass,
+            this.ColStationStaffPassShow,
+            this.ColStationStaffPermission,
+            this.ColStationStaffStation,
+            this.ColStationStaffAddress,
+            this.ColStationStaffTel,
+            this.ColStationStaffIsEnable,
+            this.ColStationStaffUseState,
+            this.ColStationStaffHisture,
+            this.ColStationStaffPhoto,
+            this.ColStationStaffIsModifyPassword});
+            this.dgvStationStaffInfo.Location = new System.Drawing.Point(0, 29);
+            this.dgvStationStaffInfo.Name = "dgvStationStaffInfo";
+            this.dgvStationStaffInfo.RowHeadersVisible = false;
+            this.dgvStationStaffInfo.RowTemplate.Height = 45;
+            this.dgvStationStaffInfo.Size = new System.Drawing.Size(1014, 175);
+            // 
+            // ColStationStaffNo
+            // 
+            this.ColStationStaffNo.HeaderText = "序号";
+            this.ColStationStaffNo.Name = "ColStationStaffNo";
+            this.ColStationStaffNo.Width = 50;
+            // 
+            // ColStationStaffPhone
+            // 
+            this.ColStationStaffPhone.DataPropertyName = "StaffEeid";
+            this.ColStationStaffPhone.HeaderText = "";
+            this.ColStationStaffPhone.Name = "ColStationStaffPhone";
+            this.ColStationStaffPhone.Visible = false;
+            this.ColStationStaffPhone.Width = 60;
+            // 
+            // ColStationStaffName
+            // 
+            this.ColStationStaffName.DataPropertyName = "StaffName";
+            this.ColStationStaffName.HeaderText = "姓名";
+            this.ColStationStaffName.Name = "ColStationStaffName";
+            this.ColStationStaffName.Width = 90;
+            // 
+            // ColStationStaffPosType
+            // 
+            this.ColStationStaffPosType.DataPropertyName = "StaffPostName";
+            this.ColStationStaffPosType.HeaderText = "岗位";
+            this.ColStationStaffPosType.Name = "ColStationStaffPosType";
+            this.ColStationStaffPosType.Width = 80;
+            // 
+            // ColStationStaffPosTypeValue
+            // 
+            this.ColStationStaffPosTypeValue.DataPropertyName = "PositionType";
+            this.ColStationStaffPosTypeValue.HeaderText = "";
+            this.ColStationStaffPosTypeValue.Name = "ColStationStaffPosTypeValue";
+            this.ColStationStaffPosTypeValue.Visible = false;
+            this.ColStationStaffPosTypeValue.Width = 60;
+            // 
+            // ColStationStaffPass
+            // 
+            this.ColStationStaffPass.DataPropertyName = "Password";
+            this.ColStationStaffPass.HeaderText = "";
+            this.ColStationStaffPass.Name = "ColStationStaffPass";
+            this.ColStationStaffPass.Visible = false;
+            this.ColStationStaffPass.Width = 60;
+            // 
+            // ColStationStaffPassShow
+            // 
+            this.ColStationStaffPassShow.HeaderText = "";
+            this.ColStationStaffPassShow.Name = "ColStationStaffPassShow";
+            this.ColStationStaffPassShow.Visible = false;
+            this.ColStationStaffPassShow.Width = 60;
+            // 
+            // ColStationStaffPermission
+            // 
+            this.ColStationStaffPermission.DataPropertyName = "ModulePermission";
+            this.ColStationStaffPermission.HeaderText = "";
+            this.ColStationStaffPermission.Name = "ColStationStaffPermission";
+            this.ColStationStaffPermission.Visible = false;
+            this.ColStationStaffPermission.Width = 60;
+            // 
+            // ColStationStaffStation
+            // 
+            this.ColStationStaffStation.DataPropertyName = "StationName";
+            this.ColStationStaffStation.HeaderText = "网点";
+            this.ColStationStaffStation.Name = "ColStationStaffStation";
+            this.ColStationStaffStation.Width = 120;
+            // 
+            // ColStationStaffAddress
+            // 
+            this.ColStationStaffAddress.DataPropertyName = "StationAddress";
+            this.ColStationStaffAddress.HeaderText = "地址";
+            this.ColStationStaffAddress.Name = "ColStationStaffAddress";
+            this.ColStationStaffAddress.Width = 220;
+            // 
+            // ColStationStaffTel
+            // 
+            this.ColStationStaffTel.DataPropertyName = "StationPhone";
+            this.ColStationStaffTel.HeaderText = "网点电话";
+            this.ColStationStaffTel.Name = "ColStationStaffTel";
+            this.ColStationStaffTel.Width = 120;
+            // 
+            // ColStationStaffIsEnable
+            // 
+            this.ColStationStaffIsEnable.DataPropertyName = "IsEnabled";
+            this.ColStationStaffIsEnable.HeaderText = "启用";
+            this.ColStationStaffIsEnable.Name = "ColStationStaffIsEnable";
+            this.ColStationStaffIsEnable.Width = 60;
+            // 
+            // ColStationStaffUseState
+            // 
+            this.ColStationStaffUseState.HeaderText = "";
+            this.ColStationStaffUseState.Name = "ColStationStaffUseState";
+            this.ColStationStaffUseState.Visible = false;
+            this.ColStationStaffUseState.Width = 60;
+            // 
+            // ColStationStaffHisture
+            // 
+            this.ColStationStaffHisture.HeaderText = "";
+            this.ColStationStaffHisture.Name = "ColStationStaffHisture";
+            this.ColStationStaffHisture.Visible = false;
+            this.ColStationStaffHisture.Width = 60;
+            // 
+            // ColStationStaffPhoto
+            // 
+            this.ColStationStaffPhoto.HeaderText = "";
+            this.ColStationStaffPhoto.Name = "ColStationStaffPhoto";
+            this.ColStationStaffPhoto.Visible = false;
+            this.ColStationStaffPhoto.Width = 60;
+            // 
+            // ColStationStaffIsModifyPassword
+            // 
+            this.ColStationStaffIsModifyPassword.DataPropertyName = "IsModifyPassword";
+            this.ColStationStaffIsModifyPassword.HeaderText = "";
+            this.ColStationStaffIsModifyPassword.Name = "ColStationStaffIsModifyPassword";
+            this.ColStationStaffIsModifyPassword.Visible = false;
+            this.ColStationStaffIsModifyPassword.Width = 60;
+            // 
+            // dgvRegisteInfo
+            // 
+            this.dgvRegisteInfo.AllowUserToAddRows = false;
+            this.dgvRegisteInfo.AllowUserToDeleteRows = false;
+            this.dgvRegisteInfo.AutoGenerateColumns = false;
+            this.dgvRegisteInfo.BackgroundColor = System.Drawing.Color.White;
+            this.dgvRegisteInfo.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.ColNO,
+            this.ColStaffEeid,
+            this.ColStaffId,
+            this.ColStaffName,
+            this.ColStaffPostName,
+            this.ColPositionType,
+            this.ColPositionTypeMarket,
+            this.ColPhone,
+            this.ColStaffPhoto,
+            this.ColStaffPassword,
+            this.ColIsModifyPassword,
+            this.ColStaffPasswordShow,
+            this.ColStaffPwdImage,
+            this.ColGDUsed,
+            this.ColGDHisture});
+            this.dgvRegisteInfo.Location = new System.Drawing.Point(0, 236);
+            this.dgvRegisteInfo.Name = "dgvRegisteInfo";
+            this.dgvRegisteInfo.RowHeadersVisible = false;
+            this.dgvRegisteInfo.RowTemplate.Height = 45;
+            this.dgvRegisteInfo.Size = new System.Drawing.Size(1014, 150);
+            // 
+            // ColNO
+            // 
+            this.ColNO.HeaderText = "序号";
+            this.ColNO.Name = "ColNO";
+            this.ColNO.Width = 50;
+            // 
+            // ColStaffEeid
+            // 
+            this.ColStaffEeid.DataPropertyName = "StaffEeid";
+            this.ColStaffEeid.HeaderText = "";
+            this.ColStaffEeid.Name = "ColStaffEeid";
+            this.ColStaffEeid.Visible = false;
+            this.ColStaffEeid.Width = 60;
+            // 
+            // ColStaffId
+            // 
+            this.ColStaffId.DataPropertyName = "StaffId";
+            this.ColStaffId.HeaderText = "员工号";
+            this.ColStaffId.Name = "ColStaffId";
+            this.ColStaffId.Width = 80;
+            // 
+            // ColStaffName
+            // 
+            this.ColStaffName.DataPropertyName = "StaffName";
+            this.ColStaffName.HeaderText = "姓名";
+            this.ColStaffName.Name = "ColStaffName";
+            this.ColStaffName.Width = 100;
+            // 
+            // ColStaffPostName
+            // 
+            this.ColStaffPostName.DataPropertyName = "StaffPostName";
+            this.ColStaffPostName.HeaderText = "岗位";
+            this.ColStaffPostName.Name = "ColStaffPostName";
+            this.ColStaffPostName.Width = 100;
+            // 
+            // ColPositionType
+            // 
+            this.ColPositionType.DataPropertyName = "PositionType";
+            this.ColPositionType.HeaderText = "";
+            this.ColPositionType.Name = "ColPositionType";
+            this.ColPositionType.Visible = false;
+            this.ColPositionType.Width = 60;
+            // 
+            // ColPositionTypeMarket
+            // 
+            this.ColPositionTypeMarket.HeaderText = "职位";
+            this.ColPositionTypeMarket.Name = "ColPositionTypeMarket";
+            this.ColPositionTypeMarket.Width = 80;
+            // 
+            // ColPhone
+            // 
+            this.ColPhone.HeaderText = "电话";
+            this.ColPhone.Name = "ColPhone";
+            this.ColPhone.Width = 110;
+            // 
+            // ColStaffPhoto
+            // 
+            this.ColStaffPhoto.DefaultCellStyle.NullValue = null;
+            this.ColStaffPhoto.HeaderText = "";
+            this.ColStaffPhoto.Name = "ColStaffPhoto";
+            this.ColStaffPhoto.Width = 40;
+            // 
+            // ColStaffPassword
+            // 
+            this.ColStaffPassword.DataPropertyName = "Password";
+            this.ColStaffPassword.HeaderText = "";
+            this.ColStaffPassword.Name = "ColStaffPassword";
+            this.ColStaffPassword.Visible = false;
+            this.ColStaffPassword.Width = 60;
+            // 
+            // ColIsModifyPassword
+            // 
+            this.ColIsModifyPassword.DataPropertyName = "IsModifyPassword";
+            this.ColIsModifyPassword.HeaderText = "";
+            this.ColIsModifyPassword.Name = "ColIsModifyPassword";
+            this.ColIsModifyPassword.Visible = false;
+            this.ColIsModifyPassword.Width = 60;
+            // 
+            // ColStaffPasswordShow
+            // 
+            this.ColStaffPasswordShow.HeaderText = "密码";
+            this.ColStaffPasswordShow.Name = "ColStaffPasswordShow";
+            this.ColStaffPasswordShow.Width = 90;
+            // 
+            // ColStaffPwdImage
+            // 
+            this.ColStaffPwdImage.DefaultCellStyle.NullValue = null;
+            this.ColStaffPwdImage.HeaderText = "";
+            this.ColStaffPwdImage.Name = "ColStaffPwdImage";
+            this.ColStaffPwdImage.Width = 40;
+            // 
+            // ColGDUsed
+            // 
+            this.ColGDUsed.HeaderText = "";
+            this.ColGDUsed.Name = "ColGDUsed";
+            this.ColGDUsed.Visible = false;
+            this.ColGDUsed.Width = 60;
+            // 
+            // ColGDHisture
+            // 
+            this.ColGDHisture.HeaderText = "";
+            this.ColGDHisture.Name = "ColGDHisture";
+            this.ColGDHisture.Visible = false;
+            this.ColGDHisture.Width = 60;
+            // 
+            // btnAddStationStaffInfo
+            // 
+            this.btnAddStationStaffInfo.Location = new System.Drawing.Point(0, 206);
+            this.btnAddStationStaffInfo.Name = "btnAddStationStaffInfo";
+            this.btnAddStationStaffInfo.Size = new System.Drawing.Size(110, 26);
+            this.btnAddStationStaffInfo.Text = "新增网点员工";
+            // 
+            // btnAddStaffInfo
+            // 
+            this.btnAddStaffInfo.Location = new System.Drawing.Point(0, 388);
+            this.btnAddStaffInfo.Name = "btnAddStaffInfo";
+            this.btnAddStaffInfo.Size = new System.Drawing.Size(110, 26);
+            this.btnAddStaffInfo.Text = "新增员工";
+            // 
+            // dgvLeft
+            // 
+            this.dgvLeft.Name = "dgvLeft";
+            // 
+            // dgvCenter
+            // 
+            this.dgvCenter.Name = "dgvCenter";
+            // 
             // UCRegisteContent
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.Controls.Add(this.dgvStationStaffInfo);
+            this.Controls.Add(this.btnAddStationStaffInfo);
+            this.Controls.Add(this.dgvRegisteInfo);
+            this.Controls.Add(this.btnAddStaffInfo);
             this.Controls.Add(this.tabManage);
             this.Controls.Add(this.tabPrint);
             this.Controls.Add(this.btnViewAbnormal);
@@ -880,6 +1223,8 @@ namespace evverel
             this.panelPrintContent.ResumeLayout(false);
             this.panelPrintContent.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvPrint)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvStationStaffInfo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvRegisteInfo)).EndInit();
             this.panelContainer.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -946,5 +1291,42 @@ namespace evverel
         private System.Windows.Forms.DataGridViewTextBoxColumn colManageHidden2;
         private System.Windows.Forms.DataGridViewTextBoxColumn colManageRegisterId;
         private System.Windows.Forms.DataGridViewTextBoxColumn colManageRowId;
+        private ee56ControlLib.XDataGridViewBase dgvStationStaffInfo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffPhone;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffPosType;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffPosTypeValue;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffPass;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffPassShow;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffPermission;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffStation;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffAddress;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffTel;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffIsEnable;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffUseState;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffHisture;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffPhoto;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStationStaffIsModifyPassword;
+        private ee56ControlLib.XDataGridViewBase dgvRegisteInfo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColNO;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStaffEeid;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStaffId;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStaffName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStaffPostName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColPositionType;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColPositionTypeMarket;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColPhone;
+        private System.Windows.Forms.DataGridViewImageColumn ColStaffPhoto;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStaffPassword;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColIsModifyPassword;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColStaffPasswordShow;
+        private System.Windows.Forms.DataGridViewImageColumn ColStaffPwdImage;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColGDUsed;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColGDHisture;
+        private ee56ControlLib.XShadowButton btnAddStationStaffInfo;
+        private ee56ControlLib.XShadowButton btnAddStaffInfo;
+        private ee56ControlLib.XDataGridViewBase dgvLeft;
+        private ee56ControlLib.XDataGridViewBase dgvCenter;
     }
 }

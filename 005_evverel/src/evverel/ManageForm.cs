@@ -19,6 +19,7 @@ namespace evverel
             // #23 保险、线路价格
 
             // #24 登记中心、运作中心
+            { EnumFunctionUIType.Manager_RegisteCenter_Main, () => new UCRegisteContent() },
             { EnumFunctionUIType.Manager_OperateCenter_Main, () => new UCTrayUseRecord() },
 
         };
