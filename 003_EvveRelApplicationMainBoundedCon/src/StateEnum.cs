@@ -1488,6 +1488,18 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			其他_代收比 = 233,
 			收支_代收货款 = 234,
 			送服_代理落地费 = 235,
+			PickUpPay = ConsignmentSpotPay,
+			ConsignmentServiceFee = ConsignmentSupplement,
+			ServiceSupplement = ServiceCharge,
+			OutsourcingFee = DepartureOutsourcingCost,
+			ConsignmentReceiverPaidFee = ReconsignmentCost,
+			OutsourcingFreightFee = ArrivalOutsourcingCost,
+			ConsignmentBill = ReturnGoodsPayment,
+			FreightFee = ReturnGoodsPayment,
+			Makeup = OtherExpenditure,
+			PickUpServiceSupplement = VehicleCost,
+			ReturnedFreightFee = OutsourcingCost,
+			ReturnableFreightFee = HandlingCost,
         }
 		/// <summary>
 		/// StatisticalType and StatisticsTimeType have the same three periods in reverse numeric

@@ -1,6 +1,3 @@
-using EvveRel.Client.Components.Common;
-using galdalor.Client.PublicMethod;
-using galdalor.Client.Environment;
 using galdalor.Client.PublicResource;
 
 namespace evverel

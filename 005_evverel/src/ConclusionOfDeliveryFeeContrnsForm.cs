@@ -3,19 +3,13 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Client.Components.Common;
 using galdalor.Client.BLL;
 using galdalor.Client.BLL.Operate;
 using galdalor.Client.Model.TableDTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
-using galdalor.Client.MAPEntity;
-using galdalor.Client.PublicMethod;
-using Component.Client.Entity;
-using galdalor.Client.Environment;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using Gma.QrCodeNet.Encoding;
 using ee56ControlLib;
 using galdalor.Client.PublicResource;
-using galdalor.Client.PublicResource.Enums;
 
 namespace evverel
 {

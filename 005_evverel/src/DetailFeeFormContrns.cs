@@ -7,13 +7,11 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
-using galdalor.Client.BLL.System;
 using galdalor.Client.BLL.Operate;
 using galdalor.Client.Communication;
 using galdalor.Client.Model;
 using galdalor.Client.PublicResource.Properties;
 using System.Net.Sockets;
-using EvveRel.Application.MainBoundedContext.Util;
 using ee56ControlLib;
 using galdalor.Client.BLL;
 #endregion//文件头部包含

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Resources;
 using ee56ControlLib;
-using EvveRel.Entity;
 
 namespace evverel
 {

@@ -75,9 +75,9 @@ namespace evverel
             dic.Add("PayReconsignmentFee", SetControlStyle.ConvertToDecimal("", Name, ipptMidPayReconsignmentFee.Text, null));
             dic.Add("DeparturePayHandlingFee", SetControlStyle.ConvertToDecimal("", Name, ipptMidInsuranceFee.Text, null));
 
-            // The fee values written into mBdto and dic are never sent; only the note ids and the
-            // staff id and name reach the message service.
-            object[] args = new object[] { idList, StaticDatas.StaffId, StaticDatas.StaffName };
+            // The contract takes the fields to change as a fourth argument: the fees go with the
+            // batch's first note.
+            object[] args = new object[] { idList, StaticDatas.StaffId, StaticDatas.StaffName, new List<Dictionary<string, object>> { dic } };
             // Confirm stays disabled until a reply of this business type arrives, so a second
             // request cannot be queued while one is pending.
             btnConfirm.Enabled = false;

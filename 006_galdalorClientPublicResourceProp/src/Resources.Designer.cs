@@ -4211,5 +4211,14 @@ namespace galdalor.Client.PublicResource.Properties
                 return (global::System.Drawing.Bitmap) obj;
             }
         }
+
+        public static global::System.Drawing.Bitmap background_HistoryTrade
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("background_HistoryTrade", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace galdalor.Client.BLL.Operate
     /// <summary>
     /// 补录操作：网点现金补录（其他收支）
     /// </summary>
-    public class OperateBuluConcluded : Control, IMessageControl
+    public partial class OperateBuluConcluded : Control, IMessageControl
     {
         /// <summary>
         /// 现金补录完成（成功时 changeDTO 为该网点当日补录收支合计）
@@ -35,6 +35,11 @@ namespace galdalor.Client.BLL.Operate
                 case EnumUIDataType.AddStationCashMakeup:
                     if (this.OnAddStationCashMakeup != null)
                         this.OnAddStationCashMakeup(res, msg, msg.ContactObj as StationCashChangeDTO);
+                    break;
+                default:
+                    // 结算的请求：逐条提交的还有未回的，留着等
+                    if (!this.HandleConcludeMsg(res, msg))
+                        return;
                     break;
             }
             // 每个实例只发一个请求
