@@ -20,7 +20,7 @@ namespace DBOperatorLib
         /// <summary>
         /// 打开的连接；库文件不存在时先按随程序的建表脚本(Schema.sql)建库
         /// </summary>
-        private SqliteConnection Connection
+        protected SqliteConnection Connection
         {
             get
             {

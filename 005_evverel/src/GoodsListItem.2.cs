@@ -358,7 +358,7 @@ namespace evverel
                 this.e3Yc6qjRsnl += SetControlStyle.ConvertToDecimal("CNS_运费", "TransitFeeScale", this.rHMcLMuOlAF.Text, 0M);
                 this.e3Yc6qjRsnl += SetControlStyle.ConvertToDecimal("CNS_送货费", "DeliverFeeScale", this.XsbcLaqNeTj.Text, 0M);
                 this.e3Yc6qjRsnl += SetControlStyle.ConvertToDecimal("CNS_保险费", "PricedPackageFeeScale", this.u27cLlyneXR.Text, 0M);
-                this.e3Yc6qjRsnl += SetControlStyle.ConvertToDecimal("CNS_提货费", "PackageTypeScale", this.wr6cL3MDUL2.Text, 0M);
+                this.e3Yc6qjRsnl += SetControlStyle.ConvertToDecimal("CNS_提货费", "PackageTypeScale", this.msaScCboOtherFee.Text, 0M);
                 // The estimate starts from that sub-total and adds 运费. With 运费 100 this gives 120.
                 this.e6Cc6ej6OVU = this.e3Yc6qjRsnl;
                 this.e6Cc6ej6OVU += SetControlStyle.ConvertToDecimal("运费", "TransitFeeScale", this.B3GcLHtiGlt.Text, 0M);

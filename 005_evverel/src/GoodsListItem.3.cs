@@ -30,7 +30,7 @@ namespace evverel
                 //重量
                 this.JAFcLZOs2K6.TextChanged -= new System.EventHandler(AllTextChanged);
                 //体积
-                this.wr6cL3MDUL2.TextChanged -= new System.EventHandler(AllTextChanged);
+                this.msaScCboOtherFee.TextChanged -= new System.EventHandler(AllTextChanged);
                 //其它费用
 
                 this.whGc6sB4qpH.Text = list[0].GoodsName;
@@ -43,8 +43,8 @@ namespace evverel
                 this.XsbcLaqNeTj.Text = "" + list[0].PickUpFee;
                 this.u27cLlyneXR.Text = "" + list[0].DeliveryFee;
                 // 其他费用
-                this.wr6cL3MDUL2.Text = "" + list[0].TotalOtherFee;
-                this.wr6cL3MDUL2.OtherFeeDetailData = list[0].OtherFeeDetailList;
+                this.msaScCboOtherFee.Text = "" + list[0].TotalOtherFee;
+                this.msaScCboOtherFee.OtherFeeDetailData = list[0].OtherFeeDetailList;
 
                 this.Wa9cLmRWOty.Text = "" + list[0].DeclaredValue;
                 this.B3GcLHtiGlt.Text = "" + list[0].ValueInsuredTransport;
@@ -107,7 +107,7 @@ namespace evverel
                 //重量
                 this.JAFcLZOs2K6.TextChanged += new System.EventHandler(AllTextChanged);
                 //体积
-                this.wr6cL3MDUL2.TextChanged += new System.EventHandler(AllTextChanged);
+                this.msaScCboOtherFee.TextChanged += new System.EventHandler(AllTextChanged);
                 //其它费用
 
                 decimal? yunfei = SetControlStyle.CalculateToDecimal(list[0].FreightFee, null);
@@ -413,8 +413,8 @@ namespace evverel
                 tempGoodsDetailList[0].PickUpFee = SetControlStyle.ConvertToDecimal("提货费", this.Name, this.XsbcLaqNeTj.Text, null);
                 tempGoodsDetailList[0].DeliveryFee = SetControlStyle.ConvertToDecimal("送货费", this.Name, this.u27cLlyneXR.Text,
                         null);
-                tempGoodsDetailList[0].OtherFeeDetailList = this.wr6cL3MDUL2.OtherFeeDetailData;
-                tempGoodsDetailList[0].TotalOtherFee = SetControlStyle.ConvertToDecimal("其它费", this.Name, this.wr6cL3MDUL2.Text, null);
+                tempGoodsDetailList[0].OtherFeeDetailList = this.msaScCboOtherFee.OtherFeeDetailData;
+                tempGoodsDetailList[0].TotalOtherFee = SetControlStyle.ConvertToDecimal("其它费", this.Name, this.msaScCboOtherFee.Text, null);
                 tempGoodsDetailList[0].DeclaredValue = SetControlStyle.ConvertToDecimal("声明价值", this.Name, this.Wa9cLmRWOty.Text, null);
                 tempGoodsDetailList[0].ValueInsuredTransport = SetControlStyle.ConvertToDecimal("保价", this.Name, this.B3GcLHtiGlt.Text, null);
 
@@ -429,7 +429,7 @@ namespace evverel
                 if (string.IsNullOrEmpty(this.rHMcLMuOlAF.Text)
                     && string.IsNullOrEmpty(this.XsbcLaqNeTj.Text)
                     && string.IsNullOrEmpty(this.u27cLlyneXR.Text)
-                    && string.IsNullOrEmpty(this.wr6cL3MDUL2.Text)
+                    && string.IsNullOrEmpty(this.msaScCboOtherFee.Text)
                     && string.IsNullOrEmpty(this.B3GcLHtiGlt.Text)
                     && string.IsNullOrEmpty(this.Yt8c6cliKTW.Text))
                 {
@@ -455,7 +455,7 @@ namespace evverel
                         + SetControlStyle.ConvertToDecimal(
                             "其它费",
                             "第1条物品货物合计",
-                            this.wr6cL3MDUL2.Text,
+                            this.msaScCboOtherFee.Text,
                             0)
                         + SetControlStyle.ConvertToDecimal(
                             "保价",
@@ -498,7 +498,7 @@ namespace evverel
                             {
                                 if (tempGoodsDetailList[i].GoodsName == t1.GoodsName)
                                 {
-                                    tempGoodsDetailList[i].GoodsTypeCode = t1.GoodsClassificationCode;
+                                    tempGoodsDetailList[i].GoodsTypeCode = t1.GoodsTypeCode;
                                     //需要将此货物类型对应的保险费率赋值过来
                                     tempGoodsDetailList[i].FreightInsuranceRate = t1.FreightInsuranceRate;
                                     //索赔级别（企业非自主使用）

@@ -69,44 +69,44 @@ namespace evverel
             // A difference in any line, or a different line count, changes the joined text and
             // records the whole new list.
             if (!newNames.Equals(oldNames))
-                FNxc6yo8d4p += W2bcLREHhss("品名修改为：", newNames);
+                FNxc6yo8d4p += GetCode("品名修改为：", newNames);
 
             if (!newPackages.Equals(string.Format("[{0}]", oldPackages)))
-                FNxc6yo8d4p += W2bcLREHhss("包装修改为：", newPackages);
+                FNxc6yo8d4p += GetCode("包装修改为：", newPackages);
 
             if (!newQuantities.Equals(oldQuantities))
-                FNxc6yo8d4p += W2bcLREHhss("件数修改为：", newQuantities);
+                FNxc6yo8d4p += GetCode("件数修改为：", newQuantities);
 
             if (!newWeights.Equals(oldWeights))
-                FNxc6yo8d4p += W2bcLREHhss("重量修改为：", newWeights);
+                FNxc6yo8d4p += GetCode("重量修改为：", newWeights);
 
             if (!newVolumes.Equals(oldVolumes))
-                FNxc6yo8d4p += W2bcLREHhss("体积修改为：", newVolumes);
+                FNxc6yo8d4p += GetCode("体积修改为：", newVolumes);
 
             // The fees and values below compare only the first line of each list, so later lines
             // never add fee entries.
             if (!newList[0].FreightFee.Equals(oldList[0].FreightFee))
-                FNxc6yo8d4p += W2bcLREHhss("运费修改为：",
+                FNxc6yo8d4p += GetCode("运费修改为：",
                     string.Format("{0}元", newList[0].FreightFee));
 
             if (!newList[0].PickUpFee.Equals(oldList[0].PickUpFee))
-                FNxc6yo8d4p += W2bcLREHhss("提货手续费修改为：",
+                FNxc6yo8d4p += GetCode("提货手续费修改为：",
                     string.Format("{0}元", newList[0].PickUpFee));
 
             if (!newList[0].DeliveryFee.Equals(oldList[0].DeliveryFee))
-                FNxc6yo8d4p += W2bcLREHhss("送货手续费修改为：",
+                FNxc6yo8d4p += GetCode("送货手续费修改为：",
                     string.Format("{0}元", newList[0].DeliveryFee));
 
             if (!newList[0].TotalOtherFee.Equals(oldList[0].TotalOtherFee))
-                FNxc6yo8d4p += W2bcLREHhss("其他费合计修改为：",
+                FNxc6yo8d4p += GetCode("其他费合计修改为：",
                     string.Format("{0}元", newList[0].TotalOtherFee));
 
             if (!newList[0].DeclaredValue.Equals(oldList[0].DeclaredValue))
-                FNxc6yo8d4p += W2bcLREHhss("声明价值修改为：",
+                FNxc6yo8d4p += GetCode("声明价值修改为：",
                     string.Format("{0}元", newList[0].DeclaredValue));
 
             if (!newList[0].ValueInsuredTransport.Equals(oldList[0].ValueInsuredTransport))
-                FNxc6yo8d4p += W2bcLREHhss("保价运输修改为：",
+                FNxc6yo8d4p += GetCode("保价运输修改为：",
                     string.Format("{0}元", newList[0].ValueInsuredTransport));
         }
 
@@ -128,10 +128,10 @@ namespace evverel
             {
                 // The handler is detached while the picked text is written, so this programmatic
                 // change does not run the same logic as a user edit; it is reattached right after.
-                PSfc6BDQ954.TextChanged -= JV1cLsQMDvP;
+                PSfc6BDQ954.TextChanged -= ParentControlTextBoxGoodsName_TextChanged;
                 var dropDownItemControl = (DropDownItemControl)PSfc6BDQ954.ReturnControl;
                 PSfc6BDQ954.Text = dropDownItemControl.ItemText;
-                PSfc6BDQ954.TextChanged += JV1cLsQMDvP;
+                PSfc6BDQ954.TextChanged += ParentControlTextBoxGoodsName_TextChanged;
             }
         }
 
@@ -142,10 +142,10 @@ namespace evverel
             {
                 // The handler is detached around the write for the same reason as in the
                 // goods-name selection, and reattached afterwards.
-                NrBc6DFjk4S.TextChanged -= JV1cLsQMDvP;
+                NrBc6DFjk4S.TextChanged -= ParentControlTextBoxGoodsName_TextChanged;
                 var dropDownItemControl = (DropDownItemControl)NrBc6DFjk4S.ReturnControl;
                 NrBc6DFjk4S.Text = dropDownItemControl.ItemText;
-                NrBc6DFjk4S.TextChanged += JV1cLsQMDvP;
+                NrBc6DFjk4S.TextChanged += ParentControlTextBoxGoodsName_TextChanged;
             }
         }
 
@@ -237,12 +237,12 @@ namespace evverel
             epQcL4OlWSS.Image = rsMc6Njp0at ? null : WXxc62XFIou ? OYtc6YGK2TE : Xh3c6hlm5De;
             epQcL4OlWSS.Enabled = !rsMc6Njp0at;
 
-            wr6cL3MDUL2.ReadOnly = rsMc6Njp0at;
-            wr6cL3MDUL2.OtherFeeDetailReadonly = rsMc6Njp0at;
+            msaScCboOtherFee.ReadOnly = rsMc6Njp0at;
+            msaScCboOtherFee.OtherFeeDetailReadonly = rsMc6Njp0at;
 
             if (!rsMc6Njp0at && !lDqc6vJlxd2)
             {
-                wr6cL3MDUL2.ForeColor = Color.Black;
+                msaScCboOtherFee.ForeColor = Color.Black;
             }
             // This box is read-only in every state.
             Yt8c6cliKTW.ReadOnly = true;

@@ -36,6 +36,32 @@ namespace evverel
             this.csaScAtbxCreditGoodsRowNO = new ee56ControlLib.XShadowButton();
             this.csaScAtbxMainGoodsNum = new ee56ControlLib.AlphaBlendTextBox();
             this.coToopMsg = new System.Windows.Forms.ToolTip(this.components);
+            this.whGc6sB4qpH = new ee56ControlLib.SearchTextBoxDropDown();
+            this.kYjc652IJOA = new ee56ControlLib.SearchTextBoxDropDown();
+            this.QYtcL7Zo4Cg = new ee56ControlLib.XTextBox();
+            this.wU5cLWHtjWK = new ee56ControlLib.XTextBox();
+            this.JAFcLZOs2K6 = new ee56ControlLib.XTextBox();
+            this.PSfc6BDQ954 = new ee56ControlLib.SearchTextBoxDropDown();
+            this.DbMc6GfM2PM = new ee56ControlLib.SearchTextBoxDropDown();
+            this.utucLSAlRad = new ee56ControlLib.XTextBox();
+            this.ff8c6t6kEj3 = new ee56ControlLib.XTextBox();
+            this.jeGcL0GEtPR = new ee56ControlLib.XTextBox();
+            this.NrBc6DFjk4S = new ee56ControlLib.SearchTextBoxDropDown();
+            this.JBIc6d18OFI = new ee56ControlLib.SearchTextBoxDropDown();
+            this.DivcLOp2BlY = new ee56ControlLib.XTextBox();
+            this.GIfcLz65QMM = new ee56ControlLib.XTextBox();
+            this.NVQcLxVRVst = new ee56ControlLib.XTextBox();
+            this.rHMcLMuOlAF = new ee56ControlLib.AlphaBlendTextBox();
+            this.XsbcLaqNeTj = new ee56ControlLib.AlphaBlendTextBox();
+            this.u27cLlyneXR = new ee56ControlLib.AlphaBlendTextBox();
+            this.B3GcLHtiGlt = new ee56ControlLib.AlphaBlendTextBox();
+            this.Wa9cLmRWOty = new ee56ControlLib.XTextBox();
+            this.Yt8c6cliKTW = new ee56ControlLib.AlphaBlendTextBox();
+            this.vP4c6KB7Zyv = new System.Windows.Forms.Label();
+            this.mJWcLiZ6yUO = new System.Windows.Forms.Label();
+            this.epQcL4OlWSS = new System.Windows.Forms.PictureBox();
+            this.eoKcLfcYr3e = new System.Windows.Forms.Label();
+            this.KBNc6FijBob = new System.Windows.Forms.ToolTip(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.uoScPicBoxDelGoodsRow)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ucScrPicBoxAddGoodsRow)).BeginInit();
             this.DcuScPnlGoodsRow.SuspendLayout();
@@ -550,10 +576,277 @@ namespace evverel
             this.csaScAtbxMainGoodsNum.UsePasswordChar = false;
             this.csaScAtbxMainGoodsNum.WaterMarkForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(220)))), ((int)(((byte)(210)))));
             // 
+            // whGc6sB4qpH
+            // 
+            this.whGc6sB4qpH.Location = new System.Drawing.Point(0, 1);
+            this.whGc6sB4qpH.Name = "whGc6sB4qpH";
+            this.whGc6sB4qpH.Size = new System.Drawing.Size(110, 23);
+            this.whGc6sB4qpH.TabIndex = 30;
+            this.whGc6sB4qpH.TextChanged += new System.EventHandler(this.GoodsName_TextChanged);
+            this.whGc6sB4qpH.TextChanged += new System.EventHandler(this.ParentControlTextBoxGoodsName_TextChanged);
+            this.whGc6sB4qpH.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress);
+            this.whGc6sB4qpH.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyQuantitySelection);
+            // 
+            // kYjc652IJOA
+            // 
+            this.kYjc652IJOA.Location = new System.Drawing.Point(111, 1);
+            this.kYjc652IJOA.Name = "kYjc652IJOA";
+            this.kYjc652IJOA.Size = new System.Drawing.Size(70, 23);
+            this.kYjc652IJOA.TabIndex = 31;
+            this.kYjc652IJOA.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.kYjc652IJOA.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress1);
+            this.kYjc652IJOA.Enter += new System.EventHandler(this.PackageBox_Enter);
+            this.kYjc652IJOA.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyFourthSelection);
+            // 
+            // QYtcL7Zo4Cg
+            // 
+            this.QYtcL7Zo4Cg.Location = new System.Drawing.Point(182, 1);
+            this.QYtcL7Zo4Cg.Name = "QYtcL7Zo4Cg";
+            this.QYtcL7Zo4Cg.Size = new System.Drawing.Size(45, 23);
+            this.QYtcL7Zo4Cg.TabIndex = 32;
+            this.QYtcL7Zo4Cg.TextChanged += new System.EventHandler(this.GoodsLabelNumber_Changed);
+            this.QYtcL7Zo4Cg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress3);
+            // 
+            // wU5cLWHtjWK
+            // 
+            this.wU5cLWHtjWK.Location = new System.Drawing.Point(228, 1);
+            this.wU5cLWHtjWK.Name = "wU5cLWHtjWK";
+            this.wU5cLWHtjWK.Size = new System.Drawing.Size(55, 23);
+            this.wU5cLWHtjWK.TabIndex = 33;
+            this.wU5cLWHtjWK.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.wU5cLWHtjWK.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
+            // 
+            // JAFcLZOs2K6
+            // 
+            this.JAFcLZOs2K6.Location = new System.Drawing.Point(284, 1);
+            this.JAFcLZOs2K6.Name = "JAFcLZOs2K6";
+            this.JAFcLZOs2K6.Size = new System.Drawing.Size(55, 23);
+            this.JAFcLZOs2K6.TabIndex = 34;
+            this.JAFcLZOs2K6.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.JAFcLZOs2K6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
+            // 
+            // PSfc6BDQ954
+            // 
+            this.PSfc6BDQ954.Location = new System.Drawing.Point(0, 26);
+            this.PSfc6BDQ954.Name = "PSfc6BDQ954";
+            this.PSfc6BDQ954.Size = new System.Drawing.Size(110, 23);
+            this.PSfc6BDQ954.TabIndex = 35;
+            this.PSfc6BDQ954.TextChanged += new System.EventHandler(this.GoodsName_TextChanged);
+            this.PSfc6BDQ954.TextChanged += new System.EventHandler(this.ParentControlTextBoxGoodsName_TextChanged);
+            this.PSfc6BDQ954.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress);
+            this.PSfc6BDQ954.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyGoodsNameSelection);
+            // 
+            // DbMc6GfM2PM
+            // 
+            this.DbMc6GfM2PM.Location = new System.Drawing.Point(111, 26);
+            this.DbMc6GfM2PM.Name = "DbMc6GfM2PM";
+            this.DbMc6GfM2PM.Size = new System.Drawing.Size(70, 23);
+            this.DbMc6GfM2PM.TabIndex = 36;
+            this.DbMc6GfM2PM.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.DbMc6GfM2PM.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress1);
+            this.DbMc6GfM2PM.Enter += new System.EventHandler(this.PackageBox_Enter);
+            this.DbMc6GfM2PM.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyFifthSelection);
+            // 
+            // utucLSAlRad
+            // 
+            this.utucLSAlRad.Location = new System.Drawing.Point(182, 26);
+            this.utucLSAlRad.Name = "utucLSAlRad";
+            this.utucLSAlRad.Size = new System.Drawing.Size(45, 23);
+            this.utucLSAlRad.TabIndex = 37;
+            this.utucLSAlRad.TextChanged += new System.EventHandler(this.GoodsLabelNumber_Changed);
+            this.utucLSAlRad.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress3);
+            // 
+            // ff8c6t6kEj3
+            // 
+            this.ff8c6t6kEj3.Location = new System.Drawing.Point(228, 26);
+            this.ff8c6t6kEj3.Name = "ff8c6t6kEj3";
+            this.ff8c6t6kEj3.Size = new System.Drawing.Size(55, 23);
+            this.ff8c6t6kEj3.TabIndex = 38;
+            this.ff8c6t6kEj3.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.ff8c6t6kEj3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
+            // 
+            // jeGcL0GEtPR
+            // 
+            this.jeGcL0GEtPR.Location = new System.Drawing.Point(284, 26);
+            this.jeGcL0GEtPR.Name = "jeGcL0GEtPR";
+            this.jeGcL0GEtPR.Size = new System.Drawing.Size(55, 23);
+            this.jeGcL0GEtPR.TabIndex = 39;
+            this.jeGcL0GEtPR.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.jeGcL0GEtPR.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
+            // 
+            // NrBc6DFjk4S
+            // 
+            this.NrBc6DFjk4S.Location = new System.Drawing.Point(0, 51);
+            this.NrBc6DFjk4S.Name = "NrBc6DFjk4S";
+            this.NrBc6DFjk4S.Size = new System.Drawing.Size(110, 23);
+            this.NrBc6DFjk4S.TabIndex = 40;
+            this.NrBc6DFjk4S.TextChanged += new System.EventHandler(this.GoodsName_TextChanged);
+            this.NrBc6DFjk4S.TextChanged += new System.EventHandler(this.ParentControlTextBoxGoodsName_TextChanged);
+            this.NrBc6DFjk4S.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress);
+            this.NrBc6DFjk4S.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyThirdSelection);
+            // 
+            // JBIc6d18OFI
+            // 
+            this.JBIc6d18OFI.Location = new System.Drawing.Point(111, 51);
+            this.JBIc6d18OFI.Name = "JBIc6d18OFI";
+            this.JBIc6d18OFI.Size = new System.Drawing.Size(70, 23);
+            this.JBIc6d18OFI.TabIndex = 41;
+            this.JBIc6d18OFI.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.JBIc6d18OFI.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress1);
+            this.JBIc6d18OFI.Enter += new System.EventHandler(this.PackageBox_Enter);
+            this.JBIc6d18OFI.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplySixthSelection);
+            // 
+            // DivcLOp2BlY
+            // 
+            this.DivcLOp2BlY.Location = new System.Drawing.Point(182, 51);
+            this.DivcLOp2BlY.Name = "DivcLOp2BlY";
+            this.DivcLOp2BlY.Size = new System.Drawing.Size(45, 23);
+            this.DivcLOp2BlY.TabIndex = 42;
+            this.DivcLOp2BlY.TextChanged += new System.EventHandler(this.GoodsLabelNumber_Changed);
+            this.DivcLOp2BlY.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress3);
+            // 
+            // GIfcLz65QMM
+            // 
+            this.GIfcLz65QMM.Location = new System.Drawing.Point(228, 51);
+            this.GIfcLz65QMM.Name = "GIfcLz65QMM";
+            this.GIfcLz65QMM.Size = new System.Drawing.Size(55, 23);
+            this.GIfcLz65QMM.TabIndex = 43;
+            this.GIfcLz65QMM.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.GIfcLz65QMM.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
+            // 
+            // NVQcLxVRVst
+            // 
+            this.NVQcLxVRVst.Location = new System.Drawing.Point(284, 51);
+            this.NVQcLxVRVst.Name = "NVQcLxVRVst";
+            this.NVQcLxVRVst.Size = new System.Drawing.Size(55, 23);
+            this.NVQcLxVRVst.TabIndex = 44;
+            this.NVQcLxVRVst.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.NVQcLxVRVst.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
+            // 
+            // rHMcLMuOlAF
+            // 
+            this.rHMcLMuOlAF.Location = new System.Drawing.Point(340, 1);
+            this.rHMcLMuOlAF.Name = "rHMcLMuOlAF";
+            this.rHMcLMuOlAF.Size = new System.Drawing.Size(55, 23);
+            this.rHMcLMuOlAF.TabIndex = 45;
+            this.rHMcLMuOlAF.TextChanged += new System.EventHandler(this.TransPrice_TextChanged);
+            this.rHMcLMuOlAF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress2);
+            // 
+            // XsbcLaqNeTj
+            // 
+            this.XsbcLaqNeTj.Location = new System.Drawing.Point(396, 1);
+            this.XsbcLaqNeTj.Name = "XsbcLaqNeTj";
+            this.XsbcLaqNeTj.Size = new System.Drawing.Size(50, 23);
+            this.XsbcLaqNeTj.TabIndex = 46;
+            this.XsbcLaqNeTj.TextChanged += new System.EventHandler(this.TransPrice_TextChanged);
+            this.XsbcLaqNeTj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress2);
+            // 
+            // u27cLlyneXR
+            // 
+            this.u27cLlyneXR.Location = new System.Drawing.Point(447, 1);
+            this.u27cLlyneXR.Name = "u27cLlyneXR";
+            this.u27cLlyneXR.Size = new System.Drawing.Size(50, 23);
+            this.u27cLlyneXR.TabIndex = 47;
+            this.u27cLlyneXR.TextChanged += new System.EventHandler(this.TransPrice_TextChanged);
+            this.u27cLlyneXR.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress2);
+            // 
+            // B3GcLHtiGlt
+            // 
+            this.B3GcLHtiGlt.Location = new System.Drawing.Point(559, 1);
+            this.B3GcLHtiGlt.Name = "B3GcLHtiGlt";
+            this.B3GcLHtiGlt.Size = new System.Drawing.Size(66, 23);
+            this.B3GcLHtiGlt.TabIndex = 48;
+            this.B3GcLHtiGlt.TextChanged += new System.EventHandler(this.TransPrice_TextChanged);
+            this.B3GcLHtiGlt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress2);
+            // 
+            // Wa9cLmRWOty
+            // 
+            this.Wa9cLmRWOty.Location = new System.Drawing.Point(498, 1);
+            this.Wa9cLmRWOty.Name = "Wa9cLmRWOty";
+            this.Wa9cLmRWOty.Size = new System.Drawing.Size(60, 23);
+            this.Wa9cLmRWOty.TabIndex = 49;
+            this.Wa9cLmRWOty.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.Wa9cLmRWOty.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.AmountInput_KeyPress);
+            // 
+            // Yt8c6cliKTW
+            // 
+            this.Yt8c6cliKTW.Location = new System.Drawing.Point(700, 1);
+            this.Yt8c6cliKTW.Name = "Yt8c6cliKTW";
+            this.Yt8c6cliKTW.Size = new System.Drawing.Size(55, 23);
+            this.Yt8c6cliKTW.TabIndex = 50;
+            this.Yt8c6cliKTW.ReadOnly = true;
+            this.Yt8c6cliKTW.TextChanged += new System.EventHandler(this.TransPrice_TextChanged);
+            // 
+            // vP4c6KB7Zyv
+            // 
+            this.vP4c6KB7Zyv.Location = new System.Drawing.Point(756, 1);
+            this.vP4c6KB7Zyv.Name = "vP4c6KB7Zyv";
+            this.vP4c6KB7Zyv.Size = new System.Drawing.Size(110, 23);
+            this.vP4c6KB7Zyv.TabIndex = 51;
+            this.vP4c6KB7Zyv.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // mJWcLiZ6yUO
+            // 
+            this.mJWcLiZ6yUO.Location = new System.Drawing.Point(867, 1);
+            this.mJWcLiZ6yUO.Name = "mJWcLiZ6yUO";
+            this.mJWcLiZ6yUO.Size = new System.Drawing.Size(40, 23);
+            this.mJWcLiZ6yUO.TabIndex = 52;
+            this.mJWcLiZ6yUO.Text = "保险";
+            this.mJWcLiZ6yUO.ForeColor = System.Drawing.Color.Green;
+            this.mJWcLiZ6yUO.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.mJWcLiZ6yUO.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.mJWcLiZ6yUO.Visible = false;
+            this.mJWcLiZ6yUO.Click += new System.EventHandler(this.gotoLookInsurancePact_Click);
+            // 
+            // epQcL4OlWSS
+            // 
+            this.epQcL4OlWSS.Location = new System.Drawing.Point(910, 4);
+            this.epQcL4OlWSS.Name = "epQcL4OlWSS";
+            this.epQcL4OlWSS.Size = new System.Drawing.Size(16, 16);
+            this.epQcL4OlWSS.TabIndex = 53;
+            this.epQcL4OlWSS.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.epQcL4OlWSS.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.epQcL4OlWSS.Click += new System.EventHandler(this.chkTheft_CheckedChanged);
+            // 
+            // eoKcLfcYr3e
+            // 
+            this.eoKcLfcYr3e.Location = new System.Drawing.Point(928, 1);
+            this.eoKcLfcYr3e.Name = "eoKcLfcYr3e";
+            this.eoKcLfcYr3e.Size = new System.Drawing.Size(18, 23);
+            this.eoKcLfcYr3e.TabIndex = 54;
+            this.eoKcLfcYr3e.Text = "保";
+            this.eoKcLfcYr3e.ForeColor = System.Drawing.Color.Red;
+            this.eoKcLfcYr3e.Visible = false;
+            // 
             // GoodsListItem
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.White;
+            this.Controls.Add(this.whGc6sB4qpH);
+            this.Controls.Add(this.kYjc652IJOA);
+            this.Controls.Add(this.QYtcL7Zo4Cg);
+            this.Controls.Add(this.wU5cLWHtjWK);
+            this.Controls.Add(this.JAFcLZOs2K6);
+            this.Controls.Add(this.PSfc6BDQ954);
+            this.Controls.Add(this.DbMc6GfM2PM);
+            this.Controls.Add(this.utucLSAlRad);
+            this.Controls.Add(this.ff8c6t6kEj3);
+            this.Controls.Add(this.jeGcL0GEtPR);
+            this.Controls.Add(this.NrBc6DFjk4S);
+            this.Controls.Add(this.JBIc6d18OFI);
+            this.Controls.Add(this.DivcLOp2BlY);
+            this.Controls.Add(this.GIfcLz65QMM);
+            this.Controls.Add(this.NVQcLxVRVst);
+            this.Controls.Add(this.rHMcLMuOlAF);
+            this.Controls.Add(this.XsbcLaqNeTj);
+            this.Controls.Add(this.u27cLlyneXR);
+            this.Controls.Add(this.B3GcLHtiGlt);
+            this.Controls.Add(this.Wa9cLmRWOty);
+            this.Controls.Add(this.Yt8c6cliKTW);
+            this.Controls.Add(this.vP4c6KB7Zyv);
+            this.Controls.Add(this.mJWcLiZ6yUO);
+            this.Controls.Add(this.epQcL4OlWSS);
+            this.Controls.Add(this.eoKcLfcYr3e);
             this.Controls.Add(this.DcuScLbGoodNumAbove);
             this.Controls.Add(this.DcuScPnlGoodsRow);
             this.Controls.Add(this.csaScAtbxGoodsType);
@@ -582,5 +875,55 @@ namespace evverel
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.PictureBox uoScPicBoxDelGoodsRow;
+        private System.Windows.Forms.PictureBox ucScrPicBoxAddGoodsRow;
+        private System.Windows.Forms.Label DcuScLbGoodNumAbove;
+        private ee56ControlLib.XColorPanel DcuScPnlGoodsRow;
+        private evverel.OtherFeeTextBoxDropDown msaScCboOtherFee;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxGoodsType;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxGoodNum;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxCustomsCode;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxGoodsName;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxHSCode;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxCIQName;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxGoodsModel;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxProductionCountry;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxUnit;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxCIQUnit;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxCIQProductionCountry;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxCreditAmount;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxDeclareAmount;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxCurrency;
+        private ee56ControlLib.XShadowButton csaScAtbxCreditGoodsRowNO;
+        private ee56ControlLib.AlphaBlendTextBox csaScAtbxMainGoodsNum;
+        private System.Windows.Forms.ToolTip coToopMsg;
+        private System.Windows.Forms.ToolTip KBNc6FijBob;
+        private ee56ControlLib.SearchTextBoxDropDown whGc6sB4qpH;
+        private ee56ControlLib.SearchTextBoxDropDown kYjc652IJOA;
+        private ee56ControlLib.XTextBox QYtcL7Zo4Cg;
+        private ee56ControlLib.XTextBox wU5cLWHtjWK;
+        private ee56ControlLib.XTextBox JAFcLZOs2K6;
+        private ee56ControlLib.SearchTextBoxDropDown PSfc6BDQ954;
+        private ee56ControlLib.SearchTextBoxDropDown DbMc6GfM2PM;
+        private ee56ControlLib.XTextBox utucLSAlRad;
+        private ee56ControlLib.XTextBox ff8c6t6kEj3;
+        private ee56ControlLib.XTextBox jeGcL0GEtPR;
+        private ee56ControlLib.SearchTextBoxDropDown NrBc6DFjk4S;
+        private ee56ControlLib.SearchTextBoxDropDown JBIc6d18OFI;
+        private ee56ControlLib.XTextBox DivcLOp2BlY;
+        private ee56ControlLib.XTextBox GIfcLz65QMM;
+        private ee56ControlLib.XTextBox NVQcLxVRVst;
+        private ee56ControlLib.AlphaBlendTextBox rHMcLMuOlAF;
+        private ee56ControlLib.AlphaBlendTextBox XsbcLaqNeTj;
+        private ee56ControlLib.AlphaBlendTextBox u27cLlyneXR;
+        private ee56ControlLib.AlphaBlendTextBox B3GcLHtiGlt;
+        private ee56ControlLib.XTextBox Wa9cLmRWOty;
+        private ee56ControlLib.AlphaBlendTextBox Yt8c6cliKTW;
+        private System.Windows.Forms.Label vP4c6KB7Zyv;
+        private System.Windows.Forms.Label mJWcLiZ6yUO;
+        private System.Windows.Forms.PictureBox epQcL4OlWSS;
+        private System.Windows.Forms.Label eoKcLfcYr3e;
     }
 }
