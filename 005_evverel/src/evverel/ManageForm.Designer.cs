@@ -17,14 +17,14 @@ namespace evverel
             // 
             this.lblStaffInfo.Dock = System.Windows.Forms.DockStyle.Top;
             this.lblStaffInfo.Name = "lblStaffInfo";
-            this.lblStaffInfo.Size = new System.Drawing.Size(1024, 40);
+            this.lblStaffInfo.Size = new System.Drawing.Size(1280, 40);
             this.lblStaffInfo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lstFunctions
             // 
             this.lstFunctions.Dock = System.Windows.Forms.DockStyle.Left;
             this.lstFunctions.Name = "lstFunctions";
-            this.lstFunctions.Size = new System.Drawing.Size(260, 728);
+            this.lstFunctions.Size = new System.Drawing.Size(230, 820);
             this.lstFunctions.SelectedIndexChanged += new System.EventHandler(this.lstFunctions_SelectedIndexChanged);
             // 
             // pnlContent
@@ -34,7 +34,7 @@ namespace evverel
             // 
             // ManageForm
             // 
-            this.ClientSize = new System.Drawing.Size(1024, 768);
+            this.ClientSize = new System.Drawing.Size(1280, 860);
             this.Controls.Add(this.pnlContent);
             this.Controls.Add(this.lstFunctions);
             this.Controls.Add(this.lblStaffInfo);

@@ -17,7 +17,7 @@ namespace evverel
             // 
             this.lblStaffInfo.Dock = System.Windows.Forms.DockStyle.Top;
             this.lblStaffInfo.Name = "lblStaffInfo";
-            this.lblStaffInfo.Size = new System.Drawing.Size(1024, 40);
+            this.lblStaffInfo.Size = new System.Drawing.Size(1280, 40);
             this.lblStaffInfo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lstFunctions
@@ -26,7 +26,7 @@ namespace evverel
             this.lstFunctions.FormattingEnabled = true;
             this.lstFunctions.Format += new System.Windows.Forms.ListControlConvertEventHandler(this.lstFunctions_Format);
             this.lstFunctions.Name = "lstFunctions";
-            this.lstFunctions.Size = new System.Drawing.Size(260, 728);
+            this.lstFunctions.Size = new System.Drawing.Size(230, 820);
             this.lstFunctions.SelectedIndexChanged += new System.EventHandler(this.lstFunctions_SelectedIndexChanged);
             // 
             // pnlContent
@@ -36,7 +36,7 @@ namespace evverel
             // 
             // WorkForm
             // 
-            this.ClientSize = new System.Drawing.Size(1024, 768);
+            this.ClientSize = new System.Drawing.Size(1280, 860);
             this.Controls.Add(this.pnlContent);
             this.Controls.Add(this.lstFunctions);
             this.Controls.Add(this.lblStaffInfo);
