@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using EvveRel.Application.MainBoundedContext.DTO;
+using evverel;
+using ee56ControlLib;
+using Xunit;
+using static Evverel.Tests.ServerFixture;
+
+namespace Evverel.Tests
+{
+    /// <summary>The billing screens' goods row (GoodsListItem): its goods lines, fees and totals.</summary>
+    [Collection("Server")]
+    public class BillingTests
+    {
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>A goods row as the billing screen makes it (InitGoodsControl).</summary>
+        private static GoodsListItem NewRow()
+        {
+            GoodsListItem row = new GoodsListItem(null, null, null, null, System.Drawing.Color.Gray, null);
+            row.IsUcBilling = true;
+            row.IsReadonly = false;
+            return row;
+        }
+
+        private static void Type(GoodsListItem row, string field, string text)
+        {
+            Field<Control>(row, field).Text = text;
+        }
+
+        [Fact]
+        public void GoodsRowCollectsItsLinesWithTheFeesOnTheFirst()
+        {
+            GoodsListItem row = NewRow();
+            Type(row, "whGc6sB4qpH", "服装");
+            Type(row, "kYjc652IJOA", "纸箱");
+            Type(row, "QYtcL7Zo4Cg", "3");
+            Type(row, "wU5cLWHtjWK", "12.5");
+            Type(row, "rHMcLMuOlAF", "100");
+            Type(row, "XsbcLaqNeTj", "20");
+            Type(row, "B3GcLHtiGlt", "5");
+            // the second line shows only once the row is expanded
+            row.PerformExpend(true);
+            Type(row, "PSfc6BDQ954", "鞋");
+            Type(row, "utucLSAlRad", "2");
+            Type(row, "jeGcL0GEtPR", "0.3");
+
+            List<ConsignmentNoteDetailDTO> lines = row.ListConsignmentDetailDTO;
+
+            Assert.Equal(2, lines.Count);
+            Assert.Equal("服装", lines[0].GoodsName);
+            Assert.Equal("纸箱", lines[0].PackageName);
+            Assert.Equal(3, lines[0].Quantity);
+            Assert.Equal(12.5M, lines[0].Weight);
+            Assert.Equal(100M, lines[0].FreightFee);
+            Assert.Equal(125M, lines[0].Subtotal);
+            Assert.Equal("鞋", lines[1].GoodsName);
+            Assert.Equal(0.3M, lines[1].Volume);
+            Assert.Null(lines[1].FreightFee);
+            Assert.Equal(5, row.Quantity);
+            Assert.True(row.UCBillingSaveEnabled);
+
+            // collapsed, only the first line is collected
+            row.PerformExpend(false);
+            Assert.Single(row.ListConsignmentDetailDTO);
+        }
+
+        [Fact]
+        public void FeeTotalsLeaveTheInsuranceFeeOutOfACombinedNote()
+        {
+            GoodsListItem row = NewRow();
+            int raised = 0;
+            row.changefeesEventHandler += () => raised++;
+            Type(row, "rHMcLMuOlAF", "100");
+            Type(row, "XsbcLaqNeTj", "20");
+            Type(row, "B3GcLHtiGlt", "5");
+            Type(row, "Yt8c6cliKTW", "3");
+
+            Assert.Equal(120M, row.TotalTranFee);
+            Assert.Equal(5M, row.TransportInsurance);
+            Assert.Equal(3M, row.GoodsInsurance);
+            Assert.Equal("128.0", Field<Label>(row, "vP4c6KB7Zyv").Text);
+            Assert.Equal(4, raised);
+
+            row.IsCombineNote = true;
+            Type(row, "rHMcLMuOlAF", "101");
+            Assert.Equal("126.0", Field<Label>(row, "vP4c6KB7Zyv").Text);
+            Assert.Equal(126M, row.ListConsignmentDetailDTO[0].Subtotal);
+        }
+
+        [Fact]
+        public void SaveNeedsAGoodsNameAndPieces()
+        {
+            GoodsListItem row = NewRow();
+            Assert.False(row.UCBillingSaveEnabled);
+            row.GoodsName = "服装";
+            Assert.False(row.UCBillingSaveEnabled);
+            Type(row, "QYtcL7Zo4Cg", "0");
+            Assert.False(row.UCBillingSaveEnabled);
+            Type(row, "QYtcL7Zo4Cg", "2");
+            Assert.True(row.UCBillingSaveEnabled);
+            // a weight with a fourth decimal is refused at the key
+            XTextBox weight = Field<XTextBox>(row, "wU5cLWHtjWK");
+            weight.Text = "1.234";
+            weight.SelectionStart = 5;
+            KeyPressEventArgs key = new KeyPressEventArgs('5');
+            row.GetType().GetMethod("WeightInput_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(row, new object[] { weight, key });
+            Assert.True(key.Handled);
+        }
+
+        [Fact]
+        public void ASavedNotesLinesFillTheRowAndAreFoundAgainByTheServer()
+        {
+            GoodsListItem row = NewRow();
+            row.ListConsignmentDetailDTO = new List<ConsignmentNoteDetailDTO>
+            {
+                new ConsignmentNoteDetailDTO { ConsignmentNoteDetailId = "d1", GoodsName = "茶叶", Quantity = 4, Weight = 8, FreightFee = 60, PickUpFee = 10 },
+                new ConsignmentNoteDetailDTO { ConsignmentNoteDetailId = "d2", GoodsName = "瓷器", Quantity = 1 },
+                new ConsignmentNoteDetailDTO { ConsignmentNoteDetailId = "d3", GoodsName = "丝绸", Quantity = 2 }
+            };
+            Assert.Equal("一共:￥70", Field<Label>(row, "vP4c6KB7Zyv").Text);
+            Assert.Equal("丝绸", Field<Control>(row, "NrBc6DFjk4S").Text);
+            Assert.Equal(7, row.Quantity);
+
+            List<ConsignmentNoteDetailDTO> lines = row.ListConsignmentDetailDTO;
+            Assert.Equal(new[] { "d1", "d2", "d3" }, lines.ConvertAll(l => l.ConsignmentNoteDetailId).ToArray());
+
+            string number = "BL" + DateTime.Now.Ticks;
+            ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = number, GoodsName = row.GoodsName, TotalQuantity = row.Quantity, ConsignmentNoteDetailList = lines };
+            CMessage saved = Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { note, "1", 1, "", "", 0 });
+            Assert.Equal(200, saved.Resut);
+            ConsignmentNoteDTO stored = (ConsignmentNoteDTO)Out(saved, 1);
+
+            CMessage found = Dispatch(EnumUIDataType.GetConsignmentNoteById, stored.ConsignmentNoteId);
+            Assert.Equal(200, found.Resut);
+            ConsignmentNoteDTO again = (ConsignmentNoteDTO)found.ContactObj;
+            Assert.Equal(3, again.ConsignmentNoteDetailList.Count);
+            Assert.Equal("瓷器", again.ConsignmentNoteDetailList[1].GoodsName);
+        }
+    }
+}
