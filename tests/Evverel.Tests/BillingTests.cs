@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
+using galdalor.Client.BLL.Operate;
 using ee56ControlLib;
 using Xunit;
 using static Evverel.Tests.ServerFixture;
@@ -114,7 +115,7 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void ASavedNotesLinesFillTheRowAndAreFoundAgainByTheServer()
+        public void ANoteSavedAndModifiedThroughTheDispatcherKeepsTheRowsLines()
         {
             GoodsListItem row = NewRow();
             row.ListConsignmentDetailDTO = new List<ConsignmentNoteDetailDTO>
@@ -130,17 +131,41 @@ namespace Evverel.Tests
             List<ConsignmentNoteDetailDTO> lines = row.ListConsignmentDetailDTO;
             Assert.Equal(new[] { "d1", "d2", "d3" }, lines.ConvertAll(l => l.ConsignmentNoteDetailId).ToArray());
 
+            // saved as the billing screen saves a note (SaveConsignmentNote), then modified (SaveOrModifyConsignmentNote)
             string number = "BL" + DateTime.Now.Ticks;
             ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = number, GoodsName = row.GoodsName, TotalQuantity = row.Quantity, ConsignmentNoteDetailList = lines };
-            CMessage saved = Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { note, "1", 1, "", "", 0 });
+            CMessage saved = null;
+            OperateConsignmentNotes save = new OperateConsignmentNotes();
+            save.OnAddConsignmentNote02Compelete += m => saved = m;
+            save.AddConsignmentNote02(note, 1);
+            WaitFor(() => saved != null);
             Assert.Equal(200, saved.Resut);
             ConsignmentNoteDTO stored = (ConsignmentNoteDTO)Out(saved, 1);
+            Assert.Equal(number, stored.ConsignmentNoteNumber);
+
+            Type(row, "PSfc6BDQ954", "青瓷");
+            stored.ConsignmentNoteDetailList = row.ListConsignmentDetailDTO;
+            CMessage modified = null;
+            OperateConsignmentNotes modify = new OperateConsignmentNotes();
+            modify.OnModifyConsignmentNoteNoCopyCompelete += m => modified = m;
+            modify.ModifyConsignmentNoteNoCopy(stored);
+            WaitFor(() => modified != null);
+            Assert.Equal(200, modified.Resut);
 
             CMessage found = Dispatch(EnumUIDataType.GetConsignmentNoteById, stored.ConsignmentNoteId);
             Assert.Equal(200, found.Resut);
             ConsignmentNoteDTO again = (ConsignmentNoteDTO)found.ContactObj;
             Assert.Equal(3, again.ConsignmentNoteDetailList.Count);
-            Assert.Equal("瓷器", again.ConsignmentNoteDetailList[1].GoodsName);
+            Assert.Equal("青瓷", again.ConsignmentNoteDetailList[1].GoodsName);
+            Assert.Equal("d2", again.ConsignmentNoteDetailList[1].ConsignmentNoteDetailId);
+
+            // a modify of a note the server never saved is refused
+            modified = null;
+            modify = new OperateConsignmentNotes();
+            modify.OnModifyConsignmentNoteNoCopyCompelete += m => modified = m;
+            modify.ModifyConsignmentNoteNoCopy(new ConsignmentNoteDTO { ConsignmentNoteId = "none" + number });
+            WaitFor(() => modified != null);
+            Assert.Equal(404, modified.Resut);
         }
     }
 }

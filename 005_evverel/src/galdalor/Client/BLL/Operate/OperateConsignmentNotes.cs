@@ -37,6 +37,15 @@ namespace galdalor.Client.BLL.Operate
         public event CalculationTrayUseFeeHandler OnCalculationTrayUseFee;
 
         /// <summary>
+        /// 开单、改单完成：回复消息（返回码；开单时 ContactObj 为错误提示和保存后的托运单）
+        /// </summary>
+        public delegate void ConsignmentNoteMessageHandler(CMessage message);
+
+        public event ConsignmentNoteMessageHandler OnAddConsignmentNote02Compelete;
+        public event ConsignmentNoteMessageHandler OnModifyConsignmentNoteNoCopyCompelete;
+        public event ConsignmentNoteMessageHandler OnModifyConsignmentNoteNoCopyForFormalCompelete;
+
+        /// <summary>
         /// 修改中的计划单（回复里只有返回码）
         /// </summary>
         private ConsignmentNoteDTO m_consignmentNote;
@@ -84,6 +93,30 @@ namespace galdalor.Client.BLL.Operate
             this.Send(EnumUIDataType.ModifyConsignmentNoteNoCopyForPlan, new object[] { consignmentNote, hasConfirm });
         }
 
+        /// <summary>
+        /// 开单：本公司、当前开单网点的托运单，operationType 为操作类型
+        /// </summary>
+        public void AddConsignmentNote02(ConsignmentNoteDTO consignmentNote, int operationType)
+        {
+            this.Send(EnumUIDataType.AddConsignmentNote02, new object[] { consignmentNote, StaticDatas.CompanyUserId.ToString(), operationType, StaticDatas.InputStationId ?? string.Empty, string.Empty, 0 });
+        }
+
+        /// <summary>
+        /// 改单（暂存单）
+        /// </summary>
+        public void ModifyConsignmentNoteNoCopy(ConsignmentNoteDTO consignmentNote)
+        {
+            this.Send(EnumUIDataType.ModifyConsignmentNoteNoCopy, consignmentNote);
+        }
+
+        /// <summary>
+        /// 改单（正式单）
+        /// </summary>
+        public void ModifyConsignmentNoteNoCopyForFormal(ConsignmentNoteDTO consignmentNote, int hasConfirm)
+        {
+            this.Send(EnumUIDataType.ModifyConsignmentNoteNoCopyForFormal, new object[] { consignmentNote, hasConfirm });
+        }
+
         public void AddGoodsRemark(GoodsRemarkDTO goodsRemark)
         {
             this.Send(EnumUIDataType.AddGoodsRemark, goodsRemark);
@@ -125,6 +158,18 @@ namespace galdalor.Client.BLL.Operate
                 case EnumUIDataType.ModifyConsignmentNoteNoCopyForPlan:
                     if (this.OnModifyConsignmentNoteNoCopyForPlanCompelete != null)
                         this.OnModifyConsignmentNoteNoCopyForPlanCompelete(this.m_consignmentNote, msg.ErrorTips, msg.Resut);
+                    break;
+                case EnumUIDataType.AddConsignmentNote02:
+                    if (this.OnAddConsignmentNote02Compelete != null)
+                        this.OnAddConsignmentNote02Compelete(msg);
+                    break;
+                case EnumUIDataType.ModifyConsignmentNoteNoCopy:
+                    if (this.OnModifyConsignmentNoteNoCopyCompelete != null)
+                        this.OnModifyConsignmentNoteNoCopyCompelete(msg);
+                    break;
+                case EnumUIDataType.ModifyConsignmentNoteNoCopyForFormal:
+                    if (this.OnModifyConsignmentNoteNoCopyForFormalCompelete != null)
+                        this.OnModifyConsignmentNoteNoCopyForFormalCompelete(msg);
                     break;
                 case EnumUIDataType.AddGoodsRemark:
                     if (this.OnAddGoodsRemarkCompelete != null)
