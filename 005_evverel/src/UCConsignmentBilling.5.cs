@@ -5,7 +5,7 @@ using EvveRel.Application.MainBoundedContext;
 using System.Drawing.Printing;
 
 
-namespace EvveRel
+namespace evverel
 {
     /// <summary>
     /// 运单数据整理
