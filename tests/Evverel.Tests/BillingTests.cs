@@ -167,5 +167,23 @@ namespace Evverel.Tests
             WaitFor(() => modified != null);
             Assert.Equal(404, modified.Resut);
         }
+
+        [Fact]
+        public void CollectedLinesGetTheGoodsClassOfTheirNameFromTheServer()
+        {
+            string name = "茶叶" + DateTime.Now.Ticks;
+            ConsignmentNoteDTO earlier = new ConsignmentNoteDTO { CompanyUserId = StaticDatas.CompanyUserId, ConsignmentNoteNumber = "GC" + DateTime.Now.Ticks,
+                ConsignmentNoteDetailList = new List<ConsignmentNoteDetailDTO> { new ConsignmentNoteDetailDTO { GoodsName = name, GoodsTypeCode = "T07", Quantity = 1 } } };
+            Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { earlier, "1", 1, "", "", 0 }).Resut);
+
+            GoodsListItem row = NewRow();
+            row.GoodsName = name;
+            Type(row, "QYtcL7Zo4Cg", "2");
+            List<ConsignmentNoteDetailDTO> lines = row.ListConsignmentDetailDTO;
+            Assert.Null(lines[0].GoodsTypeCode);
+            // the class arrives later, in the lines already handed out
+            WaitFor(() => lines[0].GoodsTypeCode != null);
+            Assert.Equal("T07", lines[0].GoodsTypeCode);
+        }
     }
 }
