@@ -16,6 +16,8 @@ namespace DBOperatorLib
         public List<PackageHsty> GetPackageList(int? insuranceCompany)
         {
             List<PackageHsty> list = new List<PackageHsty>();
+            // 调用方不释放本对象：每次查完即关闭连接
+            using (this)
             using (SqliteCommand cmd = this.Command("SELECT fPackName, fPackCode FROM maptransit_packageHistory WHERE fInsuranceCompany IS @company ORDER BY rowid"))
             {
                 cmd.Parameters.AddWithValue("@company", insuranceCompany);
@@ -35,6 +37,7 @@ namespace DBOperatorLib
         /// </summary>
         public bool DeletePackName(string packName)
         {
+            using (this)
             using (SqliteCommand cmd = this.Command("DELETE FROM maptransit_packageHistory WHERE fPackName = @name AND (fPackCode IS NULL OR fPackCode = '')"))
             {
                 cmd.Parameters.AddWithValue("@name", packName);
