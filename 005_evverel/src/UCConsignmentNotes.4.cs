@@ -56,8 +56,6 @@ namespace evverel
 
         public UCConsignmentNotes(EnumFunctionUIType functionType)
         {
-            // 先定下界面的设计尺寸，子控件的锚定按这个尺寸计算
-            this.Size = new Size(1024, 478);
             this.InitializeComponent();
             this.m_FunctionType = functionType;
             this.qaxwmXNKlkT = functionType == EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_TodayReceiving ? EnumFunctionUIType.List : functionType;

@@ -100,7 +100,6 @@ namespace evverel
         private DataGridViewTextBoxColumn detailColumn22;
         private DataGridViewTextBoxColumn detailColumn23;
         private DataGridViewTextBoxColumn detailColumn24;
-        private System.Drawing.Size Size;
         private DataGridViewTextBoxColumn 情况;
         private ee56ControlLib.XDataGridViewBase LAZwHsOLn52;
         private ee56ControlLib.XDataGridViewBase kSAw74BTjsi;
@@ -1602,6 +1601,9 @@ namespace evverel
             this.ad3wHZQSpiY = new ee56ControlLib.DataGridViewDisableCheckBoxColumn();
             this.ad3wHZQSpiY.Name = "ad3wHZQSpiY";
             this.kSAw74BTjsi.Columns.Add(this.ad3wHZQSpiY);
+            this.iBWwHasIRpa = new DataGridViewLinkColumn();
+            this.iBWwHasIRpa.Name = "iBWwHasIRpa";
+            this.kSAw74BTjsi.Columns.Add(this.iBWwHasIRpa);
             this.yZowHhkdRYB = new DataGridViewLinkColumn();
             this.yZowHhkdRYB.Name = "yZowHhkdRYB";
             this.kSAw74BTjsi.Columns.Add(this.yZowHhkdRYB);
@@ -1686,9 +1688,6 @@ namespace evverel
             this.TVvwHEL3AeW = new DataGridViewImageColumn();
             this.TVvwHEL3AeW.Name = "TVvwHEL3AeW";
             this.kSAw74BTjsi.Columns.Add(this.TVvwHEL3AeW);
-            this.iBWwHasIRpa = new DataGridViewLinkColumn();
-            this.iBWwHasIRpa.Name = "iBWwHasIRpa";
-            this.kSAw74BTjsi.Columns.Add(this.iBWwHasIRpa);
             this.vTvwmdwyp3q.HeaderCell = new ee56ControlLib.DataGridViewCheckboxHeaderCell();
             this.r8ZwHXNXyDo = new Label();
             this.r8ZwHXNXyDo.Name = "r8ZwHXNXyDo";
