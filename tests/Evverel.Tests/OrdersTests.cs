@@ -23,9 +23,9 @@ namespace Evverel.Tests
             StaticDatas.StaffName = "张三";
         }
 
-        private static ConsignmentNoteDTO Saved(string number, string state, DateTime inputTime, string station = Station)
+        private static ConsignmentNoteDTO Saved(string number, string state, DateTime inputTime, string station = Station, string createType = null)
         {
-            ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, StationId = station, ConsignmentNoteNumber = number, ConsignmentState = state, InputTime = inputTime, TotalQuantity = 3 };
+            ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, StationId = station, ConsignmentNoteNumber = number, ConsignmentState = state, InputTime = inputTime, TotalQuantity = 3, CreateType = createType };
             CMessage reply = Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { note, "1", 1, "", "", 0 });
             Assert.Equal(200, reply.Resut);
             return (ConsignmentNoteDTO)Out(reply, 1);
@@ -125,6 +125,23 @@ namespace Evverel.Tests
                 DataGridView grid = Get<DataGridView>(screen, "kSAw74BTjsi");
                 Assert.Equal(new[] { "H14-B" }, Numbers(grid, "dNbwHWkul6t"));
                 Assert.Null(grid.Rows[0].Cells["iBWwHasIRpa"].Value);
+            }
+        }
+
+        [Fact]
+        public void TotalsCountOnlySelfCreatedNotesThatWereSent()
+        {
+            StaticDatas.InputStationId = "c14";
+            DateTime day = DateTime.Today.AddMonths(-3);
+            string self = ((int)StateEnum.CreateType.SelfCreated).ToString();
+            Saved("C14-A", ((int)StateEnum.ConsignmentState.Send).ToString(), day, "c14", self);
+            Saved("C14-B", ((int)StateEnum.ConsignmentState.HasSubmitted).ToString(), day, "c14", self);
+            Saved("C14-C", ((int)StateEnum.ConsignmentState.Send).ToString(), day, "c14");
+            using (Form host = new Form())
+            {
+                UCConsignmentNotes screen = Open(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_HistoryReceiving, host, "kSAw74BTjsi", 3, day);
+                Assert.Equal("共1条", Get<Label>(screen, "D6dw70QVbb0").Text);
+                Assert.Equal("3", Get<Label>(screen, "E6Yw7zqnUT2").Text);
             }
         }
 
