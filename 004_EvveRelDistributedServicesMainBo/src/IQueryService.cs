@@ -210,6 +210,9 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetCompanyCarrierList(int arg0, string arg1, string arg2, string arg3, string arg4, string arg5, string arg6, Dictionary<string, string> arg7, int arg8, out List<CompanyCarrierDTO> companyCarrierList);
 
         [OperationContract]
+        int GetStationContactInfo(int? companyUserId, string stationId, string lineId, out CompanyCarrierDTO companyCarrier);
+
+        [OperationContract]
         int GetPendingDepartureNumber(int arg0, string arg1, out int? waitDepartureCount);
 
         [OperationContract]

@@ -1852,6 +1852,16 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.GetStationContactInfo:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 3)
+                                {
+                                    CompanyCarrierDTO companyCarrier;
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetStationContactInfo((int?)args[0], (string)args[1], (string)args[2], out companyCarrier);
+                                    reply.ContactObj = companyCarrier;
+                                }
+
+                                break;
                             case EnumUIDataType.GetPendingDepartureNumber:
                                 args = message.ContactObj as object[];
                                 if (args != null)

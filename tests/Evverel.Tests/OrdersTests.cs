@@ -146,6 +146,20 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void StationContactInfoIsTheStationsAddressUnderItsCompanyAndUnknownCompanyIsRefused()
+        {
+            CMessage reply = null;
+            CompanyCarrierDTO contact = null;
+            galdalor.Client.BLL.Operate.OperatePickUpNote operate = new galdalor.Client.BLL.Operate.OperatePickUpNote();
+            operate.OnGetStationContactInfo += (ok, message, dto) => { reply = message; contact = dto; };
+            operate.GetStationContactInfo(1, "11", string.Empty);
+            WaitFor(() => reply != null);
+            Assert.Equal("中山路2号", contact.ContactAddress);
+            Assert.Equal("示例物流", contact.CarrierPartnerName);
+            Assert.Equal(404, Dispatch(EnumUIDataType.GetStationContactInfo, new object[] { 99, "11", "" }).Resut);
+        }
+
+        [Fact]
         public void VoidOfAnUnknownNoteIsRefusedAndVoidedNotesLeaveToday()
         {
             Assert.Equal(404, Dispatch(EnumUIDataType.InvalidConsignmentNote, new object[] { "no-such-note", "张三" }).Resut);

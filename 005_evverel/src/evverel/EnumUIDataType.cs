@@ -155,6 +155,7 @@ namespace evverel
         ModifyOutsourcingNoteListForDeparture,
         ModifyReconsignmentNoteListForDeparture,
         GetCompanyCarrierList,
+        GetStationContactInfo,
         GetPendingDepartureNumber,
         GetLoadingNoteList,
         GetLoadingNote,
