@@ -2,19 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using clientBLL;
 using EvveRel.Application.MainBoundedContext.DTO;
-using clientModel;
 using ee56ControlLib;
-using clientModel.subject.report;
 using Microsoft.Reporting.WinForms;
-using ComTools;
 using DBOperatorLib;
-using evverel.Common;
-using clientModel.subject.finance;
-using ReportViewer;
-using ReportDataSet;
-using CommonClientLib;
 
 namespace evverel
 {

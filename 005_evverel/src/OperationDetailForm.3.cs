@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using galdalor.Common;
 using System.ComponentModel;
 using ee56ControlLib;
-using EvveRel.Common;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Entity;
 
 namespace evverel
 {

@@ -4,12 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using ee56ControlLib;
 
-using clientPublicResource;
-using clientEnviroment;
-using clientModel;
 using DBOperatorLib;
 using log4net;
-using clientCommunication;
 
 
 

@@ -5,9 +5,6 @@ using System.Linq;
 using System.Text;
 using DBOperatorLib;
 using System.Windows.Forms;
-using velmenia;
-using clientModel;
-using clientEnviroment;
 using ee56ControlLib;
 using System.Runtime.CompilerServices;
 

@@ -6,15 +6,11 @@ namespace evverel
 	using System.Drawing;
 	using System.Runtime.CompilerServices;
 	using galdalor.Client.Model;
-	using DBOperatorLib.StaticsReportDB;
 	using DBOperatorLib;
-	using galdalor.Client.Enviroment;
 	using galdalor.Client.Communication;
 	using galdalor.Client.BLL;
 	using galdalor.Client.BLL.Util;
 	using ee56ControlLib;
-	using galdalor.Publics;
-	using galdalor.Client.Model.Modules;
 
 	public partial class UCStaticsExports : UCContentControl
 	{

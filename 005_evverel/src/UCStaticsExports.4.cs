@@ -7,8 +7,6 @@ using System.Runtime.CompilerServices;
 
 using EvveRel.Application.MainBoundedContext.DTO;
 
-using galdalor.Client.CustomControl;
-using galdalor.Client.Core;
 using galdalor.Client.Model;
 using galdalor.Client.BLL;
 using galdalor.Client.BLL.Util;

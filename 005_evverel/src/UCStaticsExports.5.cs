@@ -4,25 +4,12 @@ using System.Windows.Forms;
 using galdalor.Client.Communication;
 using galdalor.Client.BLL.Util;
 using EvveRel.Application.MainBoundedContext.DTO;
-using galdalor.Client.BLL.BLL.BasicDatas;
 using ee56ControlLib;
 using galdalor;
-using galdalor.Client.Comm;
-using galdalor.Client.Widget;
-using galdalor.Client.ClientPublicResource.util;
-using EvveRel.ClientPublicResource.UI;
-using EvveRel.ClientPublicResource.UI.Context;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
-using IWshRuntimeLibrary;
 using evverel;
 using log4net;
-using DEV_OPER;
-using Com.Lorlevio.Oil.Web.Service.Client;
-using Com.Lorlevio.Oils.LPPE.Webservice.Client;
-using LPPE.Aco.Web.Webservice.Client;
-using galdalor.Exceptions;
 
 namespace evverel
 {

@@ -5,17 +5,11 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using evverel.Shared;
-using evverel.Shared.EvveRelWCFService;
 using System.Runtime.ExceptionServices;
 using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
 using System.Drawing.Imaging;
-using EvveRel.Application.MainBoundedContext.DTO.EnergyDTO.Tip;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using ee56ControlLib;
-using velmenia.Facade;
-using velmenia.Message;
 using log4net;
 
 namespace evverel

@@ -56,11 +56,13 @@ namespace evverel
         }
 
         /// <summary>
-        /// 条件中引号内的值即运单号；没有引号时整段就是运单号
+        /// 条件中引号内的值即运单号；没有引号时整段就是运单号（“运单号*_*标记”形式的键取 *_* 之前）
         /// </summary>
         public static string GetConsignmentNoteNumber(string numberOrCondition)
         {
             string text = (numberOrCondition ?? string.Empty).Trim();
+            int mark = text.IndexOf("*_*", StringComparison.Ordinal);
+            text = mark >= 0 ? text.Substring(0, mark) : text;
             int first = text.IndexOf('\'');
             int last = text.LastIndexOf('\'');
             return last > first ? text.Substring(first + 1, last - first - 1).Replace("''", "'") : text;
