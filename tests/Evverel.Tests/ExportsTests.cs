@@ -110,5 +110,41 @@ namespace Evverel.Tests
                 form.Dispose();
             }
         }
+
+        [Fact]
+        public void MyLogListsTheStaffsLogsAndSavesOneOnlyWithTitleAndContent()
+        {
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.StaffId = "log-staff";
+            StaticDatas.InputStationId = "10";
+            foreach (string title in new[] { "L1", "L2" })
+            {
+                Assert.Equal(200, Dispatch(EnumUIDataType.AddStaffLog, new StaffLogDTO { CompanyUserId = 1, StaffId = "log-staff", LogTitle = title, LogContent = "c", InputTime = DateTime.Now }).Resut);
+            }
+            Assert.Equal(200, Dispatch(EnumUIDataType.AddStaffLog, new StaffLogDTO { CompanyUserId = 1, StaffId = "other-staff", LogTitle = "L9", LogContent = "c" }).Resut);
+
+            OperationMyLogForm form = new OperationMyLogForm();
+            form.Show();
+            try
+            {
+                XDataGridViewBase logs = Field<XDataGridViewBase>(form, "dgvLogs");
+                WaitFor(() => logs.DataSource != null);
+                Assert.Equal(new[] { "L1", "L2" }, ((List<StaffLogDTO>)logs.DataSource).Select(l => l.LogTitle));
+
+                form.GetType().GetMethod("lnkWriteLog_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                Field<XTextBox>(form, "txtLogTitle").Text = "L3";
+                // no content yet: the log cannot be saved
+                Assert.False(Field<XShadowButton>(form, "btnSave").Enabled);
+                Field<XTextBox>(form, "txtLogContent").Text = "today's work";
+                Assert.True(Field<XShadowButton>(form, "btnSave").Enabled);
+                form.GetType().GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                WaitFor(() => !Field<XColorPanel>(form, "pnlWriteLog").Visible);
+                Assert.Equal("today's work", Assert.Single(((List<StaffLogDTO>)Dispatch(EnumUIDataType.GetStaffLogList, "log-staff").ContactObj).Where(l => l.LogTitle == "L3")).LogContent);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
     }
 }
