@@ -1,7 +1,7 @@
 namespace evverel
 {
     /// <summary>
-    /// 表格列绑定的属性名（导出明细 galdalor.Client.Model.ExportNoteDetailModel 的属性）。
+    /// 表格列绑定的属性名（导出明细 galdalor.Client.Model.ExportNoteDetailModel 的属性，每个属性都有列，表格不再自动生成列）。
     /// 运单号链接列与点开运单都读 CONSIGNEE_ADRESS 那一列，所以它绑定运单号。
     /// </summary>
     public static class DGVColumnNameUtil
@@ -24,11 +24,11 @@ namespace evverel
         public const string RECEIPT_NUM = "ReceiptQuantity";
         public const string PACKAGE = "PackageName";
         public const string NAME = "GoodsName";
-        public const string CODE = "ConsignmentNoteNumber";
+        public const string CODE = "PickUpFee";
         public const string QUANTITY = "TotalQuantity";
         public const string WEIGHT = "TotalWeight";
         public const string VOLUME = "TotalVolume";
-        public const string PROPERTY = "GoodsDeliveryWay";
+        public const string PROPERTY = "TotalPayment";
         public const string ARR_STATION = "ArrivalLocation";
         public const string MODE = "GoodsDeliveryWay";
         public const string CONSIGNEE = "ConsigneeName";
@@ -38,8 +38,8 @@ namespace evverel
         public const string CONSIGNEE_ADRESS = "ConsignmentNoteNumber";
         public const string CONSIGNOR = "ConsignorName";
         public const string REMARK = "ConsignmentRemark";
-        public const string DELIVERY = "PickUpFee";
-        public const string FREIGHT = "TotalPayment";
+        public const string DELIVERY = "ContactAddress";
+        public const string FREIGHT = "BasicFreightFee";
         public const string TOLL_COLLECTION = "CollectionGoodsPayment";
         public const string FARE = "IntermediaryFee";
         public const string CHARGE_FOR_DISPATCHING = "DeliveryFee";
