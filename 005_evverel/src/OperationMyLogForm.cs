@@ -924,6 +924,8 @@ namespace evverel
                         // The "as" cast gives null if the payload is a different type, and the
                         // Count below would then throw.
                         this.staffLogs = msg.ContactObj as List<StaffLogDTO>;
+                        this.colDate.DataPropertyName = "InputTime";
+                        this.colDate.DefaultCellStyle.Format = "yyyy-MM-dd";
                         this.colNumber.DataPropertyName = "StaffLogId";
                         this.colTitle.DataPropertyName = "LogTitle";
                         // The grid is bound to the full list, not one page of it, so right after

@@ -130,6 +130,7 @@ namespace Evverel.Tests
                 XDataGridViewBase logs = Field<XDataGridViewBase>(form, "dgvLogs");
                 WaitFor(() => logs.DataSource != null);
                 Assert.Equal(new[] { "L1", "L2" }, ((List<StaffLogDTO>)logs.DataSource).Select(l => l.LogTitle));
+                Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), logs.Rows[0].Cells["colDate"].FormattedValue);
 
                 form.GetType().GetMethod("lnkWriteLog_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
                 Field<XTextBox>(form, "txtLogTitle").Text = "L3";
