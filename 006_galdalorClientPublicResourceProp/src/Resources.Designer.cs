@@ -4185,6 +4185,15 @@ namespace galdalor.Client.PublicResource.Properties
             }
         }
 
+        public static global::System.Drawing.Bitmap ico_combineTransport
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_combineTransport", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
         public static global::System.Drawing.Bitmap btn_add_green
         {
             get
@@ -4208,6 +4217,15 @@ namespace galdalor.Client.PublicResource.Properties
             get
             {
                 object obj = ResourceManager.GetObject("ico_SelectAttendants", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
+        public static global::System.Drawing.Bitmap background_HistoryTrade
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("background_HistoryTrade", resourceCulture);
                 return (global::System.Drawing.Bitmap) obj;
             }
         }

@@ -74,6 +74,8 @@ namespace Evverel.Tests
                 List<DeliveryNoteDTO> rows = groups.Rows.Cast<DataGridViewRow>().Select(r => (DeliveryNoteDTO)r.DataBoundItem).ToList();
                 Assert.Equal(new[] { first, second }, rows.Where(r => r.Id != null).Select(r => r.Id).OrderBy(n => n));
                 Assert.Single(rows, r => r.Id == null);
+                // the departure time's title row is covered by its title: the time and the count of its cars
+                Assert.Single(groups.Controls.OfType<Label>(), l => l.Text.EndsWith("T16020006282张单据):"));
 
                 // tick both cars: their lines come into the detail list
                 int del = Get<DataGridViewColumn>(form, "eepDel_Column").Index;
@@ -135,6 +137,18 @@ namespace Evverel.Tests
                 Assert.NotEqual(DialogResult.Yes, form.DialogResult);
                 Assert.Equal("数据提交时发生错误！", Get<Label>(form, "lblTip").Text);
             }
+        }
+    
+        [Fact]
+        public void PayItemTakesTheTypedFeesIntoItsLoadingNoteAndKeepsTheFeeForTextThatIsNoNumber()
+        {
+            LoadingGoodsPayItem item = new LoadingGoodsPayItem { LoadingNoteDTO = new LoadingNoteDTO { LoadingNoteNumber = "L1", DeparturePayVehicleFee = 100m, DepartureHandlingFee = 5m } };
+            Assert.Equal("100", Get<XTextBox>(item, "txtPayVehicleFee").Text);
+            Get<XTextBox>(item, "txtPayVehicleFee").Text = "120.5";
+            Get<XTextBox>(item, "txtHandlingFee").Text = "abc";
+            LoadingNoteDTO note = item.LoadingNoteDTO;
+            Assert.Equal(120.5m, note.DeparturePayVehicleFee);
+            Assert.Equal(5m, note.DepartureHandlingFee);
         }
     }
 }

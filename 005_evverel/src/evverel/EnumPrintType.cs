@@ -1,18 +1,23 @@
 namespace evverel
 {
     /// <summary>
-    /// 打印类型：每种类型在本地设置库中有自己的打印机设置
+    /// 打印类型：打印设置按它分别保存在本地配置库
     /// </summary>
     public enum EnumPrintType
     {
         /// <summary>
-        /// 报表（各种报表共用一台打印机的设置）
+        /// 登记中心的网点登记表
+        /// </summary>
+        RegistStation,
+
+        /// <summary>
+        /// 报表（各种报表共用这一种的设置）
         /// </summary>
         Report,
 
         /// <summary>
         /// 交接报表（按报表的设置打印）
         /// </summary>
-        ReportReceive,
+        ReportReceive
     }
 }

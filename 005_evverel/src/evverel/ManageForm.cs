@@ -20,6 +20,7 @@ namespace evverel
             { EnumFunctionUIType.Manager_FinancialCenter_LinePrice, () => new LinePriceForm { TopLevel = false, Visible = true } },
 
             // #24 登记中心、运作中心
+            { EnumFunctionUIType.Manager_RegisteCenter_Main, () => new UCRegisteContent() },
             { EnumFunctionUIType.Manager_OperateCenter_Main, () => new UCTrayUseRecord() },
 
         };

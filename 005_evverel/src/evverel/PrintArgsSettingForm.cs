@@ -1,71 +1,112 @@
+using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using DBOperatorLib;
+using ee56ControlLib;
+
 namespace evverel
 {
-    using System;
-    using System.Drawing;
-    using System.Drawing.Printing;
-    using System.Windows.Forms;
-    using DBOperatorLib;
-    using ee56ControlLib;
-
     /// <summary>
-    /// 打印设置：一种打印类型的打印机、边距、横向、是否先预览，存入本地设置库（保存为 Yes，取消为 Cancel）。
-    /// 只设置时按钮为“保存”，打印前的设置为“保存并打印”
+    /// 打印设置：为一种打印类型选打印机、是否先预览，存入本地配置库（纸张、边距、样式沿用已存的）；确定为 Yes
     /// </summary>
     public class PrintArgsSettingForm : PopupFormBase
     {
-        private readonly EnumPrintType m_printType;
         private ComboBox cmbPrinter;
-        private NumericUpDown numMarginTop;
-        private NumericUpDown numMarginLeft;
         private CheckBox chkPreview;
-        private CheckBox chkLandscape;
-        private XShadowButton btnSave;
+        private XShadowButton btnOk;
         private XShadowButton btnCancel;
 
-        /// <param name="isOnlySet">只保存设置，不接着打印</param>
+        private readonly EnumPrintType m_printType;
+        private readonly PrintCfg m_cfg;
+
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        /// <param name="isSetting">只是设置；否则是打印前的设置（两者确定时都保存）</param>
         /// <param name="printType">打印类型</param>
-        public PrintArgsSettingForm(bool isOnlySet, EnumPrintType printType)
+        public PrintArgsSettingForm(bool isSetting, EnumPrintType printType)
         {
-            this.m_printType = printType;
             this.InitializeComponent();
-            this.lblHeadline.Text = "打印设置";
-            this.btnSave.Text = isOnlySet ? "保存" : "保存并打印";
-            foreach (string printer in PrinterSettings.InstalledPrinters)
+            this.IsSetting = isSetting;
+            this.m_printType = printType;
+            this.m_cfg = new PrintManager().GetPrintCfg(printType);
+            foreach (string printer in InstalledPrinters())
             {
                 this.cmbPrinter.Items.Add(printer);
             }
-            PrintCfg cfg = new PrintManager().GetPrintCfg(printType);
-            if (cfg != null)
+            if (this.m_cfg != null)
             {
-                this.cmbPrinter.Text = cfg.PrinterName;
-                this.numMarginTop.Value = (decimal)Math.Max(0f, Math.Min(cfg.MarginTop, 200f));
-                this.numMarginLeft.Value = (decimal)Math.Max(0f, Math.Min(cfg.MarginLeft, 200f));
-                this.chkPreview.Checked = cfg.IsPrivew;
-                this.chkLandscape.Checked = cfg.IsLandscape;
+                this.cmbPrinter.Text = this.m_cfg.PrinterName;
+                this.chkPreview.Checked = this.m_cfg.IsPrivew;
+            }
+            else if (this.cmbPrinter.Items.Count > 0)
+            {
+                this.cmbPrinter.SelectedIndex = 0;
             }
         }
 
-        /// <param name="printData">要打印的数据（打印前设置时）</param>
-        public PrintArgsSettingForm(bool isOnlySet, EnumPrintType printType, object printData)
-            : this(isOnlySet, printType)
+        /// <param name="printData">打印前设置时要打印的数据</param>
+        public PrintArgsSettingForm(bool isSetting, EnumPrintType printType, object printData)
+            : this(isSetting, printType)
         {
             this.PrintData = printData;
         }
+
+        /// <summary>
+        /// 只是设置（不接着打印）
+        /// </summary>
+        public bool IsSetting { get; private set; }
 
         /// <summary>
         /// 设置完要打印的数据
         /// </summary>
         public object PrintData { get; private set; }
 
-        private void btnSave_Click(object sender, EventArgs e)
+        /// <summary>
+        /// 选定的打印机
+        /// </summary>
+        public string PrinterName
         {
-            string printer = this.cmbPrinter.Text.Trim();
-            if (string.IsNullOrEmpty(printer))
+            get { return this.cmbPrinter.Text.Trim(); }
+        }
+
+        /// <summary>
+        /// 是否先预览
+        /// </summary>
+        public bool IsPreview
+        {
+            get { return this.chkPreview.Checked; }
+        }
+
+        /// <summary>
+        /// 本机的打印机；没有打印服务时为空
+        /// </summary>
+        private static string[] InstalledPrinters()
+        {
+            try
+            {
+                string[] printers = new string[PrinterSettings.InstalledPrinters.Count];
+                PrinterSettings.InstalledPrinters.CopyTo(printers, 0);
+                return printers;
+            }
+            catch (Exception ex)
+            {
+                StaticDatas.EvveRelLog.Error("读取打印机列表失败", ex);
+                return new string[0];
+            }
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(this.PrinterName))
             {
                 this.lblTip.Text = "请选择打印机";
                 return;
             }
-            new ConfigPrint().AddOrUpateSubRecord(PrintManager.GetSettingType(this.m_printType).ToString(), printer, "A4", (float)this.numMarginTop.Value, (float)this.numMarginLeft.Value, this.chkPreview.Checked, this.m_printType.ToString(), this.chkLandscape.Checked);
+            // 打印前的设置也要存下：接着的预览和打印按存的设置找打印机
+            PrintCfg cfg = this.m_cfg ?? new PrintCfg();
+            new ConfigPrint().AddOrUpateSubRecord(PrintManager.GetSettingType(this.m_printType).ToString(), this.PrinterName, cfg.Paper ?? string.Empty, cfg.MarginTop, cfg.MarginLeft, this.IsPreview, cfg.Style ?? string.Empty);
             base.DialogResult = DialogResult.Yes;
         }
 
@@ -77,52 +118,40 @@ namespace evverel
         private void InitializeComponent()
         {
             this.cmbPrinter = new ComboBox();
-            this.numMarginTop = new NumericUpDown();
-            this.numMarginLeft = new NumericUpDown();
             this.chkPreview = new CheckBox();
-            this.chkLandscape = new CheckBox();
-            this.btnSave = new XShadowButton();
+            this.btnOk = new XShadowButton();
             this.btnCancel = new XShadowButton();
             this.panelContent.SuspendLayout();
             this.SuspendLayout();
-            this.panelTipContent.Size = new Size(280, 30);
-            this.cmbPrinter.Location = new Point(60, 40);
+            // cmbPrinter
+            this.cmbPrinter.Location = new Point(30, 45);
             this.cmbPrinter.Name = "cmbPrinter";
-            this.cmbPrinter.Size = new Size(260, 22);
-            this.numMarginTop.Location = new Point(60, 70);
-            this.numMarginTop.Name = "numMarginTop";
-            this.numMarginTop.Size = new Size(60, 22);
-            this.numMarginTop.Maximum = 200;
-            this.numMarginLeft.Location = new Point(130, 70);
-            this.numMarginLeft.Name = "numMarginLeft";
-            this.numMarginLeft.Size = new Size(60, 22);
-            this.numMarginLeft.Maximum = 200;
-            this.chkPreview.Location = new Point(200, 70);
+            this.cmbPrinter.Size = new Size(300, 24);
+            // chkPreview
+            this.chkPreview.Location = new Point(30, 78);
             this.chkPreview.Name = "chkPreview";
-            this.chkPreview.Size = new Size(60, 22);
-            this.chkPreview.Text = "预览";
-            this.chkLandscape.Location = new Point(262, 70);
-            this.chkLandscape.Name = "chkLandscape";
-            this.chkLandscape.Size = new Size(60, 22);
-            this.chkLandscape.Text = "横向";
-            this.btnSave.Location = new Point(120, 110);
-            this.btnSave.Name = "btnSave";
-            this.btnSave.Size = new Size(100, 28);
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            SetControlStyle.SetNewBlueButtonStyle(this.btnSave, false);
-            this.btnCancel.Location = new Point(235, 110);
+            this.chkPreview.Size = new Size(200, 22);
+            this.chkPreview.Text = "打印前预览";
+            // btnOk
+            this.btnOk.Location = new Point(150, 110);
+            this.btnOk.Name = "btnOk";
+            this.btnOk.Size = new Size(80, 28);
+            this.btnOk.Text = "确定";
+            this.btnOk.Click += new EventHandler(this.btnOk_Click);
+            SetControlStyle.SetNewBlueButtonStyle(this.btnOk, false);
+            // btnCancel
+            this.btnCancel.Location = new Point(245, 110);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new Size(80, 28);
             this.btnCancel.Text = "取消";
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             SetControlStyle.SetWhiteBackAndGrayForeButtonStyle(this.btnCancel);
+            // PrintArgsSettingForm
             this.panelContent.Controls.Add(this.cmbPrinter);
-            this.panelContent.Controls.Add(this.numMarginTop);
-            this.panelContent.Controls.Add(this.numMarginLeft);
             this.panelContent.Controls.Add(this.chkPreview);
-            this.panelContent.Controls.Add(this.chkLandscape);
-            this.panelContent.Controls.Add(this.btnSave);
+            this.panelContent.Controls.Add(this.btnOk);
             this.panelContent.Controls.Add(this.btnCancel);
+            this.lblHeadline.Text = "打印设置";
             this.Name = "PrintArgsSettingForm";
             this.panelContent.ResumeLayout(false);
             this.ResumeLayout(false);
