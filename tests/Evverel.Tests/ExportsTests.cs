@@ -27,11 +27,11 @@ namespace Evverel.Tests
             return (ConsignmentNoteDTO)Out(saved, 1);
         }
 
-        private static ExportNoteForm Shown(string station, string number, bool isLoadingNote)
+        private static ExportNoteForm Shown(string station, string number, bool isLoadingNote, bool isDefault = true)
         {
             StaticDatas.CompanyUserId = 1;
             StaticDatas.InputStationId = station;
-            ExportNoteForm form = new ExportNoteForm(number, isLoadingNote, true);
+            ExportNoteForm form = new ExportNoteForm(number, isLoadingNote, isDefault);
             form.Show();
             XDataGridViewBase grid = Field<XDataGridViewBase>(form, "dgvData");
             WaitFor(() => !grid.IsShowLoading);
@@ -95,7 +95,8 @@ namespace Evverel.Tests
             Assert.Empty(Field<Panel>(terminated, "pOperate").Controls);
             terminated.Dispose();
 
-            ExportNoteForm form = Shown("12", "EXO-" + (int)StateEnum.OutsourcingNoteState.在途, false);
+            // the saved column layout of the local settings is read first (none saved: the built-in one)
+            ExportNoteForm form = Shown("12", "EXO-" + (int)StateEnum.OutsourcingNoteState.在途, false, false);
             try
             {
                 XDataGridViewBase grid = Field<XDataGridViewBase>(form, "dgvData");
