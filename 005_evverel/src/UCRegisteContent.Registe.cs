@@ -62,6 +62,9 @@ namespace evverel
             SetControlStyle.SetWhiteBackAndGrayForeButtonStyle(this.btnAddStationStaffInfo);
             this.dgvRegisteInfo.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(this.DgvRegisteInfo_DataBindingComplete);
             this.dgvRegisteInfo.Scroll += new ScrollEventHandler(this.DgvRegisteInfo_Scroll);
+            this.dgvStationStaffInfo.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(this.DgvStationStaffInfo_DataBindingComplete);
+            // 没有标记的行显示空图
+            this.ColStaffPhoto.DefaultCellStyle.NullValue = this.ColStaffPwdImage.DefaultCellStyle.NullValue = new Bitmap(1, 1);
             this.btnAddStaffInfo.Click += new EventHandler(this.BtnAddStaffInfo_Click);
             this.btnAddStationStaffInfo.Click += new EventHandler(this.BtnAddStationStaffInfo_Click);
             this.Load += new EventHandler(this.UCRegisteContent_Load);
@@ -142,6 +145,13 @@ namespace evverel
             }
             this.stationStaffDtoList = stationStaffList ?? new List<StationStaffDTO>();
             this.dgvStationStaffInfo.DataSource = this.stationStaffDtoList;
+        }
+
+        /// <summary>
+        /// 网点员工表每次绑定后编序号（从001起）
+        /// </summary>
+        private void DgvStationStaffInfo_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
             foreach (DataGridViewRow row in this.dgvStationStaffInfo.Rows)
             {
                 row.Cells[this.ColStationStaffNo.Name].Value = (row.Index + 1).ToString("D3");

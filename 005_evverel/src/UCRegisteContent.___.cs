@@ -493,9 +493,8 @@ namespace evverel
 
         private void LoadStationStaffs()
         {
-            // Binding a placeholder object empties the grid while the asynchronous request is in
-            // flight.
-            this.dgvLeft.DataSource = new object();
+            // Unbinding empties the grid while the asynchronous request is in flight.
+            this.dgvLeft.DataSource = null;
             OperateRegisteStaff operateRegisteStaff = new OperateRegisteStaff();
             operateRegisteStaff.OnReqStationStaffsCompeleted += new OperateRegisteStaff.RequestStationStaffInfoHandler(this.StationStaffsReceived);
             this.dgvLeft.IsShowLoading = true;

@@ -212,9 +212,9 @@ namespace evverel
             // one unsaved new row at a time.
             btnAddStaffInfo.Enabled = false;
             staffDtoList.Add(new StaffDTO());
-            // Rebinding to the same list instance does not refresh the grid. Binding a dummy
-            // object first forces the appended DTO to show up as a row.
-            dgvRegisteInfo.DataSource = new object();
+            // Rebinding to the same list instance does not refresh the grid. Unbinding first
+            // forces the appended DTO to show up as a row.
+            dgvRegisteInfo.DataSource = null;
             firstTimeLoaded = true;
             dgvRegisteInfo.DataSource = staffDtoList;
             dgvRegisteInfo.Rows[dgvRegisteInfo.Rows.Count - 1].Height = 45;
@@ -282,9 +282,9 @@ namespace evverel
             btnAddStationStaffInfo.Enabled = false;
             stationStaffDtoList.Add(new StationStaffDTO());
             firstTimeLoaded = true;
-            // A dummy DataSource is bound first, for the same reason as in the staff grid, so the
+            // The grid is unbound first, for the same reason as in the staff grid, so the
             // appended station DTO is shown.
-            dgvStationStaffInfo.DataSource = new object();
+            dgvStationStaffInfo.DataSource = null;
             dgvStationStaffInfo.DataSource = stationStaffDtoList;
             dgvStationStaffInfo.Rows[dgvStationStaffInfo.Rows.Count - 1].Height = 46;
             // This check runs after Rows[Count - 1] has already been indexed above, so it never

@@ -121,5 +121,82 @@ namespace Evverel.Tests
             Assert.Equal(409, Dispatch(EnumUIDataType.ChangeAttendant, new object[] { number, drivers[0].DriverId, drivers[2].DriverId }).Resut);
             Assert.Equal(404, Dispatch(EnumUIDataType.GetAttendantInfoList, "no-such-note").Resut);
         }
+        private static UCRegisteContent OpenRegisteCenter(Form host)
+        {
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.CompanyEeid = 100;
+            var screen = (UCRegisteContent)ManageForm.contentUIs[EnumFunctionUIType.Manager_RegisteCenter_Main]();
+            host.Controls.Add(screen);
+            host.Show();
+            WaitFor(() => !Field<XDataGridViewBase>(screen, "dgvRegisteInfo").IsShowLoading && !Field<XDataGridViewBase>(screen, "dgvStationStaffInfo").IsShowLoading);
+            return screen;
+        }
+
+        private static void SaveRow(UCBriefBaseRegistionRow row)
+        {
+            typeof(UCBriefBaseRegistionRow).GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(row, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void RegisteCenterAddsAStationStaffWithItsStationAndRefusesOneWithoutAName()
+        {
+            using (var host = new Form { Width = 1100, Height = 500 })
+            {
+                var screen = OpenRegisteCenter(host);
+                var grid = Field<XDataGridViewBase>(screen, "dgvStationStaffInfo");
+                int before = grid.RowCount;
+                Assert.True(before > 0);
+
+                Click(screen, "BtnAddStationStaffInfo_Click");
+                var row = grid.Controls.OfType<UCBriefOutletsRegistion>().Single(r => !r.IsReadOnly);
+                SaveRow(row);
+                Assert.Equal("请输入员工姓名", Field<Label>(row, "lblError").Text);
+                Assert.Same(row, grid.Controls.OfType<UCBriefOutletsRegistion>().Single());
+
+                Field<TextBox>(row, "txtName").Text = "赵网点";
+                Field<TextBox>(row, "txtPassword").Text = "abc123";
+                Field<TextBox>(row, "txtStation").Text = "苏州站";
+                Field<TextBox>(row, "txtAddress").Text = "人民路5号";
+                SaveRow(row);
+                var button = Field<Control>(screen, "btnAddStationStaffInfo");
+                WaitFor(() => button.Enabled && grid.RowCount == before + 1 && !grid.IsShowLoading);
+
+                var added = ((List<StationStaffDTO>)grid.DataSource).Single(s => s.StaffName == "赵网点");
+                Assert.Equal("苏州站", added.StationName);
+                Assert.Equal("abc123", added.Password);
+                Assert.Contains(StubServer.Server.Data.Stations, s => s.StationName == "苏州站" && s.StationId == added.StationId && s.StationAddress == "人民路5号");
+                Assert.Empty(grid.Controls.OfType<UCBriefOutletsRegistion>());
+            }
+        }
+
+        [Fact]
+        public void RegisteCenterAddsAStaffAndRefusesOneWithoutAPassword()
+        {
+            using (var host = new Form { Width = 1100, Height = 500 })
+            {
+                var screen = OpenRegisteCenter(host);
+                var grid = Field<XDataGridViewBase>(screen, "dgvRegisteInfo");
+                var button = Field<Control>(screen, "btnAddStaffInfo");
+
+                Click(screen, "BtnAddStaffInfo_Click");
+                Assert.False(button.Enabled);
+                var row = grid.Controls.OfType<UCBriefOperateRegistion>().Single(r => !r.IsReadOnly);
+                Field<TextBox>(row, "txtName").Text = "钱员工";
+                Field<ComboBox>(row, "cmbItems").Text = "值班员";
+                SaveRow(row);
+                Assert.Equal("请输入密码", Field<Label>(row, "lblError").Text);
+                Assert.False(button.Enabled);
+
+                Field<TextBox>(row, "txtPassword").Text = "p4ss";
+                SaveRow(row);
+                WaitFor(() => button.Enabled && !grid.IsShowLoading);
+
+                var added = ((List<StaffDTO>)grid.DataSource).Single(s => s.StaffName == "钱员工");
+                Assert.Equal("值班员", added.StaffPostName);
+                Assert.Equal("p4ss", added.Password);
+                Assert.Equal(1, added.CompanyUserId);
+                Assert.DoesNotContain(row, grid.Controls.OfType<UCBriefOperateRegistion>());
+            }
+        }
     }
 }
