@@ -85,14 +85,14 @@ namespace evverel
         public bool IsCreateThis { get; private set; }
 
         /// <summary>
-        /// 选择框的选项和选定的文本
+        /// 选择框的选项（空的不列）和选定的文本
         /// </summary>
         public void SetItem(string[] items, string selected)
         {
             this.cmbItems.Items.Clear();
             if (items != null)
             {
-                this.cmbItems.Items.AddRange(items);
+                this.cmbItems.Items.AddRange(items.Where(i => !string.IsNullOrEmpty(i)).ToArray());
             }
             this.cmbItems.Text = selected ?? string.Empty;
         }
