@@ -427,18 +427,16 @@ namespace StubServer
         #region 运单查询
 
         /// <summary>
-        /// 今日回单：arg0 网点（派送站），arg1 运单号（模糊），arg2 客户端选服务用的标记（不参与查询），arg3 公司用户ID；
-        /// 回单为今日确认收回的，待回单为已送货、要回单而未确认的（未委托的和已配转委托的分列）；各列的条数
+        /// 今日收货（订单处理）：arg0 开单网点，arg1 运单号（模糊），arg2 客户端选服务用的标记（不参与查询），arg3 公司用户ID；
+        /// 今日在该网点开的、未作废的运单分三列：全部，待处理（未提交），已委托（已配中转）；各列的条数
         /// </summary>
         public int GetConsignmentNoteListByTodayReceipt(string arg0, string arg1, string arg2, int arg3, out List<ConsignmentNoteDTO> receiptList, out List<ConsignmentNoteDTO> waitList, out List<ConsignmentNoteDTO> entrustedList, out int totalCount, out int waitCount, out int entrustedCount)
         {
             lock (m_data)
             {
-                List<ConsignmentNoteDTO> notes = m_data.ConsignmentNotes.Where(n => (arg3 <= 0 || n.CompanyUserId == arg3) && (n.DeliveryStationId ?? n.ArrivalStationId) == arg0 && Has(n.ConsignmentNoteNumber, arg1)).ToList();
-                receiptList = notes.Where(n => OnDay(n.ReceiptConfirmTime ?? n.ReceiptTime, DateTime.Today)).ToList();
-                List<ConsignmentNoteDTO> waiting = notes.Where(n => n.DeliveryTime != null && n.ReceiptQuantity > 0 && (n.ReceiptConfirmTime ?? n.ReceiptTime) == null).ToList();
-                waitList = waiting.Where(n => string.IsNullOrEmpty(n.ReconsignmentNoteId)).ToList();
-                entrustedList = waiting.Where(n => !string.IsNullOrEmpty(n.ReconsignmentNoteId)).ToList();
+                receiptList = Received(arg0, arg1, null, arg3).Where(n => OnDay(n.InputTime, DateTime.Today)).ToList();
+                waitList = receiptList.Where(n => string.IsNullOrEmpty(n.ConsignmentState) || n.ConsignmentState == S(StateEnum.ConsignmentState.NotSubmit)).ToList();
+                entrustedList = receiptList.Where(n => !string.IsNullOrEmpty(n.ReconsignmentNoteId)).ToList();
                 totalCount = receiptList.Count;
                 waitCount = waitList.Count;
                 entrustedCount = entrustedList.Count;
@@ -447,15 +445,23 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 历史回单：arg0 网点，arg1 运单号（模糊），arg2 回单日期，arg3 回单确认方式，arg4 公司用户ID
+        /// 历史收货（订单处理）：arg0 开单网点，arg1 运单号（模糊），arg2 所在月份为开单月份（日期框只选月份），arg3 运单状态（为空不限），arg4 公司用户ID；不含作废的
         /// </summary>
         public int GetConsignmentNoteListByHistoryReceipt(string arg0, string arg1, DateTime arg2, string arg3, int arg4, out List<ConsignmentNoteDTO> noteList)
         {
             lock (m_data)
             {
-                noteList = m_data.ConsignmentNotes.Where(n => (arg4 <= 0 || n.CompanyUserId == arg4) && (n.DeliveryStationId ?? n.ArrivalStationId) == arg0 && Has(n.ConsignmentNoteNumber, arg1) && OnDay(n.ReceiptConfirmTime ?? n.ReceiptTime, arg2) && Is(n.ReceiptConfirmType, arg3)).ToList();
+                noteList = Received(arg0, arg1, arg3, arg4).Where(n => InMonth(n.InputTime, arg2.Year, arg2.Month)).ToList();
                 return 200;
             }
+        }
+
+        /// <summary>
+        /// 在网点开的、未作废的运单
+        /// </summary>
+        private IEnumerable<ConsignmentNoteDTO> Received(string stationId, string number, string state, int companyUserId)
+        {
+            return m_data.ConsignmentNotes.Where(n => (companyUserId <= 0 || n.CompanyUserId == companyUserId) && n.StationId == stationId && Has(n.ConsignmentNoteNumber, number) && Is(n.ConsignmentState, state) && n.ConsignmentState != S(StateEnum.ConsignmentState.Invalid));
         }
 
         /// <summary>
@@ -501,13 +507,13 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 作废运单：arg0 网点，arg1 作废日期
+        /// 作废运单：arg0 网点，arg1 所在月份为作废月份（订单处理的日期框只选月份）
         /// </summary>
         public int GetInvalidConsignmentNoteList(string arg0, DateTime arg1, out List<ConsignmentNoteDTO> noteList)
         {
             lock (m_data)
             {
-                noteList = m_data.ConsignmentNotes.Where(n => n.StationId == arg0 && n.ConsignmentState == S(StateEnum.ConsignmentState.Invalid) && OnDay(n.InvalidTime ?? n.ModifyTime, arg1)).ToList();
+                noteList = m_data.ConsignmentNotes.Where(n => n.StationId == arg0 && n.ConsignmentState == S(StateEnum.ConsignmentState.Invalid) && InMonth(n.InvalidTime ?? n.ModifyTime, arg1.Year, arg1.Month)).ToList();
                 return 200;
             }
         }
@@ -946,16 +952,17 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 在途到货：arg0 到达站，arg1 车牌号或单号（模糊），arg2 发车网点（为空不限），arg3 公司用户ID；
+        /// 在途到货：arg0 到达站，arg1 提问的平台（StateEnum.ClientLocate，调度计划为 Distribute），
+        /// arg2 单据所在平台（StateEnum.LoadingPlatform），arg3 页码（一页列出全部），三者都不筛选；
         /// 待到车数为在途干线车次数，待入库数为已到达未入库的运单数，待外协到货数为在途外协单数
         /// </summary>
         public int GetNoteListByInTransit(string arg0, string arg1, string arg2, int arg3, out List<BatchLoadingDTO> batchVehicleList, out List<BatchOutsourcingDTO> batchOutsourcingList, out List<BatchReconsignmentDTO> batchReconsignmentList, out int waitArrivalCount, out int waitWarehouseCount, out int waitOutsourcingCount)
         {
             lock (m_data)
             {
-                batchVehicleList = Batches(InTransitLoadings(arg0).Where(l => (arg3 <= 0 || l.CompanyUserId == arg3) && Is(l.StationId, arg2) && (Has(l.VehicleNumber, arg1) || Has(l.LoadingNoteNumber, arg1))));
-                batchOutsourcingList = Batches(InTransitOutsourcings(arg0).Where(o => Is(o.StationId, arg2) && (Has(o.CarrierNumber, arg1) || Has(o.OutsourcingNoteNumber, arg1))));
-                batchReconsignmentList = Batches(m_data.ReconsignmentNotes.Where(r => (r.DistributionStationId ?? r.ReceiveStationId) == arg0 && r.ReconsignmentNoteState == S(StateEnum.ReconsignmentNoteState.HasCommissioned) && Is(r.StationId, arg2) && Has(r.ReconsignmentNoteNumber, arg1)));
+                batchVehicleList = Batches(InTransitLoadings(arg0));
+                batchOutsourcingList = Batches(InTransitOutsourcings(arg0));
+                batchReconsignmentList = Batches(m_data.ReconsignmentNotes.Where(r => (r.DistributionStationId ?? r.ReceiveStationId) == arg0 && r.ReconsignmentNoteState == S(StateEnum.ReconsignmentNoteState.HasCommissioned)));
                 waitArrivalCount = batchVehicleList.Count;
                 waitWarehouseCount = m_data.ConsignmentNotes.Count(n => n.ArrivalStationId == arg0 && n.CurrentStationId == arg0 && n.ArrivalStorageTime == null && n.DeliveryTime == null && n.ConsignmentState != S(StateEnum.ConsignmentState.Invalid));
                 waitOutsourcingCount = batchOutsourcingList.Count;
@@ -1141,16 +1148,15 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 外协单：arg0 公司用户ID，arg1 单号（模糊），arg2 网点，arg3 单据ID，arg4 承运商（模糊），arg5 收货网点，arg6 批次号，arg7 状态，arg8 查询选项，
-        /// arg9 平台（到货平台时 arg2 为到达站，否则为发出网点）；条件为空不限
+        /// 外协单：arg0 公司用户ID，arg1 起始站，arg2 目的站，arg3 单据ID，arg4 承运商（模糊），arg5 关键字（单号，模糊），arg6 批次号，arg7 状态，arg8 查询选项，
+        /// arg9 正式表（1）；条件为空不限（外发联运交货窗口的查询条件）
         /// </summary>
         public int GetOutsourcingNoteListByNumber(int arg0, string arg1, string arg2, List<string> arg3, string arg4, string arg5, string arg6, string[] arg7, Dictionary<string, string> arg8, int arg9, out List<OutsourcingNoteDTO> outsourcingNoteList)
         {
             lock (m_data)
             {
-                bool arrival = arg9 == (int)StateEnum.LoadingPlatform.ArrivalPlatform;
-                outsourcingNoteList = m_data.OutsourcingNotes.Where(o => OfCompany(arg0, o.StationId) && Has(o.OutsourcingNoteNumber, arg1) && Is(arrival ? o.ArrivalStationId : o.StationId, arg2) && In(o.OutsourcingNoteId, arg3)
-                    && Has(o.CarrierPartnerName, arg4) && Is(o.ReceiveStationId, arg5) && Is(o.BatchNumber, arg6) && In(o.OutsourcingNoteState, arg7) && Match(o, arg8)).ToList();
+                outsourcingNoteList = m_data.OutsourcingNotes.Where(o => OfCompany(arg0, o.StationId) && Is(o.StationId, arg1) && Is(o.ArrivalStationId, arg2) && In(o.OutsourcingNoteId, arg3)
+                    && Has(o.CarrierPartnerName, arg4) && Has(o.OutsourcingNoteNumber, arg5) && Is(o.BatchNumber, arg6) && In(o.OutsourcingNoteState, arg7) && Match(o, arg8)).ToList();
                 return 200;
             }
         }
@@ -1164,15 +1170,16 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 月度外协单：arg0 网点，arg1 年，arg2 月，arg3 承运商，arg4 状态，arg5 收货网点，arg6 单号，arg7 查询选项，arg8 平台（到货平台按到达站）
+        /// 月度外协单：arg0 网点，arg1 年，arg2 月，arg3 运单号，arg4 外协单号（模糊），arg5 出发还是到达（ClientLocate，到达按到达站），arg7 查询选项；arg6、arg8 客户端不填（不读）；条件为空不限
         /// </summary>
         public int GetOutsourcingNoteListByMonth(string arg0, int arg1, int arg2, string arg3, string arg4, string arg5, string arg6, Dictionary<string, string> arg7, int arg8, out List<OutsourcingNoteDTO> outsourcingNoteDTOList)
         {
             lock (m_data)
             {
-                bool arrival = arg8 == (int)StateEnum.LoadingPlatform.ArrivalPlatform;
+                bool arrival = arg5 == ((int)StateEnum.ClientLocate.Target).ToString();
                 outsourcingNoteDTOList = m_data.OutsourcingNotes.Where(o => (arrival ? o.ArrivalStationId : o.StationId) == arg0 && InMonth(arrival ? o.ArrivalDate ?? o.DepartureTime : o.DepartureTime ?? o.InputTime, arg1, arg2)
-                    && Has(o.CarrierPartnerName, arg3) && In(o.OutsourcingNoteState, Split(arg4)) && Is(o.ReceiveStationId, arg5) && Has(o.OutsourcingNoteNumber, arg6) && Match(o, arg7)).ToList();
+                    && (string.IsNullOrEmpty(arg3) || (o.OutsourcingNoteDetailList ?? new List<OutsourcingNoteDetailDTO>()).Any(d => d.ConsignmentNoteNumber == arg3)) && Has(o.OutsourcingNoteNumber, arg4)
+                    && Match(o, arg7)).ToList();
                 return 200;
             }
         }
@@ -1182,7 +1189,10 @@ namespace StubServer
         /// </summary>
         public int GetOutsourcingNoteListByState(int arg0, string arg1, string arg2, string arg3, string[] arg4, int arg5, Dictionary<string, string> arg6, out List<OutsourcingNoteDTO> outsourcingNoteDTOList)
         {
-            return GetOutsourcingNoteListByNumber(arg0, null, arg1, null, arg2, arg3, null, arg4, arg6, arg5, out outsourcingNoteDTOList);
+            bool arrival = arg5 == (int)StateEnum.LoadingPlatform.ArrivalPlatform;
+            int result = GetOutsourcingNoteListByNumber(arg0, arrival ? null : arg1, arrival ? arg1 : null, null, arg2, null, null, arg4, arg6, arg5, out outsourcingNoteDTOList);
+            outsourcingNoteDTOList = outsourcingNoteDTOList.Where(o => Is(o.ReceiveStationId, arg3)).ToList();
+            return result;
         }
 
         /// <summary>
@@ -1204,30 +1214,31 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 配转单：arg0 公司用户ID，arg1 单号（模糊），arg2 单据ID，arg3 网点，arg4 承运商（模糊），arg5 运单号，arg6 状态，arg7 查询选项，
-        /// arg8 平台（到货平台时 arg3 为收货网点，否则为发出网点）；条件为空不限
+        /// 配转单：arg0 公司用户ID，arg1 网点，arg2 单据ID，arg3 承运商（模糊），arg4 关键字（单号，模糊），arg5 运单号，arg6 状态，arg7 查询选项，
+        /// arg8 平台（到货平台时 arg1 为收货网点，否则为发出网点）；条件为空不限（外发联运交货窗口的查询条件）
         /// </summary>
         public int GetReconsignmentNoteListByNumber(int arg0, string arg1, List<string> arg2, string arg3, string arg4, string arg5, string[] arg6, Dictionary<string, string> arg7, int arg8, out List<ReconsignmentNoteDTO> reconsignmentNoteList)
         {
             lock (m_data)
             {
                 bool arrival = arg8 == (int)StateEnum.ReconsignmentPlatform.ArrivalPlatform;
-                reconsignmentNoteList = m_data.ReconsignmentNotes.Where(r => (arg0 <= 0 || r.CompanyUserId == arg0) && Has(r.ReconsignmentNoteNumber, arg1) && In(r.ReconsignmentNoteId, arg2) && Is(arrival ? r.ReceiveStationId : r.StationId, arg3)
-                    && Has(r.CarrierPartnerName, arg4) && (string.IsNullOrEmpty(arg5) || r.ConsignmentNoteNumber == arg5 || (r.ReconsignmentNoteDetailList ?? new List<ReconsignmentNoteDetailDTO>()).Any(d => d.ConsignmentNoteNumber == arg5))
+                reconsignmentNoteList = m_data.ReconsignmentNotes.Where(r => (arg0 <= 0 || r.CompanyUserId == arg0) && Is(arrival ? r.ReceiveStationId : r.StationId, arg1) && In(r.ReconsignmentNoteId, arg2) && Has(r.CarrierPartnerName, arg3)
+                    && Has(r.ReconsignmentNoteNumber, arg4) && (string.IsNullOrEmpty(arg5) || r.ConsignmentNoteNumber == arg5 || (r.ReconsignmentNoteDetailList ?? new List<ReconsignmentNoteDetailDTO>()).Any(d => d.ConsignmentNoteNumber == arg5))
                     && In(r.ReconsignmentNoteState, arg6) && Match(r, arg7)).ToList();
                 return 200;
             }
         }
 
         /// <summary>
-        /// 月度配转单：arg0 网点，arg1 年，arg2 月，arg3 承运商，arg4 状态，arg5 查询选项，arg6 平台（到货平台按收货网点）
+        /// 月度配转单：arg0 网点，arg1 年，arg2 月，arg3 运单号，arg4 承运商（模糊），arg5 查询选项，arg6 平台（到货平台按收货网点）；条件为空不限
         /// </summary>
         public int GetReconsignmentNoteListByMonth(string arg0, int arg1, int arg2, string arg3, string arg4, Dictionary<string, string> arg5, int arg6, out List<ReconsignmentNoteDTO> reconsignmentNoteDTOList)
         {
             lock (m_data)
             {
                 bool arrival = arg6 == (int)StateEnum.ReconsignmentPlatform.ArrivalPlatform;
-                reconsignmentNoteDTOList = m_data.ReconsignmentNotes.Where(r => (arrival ? r.ReceiveStationId : r.StationId) == arg0 && InMonth(r.DepartureTime ?? r.InputTime, arg1, arg2) && Has(r.CarrierPartnerName, arg3) && In(r.ReconsignmentNoteState, Split(arg4)) && Match(r, arg5)).ToList();
+                reconsignmentNoteDTOList = m_data.ReconsignmentNotes.Where(r => (arrival ? r.ReceiveStationId : r.StationId) == arg0 && InMonth(r.DepartureTime ?? r.InputTime, arg1, arg2)
+                    && (string.IsNullOrEmpty(arg3) || r.ConsignmentNoteNumber == arg3 || (r.ReconsignmentNoteDetailList ?? new List<ReconsignmentNoteDetailDTO>()).Any(d => d.ConsignmentNoteNumber == arg3)) && Has(r.CarrierPartnerName, arg4) && Match(r, arg5)).ToList();
                 return 200;
             }
         }
@@ -1237,7 +1248,7 @@ namespace StubServer
         /// </summary>
         public int GetReconsignmentNoteListByState(int arg0, string arg1, string arg2, string[] arg3, int arg4, Dictionary<string, string> arg5, out List<ReconsignmentNoteDTO> reconsignmentNoteDTOList)
         {
-            return GetReconsignmentNoteListByNumber(arg0, null, null, arg1, arg2, null, arg3, arg5, arg4, out reconsignmentNoteDTOList);
+            return GetReconsignmentNoteListByNumber(arg0, arg1, null, arg2, null, null, arg3, arg5, arg4, out reconsignmentNoteDTOList);
         }
 
         /// <summary>
@@ -1685,13 +1696,13 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 异常的货运险（已出单但回执异常的）：arg0 公司用户ID，arg1 网点，arg2 员工，arg3 运单号，arg4 不用；payOrder 为其支付单
+        /// 异常后重查的货运险（客户端未收到回执时）：该网点员工为运单投的最后一份，arg0 公司用户ID，arg1 网点，arg2 员工，arg3 运单号，arg4 不用；payOrder 为其支付单
         /// </summary>
         public int GetFreightInsuranceForException(int arg0, string arg1, string arg2, string arg3, string arg4, out FreightInsurancePolicyDTO freightInsurancePolicy, out PayOrderDTO payOrder)
         {
             lock (m_data)
             {
-                freightInsurancePolicy = m_data.FreightInsurancePolicies.LastOrDefault(p => p.CompanyUserId == arg0 && Is(p.StationId, arg1) && Is(p.StaffId, arg2) && Is(p.ConsignmentNoteNumber, arg3) && string.IsNullOrEmpty(p.PolicyNumber));
+                freightInsurancePolicy = m_data.FreightInsurancePolicies.LastOrDefault(p => p.CompanyUserId == arg0 && Is(p.StationId, arg1) && Is(p.StaffId, arg2) && Is(p.ConsignmentNoteNumber, arg3));
                 string noteNumber = freightInsurancePolicy == null ? null : freightInsurancePolicy.ConsignmentNoteNumber;
                 payOrder = noteNumber == null ? null : m_data.PayOrders.LastOrDefault(o => o.CompanyUserId == arg0 && o.PayRelevantNumber == noteNumber);
                 return freightInsurancePolicy == null ? 404 : 200;
@@ -1699,7 +1710,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 异常的责任险（未得保单号的）：arg0 公司用户ID，arg1 网点，arg2 员工，arg3 干线单ID，arg4 干线单状态；payOrder 为其支付单
+        /// 异常后重查的责任险：该网点员工为干线单（arg3，状态 arg4）的车辆投的最后一份，arg0 公司用户ID，arg1 网点，arg2 员工；payOrder 为其支付单
         /// </summary>
         public int GetLiabilityInsuranceForException(int arg0, string arg1, string arg2, string arg3, string arg4, out LiabilityInsurancePolicyDTO liabilityInsurancePolicy, out PayOrderDTO payOrder)
         {
@@ -1707,7 +1718,7 @@ namespace StubServer
             {
                 LoadingNoteDTO loading = m_data.LoadingNotes.FirstOrDefault(l => l.LoadingNoteId == arg3 && Is(l.LoadingNoteState, arg4));
                 string vehicleNumber = loading == null ? null : loading.VehicleNumber;
-                liabilityInsurancePolicy = m_data.LiabilityInsurancePolicies.LastOrDefault(p => p.CompanyUserId == arg0 && Is(p.StationId, arg1) && Is(p.StaffId, arg2) && p.VehicleNumber == vehicleNumber && string.IsNullOrEmpty(p.PolicyNumber));
+                liabilityInsurancePolicy = m_data.LiabilityInsurancePolicies.LastOrDefault(p => p.CompanyUserId == arg0 && Is(p.StationId, arg1) && Is(p.StaffId, arg2) && p.VehicleNumber == vehicleNumber);
                 string policyId = liabilityInsurancePolicy == null ? null : liabilityInsurancePolicy.LiabilityInsurancePolicyId;
                 payOrder = policyId == null ? null : m_data.PayOrders.LastOrDefault(o => o.CompanyUserId == arg0 && o.PayRelevantNumber == policyId);
                 return liabilityInsurancePolicy == null ? 404 : 200;

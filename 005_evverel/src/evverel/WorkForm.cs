@@ -18,12 +18,16 @@ namespace evverel
             // #13 开单
 
             // #14 订单处理
+            { EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_TodayReceiving, () => new UCConsignmentNotes(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_TodayReceiving) },
+            { EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_HistoryReceiving, () => new UCConsignmentNotes(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_HistoryReceiving) },
+            { EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_VoidWayBill, () => new UCConsignmentNotes(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_VoidWayBill) },
 
             // #15 提货安排、网上订单
 
             // #16 装车、送货、在途
 
             // #17 外包、中转
+            { EnumFunctionUIType.WorkCenter_DeliveryPlatform_Outsourcing, () => new OutsourcingAndReconsignmentDeliveryForm(false) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Visible = true } },
 
             // #18 现金日报
 
@@ -32,6 +36,7 @@ namespace evverel
             // #20 导出
 
             // #22 回单管理
+            { EnumFunctionUIType.WorkCenter_DeliveryPlatform_ReceiveBillManage, () => new UCReceiveBillManage() },
 
         };
 
