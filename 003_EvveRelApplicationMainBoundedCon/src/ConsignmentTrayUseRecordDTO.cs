@@ -69,6 +69,43 @@ namespace EvveRel.Application.MainBoundedContext.DTO
             get;
             set;
         }
+
+        #region 托盘使用记录界面的列
+        /// <summary>
+        /// 操作日期
+        /// </summary>
+        public DateTime? OperateDate { get; set; }
+
+        /// <summary>
+        /// 操作类型
+        /// </summary>
+        public string TrayOperateType { get; set; }
+
+        /// <summary>
+        /// 托盘编码
+        /// </summary>
+        public string TrayCode { get; set; }
+
+        /// <summary>
+        /// 托盘数量
+        /// </summary>
+        public int? TrayQuantity { get; set; }
+
+        /// <summary>
+        /// 网点耗费数量
+        /// </summary>
+        public decimal? ConsumedQuantityStation { get; set; }
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string Remark { get; set; }
+
+        /// <summary>
+        /// 操作人
+        /// </summary>
+        public string OperatorName { get; set; }
+        #endregion
         /// <summary>
         /// The text form comes from the GetString extension rather than this class, so changing the
         /// printed output means changing GetString.

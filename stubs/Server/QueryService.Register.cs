@@ -10,7 +10,8 @@ namespace StubServer
     {
         /// <summary>
         /// 托盘使用记录：调用者公司的托运单在开单日（InputTime）startDate 至 endDate 当天内所用的托盘，一个托盘一条；
-        /// stationId 为空时所有网点。已付费（IsPaymentFees 为"1"）的托盘付费金额即其使用费
+        /// stationId 为空时所有网点。已付费（IsPaymentFees 为"1"）的托盘付费金额即其使用费；界面的列：开单日、开单人，
+        /// 每个托盘数量、耗费各1，备注为托运单号
         /// </summary>
         public int GetConsignmentTrayUseRecord(string stationId, DateTime startDate, DateTime endDate, out List<ConsignmentTrayUseRecordDTO> consignmentTrayUseRecordList)
         {
@@ -29,7 +30,14 @@ namespace StubServer
                         ConsignmentNoteNumber = n.ConsignmentNoteNumber,
                         TrayNumber = t.TrayNumber,
                         TrayUseFee = t.TrayUseFee,
-                        PaymentAmount = t.IsPaymentFees == "1" ? t.TrayUseFee : null
+                        PaymentAmount = t.IsPaymentFees == "1" ? t.TrayUseFee : null,
+                        OperateDate = n.InputTime,
+                        TrayOperateType = "开单使用",
+                        TrayCode = t.TrayNumber,
+                        TrayQuantity = 1,
+                        ConsumedQuantityStation = 1,
+                        Remark = n.ConsignmentNoteNumber,
+                        OperatorName = n.StaffName
                     })).ToList();
                 return 200;
             }

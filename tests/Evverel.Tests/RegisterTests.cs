@@ -50,7 +50,8 @@ namespace Evverel.Tests
                 Click(screen, "btnSearch_Click");
                 Assert.False(button.Enabled);
                 WaitFor(() => button.Enabled);
-                Assert.Equal(new[] { "P1", "P2" }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((ConsignmentTrayUseRecordDTO)r.DataBoundItem).TrayNumber).ToArray());
+                Assert.Equal(new[] { "P1", "P2" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["columnOpertateTrayCode"].Value).ToArray());
+                Assert.Equal("2", Field<Label>(screen, "lbSumQuantity").Text);
 
                 // A station with no trays leaves the grid empty, not showing the last rows.
                 Field<XTextBoxDropDownList>(screen, "cmbUseStationName").Tag = "tr-none";
