@@ -168,6 +168,12 @@ namespace Evverel.Tests
                 Assert.Contains(StubServer.Server.Data.Stations, s => s.StationName == "苏州站" && s.StationId == added.StationId && s.StationAddress == "人民路5号");
                 Assert.Empty(grid.Controls.OfType<UCBriefOutletsRegistion>());
             }
+            // The company's stations are counted by the sign-in tests.
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.Stations.RemoveAll(s => s.StationName == "苏州站");
+                StubServer.Server.Data.Staffs.RemoveAll(s => s.StaffName == "赵网点");
+            }
         }
 
         [Fact]
