@@ -128,19 +128,13 @@ namespace evverel
         /// </summary>
         protected override void Save()
         {
-            if (string.IsNullOrWhiteSpace(this.txtName.Text))
+            string error = string.IsNullOrWhiteSpace(this.txtName.Text) ? "请输入员工姓名"
+                : string.IsNullOrEmpty(this.txtPassword.Text) ? "请输入密码"
+                : string.IsNullOrWhiteSpace(this.txtStation.Text) ? "请输入网点名称" : null;
+            if (error != null)
             {
-                this.ShowError("请输入员工姓名");
-                return;
-            }
-            if (string.IsNullOrEmpty(this.txtPassword.Text))
-            {
-                this.ShowError("请输入密码");
-                return;
-            }
-            if (string.IsNullOrWhiteSpace(this.txtStation.Text))
-            {
-                this.ShowError("请输入网点名称");
+                this.ShowError(error);
+                this.m_addNext = false;
                 return;
             }
             StaffDTO staff = new StaffDTO
