@@ -80,10 +80,10 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void OutsourcingNoteListsItsWaybillsInTheListedStatesOnly()
+        public void OutsourcingNoteListsItsWaybillsOnceOutsourcedButNotWhenTerminated()
         {
             ConsignmentNoteDTO note = StoredNote("EX3", null);
-            foreach (var state in new[] { StateEnum.OutsourcingNoteState.在途, StateEnum.OutsourcingNoteState.HasTerminated })
+            foreach (var state in new[] { StateEnum.OutsourcingNoteState.HasOutsourced, StateEnum.OutsourcingNoteState.HasTerminated })
             {
                 OutsourcingNoteDTO outsourcing = new OutsourcingNoteDTO { CompanyUserId = 1, OutsourcingNoteNumber = "EXO-" + (int)state, StationId = "12", CarrierPartnerName = "P", OutsourcingFreightFee = 80,
                     OutsourcingNoteState = ((int)state).ToString(), OutsourcingNoteDetailList = new List<OutsourcingNoteDetailDTO> {
@@ -96,7 +96,7 @@ namespace Evverel.Tests
             terminated.Dispose();
 
             // the saved column layout of the local settings is read first (none saved: the built-in one)
-            ExportNoteForm form = Shown("12", "EXO-" + (int)StateEnum.OutsourcingNoteState.在途, false, false);
+            ExportNoteForm form = Shown("12", "EXO-" + (int)StateEnum.OutsourcingNoteState.HasOutsourced, false, false);
             try
             {
                 XDataGridViewBase grid = Field<XDataGridViewBase>(form, "dgvData");
