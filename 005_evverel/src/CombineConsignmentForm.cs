@@ -12,6 +12,7 @@ using Gma.QrCodeNet.Encoding.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
+using evverel.CustomModel;
 namespace evverel
 {
     public partial class CombineConsignmentForm : PopupContentForm

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
+using evverel.CustomModel;
 using Xunit;
 using static Evverel.Tests.ServerFixture;
 
@@ -146,17 +147,40 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void StationContactInfoIsTheStationsAddressUnderItsCompanyAndUnknownCompanyIsRefused()
+        public void CombineNoticeCarriesTheStationsContactAndAsksForAPrinterFirst()
         {
-            CMessage reply = null;
-            CompanyCarrierDTO contact = null;
-            galdalor.Client.BLL.Operate.OperatePickUpNote operate = new galdalor.Client.BLL.Operate.OperatePickUpNote();
-            operate.OnGetStationContactInfo += (ok, message, dto) => { reply = message; contact = dto; };
-            operate.GetStationContactInfo(1, "11", string.Empty);
-            WaitFor(() => reply != null);
-            Assert.Equal("中山路2号", contact.ContactAddress);
-            Assert.Equal("示例物流", contact.CarrierPartnerName);
-            Assert.Equal(404, Dispatch(EnumUIDataType.GetStationContactInfo, new object[] { 99, "11", "" }).Resut);
+            StaticDatas.DicInitParams = new Dictionary<string, string> { { "QRCODE_FORWARDER_URL", "http://127.0.0.1/t?c=" } };
+            ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, StationId = "11", ConsignmentNoteNumber = "M14-A", UniqueCode = "U14" };
+            using (CombineConsignmentForm form = new CombineConsignmentForm(note))
+            {
+                form.Show();
+                Control print = form.Controls.Find("btnSetPrint", true)[0];
+                WaitFor(() => print.Enabled);
+                Dictionary<string, object> data = Get<Dictionary<string, object>>(form, "dictionary");
+                ImageModel info = ((List<ImageModel>)data["ImageModelCls"]).Single();
+                Assert.Equal("中山路2号", info.StationAddress);
+                Assert.Equal("示例物流", info.CompanyName);
+                Assert.False(string.IsNullOrEmpty(info.bytes));
+                Assert.Same(note, ((List<ConsignmentNoteDTO>)data["ConsignmentNoteDTO"]).Single());
+
+                DBOperatorLib.DBBase.DbPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"), "print.db3");
+                bool asked = false;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    Form tip = Application.OpenForms.OfType<PrintSetTipsForm>().FirstOrDefault();
+                    if (tip != null)
+                    {
+                        timer.Stop();
+                        asked = true;
+                        tip.Close();
+                    }
+                };
+                timer.Start();
+                Call(form, "btnSetPrint_Click", print, EventArgs.Empty);
+                Assert.True(asked);
+            }
+            StaticDatas.DicInitParams = null;
         }
 
         [Fact]

@@ -6,6 +6,11 @@ namespace evverel
     public enum EnumPrintType
     {
         /// <summary>
+        /// 组合（多式联运）运单的通知单
+        /// </summary>
+        组合通知单打印,
+
+        /// <summary>
         /// 登记中心的网点登记表
         /// </summary>
         RegistStation,

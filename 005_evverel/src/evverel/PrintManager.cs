@@ -17,6 +17,18 @@ namespace evverel
         private const float LineHeight = 20f;
 
         /// <summary>
+        /// 图片按格式编码后的 Base64 文本（报表里的二维码等图片）
+        /// </summary>
+        public static string ConvertImageToBase64(Image image, System.Drawing.Imaging.ImageFormat format)
+        {
+            using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
+            {
+                image.Save(stream, format);
+                return Convert.ToBase64String(stream.ToArray());
+            }
+        }
+
+        /// <summary>
         /// 一种打印类型所用设置的类型：交接报表用报表的设置
         /// </summary>
         public static EnumPrintType GetSettingType(EnumPrintType type)
