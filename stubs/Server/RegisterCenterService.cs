@@ -364,7 +364,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 新增网点和它的员工（网点负责人）
+        /// 新增网点员工：网点ID是本公司已有网点的，员工登记在该网点；否则先新增网点
         /// </summary>
         public int AddStationStaff(StaffDTO staffDTO, StationDTO stationDTO, out string staffId, out int? staffEeid, out string stationId)
         {
@@ -377,7 +377,14 @@ namespace StubServer
                     stationId = null;
                     return 409;
                 }
-                this.AddStation(stationDTO, out stationId);
+                if (m_data.Stations.Any(s => s.StationId == stationDTO.StationId && s.CompanyUserId == stationDTO.CompanyUserId))
+                {
+                    stationId = stationDTO.StationId;
+                }
+                else
+                {
+                    this.AddStation(stationDTO, out stationId);
+                }
                 staffDTO.StationId = stationId;
                 staffDTO.StationName = stationDTO.StationName;
                 return this.AddStaff(staffDTO, out staffId, out staffEeid);

@@ -172,7 +172,17 @@ namespace Evverel.Tests
             lock (StubServer.Server.Data)
             {
                 StubServer.Server.Data.Stations.RemoveAll(s => s.StationName == "苏州站");
-                StubServer.Server.Data.Staffs.RemoveAll(s => s.StaffName == "赵网点");
+            }
+
+            // A staff for a station the company has already joins it; no second station is made.
+            int stations = StubServer.Server.Data.Stations.Count;
+            CMessage reply = Dispatch(EnumUIDataType.AddStationStaff, new object[] { new StaffDTO { CompanyUserId = 1, StaffName = "孙网点", Password = "x" }, new StationDTO { StationId = "11", CompanyUserId = 1, StationName = "上海站" }, null });
+            Assert.Equal(200, reply.Resut);
+            Assert.Equal("11", Out(reply, 4));
+            Assert.Equal(stations, StubServer.Server.Data.Stations.Count);
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.Staffs.RemoveAll(s => s.StaffName == "赵网点" || s.StaffName == "孙网点");
             }
         }
 

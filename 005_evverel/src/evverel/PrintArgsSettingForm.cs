@@ -114,23 +114,23 @@ namespace evverel
             this.panelContent.SuspendLayout();
             this.SuspendLayout();
             // cmbPrinter
-            this.cmbPrinter.Location = new Point(30, 45);
+            this.cmbPrinter.Location = new Point(56, 80);
             this.cmbPrinter.Name = "cmbPrinter";
-            this.cmbPrinter.Size = new Size(300, 24);
+            this.cmbPrinter.Size = new Size(270, 24);
             // chkPreview
-            this.chkPreview.Location = new Point(30, 78);
+            this.chkPreview.Location = new Point(56, 108);
             this.chkPreview.Name = "chkPreview";
             this.chkPreview.Size = new Size(200, 22);
             this.chkPreview.Text = "打印前预览";
             // btnOk
-            this.btnOk.Location = new Point(150, 110);
+            this.btnOk.Location = new Point(150, 136);
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new Size(80, 28);
             this.btnOk.Text = "确定";
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             SetControlStyle.SetNewBlueButtonStyle(this.btnOk, false);
             // btnCancel
-            this.btnCancel.Location = new Point(245, 110);
+            this.btnCancel.Location = new Point(245, 136);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new Size(80, 28);
             this.btnCancel.Text = "取消";
@@ -142,6 +142,7 @@ namespace evverel
             this.panelContent.Controls.Add(this.btnOk);
             this.panelContent.Controls.Add(this.btnCancel);
             this.lblHeadline.Text = "打印设置";
+            this.ClientSize = new Size(343, 200);
             this.Name = "PrintArgsSettingForm";
             this.panelContent.ResumeLayout(false);
             this.ResumeLayout(false);
