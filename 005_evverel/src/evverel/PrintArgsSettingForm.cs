@@ -8,7 +8,7 @@ using ee56ControlLib;
 namespace evverel
 {
     /// <summary>
-    /// 打印设置：为一种打印类型选打印机、是否先预览，存入本地配置库（纸张、边距、样式沿用已存的）
+    /// 打印设置：为一种打印类型选打印机、是否先预览，存入本地配置库（纸张、边距、样式沿用已存的）；确定为 Yes
     /// </summary>
     public class PrintArgsSettingForm : PopupFormBase
     {
@@ -23,14 +23,14 @@ namespace evverel
         /// <summary>
         /// 构造函数
         /// </summary>
-        /// <param name="isSetting">是否为设置（确定时保存）；否则只选这次用的打印机</param>
+        /// <param name="isSetting">只是设置；否则是打印前的设置（两者确定时都保存）</param>
         /// <param name="printType">打印类型</param>
         public PrintArgsSettingForm(bool isSetting, EnumPrintType printType)
         {
             this.InitializeComponent();
             this.IsSetting = isSetting;
             this.m_printType = printType;
-            this.m_cfg = new ConfigPrint().GetPrintCfg(printType.ToString());
+            this.m_cfg = new PrintManager().GetPrintCfg(printType);
             foreach (string printer in InstalledPrinters())
             {
                 this.cmbPrinter.Items.Add(printer);
@@ -46,10 +46,22 @@ namespace evverel
             }
         }
 
+        /// <param name="printData">打印前设置时要打印的数据</param>
+        public PrintArgsSettingForm(bool isSetting, EnumPrintType printType, object printData)
+            : this(isSetting, printType)
+        {
+            this.PrintData = printData;
+        }
+
         /// <summary>
-        /// 是否为设置（确定时保存）
+        /// 只是设置（不接着打印）
         /// </summary>
         public bool IsSetting { get; private set; }
+
+        /// <summary>
+        /// 设置完要打印的数据
+        /// </summary>
+        public object PrintData { get; private set; }
 
         /// <summary>
         /// 选定的打印机
@@ -92,12 +104,10 @@ namespace evverel
                 this.lblTip.Text = "请选择打印机";
                 return;
             }
-            if (this.IsSetting)
-            {
-                PrintCfg cfg = this.m_cfg ?? new PrintCfg();
-                new ConfigPrint().AddOrUpateSubRecord(this.m_printType.ToString(), this.PrinterName, cfg.Paper ?? string.Empty, cfg.MarginTop, cfg.MarginLeft, this.IsPreview, cfg.Style ?? string.Empty);
-            }
-            base.DialogResult = DialogResult.OK;
+            // 打印前的设置也要存下：接着的预览和打印按存的设置找打印机
+            PrintCfg cfg = this.m_cfg ?? new PrintCfg();
+            new ConfigPrint().AddOrUpateSubRecord(PrintManager.GetSettingType(this.m_printType).ToString(), this.PrinterName, cfg.Paper ?? string.Empty, cfg.MarginTop, cfg.MarginLeft, this.IsPreview, cfg.Style ?? string.Empty);
+            base.DialogResult = DialogResult.Yes;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
