@@ -215,5 +215,43 @@ namespace Evverel.Tests
                 Assert.DoesNotContain(row, grid.Controls.OfType<UCBriefOperateRegistion>());
             }
         }
+        [Fact]
+        public void StationManagerAddsAStationAndRefusesANameTheCompanyHas()
+        {
+            string dbPath = DBOperatorLib.DBBase.DbPath;
+            DBOperatorLib.DBBase.DbPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "evverel-register-" + Guid.NewGuid().ToString("N") + ".db3");
+            try
+            {
+                // The tip after a new station is a modal dialog: switched off here.
+                Assert.True(new DBOperatorLib.ConfigOther().UpdateOtherConfig("IsShowMsgAfterAddOutlets", "N"));
+                StaticDatas.listStation = (List<StationDTO>)Dispatch(EnumUIDataType.GetStationList, 1).ContactObj;
+                int count = StaticDatas.listStation.Count;
+                using (var form = new StationManagerNewForm())
+                {
+                    form.Show();
+                    Click(form, "BtnAddStation_Click");
+                    var item = Field<XDataGridViewBase>(form, "dgvStation").Controls.OfType<UCStationItem>().Single();
+                    Field<TextBox>(item, "txtName").Text = "总站";
+                    Click(item, "btnSave_Click");
+                    Assert.Equal(count, StaticDatas.listStation.Count);
+
+                    Field<TextBox>(item, "txtName").Text = "宁波站";
+                    Field<TextBox>(item, "txtAddress").Text = "中山东路9号";
+                    Click(item, "btnSave_Click");
+                    WaitFor(() => StaticDatas.listStation.Any(s => s.StationName == "宁波站"));
+                }
+                StationDTO added = StaticDatas.listStation.Single(s => s.StationName == "宁波站");
+                Assert.Contains(StubServer.Server.Data.Stations, s => s.StationId == added.StationId && s.StationAddress == "中山东路9号");
+            }
+            finally
+            {
+                DBOperatorLib.DBBase.DbPath = dbPath;
+                StaticDatas.listStation = null;
+                lock (StubServer.Server.Data)
+                {
+                    StubServer.Server.Data.Stations.RemoveAll(s => s.StationName == "宁波站");
+                }
+            }
+        }
     }
 }
