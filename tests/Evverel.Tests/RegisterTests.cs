@@ -35,6 +35,7 @@ namespace Evverel.Tests
         {
             AddNoteWithTrays("tr1", "TR-1", new ConsignmentTrayDetailDTO { TrayNumber = "P1", TrayUseFee = 5 }, new ConsignmentTrayDetailDTO { TrayNumber = "P2", TrayUseFee = 5 });
             AddNoteWithTrays("tr2", "TR-2", new ConsignmentTrayDetailDTO { TrayNumber = "P3", TrayUseFee = 5 });
+            StaticDatas.listStation = new List<StationDTO> { new StationDTO { StationId = "tr1", StationName = "托盘一站" }, new StationDTO { StationId = "tr9", StationName = "托盘九站" } };
             var screen = (UCTrayUseRecord)ManageForm.contentUIs[EnumFunctionUIType.Manager_OperateCenter_Main]();
             using (var host = new Form())
             {
@@ -42,9 +43,12 @@ namespace Evverel.Tests
                 host.Show();
                 var grid = Field<XDataGridViewBase>(screen, "dgvTrayUseRecord");
                 var button = Field<Control>(screen, "btnSearch");
+                var stations = Field<XTextBoxDropDownList>(screen, "cmbUseStationName");
+                Action<string> choose = name => typeof(XTextBoxDropDownList).GetMethod("SelectItem", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(stations, new object[] { stations.ControlList.Single(c => c.Text == name) });
                 WaitFor(() => button.Enabled);
 
-                Field<XTextBoxDropDownList>(screen, "cmbUseStationName").Tag = "tr1";
+                choose("托盘一站");
                 Field<CalendarPicker>(screen, "cpStartDate").SelectDate = DateTime.Today;
                 Field<CalendarPicker>(screen, "cpEndDate").SelectDate = DateTime.Today;
                 Click(screen, "btnSearch_Click");
@@ -54,11 +58,12 @@ namespace Evverel.Tests
                 Assert.Equal("2", Field<Label>(screen, "lbSumQuantity").Text);
 
                 // A station with no trays leaves the grid empty, not showing the last rows.
-                Field<XTextBoxDropDownList>(screen, "cmbUseStationName").Tag = "tr-none";
+                choose("托盘九站");
                 Click(screen, "btnSearch_Click");
                 WaitFor(() => button.Enabled);
                 Assert.Equal(0, grid.RowCount);
             }
+            StaticDatas.listStation = null;
         }
 
         [Fact]

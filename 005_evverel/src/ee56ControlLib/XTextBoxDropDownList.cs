@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace ee56ControlLib
 {
     /// <summary>
-    /// 下拉列表框：setItems 给出候选项，点选后文字取所选项。
+    /// 下拉列表框：setItems 给出候选项，点选后文字和 Tag 取所选项。
     /// </summary>
     public class XTextBoxDropDownList : SearchTextBoxDropDown
     {
@@ -128,6 +128,8 @@ namespace ee56ControlLib
         protected override void SelectItem(Control item)
         {
             this.Text = item.Text;
+            // 本框的 Tag 取所选项的 Tag（调用方按它取所选的编号）
+            this.Tag = item.Tag;
             base.SelectItem(item);
         }
 
