@@ -35,6 +35,7 @@ namespace Evverel.Tests
         {
             AddNoteWithTrays("tr1", "TR-1", new ConsignmentTrayDetailDTO { TrayNumber = "P1", TrayUseFee = 5 }, new ConsignmentTrayDetailDTO { TrayNumber = "P2", TrayUseFee = 5 });
             AddNoteWithTrays("tr2", "TR-2", new ConsignmentTrayDetailDTO { TrayNumber = "P3", TrayUseFee = 5 });
+            StaticDatas.listStation = new List<StationDTO> { new StationDTO { StationId = "tr1", StationName = "托盘一站" }, new StationDTO { StationId = "tr9", StationName = "托盘九站" } };
             var screen = (UCTrayUseRecord)ManageForm.contentUIs[EnumFunctionUIType.Manager_OperateCenter_Main]();
             using (var host = new Form())
             {
@@ -42,9 +43,12 @@ namespace Evverel.Tests
                 host.Show();
                 var grid = Field<XDataGridViewBase>(screen, "dgvTrayUseRecord");
                 var button = Field<Control>(screen, "btnSearch");
+                var stations = Field<XTextBoxDropDownList>(screen, "cmbUseStationName");
+                Action<string> choose = name => typeof(XTextBoxDropDownList).GetMethod("SelectItem", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(stations, new object[] { stations.ControlList.Single(c => c.Text == name) });
                 WaitFor(() => button.Enabled);
 
-                Field<XTextBoxDropDownList>(screen, "cmbUseStationName").Tag = "tr1";
+                choose("托盘一站");
                 Field<CalendarPicker>(screen, "cpStartDate").SelectDate = DateTime.Today;
                 Field<CalendarPicker>(screen, "cpEndDate").SelectDate = DateTime.Today;
                 Click(screen, "btnSearch_Click");
@@ -54,11 +58,12 @@ namespace Evverel.Tests
                 Assert.Equal("2", Field<Label>(screen, "lbSumQuantity").Text);
 
                 // A station with no trays leaves the grid empty, not showing the last rows.
-                Field<XTextBoxDropDownList>(screen, "cmbUseStationName").Tag = "tr-none";
+                choose("托盘九站");
                 Click(screen, "btnSearch_Click");
                 WaitFor(() => button.Enabled);
                 Assert.Equal(0, grid.RowCount);
             }
+            StaticDatas.listStation = null;
         }
 
         [Fact]
@@ -172,7 +177,17 @@ namespace Evverel.Tests
             lock (StubServer.Server.Data)
             {
                 StubServer.Server.Data.Stations.RemoveAll(s => s.StationName == "苏州站");
-                StubServer.Server.Data.Staffs.RemoveAll(s => s.StaffName == "赵网点");
+            }
+
+            // A staff for a station the company has already joins it; no second station is made.
+            int stations = StubServer.Server.Data.Stations.Count;
+            CMessage reply = Dispatch(EnumUIDataType.AddStationStaff, new object[] { new StaffDTO { CompanyUserId = 1, StaffName = "孙网点", Password = "x" }, new StationDTO { StationId = "11", CompanyUserId = 1, StationName = "上海站" }, null });
+            Assert.Equal(200, reply.Resut);
+            Assert.Equal("11", Out(reply, 4));
+            Assert.Equal(stations, StubServer.Server.Data.Stations.Count);
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.Staffs.RemoveAll(s => s.StaffName == "赵网点" || s.StaffName == "孙网点");
             }
         }
 
@@ -203,6 +218,44 @@ namespace Evverel.Tests
                 Assert.Equal("p4ss", added.Password);
                 Assert.Equal(1, added.CompanyUserId);
                 Assert.DoesNotContain(row, grid.Controls.OfType<UCBriefOperateRegistion>());
+            }
+        }
+        [Fact]
+        public void StationManagerAddsAStationAndRefusesANameTheCompanyHas()
+        {
+            string dbPath = DBOperatorLib.DBBase.DbPath;
+            DBOperatorLib.DBBase.DbPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "evverel-register-" + Guid.NewGuid().ToString("N") + ".db3");
+            try
+            {
+                // The tip after a new station is a modal dialog: switched off here.
+                Assert.True(new DBOperatorLib.ConfigOther().UpdateOtherConfig("IsShowMsgAfterAddOutlets", "N"));
+                StaticDatas.listStation = (List<StationDTO>)Dispatch(EnumUIDataType.GetStationList, 1).ContactObj;
+                int count = StaticDatas.listStation.Count;
+                using (var form = new StationManagerNewForm())
+                {
+                    form.Show();
+                    Click(form, "BtnAddStation_Click");
+                    var item = Field<XDataGridViewBase>(form, "dgvStation").Controls.OfType<UCStationItem>().Single();
+                    Field<TextBox>(item, "txtName").Text = "总站";
+                    Click(item, "btnSave_Click");
+                    Assert.Equal(count, StaticDatas.listStation.Count);
+
+                    Field<TextBox>(item, "txtName").Text = "宁波站";
+                    Field<TextBox>(item, "txtAddress").Text = "中山东路9号";
+                    Click(item, "btnSave_Click");
+                    WaitFor(() => StaticDatas.listStation.Any(s => s.StationName == "宁波站"));
+                }
+                StationDTO added = StaticDatas.listStation.Single(s => s.StationName == "宁波站");
+                Assert.Contains(StubServer.Server.Data.Stations, s => s.StationId == added.StationId && s.StationAddress == "中山东路9号");
+            }
+            finally
+            {
+                DBOperatorLib.DBBase.DbPath = dbPath;
+                StaticDatas.listStation = null;
+                lock (StubServer.Server.Data)
+                {
+                    StubServer.Server.Data.Stations.RemoveAll(s => s.StationName == "宁波站");
+                }
             }
         }
     }
