@@ -96,7 +96,7 @@ namespace StubServer
         {
             stationCashChangeDTO = null;
             StationCashMakeupDTO m = stationCashMakeupDTO;
-            if (m == null || string.IsNullOrEmpty(m.StationId) || !m.ReportDate.HasValue || !m.MakeupAmount.HasValue)
+            if (m == null || string.IsNullOrEmpty(m.StationId) || !m.ReportDate.HasValue || !Amount(m).HasValue)
             {
                 return 400;
             }
@@ -113,12 +113,21 @@ namespace StubServer
                     StationName = m.StationName,
                     ReportDate = m.ReportDate.Value.Date,
                     MakeupType = m.MakeupType,
-                    CashRevenue = day.Where(x => !expenditure.Contains(x.MakeupType)).Sum(x => x.MakeupAmount ?? 0m),
-                    CashExpenditure = day.Where(x => expenditure.Contains(x.MakeupType)).Sum(x => x.MakeupAmount ?? 0m),
+                    CashRevenue = day.Where(x => !expenditure.Contains(x.MakeupType)).Sum(x => Amount(x) ?? 0m),
+                    CashExpenditure = day.Where(x => expenditure.Contains(x.MakeupType)).Sum(x => Amount(x) ?? 0m),
                     RecordCount = day.Count
                 };
                 return 200;
             }
+        }
+
+        /// <summary>
+        /// 补录的金额：补缴金额，或传票补录时填的那一项费用
+        /// </summary>
+        private static decimal? Amount(StationCashMakeupDTO m)
+        {
+            return m.MakeupAmount ?? m.FreightFeePaid ?? m.HandlingFeePaid ?? m.PickUpPayReceived ?? m.CollectionGoodsPaymentReceived ?? m.ServiceSupplement
+                ?? m.ConsignmentSupplement ?? m.ReturnGoodsPayment ?? m.IntermediaryFeePaid ?? m.CompensationFeePaid;
         }
 
         /// <summary>
