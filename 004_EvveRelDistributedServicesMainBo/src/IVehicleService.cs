@@ -115,6 +115,12 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int DeleteDriver(string driverId);
 
         /// <summary>
+        /// 公司的司机
+        /// </summary>
+        [OperationContractAttribute]
+        int GetDriverList(int companyUserId, out List<DriverDTO> driverList);
+
+        /// <summary>
         /// 取装车单可调整的配载员（公司的司机；已绑定该装车单的 ApplyState 为"2"）
         /// </summary>
         [OperationContractAttribute]

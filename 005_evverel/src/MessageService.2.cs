@@ -3262,6 +3262,25 @@ namespace evverel
 
                                     break;
                                 }
+                            case EnumUIDataType.GetDriverList:
+                                if (message.ContactObj != null)
+                                {
+                                    List<DriverDTO> driverList = null;
+                                    reply.Resut = ServiceFactory.GetVehicleServiceInstance().GetDriverList((int)message.ContactObj, out driverList);
+                                    reply.ContactObj = driverList;
+                                }
+
+                                break;
+                            case EnumUIDataType.AddDriver:
+                                {
+                                    DriverDTO newObj = message.ContactObj as DriverDTO;
+                                    if (newObj != null)
+                                    {
+                                        reply.Resut = ServiceFactory.GetVehicleServiceInstance().AddDriver(newObj);
+                                    }
+
+                                    break;
+                                }
                             case EnumUIDataType.GetVehicleList:
                                 if (message.ContactObj != null)
                                 {

@@ -564,14 +564,23 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 排班：存入排定的车辆等，状态已安排
+        /// 排班：存入排定的车辆等，状态已安排，排班方式为 arg2（StateEnum.SchedulingType）；给客户的短信存为一批未发送的短信记录
         /// </summary>
         public int SchedulingPickUpAppointmentNote(PickUpAppointmentNoteDTO pickUpAppointmentNoteDTO, List<SmsRecordDTO> smsRecordDTOList, int arg2)
         {
             lock (m_data)
             {
+                if (Appointment(pickUpAppointmentNoteDTO.PickUpAppointmentNoteId) == null)
+                {
+                    return 404;
+                }
                 pickUpAppointmentNoteDTO.PickUpAppointmentNoteState = S(StateEnum.PickUpAppointmentNoteState.HasArranged);
                 pickUpAppointmentNoteDTO.SchedulingTime = pickUpAppointmentNoteDTO.SchedulingTime ?? DateTime.Now;
+                pickUpAppointmentNoteDTO.SchedulingType = arg2.ToString();
+                if (smsRecordDTOList != null && smsRecordDTOList.Count > 0)
+                {
+                    new FinancialOperationService(m_data).AddSmsRecordBatch(smsRecordDTOList, pickUpAppointmentNoteDTO.CompanyUserId, pickUpAppointmentNoteDTO.StationId, 0);
+                }
                 return Replace(m_data.PickUpAppointmentNotes, pickUpAppointmentNoteDTO, a => a.PickUpAppointmentNoteId == pickUpAppointmentNoteDTO.PickUpAppointmentNoteId);
             }
         }

@@ -63,6 +63,14 @@ namespace ee56ControlLib
         #endregion
 
         /// <summary>
+        /// 选中项的编号：选中项的 Tag（还没有选中项时为本框的 Tag）
+        /// </summary>
+        public string SelectID
+        {
+            get { return System.Convert.ToString(this.ReturnControl != null ? this.ReturnControl.Tag : this.Tag); }
+        }
+
+        /// <summary>
         /// 以文字设置候选项
         /// </summary>
         public void setItems(IEnumerable<string> items)

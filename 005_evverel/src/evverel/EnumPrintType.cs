@@ -8,6 +8,21 @@ namespace evverel
         /// <summary>
         /// 登记中心的网点登记表
         /// </summary>
-        RegistStation
+        RegistStation,
+
+        /// <summary>
+        /// 报表（各种报表共用一台打印机的设置）
+        /// </summary>
+        Report,
+
+        /// <summary>
+        /// 交接报表（按报表的设置打印）
+        /// </summary>
+        ReportReceive,
+
+        /// <summary>
+        /// 自派提货单
+        /// </summary>
+        自派提货单
     }
 }

@@ -84,6 +84,8 @@ namespace evverel
         ModifyPickUpAppointmentNoteListForRestore,
         RemovePickUpAppointmentNoteByDelete,
         ModifyPickUpAppointmentNoteForRescheduling,
+        GetDriverList,
+        AddDriver,
         ModifyConsignmentNoteForPlanDelivery,
         ModifyConsignmentNoteForPlanCommissioned,
         ModifyConsignmentNoteForPlanStorage,

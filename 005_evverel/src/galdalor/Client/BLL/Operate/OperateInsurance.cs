@@ -18,6 +18,10 @@ namespace galdalor.Client.BLL.Operate
         public event GetGoodsClassifyByGoodsNameListHandler OnGetGoodsClassifyByGoodsNameListCompelete;
         public event GetGoodsNameClassificationListHandler OnGetGoodsNameClassificationList;
 
+        public delegate void ModifyInsuranceStateHandler(bool isModified, CMessage msg);
+
+        public event ModifyInsuranceStateHandler OnModifyInsuranceState;
+
         private List<GoodsNameClassificationDTO> m_result;
         private int m_waiting;
         private bool m_isNameClassification;
@@ -62,8 +66,23 @@ namespace galdalor.Client.BLL.Operate
             }
         }
 
+        /// <summary>
+        /// 改责任险保单的投保状态（StateEnum.InsuranceState 的值）
+        /// </summary>
+        public void ModifyInsuranceState(string liabilityInsurancePolicyId, string insuranceState)
+        {
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.ModifyInsuranceState, this,
+                new object[] { StaticDatas.CompanyUserId, liabilityInsurancePolicyId, insuranceState, StaticDatas.StaffId }));
+        }
+
         public void HandleRecievedMsg(CMessage msg)
         {
+            if (msg.BussinessType == EnumUIDataType.ModifyInsuranceState)
+            {
+                if (this.OnModifyInsuranceState != null)
+                    this.OnModifyInsuranceState(msg.Resut == 200, msg);
+                return;
+            }
             if (msg.BussinessType != EnumUIDataType.GetGoodsClassifyByGoodsName)
                 return;
             List<GoodsClassifyDTO> list = msg.ContactObj as List<GoodsClassifyDTO>;

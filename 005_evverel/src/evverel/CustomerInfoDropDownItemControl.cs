@@ -1,0 +1,25 @@
+namespace evverel
+{
+    using EvveRel.Application.MainBoundedContext.DTO;
+
+    /// <summary>
+    /// 客户下拉列表中的一项：承运商（受托方）名称、联系人和电话
+    /// </summary>
+    public class CustomerInfoDropDownItemControl : DropDownItemControl
+    {
+        private CompanyCarrierDTO m_CompanyCarrierDto;
+
+        /// <summary>
+        /// 承运商；设置时显示其名称、联系人和电话
+        /// </summary>
+        public CompanyCarrierDTO CompanyCarrierDto
+        {
+            get { return this.m_CompanyCarrierDto; }
+            set
+            {
+                this.m_CompanyCarrierDto = value;
+                this.ItemText = value == null ? string.Empty : string.Format("{0} {1} {2}", value.CarrierPartnerName, value.ContactName, value.ContactPhone);
+            }
+        }
+    }
+}
