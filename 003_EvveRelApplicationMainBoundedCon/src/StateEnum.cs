@@ -254,6 +254,8 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			Combine = 312,
 			分货 = 313,
 			被集货 = 314,
+			WaybillArrive = 315,//运单到货
+			OnlyTransferWaybillArrive = 316,//只有中转运单到货
 		}
 		public enum ConcludeFlag {
 			CanConcluded = 1,
@@ -957,6 +959,7 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			收可以安排送货 = 7,
 			Arrived = 8,
 			送货完成 = HaveCompleted,
+			New = AppointmentNotPickUp,
 		}
 		public enum PickUpAppointmentNoteType {
 			AppointmentPickUp	 = 1,//预约接货
@@ -1022,6 +1025,7 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			ArrivalDelivery = 11,
 			直送 = Direct,
 			受托方 = Commissioned,
+			CommissionedDelivery = Commissioned,
 		}
 		public enum PositionType {
 			Station	 = 1,//派送站

@@ -65,6 +65,18 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         [OperationContract]
         int GetPickUpAppointmentNote(string pickUpAppointmentNoteId, out PickUpAppointmentNoteDTO pickUpAppointmentNote);
 
+        /// <summary>
+        /// 派送站的提货预约单：selectType 为 StateEnum.DistributionSelectType 的值，condition 为单号或货名中的文字（可空）
+        /// </summary>
+        [OperationContract]
+        int GetPickUpReconsignmentListByDistribution(int companyUserId, List<string> stationIds, string selectType, string condition, out List<PickUpReconsignmentDTO> pickUpReconsignmentList);
+
+        /// <summary>
+        /// 站点服务人员（受托方）的联系信息：按站点ID、线路ID、公司ID的顺序取第一个给出的
+        /// </summary>
+        [OperationContract]
+        int GetStationContactInfo(int? companyUserId, string stationId, string lineId, out CompanyCarrierDTO contactInfo);
+
         [OperationContract]
         int GetVehicleNumberList(int arg0, string arg1, string arg2, string arg3, string arg4, Dictionary<string, string> arg5, out List<VehicleNumberMatchDTO> vehicleNumberList);
 

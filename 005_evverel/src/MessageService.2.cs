@@ -3281,6 +3281,26 @@ namespace evverel
 
                                     break;
                                 }
+                            case EnumUIDataType.GetPickUpReconsignmentListByDistribution:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 4)
+                                {
+                                    List<PickUpReconsignmentDTO> pickUpReconsignmentList = null;
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetPickUpReconsignmentListByDistribution((int)args[0], args[1] as List<string>, (string)args[2], (string)args[3], out pickUpReconsignmentList);
+                                    reply.ContactObj = pickUpReconsignmentList;
+                                }
+
+                                break;
+                            case EnumUIDataType.GetStationContactInfo:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 3)
+                                {
+                                    CompanyCarrierDTO contactInfo = null;
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetStationContactInfo((int?)args[0], (string)args[1], (string)args[2], out contactInfo);
+                                    reply.ContactObj = contactInfo;
+                                }
+
+                                break;
                             case EnumUIDataType.GetVehicleList:
                                 if (message.ContactObj != null)
                                 {

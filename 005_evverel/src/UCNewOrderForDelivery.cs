@@ -157,7 +157,7 @@ namespace evverel
             // -1 is the header row or header column. Clicks there are ignored.
             if (e.ColumnIndex != -1 && e.RowIndex != -1)
             {
-                string noteNumber = string.Format("{0}", dgvAppointment.Rows[e.RowIndex].Cells[colArrivalStationName.Name].Value);
+                string noteNumber = string.Format("{0}", dgvAppointment.Rows[e.RowIndex].Cells[colPickUpAppointmentNoteId.Name].Value);
                 if (e.ColumnIndex == colSelectCarrier.Index)
                 {
                     // Land and Plains rows always go through the appointment-note lock. Other

@@ -99,7 +99,7 @@ namespace StubServer
 
         /// <summary>
         /// 读种子文件：根元素下 Maintain、ClientVersion、ServerVersion 的文本，Param 的 Key/Value，
-        /// 以及 CompanyUser、Staff、Station、Vehicle 元素（属性名即DTO的属性名）
+        /// 以及 CompanyUser、Staff、Station、Vehicle、PickUpAppointmentNote 元素（属性名即DTO的属性名）
         /// </summary>
         public static DataStore Load(string path)
         {
@@ -116,6 +116,7 @@ namespace StubServer
             data.Staffs.AddRange(root.Elements("Staff").Select(Fill<StaffDTO>));
             data.Stations.AddRange(root.Elements("Station").Select(Fill<StationDTO>));
             data.Vehicles.AddRange(root.Elements("Vehicle").Select(Fill<VehicleDTO>));
+            data.PickUpAppointmentNotes.AddRange(root.Elements("PickUpAppointmentNote").Select(Fill<PickUpAppointmentNoteDTO>));
             return data;
         }
 

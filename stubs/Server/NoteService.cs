@@ -757,17 +757,25 @@ namespace StubServer
             lock (m_data)
             {
                 PickUpAppointmentNoteDTO note = Appointment(arg0);
-                return Lock(note, arg0, note?.CompanyUserId ?? 0, arg3, arg1, arg2, inputStationId, inputStationName, out userId, out inputUserName, out pickUpAppointmentNote);
+                int code = Lock(note, arg0, note?.CompanyUserId ?? 0, arg3, arg1, arg2, inputStationId, inputStationName, out userId, out inputUserName, out pickUpAppointmentNote);
+                if (code == 200)
+                {
+                    // 带回锁定记录，解锁时按它的ID
+                    pickUpAppointmentNote.Locker = m_data.Locks.First(l => l.ResourceId == arg0);
+                }
+                return code;
             }
         }
 
         /// <summary>
-        /// 解除本人对单据的锁；unlocked 为单据已无人锁定
+        /// 解除本人对单据的锁（noteId 为单据ID或锁定记录的ID）；unlocked 为单据已无人锁定
         /// </summary>
         public int UnlockNote(string noteId, string staffId, out bool unlocked)
         {
             lock (m_data)
             {
+                ResourcesOccupiedDTO byId = m_data.Locks.FirstOrDefault(l => l.ResourcesOccupiedId == noteId);
+                noteId = byId != null ? byId.ResourceId : noteId;
                 m_data.Locks.RemoveAll(l => l.ResourceId == noteId && l.StaffId == staffId);
                 unlocked = !m_data.Locks.Any(l => l.ResourceId == noteId);
                 return 200;

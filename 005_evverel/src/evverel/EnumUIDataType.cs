@@ -86,6 +86,8 @@ namespace evverel
         ModifyPickUpAppointmentNoteForRescheduling,
         GetDriverList,
         AddDriver,
+        GetPickUpReconsignmentListByDistribution,
+        GetStationContactInfo,
         ModifyConsignmentNoteForPlanDelivery,
         ModifyConsignmentNoteForPlanCommissioned,
         ModifyConsignmentNoteForPlanStorage,

@@ -38,6 +38,14 @@ namespace evverel
         }
 
         /// <summary>
+        /// 内容下另有一行说明（为空时不加）
+        /// </summary>
+        public OperateTipForm(string title, string content, string subContent, bool btnTrue_disable, bool btnCancel_disable)
+            : this(title, string.IsNullOrEmpty(subContent) ? content : content + Environment.NewLine + subContent, btnTrue_disable, btnCancel_disable)
+        {
+        }
+
+        /// <summary>
         /// 两个按钮都显示的提示框；按钮文字为空时用默认的“确定”“取消”
         /// </summary>
         public OperateTipForm(string title, string content, string btnTrueText, string btnCancelText)

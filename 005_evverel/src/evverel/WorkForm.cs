@@ -23,6 +23,7 @@ namespace evverel
             { EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_VoidWayBill, () => new UCConsignmentNotes(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_VoidWayBill) },
 
             // #15 提货安排、网上订单
+            { EnumFunctionUIType.WorkCenter_ReceivingPlatform_PickUp_ArrangeDelivery, () => new UCNewOrderForDelivery() },
 
             // #16 装车、送货、在途
 

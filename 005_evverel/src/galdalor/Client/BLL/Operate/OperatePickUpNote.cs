@@ -37,6 +37,18 @@ namespace galdalor.Client.BLL.Operate
 
         public event GetLiabilityInsurancePolicyHandler OnGetLiabilityInsurancePolicy;
 
+        public delegate void GetPickUpReconsignmentListByDistributionHandler(bool isSuccessful, CMessage msg, List<PickUpReconsignmentDTO> list);
+
+        public delegate void GetStationContactInfoHandler(bool isSuccessful, CMessage msg, CompanyCarrierDTO contactInfo);
+
+        public delegate void GetPickUpAppointmentNoteAndTaskHandler(bool isSuccessful, CMessage msg, PickUpAppointmentNoteDTO pickUpAppointmentNote);
+
+        public event GetPickUpReconsignmentListByDistributionHandler OnGetPickUpReconsignmentListByDistributionHandler;
+
+        public event GetStationContactInfoHandler OnGetStationContactInfo;
+
+        public event GetPickUpAppointmentNoteAndTaskHandler OnGetPickUpAppointmentNoteAndTask;
+
         private PickUpAppointmentNoteDTO m_insuredNote;
 
         public OperatePickUpNote()
@@ -133,6 +145,30 @@ namespace galdalor.Client.BLL.Operate
             this.Request(EnumUIDataType.GetLiabilityInsurancePolicy, policyNumber);
         }
 
+        /// <summary>
+        /// 派送站（stationIds）的提货预约单，selectType 为 StateEnum.DistributionSelectType 的值，condition 为单号或货名中的文字（可空）
+        /// </summary>
+        public void GetPickUpReconsignmentListByDistribution(List<string> stationIds, string selectType, string condition)
+        {
+            this.Request(EnumUIDataType.GetPickUpReconsignmentListByDistribution, new object[] { StaticDatas.CompanyUserId, stationIds, selectType, condition });
+        }
+
+        /// <summary>
+        /// 站点服务人员（受托方）的联系信息：按站点ID、线路ID、公司ID的顺序取第一个给出的
+        /// </summary>
+        public void GetStationContactInfo(int? companyUserId, string stationId, string lineId)
+        {
+            this.Request(EnumUIDataType.GetStationContactInfo, new object[] { companyUserId, stationId, lineId });
+        }
+
+        /// <summary>
+        /// 取预约单及其任务状态；type 为 1 时 id 是预约单ID（只有这一种）
+        /// </summary>
+        public void GetPickUpAppointmentNoteAndTask(string id, int type)
+        {
+            this.Request(EnumUIDataType.GetPickUpAppointmentNote, id);
+        }
+
         private void Request(EnumUIDataType type, object contactObj)
         {
             MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, type, this, contactObj));
@@ -162,6 +198,18 @@ namespace galdalor.Client.BLL.Operate
                 case EnumUIDataType.ModifyPickUpAppointmentNoteForRescheduling:
                     if (this.OnModifyPickUpAppointmentNoteForRescheduling != null)
                         this.OnModifyPickUpAppointmentNoteForRescheduling(res, msg);
+                    break;
+                case EnumUIDataType.GetPickUpReconsignmentListByDistribution:
+                    if (this.OnGetPickUpReconsignmentListByDistributionHandler != null)
+                        this.OnGetPickUpReconsignmentListByDistributionHandler(res, msg, msg.ContactObj as List<PickUpReconsignmentDTO>);
+                    break;
+                case EnumUIDataType.GetStationContactInfo:
+                    if (this.OnGetStationContactInfo != null)
+                        this.OnGetStationContactInfo(res, msg, msg.ContactObj as CompanyCarrierDTO);
+                    break;
+                case EnumUIDataType.GetPickUpAppointmentNote:
+                    if (this.OnGetPickUpAppointmentNoteAndTask != null)
+                        this.OnGetPickUpAppointmentNoteAndTask(res && msg.ContactObj != null, msg, msg.ContactObj as PickUpAppointmentNoteDTO);
                     break;
                 case EnumUIDataType.GetLiabilityInsurancePolicy:
                     if (this.OnGetLiabilityInsurancePolicy != null)

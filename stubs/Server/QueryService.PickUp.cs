@@ -1,0 +1,59 @@
+// Stands in for the company's server: 查询服务中提货安排（派送站的新订单）用到的查询
+using System.Collections.Generic;
+using System.Linq;
+using EvveRel.Application.MainBoundedContext.DTO;
+
+namespace StubServer
+{
+    public partial class QueryService
+    {
+        /// <summary>
+        /// 派送站的提货预约单。selectType 只有“待到货”（WaitArrive）：预约未接货、已安排和可安排送货的，
+        /// 运单未到，行上不带运单ID；condition 为单号或货名中的文字。其他 selectType 为400
+        /// </summary>
+        public int GetPickUpReconsignmentListByDistribution(int companyUserId, List<string> stationIds, string selectType, string condition, out List<PickUpReconsignmentDTO> pickUpReconsignmentList)
+        {
+            pickUpReconsignmentList = null;
+            if (selectType != ((int)StateEnum.DistributionSelectType.WaitArrive).ToString())
+            {
+                return 400;
+            }
+            string[] waiting =
+            {
+                ((int)StateEnum.PickUpAppointmentNoteState.AppointmentNotPickUp).ToString(),
+                ((int)StateEnum.PickUpAppointmentNoteState.HasArranged).ToString(),
+                ((int)StateEnum.PickUpAppointmentNoteState.收可以安排送货).ToString()
+            };
+            lock (m_data)
+            {
+                pickUpReconsignmentList = m_data.PickUpAppointmentNotes
+                    .Where(a => a.CompanyUserId == companyUserId && stationIds != null && stationIds.Contains(a.StationId) && waiting.Contains(a.PickUpAppointmentNoteState)
+                        && (string.IsNullOrEmpty(condition) || (a.ConsignmentNoteNumber ?? string.Empty).Contains(condition) || (a.GoodsName ?? string.Empty).Contains(condition)))
+                    .OrderBy(a => a.PickUpAppointmentTime)
+                    .Select(a => new PickUpReconsignmentDTO
+                    {
+                        CompanyUserId = a.CompanyUserId, ConsignmentNoteNumber = a.ConsignmentNoteNumber, GoodsName = a.GoodsName, PackageName = a.PackageName,
+                        TotalQuantity = a.Quantity, TotalWeight = a.Weight, TotalVolume = a.Volume, StationId = a.StationId, StationName = a.StationName,
+                        ArrivalStationName = a.ArrivalLocation, CombineState = a.CombineState, PickUpAppointmentNoteId = a.PickUpAppointmentNoteId,
+                        PickUpAppointmentTime = a.PickUpAppointmentTime, PickUpAddress = a.PickUpAddress, SchedulingTime = a.SchedulingTime, SchedulingType = a.SchedulingType,
+                        CompleteTime = a.CompleteTime, CompleteDeliveryTime = a.CompleteDeliveryTime
+                    }).ToList();
+                return 200;
+            }
+        }
+
+        /// <summary>
+        /// 站点服务人员的联系信息：服务该站点（stationId）的受托方，没给站点时为该公司（companyUserId）的受托方；lineId 不用。没有时404
+        /// </summary>
+        public int GetStationContactInfo(int? companyUserId, string stationId, string lineId, out CompanyCarrierDTO contactInfo)
+        {
+            lock (m_data)
+            {
+                contactInfo = !string.IsNullOrEmpty(stationId)
+                    ? m_data.Carriers.FirstOrDefault(c => c.ReceiveStationId == stationId)
+                    : m_data.Carriers.FirstOrDefault(c => companyUserId.HasValue && c.CarrierPartnerCompanyId == companyUserId);
+                return contactInfo == null ? 404 : 200;
+            }
+        }
+    }
+}
