@@ -125,6 +125,7 @@ namespace evverel
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgvAppointment.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvAppointment.ColumnHeadersHeight = 27;
+            this.dgvAppointment.AutoGenerateColumns = false;
             this.dgvAppointment.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.colIndex,
             this.colCombineIcon,

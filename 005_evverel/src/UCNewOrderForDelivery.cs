@@ -45,8 +45,8 @@ namespace evverel
             colQuantity.DataPropertyName = "TotalQuantity";
             colWeight.DataPropertyName = "TotalWeight";
             colVolume.DataPropertyName = "TotalVolume";
-            colGoodsName.DataPropertyName = "SumGoodsDes";
-            colPackageName.DataPropertyName = "SumPackageDes";
+            colGoodsName.DataPropertyName = "GoodsName";
+            colPackageName.DataPropertyName = "PackageName";
             colOperate.DataPropertyName = "PickUpAppointmentNoteId";
             colCombineState.DataPropertyName = "CombineState";
             colBarCode.DataPropertyName = "BarCode";
