@@ -84,8 +84,8 @@ namespace evverel
         /// </summary>
         private void iAhbVFec9C(object sender, EventArgs e)
         {
-            DriverDTO driver = this.BMveJILwWr == null ? null : this.BMveJILwWr.Find(d => d.DriverId == this.dtxtVchDriver.SelectID);
-            if (driver != null && this.dtxtVchDriver.Text == string.Format("{0}({1})", driver.DriverName, driver.ContactPhone))
+            DriverDTO driver = this.BMveJILwWr == null ? null : this.BMveJILwWr.Find(d => this.dtxtVchDriver.Text == string.Format("{0}({1})", d.DriverName, d.ContactPhone));
+            if (driver != null)
             {
                 this.dtxtVchDriver.TextChanged -= this.iAhbVFec9C;
                 this.dtxtVchDriver.Text = driver.DriverName;

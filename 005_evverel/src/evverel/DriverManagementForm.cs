@@ -78,7 +78,7 @@ namespace evverel
             this.btnSave = new XShadowButton();
             this.panelContent.SuspendLayout();
             this.SuspendLayout();
-            int y = 50;
+            int y = 84;
             foreach (Control[] row in new[]
             {
                 new Control[] { new Label { Text = "司机姓名：" }, this.txtDriverName },
@@ -87,7 +87,7 @@ namespace evverel
             })
             {
                 row[0].Location = new Point(30, y + 4);
-                row[0].Size = new Size(80, 20);
+                row[0].Size = new Size(84, 20);
                 row[1].Location = new Point(115, y);
                 row[1].Size = new Size(200, 24);
                 this.panelContent.Controls.Add(row[0]);
@@ -104,7 +104,7 @@ namespace evverel
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
             SetControlStyle.SetNewBlueButtonStyle(this.btnSave, false);
             this.panelContent.Controls.Add(this.btnSave);
-            this.ClientSize = new Size(343, 250);
+            this.ClientSize = new Size(343, 280);
             this.Name = "DriverManagementForm";
             this.panelContent.ResumeLayout(false);
             this.ResumeLayout(false);
