@@ -1,10 +1,13 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
+using galdalor.Client.BLL.Operate;
 using Xunit;
 using static Evverel.Tests.ServerFixture;
 
@@ -138,6 +141,244 @@ namespace Evverel.Tests
             Assert.True(form.Visible);
             Assert.NotEqual(DialogResult.Yes, form.DialogResult);
             form.Dispose();
+        }
+    }
+
+    /// <summary>The new-orders screen and the pick-up arrangement it opens, against the stand-in server.</summary>
+    [Collection("Server")]
+    public class PickUpArrangementTests : IDisposable
+    {
+        private readonly string m_station = StaticDatas.InputStationId;
+        private readonly int m_company = StaticDatas.CompanyUserId;
+        private readonly string m_dbPath = DBOperatorLib.DBBase.DbPath;
+
+        public PickUpArrangementTests()
+        {
+            StaticDatas.InputStationId = "pa-st";
+            StaticDatas.InputStationName = "PA";
+            StaticDatas.CompanyUserId = 9;
+            DBOperatorLib.DBBase.DbPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "t.db3");
+        }
+
+        public void Dispose()
+        {
+            StaticDatas.InputStationId = m_station;
+            StaticDatas.CompanyUserId = m_company;
+            DBOperatorLib.DBBase.DbPath = m_dbPath;
+        }
+
+        private static PickUpAppointmentNoteDTO NewAppointment(string id, string state = "1")
+        {
+            var note = new PickUpAppointmentNoteDTO
+            {
+                PickUpAppointmentNoteId = id, CompanyUserId = 9, ConsignmentNoteNumber = "N" + id, ConsignorName = "C" + id, ContactName = "K" + id, ContactPhone = "139" + id,
+                GoodsName = "G" + id, Quantity = 2, Weight = 10, StationId = "pa-st", StationName = "PA", PickUpAppointmentTime = new DateTime(2014, 8, 10, 9, 30, 0), PickUpAppointmentNoteState = state
+            };
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.PickUpAppointmentNotes.Add(note);
+            }
+            return note;
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        private static void Call(object owner, string method, object sender)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { sender, EventArgs.Empty });
+        }
+
+        /// <summary>Opens the arrangement as the screen does, for the stored note, and waits for the company's cars.</summary>
+        private static PickUpArrangementForm Open(string id)
+        {
+            var note = (PickUpAppointmentNoteDTO)Dispatch(EnumUIDataType.GetPickUpAppointmentNote, id).ContactObj;
+            var form = new PickUpArrangementForm(note, true, false, true);
+            form.Show();
+            WaitFor(() => Field<XTextBoxDropDownList>(form, "txtVchVehilceNumber").ControlList != null && Field<XTextBoxDropDownList>(form, "dtxtVchDriver").ControlList != null);
+            return form;
+        }
+
+        private static void ChooseCarAndDriver(PickUpArrangementForm form)
+        {
+            XTextBoxDropDownList car = Field<XTextBoxDropDownList>(form, "txtVchVehilceNumber");
+            car.Text = "粤B10001";
+            car.Tag = 77L;
+            XTextBoxDropDownList driver = Field<XTextBoxDropDownList>(form, "dtxtVchDriver");
+            driver.Text = "Liu";
+            driver.Tag = "drv-1";
+            Field<XTextBox>(form, "txtVchDrivierMobile").Text = "13700000001";
+        }
+
+        /// <summary>Answers the dialogs the arrangement opens: the print tip is cancelled, the SMS dialog sends.</summary>
+        private static Timer AnswerDialogs()
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (PrintSetTipsForm tip in Application.OpenForms.OfType<PrintSetTipsForm>().ToList())
+                    tip.DialogResult = DialogResult.Cancel;
+                foreach (SendShortMessageSelectedForm sms in Application.OpenForms.OfType<SendShortMessageSelectedForm>().ToList())
+                    Field<Button>(sms, "btnSend").PerformClick();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void NewOrdersScreenListsTheStationsWaitingAppointmentsWithTheArrangeLink()
+        {
+            NewAppointment("pa-1");
+            NewAppointment("pa-2", ((int)StateEnum.PickUpAppointmentNoteState.HasDeleted).ToString());
+            var host = new Form();
+            var screen = (UCNewOrderForDelivery)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_PickUp_ArrangeDelivery]();
+            host.Controls.Add(screen);
+            host.Show();
+            XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvAppointment");
+            WaitFor(() => grid.Rows.Count > 0);
+
+            List<DataGridViewRow> rows = grid.Rows.Cast<DataGridViewRow>().ToList();
+            Assert.DoesNotContain(rows, r => "Npa-2".Equals(r.Cells["colConsignmentNoteNumber"].Value));
+            DataGridViewRow row = rows.Single(r => "Npa-1".Equals(r.Cells["colConsignmentNoteNumber"].Value));
+            Assert.Equal("待完善", row.Cells["colState"].Value);
+            Assert.Equal("补送货地址", row.Cells["colSelectCarrier"].Value);
+            Assert.Equal("Gpa-1", row.Cells["colGoodsName"].Value);
+            host.Dispose();
+        }
+
+        [Fact]
+        public void SavingTheArrangementSchedulesTheNoteWithItsCarAndDriver()
+        {
+            PickUpAppointmentNoteDTO stored = NewAppointment("pa-3");
+            PickUpArrangementForm form = Open("pa-3");
+            ChooseCarAndDriver(form);
+            Timer answer = AnswerDialogs();
+
+            Call(form, "SaveButton_Click", form);
+            WaitFor(() => form.DialogResult == DialogResult.Yes);
+            answer.Dispose();
+
+            Assert.Equal(DialogResult.Yes, form.DialogResult);
+            stored = StubServer.Server.Data.PickUpAppointmentNotes.Single(a => a.PickUpAppointmentNoteId == "pa-3");
+            Assert.Equal(((int)StateEnum.PickUpAppointmentNoteState.HasArranged).ToString(), stored.PickUpAppointmentNoteState);
+            Assert.Equal(((int)StateEnum.SchedulingType.Modify).ToString(), stored.SchedulingType);
+            Assert.Equal("粤B10001", stored.VehicleNumber);
+            Assert.Equal(77L, stored.VehicleId);
+            Assert.Equal("Liu", stored.DriverName);
+            Assert.Equal("13700000001", stored.DriverMobile);
+            Assert.Equal(new DateTime(2014, 8, 10, 9, 30, 0), stored.PickUpAppointmentTime);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void WithoutACarOrADriverNothingIsScheduled()
+        {
+            NewAppointment("pa-4");
+            PickUpArrangementForm form = Open("pa-4");
+            Field<XTextBoxDropDownList>(form, "dtxtVchDriver").Text = "Liu";
+
+            Call(form, "SaveButton_Click", form);
+            Field<XTextBoxDropDownList>(form, "txtVchVehilceNumber").Text = "粤B10001";
+            Field<XTextBoxDropDownList>(form, "dtxtVchDriver").Text = "";
+            Call(form, "NoticeOrSchedulingButton_Click", Field<Button>(form, "ljAerUT2AB"));
+            DateTime until = DateTime.Now.AddSeconds(1);
+            while (DateTime.Now < until)
+            {
+                Application.DoEvents();
+            }
+
+            Assert.True(form.Visible);
+            Assert.Empty(Application.OpenForms.OfType<SendShortMessageSelectedForm>());
+            PickUpAppointmentNoteDTO stored = StubServer.Server.Data.PickUpAppointmentNotes.Single(a => a.PickUpAppointmentNoteId == "pa-4");
+            Assert.Equal("1", stored.PickUpAppointmentNoteState);
+            Assert.Null(stored.SchedulingTime);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void NotifyingTheCustomerSchedulesByMessageAndKeepsTheMessageForTheConsignor()
+        {
+            NewAppointment("pa-5");
+            PickUpArrangementForm form = Open("pa-5");
+            ChooseCarAndDriver(form);
+            Timer answer = AnswerDialogs();
+
+            Call(form, "NoticeOrSchedulingButton_Click", Field<Button>(form, "ljAerUT2AB"));
+            WaitFor(() => form.DialogResult == DialogResult.Yes);
+            answer.Dispose();
+
+            PickUpAppointmentNoteDTO stored = StubServer.Server.Data.PickUpAppointmentNotes.Single(a => a.PickUpAppointmentNoteId == "pa-5");
+            Assert.Equal(((int)StateEnum.SchedulingType.Sms).ToString(), stored.SchedulingType);
+            SmsRecordDTO sms = StubServer.Server.Data.SmsRecords.Single(r => r.NoteId == "pa-5");
+            Assert.Equal("139pa-5", sms.ReceiveMobile);
+            Assert.Contains("粤B10001", sms.SmsContent);
+            Assert.Equal(((int)SMSType.预约提货短信).ToString(), sms.SmsType);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void AnAddedDriverIsOfferedToTheArrangementAndANamelessOneIsRefused()
+        {
+            var dialog = new DriverManagementForm(DriverManagementTypes.Add, null);
+            dialog.Show();
+            Field<Button>(dialog, "btnSave").PerformClick();
+            Assert.Equal("请输入司机姓名！", Field<Label>(dialog, "lblTip").Text);
+            Field<XTextBox>(dialog, "txtDriverName").Text = "Wang";
+            Field<XTextBox>(dialog, "txtContactPhone").Text = "13600000009";
+            Field<Button>(dialog, "btnSave").PerformClick();
+            WaitFor(() => dialog.DialogResult == DialogResult.Yes);
+            dialog.Dispose();
+
+            NewAppointment("pa-6");
+            PickUpArrangementForm form = Open("pa-6");
+            XTextBoxDropDownList driver = Field<XTextBoxDropDownList>(form, "dtxtVchDriver");
+            WaitFor(() => driver.ControlList != null && driver.ControlList.Count > 0);
+            Label offered = (Label)driver.ControlList.Single();
+            Assert.Equal("Wang(13600000009)", offered.Text);
+
+            driver.Text = offered.Text;
+            Assert.Equal("Wang", driver.Text);
+            Assert.Equal(offered.Tag, driver.Tag);
+            Assert.Equal("13600000009", Field<XTextBox>(form, "txtVchDrivierMobile").Text);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void AnAppointmentLockedByOneStaffIsRefusedToAnotherUntilUnlockedByTheLockId()
+        {
+            NewAppointment("pa-7");
+            string staff = StaticDatas.StaffId;
+            try
+            {
+                StaticDatas.StaffId = "s-a";
+                StaticDatas.StaffName = "A";
+                PickUpAppointmentNoteDTO mine = null;
+                var locker = new OperateLocker();
+                locker.OnGetUnlockedPickUpAppointmentNote += (ok, msg, user, station, dto) => mine = dto;
+                locker.GetUnlockedPickUpAppointmentNote("pa-7");
+                WaitFor(() => mine != null);
+
+                StaticDatas.StaffId = "s-b";
+                CMessage refused = null;
+                string holder = null;
+                var other = new OperateLocker();
+                other.OnGetUnlockedPickUpAppointmentNote += (ok, msg, user, station, dto) => { refused = msg; holder = user; };
+                other.GetUnlockedPickUpAppointmentNote("pa-7");
+                WaitFor(() => refused != null);
+                Assert.Equal((int)MessageResutEnum.载入缓存已被其他用户或站点占用, refused.Resut);
+                Assert.Equal("A", holder);
+
+                StaticDatas.StaffId = "s-a";
+                Assert.Equal(200, Dispatch(EnumUIDataType.UnLockNote, mine.Locker.ResourcesOccupiedId).Resut);
+                StaticDatas.StaffId = "s-b";
+                Assert.Equal(200, Dispatch(EnumUIDataType.GetUnlockedPickUpAppointmentNote, new object[] { "pa-7", "s-b", "B", 1 }).Resut);
+            }
+            finally
+            {
+                StaticDatas.StaffId = staff;
+            }
         }
     }
 }
