@@ -8,7 +8,7 @@ namespace StubServer
     public partial class QueryService
     {
         /// <summary>
-        /// 派送站的提货预约单。selectType 只有“待到货”（WaitArrive）：预约未接货、已安排和可安排送货的，
+        /// 派送站的提货预约单。selectType 只有“待到货”（WaitArrive）：还没安排的（新预约）和已到货的，
         /// 运单未到，行上不带运单ID；condition 为单号或货名中的文字。其他 selectType 为400
         /// </summary>
         public int GetPickUpReconsignmentListByDistribution(int companyUserId, List<string> stationIds, string selectType, string condition, out List<PickUpReconsignmentDTO> pickUpReconsignmentList)
@@ -20,9 +20,8 @@ namespace StubServer
             }
             string[] waiting =
             {
-                ((int)StateEnum.PickUpAppointmentNoteState.AppointmentNotPickUp).ToString(),
-                ((int)StateEnum.PickUpAppointmentNoteState.HasArranged).ToString(),
-                ((int)StateEnum.PickUpAppointmentNoteState.收可以安排送货).ToString()
+                ((int)StateEnum.PickUpAppointmentNoteState.New).ToString(),
+                ((int)StateEnum.PickUpAppointmentNoteState.Arrived).ToString()
             };
             lock (m_data)
             {
