@@ -65,6 +65,12 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         [OperationContract]
         int GetPickUpAppointmentNote(string pickUpAppointmentNoteId, out PickUpAppointmentNoteDTO pickUpAppointmentNote);
 
+        /// <summary>
+        /// 派送站的提货预约单：selectType 为 StateEnum.DistributionSelectType 的值，condition 为单号或货名中的文字（可空）
+        /// </summary>
+        [OperationContract]
+        int GetPickUpReconsignmentListByDistribution(int companyUserId, List<string> stationIds, string selectType, string condition, out List<PickUpReconsignmentDTO> pickUpReconsignmentList);
+
         [OperationContract]
         int GetVehicleNumberList(int arg0, string arg1, string arg2, string arg3, string arg4, Dictionary<string, string> arg5, out List<VehicleNumberMatchDTO> vehicleNumberList);
 

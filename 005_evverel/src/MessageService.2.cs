@@ -3272,6 +3272,35 @@ namespace evverel
 
                                     break;
                                 }
+                            case EnumUIDataType.GetDriverList:
+                                if (message.ContactObj != null)
+                                {
+                                    List<DriverDTO> driverList = null;
+                                    reply.Resut = ServiceFactory.GetVehicleServiceInstance().GetDriverList((int)message.ContactObj, out driverList);
+                                    reply.ContactObj = driverList;
+                                }
+
+                                break;
+                            case EnumUIDataType.AddDriver:
+                                {
+                                    DriverDTO newObj = message.ContactObj as DriverDTO;
+                                    if (newObj != null)
+                                    {
+                                        reply.Resut = ServiceFactory.GetVehicleServiceInstance().AddDriver(newObj);
+                                    }
+
+                                    break;
+                                }
+                            case EnumUIDataType.GetPickUpReconsignmentListByDistribution:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 4)
+                                {
+                                    List<PickUpReconsignmentDTO> pickUpReconsignmentList = null;
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetPickUpReconsignmentListByDistribution((int)args[0], args[1] as List<string>, (string)args[2], (string)args[3], out pickUpReconsignmentList);
+                                    reply.ContactObj = pickUpReconsignmentList;
+                                }
+
+                                break;
                             case EnumUIDataType.GetVehicleList:
                                 if (message.ContactObj != null)
                                 {

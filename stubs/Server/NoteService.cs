@@ -564,14 +564,23 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 排班：存入排定的车辆等，状态已安排
+        /// 排班：存入排定的车辆等，状态已安排，排班方式为 arg2（StateEnum.SchedulingType）；给客户的短信存为一批未发送的短信记录
         /// </summary>
         public int SchedulingPickUpAppointmentNote(PickUpAppointmentNoteDTO pickUpAppointmentNoteDTO, List<SmsRecordDTO> smsRecordDTOList, int arg2)
         {
             lock (m_data)
             {
+                if (Appointment(pickUpAppointmentNoteDTO.PickUpAppointmentNoteId) == null)
+                {
+                    return 404;
+                }
                 pickUpAppointmentNoteDTO.PickUpAppointmentNoteState = S(StateEnum.PickUpAppointmentNoteState.HasArranged);
                 pickUpAppointmentNoteDTO.SchedulingTime = pickUpAppointmentNoteDTO.SchedulingTime ?? DateTime.Now;
+                pickUpAppointmentNoteDTO.SchedulingType = arg2.ToString();
+                if (smsRecordDTOList != null && smsRecordDTOList.Count > 0)
+                {
+                    new FinancialOperationService(m_data).AddSmsRecordBatch(smsRecordDTOList, pickUpAppointmentNoteDTO.CompanyUserId, pickUpAppointmentNoteDTO.StationId, 0);
+                }
                 return Replace(m_data.PickUpAppointmentNotes, pickUpAppointmentNoteDTO, a => a.PickUpAppointmentNoteId == pickUpAppointmentNoteDTO.PickUpAppointmentNoteId);
             }
         }
@@ -748,17 +757,25 @@ namespace StubServer
             lock (m_data)
             {
                 PickUpAppointmentNoteDTO note = Appointment(arg0);
-                return Lock(note, arg0, note?.CompanyUserId ?? 0, arg3, arg1, arg2, inputStationId, inputStationName, out userId, out inputUserName, out pickUpAppointmentNote);
+                int code = Lock(note, arg0, note?.CompanyUserId ?? 0, arg3, arg1, arg2, inputStationId, inputStationName, out userId, out inputUserName, out pickUpAppointmentNote);
+                if (code == 200)
+                {
+                    // 带回锁定记录，解锁时按它的ID
+                    pickUpAppointmentNote.Locker = m_data.Locks.First(l => l.ResourceId == arg0);
+                }
+                return code;
             }
         }
 
         /// <summary>
-        /// 解除本人对单据的锁；unlocked 为单据已无人锁定
+        /// 解除本人对单据的锁（noteId 为单据ID或锁定记录的ID）；unlocked 为单据已无人锁定
         /// </summary>
         public int UnlockNote(string noteId, string staffId, out bool unlocked)
         {
             lock (m_data)
             {
+                ResourcesOccupiedDTO byId = m_data.Locks.FirstOrDefault(l => l.ResourcesOccupiedId == noteId);
+                noteId = byId != null ? byId.ResourceId : noteId;
                 m_data.Locks.RemoveAll(l => l.ResourceId == noteId && l.StaffId == staffId);
                 unlocked = !m_data.Locks.Any(l => l.ResourceId == noteId);
                 return 200;
