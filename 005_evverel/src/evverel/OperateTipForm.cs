@@ -64,9 +64,14 @@ namespace evverel
             this.xCloseBtn1.Visible = isShowClose;
         }
 
+        /// <summary>
+        /// 确定按钮给出的结果（提示框的调用者都读 Yes；打印机设置提示的调用者读 OK）
+        /// </summary>
+        protected DialogResult ConfirmResult = DialogResult.Yes;
+
         private void btnTrue_Click(object sender, EventArgs e)
         {
-            base.DialogResult = DialogResult.Yes;
+            base.DialogResult = this.ConfirmResult;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

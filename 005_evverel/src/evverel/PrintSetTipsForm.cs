@@ -9,6 +9,7 @@ namespace evverel
             : base("打印", "还没有设置打印机，现在设置吗？", true, true)
         {
             this.Name = "PrintSetTipsForm";
+            this.ConfirmResult = System.Windows.Forms.DialogResult.OK;
         }
     }
 }
