@@ -249,6 +249,39 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void TheArrangeLinkOpensTheRowsAppointmentAndReleasesItsLockAfter()
+        {
+            NewAppointment("pa-8");
+            var host = new Form();
+            var screen = (UCNewOrderForDelivery)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_PickUp_ArrangeDelivery]();
+            host.Controls.Add(screen);
+            host.Show();
+            XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvAppointment");
+            WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => "Npa-8".Equals(r.Cells["colConsignmentNoteNumber"].Value)));
+            int row = grid.Rows.Cast<DataGridViewRow>().Single(r => "Npa-8".Equals(r.Cells["colConsignmentNoteNumber"].Value)).Index;
+            string opened = null;
+            var close = new Timer { Interval = 50 };
+            close.Tick += delegate
+            {
+                foreach (PickUpArrangementForm form in Application.OpenForms.OfType<PickUpArrangementForm>().ToList())
+                {
+                    opened = Field<Label>(form, "lblConsignmentNoteNumber").Text;
+                    form.DialogResult = DialogResult.Cancel;
+                }
+            };
+            close.Start();
+
+            screen.GetType().GetMethod("dgvAppointment_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(screen, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["colSelectCarrier"].Index, row) });
+            WaitFor(() => opened != null && !StubServer.Server.Data.Locks.Any(l => l.ResourceId == "pa-8"));
+            close.Dispose();
+
+            Assert.Equal("Npa-8", opened);
+            Assert.DoesNotContain(StubServer.Server.Data.Locks, l => l.ResourceId == "pa-8");
+            host.Dispose();
+        }
+
+        [Fact]
         public void SavingTheArrangementSchedulesTheNoteWithItsCarAndDriver()
         {
             PickUpAppointmentNoteDTO stored = NewAppointment("pa-3");
