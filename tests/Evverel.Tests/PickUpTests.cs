@@ -150,21 +150,18 @@ namespace Evverel.Tests
     {
         private readonly string m_station = StaticDatas.InputStationId;
         private readonly int m_company = StaticDatas.CompanyUserId;
-        private readonly string m_dbPath = DBOperatorLib.DBBase.DbPath;
 
         public PickUpArrangementTests()
         {
             StaticDatas.InputStationId = "pa-st";
             StaticDatas.InputStationName = "PA";
             StaticDatas.CompanyUserId = 9;
-            DBOperatorLib.DBBase.DbPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "t.db3");
         }
 
         public void Dispose()
         {
             StaticDatas.InputStationId = m_station;
             StaticDatas.CompanyUserId = m_company;
-            DBOperatorLib.DBBase.DbPath = m_dbPath;
         }
 
         private static PickUpAppointmentNoteDTO NewAppointment(string id, string state = "1")
@@ -288,10 +285,19 @@ namespace Evverel.Tests
             PickUpArrangementForm form = Open("pa-3");
             ChooseCarAndDriver(form);
             Timer answer = AnswerDialogs();
-
-            Call(form, "SaveButton_Click", form);
-            WaitFor(() => form.DialogResult == DialogResult.Yes);
-            answer.Dispose();
+            // The save prints the note after it: the print settings are read from a fresh local database.
+            string dbPath = DBOperatorLib.DBBase.DbPath;
+            DBOperatorLib.DBBase.DbPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "t.db3");
+            try
+            {
+                Call(form, "SaveButton_Click", form);
+                WaitFor(() => form.DialogResult == DialogResult.Yes);
+            }
+            finally
+            {
+                DBOperatorLib.DBBase.DbPath = dbPath;
+                answer.Dispose();
+            }
 
             Assert.Equal(DialogResult.Yes, form.DialogResult);
             stored = StubServer.Server.Data.PickUpAppointmentNotes.Single(a => a.PickUpAppointmentNoteId == "pa-3");
