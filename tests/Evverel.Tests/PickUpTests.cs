@@ -150,21 +150,18 @@ namespace Evverel.Tests
     {
         private readonly string m_station = StaticDatas.InputStationId;
         private readonly int m_company = StaticDatas.CompanyUserId;
-        private readonly string m_dbPath = DBOperatorLib.DBBase.DbPath;
 
         public PickUpArrangementTests()
         {
             StaticDatas.InputStationId = "pa-st";
             StaticDatas.InputStationName = "PA";
             StaticDatas.CompanyUserId = 9;
-            DBOperatorLib.DBBase.DbPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "t.db3");
         }
 
         public void Dispose()
         {
             StaticDatas.InputStationId = m_station;
             StaticDatas.CompanyUserId = m_company;
-            DBOperatorLib.DBBase.DbPath = m_dbPath;
         }
 
         private static PickUpAppointmentNoteDTO NewAppointment(string id, string state = "1")
@@ -249,16 +246,58 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void TheArrangeLinkOpensTheRowsAppointmentAndReleasesItsLockAfter()
+        {
+            NewAppointment("pa-8");
+            var host = new Form();
+            var screen = (UCNewOrderForDelivery)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_PickUp_ArrangeDelivery]();
+            host.Controls.Add(screen);
+            host.Show();
+            XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvAppointment");
+            WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => "Npa-8".Equals(r.Cells["colConsignmentNoteNumber"].Value)));
+            int row = grid.Rows.Cast<DataGridViewRow>().Single(r => "Npa-8".Equals(r.Cells["colConsignmentNoteNumber"].Value)).Index;
+            string opened = null;
+            var close = new Timer { Interval = 50 };
+            close.Tick += delegate
+            {
+                foreach (PickUpArrangementForm form in Application.OpenForms.OfType<PickUpArrangementForm>().ToList())
+                {
+                    opened = Field<Label>(form, "lblConsignmentNoteNumber").Text;
+                    form.DialogResult = DialogResult.Cancel;
+                }
+            };
+            close.Start();
+
+            screen.GetType().GetMethod("dgvAppointment_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(screen, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["colSelectCarrier"].Index, row) });
+            WaitFor(() => opened != null && !StubServer.Server.Data.Locks.Any(l => l.ResourceId == "pa-8"));
+            close.Dispose();
+
+            Assert.Equal("Npa-8", opened);
+            Assert.DoesNotContain(StubServer.Server.Data.Locks, l => l.ResourceId == "pa-8");
+            host.Dispose();
+        }
+
+        [Fact]
         public void SavingTheArrangementSchedulesTheNoteWithItsCarAndDriver()
         {
             PickUpAppointmentNoteDTO stored = NewAppointment("pa-3");
             PickUpArrangementForm form = Open("pa-3");
             ChooseCarAndDriver(form);
             Timer answer = AnswerDialogs();
-
-            Call(form, "SaveButton_Click", form);
-            WaitFor(() => form.DialogResult == DialogResult.Yes);
-            answer.Dispose();
+            // The save prints the note after it: the print settings are read from a fresh local database.
+            string dbPath = DBOperatorLib.DBBase.DbPath;
+            DBOperatorLib.DBBase.DbPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "t.db3");
+            try
+            {
+                Call(form, "SaveButton_Click", form);
+                WaitFor(() => form.DialogResult == DialogResult.Yes);
+            }
+            finally
+            {
+                DBOperatorLib.DBBase.DbPath = dbPath;
+                answer.Dispose();
+            }
 
             Assert.Equal(DialogResult.Yes, form.DialogResult);
             stored = StubServer.Server.Data.PickUpAppointmentNotes.Single(a => a.PickUpAppointmentNoteId == "pa-3");
