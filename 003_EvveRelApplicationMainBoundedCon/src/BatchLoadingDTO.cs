@@ -160,6 +160,11 @@ namespace EvveRel.Application.MainBoundedContext.DTO
         public string LineTransportNumber { set; get; }
 
         /// <summary>
+        /// 路線運輸ID
+        /// </summary>
+        public string LineTransportId { set; get; }
+
+        /// <summary>
         /// 起運地
         /// </summary>
         public string StartLocation { set; get; }

@@ -181,17 +181,17 @@ namespace evverel
             // The set holds every load still in progress; controls are unlocked only when the last
             // one has finished, so two overlapping loads keep the screen locked until both
             // complete.
-            if (YshcV50XKZ5.Count == 0)
+            if (uiDataTypes.Count == 0)
             {
-                this.aRvcVzEOyPi.Enabled
+                this.dgvOutbound.Enabled
                     = this.rapcACdAJGR.Enabled
                     = this.EL6cAVgUoMt.Enabled
                     = this.VZZcVfDEcPT.Enabled
                     = this.yJqcAtFNEow.Enabled
                     = this.gPKcAamsS2q.Enabled
                     = this.oZJcAM0RMfy.Enabled
-                    = this.eX0cAuGwJkF.Enabled
-                    = this.LIkcAPxyNLJ.Enabled = true;
+                    = this.picOutboundSearch.Enabled
+                    = this.picLoaderSearch.Enabled = true;
 
                 // This button is re-enabled only while the text box is blank or whitespace.
                 this.a4acAwkXoTN.Enabled = string.IsNullOrWhiteSpace(this.sCRcA8Tsnoq.Text);
@@ -214,20 +214,20 @@ namespace evverel
         {
             // This locks the same controls that CheckReadCompleted unlocks; a control added to one
             // list and not the other stays locked or becomes enabled out of turn.
-            this.aRvcVzEOyPi.Enabled
+            this.dgvOutbound.Enabled
                 = this.rapcACdAJGR.Enabled
                 = this.EL6cAVgUoMt.Enabled
                 = this.VZZcVfDEcPT.Enabled
                 = this.a4acAwkXoTN.Enabled
                 = this.gPKcAamsS2q.Enabled
                 = this.oZJcAM0RMfy.Enabled
-                = this.eX0cAuGwJkF.Enabled
-                = this.LIkcAPxyNLJ.Enabled
+                = this.picOutboundSearch.Enabled
+                = this.picLoaderSearch.Enabled
                 = this.yJqcAtFNEow.Enabled = false;
 
             // Each call must be matched by removing the same data type from this set, otherwise
             // CheckReadCompleted never sees it empty and the screen stays locked.
-            this.YshcV50XKZ5.Add(control);
+            this.uiDataTypes.Add(control);
             DataProcessing.ShowDataProcessing(StaticDatas.CurrentMainForm);
         }
 
@@ -240,12 +240,12 @@ namespace evverel
             // The label is remembered even if no row matches it yet.
             this.QJ4cVkgs4VP.Add(labelText);
 
-            foreach (DataGridViewRow row in aRvcVzEOyPi.Rows)
+            foreach (DataGridViewRow row in dgvOutbound.Rows)
             {
                 // Only the first row whose arrival-code cell equals the label is recoloured.
                 // Equals with the cell value as its argument compares against an object, so a cell
                 // holding a non-string value never matches.
-                if (labelText.Equals(row.Cells[PCHcAfVcwYp.Name].Value))
+                if (labelText.Equals(row.Cells[colRequisition.Name].Value))
                 {
                     row.DefaultCellStyle.ForeColor = row.DefaultCellStyle.SelectionForeColor = this.r8DcVqyqaJG;
                     break;
@@ -264,19 +264,19 @@ namespace evverel
             {
                 // With no work selected there is nothing to load, so a modal prompt is shown and
                 // the check fails.
-                if (this.Agrcg0jqP4o == null)
+                if (this.showLoadingGoodsControl == null)
                 {
                     OperateTipForm operateTip = new OperateTipForm(Language.StringByID(R.ONECLICK_TO_SEND),
-                        Language.StringByID(R.PLAESE_SELECT_WORK), string.Empty, false, false);
+                        Language.StringByID(R.PLAESE_SELECT_WORK), false, false);
                     operateTip.ShowDialog(this);
                     return false;
                 }
 
-                if (string.IsNullOrEmpty(this.CgIcrPNvKrp.Text))
+                if (string.IsNullOrEmpty(this.ddlStaffCardPrinter.Text))
                 {
                     // The tooltip is anchored to the screen position of the text box's top-left
                     // corner.
-                    Point point = this.CgIcrPNvKrp.PointToScreen(new Point(0, 0));
+                    Point point = this.ddlStaffCardPrinter.PointToScreen(new Point(0, 0));
                     this.ShowToolTipMsg(Language.StringByID(R.PlEASE_SHIPPING_CODE), point);
                     return false;
                 }
@@ -331,11 +331,11 @@ namespace evverel
         {
             // The edit form opens only when a work button is selected and the loaded batch data
             // contains it; otherwise the call silently does nothing.
-            if (this.Agrcg0jqP4o != null &&
-                this.S63cg45IyuJ != null &&
-                this.S63cg45IyuJ.ContainsKey(this.Agrcg0jqP4o))
+            if (this.showLoadingGoodsControl != null &&
+                this.batchDictionary != null &&
+                this.batchDictionary.ContainsKey(this.showLoadingGoodsControl))
             {
-                BatchLoadingDTO batchLoadingNoteDto = this.S63cg45IyuJ[this.Agrcg0jqP4o];
+                BatchLoadingDTO batchLoadingNoteDto = this.batchDictionary[this.showLoadingGoodsControl];
                 FCC_LineTransportDTO lineTransport = null;
                 // The line transport is looked up only for users with this permission; it stays
                 // null when none matches.
@@ -345,7 +345,7 @@ namespace evverel
                 }
 
                 EditLoadingNoteForm frm = new EditLoadingNoteForm(true, isEdit, batchLoadingNoteDto, loadingTableCode,
-                    carriageNumber, tagText, this.jMXcVFABZnU, false, lineTransport);
+                    carriageNumber, tagText, this.currencyInfo, false, lineTransport);
                 frm.ShowDialog(this);
                 // After a confirmed edit the tab is reloaded and the remaining fields are left
                 // unchanged.
@@ -374,16 +374,16 @@ namespace evverel
         {
             // The station id must be present; an empty id would otherwise fall through and match a
             // batch note with an empty source station.
-            if (this.Agrcg0jqP4o != null &&
-                this.S63cg45IyuJ != null &&
-                this.S63cg45IyuJ.ContainsKey(this.Agrcg0jqP4o) &&
-                this.zk7cVDW51Ck != null &&
-                !string.IsNullOrEmpty(this.zk7cVDW51Ck.StationId))
+            if (this.showLoadingGoodsControl != null &&
+                this.batchDictionary != null &&
+                this.batchDictionary.ContainsKey(this.showLoadingGoodsControl) &&
+                this.currentStation != null &&
+                !string.IsNullOrEmpty(this.currentStation.StationId))
             {
                 string loadingNoteId = string.Empty;
-                string stationId = this.zk7cVDW51Ck.StationId;
+                string stationId = this.currentStation.StationId;
 
-                foreach (LoadingNoteDTO loadingNote in this.S63cg45IyuJ[this.Agrcg0jqP4o].LoadingNoteList)
+                foreach (LoadingNoteDTO loadingNote in this.batchDictionary[this.showLoadingGoodsControl].LoadingNoteList)
                 {
                     // The first three checks compare the station id with localized captions, the
                     // same values ConvertComboBoxToSourceParam uses. Each branch either takes a
@@ -434,8 +434,8 @@ namespace evverel
                 if (!string.IsNullOrEmpty(loadingNoteId))
                 {
                     OneClickLoadingForm frm = new OneClickLoadingForm(EnumLoadingGoodsType.LoadingGoods,
-                        this.zk7cVDW51Ck.StationId, this.zk7cVDW51Ck.StationName, loadingNoteId,
-                        this.S63cg45IyuJ[this.Agrcg0jqP4o], !this.iqkcVlxDYIV);
+                        this.currentStation.StationId, this.currentStation.StationName, loadingNoteId,
+                        this.batchDictionary[this.showLoadingGoodsControl], !this.iqkcVlxDYIV);
                     frm.ShowDialog(this);
                     // Yes, not OK, signals that loading happened; state is reset, the first page
                     // is queried again, and the work button is clicked again to reselect it.
@@ -443,7 +443,7 @@ namespace evverel
                     {
                         ResetLoadingState();
                         QueryBatchLoading(this.qrycV9U9U2y, 1, this.lIqcVor7M0O);
-                        this.Agrcg0jqP4o.PerformClick();
+                        this.showLoadingGoodsControl.PerformClick();
                         return;
                     }
                 }
@@ -461,77 +461,77 @@ namespace evverel
         private void GetTableColumn()
         {
             string columnsValue = string.Empty;
-            DataGridViewColumnCollection collection = this.aRvcVzEOyPi.Columns;
+            DataGridViewColumnCollection collection = this.dgvOutbound.Columns;
             // Only visible columns are walked, in display order, so hidden columns and the fixed
             // leading columns, which are not mapped below, are not saved.
             DataGridViewColumn column = collection.GetFirstColumn(DataGridViewElementStates.Visible);
             while (column != null)
             {
                 string type = string.Empty;
-                if (column.Index == q1dcA3srQpZ.Index)
+                if (column.Index == colApplyCardNo.Index)
                 {
                     // Each column is saved as its enum number. The cast to int followed by
                     // GetHashCode returns the same int, so for example a value of 3 is saved as
                     // "3".
                     type = ((int)EnumLoadingColumns.CarriageNumber).GetHashCode().ToString();
                 }
-                else if (column.Index == LVGcAW55g5E.Index)
+                else if (column.Index == colIssueApply.Index)
                 {
                     type = ((int)EnumLoadingColumns.LoadingNoteCode).GetHashCode().ToString();
                 }
-                else if (column.Index == PCHcAfVcwYp.Index)
+                else if (column.Index == colRequisition.Index)
                 {
                     type = ((int)EnumLoadingColumns.ArrivalCode).GetHashCode().ToString();
                 }
-                else if (column.Index == fICcAOAS7gP.Index)
+                else if (column.Index == colJobNo.Index)
                 {
                     type = ((int)EnumLoadingColumns.ArrivalName).GetHashCode().ToString();
                 }
-                else if (column.Index == EwMcASSYk8p.Index)
+                else if (column.Index == colContract.Index)
                 {
                     type = ((int)EnumLoadingColumns.DispatchCount).GetHashCode().ToString();
                 }
-                else if (column.Index == qY6cAxMfh47.Index)
+                else if (column.Index == colGoodsName.Index)
                 {
                     type = ((int)EnumLoadingColumns.DispatchWeight).GetHashCode().ToString();
                 }
-                else if (column.Index == XhtcA0s4yaA.Index)
+                else if (column.Index == colManufacturer.Index)
                 {
                     type = ((int)EnumLoadingColumns.LoadingCount).GetHashCode().ToString();
                 }
-                else if (column.Index == cjMcAzeA6IB.Index)
+                else if (column.Index == colStatus.Index)
                 {
                     type = ((int)EnumLoadingColumns.LoadingWeight).GetHashCode().ToString();
                 }
-                else if (column.Index == sJocrtO6XNZ.Index)
+                else if (column.Index == colWarehouse.Index)
                 {
                     type = ((int)EnumLoadingColumns.ArrivalTime).GetHashCode().ToString();
                 }
-                else if (column.Index == pxncrwobsMI.Index)
+                else if (column.Index == colFinish.Index)
                 {
                     type = ((int)EnumLoadingColumns.DepartTime).GetHashCode().ToString();
                 }
-                else if (column.Index == dp1crcukoH2.Index)
+                else if (column.Index == colStorekeeper.Index)
                 {
                     type = ((int)EnumLoadingColumns.UpDownBelt).GetHashCode().ToString();
                 }
-                else if (column.Index == nLScrK5opyJ.Index)
+                else if (column.Index == colApplicant.Index)
                 {
                     type = ((int)EnumLoadingColumns.ArrivalOverCount).GetHashCode().ToString();
                 }
-                else if (column.Index == NyCcrF4mGtf.Index)
+                else if (column.Index == colApplyTime.Index)
                 {
                     type = ((int)EnumLoadingColumns.ArrivalOverWeight).GetHashCode().ToString();
                 }
-                else if (column.Index == su9cA4SwJ1n.Index)
+                else if (column.Index == colPlant.Index)
                 {
                     type = ((int)EnumLoadingColumns.ArrivalWeightVolume).GetHashCode().ToString();
                 }
-                else if (column.Index == fsQcrTW3l4Q.Index)
+                else if (column.Index == colFinishTime.Index)
                 {
                     type = ((int)EnumLoadingColumns.ArrivalVolume).GetHashCode().ToString();
                 }
-                else if (column.Index == aTscAicU0aC.Index)
+                else if (column.Index == colRequisitionIcon.Index)
                 {
                     type = ((int)EnumLoadingColumns.Status).GetHashCode().ToString();
                 }
@@ -562,13 +562,13 @@ namespace evverel
         {
             // The handler is detached while indexes are assigned so that these changes are not
             // saved back as user moves part way through the restore.
-            this.aRvcVzEOyPi.ColumnDisplayIndexChanged -= new DataGridViewColumnEventHandler(dgvLoadingNote_ColumnDisplayIndexChanged);
+            this.dgvOutbound.ColumnDisplayIndexChanged -= new DataGridViewColumnEventHandler(dgvLoadingNote_ColumnDisplayIndexChanged);
 
             // The first four columns are pinned to positions 0 to 3, so saved columns start at 4.
-            this.aIBcAZd3QiH.DisplayIndex = 0;
-            this.nS6cA7oZPvI.DisplayIndex = 1;
-            this.B91cAH9opgE.DisplayIndex = 2;
-            this.KyhcAmjmWHQ.DisplayIndex = 3;
+            this.colSerialNo.DisplayIndex = 0;
+            this.colOutboundNo.DisplayIndex = 1;
+            this.colPrintOutbound.DisplayIndex = 2;
+            this.colOutboundLog.DisplayIndex = 3;
 
             int count = 4;
             // Splitting an empty string gives one empty entry, which fails to parse and is
@@ -591,37 +591,37 @@ namespace evverel
                         switch (loadingcolumn)
                         {
                             case EnumLoadingColumns.CarriageNumber:
-                                q1dcA3srQpZ.DisplayIndex = i + count; break;
+                                colApplyCardNo.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.LoadingNoteCode:
-                                LVGcAW55g5E.DisplayIndex = i + count; break;
+                                colIssueApply.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.ArrivalCode:
-                                PCHcAfVcwYp.DisplayIndex = i + count; break;
+                                colRequisition.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.ArrivalName:
-                                fICcAOAS7gP.DisplayIndex = i + count; break;
+                                colJobNo.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.DispatchCount:
-                                EwMcASSYk8p.DisplayIndex = i + count; break;
+                                colContract.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.DispatchWeight:
-                                qY6cAxMfh47.DisplayIndex = i + count; break;
+                                colGoodsName.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.LoadingCount:
-                                XhtcA0s4yaA.DisplayIndex = i + count; break;
+                                colManufacturer.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.LoadingWeight:
-                                cjMcAzeA6IB.DisplayIndex = i + count; break;
+                                colStatus.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.ArrivalTime:
-                                sJocrtO6XNZ.DisplayIndex = i + count; break;
+                                colWarehouse.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.DepartTime:
-                                pxncrwobsMI.DisplayIndex = i + count; break;
+                                colFinish.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.UpDownBelt:
-                                dp1crcukoH2.DisplayIndex = i + count; break;
+                                colStorekeeper.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.ArrivalOverCount:
-                                nLScrK5opyJ.DisplayIndex = i + count; break;
+                                colApplicant.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.ArrivalOverWeight:
-                                NyCcrF4mGtf.DisplayIndex = i + count; break;
+                                colApplyTime.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.ArrivalWeightVolume:
-                                su9cA4SwJ1n.DisplayIndex = i + count; break;
+                                colPlant.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.ArrivalVolume:
-                                fsQcrTW3l4Q.DisplayIndex = i + count; break;
+                                colFinishTime.DisplayIndex = i + count; break;
                             case EnumLoadingColumns.Status:
-                                aTscAicU0aC.DisplayIndex = i + count; break;
+                                colRequisitionIcon.DisplayIndex = i + count; break;
                         }
                     }
                 }
@@ -629,7 +629,7 @@ namespace evverel
 
             // This must run after the restore, or later column drags by the user will no longer be
             // saved.
-            this.aRvcVzEOyPi.ColumnDisplayIndexChanged += new DataGridViewColumnEventHandler(dgvLoadingNote_ColumnDisplayIndexChanged);
+            this.dgvOutbound.ColumnDisplayIndexChanged += new DataGridViewColumnEventHandler(dgvLoadingNote_ColumnDisplayIndexChanged);
         }
 
         /// <summary>

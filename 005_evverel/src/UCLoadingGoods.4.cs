@@ -29,10 +29,10 @@ namespace evverel
                     // The key is the line transport number when the LH permission is set and the
                     // batch number otherwise. It must match the key used when the batch was
                     // reserved, or the lookup misses.
-                    if (this.tagDataDics != null && this.tagDataDics.ContainsKey(this.showLoadingGoodsControl))
+                    if (this.batchDictionary != null && this.batchDictionary.ContainsKey(this.showLoadingGoodsControl))
                     {
                         // 根据当前模式来确定需要传输的批次号字段值
-                        batchNumber = StaticDatas.IsLhPermission ? this.tagDataDics[this.showLoadingGoodsControl].LineTransportNumber : this.tagDataDics[this.showLoadingGoodsControl].BatchNumber;
+                        batchNumber = StaticDatas.IsLhPermission ? this.batchDictionary[this.showLoadingGoodsControl].LineTransportNumber : this.batchDictionary[this.showLoadingGoodsControl].BatchNumber;
                     }
 
                     if (!string.IsNullOrWhiteSpace(batchNumber) && this.batchNumerToResourcesOccupiedId.ContainsKey(batchNumber))

@@ -34,6 +34,7 @@ namespace evverel
             deathLine = 67;
             lastVehicleNumber = string.Empty;
             InitializeComponent();
+            InitializeLoadingControls();
             //双缓冲
             SetStyle(ControlStyles.UserPaint | ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer | ControlStyles.OptimizedDoubleBuffer, true);
             UpdateStyles();

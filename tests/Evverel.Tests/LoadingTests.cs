@@ -150,5 +150,51 @@ namespace Evverel.Tests
             Assert.Equal(120.5m, note.DeparturePayVehicleFee);
             Assert.Equal(5m, note.DepartureHandlingFee);
         }
+            private static void StationNote(string number, int quantity)
+        {
+            Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, StationId = "lc16", ConsignmentNoteNumber = number, TotalQuantity = quantity, TotalWeight = 10 }, "1", 1, "", "", 0 }).Resut);
+        }
+
+        [Fact]
+        public void LoadingScreenPutsTheDraggedNotesOnTheSearchedCarsNewLoadingNote()
+        {
+            StaticDatas.InputStationId = "lc16";
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.StaffId = "s1";
+            StationNote("LC1", 3);
+            StationNote("LC2", 4);
+            using (Form host = new Form { Width = 1200, Height = 700 })
+            {
+                UCLoadingGoods screen = (UCLoadingGoods)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_LoadingCar]();
+                screen.Dock = DockStyle.Fill;
+                host.Controls.Add(screen);
+                host.Show();
+                XDataGridViewBase pending = Get<XDataGridViewBase>(screen, "gridCtrlPendingLoading");
+                XDataGridViewBase loaded = Get<XDataGridViewBase>(screen, "gridCtrlHaveLoading");
+                WaitFor(() => pending.Rows.Count == 2);
+
+                // no plate typed: a tip, and no loading note
+                Call(screen, "btnSearchVehicle_Click", null, System.EventArgs.Empty);
+                Assert.Equal("请输入车牌号", Get<XToolTip>(screen, "NmNcV129HeN").Text);
+
+                Get<SearchTextBoxDropDown>(screen, "tb_VehicleNumber").Text = "皖A16001";
+                Call(screen, "btnSearchVehicle_Click", null, System.EventArgs.Empty);
+                LinkLabel car = Get<LinkLabel>(screen, "VehicleNumberForTheTime");
+                WaitFor(() => car.Text == "皖A16001");
+
+                // both notes dragged onto the car's list
+                pending.SelectAll();
+                System.Drawing.Point over = pending.PointToClient(loaded.PointToScreen(new System.Drawing.Point(30, 30)));
+                Call(screen, "gridCtrlPendingLoading_CellMouseDown", pending, new DataGridViewCellMouseEventArgs(0, 0, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
+                Call(screen, "MoveVehicle_MouseMove", pending, new MouseEventArgs(MouseButtons.Left, 0, over.X, over.Y, 0));
+                Call(screen, "MoveVehicle_MouseUp", pending, new MouseEventArgs(MouseButtons.Left, 1, over.X, over.Y, 0));
+                WaitFor(() => loaded.Rows.Count == 2 && pending.Rows.Count == 0);
+
+                List<BatchLoadingDTO> cars = (List<BatchLoadingDTO>)Dispatch(EnumUIDataType.GetLoadingNoteListByBatchLoading, new object[] { "lc16", "皖A16001", "", null, null, null, 1 }).ContactObj;
+                LoadingNoteDTO note = cars.Single().LoadingNoteList.Single();
+                Assert.Equal(new[] { "LC1", "LC2" }, note.LoadingNoteDetailList.Select(d => d.ConsignmentNoteNumber).OrderBy(n => n));
+                Assert.Equal(7, note.TotalQuantity);
+            }
+        }
     }
 }

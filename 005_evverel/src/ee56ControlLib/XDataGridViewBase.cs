@@ -20,6 +20,22 @@ namespace ee56ControlLib
         {
             base.DoubleBuffered = true;
             this.SortedColumnIndex = -1;
+            this.ColIndexListRTL = new List<int>();
+        }
+
+        /// <summary>表格伸缩：这些列（索引）随表格宽度伸缩，占满余下的宽度</summary>
+        public List<int> ColIndexListRTL { get; set; }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (this.ColIndexListRTL.Count == 0 || this.ColIndexListRTL[0] >= base.Columns.Count)
+            {
+                return;
+            }
+            int used = base.Columns.GetColumnsWidth(DataGridViewElementStates.Visible) + (base.RowHeadersVisible ? base.RowHeadersWidth : 0);
+            DataGridViewColumn column = base.Columns[this.ColIndexListRTL[0]];
+            column.Width = Math.Max(column.MinimumWidth, column.Width + base.ClientSize.Width - used - 2);
         }
 
         #region 属性

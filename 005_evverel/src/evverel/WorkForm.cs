@@ -25,6 +25,7 @@ namespace evverel
             // #15 提货安排、网上订单
 
             // #16 装车、送货、在途
+            { EnumFunctionUIType.WorkCenter_DeliveryPlatform_LoadingCar, () => new UCLoadingGoods(EnumLoadingGoodsType.LoadingGoods) },
 
             // #17 外包、中转
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_Outsourcing, () => new OutsourcingAndReconsignmentDeliveryForm(false) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Visible = true } },

@@ -18,6 +18,10 @@ namespace galdalor.Client.BLL.Operate
         public event GetGoodsClassifyByGoodsNameListHandler OnGetGoodsClassifyByGoodsNameListCompelete;
         public event GetGoodsNameClassificationListHandler OnGetGoodsNameClassificationList;
 
+        public delegate void GetLiabilityInsuranceForExceptionCPICHandler(bool success, LiabilityInsurancePolicyDTO liabilityInsurancePolicy, PayOrderDTO payOrder);
+
+        public event GetLiabilityInsuranceForExceptionCPICHandler OnGetLiabilityInsuranceForExceptionCPIC;
+
         private List<GoodsNameClassificationDTO> m_result;
         private int m_waiting;
         private bool m_isNameClassification;
@@ -62,8 +66,26 @@ namespace galdalor.Client.BLL.Operate
             }
         }
 
+        /// <summary>
+        /// 太平洋保险：干线单（loadingNoteId）在状态 state 下的责任险保单与支付单
+        /// </summary>
+        public void GetLiabilityInsuranceForExceptionCPIC(string loadingNoteId, string state)
+        {
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.ActionEventNotice, EnumUIDataType.GetLiabilityInsuranceForException, this,
+                new object[] { StaticDatas.CompanyUserId, StaticDatas.InputStationId, StaticDatas.StaffId, loadingNoteId, state }));
+        }
+
         public void HandleRecievedMsg(CMessage msg)
         {
+            if (msg.BussinessType == EnumUIDataType.GetLiabilityInsuranceForException)
+            {
+                object[] result = msg.ContactObj as object[] ?? new object[2];
+                if (this.OnGetLiabilityInsuranceForExceptionCPIC != null)
+                {
+                    this.OnGetLiabilityInsuranceForExceptionCPIC(msg.Resut == 200, result[0] as LiabilityInsurancePolicyDTO, result[1] as PayOrderDTO);
+                }
+                return;
+            }
             if (msg.BussinessType != EnumUIDataType.GetGoodsClassifyByGoodsName)
                 return;
             List<GoodsClassifyDTO> list = msg.ContactObj as List<GoodsClassifyDTO>;
