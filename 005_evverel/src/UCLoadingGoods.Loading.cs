@@ -405,6 +405,7 @@ namespace evverel
                 {
                     continue;
                 }
+                row.Cells[this.col_SendNum.Index].Value = this.col_SendNum.Image;
                 row.Cells[this.col_Number.Index].Value = ++rowNumber;
                 row.Cells[this.col_ConsignmentNoteId.Index].Value = note.ConsignmentNoteId;
                 row.Cells[this.col_ConsignmentNumber.Index].Value = note.ConsignmentNoteNumber;

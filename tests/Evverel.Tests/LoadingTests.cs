@@ -150,50 +150,86 @@ namespace Evverel.Tests
             Assert.Equal(120.5m, note.DeparturePayVehicleFee);
             Assert.Equal(5m, note.DepartureHandlingFee);
         }
-            private static void StationNote(string number, int quantity)
+            private static void StationNote(string station, string number, int quantity)
         {
-            Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, StationId = "lc16", ConsignmentNoteNumber = number, TotalQuantity = quantity, TotalWeight = 10 }, "1", 1, "", "", 0 }).Resut);
+            Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, StationId = station, ConsignmentNoteNumber = number, TotalQuantity = quantity, TotalWeight = 10 }, "1", 1, "", "", 0 }).Resut);
+        }
+
+        /// <summary>The loading screen as WorkForm opens it, at the station, with its stock listed and the car searched.</summary>
+        private static UCLoadingGoods LoadingScreen(Form host, string station, int stock, string plate)
+        {
+            StaticDatas.InputStationId = station;
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.StaffId = "s1";
+            UCLoadingGoods screen = (UCLoadingGoods)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_LoadingCar]();
+            screen.Dock = DockStyle.Fill;
+            host.Controls.Add(screen);
+            host.Show();
+            WaitFor(() => Get<XDataGridViewBase>(screen, "gridCtrlPendingLoading").Rows.Count == stock);
+            Get<SearchTextBoxDropDown>(screen, "tb_VehicleNumber").Text = plate;
+            Call(screen, "btnSearchVehicle_Click", null, System.EventArgs.Empty);
+            WaitFor(() => Get<LinkLabel>(screen, "VehicleNumberForTheTime").Text == plate);
+            Assert.Equal(plate, Get<LinkLabel>(screen, "VehicleNumberForTheTime").Text);
+            return screen;
+        }
+
+        /// <summary>Drags the selected stock rows and lets go over the car's list.</summary>
+        private static void DragOntoCar(UCLoadingGoods screen)
+        {
+            XDataGridViewBase pending = Get<XDataGridViewBase>(screen, "gridCtrlPendingLoading");
+            System.Drawing.Point over = pending.PointToClient(Get<XDataGridViewBase>(screen, "gridCtrlHaveLoading").PointToScreen(new System.Drawing.Point(30, 30)));
+            Call(screen, "gridCtrlPendingLoading_CellMouseDown", pending, new DataGridViewCellMouseEventArgs(0, 0, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
+            Call(screen, "MoveVehicle_MouseMove", pending, new MouseEventArgs(MouseButtons.Left, 0, over.X, over.Y, 0));
+            Call(screen, "MoveVehicle_MouseUp", pending, new MouseEventArgs(MouseButtons.Left, 1, over.X, over.Y, 0));
         }
 
         [Fact]
         public void LoadingScreenPutsTheDraggedNotesOnTheSearchedCarsNewLoadingNote()
         {
-            StaticDatas.InputStationId = "lc16";
-            StaticDatas.CompanyUserId = 1;
-            StaticDatas.StaffId = "s1";
-            StationNote("LC1", 3);
-            StationNote("LC2", 4);
+            StationNote("lc16", "LC1", 3);
+            StationNote("lc16", "LC2", 4);
             using (Form host = new Form { Width = 1200, Height = 700 })
             {
-                UCLoadingGoods screen = (UCLoadingGoods)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_LoadingCar]();
-                screen.Dock = DockStyle.Fill;
-                host.Controls.Add(screen);
-                host.Show();
+                UCLoadingGoods screen = LoadingScreen(host, "lc16", 2, "皖A16001");
                 XDataGridViewBase pending = Get<XDataGridViewBase>(screen, "gridCtrlPendingLoading");
                 XDataGridViewBase loaded = Get<XDataGridViewBase>(screen, "gridCtrlHaveLoading");
-                WaitFor(() => pending.Rows.Count == 2);
 
-                // no plate typed: a tip, and no loading note
+                // no plate typed: a tip, and no second loading note
+                Get<SearchTextBoxDropDown>(screen, "tb_VehicleNumber").Text = "";
                 Call(screen, "btnSearchVehicle_Click", null, System.EventArgs.Empty);
                 Assert.Equal("请输入车牌号", Get<XToolTip>(screen, "NmNcV129HeN").Text);
 
-                Get<SearchTextBoxDropDown>(screen, "tb_VehicleNumber").Text = "皖A16001";
-                Call(screen, "btnSearchVehicle_Click", null, System.EventArgs.Empty);
-                LinkLabel car = Get<LinkLabel>(screen, "VehicleNumberForTheTime");
-                WaitFor(() => car.Text == "皖A16001");
-
-                // both notes dragged onto the car's list
                 pending.SelectAll();
-                System.Drawing.Point over = pending.PointToClient(loaded.PointToScreen(new System.Drawing.Point(30, 30)));
-                Call(screen, "gridCtrlPendingLoading_CellMouseDown", pending, new DataGridViewCellMouseEventArgs(0, 0, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
-                Call(screen, "MoveVehicle_MouseMove", pending, new MouseEventArgs(MouseButtons.Left, 0, over.X, over.Y, 0));
-                Call(screen, "MoveVehicle_MouseUp", pending, new MouseEventArgs(MouseButtons.Left, 1, over.X, over.Y, 0));
+                DragOntoCar(screen);
                 WaitFor(() => loaded.Rows.Count == 2 && pending.Rows.Count == 0);
 
-                List<BatchLoadingDTO> cars = (List<BatchLoadingDTO>)Dispatch(EnumUIDataType.GetLoadingNoteListByBatchLoading, new object[] { "lc16", "皖A16001", "", null, null, null, 1 }).ContactObj;
+                List<BatchLoadingDTO> cars = (List<BatchLoadingDTO>)Dispatch(EnumUIDataType.GetLoadingNoteListByBatchLoading, new object[] { "lc16", "", "", null, null, null, 1 }).ContactObj;
                 LoadingNoteDTO note = cars.Single().LoadingNoteList.Single();
+                Assert.Equal("皖A16001", note.VehicleNumber);
                 Assert.Equal(new[] { "LC1", "LC2" }, note.LoadingNoteDetailList.Select(d => d.ConsignmentNoteNumber).OrderBy(n => n));
                 Assert.Equal(7, note.TotalQuantity);
+            }
+        }
+
+        [Fact]
+        public void LoadingScreenKeepsTheStockWhenTheServerRefusesANoteAlreadyLoadedElsewhere()
+        {
+            StationNote("lc17", "LC3", 2);
+            using (Form host = new Form { Width = 1200, Height = 700 })
+            {
+                UCLoadingGoods screen = LoadingScreen(host, "lc17", 1, "皖A17001");
+                XDataGridViewBase pending = Get<XDataGridViewBase>(screen, "gridCtrlPendingLoading");
+
+                // another client loads the note onto its own car first: nothing is left of it
+                LoadingNoteDTO other = NewLoading("lc18");
+                string noteId = ((ConsignmentNoteDTO)pending.Rows[0].DataBoundItem).ConsignmentNoteId;
+                Assert.Equal(200, Loaded(other.LoadingNoteId, noteId, 2));
+
+                pending.SelectAll();
+                DragOntoCar(screen);
+                WaitFor(() => Get<XToolTip>(screen, "NmNcV129HeN") != null);
+                Assert.Equal("装车失败（400）", Get<XToolTip>(screen, "NmNcV129HeN").Text);
+                Assert.Equal(0, Get<XDataGridViewBase>(screen, "gridCtrlHaveLoading").Rows.Count);
             }
         }
     }
