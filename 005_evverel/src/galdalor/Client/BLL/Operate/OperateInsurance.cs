@@ -18,10 +18,6 @@ namespace galdalor.Client.BLL.Operate
         public event GetGoodsClassifyByGoodsNameListHandler OnGetGoodsClassifyByGoodsNameListCompelete;
         public event GetGoodsNameClassificationListHandler OnGetGoodsNameClassificationList;
 
-        public delegate void GetLiabilityInsuranceForExceptionCPICHandler(bool success, LiabilityInsurancePolicyDTO liabilityInsurancePolicy, PayOrderDTO payOrder);
-
-        public event GetLiabilityInsuranceForExceptionCPICHandler OnGetLiabilityInsuranceForExceptionCPIC;
-
         private List<GoodsNameClassificationDTO> m_result;
         private int m_waiting;
         private bool m_isNameClassification;
@@ -66,28 +62,13 @@ namespace galdalor.Client.BLL.Operate
             }
         }
 
-        /// <summary>
-        /// 太平洋保险：干线单（loadingNoteId）在状态 state 下的责任险保单与支付单
-        /// </summary>
-        public void GetLiabilityInsuranceForExceptionCPIC(string loadingNoteId, string state)
-        {
-            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.ActionEventNotice, EnumUIDataType.GetLiabilityInsuranceForException, this,
-                new object[] { StaticDatas.CompanyUserId, StaticDatas.InputStationId, StaticDatas.StaffId, loadingNoteId, state }));
-        }
-
         public void HandleRecievedMsg(CMessage msg)
         {
-            if (msg.BussinessType == EnumUIDataType.GetLiabilityInsuranceForException)
+            if (msg.BussinessType != EnumUIDataType.GetGoodsClassifyByGoodsName)
             {
-                object[] result = msg.ContactObj as object[] ?? new object[2];
-                if (this.OnGetLiabilityInsuranceForExceptionCPIC != null)
-                {
-                    this.OnGetLiabilityInsuranceForExceptionCPIC(msg.Resut == 200, result[0] as LiabilityInsurancePolicyDTO, result[1] as PayOrderDTO);
-                }
+                this.LiabilityInsuranceReceived(msg);
                 return;
             }
-            if (msg.BussinessType != EnumUIDataType.GetGoodsClassifyByGoodsName)
-                return;
             List<GoodsClassifyDTO> list = msg.ContactObj as List<GoodsClassifyDTO>;
             if (msg.Resut == 200 && list != null)
             {
@@ -123,6 +104,28 @@ namespace galdalor.Client.BLL.Operate
             else if (this.OnGetGoodsClassifyByGoodsNameListCompelete != null)
             {
                 this.OnGetGoodsClassifyByGoodsNameListCompelete(this.m_result);
+            }
+        }
+
+        public delegate void GetLiabilityInsuranceForExceptionCPICHandler(bool success, LiabilityInsurancePolicyDTO liabilityInsurancePolicy, PayOrderDTO payOrder);
+
+        public event GetLiabilityInsuranceForExceptionCPICHandler OnGetLiabilityInsuranceForExceptionCPIC;
+
+        /// <summary>
+        /// 太平洋保险：干线单（loadingNoteId）在状态 state 下的责任险保单与支付单
+        /// </summary>
+        public void GetLiabilityInsuranceForExceptionCPIC(string loadingNoteId, string state)
+        {
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.ActionEventNotice, EnumUIDataType.GetLiabilityInsuranceForException, this,
+                new object[] { StaticDatas.CompanyUserId, StaticDatas.InputStationId, StaticDatas.StaffId, loadingNoteId, state }));
+        }
+
+        private void LiabilityInsuranceReceived(CMessage msg)
+        {
+            if (msg.BussinessType == EnumUIDataType.GetLiabilityInsuranceForException && this.OnGetLiabilityInsuranceForExceptionCPIC != null)
+            {
+                object[] result = msg.ContactObj as object[] ?? new object[2];
+                this.OnGetLiabilityInsuranceForExceptionCPIC(msg.Resut == 200, result[0] as LiabilityInsurancePolicyDTO, result[1] as PayOrderDTO);
             }
         }
     }
