@@ -26,6 +26,7 @@ namespace evverel
             { EnumFunctionUIType.WorkCenter_ReceivingPlatform_PickUp_ArrangeDelivery, () => new UCNewOrderForDelivery() },
 
             // #16 装车、送货、在途
+            { EnumFunctionUIType.WorkCenter_DeliveryPlatform_LoadingCar, () => new UCLoadingGoods(EnumLoadingGoodsType.LoadingGoods) },
 
             // #17 外包、中转
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_Outsourcing, () => new OutsourcingAndReconsignmentDeliveryForm(false) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Visible = true } },

@@ -84,7 +84,10 @@ namespace galdalor.Client.BLL.Operate
                 return;
             }
             if (msg.BussinessType != EnumUIDataType.GetGoodsClassifyByGoodsName)
+            {
+                this.LiabilityInsuranceReceived(msg);
                 return;
+            }
             List<GoodsClassifyDTO> list = msg.ContactObj as List<GoodsClassifyDTO>;
             if (msg.Resut == 200 && list != null)
             {
@@ -120,6 +123,28 @@ namespace galdalor.Client.BLL.Operate
             else if (this.OnGetGoodsClassifyByGoodsNameListCompelete != null)
             {
                 this.OnGetGoodsClassifyByGoodsNameListCompelete(this.m_result);
+            }
+        }
+
+        public delegate void GetLiabilityInsuranceForExceptionCPICHandler(bool success, LiabilityInsurancePolicyDTO liabilityInsurancePolicy, PayOrderDTO payOrder);
+
+        public event GetLiabilityInsuranceForExceptionCPICHandler OnGetLiabilityInsuranceForExceptionCPIC;
+
+        /// <summary>
+        /// 太平洋保险：干线单（loadingNoteId）在状态 state 下的责任险保单与支付单
+        /// </summary>
+        public void GetLiabilityInsuranceForExceptionCPIC(string loadingNoteId, string state)
+        {
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.ActionEventNotice, EnumUIDataType.GetLiabilityInsuranceForException, this,
+                new object[] { StaticDatas.CompanyUserId, StaticDatas.InputStationId, StaticDatas.StaffId, loadingNoteId, state }));
+        }
+
+        private void LiabilityInsuranceReceived(CMessage msg)
+        {
+            if (msg.BussinessType == EnumUIDataType.GetLiabilityInsuranceForException && this.OnGetLiabilityInsuranceForExceptionCPIC != null)
+            {
+                object[] result = msg.ContactObj as object[] ?? new object[2];
+                this.OnGetLiabilityInsuranceForExceptionCPIC(msg.Resut == 200, result[0] as LiabilityInsurancePolicyDTO, result[1] as PayOrderDTO);
             }
         }
     }
