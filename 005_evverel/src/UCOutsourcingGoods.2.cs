@@ -1,9 +1,7 @@
 using System.Windows.Forms;
-using galdalor.BaseModel;
 using galdalor.Client.Model;
 using ee56ControlLib;
 using galdalor.Client.BLL;
-using galdalor.Client.BLL.Inquiry;
 using galdalor.Client.BLL.Operate;
 
 namespace evverel

@@ -4,7 +4,6 @@ namespace evverel
     using EvveRel.Application.MainBoundedContext.DTO;
     using DBOperatorLib;//配置表
     using log4net;
-    using Sodao.FastSocket.SocketBase;
     using System;
     using System.Collections.Generic;
     using System.Drawing;
@@ -12,34 +11,26 @@ namespace evverel
     using System.Linq;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using galdalor.Enviroment;
-    using galdalor.Client.BLL.NewProcedureBLL;//ProcedureInputInformationBLL
-    using galdalor.Communication;
     using galdalor.Client.BLL;
     using galdalor.Client.BLL.Operate;//OperateConsignmentNote
-    using galdalor.Client.BLL.Operate.QueryInfo;//QueryConsignmentNote
-    using galdalor.Client.BLL.LocalMemoryData;
     using galdalor.Client.Model;
-    using galdalor.PublicResource;
     using ee56ControlLib;
-    using Gma.QrCodeNet.Encoding.Windows.Render;
-    using galdalor.Client.Model.Operate.QueryInfo;//QueryConsignmentNoteInfo
+    using StringProtection;
     using Microsoft.Reporting.WinForms;
-    using velmenia;
     
     public partial class UCOutsourcingGoods : UCContentControl, IMessageControl
     {
         // Methods
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void StepLabel_Click(object a, EventArgs b)
+        private void lblTab_Click(object a, EventArgs b)
         {
             // Hides the step arrow by moving it above the visible area, and closes the popup and
             // chooser panels before the view is rebuilt.
-            this.stepArrow.PointY = -20;
-            this.popupPanel.Visible = false;
-            if ((this.choosePanel != null) && this.choosePanel.Visible)
+            this.chatPanel.PointY = -20;
+            this.pnlChat.Visible = false;
+            if ((this.pnlColorHint != null) && this.pnlColorHint.Visible)
             {
-                this.choosePanel.Visible = false;
+                this.pnlColorHint.Visible = false;
             }
             if (this.isEditMode)
             {
@@ -49,16 +40,16 @@ namespace evverel
                 bool flag = this.IsModifying();
                 if (!flag)
                 {
-                    this.lblOutsourcingStep.OnItemClicked();
+                    this.lblTab1.OnItemClicked();
                     return;
                 }
             }
             // Cached pages belong to the previous step's grid, so paging starts over before
             // anything is loaded.
             this.ResetPaging();
-            if (this.chkSelectAll.Checked)
+            if (this.chkOption.Checked)
             {
-                this.chkSelectAll.Checked = false;
+                this.chkOption.Checked = false;
             }
             (a as Control).Focus();
             // currentStepLabel is only updated at the end of this method, so here it still holds
@@ -70,32 +61,32 @@ namespace evverel
                 // them does not run the normal edit reactions. It must be switched back on
                 // straight afterwards or later typing is ignored.
                 this.textChangedEnabled = false;
-                this.txtCarrierName.Text = this.txtTransferFee.Text = this.txtVehicleNumber.Text = this.txtDriverPhone.Text = this.txtFreight.Text = this.txtRemark.Text = string.Empty;
+                this.txtRow1Right.Text = this.txtValue2.Text = this.txtRow3A.Text = this.txtRow3B.Text = this.txtValue1.Text = this.txtRow2.Text = string.Empty;
                 this.textChangedEnabled = true;
                 this.ResetOutsourcingNote();
             }
-            if (a == this.lblReconsignmentStep)
+            if (a == this.lblTab3)
             {
                 if (this.StepChanged != null)
                 {
                     this.StepChanged(EnumProcedureStepType.ReconsignmentDeparture);
                 }
-                this.btnConfirm.Text = StringDecoder.Decode(0x1a674);
-                this.reconsignmentItemPanel.ClearControl();
+                this.btnSave.Text = StringDecoder.Decode(0x1a674);
+                this.ucDgvList.ClearControl();
                 this.pnlQuery.Visible = false;
-                this.pnlOperate.Visible = true;
-                this.reconsignmentItemPanel.Visible = true;
-                this.dgvOutsourcingDetail.Visible = false;
-                this.txtTransferFee.Visible = this.lblTransferFee.Visible = true;
-                this.colReconsignmentCompany.Visible = true;
-                this.colOutsourcingCompany.Visible = false;
-                this.lblCompanyTitle.Text = StringDecoder.Decode(0x1a680);
-                this.pnlCondition.Height = 0xfc;
-                this.pnlCondition.Location = new Point(1, 0x83);
-                this.btnConfirm.Width = 50;
-                this.btnConfirm.Text = StringDecoder.Decode(0x1a68c);
-                this.lblSearchNumber.Visible = this.btnSearchNumber.Visible = this.txtSearchNumber.Visible = this.lblSearchTip.Visible = false;
-                this.pnlReconsignment.BringToFront();
+                this.pnlDetailBottom.Visible = true;
+                this.ucDgvList.Visible = true;
+                this.dgvDetail.Visible = false;
+                this.txtValue2.Visible = this.lblValue2.Visible = true;
+                this.colGoods06.Visible = true;
+                this.colGoods05.Visible = false;
+                this.lblDetailTitle.Text = StringDecoder.Decode(0x1a680);
+                this.pnlDetailInput.Height = 0xfc;
+                this.pnlDetailInput.Location = new Point(1, 0x83);
+                this.btnSave.Width = 50;
+                this.btnSave.Text = StringDecoder.Decode(0x1a68c);
+                this.lblSearchNumber.Visible = this.picDetailSearch.Visible = this.txtDetailSearch.Visible = this.lblSearchTip.Visible = false;
+                this.splitMain.BringToFront();
                 // A missing Default setting leaves columnConfigValue empty rather than null. The
                 // value is passed to every LoadWaitingGoods call, including paging.
                 ConfigOther other = new ConfigOther();
@@ -120,42 +111,42 @@ namespace evverel
                 }
                 else
                 {
-                    this.colCheck.DisplayIndex = 0;
-                    this.colNumber.DisplayIndex = 1;
-                    this.colReconsignmentCompany.DisplayIndex = 2;
-                    this.colOutsourcingCompany.Frozen = false;
-                    this.colReconsignmentCompany.Frozen = true;
+                    this.colGoods02.DisplayIndex = 0;
+                    this.colGoods03.DisplayIndex = 1;
+                    this.colGoods06.DisplayIndex = 2;
+                    this.colGoods05.Frozen = false;
+                    this.colGoods06.Frozen = true;
                     this.ApplyColumnOrder(StringDecoder.Decode(0x1a694));
                 }
                 // Runs after the columns are arranged, and before the station list is fetched for
                 // the current start station.
                 this.InitReconsignmentView();
                 this.GetArrivalStationListByStartStationId();
-                this.pnlCondition.Invalidate();
+                this.pnlDetailInput.Invalidate();
             }
-            else if (a == this.lblOutsourcingStep)
+            else if (a == this.lblTab1)
             {
                 if (this.StepChanged != null)
                 {
                     this.StepChanged(EnumProcedureStepType.OutsourcingDeparture);
                 }
-                this.btnConfirm.Text = StringDecoder.Decode(0x1a6e8);
-                this.pnlCondition.Height = 0x89;
-                this.pnlCondition.Location = new Point(1, 0x21);
-                this.btnConfirm.Width = 0x5d;
-                this.btnConfirm.Text = StringDecoder.Decode(0x1a6f4);
-                this.lblSearchNumber.Visible = this.lblSearchTip.Visible = this.btnSearchNumber.Visible = this.txtSearchNumber.Visible = true;
-                this.pnlOutsourcing.BringToFront();
+                this.btnSave.Text = StringDecoder.Decode(0x1a6e8);
+                this.pnlDetailInput.Height = 0x89;
+                this.pnlDetailInput.Location = new Point(1, 0x21);
+                this.btnSave.Width = 0x5d;
+                this.btnSave.Text = StringDecoder.Decode(0x1a6f4);
+                this.lblSearchNumber.Visible = this.lblSearchTip.Visible = this.picDetailSearch.Visible = this.txtDetailSearch.Visible = true;
+                this.splitMain.BringToFront();
                 // Binding an empty list clears rows left over from a previous outsourcing note.
-                this.dgvOutsourcingDetail.DataSource = new List<object>();
+                this.dgvDetail.DataSource = new List<object>();
                 this.pnlQuery.Visible = false;
-                this.pnlOperate.Visible = true;
-                this.reconsignmentItemPanel.Visible = false;
-                this.txtTransferFee.Visible = this.lblTransferFee.Visible = false;
-                this.colReconsignmentCompany.Visible = false;
-                this.colOutsourcingCompany.Visible = true;
+                this.pnlDetailBottom.Visible = true;
+                this.ucDgvList.Visible = false;
+                this.txtValue2.Visible = this.lblValue2.Visible = false;
+                this.colGoods06.Visible = false;
+                this.colGoods05.Visible = true;
                 this.lblSearchNumber.Text = StringDecoder.Decode(0x1a706);
-                this.lblCompanyTitle.Text = StringDecoder.Decode(0x1a71a);
+                this.lblDetailTitle.Text = StringDecoder.Decode(0x1a71a);
                 ConfigOther other4 = new ConfigOther();
                 // Same lookup pattern as the reconsignment step, but with the LR2L and RR2L
                 // settings. Without a stored order, the outsourcing company column is the frozen
@@ -177,17 +168,17 @@ namespace evverel
                 }
                 else
                 {
-                    this.colCheck.DisplayIndex = 0;
-                    this.colNumber.DisplayIndex = 1;
-                    this.colOutsourcingCompany.DisplayIndex = 2;
-                    this.colReconsignmentCompany.Frozen = false;
-                    this.colOutsourcingCompany.Frozen = true;
+                    this.colGoods02.DisplayIndex = 0;
+                    this.colGoods03.DisplayIndex = 1;
+                    this.colGoods05.DisplayIndex = 2;
+                    this.colGoods06.Frozen = false;
+                    this.colGoods05.Frozen = true;
                     this.ApplyColumnOrder(StringDecoder.Decode(0x1a74a));
                 }
                 this.GetArrivalStationListByStartStationId();
-                this.pnlCondition.Invalidate();
+                this.pnlDetailInput.Invalidate();
             }
-            else if (a == this.lblReconsignmentRecordStep)
+            else if (a == this.lblTab4)
             {
                 if (this.StepChanged != null)
                 {
@@ -203,7 +194,7 @@ namespace evverel
                     (this.ParentForm as WorkForm).LinkHelpChange(EnumLinkHelpType.LoadingFlashGrid);
                 }
                 this.pnlRecordQuery.BringToFront();
-                this.pnlOperate.Visible = false;
+                this.pnlDetailBottom.Visible = false;
                 this.txtRecordSearch.Text = string.Empty;
                 this.txtRecordSearch.TextTips = StringDecoder.Decode(0x1a79e);
                 this.pnlQuery.Visible = true;
@@ -211,7 +202,7 @@ namespace evverel
                 // Record queries always restart at page 1, since the search text was just cleared.
                 this.QueryReconsignmentRecords(1);
             }
-            else if (a == this.lblOutsourcingRecordStep)
+            else if (a == this.lblTab2)
             {
                 if (this.StepChanged != null)
                 {
@@ -225,7 +216,7 @@ namespace evverel
                 this.pnlQuery.Visible = true;
                 this.dgvOutsourcingRecord.BringToFront();
                 this.pnlRecordQuery.BringToFront();
-                this.pnlOperate.Visible = false;
+                this.pnlDetailBottom.Visible = false;
                 this.txtRecordSearch.Text = string.Empty;
                 this.txtRecordSearch.TextTips = StringDecoder.Decode(0x1a7d0);
                 this.QueryOutsourcingRecords(1, 1);
@@ -236,7 +227,7 @@ namespace evverel
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void Confirm_Click(object a, EventArgs b)
+        private void btnSave_Click(object a, EventArgs b)
         {
             if (!this.CheckInput())
             {
@@ -244,12 +235,12 @@ namespace evverel
             }
             // A busy screen refuses the action, with one exception: outsourcing in edit mode still
             // goes through, so an existing note can be modified.
-            if (!this.isBusy || ((this.lblOutsourcingStep.IsSelected || this.currentStepLabel.Equals(this.lblOutsourcingStep)) && this.isEditMode))
+            if (!this.isBusy || ((this.lblTab1.IsSelected || this.currentStepLabel.Equals(this.lblTab1)) && this.isEditMode))
             {
                 // Confirm only departs. SaveAndPrint sets the same flag to true, so the result
                 // handler can tell whether to print.
                 this.printAfterDepart = false;
-                if (this.lblOutsourcingStep.IsSelected || this.currentStepLabel.Equals(this.lblOutsourcingStep))
+                if (this.lblTab1.IsSelected || this.currentStepLabel.Equals(this.lblTab1))
                 {
                     if (!this.isEditMode)
                     {
@@ -268,11 +259,11 @@ namespace evverel
                         this.HandleEmptyOutsourcingNote();
                     }
                 }
-                else if (this.lblReconsignmentStep.IsSelected)
+                else if (this.lblTab3.IsSelected)
                 {
                     // The direct-depart box decides between departing the reconsignment note now
                     // and only saving it.
-                    if (!this.chkDirectDepart.Checked)
+                    if (!this.chkConfirm.Checked)
                     {
                         this.SaveReconsignmentNote();
                     }
@@ -292,9 +283,9 @@ namespace evverel
             string reconsignmentNoteId = string.Empty;
             // If several item controls hold a note, the last one wins. If none do, the id stays an
             // empty string and is still sent.
-            if (this.reconsignmentItemPanel.GetControls().Count > 0)
+            if (this.ucDgvList.GetControls().Count > 0)
             {
-                foreach (Control control in this.reconsignmentItemPanel.GetControls())
+                foreach (Control control in this.ucDgvList.GetControls())
                 {
                     if ((control as UCReconsignmentDetailItem).ReconsignmentNoteDto != null)
                     {
@@ -304,7 +295,7 @@ namespace evverel
             }
             // The typed transfer charge is converted to a decimal; an empty or unparsable value
             // can come back as null, and that null is sent as it is.
-            decimal? nullable = SetControlStyle.ConvertToDecimal(StringDecoder.Decode(0x1a7f8), StringDecoder.Decode(0x1a87c), this.txtTransferCharge.Text.Trim(), null);
+            decimal? nullable = SetControlStyle.ConvertToDecimal(StringDecoder.Decode(0x1a7f8), StringDecoder.Decode(0x1a87c), this.txtValue2.Text.Trim(), null);
             item.Add(reconsignmentNoteId);
             Dictionary<string, object> dictionary = new Dictionary<string, object>();
             dictionary.Add(StringDecoder.Decode(0x1a8b6), nullable);
@@ -317,12 +308,12 @@ namespace evverel
             note.OnModifyReconsignmentNoteListForDeparture += new OperateReconsignmentNote.RequestHandler(this.OnModifyReconsignmentDeparture);
             // Both buttons stay disabled until the departure result comes back, which blocks a
             // second submission while the request is in flight.
-            this.btnPrint.Enabled = this.btnConfirm.Enabled = false;
+            this.btnPrint.Enabled = this.btnSave.Enabled = false;
             note.ModifyReconsignmentNoteListForDeparture(item, tempTFSFRateDic, 1);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void NoOpHandler1(object a, EventArgs b)
+        private void pnlChat_Paint(object a, EventArgs b)
         {
         }
 
@@ -332,7 +323,7 @@ namespace evverel
             // Only the last item control holding a note is printed. Its first detail line supplies
             // the waybill number, so that list must not be empty.
             EvveRel.Application.MainBoundedContext.DTO.ReconsignmentNoteDTO todoR2LNote = null;
-            foreach (Control control in this.reconsignmentItemPanel.GetControls())
+            foreach (Control control in this.ucDgvList.GetControls())
             {
                 if ((control.GetType() == typeof(UCReconsignmentDetailItem)) && ((control as UCReconsignmentDetailItem).ReconsignmentNoteDto != null))
                 {
@@ -346,23 +337,23 @@ namespace evverel
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SaveAndPrint_Click(object a, EventArgs b)
+        private void btnPrint_Click(object a, EventArgs b)
         {
-            if (this.choosePanel != null && this.choosePanel.Visible)
+            if (this.pnlColorHint != null && this.pnlColorHint.Visible)
             {
-                this.choosePanel.Visible = false;
+                this.pnlColorHint.Visible = false;
             }
             // The freight text is checked here against its pattern, where Confirm uses CheckInput
             // instead; an invalid value shows the field's tip and stops.
-            if (!this.txtFreight.IsRegexMatchs)
+            if (!this.txtValue1.IsRegexMatchs)
             {
-                this.txtFreight.ShowErrorTip();
+                this.txtValue1.ShowErrorTip();
                 return;
             }
-            if (!this.isBusy || ((this.lblOutsourcingStep.IsSelected || this.currentStepLabel.Equals(this.lblOutsourcingStep)) && this.isEditMode))
+            if (!this.isBusy || ((this.lblTab1.IsSelected || this.currentStepLabel.Equals(this.lblTab1)) && this.isEditMode))
             {
                 this.printAfterDepart = true;
-                if (this.lblOutsourcingStep.IsSelected || this.currentStepLabel.Equals(this.lblOutsourcingStep))
+                if (this.lblTab1.IsSelected || this.currentStepLabel.Equals(this.lblTab1))
                 {
                     // The staff stamp is set only when a note exists; the save-and-print path is
                     // called either way.
@@ -373,7 +364,7 @@ namespace evverel
                     }
                     this.SaveAndPrintOutsourcingNote();
                 }
-                else if (this.lblReconsignmentStep.IsSelected)
+                else if (this.lblTab3.IsSelected)
                 {
                     // In the reconsignment step this button only prints the note already shown,
                     // without saving or departing.
@@ -383,21 +374,21 @@ namespace evverel
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void PrintSetting_Click(object a, EventArgs b)
+        private void btnPrint_OnPictureBoxClicked(object a, EventArgs b)
         {
             // Any step other than outsourcing opens the reconsignment print settings, including
             // the record steps.
-            EnumPrintType context = this.lblOutsourcingStep.IsSelected ? EnumPrintType.R2LOutsourcingR2LNote : EnumPrintType.R2LReconsignmentNote;
+            EnumPrintType context = this.lblTab1.IsSelected ? EnumPrintType.R2LOutsourcingR2LNote : EnumPrintType.R2LReconsignmentNote;
             new PrintArgsSettingForm(true, context) { StartPosition = FormStartPosition.CenterParent }.ShowDialog(this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void NoOpHandler2(object a, EventArgs b)
+        private void pnlDetailInput_Paint(object a, EventArgs b)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void NoOpHandler3(object a, EventArgs b)
+        private void lblPrev_Click(object a, EventArgs b)
         {
         }
 
@@ -406,41 +397,41 @@ namespace evverel
         {
             // Enter acts like the button only while the button is enabled, so a disabled state
             // also blocks the keyboard path.
-            if ((b.KeyCode == Keys.Return) && this.btnSearchNumber.Enabled)
+            if ((b.KeyCode == Keys.Return) && this.picDetailSearch.Enabled)
             {
-                this.SearchNumber_Click(null, null);
+                this.picDetailSearch_Click(null, null);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtConsignmentNumber_KeyDown(object a, KeyEventArgs b)
         {
-            if ((b.KeyCode == Keys.Return) && this.btnAddGoods.Enabled)
+            if ((b.KeyCode == Keys.Return) && this.picGoodsSearch.Enabled)
             {
-                this.AddGoods_Click(null, null);
+                this.picGoodsSearch_Click(null, null);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AddGoods_Click(object a, EventArgs b)
+        private void picGoodsSearch_Click(object a, EventArgs b)
         {
-            if (!this.isBusy && !string.IsNullOrWhiteSpace(this.txtConsignmentNumber.Text))
+            if (!this.isBusy && !string.IsNullOrWhiteSpace(this.txtGoodsSearch.Text))
             {
                 this.AddGoodsByNumber();
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SearchNumber_Click(object a, EventArgs b)
+        private void picDetailSearch_Click(object a, EventArgs b)
         {
-            if (!this.isBusy && !string.IsNullOrWhiteSpace(this.txtSearchNumber.Text))
+            if (!this.isBusy && !string.IsNullOrWhiteSpace(this.txtDetailSearch.Text))
             {
                 List<EvveRel.Application.MainBoundedContext.DTO.OutsourcingNoteDetailDTO> list;
                 string str;
                 OperateTipForm form;
                 ReconsignmentNoteDetailDTO dTO;
                 OperateTipForm form2;
-                if (this.lblOutsourcingStep.IsSelected && (this.currentOutsourcingNote != null))
+                if (this.lblTab1.IsSelected && (this.currentOutsourcingNote != null))
                 {
                     list = new List<EvveRel.Application.MainBoundedContext.DTO.OutsourcingNoteDetailDTO>();
                     if ((this.currentOutsourcingNote.OutsourcingNoteDetailList != null) && (this.currentOutsourcingNote.OutsourcingNoteDetailList.Count > 0))
@@ -451,7 +442,7 @@ namespace evverel
                             // number. Contains is a case-sensitive substring match, so a fragment
                             // of the number is enough.
                             str = string.IsNullOrEmpty(dto.SplitNumber) ? dto.ConsignmentNoteNumber : dto.SplitNumber;
-                            if (str.Contains(this.txtSearchNumber.Text))
+                            if (str.Contains(this.txtDetailSearch.Text))
                             {
                                 list.Add(dto);
                             }
@@ -468,17 +459,17 @@ namespace evverel
                         this.chooseLoadingGoodsForm.ShowDialog(this);
                         // The search box is cleared only after a successful pick dialog; a failed
                         // search leaves the text for correction.
-                        this.txtSearchNumber.Text = string.Empty;
+                        this.txtDetailSearch.Text = string.Empty;
                     }
                 }
-                else if (this.lblReconsignmentStep.IsSelected)
+                else if (this.lblTab3.IsSelected)
                 {
                     List<ReconsignmentNoteDetailDTO> todoLoadingGoodsList = new List<ReconsignmentNoteDetailDTO>();
-                    foreach (Control control in this.reconsignmentItemPanel.GetControls())
+                    foreach (Control control in this.ucDgvList.GetControls())
                     {
                         // Only the first detail line of each reconsignment note is compared; items
                         // with no note or no detail lines are skipped.
-                        if ((((control.GetType() == typeof(UCReconsignmentDetailItem)) && ((control as UCReconsignmentDetailItem).ReconsignmentNoteDto != null)) && (((control as UCReconsignmentDetailItem).ReconsignmentNoteDto.ReconsignmentNoteDetailList != null) && ((control as UCReconsignmentDetailItem).ReconsignmentNoteDto.ReconsignmentNoteDetailList.Count > 0))) && (dTO = (control as UCReconsignmentDetailItem).ReconsignmentNoteDto.ReconsignmentNoteDetailList[0]).ConsignmentNoteNumber.Contains(this.txtSearchNumber.Text))
+                        if ((((control.GetType() == typeof(UCReconsignmentDetailItem)) && ((control as UCReconsignmentDetailItem).ReconsignmentNoteDto != null)) && (((control as UCReconsignmentDetailItem).ReconsignmentNoteDto.ReconsignmentNoteDetailList != null) && ((control as UCReconsignmentDetailItem).ReconsignmentNoteDto.ReconsignmentNoteDetailList.Count > 0))) && (dTO = (control as UCReconsignmentDetailItem).ReconsignmentNoteDto.ReconsignmentNoteDetailList[0]).ConsignmentNoteNumber.Contains(this.txtDetailSearch.Text))
                         {
                             todoLoadingGoodsList.Add((control as UCReconsignmentDetailItem).ReconsignmentNoteDto.ReconsignmentNoteDetailList[0]);
                         }
@@ -492,7 +483,7 @@ namespace evverel
                     {
                         this.chooseLoadingGoodsForm = new ChooseLoadingGoodsForm(ChooseLoadingGoodsForm.ChooseLoadingType.ReconsignmentR2L, todoLoadingGoodsList, this);
                         this.chooseLoadingGoodsForm.ShowDialog(this);
-                        this.txtSearchNumber.Text = string.Empty;
+                        this.txtDetailSearch.Text = string.Empty;
                     }
                 }
             }
@@ -506,14 +497,14 @@ namespace evverel
             // object that was bound before.
             if (this.pageCache.ContainsKey(c) && (this.pageCache[c] != null))
             {
-                this.pager.CurrentPage = c;
+                this.ucPaging.CurrentPage = c;
                 this.currentPageData = this.pageCache[c];
-                this.dgvWaitingGoods.DataSource = new List<object>();
-                this.dgvWaitingGoods.DataSource = this.currentPageData;
+                this.dgvGoods.DataSource = new List<object>();
+                this.dgvGoods.DataSource = this.currentPageData;
             }
             else
             {
-                // Pages not cached are fetched. It is assumed the load sets the pager and cache
+                // Pages not cached are fetched. It is assumed the load sets the ucPaging and cache
                 // itself, since the current page is not set here.
                 this.LoadWaitingGoods(this.currentStationId, c, this.columnConfigValue);
             }
@@ -524,10 +515,10 @@ namespace evverel
         {
             if (this.pageCache.ContainsKey(c) && (this.pageCache[c] != null))
             {
-                this.pager.CurrentPage = c;
+                this.ucPaging.CurrentPage = c;
                 this.currentPageData = this.pageCache[c];
-                this.dgvWaitingGoods.DataSource = new List<object>();
-                this.dgvWaitingGoods.DataSource = this.currentPageData;
+                this.dgvGoods.DataSource = new List<object>();
+                this.dgvGoods.DataSource = this.currentPageData;
             }
             else
             {
@@ -538,14 +529,14 @@ namespace evverel
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Pager_PageIndexClick(object a, object b, int c)
         {
-            // Unlike the other pager buttons, the current page is set before the cache check, so
+            // Unlike the other ucPaging buttons, the current page is set before the cache check, so
             // it also changes on the load path.
-            this.pager.CurrentPage = c;
+            this.ucPaging.CurrentPage = c;
             if (this.pageCache.ContainsKey(c) && (this.pageCache[c] != null))
             {
                 this.currentPageData = this.pageCache[c];
-                this.dgvWaitingGoods.DataSource = new List<object>();
-                this.dgvWaitingGoods.DataSource = this.currentPageData;
+                this.dgvGoods.DataSource = new List<object>();
+                this.dgvGoods.DataSource = this.currentPageData;
             }
             else
             {
@@ -558,10 +549,10 @@ namespace evverel
         {
             if (this.pageCache.ContainsKey(c) && (this.pageCache[c] != null))
             {
-                this.pager.CurrentPage = c;
+                this.ucPaging.CurrentPage = c;
                 this.currentPageData = this.pageCache[c];
-                this.dgvWaitingGoods.DataSource = new List<object>();
-                this.dgvWaitingGoods.DataSource = this.currentPageData;
+                this.dgvGoods.DataSource = new List<object>();
+                this.dgvGoods.DataSource = this.currentPageData;
             }
             else
             {
@@ -578,7 +569,7 @@ namespace evverel
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void lblHelp_MouseEnter(object a, EventArgs b)
+        private void lblGoodsStat10_MouseEnter(object a, EventArgs b)
         {
             if ((a is Label) && (this.helpToolTip != null))
             {
@@ -591,7 +582,7 @@ namespace evverel
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void lblHelp_MouseLeave(object a, EventArgs b)
+        private void lblGoodsStat10_MouseLeave(object a, EventArgs b)
         {
             // Only a tooltip still showing this help text is closed, so leaving the label does not
             // close a tooltip another control put up.
@@ -616,9 +607,9 @@ namespace evverel
             label.Font = FontManager.GetDefineFont(12f);
             label.ForeColorClicked = ColorManager.Common_StatisticsAndOperateFontColor;
             label.ForeColorUnClick = Color.Black;
-            this.pnlStations.Controls.Add(label);
+            this.flpFilter.Controls.Add(label);
             // The right scroll button is shown only once the added labels overflow the strip.
-            this.btnScrollRight.Visible = this.pnlStations.HorizontalScroll.Visible;
+            this.picFilterRight.Visible = this.flpFilter.HorizontalScroll.Visible;
             return label;
         }
 
@@ -644,7 +635,7 @@ namespace evverel
                     // The open outsourcing note is dropped only when a different station is
                     // picked. This check runs before loading, while currentStationId still names
                     // the old station.
-                    if (this.lblOutsourcingStep.IsSelected && !tag.Equals(this.currentStationId))
+                    if (this.lblTab1.IsSelected && !tag.Equals(this.currentStationId))
                     {
                         this.ResetOutsourcingNote();
                     }
@@ -653,7 +644,7 @@ namespace evverel
                     // and text.
                     this.currentStation.StationId = tag;
                     this.currentStation.StationName = label.Text;
-                    if (this.lblOutsourcingStep.IsSelected)
+                    if (this.lblTab1.IsSelected)
                     {
                         this.RefreshOutsourcingStation();
                     }
@@ -662,37 +653,37 @@ namespace evverel
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnScrollLeft_Click(object a, EventArgs b)
+        private void picFilterLeft_Click(object a, EventArgs b)
         {
             Point point2;
             // AutoScrollPosition reads back as negative offsets but is set with positive ones, so
             // the sign is flipped first. With a reading of -212, a left step sets 212 - 106 = 106.
-            Point p = this.pnlStations.AutoScrollPosition;
+            Point p = this.flpFilter.AutoScrollPosition;
             point2 = new Point(-p.X, 0);
             point2.Offset(-106, 0);
-            this.pnlStations.AutoScrollPosition = point2;
-            this.btnScrollLeft.Visible = this.pnlStations.AutoScrollPosition.X != 0;
-            this.btnScrollRight.Visible = this.pnlStations.AutoScrollPosition.X < this.pnlStations.HorizontalScroll.Maximum;
+            this.flpFilter.AutoScrollPosition = point2;
+            this.picFilterLeft.Visible = this.flpFilter.AutoScrollPosition.X != 0;
+            this.picFilterRight.Visible = this.flpFilter.AutoScrollPosition.X < this.flpFilter.HorizontalScroll.Maximum;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnScrollRight_Click(object a, EventArgs b)
+        private void picFilterRight_Click(object a, EventArgs b)
         {
             Point point2;
-            Point p = this.pnlStations.AutoScrollPosition;
+            Point p = this.flpFilter.AutoScrollPosition;
             point2 = new Point(-p.X, 0);
             // One step is 0x6a = 106 pixels, the same as the left button. A reading of -106
             // becomes 106 + 106 = 212.
             point2.Offset(0x6a, 0);
-            this.pnlStations.AutoScrollPosition = point2;
-            this.btnScrollLeft.Visible = this.pnlStations.AutoScrollPosition.X != 0;
+            this.flpFilter.AutoScrollPosition = point2;
+            this.picFilterLeft.Visible = this.flpFilter.AutoScrollPosition.X != 0;
             // The right button stays visible while the scrolled offset is still short of Maximum
             // minus the panel width, which is the last reachable position.
-            this.btnScrollRight.Visible = -this.pnlStations.AutoScrollPosition.X < (this.pnlStations.HorizontalScroll.Maximum - this.pnlStations.Width);
+            this.picFilterRight.Visible = -this.flpFilter.AutoScrollPosition.X < (this.flpFilter.HorizontalScroll.Maximum - this.flpFilter.Width);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void NoOpHandler4(object a, EventArgs b)
+        private void lblNext_Click(object a, EventArgs b)
         {
         }
     }

@@ -8,6 +8,16 @@ namespace evverel
         /// <summary>
         /// 登记中心的网点登记表
         /// </summary>
-        RegistStation
+        RegistStation,
+
+        /// <summary>
+        /// 外包单
+        /// </summary>
+        R2LOutsourcingR2LNote,
+
+        /// <summary>
+        /// 中转单
+        /// </summary>
+        R2LReconsignmentNote
     }
 }

@@ -28,6 +28,7 @@ namespace evverel
 
             // #17 外包、中转
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_Outsourcing, () => new OutsourcingAndReconsignmentDeliveryForm(false) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Visible = true } },
+            { EnumFunctionUIType.WorkCenter_DeliveryPlatform_Reconsignment, () => new UCOutsourcingGoods() },
 
             // #18 现金日报
 
