@@ -200,6 +200,7 @@ namespace DBOperatorLib
                 }
                 else
                 {
+                    oDBBase.Dispose();
                     return null;
                 }
             }

@@ -137,8 +137,8 @@ namespace evverel
             this.lblDetailTitle.Text = this.currentStation.StationName;
             if (this.currentOutsourcingNote != null)
             {
-                this.currentOutsourcingNote.ReceiveStationId = this.currentStation.StationId;
-                this.currentOutsourcingNote.ReceiveStationName = this.currentStation.StationName;
+                this.currentOutsourcingNote.ArrivalStationId = this.currentStation.StationId;
+                this.currentOutsourcingNote.ArrivalStationName = this.currentStation.StationName;
             }
         }
 
@@ -295,8 +295,8 @@ namespace evverel
                 StationName = StaticDatas.InputStationName,
                 StaffId = StaticDatas.StaffId,
                 StaffName = StaticDatas.StaffName,
-                ReceiveStationId = this.currentStation.StationId,
-                ReceiveStationName = this.currentStation.StationName,
+                ArrivalStationId = this.currentStation.StationId,
+                ArrivalStationName = this.currentStation.StationName,
                 CarrierPartnerName = this.txtRow1Right.Text.Trim(),
                 ContactMobile = this.txtRow3B.Text.Trim(),
                 DepartureResponsiblePersonName = this.txtRow3A.Text.Trim(),

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
@@ -138,6 +139,76 @@ namespace Evverel.Tests
                 List<ReconsignmentNoteDTO> notes = Assert.IsType<List<ReconsignmentNoteDTO>>(List(screen).DataSource);
                 Assert.Equal(new[] { "RC1", "RC2" }, notes.ConvertAll(n => n.ConsignmentNoteNumber).ToArray());
                 Assert.Equal(2, List(screen).Rows.Count);
+            }
+            finally
+            {
+                screen.FindForm().Dispose();
+            }
+        }
+
+        /// <summary>The reconsignment platform's screen as WorkForm joins it, shown at a station.</summary>
+        private static UCOutsourcingGoods OpenGoodsScreen(string station)
+        {
+            var contentUIs = (Dictionary<EnumFunctionUIType, Func<Control>>)typeof(WorkForm).GetField("contentUIs", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.InputStationId = station;
+            // the screen reads its column order from the local settings database: a private one, not the user's shared file
+            DBOperatorLib.DBBase.DbPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"), "LocalConfig.db3");
+            UCOutsourcingGoods screen = (UCOutsourcingGoods)contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_Reconsignment]();
+            Form host = new Form { Size = new System.Drawing.Size(1100, 560) };
+            host.Controls.Add(screen);
+            host.Show();
+            return screen;
+        }
+
+        private static void AddWaitingGoods(string station, string arrival, params string[] numbers)
+        {
+            foreach (string number in numbers)
+            {
+                Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = number, StationId = station, ArrivalStationId = arrival, GoodsName = "parts", TotalQuantity = 2,
+                    ConsignmentState = ((int)StateEnum.ConsignmentState.HasReceived).ToString() }, "1", 1, "", "", 0 }).Resut);
+            }
+        }
+
+        private static void ChooseGoods(UCOutsourcingGoods screen, params string[] numbers)
+        {
+            DataGridView goods = Field<DataGridView>(screen, "dgvGoods");
+            foreach (DataGridViewRow row in goods.Rows)
+            {
+                if (Array.IndexOf(numbers, ((ConsignmentNoteDTO)row.DataBoundItem).ConsignmentNoteNumber) >= 0)
+                {
+                    Call(screen, "dgvGoods_CellClick", goods, new DataGridViewCellEventArgs(0, row.Index));
+                }
+            }
+        }
+
+        [Fact]
+        public void OutsourcesTheChosenWaitingGoodsToTheTypedCarrierAndDeparts()
+        {
+            AddWaitingGoods("12", "10", "OG-1", "OG-2", "OG-3");
+            UCOutsourcingGoods screen = OpenGoodsScreen("12");
+            try
+            {
+                DataGridView goods = Field<DataGridView>(screen, "dgvGoods");
+                WaitFor(() => goods.Rows.Count == 3);
+                Assert.Equal(3, goods.Rows.Count);
+                ChooseGoods(screen, "OG-1", "OG-3");
+
+                // no carrier typed: nothing is saved
+                Func<List<OutsourcingNoteDTO>> notes = () => ((List<OutsourcingNoteDTO>)Dispatch(EnumUIDataType.GetOutsourcingNoteListByMonth, new object[] { "12", DateTime.Now.Year, DateTime.Now.Month, null, null, null, null, null, 1 }).ContactObj);
+                int before = notes().Count;
+                Call(screen, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal(before, notes().Count);
+
+                Field<AlphaBlendTextBox>(screen, "txtRow1Right").Text = "carrier O";
+                Call(screen, "btnSave_Click", null, EventArgs.Empty);
+                WaitFor(() => goods.Rows.Count == 1);
+                Assert.Equal("OG-2", ((ConsignmentNoteDTO)goods.Rows[0].DataBoundItem).ConsignmentNoteNumber);
+                OutsourcingNoteDTO note = Assert.Single(notes().FindAll(n => n.CarrierPartnerName == "carrier O"));
+                Assert.Equal("carrier O", note.CarrierPartnerName);
+                Assert.Equal("10", note.ArrivalStationId);
+                Assert.Equal(((int)StateEnum.OutsourcingNoteState.HasOutsourced).ToString(), note.OutsourcingNoteState);
+                Assert.Equal(new[] { "OG-1", "OG-3" }, note.OutsourcingNoteDetailList.ConvertAll(d => d.ConsignmentNoteNumber).OrderBy(n => n).ToArray());
             }
             finally
             {
