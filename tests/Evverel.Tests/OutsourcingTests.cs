@@ -152,8 +152,6 @@ namespace Evverel.Tests
             var contentUIs = (Dictionary<EnumFunctionUIType, Func<Control>>)typeof(WorkForm).GetField("contentUIs", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             StaticDatas.CompanyUserId = 1;
             StaticDatas.InputStationId = station;
-            // the screen reads its column order from the local settings database: a private one, not the user's shared file
-            DBOperatorLib.DBBase.DbPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"), "LocalConfig.db3");
             UCOutsourcingGoods screen = (UCOutsourcingGoods)contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_Reconsignment]();
             Form host = new Form { Size = new System.Drawing.Size(1100, 560) };
             host.Controls.Add(screen);

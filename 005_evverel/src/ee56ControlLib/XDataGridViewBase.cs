@@ -23,6 +23,13 @@ namespace ee56ControlLib
         }
 
         #region 属性
+        /// <summary>数据源；给的不是列表（如 new object()）时清空表格</summary>
+        public new object DataSource
+        {
+            get { return base.DataSource; }
+            set { base.DataSource = value is System.Collections.IList || value is System.ComponentModel.IListSource ? value : null; }
+        }
+
         /// <summary>显示“正在加载”提示</summary>
         public bool IsShowLoading
         {
