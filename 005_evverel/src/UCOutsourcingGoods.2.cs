@@ -22,7 +22,7 @@ namespace evverel
             // reaches the handler.
             operateOutSourcingNote.OnGetCooperationCarrierList += OnCooperationCarrierListLoaded;
             // Disabled while the request runs; the completion handler is expected to re-enable it.
-            this.ktrn9mHede.Enabled = false;
+            this.txtRow1Right.Enabled = false;
             operateOutSourcingNote.GetCooperationCarrierList(criteria, keyword);
         }
         #endregion

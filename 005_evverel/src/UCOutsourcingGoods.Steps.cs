@@ -363,6 +363,19 @@ namespace evverel
             this.checkedGoods.Clear();
         }
 
+        /// <summary>
+        /// 合作承运人回来后承运人框再可用；名称恰好是一个合作承运人时带出其电话
+        /// </summary>
+        private void OnCooperationCarrierListLoaded(bool success, CMessage msg, List<CompanyCarrierDTO> carrierList)
+        {
+            this.txtRow1Right.Enabled = true;
+            List<CompanyCarrierDTO> same = (carrierList ?? new List<CompanyCarrierDTO>()).FindAll(c => c.CarrierPartnerName == this.txtRow1Right.Text.Trim());
+            if (success && same.Count == 1)
+            {
+                this.txtRow3B.Text = same[0].ContactMobile ?? same[0].ContactPhone;
+            }
+        }
+
         private void OnModifyReconsignmentDeparture(bool success, CMessage msg)
         {
             this.btnPrint.Enabled = this.btnSave.Enabled = true;
