@@ -9,6 +9,7 @@ namespace evverel
     using System.Windows.Forms;
     using ee56ControlLib;
     using EvveRel.Application.MainBoundedContext.DTO;
+    using galdalor.Client.Model;
 
     /// <summary>
     /// 外包、中转发车：左边是发往所选到达站的待发货物，右边是外包单（或中转单）和承运人；另有外包、中转记录两步
@@ -40,6 +41,25 @@ namespace evverel
         private ChooseLoadingGoodsForm chooseLoadingGoodsForm;
         private XToolTip helpToolTip = new XToolTip();
 
+        /// <summary>追单（中转单）列表的行</summary>
+        private List<ReconsignmentNoteModel> B1f1K1MXqA;
+        /// <summary>待委托的外包单</summary>
+        private List<OutsourcingNoteDTO> GHu1FjkaEg;
+        /// <summary>按承运人分批的待委托外包单（左边承运人列表）</summary>
+        private List<BatchOutsourcingDTO> Dws1dNxp8l;
+        /// <summary>追单的中转单</summary>
+        private List<ReconsignmentNoteDTO> LGw1stI1Jf;
+        /// <summary>待委托单数（页签上显示）</summary>
+        private int WFLnpFCO79;
+        /// <summary>追单处理点的是哪一步</summary>
+        private ClickState sQ31BIpq7g;
+        /// <summary>追单处理的请求未回</summary>
+        private bool kN3nC2Nbhm;
+        /// <summary>左边选中的承运人数</summary>
+        private int LXt1Doof5e;
+        /// <summary>追单处理中那一行的车牌号（行的标识）</summary>
+        private string pendingTaxiNumber;
+
         public UCOutsourcingGoods()
         {
             this.InitializeComponent();
@@ -67,6 +87,23 @@ namespace evverel
             this.colDetail05.DataPropertyName = "OutsourcingQuantity";
             this.colDetail06.DataPropertyName = "OutsourcingWeight";
             this.colDetail07.DataPropertyName = "OutsourcingVolume";
+            this.txtChatInput.TextChanged += this.txtSearchParams_TextChanged;
+            this.picChatSend.Click += this.pbSearchLogo_Click;
+            this.dgvChatSummary.AutoGenerateColumns = this.dgvChatDetail.AutoGenerateColumns = false;
+            this.colSummary02.DataPropertyName = "ConsignmentNoteNumber";
+            this.colSummary03.DataPropertyName = "CarrierTaxiNumber";
+            this.colSummary05.DataPropertyName = "ReconsignmentNoteState";
+            this.colSummary07.DataPropertyName = "GoodsName";
+            this.colSummary11.DataPropertyName = "ReconsignmentNoteId";
+            this.colChat02.DataPropertyName = "CarrierPartnerName";
+            this.colChat03.DataPropertyName = "OutsourcingNoteNumber";
+            this.colChat04.DataPropertyName = "TotalVotes";
+            this.colChat05.DataPropertyName = "TotalQuantity";
+            this.colChat13.DataPropertyName = "OutsourcingNoteId";
+            this.dgvChatSummary.CellDoubleClick += this.dgvKuaiYuanList_CellDoubleClick;
+            this.dgvChatSummary.DataBindingComplete += this.dgvLingDanList_DataBindingComplete;
+            this.dgvChatDetail.CellDoubleClick += this.dgvLingDanList_CellDoubleClick;
+            this.dgvChatDetail.DataBindingComplete += this.dgvLingDanList2_DataBindingComplete;
         }
 
         protected override void OnLoad(EventArgs e)
@@ -397,6 +434,63 @@ namespace evverel
 
         #endregion
 
+        #region 追单、委托
+
+        /// <summary>
+        /// 重画左边的承运人列表：每个承运人和他待委托的票数
+        /// </summary>
+        private void InitLeftData()
+        {
+            this.flpChatList.Controls.Clear();
+            foreach (BatchOutsourcingDTO batch in this.Dws1dNxp8l ?? new List<BatchOutsourcingDTO>())
+            {
+                UCStationNameControl item = new UCStationNameControl { CarrierPersonName = batch.CarrierPartnerName };
+                item.CountTicket = (this.GHu1FjkaEg ?? new List<OutsourcingNoteDTO>()).FindAll(n => n.CarrierPartnerName == batch.CarrierPartnerName).Count;
+                item.ReverseSelectEvent += this.UCOutsourcingGoods_ReverseSelectEvent;
+                item.UnselectedEvent += this.UCOutsourcingGoods_UnselectedEvent;
+                this.flpChatList.Controls.Add(item);
+            }
+            this.pnlColorHint.Visible = this.LXt1Doof5e > 0;
+        }
+
+        /// <summary>
+        /// 追单委托：该外包单交给承运人（已外协）
+        /// </summary>
+        private void UploadInstructsMessage(string outsourcingNoteId)
+        {
+            Dictionary<string, object> fields = new Dictionary<string, object>();
+            fields.Add("OutsourcingNoteState", ((int)StateEnum.OutsourcingNoteState.HasOutsourced).ToString());
+            this.SendRequest(EnumUIDataType.BatchModifyOutsourcingNoteList, new object[] { new List<string> { outsourcingNoteId }, fields });
+        }
+
+        /// <summary>
+        /// 追单货物离开销售仓库：中转单转为销售仓库状态
+        /// </summary>
+        private void SaleStorageHandling(string reconsignmentNoteId, string consignmentState, string carrierTaxiNumber)
+        {
+            this.ModifyReconsignmentState(reconsignmentNoteId, StateEnum.ReconsignmentNoteState.SaleStroage, carrierTaxiNumber, ClickState.ClickLeaveStorange);
+        }
+
+        /// <summary>
+        /// 销售仓库的货发回（发送指令）：中转单转为异常单据，待异常处理
+        /// </summary>
+        private void SaleCargoCallBack(string reconsignmentNoteId, string consignmentState, string carrierTaxiNumber)
+        {
+            this.ModifyReconsignmentState(reconsignmentNoteId, StateEnum.ReconsignmentNoteState.AbnormalSign, carrierTaxiNumber, ClickState.ClickNoDeal);
+        }
+
+        private void ModifyReconsignmentState(string reconsignmentNoteId, StateEnum.ReconsignmentNoteState state, string carrierTaxiNumber, ClickState clickState)
+        {
+            this.kN3nC2Nbhm = true;
+            this.pendingTaxiNumber = carrierTaxiNumber;
+            this.sQ31BIpq7g = clickState;
+            Dictionary<string, object> fields = new Dictionary<string, object>();
+            fields.Add("ReconsignmentNoteState", ((int)state).ToString());
+            this.SendRequest(EnumUIDataType.BatchModifyReconsignmentNoteList, new object[] { new List<string> { reconsignmentNoteId }, fields });
+        }
+
+        #endregion
+
         private void SendRequest(EnumUIDataType type, object[] args)
         {
             MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, type, this, args));
@@ -497,6 +591,13 @@ namespace evverel
                         {
                             item.Dispose();
                         }
+                    }
+                    break;
+                case EnumUIDataType.BatchModifyReconsignmentNoteList:
+                    this.kN3nC2Nbhm = false;
+                    if (msg.Resut == 200)
+                    {
+                        this.ReSetReconsignmentNote(this.pendingTaxiNumber, this.sQ31BIpq7g);
                     }
                     break;
                 case EnumUIDataType.GetOutsourcingNoteListByMonth:

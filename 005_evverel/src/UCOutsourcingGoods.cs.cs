@@ -22,20 +22,20 @@ namespace evverel
         /// <param name="e"></param>
         private void txtSearchParams_TextChanged(object sender, EventArgs e)
         {
-            if (!U6Zjcfl0JO.Visible)
+            if (!picChatSend.Visible)
             {
-                U6Zjcfl0JO.Visible = true;
+                picChatSend.Visible = true;
             }
-            string strSearchParam = cDDjK1Bpts.Text.Trim();
+            string strSearchParam = txtChatInput.Text.Trim();
             // 当文本框内容为空时初始化控件数据显示
             if (string.IsNullOrEmpty(strSearchParam))
             {
-                U6Zjcfl0JO.Visible = false;
+                picChatSend.Visible = false;
                 return;
             }
 
 
-            if (l7kC3EAOKd.IsSelected && B1f1K1MXqA != null)
+            if (lblTab3.IsSelected && B1f1K1MXqA != null)
             {
                 List<ReconsignmentNoteModel> searchList = new List<ReconsignmentNoteModel>();
                 foreach (ReconsignmentNoteModel model in B1f1K1MXqA)
@@ -51,10 +51,10 @@ namespace evverel
                         searchList.Add(model);
                     }
                 }
-                dmcjt2D4XU.DataSource = searchList;
+                dgvChatSummary.DataSource = searchList;
             }
 
-            else if (gwLC4IhEDg.IsSelected && GHu1FjkaEg != null)
+            else if (lblTab1.IsSelected && GHu1FjkaEg != null)
             {
                 List<OutsourcingNoteDTO> searchList = new List<OutsourcingNoteDTO>();
                 foreach (OutsourcingNoteDTO tempDto in GHu1FjkaEg)
@@ -65,7 +65,7 @@ namespace evverel
                         searchList.Add(tempDto);
                     }
                 }
-                ryOjwvSytD.DataSource = searchList;
+                dgvChatDetail.DataSource = searchList;
             }
         }
 
@@ -76,15 +76,15 @@ namespace evverel
         /// <param name="e"></param>
         private void pbSearchLogo_Click(object sender, EventArgs e)
         {
-            cDDjK1Bpts.Text = string.Empty;
-            U6Zjcfl0JO.Visible = false;
-            if (l7kC3EAOKd.IsSelected)
+            txtChatInput.Text = string.Empty;
+            picChatSend.Visible = false;
+            if (lblTab3.IsSelected)
             {
-                dmcjt2D4XU.DataSource = B1f1K1MXqA;
+                dgvChatSummary.DataSource = B1f1K1MXqA;
             }
-            else if (gwLC4IhEDg.IsSelected)
+            else if (lblTab1.IsSelected)
             {
-                ryOjwvSytD.DataSource = GHu1FjkaEg;
+                dgvChatDetail.DataSource = GHu1FjkaEg;
             }
         }
 
@@ -105,7 +105,7 @@ namespace evverel
                         // finds the DTO while the grid is bound directly to this list. After a
                         // search has filtered the rows, the bound items are still the same
                         // instances, so the match still holds.
-                        return outsourcingNoteDTO == ryOjwvSytD.Rows[e.RowIndex].DataBoundItem;
+                        return outsourcingNoteDTO == dgvChatDetail.Rows[e.RowIndex].DataBoundItem;
                     }
                 );
                 ConsignmentNoteForm consignmentNoteForm = null;
@@ -113,7 +113,7 @@ namespace evverel
 
              
                 // 显示未取货零担货物查询单据信息
-                if (e.ColumnIndex == NOnjBd8YoQ.Index || e.ColumnIndex == H14j2rfhd2.Index || e.ColumnIndex == RmfjvxUWF8.Index)
+                if (e.ColumnIndex == colChat03.Index || e.ColumnIndex == colChat10.Index || e.ColumnIndex == colChat11.Index)
                 {
                     consignmentNoteForm = new ConsignmentNoteForm(dto);
                 
@@ -133,17 +133,17 @@ namespace evverel
 
                         if (GHu1FjkaEg.Count <= 0)
                         {
-                            ryOjwvSytD.DataSource = new object();
+                            dgvChatDetail.DataSource = new object();
                             // 列表没数据时，删除左边委托面板内容
                             Dws1dNxp8l.Remove(Dws1dNxp8l.Find((delegate(BatchOutsourcingDTO o)
                             {
                                 // When the list empties, the left-panel batch is matched on the
-                                // note's own outsourcing number against BatchOutsourcingNumber,
+                                // note's own outsourcing number against BatchNumber,
                                 // while the chase-order branch below matches on
-                                // BatchOutsourcingNumber. Find returns null on no match and
+                                // BatchNumber. Find returns null on no match and
                                 // Remove(null) on a List just returns false, so no entry is
                                 // removed in that case.
-                                return o.BatchOutsourcingNumber == dto.OutsourcingNoteNumber;
+                                return o.BatchNumber == dto.OutsourcingNoteNumber;
                             })));
 
                             // 重新绘制分类树
@@ -152,7 +152,7 @@ namespace evverel
                         else
                         {
                             //获取配货点员工（特殊派送和委外员工不获取）
-                            foreach (UCStationNameControl uc in RdCjy1Qu1h.Controls)
+                            foreach (UCStationNameControl uc in flpChatList.Controls)
                             {
                                 // This runs only when rows remain; when the list empties, the
                                 // partner panel is rebuilt by InitLeftData instead of being
@@ -168,23 +168,23 @@ namespace evverel
                             // Setting a dummy object first forces the grid to drop its binding.
                             // Reassigning the same list instance alone would not refresh the rows
                             // after Remove.
-                            ryOjwvSytD.DataSource = new object();
+                            dgvChatDetail.DataSource = new object();
                             // 重绑数据源
-                            ryOjwvSytD.DataSource = GHu1FjkaEg;
+                            dgvChatDetail.DataSource = GHu1FjkaEg;
                         }
                         // Example: with 5 open notes, closing one shows 4 in the tab caption. The
                         // counter is not clamped, so repeated handling could drive it below zero.
                         WFLnpFCO79--;
-                        gwLC4IhEDg.Text = string.Format(StringHelper.Get(AppResource.UCOutsourcingGoods_Over_039), WFLnpFCO79);
+                        lblTab1.Text = string.Format(StringHelper.Get(AppResource.UCOutsourcingGoods_Over_039), WFLnpFCO79);
                     }
                 }
                 // 追单委托
-                else if (e.ColumnIndex == BpfjutpVx8.Index)
+                else if (e.ColumnIndex == colChat12.Index)
                 {
                     OperateTipForm operateTipForm = new OperateTipForm(
                         StringHelper.Get(AppResource.UCOutsourcingGoods_Chasing_ForOutsource_Order),
                         string.Format(StringHelper.Get(AppResource.UCOutsourcingGoods_Chasing_ForOutsource_Order_Title) + Environment.NewLine + AppResource.Common_Confirm,
-                        ryOjwvSytD.Rows[e.RowIndex].Cells[NOnjBd8YoQ.Name].Value.ToString()),
+                        dgvChatDetail.Rows[e.RowIndex].Cells[colChat03.Name].Value.ToString()),
                         StringHelper.Get(AppResource.OperateTip_Prompt),
                         true, true);
                     operateTipForm.Size = new Size(450, 250);
@@ -193,19 +193,19 @@ namespace evverel
                     if (operateTipForm.DialogResult == DialogResult.OK || operateTipForm.DialogResult == DialogResult.Yes)
                     {
                         // The instruction is sent before the local list changes, using the value
-                        // from the row's QwQjI8pEeG cell.
-                        UploadInstructsMessage(ryOjwvSytD.Rows[e.RowIndex].Cells[QwQjI8pEeG.Name].Value.ToString());
+                        // from the row's colChat13 cell.
+                        UploadInstructsMessage(dgvChatDetail.Rows[e.RowIndex].Cells[colChat13.Name].Value.ToString());
                         // 一条数据都没有后，关闭页面
                         GHu1FjkaEg.Remove(dto);
                         if (GHu1FjkaEg.Count <= 0)
                         {
-                            ryOjwvSytD.DataSource = new object();
+                            dgvChatDetail.DataSource = new object();
                             // 去掉左边树列表数据，然后重新绑定
                             if (Dws1dNxp8l != null && dto.CarrierPartnerName != null)
                             {
                                 Dws1dNxp8l.Remove(Dws1dNxp8l.Find((delegate(BatchOutsourcingDTO o)
                                 {
-                                    return o.BatchOutsourcingNumber == dto.BatchOutsourcingNumber;
+                                    return o.BatchNumber == dto.BatchNumber;
                                 })));
 
                                 // 重新绘制分类树
@@ -215,7 +215,7 @@ namespace evverel
                         else
                         {
                             //循环获取配货点员工（特殊派送和委外员工不获取）
-                            foreach (UCStationNameControl uc in RdCjy1Qu1h.Controls)
+                            foreach (UCStationNameControl uc in flpChatList.Controls)
                             {
                                 if (uc.CarrierPersonName.Equals(dto.CarrierPartnerName))
                                 {
@@ -223,13 +223,13 @@ namespace evverel
                                 }
                             }
 
-                            ryOjwvSytD.DataSource = new object();
+                            dgvChatDetail.DataSource = new object();
                             // 重绑数据源
-                            ryOjwvSytD.DataSource = GHu1FjkaEg;
+                            dgvChatDetail.DataSource = GHu1FjkaEg;
                         }
 
                         WFLnpFCO79--;
-                        gwLC4IhEDg.Text = string.Format(StringHelper.Get(AppResource.UCOutsourcingGoods_Over_039), WFLnpFCO79);
+                        lblTab1.Text = string.Format(StringHelper.Get(AppResource.UCOutsourcingGoods_Over_039), WFLnpFCO79);
                     }
                 }
             }
@@ -245,21 +245,21 @@ namespace evverel
             {
                 // 货运单编号
                 string consignmentNoteNumber = string.Format("{0}",
-                    this.dmcjt2D4XU.Rows[e.RowIndex].Cells[fsVnDWgk1r.Name].Value);
+                    this.dgvChatSummary.Rows[e.RowIndex].Cells[colSummary02.Name].Value);
 
                 // 追单状态
                 string reconsignmentNoteState = string.Format("{0}",
-                    this.dmcjt2D4XU.Rows[e.RowIndex].Cells[LLPnynJJH4.Name].Value);
+                    this.dgvChatSummary.Rows[e.RowIndex].Cells[colSummary05.Name].Value);
 
                 // 如果点击的是追单编号和状态的文本框，查询追单信息
-                if (e.ColumnIndex == fsVnDWgk1r.Index
-                    || e.ColumnIndex == QKKnuVL3ob.Index)
+                if (e.ColumnIndex == colSummary02.Index
+                    || e.ColumnIndex == colSummary08.Index)
                 {
                     // 是未处理和已处理状态
                     if (
                         reconsignmentNoteState.Equals(((int)ReconsignmentNoteState.AttachOrderState).GetHashCode().ToString())
                         || reconsignmentNoteState.Equals(((int)ReconsignmentNoteState.InDelivery).GetHashCode().ToString())
-                        || ((int)DeliveryCategory.SpecialSend).GetHashCode().ToString().Equals(this.dmcjt2D4XU.Rows[e.RowIndex].Cells[YvhnqQJhdy.Name].Value)
+                        || ((int)DeliveryCategory.SpecialSend).GetHashCode().ToString().Equals(this.dgvChatSummary.Rows[e.RowIndex].Cells[colSummary04.Name].Value)
                     )
                     {
                         ConsignmentNoteForm consignmentNoteForm = new ConsignmentNoteForm(true, consignmentNoteNumber);
@@ -267,22 +267,22 @@ namespace evverel
                         if (consignmentNoteForm.DialogResult == DialogResult.OK || consignmentNoteForm.DialogResult == DialogResult.Yes)
                         {
                             // consignmentNoteForm点击退单发送指令或存销售仓库
-                            l7kC3EAOKd.PerformClick();
+                            lblTab3.PerformClick();
                         }
                         consignmentNoteForm.Dispose();
                     }
                     else
                     {
-                        ReconsignmentCargoDispose(dmcjt2D4XU, e);
+                        ReconsignmentCargoDispose(dgvChatSummary, e);
                     }
                 }
-                else if (e.ColumnIndex == ccJnIyl1Tl.Index)
+                else if (e.ColumnIndex == colSummary09.Index)
                 {
-                    ReconsignmentCargoDispose(dmcjt2D4XU, e);
+                    ReconsignmentCargoDispose(dgvChatSummary, e);
                 }
-                else if (e.ColumnIndex == u0gn8EXluu.Index)
+                else if (e.ColumnIndex == colSummary10.Index)
                 {
-                    SalesCargoDispose(dmcjt2D4XU, e);
+                    SalesCargoDispose(dgvChatSummary, e);
                 }
             }
         }
@@ -301,16 +301,16 @@ namespace evverel
                 sQ31BIpq7g = ClickState.ClickReturn;
                 // 追单状态
                 string reconsignmentState = string.Format("{0}",
-                    dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[LLPnynJJH4.Name].Value);
+                    dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[colSummary05.Name].Value);
                 // 车牌号
                 string carrierTaxiNumber = string.Format("{0}",
-                    dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[kpWnXWTS8X.Name].Value);
+                    dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[colSummary03.Name].Value);
                 // 追单单主键
                 string reconsignmentNoteId = string.Format("{0}",
-                    dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[UVgnb8qpM5.Name].Value);
+                    dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[colSummary11.Name].Value);
                 // 单据状态
                 string consignmentState = string.Format("{0}",
-                    dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[lxMnewosBf.Name].Value);
+                    dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[colSummary06.Name].Value);
 
                 if (reconsignmentState.Equals(((int)ReconsignmentNoteState.AttachOrderState).GetHashCode().ToString())
                     || reconsignmentState.Equals(((int)ReconsignmentNoteState.InDelivery).GetHashCode().ToString()))
@@ -327,7 +327,7 @@ namespace evverel
                     ReconsignmentNoteDTO dto = LGw1stI1Jf.Find(
                         delegate(ReconsignmentNoteDTO noteDTO)
                         {
-                            return string.Format("{0}", noteDTO.Id) == reconsignmentNoteId;
+                            return string.Format("{0}", noteDTO.ReconsignmentNoteId) == reconsignmentNoteId;
                         }
                     );
 
@@ -365,16 +365,16 @@ namespace evverel
                     string carrierName = string.Empty;
                     // 货运单编号
                     string consignmentNumber = string.Format("{0}",
-                        dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[fsVnDWgk1r.Name].Value);
+                        dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[colSummary02.Name].Value);
                     // 追单状态
                     string reconsignmentState = string.Format("{0}",
-                        dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[LLPnynJJH4.Name].Value);
+                        dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[colSummary05.Name].Value);
                     // 车牌号
                     string carrierTaxiNumber = string.Format("{0}",
-                        dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[kpWnXWTS8X.Name].Value);
+                        dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[colSummary03.Name].Value);
                     // 追单单主键
                     string reconsignmentNoteId = string.Format("{0}",
-                        dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[UVgnb8qpM5.Name].Value);
+                        dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[colSummary11.Name].Value);
 
                     // 未处理和暂不处理：离开销售仓库
                     if (reconsignmentState.Equals(((int)ReconsignmentNoteState.AttachOrderState).GetHashCode().ToString())
@@ -385,7 +385,7 @@ namespace evverel
                             ReconsignmentNoteDTO dto = LGw1stI1Jf.Find(
                                 delegate(ReconsignmentNoteDTO noteDTO)
                                 {
-                                    return string.Format("{0}", noteDTO.Id) == reconsignmentNoteId;
+                                    return string.Format("{0}", noteDTO.ReconsignmentNoteId) == reconsignmentNoteId;
                                 }
                             );
 
@@ -410,9 +410,9 @@ namespace evverel
                                     {
                                         B1f1K1MXqA.Remove(B1f1K1MXqA.Find(
                                             delegate(ReconsignmentNoteModel tempModel) { return tempModel.ConsignmentNoteNumber == consignmentNumber; }));
-                                        l7kC3EAOKd.PerformClick();
-                                        this.dmcjt2D4XU.DataSource = new object();
-                                        this.dmcjt2D4XU.DataSource = B1f1K1MXqA;
+                                        lblTab3.PerformClick();
+                                        this.dgvChatSummary.DataSource = new object();
+                                        this.dgvChatSummary.DataSource = B1f1K1MXqA;
                                     }
                                 }
                                 leaveForm.Dispose();
@@ -442,9 +442,9 @@ namespace evverel
                                 B1f1K1MXqA.Remove(B1f1K1MXqA.Find(
                                     delegate(ReconsignmentNoteModel tempModel) { return tempModel.ConsignmentNoteNumber == consignmentNumber; }));
 
-                                this.dmcjt2D4XU.DataSource = new object();
-                                this.dmcjt2D4XU.DataSource = B1f1K1MXqA;
-                                l7kC3EAOKd.PerformClick();
+                                this.dgvChatSummary.DataSource = new object();
+                                this.dgvChatSummary.DataSource = B1f1K1MXqA;
+                                lblTab3.PerformClick();
                             }
                         }
                     }
@@ -478,7 +478,7 @@ namespace evverel
         /// <param name="taxiNumber"></param>
         private void ReSetReconsignmentNote(string taxiNumber, ClickState clickState)
         {
-            if (this.l7kC3EAOKd.IsSelected && B1f1K1MXqA != null)
+            if (this.lblTab3.IsSelected && B1f1K1MXqA != null)
             {
                 // The row is found by vehicle number, not note id, so the first row with that
                 // vehicle number is the one changed. If there is no match, the ClickNoDeal and
@@ -490,7 +490,7 @@ namespace evverel
                 {
                     case ClickState.ClickNoDeal://暂不处理
                         reconsignmentNote.ReconsignmentNoteState = ((int)ReconsignmentNoteState.AbnormalSign).GetHashCode().ToString();
-                        l7kC3EAOKd.PerformClick();
+                        lblTab3.PerformClick();
                         break;
                     case ClickState.ClickHasDeal://已处理
                         // With a single row left, nulling the list makes the tab click reload it
@@ -499,7 +499,7 @@ namespace evverel
                         {
                             B1f1K1MXqA = null;
                         }
-                        l7kC3EAOKd.PerformClick();
+                        lblTab3.PerformClick();
                         break;
                     case ClickState.ClickLeaveStorange://离开销售仓库
                         reconsignmentNote.ReconsignmentNoteState = ((int)ReconsignmentNoteState.SaleStroage).GetHashCode().ToString();
@@ -507,18 +507,18 @@ namespace evverel
                     case ClickState.ClickReturn://退单完成
                         // This checks the grid's row count rather than the list count, so a search
                         // filter affects it.
-                        if (dmcjt2D4XU.Rows.Count == 1)//只有一条数据时，刷新追单面板
+                        if (dgvChatSummary.Rows.Count == 1)//只有一条数据时，刷新追单面板
                         {
                             B1f1K1MXqA = null;
                         }
-                        l7kC3EAOKd.PerformClick();
+                        lblTab3.PerformClick();
                         break;
                 }
 
                 // 重新绑定追单数据
-                this.dmcjt2D4XU.DataSource = new object();
+                this.dgvChatSummary.DataSource = new object();
                 // This may bind null when the cases above cleared the list.
-                this.dmcjt2D4XU.DataSource = B1f1K1MXqA;
+                this.dgvChatSummary.DataSource = B1f1K1MXqA;
             }
         }
 
@@ -529,36 +529,36 @@ namespace evverel
         {
             // Rows are numbered from 1 and the action captions are rewritten on every bind,
             // because the bound models don't carry these display texts.
-            if (this.dmcjt2D4XU.Rows.Count > 0)
+            if (this.dgvChatSummary.Rows.Count > 0)
             {
-                foreach (DataGridViewRow row in this.dmcjt2D4XU.Rows)
+                foreach (DataGridViewRow row in this.dgvChatSummary.Rows)
                 {
                     //序号
-                    row.Cells[Gb4nsH8vv3.Name].Value = row.Index + 1;
-                    row.Cells[QKKnuVL3ob.Name].Value = "退单";
+                    row.Cells[colSummary01.Name].Value = row.Index + 1;
+                    row.Cells[colSummary08.Name].Value = "退单";
                     // 非送货状态，强换追单主键文本颜色
-                    if (!"送货".Equals(row.Cells[YvhnqQJhdy.Name].Value))
+                    if (!"送货".Equals(row.Cells[colSummary04.Name].Value))
                     {
                         // 追单状态
-                        string reconsignmentNoteState = string.Format("{0}", row.Cells[LLPnynJJH4.Name].Value);
+                        string reconsignmentNoteState = string.Format("{0}", row.Cells[colSummary05.Name].Value);
                         // 未处理和暂不处理
                         if (reconsignmentNoteState.Equals(((int)ReconsignmentNoteState.AttachOrderState).GetHashCode().ToString()) 
                             || reconsignmentNoteState.Equals(((int)ReconsignmentNoteState.InDelivery).GetHashCode().ToString()))
                         {
-                            row.Cells[ccJnIyl1Tl.Name].Value = "退货";
-                            row.Cells[u0gn8EXluu.Name].Value = "离开销售仓库";
+                            row.Cells[colSummary09.Name].Value = "退货";
+                            row.Cells[colSummary10.Name].Value = "离开销售仓库";
                         }
                         // 离开销售仓库
                         else if (reconsignmentNoteState.Equals(((int)ReconsignmentNoteState.SaleStroage).GetHashCode().ToString()))
                         {
-                            row.Cells[ccJnIyl1Tl.Name].Value = "销售退单";
-                            row.Cells[u0gn8EXluu.Name].Value = "点击发送指令";
+                            row.Cells[colSummary09.Name].Value = "销售退单";
+                            row.Cells[colSummary10.Name].Value = "点击发送指令";
                         }
                         // 异常单据
                         else if (reconsignmentNoteState.Equals(((int)ReconsignmentNoteState.AbnormalSign).GetHashCode().ToString()))
                         {
-                            row.Cells[ccJnIyl1Tl.Name].Value = "异常处理";
-                            row.Cells[u0gn8EXluu.Name].Value = "退单完成";
+                            row.Cells[colSummary09.Name].Value = "异常处理";
+                            row.Cells[colSummary10.Name].Value = "退单完成";
                         }
                     }
                 }
@@ -571,15 +571,15 @@ namespace evverel
         private void dgvLingDanList2_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
             //零担货物的委外单
-            if (this.ryOjwvSytD.Rows.Count > 0)
+            if (this.dgvChatDetail.Rows.Count > 0)
             {
-                foreach (DataGridViewRow row in this.ryOjwvSytD.Rows)
+                foreach (DataGridViewRow row in this.dgvChatDetail.Rows)
                 {
                     // Example: the third row, with index 2, shows 3.
-                    row.Cells[Obijs4wJtD.Name].Value = row.Index + 1;
-                    row.Cells[H14j2rfhd2.Name].Value = AppResource.UCOutsourcingGoods_Over_041;
-                    row.Cells[RmfjvxUWF8.Name].Value = AppResource.UCOutsourcingGoods_Over_042;
-                    row.Cells[BpfjutpVx8.Name].Value = AppResource.UCOutsourcingGoods_Commit_Entrust;
+                    row.Cells[colChat01.Name].Value = row.Index + 1;
+                    row.Cells[colChat10.Name].Value = AppResource.UCOutsourcingGoods_Over_041;
+                    row.Cells[colChat11.Name].Value = AppResource.UCOutsourcingGoods_Over_042;
+                    row.Cells[colChat12.Name].Value = AppResource.UCOutsourcingGoods_Commit_Entrust;
                 }
             }
         }

@@ -37,6 +37,15 @@ namespace evverel
         {
         }
 
+        /// <summary>
+        /// 带窗口标题（caption）的提示框
+        /// </summary>
+        public OperateTipForm(string title, string content, string caption, bool btnTrue_disable, bool btnCancel_disable)
+            : this(title, content, btnTrue_disable, btnCancel_disable)
+        {
+            this.Text = caption;
+        }
+
         private void btnTrue_Click(object sender, EventArgs e)
         {
             base.DialogResult = DialogResult.Yes;
