@@ -1,9 +1,7 @@
 using System.Windows.Forms;
-using galdalor.BaseModel;
 using galdalor.Client.Model;
 using ee56ControlLib;
 using galdalor.Client.BLL;
-using galdalor.Client.BLL.Inquiry;
 using galdalor.Client.BLL.Operate;
 
 namespace evverel
@@ -24,7 +22,7 @@ namespace evverel
             // reaches the handler.
             operateOutSourcingNote.OnGetCooperationCarrierList += OnCooperationCarrierListLoaded;
             // Disabled while the request runs; the completion handler is expected to re-enable it.
-            this.ktrn9mHede.Enabled = false;
+            this.txtRow1Right.Enabled = false;
             operateOutSourcingNote.GetCooperationCarrierList(criteria, keyword);
         }
         #endregion

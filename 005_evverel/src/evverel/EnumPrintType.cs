@@ -28,6 +28,16 @@ namespace evverel
         /// <summary>
         /// 自派提货单
         /// </summary>
-        自派提货单
+        自派提货单,
+
+        /// <summary>
+        /// 外包单
+        /// </summary>
+        R2LOutsourcingR2LNote,
+
+        /// <summary>
+        /// 中转单
+        /// </summary>
+        R2LReconsignmentNote
     }
 }
