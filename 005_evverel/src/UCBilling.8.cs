@@ -32,10 +32,10 @@ namespace evverel
             string noteNum = string.Empty;
             // The selected line's LineId is passed to the tray form as the purchase id.
             string purchaseId = goodsCoopCarrierDTO.LineId;
-            if (dataSource != null)
+            if (fgJcHeJjB4S != null)
             {
-                noteId = dataSource.ConsignmentNoteId;
-                noteNum = dataSource.ConsignmentNoteNumber;
+                noteId = fgJcHeJjB4S.ConsignmentNoteId;
+                noteNum = fgJcHeJjB4S.ConsignmentNoteNumber;
             }
             List<EvveRel.Application.MainBoundedContext.DTO.ConsignmentTrayDetailDTO> consignmentTrayDetailData = ddlTray.Tag as List<EvveRel.Application.MainBoundedContext.DTO.ConsignmentTrayDetailDTO>;
             TrayUseDetailForm trayDetailForm = new TrayUseDetailForm(consignmentTrayDetailData, noteId, noteNum, purchaseId);
@@ -79,9 +79,9 @@ namespace evverel
                 }
 
                 // The goods item gets the same total so its fee matches the label.
-                if (goodsListItem != null)
+                if (GngcHvpdHQC != null)
                 {
-                    goodsListItem.TrayFee = trayDetailForm.TotalTrayUseFee;
+                    GngcHvpdHQC.TrayFee = trayDetailForm.TotalTrayUseFee;
                 }
             }
         }
@@ -124,7 +124,7 @@ namespace evverel
             // Only a note that has no id yet, with chbSelfId checked, is placed through
             // DownBillByGoodAmount. An existing note, or an unchecked box, falls through to
             // SaveConsignment.
-            if (dataSource == null || string.IsNullOrWhiteSpace(dataSource.ConsignmentNoteId))
+            if (fgJcHeJjB4S == null || string.IsNullOrWhiteSpace(fgJcHeJjB4S.ConsignmentNoteId))
             {
                 if (chbSelfId.Checked)
                 {
@@ -151,7 +151,7 @@ namespace evverel
             // The flag is set before branching. OnSingleBillClicked may overwrite it with the
             // confirm dialog's choice, and PrintSecondTab clears it after printing.
             isPrintQRCode = true;
-            if (functionType == EnumFunctionUIType.INSERT_BILL_SHOWPRAM)
+            if (gBKcHu9eEmo == EnumFunctionUIType.INSERT_BILL_SHOWPRAM)
             {
                 OnSingleBillClicked();
             }
@@ -171,7 +171,7 @@ namespace evverel
 
             if (PassConsignee)
             {
-                var consignmentNotedto = CreateConsignmentNote(dataSource);
+                var consignmentNotedto = CreateConsignmentNote(fgJcHeJjB4S);
                 // The note is sent with ModifyTime and ConsignmentDate cleared and its plan state
                 // set to Printed.
                 consignmentNotedto.ModifyTime = null;
@@ -208,7 +208,7 @@ namespace evverel
         /// <param name="e"></param>
         private void bantchProcess_Click(object sender, EventArgs e)
         {
-            ConsignmentNoteDTO dto = this.CreateConsignmentNote(dataSource);
+            ConsignmentNoteDTO dto = this.CreateConsignmentNote(fgJcHeJjB4S);
             PrintLabelNumForm plForm = new PrintLabelNumForm(dto.TotalQuantity);
             plForm.StartPosition = FormStartPosition.CenterParent;
             plForm.ShowDialog(this);
@@ -362,7 +362,7 @@ namespace evverel
                 isPause = isPrintQRCode;
                 // This follows the same new-note rule as ControlLeave: a new self-pickup note is
                 // placed by goods amount, anything else is saved.
-                if (dataSource == null || string.IsNullOrWhiteSpace(dataSource.ConsignmentNoteId))
+                if (fgJcHeJjB4S == null || string.IsNullOrWhiteSpace(fgJcHeJjB4S.ConsignmentNoteId))
                 {
                     if (chbSelfId.Checked)
                     {
@@ -382,18 +382,18 @@ namespace evverel
         {
             // This runs only when a print was requested and a note is loaded. The flag is reset at
             // the end, so each request prints once.
-            if (isPrintQRCode && dataSource != null)
+            if (isPrintQRCode && fgJcHeJjB4S != null)
             {
                 PrintManager pm = new PrintManager();
-                StaticDatas.EvveRelLog.InfoFormat("打印二次面单{0},操作员{1},操作员ID{2}", dataSource.ConsignmentNoteNumber, StaticDatas.StaffName, StaticDatas.StaffId);
+                StaticDatas.EvveRelLog.InfoFormat("打印二次面单{0},操作员{1},操作员ID{2}", fgJcHeJjB4S.ConsignmentNoteNumber, StaticDatas.StaffName, StaticDatas.StaffId);
                 var templateData = new Dictionary<string, object>();
                 List<ConsignmentNoteDTO> consignmentNoteDTOlist = new List<ConsignmentNoteDTO>();
-                consignmentNoteDTOlist.Add(dataSource);
+                consignmentNoteDTOlist.Add(fgJcHeJjB4S);
                 var templateDataQRCodeModel = new ImageModel();
                 // A new bill that has no note number yet gets a 1x1 blank image in place of the QR
                 // code.
-                if (functionType == EnumFunctionUIType.INSERT_BILL_SHOWPRAM
-                    && string.IsNullOrEmpty(dataSource.ConsignmentNoteNumber))
+                if (gBKcHu9eEmo == EnumFunctionUIType.INSERT_BILL_SHOWPRAM
+                    && string.IsNullOrEmpty(fgJcHeJjB4S.ConsignmentNoteNumber))
                 {
                     templateDataQRCodeModel.bytes = PrintManager.ConvertImageToBase64(new Bitmap(1, 1), ImageFormat.Png);
                 }
@@ -411,15 +411,15 @@ namespace evverel
 
                         control.Text =
                             StaticDatas.DicInitParams[StateEnum.InitParam.官网地址.GetHashCode().ToString()]
-                            + dataSource.UniqueCode;
+                            + fgJcHeJjB4S.UniqueCode;
                         Image img = control.Image;
                         templateDataQRCodeModel.bytes = PrintManager.ConvertImageToBase64(img, ImageFormat.Png);
                     }
                 }
                 StringBuilder goodsNameStr = new StringBuilder();
-                if (dataSource.ConsignmentNoteDetailList != null)
+                if (fgJcHeJjB4S.ConsignmentNoteDetailList != null)
                 {
-                    foreach (ConsignmentNoteDetailDTO detailDto in dataSource.ConsignmentNoteDetailList)
+                    foreach (ConsignmentNoteDetailDTO detailDto in fgJcHeJjB4S.ConsignmentNoteDetailList)
                     {
                         // Each goods detail starts on a new line, for example "Box,Carton5件12kg".
                         if (goodsNameStr.Length > 0)
@@ -458,7 +458,7 @@ namespace evverel
                 // Only the first station whose id matches the note's station is used.
                 foreach (StationDTO stationDTO in StaticDatas.listStation)
                 {
-                    if (stationDTO.StationId == dataSource.StationId)
+                    if (stationDTO.StationId == fgJcHeJjB4S.StationId)
                     {
                         if (!string.IsNullOrEmpty(stationDTO.StationAddress))
                         {
@@ -480,7 +480,7 @@ namespace evverel
 
                 imgList.Add(templateDataQRCodeModel);
                 templateData.Add("data", consignmentNoteDTOlist);
-                templateData.Add("detaildata", dataSource.ConsignmentNoteDetailList);
+                templateData.Add("detaildata", fgJcHeJjB4S.ConsignmentNoteDetailList);
                 templateData.Add("codeImage", imgList);
 
                 if (pm.IsEmptyPrinter(EnumPrintType.CK15XWayBill))
@@ -580,13 +580,13 @@ namespace evverel
         /// </summary>
         private void SortConsignmentDetailList()
         {
-            if (dataSource != null && dataSource.ConsignmentNoteDetailList != null)
+            if (fgJcHeJjB4S != null && fgJcHeJjB4S.ConsignmentNoteDetailList != null)
             {
-                List<ConsignmentNoteDetailDTO> detailList = dataSource.ConsignmentNoteDetailList;
+                List<ConsignmentNoteDetailDTO> detailList = fgJcHeJjB4S.ConsignmentNoteDetailList;
                 // The detail list is sorted in place and then handed to the goods item, so both
                 // refer to the sorted order.
                 detailList.Sort(CompareConsignmentNoteDetail);
-                goodsListItem.ListConsignmentDetailDTO = dataSource.ConsignmentNoteDetailList;
+                GngcHvpdHQC.ListConsignmentDetailDTO = fgJcHeJjB4S.ConsignmentNoteDetailList;
             }
         }
 
@@ -594,13 +594,13 @@ namespace evverel
         {
             // Insurance is shown only when exactly one goods item is on the panel and it has
             // details.
-            if (flpGoodsList.Controls.Count != 1)
+            if (huucm7ELpQY.Controls.Count != 1)
                 return;
-            if (goodsListItem == null)
+            if (GngcHvpdHQC == null)
                 return;
-            if (goodsListItem.ListConsignmentDetailDTO == null)
+            if (GngcHvpdHQC.ListConsignmentDetailDTO == null)
                 return;
-            if (goodsListItem.ListConsignmentDetailDTO.Count <= 0)
+            if (GngcHvpdHQC.ListConsignmentDetailDTO.Count <= 0)
                 return;
 
             string policeyNumber = string.Empty;
@@ -608,7 +608,7 @@ namespace evverel
 
             // Each field keeps the last non-empty value seen, and the scan stops once both are
             // set. The two values can therefore come from different details.
-            foreach (ConsignmentNoteDetailDTO cnd in goodsListItem.ListConsignmentDetailDTO)
+            foreach (ConsignmentNoteDetailDTO cnd in GngcHvpdHQC.ListConsignmentDetailDTO)
             {
                 if (!string.IsNullOrEmpty(cnd.PolicyNumber))
                     policeyNumber = cnd.PolicyNumber;
