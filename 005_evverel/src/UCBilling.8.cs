@@ -10,6 +10,7 @@ using galdalor.Client.Model;
 using ee56ControlLib;
 using Gma.QrCodeNet.Encoding.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
+using evverel.CustomModel;
 using System.Drawing.Imaging;
 
 #endregion

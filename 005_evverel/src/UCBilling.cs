@@ -87,7 +87,7 @@ namespace evverel
             xddlTransportStation.DropDownSize = new Size(this.xddlTransportStation.Width + 10, 150);
             cmbArrivalOutlets.DropDownSize = new Size(this.cmbArrivalOutlets.Width, 100);
 
-            cmbArrivalOutlets.TextChanged += new EventHandler(cmbArrivalOutlets_TextChanged);
+            cmbArrivalOutlets.TextChanged += new EventHandler(UCBilling_arrivalOut_TextChanged);
 
             txtInboundTime.SelectDate = StaticDatas.EnvironmentDateTime;            
 
@@ -285,7 +285,7 @@ namespace evverel
 
             textDeliveryConnection.Focus();
 
-            xColorPanel2.Paint += new PaintEventHandler(panel5_Paint);
+            xColorPanel2.Paint += new PaintEventHandler(label7_Paint);
             this.Load += new System.EventHandler(this.UCBilling_Load);
             this.Load += new System.EventHandler(this.UCBilling_LoadStyle);
             this.OnLoadedCompelete += new EventHandler(UCBilling_OnLoadedCompelete);
@@ -357,7 +357,7 @@ namespace evverel
             this.panelPriv.SendToBack();
 
             this.SizeChanged += new EventHandler(UCBilling_SizeChanged);
-            this.panelPriv.Paint += new PaintEventHandler(panelPriv_Paint);
+            this.panelPriv.Paint += new PaintEventHandler(panelMain_Paint);
 
             this.chbUncertainNumber.CheckedChanged += new EventHandler(chbUncertainNumber_CheckedChanged);
 
