@@ -806,14 +806,14 @@ namespace StubServer
         #region 网点、到达站
 
         /// <summary>
-        /// 开单可选的到达站：公司的其他启用网点；transportIdList 为开单网点已有干线发往的网点
+        /// 开单可选的到达站：公司的其他网点；transportIdList 与之一一对应，"1" 为可选（启用），"0" 为停用（界面置灰）
         /// </summary>
         public int GetArrivalStationList(int companyUserId, string inputStationId, out List<StationDTO> stations, out List<string> transportIdList)
         {
             lock (m_data)
             {
-                stations = m_data.Stations.Where(s => s.CompanyUserId == companyUserId && s.StationId != inputStationId && s.IsEnabled != "0").ToList();
-                transportIdList = m_data.LoadingNotes.Where(l => l.StationId == inputStationId && !string.IsNullOrEmpty(l.ArrivalStationId)).Select(l => l.ArrivalStationId).Distinct().ToList();
+                stations = m_data.Stations.Where(s => s.CompanyUserId == companyUserId && s.StationId != inputStationId).ToList();
+                transportIdList = stations.Select(s => s.IsEnabled == "0" ? "0" : "1").ToList();
                 return 200;
             }
         }

@@ -9,7 +9,7 @@ namespace galdalor.Client.BLL.Operate
     /// <summary>
     /// 历史记录查询：托盘使用记录
     /// </summary>
-    public class OperateHistory : Control, IMessageControl
+    public partial class OperateHistory : Control, IMessageControl
     {
         /// <summary>
         /// 托盘使用记录到达
@@ -39,6 +39,9 @@ namespace galdalor.Client.BLL.Operate
                 case EnumUIDataType.GetConsignmentTrayUseRecord:
                     if (this.OnGetConsignmentTrayUseRecord != null)
                         this.OnGetConsignmentTrayUseRecord(msg.Resut == 200, msg, msg.ContactObj as List<ConsignmentTrayUseRecordDTO>);
+                    break;
+                default:
+                    this.HandleBillingMsg(msg);
                     break;
             }
             // 每个实例只发一个请求
