@@ -433,6 +433,7 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			SENDER = ConsignorCustomer,
 			DELIVER = ConsigneeCustomer,
 			CONSIGNEE = ConsigneeCustomer,
+			WaybillSendCustomer = ConsignorCustomer,
 		}
 		public enum DataInitializationType
 		{
@@ -813,6 +814,7 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			Fixed = 3,
 			Change = 4,
 			SYSTEM = SystemGenerated,
+			UnconfirmedConsignmentNoteNumber = 5,//不确定单号
 		}
 		public enum OccupiedType {
 			ReadableAndUnchangeable	 = 1,//可读无法操作
@@ -1008,6 +1010,7 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			NotDispatched = 28,
 			CarLoadNotDispatched = 29,
 			DriverReceived = 30,
+			GoodsLocationNotKnown = 31,//货物位置未知（开单）
         }
 		public enum PlanDeliveryType {
 			ReturnStation	 = 1,//回本部派送站

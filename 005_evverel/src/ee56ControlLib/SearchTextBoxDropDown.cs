@@ -222,6 +222,14 @@ namespace ee56ControlLib
         }
 
         /// <summary>
+        /// 下拉是否打开着
+        /// </summary>
+        public bool DropDownVisible
+        {
+            get { return this.m_DropDown.Visible; }
+        }
+
+        /// <summary>
         /// 关闭下拉
         /// </summary>
         public void dropDownClose()

@@ -23,6 +23,21 @@ namespace evverel
         /// <summary>
         /// 交接报表（按报表的设置打印）
         /// </summary>
-        ReportReceive
+        ReportReceive,
+
+        /// <summary>
+        /// 托运单（开单）
+        /// </summary>
+        CK15XWayBill,
+
+        /// <summary>
+        /// 货物标签（开单）
+        /// </summary>
+        CK15XLabel,
+
+        /// <summary>
+        /// A4 托运单
+        /// </summary>
+        A4Letter
     }
 }

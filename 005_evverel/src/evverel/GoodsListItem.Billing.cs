@@ -320,6 +320,11 @@ namespace evverel
             }
         }
 
+        /// <summary>
+        /// 胶盘费：托盘使用明细的费用合计（开单界面选托盘后设置）
+        /// </summary>
+        public decimal? TrayFee { get; set; }
+
         /// <summary>货物明细：读时从各输入框收集，写时填入各输入框</summary>
         public List<ConsignmentNoteDetailDTO> ListConsignmentDetailDTO
         {
