@@ -91,6 +91,8 @@ namespace evverel
         private bool isOpenConfirmDialog;
         private bool isPause;
         private bool isPrintQRCode;
+        /// <summary>打开本界面的页面（StationCentreOrderPageConst）</summary>
+        private string BU3cHXRwKQW;
         private bool DyTcHkydLDP;
         private bool M5TcHAY80BM;
         private bool TxncHbrcXww;
