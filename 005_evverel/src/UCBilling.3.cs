@@ -384,7 +384,7 @@ namespace evverel
             // pickup at arrival, the text of jxAcmXVvJRA for delivery, and empty if neither option
             // is checked.
             end = rbtnArrivedAtTheMention.Checked ? zcXcmuo2GLr.Text : (rbtnArrivalDelivery.Checked ? jxAcmXVvJRA.Text : "");
-            ConsignmentNoteDTO modelNote = InitInitData(null);
+            ConsignmentNoteDTO modelNote = GetConsignmentNote(null);
             DialogResult result = DialogResult.Cancel;
             if (modelNote.ConsignmentNoteDetailList != null && modelNote.ConsignmentNoteDetailList.Count > 0)
             {
@@ -460,7 +460,7 @@ namespace evverel
                     if (B1PcHPaf6rH || (TxncHbrcXww && !qsfcHR4m7Pu))
                     {
                         wrBcHJuD1XH = true;
-                        fgJcHeJjB4S = InitInitData(fgJcHeJjB4S);
+                        fgJcHeJjB4S = GetConsignmentNote(fgJcHeJjB4S);
                         fgJcHeJjB4S.ModifyTime = StaticDatas.EnvironmentDateTime;
                         ConsignmentNotePrintAndTemporarySave(fgJcHeJjB4S, 0);
                     }
@@ -471,7 +471,7 @@ namespace evverel
                 }
                 else
                 {
-                    SaveEntry(TxncHbrcXww, false);
+                    SaveOrModifyConsignmentNote(TxncHbrcXww, false);
                 }
             }
             this.ParentForm.Activate();

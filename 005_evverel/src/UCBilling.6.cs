@@ -342,7 +342,7 @@ namespace evverel
         {
             lpPcHfyruQp.Visible = false;
 
-            EvveRel.Application.MainBoundedContext.DTO.ConsignmentNoteDTO bill = GetValidateBill(null);
+            EvveRel.Application.MainBoundedContext.DTO.ConsignmentNoteDTO bill = GetConsignmentNote(null);
             this.fgJcHeJjB4S = bill;
             // validate true means a new note, so ModifyTime is cleared; otherwise it is stamped
             // with the environment time.

@@ -134,7 +134,7 @@ namespace evverel
                 }
             }
 
-            SaveConsignment(PassConsignee, true);
+            SaveOrModifyConsignmentNote(PassConsignee, true);
             
         }
 
@@ -172,7 +172,7 @@ namespace evverel
 
             if (PassConsignee)
             {
-                var consignmentNotedto = CreateConsignmentNote(fgJcHeJjB4S);
+                var consignmentNotedto = GetConsignmentNote(fgJcHeJjB4S);
                 // The note is sent with ModifyTime and ConsignmentDate cleared and its plan state
                 // set to Printed.
                 consignmentNotedto.ModifyTime = null;
@@ -197,7 +197,7 @@ namespace evverel
             }
             else
             {
-                SaveConsignment(true);
+                SaveConsignmentNote(true);
             }
             
         }
@@ -209,7 +209,7 @@ namespace evverel
         /// <param name="e"></param>
         private void bantchProcess_Click(object sender, EventArgs e)
         {
-            ConsignmentNoteDTO dto = this.CreateConsignmentNote(fgJcHeJjB4S);
+            ConsignmentNoteDTO dto = this.GetConsignmentNote(fgJcHeJjB4S);
             PrintLabelNumForm plForm = new PrintLabelNumForm(dto.TotalQuantity);
             plForm.StartPosition = FormStartPosition.CenterParent;
             plForm.ShowDialog(this);
@@ -372,7 +372,7 @@ namespace evverel
                     }
                 }
 
-                SaveConsignment(PassConsignee, true);
+                SaveOrModifyConsignmentNote(PassConsignee, true);
             }
         }
 

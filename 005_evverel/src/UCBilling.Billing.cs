@@ -1,7 +1,9 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using System;
 using ee56ControlLib;
+using galdalor.Client.BLL.Operate;
 using EvveRel.Application.MainBoundedContext.DTO;
 
 namespace evverel
@@ -102,6 +104,278 @@ namespace evverel
         private bool AQUcHqa7gH3;
         private bool B1PcHPaf6rH;
         private bool qsfcHR4m7Pu;
+
+        #endregion
+        #region 运单
+
+        /// <summary>
+        /// 当前运单已由服务器保存（有运单ID）：保存即修改
+        /// </summary>
+        private bool PassConsignee
+        {
+            get { return fgJcHeJjB4S != null && !string.IsNullOrEmpty(fgJcHeJjB4S.ConsignmentNoteId); }
+        }
+
+        /// <summary>
+        /// 由界面上的内容生成运单：note 为空时新建，否则写入 note（修改时保留其ID等）
+        /// </summary>
+        private ConsignmentNoteDTO GetConsignmentNote(ConsignmentNoteDTO note)
+        {
+            ConsignmentNoteDTO bill = note ?? new ConsignmentNoteDTO();
+            bill.CompanyUserId = StaticDatas.CompanyUserId;
+            if (!(chbUncertainNumber.Checked && string.IsNullOrWhiteSpace(WwdcH4cLVuV.Text)))
+            {
+                bill.ConsignmentNoteNumber = WwdcH4cLVuV.Text.Trim();
+            }
+            bill.BusinessType = ((int)gBKcHu9eEmo).ToString();
+            bill.StartLocation = Ib6cHBrhOZM.Text;
+            bill.ArrivalLocation = nNFcHUHiOxG.Text;
+            bill.ArrivalStationName = cmbArrivalOutlets.Text;
+            bill.ArrivalStationId = cmbArrivalOutlets.Tag as string;
+            bill.ConsignorName = OaEcHDwrRYx.Text;
+            bill.AttnName = NBicmFgJqlv.Text;
+            bill.AttnMobile = FQLcH5CRRhS.Text;
+            bill.AttnAddress = txtSenderAdress.Text;
+            bill.ConsigneeName = dVucHGvOaNI.Text;
+            bill.ContactName = kXJcmyRBZMg.Text;
+            bill.ContactMobile = hGYcHdxmxfK.Text;
+            bill.ContactPhone = ioicm9RA1bj.Text;
+            bill.ContactAddress = jxAcmXVvJRA.Text;
+            bill.GoodsDeliveryWay = rbtnArrivalDelivery.Checked ? ((int)StateEnum.GoodsDeliveryWay.Delivery).ToString()
+                : (rbtnArrivedAtTheMention.Checked ? ((int)StateEnum.GoodsDeliveryWay.PickUp).ToString() : null);
+            bill.PickUpAddress = zcXcmuo2GLr.Text;
+            bill.DeliveryAddress = jxAcmXVvJRA.Text;
+            bill.IsNeedPasswordPickUp = chbPasswordDelivery.Checked ? "1" : "0";
+            bill.IsUrgentTransport = chbUrgentTransport.Checked ? "1" : "0";
+            bill.IsNotificationDelivery = chbDeliveryNoticeOfTheShipper.Checked ? "1" : "0";
+            bill.IsPaymentReceiptDelivery = chbPaymentReceiptOfDelivery.Checked ? "1" : "0";
+            bill.ReceiptNumber = txtReceiptNumber.Text;
+            bill.ConsignmentRemark = txtConsignmentNote.Text;
+            bill.ConsignorInformationMemo = CtEcHnGM0Qs;
+            bill.ConsigneeInformationMemo = pPFcHCl4Fqm;
+
+            // 货物：货物行收集的明细，合计件数、重量、体积，名称和包装取第一条
+            List<ConsignmentNoteDetailDTO> details = GngcHvpdHQC == null ? new List<ConsignmentNoteDetailDTO>() : GngcHvpdHQC.ListConsignmentDetailDTO;
+            bill.ConsignmentNoteDetailList = details;
+            bill.TotalQuantity = 0;
+            bill.TotalWeight = 0;
+            bill.TotalVolume = 0;
+            foreach (ConsignmentNoteDetailDTO detail in details)
+            {
+                bill.TotalQuantity += detail.Quantity ?? 0;
+                bill.TotalWeight += detail.Weight ?? 0;
+                bill.TotalVolume += detail.Volume ?? 0;
+            }
+            if (details.Count > 0)
+            {
+                bill.GoodsName = details[0].GoodsName;
+                bill.PackageName = details[0].PackageName;
+            }
+
+            // 费用与付款方式
+            bill.TotalFreightFee = GngcHvpdHQC == null ? null : GngcHvpdHQC.TotalTranFee;
+            bill.TotalValueInsuredTransport = GngcHvpdHQC == null ? null : GngcHvpdHQC.GoodsInsurance;
+            bill.TotalFreightInsurance = GngcHvpdHQC == null ? null : GngcHvpdHQC.TransportInsurance;
+            bill.TotalPayment = SetControlStyle.ConvertToDecimal("总费用", this.Name, SN3cmEpQdrI.Text, null);
+            bill.SpotPay = cbSpotPayment.Checked ? SetControlStyle.ConvertToDecimal("现付金额", this.Name, qNxcmsrusGM.Text, null) : null;
+            bill.PickUpPay = cbToPay.Checked ? SetControlStyle.ConvertToDecimal("到付金额", this.Name, XbfcmBtyxDw.Text, null) : null;
+            bill.GetReceiptPay = cbPayBack.Checked ? SetControlStyle.ConvertToDecimal("回单付款金额", this.Name, mk4cmDIycWE.Text, null) : null;
+            bill.MonthlyStatement = cbMonthlyStatement.Checked ? SetControlStyle.ConvertToDecimal("月结金额", this.Name, H9Scm5bYRWo.Text, null) : null;
+            bill.DebtPay = cbTheUnpaid.Checked ? SetControlStyle.ConvertToDecimal("欠款金额", this.Name, u3hcmGogE5T.Text, null) : null;
+            bill.CollectionGoodsPayment = chbCollectionPayment.Checked ? SetControlStyle.ConvertToDecimal("代收货款", this.Name, sZUcmboJeNP.Text, null) : null;
+            bill.IsIntermediary = chbIntermediaryFee.Checked ? "1" : "0";
+            bill.IntermediaryFee = chbIntermediaryFee.Checked ? SetControlStyle.ConvertToDecimal("中介费", this.Name, txtIntermediaryFee.Text, null) : null;
+            bill.IsInvoice = chbInvoice.Checked ? "1" : "0";
+            bill.InvoiceAmount = chbInvoice.Checked ? SetControlStyle.ConvertToDecimal("发票金额", this.Name, xCZcm2vGECF.Text, null) : null;
+            bill.TotalTrayUseFee = labTrayTotalFee.Tag as decimal?;
+            bill.ConsignmentTrayDetailList = ddlTray.Tag as List<ConsignmentTrayDetailDTO>;
+
+            if (string.IsNullOrEmpty(bill.ConsignmentNoteId))
+            {
+                bill.StaffId = StaticDatas.StaffId;
+                bill.StaffName = StaticDatas.StaffName;
+                bill.StationId = StaticDatas.InputStationId;
+                bill.StationName = StaticDatas.InputStationName;
+            }
+            return bill;
+        }
+
+        /// <summary>
+        /// 保存前检查界面：单号、托运方、收货方、到达网点、提送方式、货物，再检查费用（CheckForm）
+        /// </summary>
+        private bool IsValidateControl()
+        {
+            if (!(chbUncertainNumber.Checked || (!string.IsNullOrWhiteSpace(WwdcH4cLVuV.Text) && WwdcH4cLVuV.IsRegexMatchs)))
+            {
+                WwdcH4cLVuV.ShowErrorTip();
+                WwdcH4cLVuV.Focus();
+                return false;
+            }
+            foreach (SearchTextBoxDropDown required in new SearchTextBoxDropDown[] { OaEcHDwrRYx, dVucHGvOaNI })
+            {
+                if (string.IsNullOrWhiteSpace(required.Text))
+                {
+                    required.ShowErrorTip();
+                    required.Focus();
+                    return false;
+                }
+            }
+            if (string.IsNullOrWhiteSpace(cmbArrivalOutlets.Text))
+            {
+                cmbArrivalOutlets.ShowErrorTip();
+                return false;
+            }
+            if (!rbtnArrivalDelivery.Checked && !rbtnArrivedAtTheMention.Checked)
+            {
+                AQAcmm7BoNK.Visible = true;
+                return false;
+            }
+            AQAcmm7BoNK.Visible = false;
+            if (GngcHvpdHQC == null || string.IsNullOrWhiteSpace(GngcHvpdHQC.GoodsName) || !GngcHvpdHQC.IsTextRegex)
+            {
+                LKucmfW1axD.Visible = true;
+                return false;
+            }
+            LKucmfW1axD.Visible = false;
+            foreach (XTextBox amount in new XTextBox[] { qNxcmsrusGM, XbfcmBtyxDw, mk4cmDIycWE, H9Scm5bYRWo, u3hcmGogE5T })
+            {
+                if (!amount.IsRegexMatchs)
+                {
+                    amount.ShowErrorTip();
+                    amount.Focus();
+                    return false;
+                }
+            }
+            return CheckForm();
+        }
+
+        /// <summary>
+        /// 只有登录到网点的员工能开单（公司账号没有网点）
+        /// </summary>
+        private bool CheckOperateRestriction()
+        {
+            if (string.IsNullOrEmpty(StaticDatas.InputStationId))
+            {
+                OperateTipForm tip = new OperateTipForm("没有网点", "请用网点员工登录后开单。", string.Empty, true, false);
+                tip.ShowDialog(this);
+                tip.Dispose();
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 新增运单的回复
+        /// </summary>
+        private void AddConsignmentNote02Compelete(CMessage message)
+        {
+            if (GngcHvpdHQC != null)
+            {
+                GngcHvpdHQC.Enabled = true;
+            }
+            this.OnycmkZ88eu.Enabled = this.btnPrintNote.Enabled = true;
+            nNFcHUHiOxG.Enter += new EventHandler(BTN_Save_Enter);
+            ConsignmentNoteCallBack(message);
+        }
+
+        /// <summary>
+        /// 修改运单的回复
+        /// </summary>
+        private void ModifyConsignmentNoteNoCopyCompelete(CMessage message)
+        {
+            DataProcessing.CloseDataProcessing();
+            if (GngcHvpdHQC != null)
+            {
+                GngcHvpdHQC.Enabled = true;
+            }
+            this.OnycmkZ88eu.Enabled = this.btnPrintNote.Enabled = true;
+            if (message.Resut == 200 && !(message.ContactObj is ConsignmentNoteDTO))
+            {
+                message.ContactObj = fgJcHeJjB4S;
+            }
+            UpdateCallBack(message);
+        }
+
+        /// <summary>
+        /// 正式修改（已审单据）的回复
+        /// </summary>
+        private void ModifyConsignmentNoteNoCopyForFormalCompelete(CMessage message)
+        {
+            ModifyConsignmentNoteNoCopyCompelete(message);
+        }
+
+        /// <summary>
+        /// 读出要修改的运单
+        /// </summary>
+        private void OnGetConsignmentNoteByIdCompelete(OperateConsignmentNotes sender, CMessage message, ConsignmentNoteDTO consignmentNote)
+        {
+            if (message.Resut != 200 || consignmentNote == null)
+            {
+                DataProcessing.ShowErrorTips(message.ErrorTips, message.BussinessType, message.Resut, message);
+                return;
+            }
+            fgJcHeJjB4S = consignmentNote;
+            TxncHbrcXww = true;
+            WwdcH4cLVuV.Text = consignmentNote.ConsignmentNoteNumber;
+            OaEcHDwrRYx.Text = consignmentNote.ConsignorName;
+            NBicmFgJqlv.Text = consignmentNote.AttnName;
+            FQLcH5CRRhS.Text = consignmentNote.AttnMobile;
+            txtSenderAdress.Text = consignmentNote.AttnAddress;
+            dVucHGvOaNI.Text = consignmentNote.ConsigneeName;
+            kXJcmyRBZMg.Text = consignmentNote.ContactName;
+            hGYcHdxmxfK.Text = consignmentNote.ContactMobile;
+            ioicm9RA1bj.Text = consignmentNote.ContactPhone;
+            Ib6cHBrhOZM.Text = consignmentNote.StartLocation;
+            nNFcHUHiOxG.Text = consignmentNote.ArrivalLocation;
+            cmbArrivalOutlets.Text = consignmentNote.ArrivalStationName;
+            cmbArrivalOutlets.Tag = consignmentNote.ArrivalStationId;
+            rbtnArrivalDelivery.Checked = consignmentNote.GoodsDeliveryWay == ((int)StateEnum.GoodsDeliveryWay.Delivery).ToString();
+            rbtnArrivedAtTheMention.Checked = consignmentNote.GoodsDeliveryWay == ((int)StateEnum.GoodsDeliveryWay.PickUp).ToString();
+            zcXcmuo2GLr.Text = consignmentNote.PickUpAddress;
+            jxAcmXVvJRA.Text = consignmentNote.DeliveryAddress;
+            txtReceiptNumber.Text = consignmentNote.ReceiptNumber;
+            txtConsignmentNote.Text = consignmentNote.ConsignmentRemark;
+            if (GngcHvpdHQC != null)
+            {
+                GngcHvpdHQC.ListConsignmentDetailDTO = consignmentNote.ConsignmentNoteDetailList;
+            }
+            SetPayment(cbSpotPayment, qNxcmsrusGM, consignmentNote.SpotPay);
+            SetPayment(cbToPay, XbfcmBtyxDw, consignmentNote.PickUpPay);
+            SetPayment(cbPayBack, mk4cmDIycWE, consignmentNote.GetReceiptPay);
+            SetPayment(cbMonthlyStatement, H9Scm5bYRWo, consignmentNote.MonthlyStatement);
+            SetPayment(cbTheUnpaid, u3hcmGogE5T, consignmentNote.DebtPay);
+        }
+
+        private static void SetPayment(XCheckBox check, XTextBox amount, decimal? value)
+        {
+            check.Checked = value.HasValue;
+            amount.Text = value.HasValue ? value.Value.ToString() : string.Empty;
+        }
+
+        /// <summary>
+        /// 保存后清空界面，准备开下一单
+        /// </summary>
+        private void ClearConsignmentNoteData()
+        {
+            fgJcHeJjB4S = null;
+            TxncHbrcXww = false;
+            foreach (Control control in new Control[] { WwdcH4cLVuV, oVJcmT2mu4u, OaEcHDwrRYx, NBicmFgJqlv, FQLcH5CRRhS, txtSenderAdress, dVucHGvOaNI, kXJcmyRBZMg,
+                hGYcHdxmxfK, ioicm9RA1bj, nNFcHUHiOxG, zcXcmuo2GLr, jxAcmXVvJRA, txtReceiptNumber, txtConsignmentNote, qNxcmsrusGM, XbfcmBtyxDw, mk4cmDIycWE,
+                H9Scm5bYRWo, u3hcmGogE5T, sZUcmboJeNP, txtIntermediaryFee, xCZcm2vGECF, ddlTray, labTrayTotalFee })
+            {
+                control.Text = string.Empty;
+            }
+            ddlTray.Tag = labTrayTotalFee.Tag = null;
+            foreach (XCheckBox check in new XCheckBox[] { cbSpotPayment, cbToPay, cbPayBack, cbMonthlyStatement, cbTheUnpaid, chbCollectionPayment, chbIntermediaryFee, chbInvoice })
+            {
+                check.Checked = false;
+            }
+            CtEcHnGM0Qs = pPFcHCl4Fqm = null;
+            if (GngcHvpdHQC != null)
+            {
+                GngcHvpdHQC.ListConsignmentDetailDTO = new List<ConsignmentNoteDetailDTO>();
+            }
+        }
 
         #endregion
     }
