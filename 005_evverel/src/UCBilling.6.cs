@@ -184,7 +184,7 @@ namespace evverel
                         itemControl.ItemText = dtos[i].OutStationName;
                         itemControl.FatherScrollPanel = waySearchResultPanel;
                         itemControl.FatherControl = waySearchResultPanel;
-                        itemControl.CustomerType = dtos[i].AssociateType;
+                        itemControl.CustomerType = dtos[i].CustomerType;
                         itemControl.OperateVisible = false;
                         itemControl.IsMember = dtos[i].CarrierState == 1;
 
@@ -244,11 +244,11 @@ namespace evverel
                 {
 
                     CustomerInfoDropDownItemControl itemControl = new CustomerInfoDropDownItemControl();
-                    itemControl.AccessValue = dtos[i].AccessValue;
-                    itemControl.CompanyCustomerId = dtos[i].Id;
-                    itemControl.ItemText = dtos[i].ShipperName;
-                    itemControl.CustomerType = dtos[i].AssociateType;
-                    itemControl.OperatorId = dtos[i].OperatorId;
+                    itemControl.AccessValue = records.Count > i ? records[i] : null;
+                    itemControl.CompanyCustomerId = dtos[i].CompanyCustomerId.ToString();
+                    itemControl.ItemText = dtos[i].CustomerName;
+                    itemControl.CustomerType = dtos[i].CustomerType;
+                    itemControl.OperatorId = dtos[i].StaffId;
                     itemControl.OperateVisible = true;
                     controlList.Add(itemControl);
 
@@ -306,11 +306,11 @@ namespace evverel
                 {
 
                     CustomerInfoDropDownItemControl itemControl = new CustomerInfoDropDownItemControl();
-                    itemControl.AccessValue = dtos[i].AccessValue;
-                    itemControl.CompanyCustomerId = dtos[i].Id;
-                    itemControl.ItemText = dtos[i].ShipperName;
-                    itemControl.CustomerType = dtos[i].AssociateType;
-                    itemControl.OperatorId = dtos[i].OperatorId;
+                    itemControl.AccessValue = records.Count > i ? records[i] : null;
+                    itemControl.CompanyCustomerId = dtos[i].CompanyCustomerId.ToString();
+                    itemControl.ItemText = dtos[i].CustomerName;
+                    itemControl.CustomerType = dtos[i].CustomerType;
+                    itemControl.OperatorId = dtos[i].StaffId;
                     controlList.Add(itemControl);
 
                 }

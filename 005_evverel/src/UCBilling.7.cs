@@ -510,7 +510,7 @@ namespace evverel
             if (this.dVucHGvOaNI.Text.Length > 1)
             {
                 this.dVucHGvOaNI.TextChanged -= new EventHandler(reciveCompanyNameKeyup);
-                GetRecentCompanyCustomer(StateEnum.CustomerType.收货账号, this.dVucHGvOaNI.Text, null, StaticDatas.StaffId, dVucHGvOaNI);
+                getCompanyList(StateEnum.CustomerType.收货账号, this.dVucHGvOaNI.Text, null, StaticDatas.StaffId, dVucHGvOaNI);
                 this.dVucHGvOaNI.TextChanged += new EventHandler(reciveCompanyNameKeyup);
             }
             // isDelivery is false, so a name without a note resets the icon and clears the note.
@@ -533,7 +533,7 @@ namespace evverel
                 if (this.hGYcHdxmxfK.Text.Length > 2 && string.IsNullOrEmpty(ioicm9RA1bj.Text) && string.IsNullOrEmpty(dVucHGvOaNI.Text))
                 {
                     this.hGYcHdxmxfK.TextChanged -= new EventHandler(txtConsigneeMobileNo_TextChanged);
-                    GetRecentCompanyCustomer(StateEnum.CustomerType.收货账号, null, this.hGYcHdxmxfK.Text, StaticDatas.StaffId, hGYcHdxmxfK);
+                    getCompanyList(StateEnum.CustomerType.收货账号, null, this.hGYcHdxmxfK.Text, StaticDatas.StaffId, hGYcHdxmxfK);
                     this.hGYcHdxmxfK.TextChanged += new EventHandler(txtConsigneeMobileNo_TextChanged);
                 }
             }
@@ -626,7 +626,7 @@ namespace evverel
             if (this.OaEcHDwrRYx.Text.Length > 1)
             {
                 this.OaEcHDwrRYx.TextChanged -= new EventHandler(sendCompanyNameKeyup);
-                GetRecentCompanyCustomer(StateEnum.CustomerType.原账号, this.OaEcHDwrRYx.Text, null, StaticDatas.StaffId, OaEcHDwrRYx);
+                getCompanyList(StateEnum.CustomerType.原账号, this.OaEcHDwrRYx.Text, null, StaticDatas.StaffId, OaEcHDwrRYx);
                 this.OaEcHDwrRYx.TextChanged += new EventHandler(sendCompanyNameKeyup);
             }
             GetShowAndHideCompanyHaveInformationMemo(true, false);
@@ -644,7 +644,7 @@ namespace evverel
             if (this.FQLcH5CRRhS.Text != "" && this.FQLcH5CRRhS.Text.Length > 2 && string.IsNullOrEmpty(OaEcHDwrRYx.Text) && string.IsNullOrEmpty(NBicmFgJqlv.Text))
             {
                 this.FQLcH5CRRhS.TextChanged -= new EventHandler(txtDeliveryMobileNo_TextChanged);
-                GetRecentCompanyCustomer(StateEnum.CustomerType.原账号, null, this.FQLcH5CRRhS.Text, StaticDatas.StaffId, FQLcH5CRRhS);
+                getCompanyList(StateEnum.CustomerType.原账号, null, this.FQLcH5CRRhS.Text, StaticDatas.StaffId, FQLcH5CRRhS);
                 this.FQLcH5CRRhS.TextChanged += new EventHandler(txtDeliveryMobileNo_TextChanged);
             }
         }

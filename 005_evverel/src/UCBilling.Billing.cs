@@ -378,5 +378,21 @@ namespace evverel
         }
 
         #endregion
+        #region 客户查询
+
+        /// <summary>
+        /// 按名称或电话查本公司的客户，结果放进 control 的下拉
+        /// </summary>
+        private void getCompanyList(StateEnum.CustomerType customerType, string customerName, string customerPhone, string staffId, SearchTextBoxDropDown control)
+        {
+            OperateHistory operateHistory = new OperateHistory();
+            operateHistory.OnGetCompanyCustomersList += delegate(List<CompanyCustomerDTO> dtos, List<string> records, int totalCount)
+            {
+                CompanyCustomerListCallback(true, null, dtos, customerType, control);
+            };
+            operateHistory.GetCompanyCustomersList(customerType, null, customerName, null, customerPhone, null, 20);
+        }
+
+        #endregion
     }
 }
