@@ -29,7 +29,7 @@ namespace evverel
         {
             Console.WriteLine("------------GetStationList--------");
             OperateHistory operateHistory = new OperateHistory();
-            operateHistory.OnGetMsgCompelete += new OperateHistory.GetMsgHandler(operateHistory_OnGetMsgCompelete);
+            operateHistory.OnGetMsgCompelete += new OperateHistory.GetMsgHandler(SaveCallBack);
             operateHistory.GetArrivalStationList();
         }
 
@@ -282,7 +282,7 @@ namespace evverel
         {
             //根据发货客户查询商品
             OperateHistory operateHistory = new OperateHistory();
-            operateHistory.OnGetMsgCompelete += OnGetGoodsByClient;
+            operateHistory.OnGetMsgCompelete += UpdateGoodsCallBack;
             // Both tags are cast directly to string, so each tag must hold a string or be null, or
             // the cast throws.
             operateHistory.GetGoodsByCustomer((string)this.OaEcHDwrRYx.Tag, (string)this.dVucHGvOaNI.Tag);
@@ -447,7 +447,7 @@ namespace evverel
         private void GetSignCompanyList()
         {
             OperateHistory operateHistory = new OperateHistory();
-            operateHistory.OnGetMsgCompelete += new OperateHistory.GetMsgHandler(signCompany_OnGetMsgCompelete);
+            operateHistory.OnGetMsgCompelete += new OperateHistory.GetMsgHandler(CalcContainerCallBack);
             operateHistory.GetSignCertificateName(this.Ib6cHBrhOZM.Text);
         }
 

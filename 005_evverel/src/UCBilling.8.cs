@@ -586,7 +586,7 @@ namespace evverel
                 List<ConsignmentNoteDetailDTO> detailList = fgJcHeJjB4S.ConsignmentNoteDetailList;
                 // The detail list is sorted in place and then handed to the goods item, so both
                 // refer to the sorted order.
-                detailList.Sort(CompareConsignmentNoteDetail);
+                detailList.Sort(CompareDetailId);
                 GngcHvpdHQC.ListConsignmentDetailDTO = fgJcHeJjB4S.ConsignmentNoteDetailList;
             }
         }

@@ -148,7 +148,7 @@ namespace evverel
                 object[] arry = a.ContactObj as object[];
                 this.WrbcH6ShBhi = arry[0] as List<StationDTO>;
                 this.A1TcHhha8T2 = arry[1] as List<string>;
-                jE7cZ2SfV5b(this.WrbcH6ShBhi, this.A1TcHhha8T2);
+                setArriveOutletsList(this.WrbcH6ShBhi, this.A1TcHhha8T2);
             }
             else
             {
@@ -379,7 +379,7 @@ namespace evverel
                         DropDownItemControl item = new DropDownItemControl();
                         item.ItemText = pickupGoodsNumber[i];
                         item.Width = 100;
-                        item.onRemoveItem += new EventHandler(LXTcZQZqiq2);
+                        item.onRemoveItem += new EventHandler(waySearchTextBox_DeleteTransfer);
 
                         clist.Add(item);
                     }
@@ -466,7 +466,7 @@ namespace evverel
                         item.DtoId = dtos[i].TransportAreaId;
                         item.ItemText = dtos[i].AreaName;
                         item.Width = 90;
-                        item.onRemoveItem += new EventHandler(Tn4cZkcu1Gr);
+                        item.onRemoveItem += new EventHandler(searchTextBox_DeleteDestinationTransfer);
 
                         clist.Add(item);
                     }
@@ -502,7 +502,7 @@ namespace evverel
                         item.DtoId = dtos[i].TransportAreaId;
                         item.ItemText = dtos[i].AreaName;
                         item.Width = 90;
-                        item.onRemoveItem += new EventHandler(Tn4cZkcu1Gr);
+                        item.onRemoveItem += new EventHandler(searchTextBox_DeleteDestinationTransfer);
 
                         clist.Add(item);
                     }
@@ -684,7 +684,7 @@ namespace evverel
                             item.PlanPickUpContactName = dto.PlanPickUpContactName;
                             item.PlanPickUpContactPhone = dto.PlanPickUpContactPhone;
                             item.Width = 370;
-                            item.onRemoveItem += new EventHandler(rnrcZqisBKy);
+                            item.onRemoveItem += new EventHandler(searchTextBox_DeleteTransfer);
 
                             clist.Add(item);
                         }
@@ -748,7 +748,7 @@ namespace evverel
                             item.PlanPickUpContactPhone = dto.PlanPickUpContactPhone;
                             item.InformationMemo = dto.InformationMemo;
                             item.Width = 370;
-                            item.onRemoveItem += new EventHandler(rnrcZqisBKy);
+                            item.onRemoveItem += new EventHandler(searchTextBox_DeleteTransfer);
 
                             clist.Add(item);
                         }

@@ -394,5 +394,298 @@ namespace evverel
         }
 
         #endregion
+        #region 界面事件
+
+        /// <summary>
+        /// 回车跳到下一个输入框
+        /// </summary>
+        private void UCBilling_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                e.SuppressKeyPress = true;
+                this.SelectNextControl(sender as Control, true, true, true, true);
+            }
+        }
+
+        private void txt_ConfirmKeyDown(object sender, KeyEventArgs e)
+        {
+            UCBilling_KeyDown(sender, e);
+        }
+
+        /// <summary>
+        /// 进入数字框时全选，直接输入即替换
+        /// </summary>
+        private void txt_GotFocus(object sender, EventArgs e)
+        {
+            TextBox box = sender as TextBox;
+            if (box != null)
+            {
+                box.SelectAll();
+            }
+        }
+
+        /// <summary>
+        /// 查询框里回车：关下拉，跳到下一个输入框
+        /// </summary>
+        private void SearchBoxEnterToNext(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Enter)
+            {
+                e.Handled = true;
+                SearchTextBoxDropDown box = sender as SearchTextBoxDropDown;
+                if (box != null)
+                {
+                    box.dropDownClose();
+                }
+                this.SelectNextControl(sender as Control, true, true, true, true);
+            }
+        }
+
+        /// <summary>
+        /// 电话框只收数字
+        /// </summary>
+        private void PhoneKeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+            {
+                e.Handled = true;
+                return;
+            }
+            SearchBoxEnterToNext(sender, e);
+        }
+
+        private void arrivalSearch_KeyPress(object sender, KeyPressEventArgs e) { SearchBoxEnterToNext(sender, e); }
+        private void transitSearch_KeyPress(object sender, KeyPressEventArgs e) { SearchBoxEnterToNext(sender, e); }
+        private void consignorSearch_KeyPress(object sender, KeyPressEventArgs e) { SearchBoxEnterToNext(sender, e); }
+        private void txtReceivingCompanySearch_KeyPress(object sender, KeyPressEventArgs e) { SearchBoxEnterToNext(sender, e); }
+        private void beforeTimeNumSearch_KeyPress(object sender, KeyPressEventArgs e) { SearchBoxEnterToNext(sender, e); }
+        private void txtConsigneeConnection_KeyPress(object sender, KeyPressEventArgs e) { SearchBoxEnterToNext(sender, e); }
+        private void txtTelPhone_KeyPress(object sender, KeyPressEventArgs e) { PhoneKeyPress(sender, e); }
+        private void txtConsigneePhoneSearch_KeyPress(object sender, KeyPressEventArgs e) { PhoneKeyPress(sender, e); }
+
+        /// <summary>
+        /// 加价只收数字和一个小数点
+        /// </summary>
+        private void txtAddPriceForBill_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            TextBox box = sender as TextBox;
+            if (e.KeyChar == '.' && box != null && !box.Text.Contains("."))
+            {
+                return;
+            }
+            if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void arrivalSearch_Enter(object sender, EventArgs e) { arrivalSearch.dropDownShow(); }
+        private void arrivalSearch_Leave(object sender, EventArgs e) { arrivalSearch.dropDownClose(); }
+        private void transitSearch_Enter(object sender, EventArgs e) { transitSearch.dropDownShow(); }
+        private void transitSearch_Leave(object sender, EventArgs e) { transitSearch.dropDownClose(); }
+        private void txtReceivingCompanySearch_LostFocus(object sender, EventArgs e) { txtReceivingCompanySearch.dropDownClose(); }
+
+        private void UCBilling_SizeChanged(object sender, EventArgs e)
+        {
+            AutoSetSize();
+        }
+
+        /// <summary>
+        /// 开单区域在界面里水平居中
+        /// </summary>
+        private void AutoSetSize()
+        {
+            cYacmHtEtw5.Left = Math.Max(0, (this.Width - cYacmHtEtw5.Width) / 2);
+        }
+
+        #endregion
+
+        #region 查询框
+
+        /// <summary>
+        /// 地区（到站、中转站）：按输入的名称查，结果放进 box 的下拉
+        /// </summary>
+        private void SearchArea(SearchTextBoxDropDown box, StateEnum.TransportAreaType areaType)
+        {
+            OperateHistory operateHistory = new OperateHistory();
+            operateHistory.OnGetAreaNameListCompelete += list => SetAreaList(box, list, true);
+            operateHistory.GetAreaNameList(box.Text, ((int)areaType).ToString(), null, 50);
+        }
+
+        private void SetAreaList(SearchTextBoxDropDown box, List<TransportAreaDTO> list, bool show)
+        {
+            List<Control> clist = new List<Control>();
+            foreach (TransportAreaDTO dto in list)
+            {
+                DropDownItemControl item = new DropDownItemControl();
+                item.DtoId = dto.TransportAreaId;
+                item.ItemText = dto.AreaName;
+                item.Width = 90;
+                clist.Add(item);
+            }
+            box.ControlList = clist;
+            if (show && clist.Count > 0 && box.ContainsFocus)
+            {
+                box.dropDownShow();
+            }
+        }
+
+        /// <summary>
+        /// 选中的下拉项写回查询框（不再触发查询）
+        /// </summary>
+        private void SetChosenItemText(SearchTextBoxDropDown box, EventHandler textChanged)
+        {
+            DropDownItemControl item = box.ReturnControl as DropDownItemControl;
+            if (item == null)
+            {
+                return;
+            }
+            box.TextChanged -= textChanged;
+            box.Text = item.ItemText;
+            box.TextChanged += textChanged;
+        }
+
+        private void arrivalSearch_TextChanged(object sender, EventArgs e) { SearchArea(arrivalSearch, StateEnum.TransportAreaType.MyPieces_Destination); }
+        private void transitSearch_TextChanged(object sender, EventArgs e) { SearchArea(transitSearch, StateEnum.TransportAreaType.MyPieces_Destination); }
+        private void arrivalSearch_SetControlDataEventHandler() { SetChosenItemText(arrivalSearch, arrivalSearch_TextChanged); }
+        private void transitSearch_SetControlDataEventHandler() { SetChosenItemText(transitSearch, transitSearch_TextChanged); }
+
+        private void consignorSearch_TextChanged(object sender, EventArgs e)
+        {
+            if (consignorSearch.Text.Length > 1)
+            {
+                getCompanyList(StateEnum.CustomerType.ConsignorCustomer, consignorSearch.Text, null, StaticDatas.StaffId, consignorSearch);
+            }
+        }
+
+        private void txtTelPhone_TextChanged(object sender, EventArgs e)
+        {
+            if (txtTelPhone.Text.Length > 2)
+            {
+                getCompanyList(StateEnum.CustomerType.ConsignorCustomer, null, txtTelPhone.Text, StaticDatas.StaffId, txtTelPhone);
+            }
+        }
+
+        private void txtReceivingCompanySearch_TextChanged(object sender, EventArgs e)
+        {
+            if (txtReceivingCompanySearch.Text.Length > 1)
+            {
+                getCompanyList(StateEnum.CustomerType.ConsigneeCustomer, txtReceivingCompanySearch.Text, null, StaticDatas.StaffId, txtReceivingCompanySearch);
+            }
+        }
+
+        private void txtConsigneePhoneSearch_TextChanged(object sender, EventArgs e)
+        {
+            if (txtConsigneePhoneSearch.Text.Length > 2)
+            {
+                getCompanyList(StateEnum.CustomerType.ConsigneeCustomer, null, txtConsigneePhoneSearch.Text, StaticDatas.StaffId, txtConsigneePhoneSearch);
+            }
+        }
+
+        private void txtShipper_TextChanged(object sender, EventArgs e)
+        {
+            if (txtShipper.Text.Length > 1)
+            {
+                getCompanyList(StateEnum.CustomerType.ConsignorCustomer, txtShipper.Text, null, StaticDatas.StaffId, txtShipper);
+            }
+        }
+
+        /// <summary>
+        /// 选了托运方：托运方的名称、联系人、电话、地址
+        /// </summary>
+        private void consignorSearch_SetControlDataEventHandler()
+        {
+            if (consignorSearch.ReturnControl is CustomerInfoDropDownItemControl)
+            {
+                FillShipperInfo(consignorSearch);
+            }
+        }
+
+        private void txtTelPhone_SetControlDataEventHandler()
+        {
+            if (txtTelPhone.ReturnControl is CustomerInfoDropDownItemControl)
+            {
+                FillShipperInfo(txtTelPhone);
+            }
+        }
+
+        /// <summary>
+        /// 选了收货方：收货方的名称、联系人、电话、地址、备注
+        /// </summary>
+        private void txtReceivingCompanySearch_SetControlDataEventHandler()
+        {
+            SearchTextBoxDropDown box = txtConsigneePhoneSearch.ReturnControl != null && txtConsigneePhoneSearch.ContainsFocus ? txtConsigneePhoneSearch : txtReceivingCompanySearch;
+            CustomerInfoDropDownItemControl item = box.ReturnControl as CustomerInfoDropDownItemControl;
+            if (item == null)
+            {
+                return;
+            }
+            dVucHGvOaNI.Text = item.ShipperName;
+            kXJcmyRBZMg.Text = item.OperatorName;
+            hGYcHdxmxfK.Text = item.MobileNumber;
+            ioicm9RA1bj.Text = item.Phone;
+            jxAcmXVvJRA.Text = item.Adress;
+            pPFcHCl4Fqm = item.InformationMemo;
+        }
+
+        private void txtConsigneePhoneSearch_SetControlDataEventHandler()
+        {
+            CustomerInfoDropDownItemControl item = txtConsigneePhoneSearch.ReturnControl as CustomerInfoDropDownItemControl;
+            if (item != null)
+            {
+                txtConsigneePhoneSearch.TextChanged -= new EventHandler(txtConsigneePhoneSearch_TextChanged);
+                txtConsigneePhoneSearch.Text = item.MobileNumber;
+                txtConsigneePhoneSearch.TextChanged += new EventHandler(txtConsigneePhoneSearch_TextChanged);
+            }
+        }
+
+        private void txtTargetBigArea_TextChanged(object sender, EventArgs e) { SearchArea(txtTargetBigArea, StateEnum.TransportAreaType.MyPieces_Destination); }
+        private void textBoxTargetArea_TextChanged(object sender, EventArgs e) { SearchArea(textBoxTargetArea, StateEnum.TransportAreaType.MyPieces_Destination); }
+        private void UCBilling_textBoxSelectCompany_TextChanged(object sender, EventArgs e)
+        {
+            if (cmbShipCompany.Text.Length > 1)
+            {
+                getCompanyList(StateEnum.CustomerType.ConsignorCustomer, cmbShipCompany.Text, null, StaticDatas.StaffId, cmbShipCompany);
+            }
+        }
+
+        /// <summary>
+        /// 目的地（输入的名称）查到的地区
+        /// </summary>
+        private void operateHistory_OnGetAreaNameListCompelete(List<TransportAreaDTO> list)
+        {
+            SetAreaList(nNFcHUHiOxG, list, true);
+        }
+
+        /// <summary>
+        /// 点目的地框时查到的地区
+        /// </summary>
+        private void operateHistory_OnGetDestinationListCompelete(List<TransportAreaDTO> list)
+        {
+            SetAreaList(nNFcHUHiOxG, list, true);
+        }
+
+        /// <summary>
+        /// 到达站的地区（后台加载时不打开下拉）
+        /// </summary>
+        private void operateHistory_OnGetArrivalStationListCompelete(List<TransportAreaDTO> list, bool isBackground)
+        {
+            SetAreaList(ULkcH2A7sBV, list, !isBackground);
+        }
+
+        private void deleteDestination_DeleteTransportArea(CMessage msg) { ShowFailure(msg); }
+        private void deleteStartPlace_DeleteTransportArea(CMessage msg) { ShowFailure(msg); }
+        private void deleteReceive_ModifyCompanyCustomer(CMessage msg) { ShowFailure(msg); }
+
+        private void ShowFailure(CMessage msg)
+        {
+            if (msg.Resut != 200)
+            {
+                DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, msg);
+            }
+        }
+
+        #endregion
     }
 }
