@@ -54,7 +54,7 @@ namespace evverel
             }
 
             kpfc7uRQuOB(a);
-            this.nNFcHUHiOxG.Enter += new EventHandler(vxmcZ78e03b);
+            this.nNFcHUHiOxG.Enter += new EventHandler(BTN_Save_Enter);
 
         }
 
@@ -243,7 +243,7 @@ namespace evverel
                 else if (!this.qsfcHR4m7Pu)
                 {
                     PPNc7y4rdHH();
-                    a5McZo2HIpp(false);
+                    SetReadOnlyState(false);
                     ClearConsignmentNoteData();
                     zg8c7JGcKht(true);
                     if (this.ParentForm != null)
@@ -309,7 +309,7 @@ namespace evverel
                         lrOc7GcFKl9();
                     }
                     PPNc7y4rdHH();
-                    a5McZo2HIpp(false);
+                    SetReadOnlyState(false);
                     ClearConsignmentNoteData();
                     zg8c7JGcKht(false);
                     GetConsignmentNoteNumber();

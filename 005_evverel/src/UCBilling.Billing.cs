@@ -11,7 +11,7 @@ namespace evverel
     /// <summary>
     /// 开单界面：各片段读写而未声明的字段
     /// </summary>
-    public partial class UCBilling
+    public partial class UCBilling : IMessageControl
     {
         #region 代码中创建的控件
 
@@ -684,6 +684,103 @@ namespace evverel
             {
                 DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, msg);
             }
+        }
+
+        #endregion
+        #region 单号与保存之后
+
+        /// <summary>
+        /// 向服务器要本网点的下一个运单号（回复到 GetWxQRCodeCallBack）
+        /// </summary>
+        private void GetConsignmentNoteNumber()
+        {
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetConsignmentNoteNumber, this,
+                new object[] { StaticDatas.CompanyUserId, StaticDatas.InputStationId }));
+        }
+
+        public void HandleRecievedMsg(CMessage msg)
+        {
+            switch (msg.BussinessType)
+            {
+                case EnumUIDataType.GetConsignmentNoteNumber:
+                    GetWxQRCodeCallBack(msg);
+                    break;
+                default:
+                    kpfc7uRQuOB(msg);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// 服务器回复的统一处理：失败时提示
+        /// </summary>
+        private void kpfc7uRQuOB(CMessage msg)
+        {
+            if (msg.Resut != 200)
+            {
+                DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, msg.ContactMsg);
+            }
+        }
+
+        /// <summary>
+        /// 进入目的地框：打开目的地下拉
+        /// </summary>
+        private void BTN_Save_Enter(object sender, EventArgs e)
+        {
+            txtDestination_ClickTextBoxShowDropdownPanel(sender, e);
+        }
+
+        /// <summary>
+        /// 记下这次的目的地，下次开单时带出
+        /// </summary>
+        private void PPNc7y4rdHH()
+        {
+            if (!string.IsNullOrEmpty(arrivalSearch.Text))
+            {
+                new DBOperatorLib.ConfigOther().UpdateOtherConfig("ArrivalStation", arrivalSearch.Text);
+            }
+        }
+
+        /// <summary>
+        /// 准备开下一单：要新单号（getNumber 为真时），光标回到单号
+        /// </summary>
+        private void zg8c7JGcKht(bool getNumber)
+        {
+            if (getNumber)
+            {
+                GetConsignmentNoteNumber();
+            }
+            WwdcH4cLVuV.Focus();
+        }
+
+        /// <summary>
+        /// 保存（修改）成功后：界面显示已保存的运单，只读
+        /// </summary>
+        private void r3ac7U5JACL()
+        {
+            if (fgJcHeJjB4S != null)
+            {
+                WwdcH4cLVuV.Text = fgJcHeJjB4S.ConsignmentNoteNumber;
+            }
+            SetReadOnlyState(true);
+        }
+
+        /// <summary>
+        /// 保存后接着打印（投保后保存时）
+        /// </summary>
+        private void ufqc72Zs0pL()
+        {
+            wrBcHJuD1XH = false;
+            PrintSecondTab();
+        }
+
+        /// <summary>
+        /// 自动添加后接着打印
+        /// </summary>
+        private void Iixc7vj9uIk()
+        {
+            r3ac7U5JACL();
+            ufqc72Zs0pL();
         }
 
         #endregion

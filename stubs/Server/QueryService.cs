@@ -610,7 +610,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 下一个运单号提示：arg transportId 为开单网点；公司已用的最大数字单号加一
+        /// 下一个运单号提示：arg transportId 为开单网点；公司已用的最大数字单号加一，至少八位（开单界面取单号的后五位）
         /// </summary>
         public int GetConsignmentNoteNumber(int companyUserId, string transportId, out string tips)
         {
@@ -618,7 +618,7 @@ namespace StubServer
             {
                 long number;
                 long last = m_data.ConsignmentNotes.Where(n => n.CompanyUserId == companyUserId && (string.IsNullOrEmpty(transportId) || n.StationId == transportId)).Select(n => long.TryParse(n.ConsignmentNoteNumber, out number) ? number : 0).DefaultIfEmpty(0).Max();
-                tips = (last + 1).ToString();
+                tips = Math.Max(last + 1, 10000001).ToString();
                 return 200;
             }
         }
