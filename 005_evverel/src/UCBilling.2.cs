@@ -47,7 +47,7 @@ namespace evverel
                 else if (obj.GetType() == typeof(XColorPanel))
                 {
                     panel = obj as Panel;
-                    SetForeColor(panel);
+                    SetPanelControlsForeColorRed(panel);
                 }
                 else if (obj.GetType() == typeof(XCheckBox))
                 {

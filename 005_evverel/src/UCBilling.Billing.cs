@@ -705,6 +705,26 @@ namespace evverel
                 case EnumUIDataType.GetConsignmentNoteNumber:
                     GetWxQRCodeCallBack(msg);
                     break;
+                case EnumUIDataType.GetPackageName:
+                    if (msg.Resut == 200 && msg.ContactObj is List<string>)
+                    {
+                        cmbVolume.setItems((List<string>)msg.ContactObj);
+                    }
+                    break;
+                case EnumUIDataType.GetConsignmentNoteListByConsignmentNoteNumber:
+                    if (msg.Resut == 200 && msg.ContactObj is List<ConsignmentNoteTrackingDTO>)
+                    {
+                        List<Control> clist = new List<Control>();
+                        foreach (ConsignmentNoteTrackingDTO tracking in (List<ConsignmentNoteTrackingDTO>)msg.ContactObj)
+                        {
+                            DropDownItemControl item = new DropDownItemControl();
+                            item.ItemText = tracking.ConsignmentNoteNumber;
+                            item.Width = 90;
+                            clist.Add(item);
+                        }
+                        beforeTimeNumSearch.ControlList = clist;
+                    }
+                    break;
                 default:
                     kpfc7uRQuOB(msg);
                     break;
@@ -781,6 +801,74 @@ namespace evverel
         {
             r3ac7U5JACL();
             ufqc72Zs0pL();
+        }
+
+        #endregion
+        #region 货物与费用
+
+        /// <summary>
+        /// 件数、重量改了：重算合计
+        /// </summary>
+        private void GetSumTotal(object sender, EventArgs e)
+        {
+            UCBilling_changefeesEventHandler();
+        }
+
+        private void txtWeightTotal_TextChanged(object sender, EventArgs e)
+        {
+            UCBilling_changefeesEventHandler();
+        }
+
+        /// <summary>
+        /// 重量单位改了：货物行按新单位记重量
+        /// </summary>
+        private void ddlBillingType_TextChanged(object sender, EventArgs e)
+        {
+            if (GngcHvpdHQC != null && !string.IsNullOrEmpty(ddlBillingType.Text))
+            {
+                GngcHvpdHQC.WeightUnit = ddlBillingType.Text;
+            }
+        }
+
+        /// <summary>
+        /// 发货方式：开始时没有选提货或送货，两种的地址栏都不显示
+        /// </summary>
+        private void FillFreightMode()
+        {
+            SetDeliveryMode(0);
+        }
+
+        /// <summary>
+        /// 货物包装：向服务器要用过的包装名称，回复后放进包装下拉
+        /// </summary>
+        private void FillCargoPacking()
+        {
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetPackageName, this, new string[] { string.Empty, null }));
+        }
+
+        /// <summary>
+        /// 往期单号：按输入的单号查以前的运单
+        /// </summary>
+        private void beforeTimeNumSearch_TextChanged(object sender, EventArgs e)
+        {
+            if (beforeTimeNumSearch.Text.Length > 2)
+            {
+                MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetConsignmentNoteListByConsignmentNoteNumber, this,
+                    new object[] { StaticDatas.CompanyUserId, beforeTimeNumSearch.Text, null, null, (int?)20 }));
+            }
+        }
+
+        private void beforeTimeNumSearch_SetControlDataEventHandler()
+        {
+            SetChosenItemText(beforeTimeNumSearch, beforeTimeNumSearch_TextChanged);
+        }
+
+        /// <summary>
+        /// 到站相关的框是否自动显示输入错误提示
+        /// </summary>
+        private void SetAutoArrivalShowErrorTip(bool isShowErrorTip)
+        {
+            ULkcH2A7sBV.IsAutoShowErrorTip = arrivalSearch.IsAutoShowErrorTip = transitSearch.IsAutoShowErrorTip = isShowErrorTip;
         }
 
         #endregion
