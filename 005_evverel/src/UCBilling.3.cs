@@ -462,7 +462,7 @@ namespace evverel
                         wrBcHJuD1XH = true;
                         fgJcHeJjB4S = GetConsignmentNote(fgJcHeJjB4S);
                         fgJcHeJjB4S.ModifyTime = StaticDatas.EnvironmentDateTime;
-                        ConsignmentNotePrintAndTemporarySave(fgJcHeJjB4S, 0);
+                        UpdateBill(fgJcHeJjB4S, 0);
                     }
                     else
                     {

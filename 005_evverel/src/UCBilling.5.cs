@@ -47,7 +47,7 @@ namespace evverel
                             // Any status other than the "No" value counts as already paid, so an
                             // unset or unexpected status also adds to the repeat count. Only rows
                             // equal to "No" mark the note as holding returned containers.
-                            if (tray.IsPaymentFees != YesOrNo.No.GetHashCode())
+                            if (tray.IsPaymentFees != YesOrNo.No.GetHashCode().ToString())
                             {
                                 paidCount++;
                             }
@@ -139,7 +139,7 @@ namespace evverel
                         decimal trayUseFee = newCn.ConsignmentTrayDetailList[0].TrayUseFee ?? 0;
                         foreach (var item in newCn.ConsignmentTrayDetailList)
                         {
-                            if (item.IsPaymentFees != YesOrNo.No.GetHashCode())
+                            if (item.IsPaymentFees != YesOrNo.No.GetHashCode().ToString())
                             {
                                 repeateCount++;
                             }

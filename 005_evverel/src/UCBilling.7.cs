@@ -292,7 +292,7 @@ namespace evverel
                 // When the picker is shown again in Turnout mode, the outlet handler runs again to
                 // refill the state that depends on the outlet. The two fields are not cleared in
                 // that mode.
-                ArrivalOutlets_CheckedChangedhelp(cmbArrivalOutlets, new EventArgs());
+                UCBilling_arrivalOut_TextChanged(cmbArrivalOutlets, new EventArgs());
             }
             else
             {

@@ -187,12 +187,12 @@ namespace evverel
                         isPrintQRCode = saveCNDialog.IsPrint;
                         // The second argument is 1 when the user confirmed through the dialog and
                         // 0 when no dialog was shown.
-                        PrintOrSave(consignmentNotedto, 1);
+                        UpdateBill(consignmentNotedto, 1);
                     }
                 }
                 else
                 {
-                    PrintOrSave(consignmentNotedto, 0);
+                    UpdateBill(consignmentNotedto, 0);
                 }
             }
             else

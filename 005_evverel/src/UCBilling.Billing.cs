@@ -872,5 +872,81 @@ namespace evverel
         }
 
         #endregion
+        #region 区域状态
+
+        /// <summary>
+        /// 合同价格区：签约价格与各科目金额能否填写
+        /// </summary>
+        private void ContractCPStatus(bool enabled)
+        {
+            foreach (Control control in new Control[] { txtAgreementAmount, txtFreightAmount, txtDeliveryAmount, txtMaterialAmount, txtInstallAmount, txtInsuredAmount })
+            {
+                control.Enabled = enabled;
+            }
+        }
+
+        /// <summary>
+        /// 到站（合单的到达公司、到达站、中转公司、中转站）能否选择
+        /// </summary>
+        private void ARStatus(bool enabled)
+        {
+            xddlArrivalCompany.Enabled = xddlArrivalStation.Enabled = xddlTransportCompany.Enabled = xddlTransportStation.Enabled = enabled;
+        }
+
+        /// <summary>
+        /// 代收货款能否填写
+        /// </summary>
+        private void MoCuStatus(bool enabled)
+        {
+            sZUcmboJeNP.Enabled = XSPcmPjAk9l.Enabled = enabled;
+        }
+
+        /// <summary>
+        /// 条码框能否填写
+        /// </summary>
+        private void isenableBarCode(bool enabled)
+        {
+            txtBarCode.ReadOnly = !enabled;
+        }
+
+        /// <summary>
+        /// 启运地：按输入的名称查地区
+        /// </summary>
+        private void LoadStartOutletsInfo()
+        {
+            SearchArea(Ib6cHBrhOZM, StateEnum.TransportAreaType.MyPieces_Originplace);
+        }
+
+        /// <summary>
+        /// 自提单号开单：单号取自提单号，按新单保存
+        /// </summary>
+        private void DownBillByGoodAmount(string selfPickupNumber)
+        {
+            WwdcH4cLVuV.Text = selfPickupNumber;
+            SaveOrModifyConsignmentNote(false, true);
+        }
+
+        /// <summary>
+        /// 修改已归档的运单
+        /// </summary>
+        private void SaveGuidangModifyData(bool isSaveBill)
+        {
+            SaveOrModifyConsignmentNote(true, isSaveBill);
+        }
+
+        /// <summary>
+        /// 运单按 A4 分页打印
+        /// </summary>
+        private bool IsSeperate { get; set; }
+
+        /// <summary>
+        /// 货物行数改了：重算合计
+        /// </summary>
+        private void _goodsBox_changeGoodsLabelNumber()
+        {
+            UCBilling_changefeesEventHandler();
+        }
+
+        #endregion
     }
 }

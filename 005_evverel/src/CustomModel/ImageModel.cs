@@ -30,6 +30,10 @@ namespace evverel.CustomModel
         /// </summary>
         public string StationPhone { get; set; }
         /// <summary>
+        /// 货物（标签上的货物名称、件数、重量、体积）
+        /// </summary>
+        public string GoodsName { get; set; }
+        /// <summary>
         /// 报表类型
         /// </summary>
         public string ReportType { get; set; }
