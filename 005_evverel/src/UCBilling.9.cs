@@ -645,12 +645,12 @@ namespace evverel
                     if (CustomerType.ProxyCustomer == customerType)//代理人
                     {
                         this.xeScH1ut8V3 = dtoList;
-                        this.EOHcZO5dknM(false, false);
+                        this.GetShowAndHideCompanyHaveInformationMemo(false, false);
                     }
                     else if (CustomerType.Customer == customerType)//普通客户
                     {
                         this.onCcHgNxESY = dtoList;
-                        this.EOHcZO5dknM(true, false);
+                        this.GetShowAndHideCompanyHaveInformationMemo(true, false);
                     }
 
                     // The open dropdown is closed before its item list is replaced.

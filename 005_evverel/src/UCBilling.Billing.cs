@@ -5,6 +5,7 @@ using System;
 using ee56ControlLib;
 using galdalor.Client.BLL.Operate;
 using EvveRel.Application.MainBoundedContext.DTO;
+using PublicResources = galdalor.Client.PublicResource.Properties.Resources;
 
 namespace evverel
 {
@@ -943,6 +944,107 @@ namespace evverel
         /// 货物行数改了：重算合计
         /// </summary>
         private void _goodsBox_changeGoodsLabelNumber()
+        {
+            UCBilling_changefeesEventHandler();
+        }
+
+        #endregion
+        #region 载入与其他事件
+
+        /// <summary>
+        /// 界面显示后：皮肤、货物行、输入规则，再向服务器要到达网点、目的地和新单号
+        /// </summary>
+        private void UCBilling_OnLoadedCompelete(object sender, EventArgs e)
+        {
+            InitSkin(PublicResources.btn_listUp, PublicResources.btn_listDown, PublicResources.btn_manageThrumb, PublicResources.background_SearchLight,
+                Color.FromArgb(200, 200, 200), PublicResources.comboBoxArrow);
+            InitGoodsControl();
+            InitGoodsSkin(PublicResources.btn_listUp, PublicResources.btn_listDown, PublicResources.btn_manageThrumb, PublicResources.background_SearchLight,
+                PublicResources.comboBoxArrow, PublicResources.btn_directDeliveryAdd, PublicResources.btn_directDeliveryDelete, Color.FromArgb(240, 240, 240),
+                Color.Black, Color.White, Color.FromArgb(230, 230, 230), Color.FromArgb(200, 200, 200), Color.White, Color.FromArgb(210, 230, 250), Color.FromArgb(120, 170, 220));
+            SetTextRegexRules();
+            GetStationList();
+            GetSendingCompanyNameList(true);
+            if (!PassConsignee)
+            {
+                GetConsignmentNoteNumber();
+            }
+        }
+
+        /// <summary>
+        /// 不确定单号：单号框清空并不能填，取消时重新要单号
+        /// </summary>
+        private void chbUncertainNumber_CheckedChanged(object sender, EventArgs e)
+        {
+            WwdcH4cLVuV.ReadOnly = chbUncertainNumber.Checked;
+            if (chbUncertainNumber.Checked)
+            {
+                WwdcH4cLVuV.Text = string.Empty;
+            }
+            else if (!PassConsignee)
+            {
+                GetConsignmentNoteNumber();
+            }
+        }
+
+        private void chkIsForInsurance_MouseEnter(object sender, EventArgs e)
+        {
+            Control control = sender as Control;
+            tipCPickupPoint.Show(control, new Point(0, control.Height));
+        }
+
+        private void chkIsForInsurance_MouseLeave(object sender, EventArgs e)
+        {
+            tipCPickupPoint.Close();
+        }
+
+        /// <summary>
+        /// 置灰（不能选）的到达网点：鼠标移上去显示禁止的光标
+        /// </summary>
+        private void cmbArrivalOutlets_label_MouseEnter(object sender, EventArgs e)
+        {
+            ((Control)sender).Cursor = Cursors.No;
+        }
+
+        private void cmbArrivalOutlets_label_MouseLeave(object sender, EventArgs e)
+        {
+            ((Control)sender).Cursor = Cursors.Default;
+        }
+
+        /// <summary>
+        /// 合单的到达公司（或中转公司）改了：对应的站点清空，候选项换成该公司的合作网点
+        /// </summary>
+        private void xddlArrivalCompany_TextChanged(object sender, EventArgs e)
+        {
+            XTextBoxDropDownList company = (XTextBoxDropDownList)sender;
+            XTextBoxDropDownList station = company == xddlArrivalCompany ? xddlArrivalStation : xddlTransportStation;
+            station.clearItems();
+            station.Text = string.Empty;
+            station.Tag = null;
+            if (CbgcHVwsGaR == null)
+            {
+                return;
+            }
+            List<Control> clist = new List<Control>();
+            foreach (CooperationCarrierDTO dto in CbgcHVwsGaR)
+            {
+                if (dto.CooperationCompanyName == company.Text && !string.IsNullOrEmpty(dto.CooperationStationName))
+                {
+                    Label label = new Label();
+                    label.Text = dto.CooperationStationName;
+                    label.Tag = dto.CooperationStationId;
+                    label.Size = new Size(station.Width - 20, 20);
+                    label.Font = FontManager.CommonFont;
+                    clist.Add(label);
+                }
+            }
+            station.setItems(clist);
+        }
+
+        /// <summary>
+        /// 合单的到达站改了：重算合计（到站决定中转费用）
+        /// </summary>
+        private void xddlArrivalStation_TextChanged(object sender, EventArgs e)
         {
             UCBilling_changefeesEventHandler();
         }
