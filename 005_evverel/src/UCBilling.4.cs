@@ -66,7 +66,7 @@ namespace evverel
             // The no-insurance prompt applies only to new bills (not edits) where the
             // combined-note box is shown and ticked and the account may buy insurance. Because of
             // the else-if, the transport confirmation below is never shown in the same pass.
-            if (this.chbCombineNote.Visible && this.chbCombineNote.Checked && !_isEdit && OperateAccount.CanBuyInsurance())
+            if (this.chbCombineNote.Visible && this.chbCombineNote.Checked && !PassConsignee && OperateAccount.CanBuyInsurance())
             {
                 // The wording switches between pickup and delivery according to the screen type.
                 string insureDes = string.Format("该笔{0}单不投保，确定继续添加普通{0}？", gBKcHu9eEmo == EnumFunctionUIType.JuMaoPickUp ? "提货" : "配送");
@@ -113,7 +113,7 @@ namespace evverel
         /// </summary>
         private void ShowBatchNumberTip()
         {
-            if (!_isEditMode && _batchBillInfo != null)
+            if (!PassConsignee && _batchBillInfo != null)
             {
                 // The prefix is the last five characters of the bill number. For example,
                 // "AB1234567" gives "34567", while a bill number of five characters or fewer is

@@ -105,6 +105,10 @@ namespace evverel
         private bool AQUcHqa7gH3;
         private bool B1PcHPaf6rH;
         private bool qsfcHR4m7Pu;
+        /// <summary>批量开单时的当前一单（第几个）</summary>
+        private ConsignmentNoteDetailDTO _batchBillInfo;
+        /// <summary>调度来的运输信息（托运方名称变更等）</summary>
+        private OnlineConsignmentNoteDTO DispatchTransport;
 
         #endregion
         #region 运单
@@ -1047,6 +1051,72 @@ namespace evverel
         private void xddlArrivalStation_TextChanged(object sender, EventArgs e)
         {
             UCBilling_changefeesEventHandler();
+        }
+
+        #endregion
+        #region 带出客户资料
+
+        /// <summary>
+        /// 选了客户：运单的托运方取这个客户，再按托运方、收货方带出上次的货物
+        /// </summary>
+        private void LoadCustomerDefaults(StateEnum.CustomerType customerType, string companyCustomerId, string customerName, string contactName, string mobile, string address)
+        {
+            OaEcHDwrRYx.Text = customerName;
+            OaEcHDwrRYx.Tag = companyCustomerId;
+            NBicmFgJqlv.Text = contactName;
+            FQLcH5CRRhS.Text = mobile;
+            txtSenderAdress.Text = address;
+            GetGoodsByCustomer();
+        }
+
+        /// <summary>
+        /// 有条码时：重新取到达网点和目的地
+        /// </summary>
+        private void LoadRouteDefaults()
+        {
+            GetStationList();
+            GetSendingCompanyNameList(true);
+        }
+
+        /// <summary>
+        /// 从拍照开单打开时：取到单号后光标到托运方
+        /// </summary>
+        private void XQHc78acNmO()
+        {
+            OaEcHDwrRYx.Focus();
+        }
+
+        /// <summary>
+        /// 保存后接着打印标签
+        /// </summary>
+        private void lrOc7GcFKl9()
+        {
+            AQUcHqa7gH3 = false;
+            bantchProcess_Click(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 提货、送货的选择
+        /// </summary>
+        private void xolcMQOISBY(bool isDelivery, bool isPickUp)
+        {
+            rbtnArrivalDelivery.Checked = isDelivery;
+            rbtnArrivedAtTheMention.Checked = isPickUp;
+        }
+
+        /// <summary>
+        /// 单号上方的提示：show 为假时关掉；clearNumber 为真时清空单号后五位
+        /// </summary>
+        private void IjJcZDrYy5w(bool show, bool clearNumber)
+        {
+            if (!show && eClcH8ANcvo != null)
+            {
+                eClcH8ANcvo.Close();
+            }
+            if (clearNumber)
+            {
+                oVJcmT2mu4u.Text = string.Empty;
+            }
         }
 
         #endregion

@@ -89,6 +89,16 @@ namespace galdalor.Client.BLL.Operate
             this.Send(EnumUIDataType.GetCompanyCustomersByNameOrMobile, new object[] { string.Empty, customerPhone, StaticDatas.CompanyUserId.ToString(), customerAddress, null });
         }
 
+        /// <summary>
+        /// 删除本公司的一个客户：按类型、名称和联系人找到它，再按其ID删除；删除的回复经 OnGetMsgCompelete 交给界面
+        /// </summary>
+        public void ModifyCompanyCustomerForDelete(string customerType, string customerCode, string customerName, string contactName, string customerPhone)
+        {
+            this.m_Delete = c => c.CustomerType == customerType && c.CustomerName == customerName && (string.IsNullOrEmpty(contactName) || c.ContactName == contactName);
+            this.Send(EnumUIDataType.GetCompanyCustomersByNameOrMobile, new object[] { customerName ?? string.Empty, customerPhone, StaticDatas.CompanyUserId.ToString(), null, null });
+        }
+
+        private System.Predicate<CompanyCustomerDTO> m_Delete;
         private bool m_ByRelation;
         private int m_Count;
 
@@ -112,6 +122,23 @@ namespace galdalor.Client.BLL.Operate
                     {
                         object[] reply = msg.ContactObj as object[];
                         List<CompanyCustomerDTO> dtos = (reply == null ? null : reply[0] as List<CompanyCustomerDTO>) ?? new List<CompanyCustomerDTO>();
+                        if (this.m_Delete != null)
+                        {
+                            CompanyCustomerDTO customer = dtos.Find(this.m_Delete);
+                            this.m_Delete = null;
+                            if (customer != null)
+                            {
+                                OperateHistory delete = new OperateHistory();
+                                delete.OnGetMsgCompelete = this.OnGetMsgCompelete;
+                                delete.Send(EnumUIDataType.DeleteCompanyCustomer, new object[] { StaticDatas.StaffId, customer.CompanyCustomerId });
+                            }
+                            else if (this.OnGetMsgCompelete != null)
+                            {
+                                msg.Resut = 404;
+                                this.OnGetMsgCompelete(msg);
+                            }
+                            break;
+                        }
                         int totalCount = dtos.Count;
                         if (this.m_Count > 0 && dtos.Count > this.m_Count)
                             dtos = dtos.GetRange(0, this.m_Count);
