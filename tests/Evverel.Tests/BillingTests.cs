@@ -185,5 +185,109 @@ namespace Evverel.Tests
             WaitFor(() => lines[0].GoodsTypeCode != null);
             Assert.Equal("T07", lines[0].GoodsTypeCode);
         }
+        [Fact]
+        public void ANotesPartiesAndPlacesAreFoundAndDeletedThroughTheBillingQueries()
+        {
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.InputStationId = "10";
+            string tag = DateTime.Now.Ticks.ToString();
+            ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, StationId = "10", ConsignmentNoteNumber = "BQ" + tag, ConsignorName = "托运" + tag, AttnName = "王五",
+                ConsigneeName = "收货" + tag, ArrivalLocation = "到达" + tag, ArrivalStationId = "11", ArrivalStationName = "上海站" };
+            Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { note, "1", 1, "", "", 0 }).Resut);
+
+            // the sender box's lookup by name (getCompanyList)
+            List<CompanyCustomerDTO> found = null;
+            OperateHistory customers = new OperateHistory();
+            customers.OnGetCompanyCustomersList += (dtos, records, total) => found = dtos;
+            customers.GetCompanyCustomersList(StateEnum.CustomerType.ConsignorCustomer, null, note.ConsignorName, null, null, null, 20);
+            WaitFor(() => found != null);
+            CompanyCustomerDTO consignor = Assert.Single(found);
+            Assert.Equal(ClientType.ClientTypeSender, consignor.CustomerType);
+
+            // the destination box's lookup and the removal of one of its items
+            List<TransportAreaDTO> areas = null;
+            OperateHistory areaQuery = new OperateHistory();
+            areaQuery.OnGetAreaNameListCompelete += list => areas = list;
+            areaQuery.GetAreaNameList(note.ArrivalLocation, ((int)StateEnum.TransportAreaType.MyPieces_Destination).ToString(), null, 50);
+            WaitFor(() => areas != null);
+            TransportAreaDTO area = Assert.Single(areas);
+            Assert.Equal("11", area.ArrivalStationId);
+            CMessage deleted = null;
+            OperateHistory areaDelete = new OperateHistory();
+            areaDelete.OnGetMsgCompelete += m => deleted = m;
+            areaDelete.DeleteTransportArea(DictionaryNameConst.DictionaryDestination, area.TransportAreaId);
+            WaitFor(() => deleted != null);
+            Assert.Equal(200, deleted.Resut);
+
+            // a customer is removed by type, name and contact; one not on file is refused
+            deleted = null;
+            OperateHistory customerDelete = new OperateHistory();
+            customerDelete.OnGetMsgCompelete += m => deleted = m;
+            customerDelete.ModifyCompanyCustomerForDelete(ClientType.ClientTypeSender, null, note.ConsignorName, "王五", null);
+            WaitFor(() => deleted != null);
+            Assert.Equal(200, deleted.Resut);
+            deleted = null;
+            customerDelete = new OperateHistory();
+            customerDelete.OnGetMsgCompelete += m => deleted = m;
+            customerDelete.ModifyCompanyCustomerForDelete(ClientType.ClientTypeSender, null, note.ConsignorName, "王五", null);
+            WaitFor(() => deleted != null);
+            Assert.Equal(404, deleted.Resut);
+        }
+
+        [Fact]
+        public void ArrivalStationsComeWithASelectableFlagEachAndTheNextNumberHasEightDigits()
+        {
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.InputStationId = "10";
+            CMessage reply = null;
+            OperateHistory stations = new OperateHistory();
+            stations.OnGetMsgCompelete += m => reply = m;
+            stations.GetArrivalStationList();
+            WaitFor(() => reply != null);
+            List<StationDTO> list = (List<StationDTO>)Out(reply, 0);
+            List<string> flags = (List<string>)Out(reply, 1);
+            Assert.Equal(list.Count, flags.Count);
+            Assert.DoesNotContain(list, s => s.StationId == "10");
+            for (int i = 0; i < list.Count; i++)
+            {
+                Assert.Equal(list[i].IsEnabled == "0" ? "0" : "1", flags[i]);
+            }
+
+            // the screen shows the last five digits of the number it is given
+            CMessage number = Dispatch(EnumUIDataType.GetConsignmentNoteNumber, new object[] { 1, "10" });
+            Assert.Equal(200, number.Resut);
+            Assert.True(((string)number.ContactObj).Length >= 8);
+        }
+
+        [Fact]
+        public void InsuranceCanBeBoughtOnlyForClassedGoodsInAStandardPackageWithAnInsuredValue()
+        {
+            List<string> standard = new List<string> { "纸箱" };
+            ConsignmentNoteDetailDTO line = new ConsignmentNoteDetailDTO { GoodsName = "服装", PackageName = "纸箱", Quantity = 2, GoodsTypeCode = "T01", ValueInsuredTransport = 500 };
+            Func<Form, bool> canBuy = form => form.Controls.Find("btnTrue", true)[0].Visible;
+            Func<ConsignmentNoteDetailDTO, Form> check = l => new InsuranceBeginValidateTipsForm(new List<ConsignmentNoteDetailDTO> { l }, standard, "杭州", "上海", null, false);
+
+            Form ok = check(line);
+            ok.Show();
+            Assert.True(canBuy(ok));
+            ok.Dispose();
+            foreach (ConsignmentNoteDetailDTO bad in new[]
+            {
+                new ConsignmentNoteDetailDTO { GoodsName = "服装", PackageName = "纸箱", Quantity = 2, ValueInsuredTransport = 500 },
+                new ConsignmentNoteDetailDTO { GoodsName = "服装", PackageName = "麻袋", Quantity = 2, GoodsTypeCode = "T01", ValueInsuredTransport = 500 },
+                new ConsignmentNoteDetailDTO { GoodsName = "服装", PackageName = "纸箱", Quantity = 2, GoodsTypeCode = "T01" },
+            })
+            {
+                Form refused = check(bad);
+                refused.Show();
+                Assert.False(canBuy(refused));
+                refused.Dispose();
+            }
+            line.IsCanInsurance = "0";
+            Form cpic = new InsuranceCPICBaseForm(new ConsignmentNoteDTO { ConsignmentNoteDetailList = new List<ConsignmentNoteDetailDTO> { line } }, false, standard, "杭州", "上海");
+            cpic.Show();
+            Assert.False(canBuy(cpic));
+            cpic.Dispose();
+        }
     }
 }
