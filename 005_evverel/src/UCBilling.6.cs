@@ -29,7 +29,7 @@ namespace evverel
         {
             Console.WriteLine("------------GetStationList--------");
             OperateHistory operateHistory = new OperateHistory();
-            operateHistory.OnGetMsgCompelete += new OperateHistory.GetMsgHandler(operateHistory_OnGetMsgCompelete);
+            operateHistory.OnGetMsgCompelete += new OperateHistory.GetMsgHandler(SaveCallBack);
             operateHistory.GetArrivalStationList();
         }
 
@@ -184,7 +184,7 @@ namespace evverel
                         itemControl.ItemText = dtos[i].OutStationName;
                         itemControl.FatherScrollPanel = waySearchResultPanel;
                         itemControl.FatherControl = waySearchResultPanel;
-                        itemControl.CustomerType = dtos[i].AssociateType;
+                        itemControl.CustomerType = dtos[i].CustomerType;
                         itemControl.OperateVisible = false;
                         itemControl.IsMember = dtos[i].CarrierState == 1;
 
@@ -244,11 +244,11 @@ namespace evverel
                 {
 
                     CustomerInfoDropDownItemControl itemControl = new CustomerInfoDropDownItemControl();
-                    itemControl.AccessValue = dtos[i].AccessValue;
-                    itemControl.CompanyCustomerId = dtos[i].Id;
-                    itemControl.ItemText = dtos[i].ShipperName;
-                    itemControl.CustomerType = dtos[i].AssociateType;
-                    itemControl.OperatorId = dtos[i].OperatorId;
+                    itemControl.AccessValue = records.Count > i ? records[i] : null;
+                    itemControl.CompanyCustomerId = dtos[i].CompanyCustomerId.ToString();
+                    itemControl.ItemText = dtos[i].CustomerName;
+                    itemControl.CustomerType = dtos[i].CustomerType;
+                    itemControl.OperatorId = dtos[i].StaffId;
                     itemControl.OperateVisible = true;
                     controlList.Add(itemControl);
 
@@ -282,7 +282,7 @@ namespace evverel
         {
             //根据发货客户查询商品
             OperateHistory operateHistory = new OperateHistory();
-            operateHistory.OnGetMsgCompelete += OnGetGoodsByClient;
+            operateHistory.OnGetMsgCompelete += UpdateGoodsCallBack;
             // Both tags are cast directly to string, so each tag must hold a string or be null, or
             // the cast throws.
             operateHistory.GetGoodsByCustomer((string)this.OaEcHDwrRYx.Tag, (string)this.dVucHGvOaNI.Tag);
@@ -306,11 +306,11 @@ namespace evverel
                 {
 
                     CustomerInfoDropDownItemControl itemControl = new CustomerInfoDropDownItemControl();
-                    itemControl.AccessValue = dtos[i].AccessValue;
-                    itemControl.CompanyCustomerId = dtos[i].Id;
-                    itemControl.ItemText = dtos[i].ShipperName;
-                    itemControl.CustomerType = dtos[i].AssociateType;
-                    itemControl.OperatorId = dtos[i].OperatorId;
+                    itemControl.AccessValue = records.Count > i ? records[i] : null;
+                    itemControl.CompanyCustomerId = dtos[i].CompanyCustomerId.ToString();
+                    itemControl.ItemText = dtos[i].CustomerName;
+                    itemControl.CustomerType = dtos[i].CustomerType;
+                    itemControl.OperatorId = dtos[i].StaffId;
                     controlList.Add(itemControl);
 
                 }
@@ -342,7 +342,7 @@ namespace evverel
         {
             lpPcHfyruQp.Visible = false;
 
-            EvveRel.Application.MainBoundedContext.DTO.ConsignmentNoteDTO bill = GetValidateBill(null);
+            EvveRel.Application.MainBoundedContext.DTO.ConsignmentNoteDTO bill = GetConsignmentNote(null);
             this.fgJcHeJjB4S = bill;
             // validate true means a new note, so ModifyTime is cleared; otherwise it is stamped
             // with the environment time.
@@ -447,7 +447,7 @@ namespace evverel
         private void GetSignCompanyList()
         {
             OperateHistory operateHistory = new OperateHistory();
-            operateHistory.OnGetMsgCompelete += new OperateHistory.GetMsgHandler(signCompany_OnGetMsgCompelete);
+            operateHistory.OnGetMsgCompelete += new OperateHistory.GetMsgHandler(CalcContainerCallBack);
             operateHistory.GetSignCertificateName(this.Ib6cHBrhOZM.Text);
         }
 

@@ -54,7 +54,7 @@ namespace evverel
             }
 
             kpfc7uRQuOB(a);
-            this.nNFcHUHiOxG.Enter += new EventHandler(vxmcZ78e03b);
+            this.nNFcHUHiOxG.Enter += new EventHandler(BTN_Save_Enter);
 
         }
 
@@ -148,7 +148,7 @@ namespace evverel
                 object[] arry = a.ContactObj as object[];
                 this.WrbcH6ShBhi = arry[0] as List<StationDTO>;
                 this.A1TcHhha8T2 = arry[1] as List<string>;
-                jE7cZ2SfV5b(this.WrbcH6ShBhi, this.A1TcHhha8T2);
+                setArriveOutletsList(this.WrbcH6ShBhi, this.A1TcHhha8T2);
             }
             else
             {
@@ -243,7 +243,7 @@ namespace evverel
                 else if (!this.qsfcHR4m7Pu)
                 {
                     PPNc7y4rdHH();
-                    a5McZo2HIpp(false);
+                    SetReadOnlyState(false);
                     ClearConsignmentNoteData();
                     zg8c7JGcKht(true);
                     if (this.ParentForm != null)
@@ -309,7 +309,7 @@ namespace evverel
                         lrOc7GcFKl9();
                     }
                     PPNc7y4rdHH();
-                    a5McZo2HIpp(false);
+                    SetReadOnlyState(false);
                     ClearConsignmentNoteData();
                     zg8c7JGcKht(false);
                     GetConsignmentNoteNumber();
@@ -379,7 +379,7 @@ namespace evverel
                         DropDownItemControl item = new DropDownItemControl();
                         item.ItemText = pickupGoodsNumber[i];
                         item.Width = 100;
-                        item.onRemoveItem += new EventHandler(LXTcZQZqiq2);
+                        item.onRemoveItem += new EventHandler(waySearchTextBox_DeleteTransfer);
 
                         clist.Add(item);
                     }
@@ -466,7 +466,7 @@ namespace evverel
                         item.DtoId = dtos[i].TransportAreaId;
                         item.ItemText = dtos[i].AreaName;
                         item.Width = 90;
-                        item.onRemoveItem += new EventHandler(Tn4cZkcu1Gr);
+                        item.onRemoveItem += new EventHandler(searchTextBox_DeleteDestinationTransfer);
 
                         clist.Add(item);
                     }
@@ -502,7 +502,7 @@ namespace evverel
                         item.DtoId = dtos[i].TransportAreaId;
                         item.ItemText = dtos[i].AreaName;
                         item.Width = 90;
-                        item.onRemoveItem += new EventHandler(Tn4cZkcu1Gr);
+                        item.onRemoveItem += new EventHandler(searchTextBox_DeleteDestinationTransfer);
 
                         clist.Add(item);
                     }
@@ -645,12 +645,12 @@ namespace evverel
                     if (CustomerType.ProxyCustomer == customerType)//代理人
                     {
                         this.xeScH1ut8V3 = dtoList;
-                        this.EOHcZO5dknM(false, false);
+                        this.GetShowAndHideCompanyHaveInformationMemo(false, false);
                     }
                     else if (CustomerType.Customer == customerType)//普通客户
                     {
                         this.onCcHgNxESY = dtoList;
-                        this.EOHcZO5dknM(true, false);
+                        this.GetShowAndHideCompanyHaveInformationMemo(true, false);
                     }
 
                     // The open dropdown is closed before its item list is replaced.
@@ -684,7 +684,7 @@ namespace evverel
                             item.PlanPickUpContactName = dto.PlanPickUpContactName;
                             item.PlanPickUpContactPhone = dto.PlanPickUpContactPhone;
                             item.Width = 370;
-                            item.onRemoveItem += new EventHandler(rnrcZqisBKy);
+                            item.onRemoveItem += new EventHandler(searchTextBox_DeleteTransfer);
 
                             clist.Add(item);
                         }
@@ -748,7 +748,7 @@ namespace evverel
                             item.PlanPickUpContactPhone = dto.PlanPickUpContactPhone;
                             item.InformationMemo = dto.InformationMemo;
                             item.Width = 370;
-                            item.onRemoveItem += new EventHandler(rnrcZqisBKy);
+                            item.onRemoveItem += new EventHandler(searchTextBox_DeleteTransfer);
 
                             clist.Add(item);
                         }

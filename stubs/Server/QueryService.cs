@@ -610,7 +610,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 下一个运单号提示：arg transportId 为开单网点；公司已用的最大数字单号加一
+        /// 下一个运单号提示：arg transportId 为开单网点；公司已用的最大数字单号加一，至少八位（开单界面取单号的后五位）
         /// </summary>
         public int GetConsignmentNoteNumber(int companyUserId, string transportId, out string tips)
         {
@@ -618,7 +618,7 @@ namespace StubServer
             {
                 long number;
                 long last = m_data.ConsignmentNotes.Where(n => n.CompanyUserId == companyUserId && (string.IsNullOrEmpty(transportId) || n.StationId == transportId)).Select(n => long.TryParse(n.ConsignmentNoteNumber, out number) ? number : 0).DefaultIfEmpty(0).Max();
-                tips = (last + 1).ToString();
+                tips = Math.Max(last + 1, 10000001).ToString();
                 return 200;
             }
         }
@@ -806,14 +806,14 @@ namespace StubServer
         #region 网点、到达站
 
         /// <summary>
-        /// 开单可选的到达站：公司的其他启用网点；transportIdList 为开单网点已有干线发往的网点
+        /// 开单可选的到达站：公司的其他网点；transportIdList 与之一一对应，"1" 为可选（启用），"0" 为停用（界面置灰）
         /// </summary>
         public int GetArrivalStationList(int companyUserId, string inputStationId, out List<StationDTO> stations, out List<string> transportIdList)
         {
             lock (m_data)
             {
-                stations = m_data.Stations.Where(s => s.CompanyUserId == companyUserId && s.StationId != inputStationId && s.IsEnabled != "0").ToList();
-                transportIdList = m_data.LoadingNotes.Where(l => l.StationId == inputStationId && !string.IsNullOrEmpty(l.ArrivalStationId)).Select(l => l.ArrivalStationId).Distinct().ToList();
+                stations = m_data.Stations.Where(s => s.CompanyUserId == companyUserId && s.StationId != inputStationId).ToList();
+                transportIdList = stations.Select(s => s.IsEnabled == "0" ? "0" : "1").ToList();
                 return 200;
             }
         }

@@ -38,6 +38,21 @@ namespace evverel
         /// <summary>
         /// 中转单
         /// </summary>
-        R2LReconsignmentNote
+        R2LReconsignmentNote,
+
+        /// <summary>
+        /// 托运单（开单）
+        /// </summary>
+        CK15XWayBill,
+
+        /// <summary>
+        /// 货物标签（开单）
+        /// </summary>
+        CK15XLabel,
+
+        /// <summary>
+        /// A4 托运单
+        /// </summary>
+        A4Letter
     }
 }

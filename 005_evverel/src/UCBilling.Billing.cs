@@ -1,0 +1,1124 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using System;
+using ee56ControlLib;
+using galdalor.Client.BLL.Operate;
+using EvveRel.Application.MainBoundedContext.DTO;
+using PublicResources = galdalor.Client.PublicResource.Properties.Resources;
+
+namespace evverel
+{
+    /// <summary>
+    /// 开单界面：各片段读写而未声明的字段
+    /// </summary>
+    public partial class UCBilling : IMessageControl
+    {
+        #region 代码中创建的控件
+
+        /// <summary>货物行（开单时创建，放在货物面板上）</summary>
+        private GoodsListItem GngcHvpdHQC;
+        /// <summary>托运方查询框</summary>
+        private SearchTextBoxDropDown consignorSearch;
+        /// <summary>托运方电话查询框</summary>
+        private SearchTextBoxDropDown txtTelPhone;
+        /// <summary>收货方查询框</summary>
+        private SearchTextBoxDropDown txtReceivingCompanySearch;
+        /// <summary>收货方电话查询框</summary>
+        private SearchTextBoxDropDown txtConsigneePhoneSearch;
+        /// <summary>到站查询框</summary>
+        private SearchTextBoxDropDown arrivalSearch;
+        /// <summary>中转站查询框</summary>
+        private SearchTextBoxDropDown transitSearch;
+        /// <summary>往期单号查询框</summary>
+        private SearchTextBoxDropDown beforeTimeNumSearch;
+        private XToolTip tipCPickupPoint;
+        private XToolTip tipCDeliveryPoint;
+        /// <summary>单号框上方弹出的提示</summary>
+        private ToolStripDropDown eClcH8ANcvo;
+
+        #endregion
+
+        #region 皮肤
+
+        private Color EPQcHstOXEV;
+        private Image sKPcH9QTcHJ;
+        private Image gSrcHchyUxq;
+        private Image OLIcHKKOmgE;
+        private Image PsgcHF6G8l0;
+        private Image xjrcHTAQZvL;
+        private Image T3Xc7WdlTon;
+        private Image ADpc7fpHphV;
+        private Image y6oc7ieEQUL;
+        private Image comboArrowImage;
+        private Color MpGc74O0tj3;
+        private Color Kgoc7OTcGMw;
+        private Color WIsc7S4pAt8;
+        private Color Sowc7xOC4Dd;
+        private Color M1Ec70D2fRW;
+        private Color hrsc7zkmj1J;
+        private Color Q9ncHtaSJqD;
+        private Color HdlcHw1NIL6;
+
+        #endregion
+
+        #region 状态
+
+        /// <summary>界面模式（开单、改单、中转…），取自打开它的功能</summary>
+        private EnumFunctionUIType gBKcHu9eEmo;
+        /// <summary>当前的运单（改单时为读出的运单）</summary>
+        private ConsignmentNoteDTO fgJcHeJjB4S;
+        private ConsignmentNoteDTO m_consignmentNote;
+        private bool m_isFirstInput;
+        private bool m_isAllowSearch;
+        private string m_lastSearchText;
+        private Dictionary<string, string[]> m_dicConsigneeAddress;
+        /// <summary>站点名称 → 地址、电话</summary>
+        private Dictionary<string, string[]> es6cHyLoBXc;
+        /// <summary>到站名称 → 国家代码、网点代码</summary>
+        private Dictionary<string, string[]> dicScope;
+        private List<TransportAreaDTO> listScope;
+        private List<CooperationCarrierDTO> CbgcHVwsGaR;
+        private List<CompanyCustomerDTO> onCcHgNxESY;
+        private List<CompanyCustomerDTO> xeScH1ut8V3;
+        private List<string> A1TcHhha8T2;
+        private List<StationDTO> WrbcH6ShBhi;
+        /// <summary>托运方、收货方的备注</summary>
+        private string CtEcHnGM0Qs;
+        private string pPFcHCl4Fqm;
+        private string sendInformationMemo;
+        private bool hasSendInformationMemo;
+        private bool Vc0cHjOEpjA;
+        private bool kE8cHYvUP69;
+        private bool koIcHoUZww0;
+        private bool isOpenConfirmDialog;
+        private bool isPause;
+        private bool isPrintQRCode;
+        /// <summary>打开本界面的页面（StationCentreOrderPageConst）</summary>
+        private string BU3cHXRwKQW;
+        private bool DyTcHkydLDP;
+        private bool M5TcHAY80BM;
+        private bool TxncHbrcXww;
+        private bool VgUcHMiStGI;
+        private bool Y7XcHlQ5SuW;
+        private bool wrBcHJuD1XH;
+        private bool AQUcHqa7gH3;
+        private bool B1PcHPaf6rH;
+        private bool qsfcHR4m7Pu;
+        /// <summary>批量开单时的当前一单（第几个）</summary>
+        private ConsignmentNoteDetailDTO _batchBillInfo;
+        /// <summary>调度来的运输信息（托运方名称变更等）</summary>
+        private OnlineConsignmentNoteDTO DispatchTransport;
+
+        #endregion
+        #region 运单
+
+        /// <summary>
+        /// 当前运单已由服务器保存（有运单ID）：保存即修改
+        /// </summary>
+        private bool PassConsignee
+        {
+            get { return fgJcHeJjB4S != null && !string.IsNullOrEmpty(fgJcHeJjB4S.ConsignmentNoteId); }
+        }
+
+        /// <summary>
+        /// 由界面上的内容生成运单：note 为空时新建，否则写入 note（修改时保留其ID等）
+        /// </summary>
+        private ConsignmentNoteDTO GetConsignmentNote(ConsignmentNoteDTO note)
+        {
+            ConsignmentNoteDTO bill = note ?? new ConsignmentNoteDTO();
+            bill.CompanyUserId = StaticDatas.CompanyUserId;
+            if (!(chbUncertainNumber.Checked && string.IsNullOrWhiteSpace(WwdcH4cLVuV.Text)))
+            {
+                bill.ConsignmentNoteNumber = WwdcH4cLVuV.Text.Trim();
+            }
+            bill.BusinessType = ((int)gBKcHu9eEmo).ToString();
+            bill.StartLocation = Ib6cHBrhOZM.Text;
+            bill.ArrivalLocation = nNFcHUHiOxG.Text;
+            bill.ArrivalStationName = cmbArrivalOutlets.Text;
+            bill.ArrivalStationId = cmbArrivalOutlets.Tag as string;
+            bill.ConsignorName = OaEcHDwrRYx.Text;
+            bill.AttnName = NBicmFgJqlv.Text;
+            bill.AttnMobile = FQLcH5CRRhS.Text;
+            bill.AttnAddress = txtSenderAdress.Text;
+            bill.ConsigneeName = dVucHGvOaNI.Text;
+            bill.ContactName = kXJcmyRBZMg.Text;
+            bill.ContactMobile = hGYcHdxmxfK.Text;
+            bill.ContactPhone = ioicm9RA1bj.Text;
+            bill.ContactAddress = jxAcmXVvJRA.Text;
+            bill.GoodsDeliveryWay = rbtnArrivalDelivery.Checked ? ((int)StateEnum.GoodsDeliveryWay.Delivery).ToString()
+                : (rbtnArrivedAtTheMention.Checked ? ((int)StateEnum.GoodsDeliveryWay.PickUp).ToString() : null);
+            bill.PickUpAddress = zcXcmuo2GLr.Text;
+            bill.DeliveryAddress = jxAcmXVvJRA.Text;
+            bill.IsNeedPasswordPickUp = chbPasswordDelivery.Checked ? "1" : "0";
+            bill.IsUrgentTransport = chbUrgentTransport.Checked ? "1" : "0";
+            bill.IsNotificationDelivery = chbDeliveryNoticeOfTheShipper.Checked ? "1" : "0";
+            bill.IsPaymentReceiptDelivery = chbPaymentReceiptOfDelivery.Checked ? "1" : "0";
+            bill.ReceiptNumber = txtReceiptNumber.Text;
+            bill.ConsignmentRemark = txtConsignmentNote.Text;
+            bill.ConsignorInformationMemo = CtEcHnGM0Qs;
+            bill.ConsigneeInformationMemo = pPFcHCl4Fqm;
+
+            // 货物：货物行收集的明细，合计件数、重量、体积，名称和包装取第一条
+            List<ConsignmentNoteDetailDTO> details = GngcHvpdHQC == null ? new List<ConsignmentNoteDetailDTO>() : GngcHvpdHQC.ListConsignmentDetailDTO;
+            bill.ConsignmentNoteDetailList = details;
+            bill.TotalQuantity = 0;
+            bill.TotalWeight = 0;
+            bill.TotalVolume = 0;
+            foreach (ConsignmentNoteDetailDTO detail in details)
+            {
+                bill.TotalQuantity += detail.Quantity ?? 0;
+                bill.TotalWeight += detail.Weight ?? 0;
+                bill.TotalVolume += detail.Volume ?? 0;
+            }
+            if (details.Count > 0)
+            {
+                bill.GoodsName = details[0].GoodsName;
+                bill.PackageName = details[0].PackageName;
+            }
+
+            // 费用与付款方式
+            bill.TotalFreightFee = GngcHvpdHQC == null ? null : GngcHvpdHQC.TotalTranFee;
+            bill.TotalValueInsuredTransport = GngcHvpdHQC == null ? null : GngcHvpdHQC.GoodsInsurance;
+            bill.TotalFreightInsurance = GngcHvpdHQC == null ? null : GngcHvpdHQC.TransportInsurance;
+            bill.TotalPayment = SetControlStyle.ConvertToDecimal("总费用", this.Name, SN3cmEpQdrI.Text, null);
+            bill.SpotPay = cbSpotPayment.Checked ? SetControlStyle.ConvertToDecimal("现付金额", this.Name, qNxcmsrusGM.Text, null) : null;
+            bill.PickUpPay = cbToPay.Checked ? SetControlStyle.ConvertToDecimal("到付金额", this.Name, XbfcmBtyxDw.Text, null) : null;
+            bill.GetReceiptPay = cbPayBack.Checked ? SetControlStyle.ConvertToDecimal("回单付款金额", this.Name, mk4cmDIycWE.Text, null) : null;
+            bill.MonthlyStatement = cbMonthlyStatement.Checked ? SetControlStyle.ConvertToDecimal("月结金额", this.Name, H9Scm5bYRWo.Text, null) : null;
+            bill.DebtPay = cbTheUnpaid.Checked ? SetControlStyle.ConvertToDecimal("欠款金额", this.Name, u3hcmGogE5T.Text, null) : null;
+            bill.CollectionGoodsPayment = chbCollectionPayment.Checked ? SetControlStyle.ConvertToDecimal("代收货款", this.Name, sZUcmboJeNP.Text, null) : null;
+            bill.IsIntermediary = chbIntermediaryFee.Checked ? "1" : "0";
+            bill.IntermediaryFee = chbIntermediaryFee.Checked ? SetControlStyle.ConvertToDecimal("中介费", this.Name, txtIntermediaryFee.Text, null) : null;
+            bill.IsInvoice = chbInvoice.Checked ? "1" : "0";
+            bill.InvoiceAmount = chbInvoice.Checked ? SetControlStyle.ConvertToDecimal("发票金额", this.Name, xCZcm2vGECF.Text, null) : null;
+            bill.TotalTrayUseFee = labTrayTotalFee.Tag as decimal?;
+            bill.ConsignmentTrayDetailList = ddlTray.Tag as List<ConsignmentTrayDetailDTO>;
+
+            if (string.IsNullOrEmpty(bill.ConsignmentNoteId))
+            {
+                bill.StaffId = StaticDatas.StaffId;
+                bill.StaffName = StaticDatas.StaffName;
+                bill.StationId = StaticDatas.InputStationId;
+                bill.StationName = StaticDatas.InputStationName;
+            }
+            return bill;
+        }
+
+        /// <summary>
+        /// 保存前检查界面：单号、托运方、收货方、到达网点、提送方式、货物，再检查费用（CheckForm）
+        /// </summary>
+        private bool IsValidateControl()
+        {
+            if (!(chbUncertainNumber.Checked || (!string.IsNullOrWhiteSpace(WwdcH4cLVuV.Text) && WwdcH4cLVuV.IsRegexMatchs)))
+            {
+                WwdcH4cLVuV.ShowErrorTip();
+                WwdcH4cLVuV.Focus();
+                return false;
+            }
+            foreach (SearchTextBoxDropDown required in new SearchTextBoxDropDown[] { OaEcHDwrRYx, dVucHGvOaNI })
+            {
+                if (string.IsNullOrWhiteSpace(required.Text))
+                {
+                    required.ShowErrorTip();
+                    required.Focus();
+                    return false;
+                }
+            }
+            if (string.IsNullOrWhiteSpace(cmbArrivalOutlets.Text))
+            {
+                cmbArrivalOutlets.ShowErrorTip();
+                return false;
+            }
+            if (!rbtnArrivalDelivery.Checked && !rbtnArrivedAtTheMention.Checked)
+            {
+                AQAcmm7BoNK.Visible = true;
+                return false;
+            }
+            AQAcmm7BoNK.Visible = false;
+            if (GngcHvpdHQC == null || string.IsNullOrWhiteSpace(GngcHvpdHQC.GoodsName) || !GngcHvpdHQC.IsTextRegex)
+            {
+                LKucmfW1axD.Visible = true;
+                return false;
+            }
+            LKucmfW1axD.Visible = false;
+            foreach (XTextBox amount in new XTextBox[] { qNxcmsrusGM, XbfcmBtyxDw, mk4cmDIycWE, H9Scm5bYRWo, u3hcmGogE5T })
+            {
+                if (!amount.IsRegexMatchs)
+                {
+                    amount.ShowErrorTip();
+                    amount.Focus();
+                    return false;
+                }
+            }
+            return CheckForm();
+        }
+
+        /// <summary>
+        /// 只有登录到网点的员工能开单（公司账号没有网点）
+        /// </summary>
+        private bool CheckOperateRestriction()
+        {
+            if (string.IsNullOrEmpty(StaticDatas.InputStationId))
+            {
+                OperateTipForm tip = new OperateTipForm("没有网点", "请用网点员工登录后开单。", string.Empty, true, false);
+                tip.ShowDialog(this);
+                tip.Dispose();
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 新增运单的回复
+        /// </summary>
+        private void AddConsignmentNote02Compelete(CMessage message)
+        {
+            if (GngcHvpdHQC != null)
+            {
+                GngcHvpdHQC.Enabled = true;
+            }
+            this.OnycmkZ88eu.Enabled = this.btnPrintNote.Enabled = true;
+            nNFcHUHiOxG.Enter += new EventHandler(BTN_Save_Enter);
+            ConsignmentNoteCallBack(message);
+        }
+
+        /// <summary>
+        /// 修改运单的回复
+        /// </summary>
+        private void ModifyConsignmentNoteNoCopyCompelete(CMessage message)
+        {
+            DataProcessing.CloseDataProcessing();
+            if (GngcHvpdHQC != null)
+            {
+                GngcHvpdHQC.Enabled = true;
+            }
+            this.OnycmkZ88eu.Enabled = this.btnPrintNote.Enabled = true;
+            if (message.Resut == 200 && !(message.ContactObj is ConsignmentNoteDTO))
+            {
+                message.ContactObj = fgJcHeJjB4S;
+            }
+            UpdateCallBack(message);
+        }
+
+        /// <summary>
+        /// 正式修改（已审单据）的回复
+        /// </summary>
+        private void ModifyConsignmentNoteNoCopyForFormalCompelete(CMessage message)
+        {
+            ModifyConsignmentNoteNoCopyCompelete(message);
+        }
+
+        /// <summary>
+        /// 读出要修改的运单
+        /// </summary>
+        private void OnGetConsignmentNoteByIdCompelete(OperateConsignmentNotes sender, CMessage message, ConsignmentNoteDTO consignmentNote)
+        {
+            if (message.Resut != 200 || consignmentNote == null)
+            {
+                DataProcessing.ShowErrorTips(message.ErrorTips, message.BussinessType, message.Resut, message);
+                return;
+            }
+            fgJcHeJjB4S = consignmentNote;
+            TxncHbrcXww = true;
+            WwdcH4cLVuV.Text = consignmentNote.ConsignmentNoteNumber;
+            OaEcHDwrRYx.Text = consignmentNote.ConsignorName;
+            NBicmFgJqlv.Text = consignmentNote.AttnName;
+            FQLcH5CRRhS.Text = consignmentNote.AttnMobile;
+            txtSenderAdress.Text = consignmentNote.AttnAddress;
+            dVucHGvOaNI.Text = consignmentNote.ConsigneeName;
+            kXJcmyRBZMg.Text = consignmentNote.ContactName;
+            hGYcHdxmxfK.Text = consignmentNote.ContactMobile;
+            ioicm9RA1bj.Text = consignmentNote.ContactPhone;
+            Ib6cHBrhOZM.Text = consignmentNote.StartLocation;
+            nNFcHUHiOxG.Text = consignmentNote.ArrivalLocation;
+            cmbArrivalOutlets.Text = consignmentNote.ArrivalStationName;
+            cmbArrivalOutlets.Tag = consignmentNote.ArrivalStationId;
+            rbtnArrivalDelivery.Checked = consignmentNote.GoodsDeliveryWay == ((int)StateEnum.GoodsDeliveryWay.Delivery).ToString();
+            rbtnArrivedAtTheMention.Checked = consignmentNote.GoodsDeliveryWay == ((int)StateEnum.GoodsDeliveryWay.PickUp).ToString();
+            zcXcmuo2GLr.Text = consignmentNote.PickUpAddress;
+            jxAcmXVvJRA.Text = consignmentNote.DeliveryAddress;
+            txtReceiptNumber.Text = consignmentNote.ReceiptNumber;
+            txtConsignmentNote.Text = consignmentNote.ConsignmentRemark;
+            if (GngcHvpdHQC != null)
+            {
+                GngcHvpdHQC.ListConsignmentDetailDTO = consignmentNote.ConsignmentNoteDetailList;
+            }
+            SetPayment(cbSpotPayment, qNxcmsrusGM, consignmentNote.SpotPay);
+            SetPayment(cbToPay, XbfcmBtyxDw, consignmentNote.PickUpPay);
+            SetPayment(cbPayBack, mk4cmDIycWE, consignmentNote.GetReceiptPay);
+            SetPayment(cbMonthlyStatement, H9Scm5bYRWo, consignmentNote.MonthlyStatement);
+            SetPayment(cbTheUnpaid, u3hcmGogE5T, consignmentNote.DebtPay);
+        }
+
+        private static void SetPayment(XCheckBox check, XTextBox amount, decimal? value)
+        {
+            check.Checked = value.HasValue;
+            amount.Text = value.HasValue ? value.Value.ToString() : string.Empty;
+        }
+
+        /// <summary>
+        /// 保存后清空界面，准备开下一单
+        /// </summary>
+        private void ClearConsignmentNoteData()
+        {
+            fgJcHeJjB4S = null;
+            TxncHbrcXww = false;
+            foreach (Control control in new Control[] { WwdcH4cLVuV, oVJcmT2mu4u, OaEcHDwrRYx, NBicmFgJqlv, FQLcH5CRRhS, txtSenderAdress, dVucHGvOaNI, kXJcmyRBZMg,
+                hGYcHdxmxfK, ioicm9RA1bj, nNFcHUHiOxG, zcXcmuo2GLr, jxAcmXVvJRA, txtReceiptNumber, txtConsignmentNote, qNxcmsrusGM, XbfcmBtyxDw, mk4cmDIycWE,
+                H9Scm5bYRWo, u3hcmGogE5T, sZUcmboJeNP, txtIntermediaryFee, xCZcm2vGECF, ddlTray, labTrayTotalFee })
+            {
+                control.Text = string.Empty;
+            }
+            ddlTray.Tag = labTrayTotalFee.Tag = null;
+            foreach (XCheckBox check in new XCheckBox[] { cbSpotPayment, cbToPay, cbPayBack, cbMonthlyStatement, cbTheUnpaid, chbCollectionPayment, chbIntermediaryFee, chbInvoice })
+            {
+                check.Checked = false;
+            }
+            CtEcHnGM0Qs = pPFcHCl4Fqm = null;
+            if (GngcHvpdHQC != null)
+            {
+                GngcHvpdHQC.ListConsignmentDetailDTO = new List<ConsignmentNoteDetailDTO>();
+            }
+        }
+
+        #endregion
+        #region 客户查询
+
+        /// <summary>
+        /// 按名称或电话查本公司的客户，结果放进 control 的下拉
+        /// </summary>
+        private void getCompanyList(StateEnum.CustomerType customerType, string customerName, string customerPhone, string staffId, SearchTextBoxDropDown control)
+        {
+            OperateHistory operateHistory = new OperateHistory();
+            operateHistory.OnGetCompanyCustomersList += delegate(List<CompanyCustomerDTO> dtos, List<string> records, int totalCount)
+            {
+                CompanyCustomerListCallback(true, null, dtos, customerType, control);
+            };
+            operateHistory.GetCompanyCustomersList(customerType, null, customerName, null, customerPhone, null, 20);
+        }
+
+        #endregion
+        #region 界面事件
+
+        /// <summary>
+        /// 回车跳到下一个输入框
+        /// </summary>
+        private void UCBilling_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                e.SuppressKeyPress = true;
+                this.SelectNextControl(sender as Control, true, true, true, true);
+            }
+        }
+
+        private void txt_ConfirmKeyDown(object sender, KeyEventArgs e)
+        {
+            UCBilling_KeyDown(sender, e);
+        }
+
+        /// <summary>
+        /// 进入数字框时全选，直接输入即替换
+        /// </summary>
+        private void txt_GotFocus(object sender, EventArgs e)
+        {
+            TextBox box = sender as TextBox;
+            if (box != null)
+            {
+                box.SelectAll();
+            }
+        }
+
+        /// <summary>
+        /// 查询框里回车：关下拉，跳到下一个输入框
+        /// </summary>
+        private void SearchBoxEnterToNext(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Enter)
+            {
+                e.Handled = true;
+                SearchTextBoxDropDown box = sender as SearchTextBoxDropDown;
+                if (box != null)
+                {
+                    box.dropDownClose();
+                }
+                this.SelectNextControl(sender as Control, true, true, true, true);
+            }
+        }
+
+        /// <summary>
+        /// 电话框只收数字
+        /// </summary>
+        private void PhoneKeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+            {
+                e.Handled = true;
+                return;
+            }
+            SearchBoxEnterToNext(sender, e);
+        }
+
+        private void arrivalSearch_KeyPress(object sender, KeyPressEventArgs e) { SearchBoxEnterToNext(sender, e); }
+        private void transitSearch_KeyPress(object sender, KeyPressEventArgs e) { SearchBoxEnterToNext(sender, e); }
+        private void consignorSearch_KeyPress(object sender, KeyPressEventArgs e) { SearchBoxEnterToNext(sender, e); }
+        private void txtReceivingCompanySearch_KeyPress(object sender, KeyPressEventArgs e) { SearchBoxEnterToNext(sender, e); }
+        private void beforeTimeNumSearch_KeyPress(object sender, KeyPressEventArgs e) { SearchBoxEnterToNext(sender, e); }
+        private void txtConsigneeConnection_KeyPress(object sender, KeyPressEventArgs e) { SearchBoxEnterToNext(sender, e); }
+        private void txtTelPhone_KeyPress(object sender, KeyPressEventArgs e) { PhoneKeyPress(sender, e); }
+        private void txtConsigneePhoneSearch_KeyPress(object sender, KeyPressEventArgs e) { PhoneKeyPress(sender, e); }
+
+        /// <summary>
+        /// 加价只收数字和一个小数点
+        /// </summary>
+        private void txtAddPriceForBill_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            TextBox box = sender as TextBox;
+            if (e.KeyChar == '.' && box != null && !box.Text.Contains("."))
+            {
+                return;
+            }
+            if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void arrivalSearch_Enter(object sender, EventArgs e) { arrivalSearch.dropDownShow(); }
+        private void arrivalSearch_Leave(object sender, EventArgs e) { arrivalSearch.dropDownClose(); }
+        private void transitSearch_Enter(object sender, EventArgs e) { transitSearch.dropDownShow(); }
+        private void transitSearch_Leave(object sender, EventArgs e) { transitSearch.dropDownClose(); }
+        private void txtReceivingCompanySearch_LostFocus(object sender, EventArgs e) { txtReceivingCompanySearch.dropDownClose(); }
+
+        private void UCBilling_SizeChanged(object sender, EventArgs e)
+        {
+            AutoSetSize();
+        }
+
+        /// <summary>
+        /// 开单区域在界面里水平居中
+        /// </summary>
+        private void AutoSetSize()
+        {
+            cYacmHtEtw5.Left = Math.Max(0, (this.Width - cYacmHtEtw5.Width) / 2);
+        }
+
+        #endregion
+
+        #region 查询框
+
+        /// <summary>
+        /// 地区（到站、中转站）：按输入的名称查，结果放进 box 的下拉
+        /// </summary>
+        private void SearchArea(SearchTextBoxDropDown box, StateEnum.TransportAreaType areaType)
+        {
+            OperateHistory operateHistory = new OperateHistory();
+            operateHistory.OnGetAreaNameListCompelete += list => SetAreaList(box, list, true);
+            operateHistory.GetAreaNameList(box.Text, ((int)areaType).ToString(), null, 50);
+        }
+
+        private void SetAreaList(SearchTextBoxDropDown box, List<TransportAreaDTO> list, bool show)
+        {
+            List<Control> clist = new List<Control>();
+            foreach (TransportAreaDTO dto in list)
+            {
+                DropDownItemControl item = new DropDownItemControl();
+                item.DtoId = dto.TransportAreaId;
+                item.ItemText = dto.AreaName;
+                item.Width = 90;
+                clist.Add(item);
+            }
+            box.ControlList = clist;
+            if (show && clist.Count > 0 && box.ContainsFocus)
+            {
+                box.dropDownShow();
+            }
+        }
+
+        /// <summary>
+        /// 选中的下拉项写回查询框（不再触发查询）
+        /// </summary>
+        private void SetChosenItemText(SearchTextBoxDropDown box, EventHandler textChanged)
+        {
+            DropDownItemControl item = box.ReturnControl as DropDownItemControl;
+            if (item == null)
+            {
+                return;
+            }
+            box.TextChanged -= textChanged;
+            box.Text = item.ItemText;
+            box.TextChanged += textChanged;
+        }
+
+        private void arrivalSearch_TextChanged(object sender, EventArgs e) { SearchArea(arrivalSearch, StateEnum.TransportAreaType.MyPieces_Destination); }
+        private void transitSearch_TextChanged(object sender, EventArgs e) { SearchArea(transitSearch, StateEnum.TransportAreaType.MyPieces_Destination); }
+        private void arrivalSearch_SetControlDataEventHandler() { SetChosenItemText(arrivalSearch, arrivalSearch_TextChanged); }
+        private void transitSearch_SetControlDataEventHandler() { SetChosenItemText(transitSearch, transitSearch_TextChanged); }
+
+        private void consignorSearch_TextChanged(object sender, EventArgs e)
+        {
+            if (consignorSearch.Text.Length > 1)
+            {
+                getCompanyList(StateEnum.CustomerType.ConsignorCustomer, consignorSearch.Text, null, StaticDatas.StaffId, consignorSearch);
+            }
+        }
+
+        private void txtTelPhone_TextChanged(object sender, EventArgs e)
+        {
+            if (txtTelPhone.Text.Length > 2)
+            {
+                getCompanyList(StateEnum.CustomerType.ConsignorCustomer, null, txtTelPhone.Text, StaticDatas.StaffId, txtTelPhone);
+            }
+        }
+
+        private void txtReceivingCompanySearch_TextChanged(object sender, EventArgs e)
+        {
+            if (txtReceivingCompanySearch.Text.Length > 1)
+            {
+                getCompanyList(StateEnum.CustomerType.ConsigneeCustomer, txtReceivingCompanySearch.Text, null, StaticDatas.StaffId, txtReceivingCompanySearch);
+            }
+        }
+
+        private void txtConsigneePhoneSearch_TextChanged(object sender, EventArgs e)
+        {
+            if (txtConsigneePhoneSearch.Text.Length > 2)
+            {
+                getCompanyList(StateEnum.CustomerType.ConsigneeCustomer, null, txtConsigneePhoneSearch.Text, StaticDatas.StaffId, txtConsigneePhoneSearch);
+            }
+        }
+
+        private void txtShipper_TextChanged(object sender, EventArgs e)
+        {
+            if (txtShipper.Text.Length > 1)
+            {
+                getCompanyList(StateEnum.CustomerType.ConsignorCustomer, txtShipper.Text, null, StaticDatas.StaffId, txtShipper);
+            }
+        }
+
+        /// <summary>
+        /// 选了托运方：托运方的名称、联系人、电话、地址
+        /// </summary>
+        private void consignorSearch_SetControlDataEventHandler()
+        {
+            if (consignorSearch.ReturnControl is CustomerInfoDropDownItemControl)
+            {
+                FillShipperInfo(consignorSearch);
+            }
+        }
+
+        private void txtTelPhone_SetControlDataEventHandler()
+        {
+            if (txtTelPhone.ReturnControl is CustomerInfoDropDownItemControl)
+            {
+                FillShipperInfo(txtTelPhone);
+            }
+        }
+
+        /// <summary>
+        /// 选了收货方：收货方的名称、联系人、电话、地址、备注
+        /// </summary>
+        private void txtReceivingCompanySearch_SetControlDataEventHandler()
+        {
+            SearchTextBoxDropDown box = txtConsigneePhoneSearch.ReturnControl != null && txtConsigneePhoneSearch.ContainsFocus ? txtConsigneePhoneSearch : txtReceivingCompanySearch;
+            CustomerInfoDropDownItemControl item = box.ReturnControl as CustomerInfoDropDownItemControl;
+            if (item == null)
+            {
+                return;
+            }
+            dVucHGvOaNI.Text = item.ShipperName;
+            kXJcmyRBZMg.Text = item.OperatorName;
+            hGYcHdxmxfK.Text = item.MobileNumber;
+            ioicm9RA1bj.Text = item.Phone;
+            jxAcmXVvJRA.Text = item.Adress;
+            pPFcHCl4Fqm = item.InformationMemo;
+        }
+
+        private void txtConsigneePhoneSearch_SetControlDataEventHandler()
+        {
+            CustomerInfoDropDownItemControl item = txtConsigneePhoneSearch.ReturnControl as CustomerInfoDropDownItemControl;
+            if (item != null)
+            {
+                txtConsigneePhoneSearch.TextChanged -= new EventHandler(txtConsigneePhoneSearch_TextChanged);
+                txtConsigneePhoneSearch.Text = item.MobileNumber;
+                txtConsigneePhoneSearch.TextChanged += new EventHandler(txtConsigneePhoneSearch_TextChanged);
+            }
+        }
+
+        private void txtTargetBigArea_TextChanged(object sender, EventArgs e) { SearchArea(txtTargetBigArea, StateEnum.TransportAreaType.MyPieces_Destination); }
+        private void textBoxTargetArea_TextChanged(object sender, EventArgs e) { SearchArea(textBoxTargetArea, StateEnum.TransportAreaType.MyPieces_Destination); }
+        private void UCBilling_textBoxSelectCompany_TextChanged(object sender, EventArgs e)
+        {
+            if (cmbShipCompany.Text.Length > 1)
+            {
+                getCompanyList(StateEnum.CustomerType.ConsignorCustomer, cmbShipCompany.Text, null, StaticDatas.StaffId, cmbShipCompany);
+            }
+        }
+
+        /// <summary>
+        /// 目的地（输入的名称）查到的地区
+        /// </summary>
+        private void operateHistory_OnGetAreaNameListCompelete(List<TransportAreaDTO> list)
+        {
+            SetAreaList(nNFcHUHiOxG, list, true);
+        }
+
+        /// <summary>
+        /// 点目的地框时查到的地区
+        /// </summary>
+        private void operateHistory_OnGetDestinationListCompelete(List<TransportAreaDTO> list)
+        {
+            SetAreaList(nNFcHUHiOxG, list, true);
+        }
+
+        /// <summary>
+        /// 到达站的地区（后台加载时不打开下拉）
+        /// </summary>
+        private void operateHistory_OnGetArrivalStationListCompelete(List<TransportAreaDTO> list, bool isBackground)
+        {
+            SetAreaList(ULkcH2A7sBV, list, !isBackground);
+        }
+
+        private void deleteDestination_DeleteTransportArea(CMessage msg) { ShowFailure(msg); }
+        private void deleteStartPlace_DeleteTransportArea(CMessage msg) { ShowFailure(msg); }
+        private void deleteReceive_ModifyCompanyCustomer(CMessage msg) { ShowFailure(msg); }
+
+        private void ShowFailure(CMessage msg)
+        {
+            if (msg.Resut != 200)
+            {
+                DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, msg);
+            }
+        }
+
+        #endregion
+        #region 单号与保存之后
+
+        /// <summary>
+        /// 向服务器要本网点的下一个运单号（回复到 GetWxQRCodeCallBack）
+        /// </summary>
+        private void GetConsignmentNoteNumber()
+        {
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetConsignmentNoteNumber, this,
+                new object[] { StaticDatas.CompanyUserId, StaticDatas.InputStationId }));
+        }
+
+        public void HandleRecievedMsg(CMessage msg)
+        {
+            switch (msg.BussinessType)
+            {
+                case EnumUIDataType.GetConsignmentNoteNumber:
+                    GetWxQRCodeCallBack(msg);
+                    break;
+                case EnumUIDataType.GetPackageName:
+                    if (msg.Resut == 200 && msg.ContactObj is List<string>)
+                    {
+                        cmbVolume.setItems((List<string>)msg.ContactObj);
+                    }
+                    break;
+                case EnumUIDataType.GetConsignmentNoteListByConsignmentNoteNumber:
+                    if (msg.Resut == 200 && msg.ContactObj is List<ConsignmentNoteTrackingDTO>)
+                    {
+                        List<Control> clist = new List<Control>();
+                        foreach (ConsignmentNoteTrackingDTO tracking in (List<ConsignmentNoteTrackingDTO>)msg.ContactObj)
+                        {
+                            DropDownItemControl item = new DropDownItemControl();
+                            item.ItemText = tracking.ConsignmentNoteNumber;
+                            item.Width = 90;
+                            clist.Add(item);
+                        }
+                        beforeTimeNumSearch.ControlList = clist;
+                    }
+                    break;
+                default:
+                    kpfc7uRQuOB(msg);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// 服务器回复的统一处理：失败时提示
+        /// </summary>
+        private void kpfc7uRQuOB(CMessage msg)
+        {
+            if (msg.Resut != 200)
+            {
+                DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, msg.ContactMsg);
+            }
+        }
+
+        /// <summary>
+        /// 进入目的地框：打开目的地下拉
+        /// </summary>
+        private void BTN_Save_Enter(object sender, EventArgs e)
+        {
+            txtDestination_ClickTextBoxShowDropdownPanel(sender, e);
+        }
+
+        /// <summary>
+        /// 记下这次的目的地，下次开单时带出
+        /// </summary>
+        private void PPNc7y4rdHH()
+        {
+            if (!string.IsNullOrEmpty(arrivalSearch.Text))
+            {
+                new DBOperatorLib.ConfigOther().UpdateOtherConfig("ArrivalStation", arrivalSearch.Text);
+            }
+        }
+
+        /// <summary>
+        /// 准备开下一单：要新单号（getNumber 为真时），光标回到单号
+        /// </summary>
+        private void zg8c7JGcKht(bool getNumber)
+        {
+            if (getNumber)
+            {
+                GetConsignmentNoteNumber();
+            }
+            WwdcH4cLVuV.Focus();
+        }
+
+        /// <summary>
+        /// 保存（修改）成功后：界面显示已保存的运单，只读
+        /// </summary>
+        private void r3ac7U5JACL()
+        {
+            if (fgJcHeJjB4S != null)
+            {
+                WwdcH4cLVuV.Text = fgJcHeJjB4S.ConsignmentNoteNumber;
+            }
+            SetReadOnlyState(true);
+        }
+
+        /// <summary>
+        /// 保存后接着打印（投保后保存时）
+        /// </summary>
+        private void ufqc72Zs0pL()
+        {
+            wrBcHJuD1XH = false;
+            PrintSecondTab();
+        }
+
+        /// <summary>
+        /// 自动添加后接着打印
+        /// </summary>
+        private void Iixc7vj9uIk()
+        {
+            r3ac7U5JACL();
+            ufqc72Zs0pL();
+        }
+
+        #endregion
+        #region 货物与费用
+
+        /// <summary>
+        /// 件数、重量改了：重算合计
+        /// </summary>
+        private void GetSumTotal(object sender, EventArgs e)
+        {
+            UCBilling_changefeesEventHandler();
+        }
+
+        private void txtWeightTotal_TextChanged(object sender, EventArgs e)
+        {
+            UCBilling_changefeesEventHandler();
+        }
+
+        /// <summary>
+        /// 重量单位改了：货物行按新单位记重量
+        /// </summary>
+        private void ddlBillingType_TextChanged(object sender, EventArgs e)
+        {
+            if (GngcHvpdHQC != null && !string.IsNullOrEmpty(ddlBillingType.Text))
+            {
+                GngcHvpdHQC.WeightUnit = ddlBillingType.Text;
+            }
+        }
+
+        /// <summary>
+        /// 发货方式：开始时没有选提货或送货，两种的地址栏都不显示
+        /// </summary>
+        private void FillFreightMode()
+        {
+            SetDeliveryMode(0);
+        }
+
+        /// <summary>
+        /// 货物包装：向服务器要用过的包装名称，回复后放进包装下拉
+        /// </summary>
+        private void FillCargoPacking()
+        {
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetPackageName, this, new string[] { string.Empty, null }));
+        }
+
+        /// <summary>
+        /// 往期单号：按输入的单号查以前的运单
+        /// </summary>
+        private void beforeTimeNumSearch_TextChanged(object sender, EventArgs e)
+        {
+            if (beforeTimeNumSearch.Text.Length > 2)
+            {
+                MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetConsignmentNoteListByConsignmentNoteNumber, this,
+                    new object[] { StaticDatas.CompanyUserId, beforeTimeNumSearch.Text, null, null, (int?)20 }));
+            }
+        }
+
+        private void beforeTimeNumSearch_SetControlDataEventHandler()
+        {
+            SetChosenItemText(beforeTimeNumSearch, beforeTimeNumSearch_TextChanged);
+        }
+
+        /// <summary>
+        /// 到站相关的框是否自动显示输入错误提示
+        /// </summary>
+        private void SetAutoArrivalShowErrorTip(bool isShowErrorTip)
+        {
+            ULkcH2A7sBV.IsAutoShowErrorTip = arrivalSearch.IsAutoShowErrorTip = transitSearch.IsAutoShowErrorTip = isShowErrorTip;
+        }
+
+        #endregion
+        #region 区域状态
+
+        /// <summary>
+        /// 合同价格区：签约价格与各科目金额能否填写
+        /// </summary>
+        private void ContractCPStatus(bool enabled)
+        {
+            foreach (Control control in new Control[] { txtAgreementAmount, txtFreightAmount, txtDeliveryAmount, txtMaterialAmount, txtInstallAmount, txtInsuredAmount })
+            {
+                control.Enabled = enabled;
+            }
+        }
+
+        /// <summary>
+        /// 到站（合单的到达公司、到达站、中转公司、中转站）能否选择
+        /// </summary>
+        private void ARStatus(bool enabled)
+        {
+            xddlArrivalCompany.Enabled = xddlArrivalStation.Enabled = xddlTransportCompany.Enabled = xddlTransportStation.Enabled = enabled;
+        }
+
+        /// <summary>
+        /// 代收货款能否填写
+        /// </summary>
+        private void MoCuStatus(bool enabled)
+        {
+            sZUcmboJeNP.Enabled = XSPcmPjAk9l.Enabled = enabled;
+        }
+
+        /// <summary>
+        /// 条码框能否填写
+        /// </summary>
+        private void isenableBarCode(bool enabled)
+        {
+            txtBarCode.ReadOnly = !enabled;
+        }
+
+        /// <summary>
+        /// 启运地：按输入的名称查地区
+        /// </summary>
+        private void LoadStartOutletsInfo()
+        {
+            SearchArea(Ib6cHBrhOZM, StateEnum.TransportAreaType.MyPieces_Originplace);
+        }
+
+        /// <summary>
+        /// 自提单号开单：单号取自提单号，按新单保存
+        /// </summary>
+        private void DownBillByGoodAmount(string selfPickupNumber)
+        {
+            WwdcH4cLVuV.Text = selfPickupNumber;
+            SaveOrModifyConsignmentNote(false, true);
+        }
+
+        /// <summary>
+        /// 修改已归档的运单
+        /// </summary>
+        private void SaveGuidangModifyData(bool isSaveBill)
+        {
+            SaveOrModifyConsignmentNote(true, isSaveBill);
+        }
+
+        /// <summary>
+        /// 运单按 A4 分页打印
+        /// </summary>
+        private bool IsSeperate { get; set; }
+
+        /// <summary>
+        /// 货物行数改了：重算合计
+        /// </summary>
+        private void _goodsBox_changeGoodsLabelNumber()
+        {
+            UCBilling_changefeesEventHandler();
+        }
+
+        #endregion
+        #region 载入与其他事件
+
+        /// <summary>
+        /// 界面显示后：皮肤、货物行、输入规则，再向服务器要到达网点、目的地和新单号
+        /// </summary>
+        private void UCBilling_OnLoadedCompelete(object sender, EventArgs e)
+        {
+            InitSkin(PublicResources.btn_listUp, PublicResources.btn_listDown, PublicResources.btn_manageThrumb, PublicResources.background_SearchLight,
+                Color.FromArgb(200, 200, 200), PublicResources.comboBoxArrow);
+            InitGoodsControl();
+            InitGoodsSkin(PublicResources.btn_listUp, PublicResources.btn_listDown, PublicResources.btn_manageThrumb, PublicResources.background_SearchLight,
+                PublicResources.comboBoxArrow, PublicResources.btn_directDeliveryAdd, PublicResources.btn_directDeliveryDelete, Color.FromArgb(240, 240, 240),
+                Color.Black, Color.White, Color.FromArgb(230, 230, 230), Color.FromArgb(200, 200, 200), Color.White, Color.FromArgb(210, 230, 250), Color.FromArgb(120, 170, 220));
+            SetTextRegexRules();
+            GetStationList();
+            GetSendingCompanyNameList(true);
+            if (!PassConsignee)
+            {
+                GetConsignmentNoteNumber();
+            }
+        }
+
+        /// <summary>
+        /// 不确定单号：单号框清空并不能填，取消时重新要单号
+        /// </summary>
+        private void chbUncertainNumber_CheckedChanged(object sender, EventArgs e)
+        {
+            WwdcH4cLVuV.ReadOnly = chbUncertainNumber.Checked;
+            if (chbUncertainNumber.Checked)
+            {
+                WwdcH4cLVuV.Text = string.Empty;
+            }
+            else if (!PassConsignee)
+            {
+                GetConsignmentNoteNumber();
+            }
+        }
+
+        private void chkIsForInsurance_MouseEnter(object sender, EventArgs e)
+        {
+            Control control = sender as Control;
+            tipCPickupPoint.Show(control, new Point(0, control.Height));
+        }
+
+        private void chkIsForInsurance_MouseLeave(object sender, EventArgs e)
+        {
+            tipCPickupPoint.Close();
+        }
+
+        /// <summary>
+        /// 置灰（不能选）的到达网点：鼠标移上去显示禁止的光标
+        /// </summary>
+        private void cmbArrivalOutlets_label_MouseEnter(object sender, EventArgs e)
+        {
+            ((Control)sender).Cursor = Cursors.No;
+        }
+
+        private void cmbArrivalOutlets_label_MouseLeave(object sender, EventArgs e)
+        {
+            ((Control)sender).Cursor = Cursors.Default;
+        }
+
+        /// <summary>
+        /// 合单的到达公司（或中转公司）改了：对应的站点清空，候选项换成该公司的合作网点
+        /// </summary>
+        private void xddlArrivalCompany_TextChanged(object sender, EventArgs e)
+        {
+            XTextBoxDropDownList company = (XTextBoxDropDownList)sender;
+            XTextBoxDropDownList station = company == xddlArrivalCompany ? xddlArrivalStation : xddlTransportStation;
+            station.clearItems();
+            station.Text = string.Empty;
+            station.Tag = null;
+            if (CbgcHVwsGaR == null)
+            {
+                return;
+            }
+            List<Control> clist = new List<Control>();
+            foreach (CooperationCarrierDTO dto in CbgcHVwsGaR)
+            {
+                if (dto.CooperationCompanyName == company.Text && !string.IsNullOrEmpty(dto.CooperationStationName))
+                {
+                    Label label = new Label();
+                    label.Text = dto.CooperationStationName;
+                    label.Tag = dto.CooperationStationId;
+                    label.Size = new Size(station.Width - 20, 20);
+                    label.Font = FontManager.CommonFont;
+                    clist.Add(label);
+                }
+            }
+            station.setItems(clist);
+        }
+
+        /// <summary>
+        /// 合单的到达站改了：重算合计（到站决定中转费用）
+        /// </summary>
+        private void xddlArrivalStation_TextChanged(object sender, EventArgs e)
+        {
+            UCBilling_changefeesEventHandler();
+        }
+
+        #endregion
+        #region 带出客户资料
+
+        /// <summary>
+        /// 选了客户：运单的托运方取这个客户，再按托运方、收货方带出上次的货物
+        /// </summary>
+        private void LoadCustomerDefaults(StateEnum.CustomerType customerType, string companyCustomerId, string customerName, string contactName, string mobile, string address)
+        {
+            OaEcHDwrRYx.Text = customerName;
+            OaEcHDwrRYx.Tag = companyCustomerId;
+            NBicmFgJqlv.Text = contactName;
+            FQLcH5CRRhS.Text = mobile;
+            txtSenderAdress.Text = address;
+            GetGoodsByCustomer();
+        }
+
+        /// <summary>
+        /// 有条码时：重新取到达网点和目的地
+        /// </summary>
+        private void LoadRouteDefaults()
+        {
+            GetStationList();
+            GetSendingCompanyNameList(true);
+        }
+
+        /// <summary>
+        /// 从拍照开单打开时：取到单号后光标到托运方
+        /// </summary>
+        private void XQHc78acNmO()
+        {
+            OaEcHDwrRYx.Focus();
+        }
+
+        /// <summary>
+        /// 保存后接着打印标签
+        /// </summary>
+        private void lrOc7GcFKl9()
+        {
+            AQUcHqa7gH3 = false;
+            bantchProcess_Click(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 提货、送货的选择
+        /// </summary>
+        private void xolcMQOISBY(bool isDelivery, bool isPickUp)
+        {
+            rbtnArrivalDelivery.Checked = isDelivery;
+            rbtnArrivedAtTheMention.Checked = isPickUp;
+        }
+
+        /// <summary>
+        /// 单号上方的提示：show 为假时关掉；clearNumber 为真时清空单号后五位
+        /// </summary>
+        private void IjJcZDrYy5w(bool show, bool clearNumber)
+        {
+            if (!show && eClcH8ANcvo != null)
+            {
+                eClcH8ANcvo.Close();
+            }
+            if (clearNumber)
+            {
+                oVJcmT2mu4u.Text = string.Empty;
+            }
+        }
+
+        #endregion
+    }
+}
