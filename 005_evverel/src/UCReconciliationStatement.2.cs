@@ -17,9 +17,9 @@ namespace evverel
 {
 	public partial class UCReconciliationStatement : UCContentControl
 	{
-		private void UserControl1_Load(object sender, EventArgs e)
+		private void UCReconciliationStatement_Load(object sender, EventArgs e)
 		{
-			GlobalMouseManager.GetInstance().OnMouseClickPerform += GlobalMouseManager_OnMouseClickPerform;
+			GlobalMouseManager.GetInstance().OnMouseClickPerform += EventFormMouseDown;
 			// The click is performed after the mouse hook is attached, so the first load runs with
 			// click handling in place.
 			OHFwdN0Qeka.PerformClick();
@@ -46,8 +46,8 @@ namespace evverel
 				{
 					UM0wU9AsEN2.Visible = false;
 				}
-				dkrwdHENj8n.DropDownClose();
-				NpVwd7rBYPD.DropDownClose();
+				txtCategory.DropDownClose();
+				txtSite.DropDownClose();
 			}
 		}
 		protected override void OnParentChanged(EventArgs e)
@@ -61,8 +61,8 @@ namespace evverel
 				{
 					if (Parent != null && Parent.GetType() == typeof(XColorPanel) && (Parent as XColorPanel).Controls.GetChildIndex(this) != 0)
 					{
-						dkrwdHENj8n.DropDownClose();
-						NpVwd7rBYPD.DropDownClose();
+						txtCategory.DropDownClose();
+						txtSite.DropDownClose();
 					}
 				};
 			}
@@ -72,65 +72,65 @@ namespace evverel
 		{
 			Graphics g = e.Graphics;
 
-			using (Pen p = new Pen(ww8wdbwF75S))
+			using (Pen p = new Pen(gridLineColor))
 			{
-				// These borders are drawn one pixel outside enSwdr8JLnd and AynwdApPMVv, so the
+				// These borders are drawn one pixel outside pnlTitle and dgvStatement, so the
 				// lines sit just around the controls and do not cover them.
-				g.DrawRectangle(p, enSwdr8JLnd.Left - 1, 5, enSwdr8JLnd.Width + 1, Height - 6);
-				g.DrawRectangle(p, AynwdApPMVv.Left - 1, 5, AynwdApPMVv.Width + 2, Height - 6);
-				g.DrawLine(p, AynwdApPMVv.Left - 1, enSwdr8JLnd.Top - 1, AynwdApPMVv.Right + 1, enSwdr8JLnd.Top - 1);
-				g.DrawLine(p, AynwdApPMVv.Left - 1, AynwdApPMVv.Top - 1, AynwdApPMVv.Right + 1, AynwdApPMVv.Top - 1);
-				g.DrawLine(p, AynwdApPMVv.Left - 1, AynwdApPMVv.Bottom + 1, AynwdApPMVv.Right + 1, AynwdApPMVv.Bottom + 1);
+				g.DrawRectangle(p, pnlTitle.Left - 1, 5, pnlTitle.Width + 1, Height - 6);
+				g.DrawRectangle(p, dgvStatement.Left - 1, 5, dgvStatement.Width + 2, Height - 6);
+				g.DrawLine(p, dgvStatement.Left - 1, pnlTitle.Top - 1, dgvStatement.Right + 1, pnlTitle.Top - 1);
+				g.DrawLine(p, dgvStatement.Left - 1, dgvStatement.Top - 1, dgvStatement.Right + 1, dgvStatement.Top - 1);
+				g.DrawLine(p, dgvStatement.Left - 1, dgvStatement.Bottom + 1, dgvStatement.Right + 1, dgvStatement.Bottom + 1);
 			}
 
-			// A 3-on, 3-off dashed line separates the title strip from enSwdr8JLnd.
-			using (var p = new Pen(ww8wdbwF75S) { DashStyle = DashStyle.Dash, DashPattern = new float[] { 3f, 3f } })
+			// A 3-on, 3-off dashed line separates the title strip from pnlTitle.
+			using (var p = new Pen(gridLineColor) { DashStyle = DashStyle.Dash, DashPattern = new float[] { 3f, 3f } })
 			{
-				g.DrawLine(p, enSwdr8JLnd.Left - 1, enSwdr8JLnd.Top - 1, enSwdr8JLnd.Right + 1, enSwdr8JLnd.Top - 1);
+				g.DrawLine(p, pnlTitle.Left - 1, pnlTitle.Top - 1, pnlTitle.Right + 1, pnlTitle.Top - 1);
 			}
 			using (Brush b = new SolidBrush(Color.Black))
 			{
-				g.DrawString(801.TR(), FontManager.GetDefineFont(13f), b, new Rectangle(enSwdr8JLnd.Left, 5, enSwdr8JLnd.Width, enSwdr8JLnd.Top - 5), new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center });
+				g.DrawString(801.TR(), FontManager.GetDefineFont(13f), b, new Rectangle(pnlTitle.Left, 5, pnlTitle.Width, pnlTitle.Top - 5), new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center });
 			}
-			// The image is centred vertically in the strip above enSwdr8JLnd; (Top+5-height)/2
+			// The image is centred vertically in the strip above pnlTitle; (Top+5-height)/2
 			// uses integer division.
 			using (var img = Resources.ico_logo_exportStatement)
 			{
-				g.DrawImage(img, enSwdr8JLnd.Left + 5, (enSwdr8JLnd.Top + 5 - img.Height) / 2, img.Width, img.Height);
+				g.DrawImage(img, pnlTitle.Left + 5, (pnlTitle.Top + 5 - img.Height) / 2, img.Width, img.Height);
 			}
 		}
 
-		private void panelFilter_Paint(object sender, PaintEventArgs e)
+		private void PnlQuery_Paint(object sender, PaintEventArgs e)
 		{
 			Graphics g = e.Graphics;
-			using (Pen p = new Pen(ww8wdbwF75S))
+			using (Pen p = new Pen(gridLineColor))
 			{
-				g.DrawLine(p, 0, 0, cBGwdx5JyZ9.Width, 0);
-				g.DrawLine(p, 0, cBGwdx5JyZ9.Height - 1, cBGwdx5JyZ9.Width, cBGwdx5JyZ9.Height - 1);
+				g.DrawLine(p, 0, 0, pnlQuery.Width, 0);
+				g.DrawLine(p, 0, pnlQuery.Height - 1, pnlQuery.Width, pnlQuery.Height - 1);
 			}
 		}
 
-		private void panelFooter_Paint(object sender, PaintEventArgs e)
+		private void PnlFooter_Paint(object sender, PaintEventArgs e)
 		{
-			using (Pen p = new Pen(ww8wdbwF75S))
+			using (Pen p = new Pen(gridLineColor))
 			{
-				e.Graphics.DrawLine(p, 0, 0, BY5wdqF6vNU.Width, 0);
+				e.Graphics.DrawLine(p, 0, 0, pnlFooter.Width, 0);
 			}
 		}
 
-		private void gridStatement_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+		private void DgvStatement_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
 		{
 			int index = 1;
-			foreach (DataGridViewRow row in AynwdApPMVv.Rows)
+			foreach (DataGridViewRow row in dgvStatement.Rows)
 			{
 				// Rows of the 1971 type get flag "1" and rows of the 1973 type get flag "3". Only
 				// these rows copy the id into the note column and receive a running number. For
-				// 1971 rows this happens only while uadwdz1cNnt is unchecked, so numbering stays
+				// 1971 rows this happens only while chkStatistics is unchecked, so numbering stays
 				// consecutive over the rows that are numbered.
 				if ($"{1971.TR()}".Equals(row.Cells[GjPwvyQQMCk.Name].Value))
 				{
 					row.Cells[WmqwUdC0X9t.Name].Value = "1";
-					if (!uadwdz1cNnt.Checked)
+					if (!chkStatistics.Checked)
 					{
 						row.Cells[nD6wUUfRlrT.Name].Value = row.Cells[QZcwvXGpRXu.Name].Value;
 						row.Cells[CApwUGWrFnV.Name].Value = index++;
@@ -151,10 +151,10 @@ namespace evverel
 			}
 		}
 
-		private void gridStatement_CellContentClick(object sender, DataGridViewCellEventArgs e)
+		private void DgvStatement_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
-			dkrwdHENj8n.DropDownClose();
-			NpVwd7rBYPD.DropDownClose();
+			txtCategory.DropDownClose();
+			txtSite.DropDownClose();
 			// Header clicks report -1 as the row or column index and are ignored. Dropdowns are
 			// closed first, so any click on the grid dismisses them.
 			if (e.ColumnIndex != -1 && e.RowIndex != -1)
@@ -164,13 +164,13 @@ namespace evverel
 				List<string> ltType = new List<string>();
 
 				#region 单据点击
-				// A click on the note number column opens that note's form, chosen by w22wdkaj5eS.
+				// A click on the note number column opens that note's form, chosen by exportRecordType.
 				// The three transport fee types open nothing.
 				if (e.ColumnIndex == nD6wUUfRlrT.Index)
 				{
-					url = $"page=Legion&action=loadBillInfo&Id={AynwdApPMVv.Rows[e.RowIndex].Cells[nD6wUUfRlrT.Name].Value}";
+					url = $"page=Legion&action=loadBillInfo&Id={dgvStatement.Rows[e.RowIndex].Cells[nD6wUUfRlrT.Name].Value}";
 					popupForm = null;
-					switch (this.w22wdkaj5eS)
+					switch (this.exportRecordType)
 					{
 						case EnumExportRecordType.ReceiveTransportFee:
 							break;
@@ -186,7 +186,7 @@ namespace evverel
 						case EnumExportRecordType.DispatchVehicleNote:
 							// The first argument is true only when the R6Zwvbf1XGf cell holds a
 							// value. The extra query carries the rOGwveu02SO cell as Id.
-							popupForm = new ConsignmentNoteForm(AynwdApPMVv.Rows[e.RowIndex].Cells[R6Zwvbf1XGf.Name].Value != null, url, $" autoshow=message&Id={AynwdApPMVv.Rows[e.RowIndex].Cells[rOGwveu02SO.Name].Value}");
+							popupForm = new ConsignmentNoteForm(dgvStatement.Rows[e.RowIndex].Cells[R6Zwvbf1XGf.Name].Value != null, url, $" autoshow=message&Id={dgvStatement.Rows[e.RowIndex].Cells[rOGwveu02SO.Name].Value}");
 							RequestShowPopupForm(popupForm, true);
 							break;
 						case EnumExportRecordType.ReceiveStationConfirmationNote:
@@ -195,11 +195,11 @@ namespace evverel
 							// holds a StaticExportCfg.
 							if (this.BoqwdQTkYa4 != null && BoqwdQTkYa4.Tag != null && BoqwdQTkYa4.Tag is StaticExportCfg)
 							{
-								popupForm = new ExportNoteForm(url, w22wdkaj5eS == EnumExportRecordType.SendStationConfirmationNote, false);
+								popupForm = new ExportNoteForm(url, exportRecordType == EnumExportRecordType.SendStationConfirmationNote, false);
 							}
 							else
 							{
-								popupForm = new ExportNoteForm(url, w22wdkaj5eS == EnumExportRecordType.SendStationConfirmationNote, true);
+								popupForm = new ExportNoteForm(url, exportRecordType == EnumExportRecordType.SendStationConfirmationNote, true);
 							}
 							RequestShowPopupForm(popupForm, false);
 							break;
@@ -222,7 +222,7 @@ namespace evverel
 						ltType.Add(((int)StateEnum.StatisticType.已装货).GetHashCode().ToString());
 						// For rows whose type column holds the 1971 text, the completed status is
 						// also counted under this column.
-						if ($"{1971.TR()}".Equals(AynwdApPMVv.Rows[e.RowIndex].Cells[GjPwvyQQMCk.Name].Value))
+						if ($"{1971.TR()}".Equals(dgvStatement.Rows[e.RowIndex].Cells[GjPwvyQQMCk.Name].Value))
 						{
 							ltType.Add(((int)StateEnum.StatisticType.已完成).GetHashCode().ToString());
 						}
@@ -319,13 +319,13 @@ namespace evverel
 					// leave ltType empty and open nothing.
 					if (ltType.Count > 0)
 					{
-						url = $"legion?EP=Reconciliation&Id={AynwdApPMVv.Rows[e.RowIndex].Cells[QZcwvXGpRXu.Name].Value}";
+						url = $"legion?EP=Reconciliation&Id={dgvStatement.Rows[e.RowIndex].Cells[QZcwvXGpRXu.Name].Value}";
 						// This compares against the literal "承运", while DataBindingComplete
 						// matches the same cell against translated texts.
-						string strReconciliationObjectType = "承运" == $"{AynwdApPMVv.Rows[e.RowIndex].Cells[GjPwvyQQMCk.Name].Value}" ? $"{2071.TR()}" : $"{2077.TR()}";
+						string strReconciliationObjectType = "承运" == $"{dgvStatement.Rows[e.RowIndex].Cells[GjPwvyQQMCk.Name].Value}" ? $"{2071.TR()}" : $"{2077.TR()}";
 						var stationConcludeType = StateEnum.StationConcludeType.发货场;
 						string expireDays = string.Empty;
-						switch (this.w22wdkaj5eS)
+						switch (this.exportRecordType)
 						{
 							case EnumExportRecordType.ReceiveStationConsignmentNote:
 								expireDays = ((int)StateEnum.NoteNumberType.收货场装车单号).GetHashCode().ToString();
@@ -340,7 +340,7 @@ namespace evverel
 								stationConcludeType = StateEnum.StationConcludeType.车辆;
 								// Dispatch notes are reconciled per vehicle, so the station-based
 								// url built above is replaced by one keyed on plate number.
-								url = $"legion?EP=VehicleReconciliation&VehiclePlateNo={AynwdApPMVv.Rows[e.RowIndex].Cells[rOGwveu02SO.Name].Value}";
+								url = $"legion?EP=VehicleReconciliation&VehiclePlateNo={dgvStatement.Rows[e.RowIndex].Cells[rOGwveu02SO.Name].Value}";
 								break;
 							case EnumExportRecordType.SendStationConfirmationNote:
 								expireDays = ((int)StateEnum.NoteNumberType.场站收货确认单).GetHashCode().ToString();
@@ -360,59 +360,59 @@ namespace evverel
 							default:
 								break;
 						}
-						var cellRec = AynwdApPMVv.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true);
+						var cellRec = dgvStatement.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true);
 						// If the panel would run past the right edge (5 px margin), it is
 						// right-aligned to the cell's right side; otherwise it starts at the
-						// cell's left. Cell coordinates are grid-relative, so AynwdApPMVv.Left is
+						// cell's left. Cell coordinates are grid-relative, so dgvStatement.Left is
 						// added to place it in this control.
-						if (cellRec.Left + this.UM0wU9AsEN2.Width + AynwdApPMVv.Left > Width - 5)
+						if (cellRec.Left + this.UM0wU9AsEN2.Width + dgvStatement.Left > Width - 5)
 						{
-							UM0wU9AsEN2.Left = cellRec.Right - this.UM0wU9AsEN2.Width + AynwdApPMVv.Left;
+							UM0wU9AsEN2.Left = cellRec.Right - this.UM0wU9AsEN2.Width + dgvStatement.Left;
 						}
 						else
 						{
-							UM0wU9AsEN2.Left = cellRec.Left + AynwdApPMVv.Left;
+							UM0wU9AsEN2.Left = cellRec.Left + dgvStatement.Left;
 						}
 						// The same rule applies vertically: the panel opens above the cell when
 						// there is no room below. For example, with Height 600, grid Top 40, cell
 						// Bottom 500 and panel Height 120, 500+120+40 > 595, so Top becomes
 						// cellTop-120+40.
-						if (cellRec.Bottom + this.UM0wU9AsEN2.Height + AynwdApPMVv.Top > Height - 5)
+						if (cellRec.Bottom + this.UM0wU9AsEN2.Height + dgvStatement.Top > Height - 5)
 						{
-							UM0wU9AsEN2.Top = cellRec.Top - this.UM0wU9AsEN2.Height + AynwdApPMVv.Top;
+							UM0wU9AsEN2.Top = cellRec.Top - this.UM0wU9AsEN2.Height + dgvStatement.Top;
 						}
 						else
 						{
-							UM0wU9AsEN2.Top = cellRec.Bottom + AynwdApPMVv.Top;
+							UM0wU9AsEN2.Top = cellRec.Bottom + dgvStatement.Top;
 						}
 						// The position is set before the panel is shown and brought to front, so
 						// it never appears at its previous spot over the grid.
 						UM0wU9AsEN2.Visible = true;
 						UM0wU9AsEN2.BringToFront();
-						InitChildExport(url, expireDays, ltType, stationConcludeType, null, strReconciliationObjectType, e.ColumnIndex);
+						ConsignmentCommission(url, expireDays, ltType, stationConcludeType, null, strReconciliationObjectType, e.ColumnIndex);
 					}
 				}
 				#endregion
 			}
 		}
 
-		private void gridStatement_Scroll(object sender, ScrollEventArgs e)
+		private void DgvStatement_Scroll(object sender, ScrollEventArgs e)
 		{
 			// The footer moves opposite the horizontal scroll offset so its columns stay aligned
 			// with the grid's.
-			BY5wdqF6vNU.Left = -AynwdApPMVv.HorizontalScrollingOffset;
+			pnlFooter.Left = -dgvStatement.HorizontalScrollingOffset;
 		}
 
-		private void gridStatement_SizeChanged(object sender, EventArgs e)
+		private void DgvStatement_Resize(object sender, EventArgs e)
 		{
 			// This keeps the footer pinned to the bottom of the grid's display area after a
 			// resize.
-			BY5wdqF6vNU.Location = new Point(-AynwdApPMVv.HorizontalScrollingOffset, AynwdApPMVv.DisplayRectangle.Height - BY5wdqF6vNU.Height);
+			pnlFooter.Location = new Point(-dgvStatement.HorizontalScrollingOffset, dgvStatement.DisplayRectangle.Height - pnlFooter.Height);
 		}
 
-		private void gridDetail_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+		private void DgvSummary_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
 		{
-			foreach (DataGridViewRow row in WHwwUs0a05N.Rows)
+			foreach (DataGridViewRow row in dgvSummary.Rows)
 			{
 				// A row whose first cell is empty acts as a 3 px grey separator.
 				if ($"{row.Cells[0].Value}" == "")

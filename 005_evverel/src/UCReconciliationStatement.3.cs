@@ -17,8 +17,8 @@ namespace evverel
         {
             //隐藏
             UM0wU9AsEN2.Visible = false;
-            dkrwdHENj8n.DropDownClose();
-            NpVwd7rBYPD.DropDownClose();
+            txtCategory.DropDownClose();
+            txtSite.DropDownClose();
 
             //如果已经单击过一次了
             if ((sender as TabItemButton).IsSelected)
@@ -28,26 +28,26 @@ namespace evverel
             (sender as TabItemButton).OnItemClick();
 
             //清空数据
-            AynwdApPMVv.DataSource = new List<object>();//清空上一个Tab数据
+            dgvStatement.DataSource = new List<object>();//清空上一个Tab数据
             // Query conditions from the previous tab are cleared so they are not reused with a
             // different statement type.
             nR9wdo7MgE7 = null;
             IrVwdJpyiD4 = null;
-            zNGwdLp82Xm = null;
+            checkDataDTOList = null;
             cEJwd6Stcan = null;
             Tt3wdhrBoKY = null;
-            yQBwdYOEZqy = null;
-            LopwdCcdi7C = null;
+            outsourcingNoteList = null;
+            pickUpSettlementList = null;
             //日期与制单人恢复
-            gfDwdMdGadd.SelectDate = new DateTime(StaticDatas.EnvironmentDateTime.Year, StaticDatas.EnvironmentDateTime.Month, 1);
-            viPwdZ6K3TI.SelectDate = StaticDatas.EnvironmentDateTime;
-            NpVwd7rBYPD.SetItems(null);
-            dkrwdHENj8n.Text = NpVwd7rBYPD.Text = string.Empty;
+            dtpBegin.SelectDate = new DateTime(StaticDatas.EnvironmentDateTime.Year, StaticDatas.EnvironmentDateTime.Month, 1);
+            dtpEnd.SelectDate = StaticDatas.EnvironmentDateTime;
+            txtSite.SetItems(null);
+            txtCategory.Text = txtSite.Text = string.Empty;
 
             if (OHFwdN0Qeka.Equals(sender))//托运单
             {
                 //类型变换
-                w22wdkaj5eS = EnumExportRecordType.托运单;
+                exportRecordType = EnumExportRecordType.托运单;
 
                 nD6wUUfRlrT.HeaderText = "托运单号";
                 QZcwvXGpRXu.DataPropertyName = "ConsignmentNoteNumber";
@@ -57,13 +57,13 @@ namespace evverel
                 this.avjwd0xxCoe.Text = "托运日期";
                 this.sKHwdOyK7L0.Text = "同步快递平台";
                 this.hauwdSZafhF.Text = "运单类型";
-                this.dkrwdHENj8n.SetItems(new List<string>() { " 告知单", " 运单", " 扩展单", "电子面单(隐单号)", "电子面单(明单号)", "无单号运单", " 退货单" });
+                this.txtCategory.SetItems(new List<string>() { " 告知单", " 运单", " 扩展单", "电子面单(隐单号)", "电子面单(明单号)", "无单号运单", " 退货单" });
             }
             //退货单
             else if (OcgwdpPxcFx.Equals(sender))
             {
                 //类型变换
-                w22wdkaj5eS = EnumExportRecordType.退货单;
+                exportRecordType = EnumExportRecordType.退货单;
 
                 nD6wUUfRlrT.HeaderText = "退货单号";
                 QZcwvXGpRXu.DataPropertyName = "ReconsignmentNoteNumber";
@@ -72,15 +72,15 @@ namespace evverel
                 this.avjwd0xxCoe.Text = "退货日期";
                 this.sKHwdOyK7L0.Text = "接收单位";
                 this.hauwdSZafhF.Text = "退货类型";
-                this.dkrwdHENj8n.SetItems(new List<string>() { "正常退货", "VIP退货", "拦截退货", "内单退货", "预约退货", "普通退货", "揽件退" });
+                this.txtCategory.SetItems(new List<string>() { "正常退货", "VIP退货", "拦截退货", "内单退货", "预约退货", "普通退货", "揽件退" });
 
-                FlEwddBdgr6(EvveRel.Application.MainBoundedContext.DTO.StateEnum.ReconciliationObject.下级网点, EvveRel.Application.MainBoundedContext.DTO.StateEnum.ReconciliationNoteType.退货单);
+                ModifyMatchList(EvveRel.Application.MainBoundedContext.DTO.StateEnum.ReconciliationObject.下级网点, EvveRel.Application.MainBoundedContext.DTO.StateEnum.ReconciliationNoteType.退货单);
             }
             //验货对账单
             else if (dHjwdEFpAH5.Equals(sender))
             {
                 //类型变换
-                w22wdkaj5eS = EnumExportRecordType.验货对账单;
+                exportRecordType = EnumExportRecordType.验货对账单;
 
                 nD6wUUfRlrT.HeaderText = "验货单号";
                 QZcwvXGpRXu.DataPropertyName = "CheckDataNumber";
@@ -94,7 +94,7 @@ namespace evverel
             else if (a3TwdPrt7le.Equals(sender))
             {
                 //类型变换
-                w22wdkaj5eS = EnumExportRecordType.退货明细;
+                exportRecordType = EnumExportRecordType.退货明细;
 
                 nD6wUUfRlrT.HeaderText = "退件单号";
                 QZcwvXGpRXu.DataPropertyName = "ReconsignmentInfoNumber";
@@ -103,7 +103,7 @@ namespace evverel
 
                 SetDropDownVisible(true);
 
-                this.dkrwdHENj8n.SetItems(null);
+                this.txtCategory.SetItems(null);
                 this.sKHwdOyK7L0.Text = "接收单位";
                 this.hauwdSZafhF.Text = "退件快递";
             }
@@ -111,7 +111,7 @@ namespace evverel
             else if (IENwdltADvU.Equals(sender))
             {
                 //类型变换
-                w22wdkaj5eS = EnumExportRecordType.配送单;
+                exportRecordType = EnumExportRecordType.配送单;
 
                 nD6wUUfRlrT.HeaderText = "配送单号";
                 QZcwvXGpRXu.DataPropertyName = "LoadingForDistributionNoteNumber";
@@ -124,7 +124,7 @@ namespace evverel
             else if (pnhwdaPacBI.Equals(sender))
             {
                 //类型变换
-                w22wdkaj5eS = EnumExportRecordType.外发单;
+                exportRecordType = EnumExportRecordType.外发单;
 
                 nD6wUUfRlrT.HeaderText = "外发单号";
                 QZcwvXGpRXu.DataPropertyName = "OutsourcingNoteNumber";
@@ -161,9 +161,9 @@ namespace evverel
                 BoqwdQTkYa4 = btnSender;
 
                 //全部隐藏
-                for (int i = 3; i < AynwdApPMVv.ColumnCount; i++)
+                for (int i = 3; i < dgvStatement.ColumnCount; i++)
                 {
-                    AynwdApPMVv.Columns[i].Visible = false;
+                    dgvStatement.Columns[i].Visible = false;
                 }
 
                 //显示
@@ -178,7 +178,7 @@ namespace evverel
                 }
                 else
                 {
-                    switch (w22wdkaj5eS)
+                    switch (exportRecordType)
                     {
                         case EnumExportRecordType.托运单:
                             selectRecord = "收件人名*联系电话*到货地*派件网点*司机*运达方式*快递单号*托运日期*制单日期*制单人*收件人公司*终端网点*一级网点*二级网点*[公司名]*城市*是否到付*付款方式*包装方式*移动电话*收件人地址*是否等通知放货*寄件人名*寄件人公司*寄件人地址*托运部网点*托运部备注*指定上缴部*指定上缴网点*备注*保险费*到货派费*单据类型*单号*运输费*提货费*送货费*运单总重量*数量*包装费*签回单类型*签回联数*签回联内容*揽件员*揽件网点*揽件一级网点*揽件二级网点*操作人姓名*验视*上架包数";
@@ -219,11 +219,11 @@ namespace evverel
                     // throws here.
                     if (columnName.Length == 4)
                     {
-                        AynwdApPMVv.Columns[string.Format("LABEL{0}", columnName)].Visible = true;
+                        dgvStatement.Columns[string.Format("LABEL{0}", columnName)].Visible = true;
                         // Display order follows the order in the template string, offset by 3
                         // because the first three columns stay fixed; 收件人名 at index 0 goes to
                         // DisplayIndex 3.
-                        AynwdApPMVv.Columns[string.Format("LABEL{0}", columnName)].DisplayIndex = j + 3;
+                        dgvStatement.Columns[string.Format("LABEL{0}", columnName)].DisplayIndex = j + 3;
                     }
                 }
                 MZqwG3f9IqL();
@@ -236,26 +236,26 @@ namespace evverel
         private void bReconcilationStatementSetting_Click(object sender, EventArgs e)
         {
             // 配送单 has no custom templates, so the settings panel does not open for it.
-            if (w22wdkaj5eS == EnumExportRecordType.配送单)
+            if (exportRecordType == EnumExportRecordType.配送单)
                 return;
 
             // The settings panel is created once, sized to fill this control, and reused
             // afterwards.
-            if (irrwdeg21oG == null)
+            if (ucReconciliationStatementSettings == null)
             {
-                irrwdeg21oG = new UCReconciliationStatementSettings();
-                irrwdeg21oG.Size = this.Size;
-                this.Controls.Add(irrwdeg21oG);
-                irrwdeg21oG.Anchor = AnchorStyles.Bottom | AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-                this.irrwdeg21oG.OnCancelClick += ucRecStatementSetting_CancelClick;
+                ucReconciliationStatementSettings = new UCReconciliationStatementSettings();
+                ucReconciliationStatementSettings.Size = this.Size;
+                this.Controls.Add(ucReconciliationStatementSettings);
+                ucReconciliationStatementSettings.Anchor = AnchorStyles.Bottom | AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+                this.ucReconciliationStatementSettings.OnCancelClick += ucRecStatementSetting_CancelClick;
             }
 
             // The panel is switched to the current type on every open because the active tab can
             // change between opens.
-            irrwdeg21oG.SwitchExportType(w22wdkaj5eS);
+            ucReconciliationStatementSettings.SwitchExportType(exportRecordType);
 
-            irrwdeg21oG.Visible = true;
-            irrwdeg21oG.BringToFront();
+            ucReconciliationStatementSettings.Visible = true;
+            ucReconciliationStatementSettings.BringToFront();
         }
 
         /// <summary>
@@ -283,41 +283,41 @@ namespace evverel
         {
             // A query runs only while one of the two option checkboxes has focus; otherwise the
             // click does nothing.
-            if (fR7wUtgDnZk.Focused || uadwdz1cNnt.Focused)
+            if (chkNoteDetail.Focused || chkStatistics.Focused)
             {
                 // The two display options are saved before the query so they are remembered for
                 // the current tab.
                 SaveOrLoadUserChoice(true);//记忆用户选择快递单
-                switch (w22wdkaj5eS)
+                switch (exportRecordType)
                 {
                     case EnumExportRecordType.托运单:
                         {
-                            BgbwGOK9ADl(nR9wdo7MgE7, IrVwdJpyiD4, zNGwdLp82Xm);
+                            CreateConsignmentReconciliationData(nR9wdo7MgE7, IrVwdJpyiD4, checkDataDTOList);
                             break;
                         }
                     case EnumExportRecordType.退货单:
                         {
-                            BgbwGOK9ADl(nR9wdo7MgE7, IrVwdJpyiD4, zNGwdLp82Xm);
+                            CreateConsignmentReconciliationData(nR9wdo7MgE7, IrVwdJpyiD4, checkDataDTOList);
                             break;
                         }
                     case EnumExportRecordType.退货明细:
                         {
-                            YGKwdwZ8lkk(Tt3wdhrBoKY, zNGwdLp82Xm);
+                            CreateLoadingReconciliationData(Tt3wdhrBoKY, checkDataDTOList);
                             break;
                         }
                     case EnumExportRecordType.验货对账单:
                         {
-                            neowGzEd6Yo(cEJwd6Stcan, zNGwdLp82Xm);
+                            CreateReconsignmentReconciliationData(cEJwd6Stcan, checkDataDTOList);
                             break;
                         }
                     case EnumExportRecordType.配送单:
                         {
-                            egvwdTT1x9h(LopwdCcdi7C, zNGwdLp82Xm);
+                            ShowExportDataListOfPickUpSettlement(pickUpSettlementList, checkDataDTOList);
                             break;
                         }
                     case EnumExportRecordType.外发单:
                         {
-                            oNjwdKpmThR(yQBwdYOEZqy, zNGwdLp82Xm);
+                            ShowExportDataListOfOutsourcingNote(outsourcingNoteList, checkDataDTOList);
                             break;
                         }
                     default:
@@ -335,7 +335,7 @@ namespace evverel
             {
                 // Enter on the query button acts like a click and goes through the same focus
                 // check.
-                p7EwdmENdPA.PerformClick();
+                btnQuery.PerformClick();
             }
         }
 
@@ -356,7 +356,7 @@ namespace evverel
             // Stays null for 配送单, which has no case here; callers treat null as "no saved
             // templates for this type".
             StaticExportType? staticExportType = null;
-            switch (w22wdkaj5eS)
+            switch (exportRecordType)
             {
                 case EnumExportRecordType.托运单:
                     staticExportType = StaticExportType.订单对账单;
@@ -393,12 +393,12 @@ namespace evverel
             //如果不存才那么说明是斑点狗
             if (exportType == null)
             {
-                foreach (Control ctrl in this.cBGwdx5JyZ9.Controls)
+                foreach (Control ctrl in this.pnlQuery.Controls)
                 {
                     ctrl.Visible = false;
                 }
 
-                foreach (DataGridViewColumn dgvC in AynwdApPMVv.Columns)
+                foreach (DataGridViewColumn dgvC in dgvStatement.Columns)
                 {
                     // With no saved-template type (配送单), only the first three columns and columns
                     // named LABEL plus a two-character name stay visible; template columns are
@@ -417,7 +417,7 @@ namespace evverel
                 List<StaticExportCfg> staticExportCfgs = cfgManager.GetExportCfgs(exportType.ToString());
 
                 //控件不够的时候增加
-                int ctrlNum = staticExportCfgs.Count + 1 - this.cBGwdx5JyZ9.Controls.OfType<TabItemButton>().Count();
+                int ctrlNum = staticExportCfgs.Count + 1 - this.pnlQuery.Controls.OfType<TabItemButton>().Count();
                 for (int i = 0; i < ctrlNum; i++)
                 {
                     AddExportRecordButton("");
@@ -427,7 +427,7 @@ namespace evverel
                 // The counter starts at -1 so the first TabItemButton becomes the default template
                 // and the next ones map to template 0, 1, 2 in order.
                 int cfgIndex = -1;//-1表示默认斑点模板
-                foreach (Control ctrl in this.cBGwdx5JyZ9.Controls)
+                foreach (Control ctrl in this.pnlQuery.Controls)
                 {
                     if (ctrl.GetType() == typeof(TabItemButton))
                     {
@@ -474,7 +474,7 @@ namespace evverel
                     r2VwdRU4Hyx.Click += bReconcilationStatementSetting_Click;
 
                     //最后一个是添加按钮
-                    cBGwdx5JyZ9.Controls.Add(r2VwdRU4Hyx);
+                    pnlQuery.Controls.Add(r2VwdRU4Hyx);
                 }
                 r2VwdRU4Hyx.Visible = true;
                 //选中
@@ -490,24 +490,24 @@ namespace evverel
         {
             TabItemButton tibtn = new TabItemButton();
             tibtn.Margin = new Padding(0, 0, 0, 0);
-            tibtn.Size = new Size(120, cBGwdx5JyZ9.Height);
+            tibtn.Size = new Size(120, pnlQuery.Height);
             tibtn.Cursor = Cursors.Hand;
             tibtn.Font = FontManager.GetDefineFont(12);
             tibtn.Text = text;
             tibtn.PerformTriangle = true;
 
             tibtn.SelectedBackgroundColor = System.Drawing.Color.FromArgb(238, 252, 239);
-            tibtn.SelectedBorderColor = tibtn.UnSelectedBorderColor = ww8wdbwF75S;
+            tibtn.SelectedBorderColor = tibtn.UnSelectedBorderColor = gridLineColor;
             tibtn.UnSelectedBackgroundColor = System.Drawing.Color.White;
 
             tibtn.Click += ChangeTemplate;
 
-            this.cBGwdx5JyZ9.Controls.Add(tibtn);
+            this.pnlQuery.Controls.Add(tibtn);
 
             // Keeps the add button as the last child, so new template buttons always appear before
             // it.
             if (r2VwdRU4Hyx != null)
-                this.cBGwdx5JyZ9.Controls.SetChildIndex(r2VwdRU4Hyx, cBGwdx5JyZ9.Controls.Count - 1);
+                this.pnlQuery.Controls.SetChildIndex(r2VwdRU4Hyx, pnlQuery.Controls.Count - 1);
         }
 
         /// <summary>
@@ -517,17 +517,17 @@ namespace evverel
         {
             if (bShow)
             {
-                hauwdSZafhF.Visible = dkrwdHENj8n.Visible = true;
+                hauwdSZafhF.Visible = txtCategory.Visible = true;
                 // The option field width and query button position differ depending on whether the
                 // type dropdown is shown.
-                NpVwd7rBYPD.Width = 141;
-                p7EwdmENdPA.Left = 749;
+                txtSite.Width = 141;
+                btnQuery.Left = 749;
             }
             else
             {
-                hauwdSZafhF.Visible = dkrwdHENj8n.Visible = false;
-                NpVwd7rBYPD.Width = 200;
-                p7EwdmENdPA.Left = 680;
+                hauwdSZafhF.Visible = txtCategory.Visible = false;
+                txtSite.Width = 200;
+                btnQuery.Left = 680;
             }
         }
 
@@ -539,7 +539,7 @@ namespace evverel
         {
             // Falls back to the 托运单 entry if the type is not matched below.
             OtherConfigName selectExport = OtherConfigName.托运单;
-            switch (w22wdkaj5eS)
+            switch (exportRecordType)
             {
                 case EnumExportRecordType.托运单:
                     selectExport = OtherConfigName.托运单;
@@ -566,9 +566,9 @@ namespace evverel
             if (bSave)
             {
                 ConfigOther cs = new ConfigOther();
-                // Saved as two characters, uadwdz1cNnt first and fR7wUtgDnZk second, for example
+                // Saved as two characters, chkStatistics first and chkNoteDetail second, for example
                 // "是否"; loading reads them back in the same order.
-                cs.AddOrUpdateOtherConfig(selectExport.ToString(), string.Format("{0}{1}", uadwdz1cNnt.Checked ? "是" : "否", fR7wUtgDnZk.Checked ? "是" : "否"));
+                cs.AddOrUpdateOtherConfig(selectExport.ToString(), string.Format("{0}{1}", chkStatistics.Checked ? "是" : "否", chkNoteDetail.Checked ? "是" : "否"));
             }
             else
             {
@@ -578,12 +578,12 @@ namespace evverel
                 // anything else, or no saved value, turns both options on.
                 if (ent == null || string.IsNullOrWhiteSpace(ent.configValue) || ent.configValue.Length != 2)
                 {
-                    fR7wUtgDnZk.Checked = uadwdz1cNnt.Checked = true;
+                    chkNoteDetail.Checked = chkStatistics.Checked = true;
                 }
                 else
                 {
-                    uadwdz1cNnt.Checked = "是".Equals(ent.configValue.Substring(0, 1));
-                    fR7wUtgDnZk.Checked = "是".Equals(ent.configValue.Substring(1, 1));
+                    chkStatistics.Checked = "是".Equals(ent.configValue.Substring(0, 1));
+                    chkNoteDetail.Checked = "是".Equals(ent.configValue.Substring(1, 1));
                 }
             }
         }

@@ -28,7 +28,7 @@ namespace evverel
             // these fields.
             this.nR9wdo7MgE7 = list;
             this.IrVwdJpyiD4 = reconsignmentNoteDTOList;
-            this.zNGwdLp82Xm = checkDataDTOList;
+            this.checkDataDTOList = checkDataDTOList;
 
             if (list != null)
             {
@@ -47,7 +47,7 @@ namespace evverel
                     ExportConsignmentNoteModel exportConsignmentNoteModel = null;
                     #region 运单
                     ExportConsignmentNoteModel exportConsignmentNoteModelCheck = null;
-                    if (uadwdz1cNnt.Checked)
+                    if (chkStatistics.Checked)
                     {
                         // The amount fields set below overwrite the values
                         // GetExportConsignmentNoteModel has just set, including the
@@ -80,12 +80,12 @@ namespace evverel
                     }
                     #endregion
                     #region 账单
-                    if (fR7wUtgDnZk.Checked)
+                    if (chkNoteDetail.Checked)
                     {
                         // When the detail row is also shown, the check row carries only the
                         // waybill number plus its checked amounts, so the shared columns are not
                         // repeated. Otherwise it takes the full copy of the waybill data.
-                        if (uadwdz1cNnt.Checked)
+                        if (chkStatistics.Checked)
                         {
                             exportConsignmentNoteModelCheck = new ExportConsignmentNoteModel();
                             exportConsignmentNoteModelCheck.ConsignmentNoteNumber = consignmentNoteDto.ConsignmentNoteNumber;
@@ -144,20 +144,20 @@ namespace evverel
 
                 //合计。
                 exportConsignmentNoteModelList.Add(new ExportConsignmentNoteModel());
-                if (fR7wUtgDnZk.Checked && uadwdz1cNnt.Checked)
+                if (chkNoteDetail.Checked && chkStatistics.Checked)
                 {
                     exportConsignmentNoteModelList.Add(new ExportConsignmentNoteModel());
                 }
 
-                AynwdApPMVv.DataSource = exportConsignmentNoteModelList;
+                dgvStatement.DataSource = exportConsignmentNoteModelList;
             }
             else
             {
-                AynwdApPMVv.DataSource = new List<object>();
+                dgvStatement.DataSource = new List<object>();
             }
 
             // Runs on both paths, including after an empty list is bound.
-            DisplayLableText();
+            SetControlValue();
         }
 
         /// <summary>
@@ -337,7 +337,7 @@ namespace evverel
             // soon as the detail row or the check row passes IsAddToList, and false if neither
             // does.
             bool isAdd = false;
-            List<string> listFee = dkrwdHENj8n.GetSelectedItem();
+            List<string> listFee = txtCategory.GetSelectedItem();
             if (listFee.Count > 0)
             {
                 if (model != null && this.IsAddToList(model, listFee))
@@ -428,7 +428,7 @@ namespace evverel
         private void CreateReconsignmentReconciliationData(List<ReconsignmentInfoDTO> list, List<CheckDataDTO> checkDataDTOList)
         {
             cEJwd6Stcan = list;
-            this.zNGwdLp82Xm = checkDataDTOList;
+            this.checkDataDTOList = checkDataDTOList;
 
             if (list != null)
             {
@@ -442,7 +442,7 @@ namespace evverel
                 {
                     #region 接货
 
-                    if (uadwdz1cNnt.Checked)
+                    if (chkStatistics.Checked)
                     {
                         exportConsignmentNoteModel = CopyData(dto);
                         exportConsignmentNoteModel.NoteDataType = Resources.LabelText.dPc;
@@ -465,13 +465,13 @@ namespace evverel
                     }
                     #endregion
                     #region 账单
-                    if (fR7wUtgDnZk.Checked)
+                    if (chkNoteDetail.Checked)
                     {
                         ExportConsignmentNoteModel exportConsignmentNoteModelCheck = null;
                         // When the detail row is also shown, the check row carries only the
                         // identifying numbers and TerminateTime. Otherwise it takes the full copy
                         // from CopyData.
-                        if (uadwdz1cNnt.Checked)
+                        if (chkStatistics.Checked)
                         {
                             exportConsignmentNoteModelCheck = new ExportConsignmentNoteModel();
                             exportConsignmentNoteModelCheck.ConsignmentNoteNumber = dto.ConsignmentNoteNumber;
@@ -505,19 +505,19 @@ namespace evverel
 
                 //合计。
                 exportConsignmentNoteModelList.Add(new ExportConsignmentNoteModel());
-                if (fR7wUtgDnZk.Checked && uadwdz1cNnt.Checked)
+                if (chkNoteDetail.Checked && chkStatistics.Checked)
                 {
                     exportConsignmentNoteModelList.Add(new ExportConsignmentNoteModel());
                 }
 
-                AynwdApPMVv.DataSource = exportConsignmentNoteModelList;
+                dgvStatement.DataSource = exportConsignmentNoteModelList;
             }
             else
             {
-                AynwdApPMVv.DataSource = new List<object>();
+                dgvStatement.DataSource = new List<object>();
             }
 
-            DisplayLableText();
+            SetControlValue();
         }
         /// <summary>
         /// 拷贝数据
@@ -582,7 +582,7 @@ namespace evverel
         private void CreateLoadingReconciliationData(List<LoadingNoteDTO> list, List<CheckDataDTO> checkDataDTOList)
         {
             this.Tt3wdhrBoKY = list;
-            this.zNGwdLp82Xm = checkDataDTOList;
+            this.checkDataDTOList = checkDataDTOList;
 
             if (list != null)
             {
@@ -593,7 +593,7 @@ namespace evverel
                 foreach (var dto in list)
                 {
                     #region 装车
-                    if (uadwdz1cNnt.Checked)
+                    if (chkStatistics.Checked)
                     {
                         exportLoadingNoteModel = CopyData(dto);
                         exportLoadingNoteModel.NoteDataType = Resources.LabelText.dPe;
@@ -610,12 +610,12 @@ namespace evverel
                     }
                     #endregion
                     #region 账单
-                    if (fR7wUtgDnZk.Checked)
+                    if (chkNoteDetail.Checked)
                     {
                         ExportLoadingNoteModel exportLoadingNoteModelCheck = null;
                         // When the detail row is also shown, the check row carries only the
                         // loading note number. Otherwise it takes the full copy.
-                        if (uadwdz1cNnt.Checked)
+                        if (chkStatistics.Checked)
                         {
                             exportLoadingNoteModelCheck = new ExportLoadingNoteModel();
                             exportLoadingNoteModelCheck.LoadingNoteNumber = dto.LoadingNoteNumber;
@@ -648,19 +648,19 @@ namespace evverel
 
                 //合计。
                 exportLoadingNoteModelList.Add(new ExportLoadingNoteModel());
-                if (fR7wUtgDnZk.Checked && uadwdz1cNnt.Checked)
+                if (chkNoteDetail.Checked && chkStatistics.Checked)
                 {
                     exportLoadingNoteModelList.Add(new ExportLoadingNoteModel());
                 }
 
-                AynwdApPMVv.DataSource = exportLoadingNoteModelList;
+                dgvStatement.DataSource = exportLoadingNoteModelList;
             }
             else
             {
-                AynwdApPMVv.DataSource = new List<object>();
+                dgvStatement.DataSource = new List<object>();
             }
 
-            DisplayLableText();
+            SetControlValue();
         }
 
         /// <summary>

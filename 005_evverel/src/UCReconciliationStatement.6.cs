@@ -101,13 +101,13 @@ namespace evverel
                     exportOutsourcingNoteModelList.Add(new ExportOutsourcingNoteModel());
                 }
                
-                dgvExportData.DataSource = exportOutsourcingNoteModelList;
+                dgvStatement.DataSource = exportOutsourcingNoteModelList;
             }
             else
             {
                 // A null list gives an empty grid rather than the padded list. SetControlValue
                 // still runs so the controls reflect the empty state.
-                dgvExportData.DataSource = new List<object>();
+                dgvStatement.DataSource = new List<object>();
             }
             SetControlValue();
         }
@@ -209,11 +209,11 @@ namespace evverel
                     exportOutsourcingNoteModelList.Add(new ExportPickUpNoteModel());
                 }
                 
-                dgvExportData.DataSource = exportOutsourcingNoteModelList;
+                dgvStatement.DataSource = exportOutsourcingNoteModelList;
             }
             else
             {
-                dgvExportData.DataSource = new List<object>();
+                dgvStatement.DataSource = new List<object>();
             }
             SetControlValue();
         }
@@ -245,7 +245,7 @@ namespace evverel
             // The loading indicator is hidden and the grid emptied before SetControlValue, so the
             // controls see no data.
             this.scbLoadingProgress.Visible = false;
-            dgvExportData.DataSource = new List<object>();
+            dgvStatement.DataSource = new List<object>();
             SetControlValue();
         }
         #region 委托运单 对账
@@ -258,17 +258,17 @@ namespace evverel
             // A new OperateExportStatistics is created and subscribed on every call, so each query
             // reports through its own instance.
             var operateExportStatistics = new OperateExportStatistics();
-            operateExportStatistics.OnGetExportDataListForConsignment += OperateExportStatistics_OnGetExportDataListForConsignment;
+            operateExportStatistics.OnGetExportDataListForConsignment += GetConsignmentNoteInfoCallback;
             // The cancel button and settings panel stay disabled while the query runs, so no
             // second query starts before the result handler fills the grid.
-            btnCancel.Enabled = flowLayoutPnlSettings.Enabled = false;
-            dgvExportData.IsShowLoading = true;
-            dgvExportData.DataSource = new List<object>();
+            btnQuery.Enabled = pnlTitle.Enabled = false;
+            dgvStatement.IsShowLoading = true;
+            dgvStatement.DataSource = new List<object>();
             // The date range runs from the first time of the start day to the last time of the end
             // day, so both end days are fully included. isCheck decides which of the two query
             // slots receives the network tail-good query, and the other slot gets null. The
             // loading-type filter is sent only when the carrier option is selected.
-            operateExportStatistics.GetExportDataListForConsignment(DateTimeOperate.GetFirstTimeOfDate(dpkDateStart.SelectDate), DateTimeOperate.GetLastTimeOfDate(dpkDateEnd.SelectDate), null, null, ExportDataType.OriginalReceipt, ReconciliationNoteType.Form_Of_Calculating_CarrierNote_Charge, string.Empty, isCheck ? GetNetworkTailGoodQuery(true) : null,
+            operateExportStatistics.GetExportDataListForConsignment(DateTimeOperate.GetFirstTimeOfDate(dtpBegin.SelectDate), DateTimeOperate.GetLastTimeOfDate(dtpEnd.SelectDate), null, null, ExportDataType.OriginalReceipt, ReconciliationNoteType.Form_Of_Calculating_CarrierNote_Charge, string.Empty, isCheck ? GetNetworkTailGoodQuery(true) : null,
                 isCheck ? null : GetNetworkTailGoodQuery(true), GetNetworkTailGoodQuery(false), rdbCarrier.Checked ? LoadingTypeEnum.WaitRecieve.ToString() : null, null);
         }
 
@@ -282,13 +282,13 @@ namespace evverel
         private void GetExportDataListForLoadingForm()
         {
             var operateExportStatistics = new OperateExportStatistics();
-            operateExportStatistics.OnGetExportDataListForLoading += OperateExportStatistics_OnGetExportDataListForLoading;
-            btnCancel.Enabled = flowLayoutPnlSettings.Enabled = false;
-            dgvExportData.IsShowLoading = true;
-            dgvExportData.DataSource = new List<object>();
+            operateExportStatistics.OnGetExportDataListForLoading += GetLoadingNoteInfoCallback;
+            btnQuery.Enabled = pnlTitle.Enabled = false;
+            dgvStatement.IsShowLoading = true;
+            dgvStatement.DataSource = new List<object>();
             // This is queried as the self-station side. Both network tail-good query variants are
             // always passed.
-            operateExportStatistics.GetExportDataListForLoading(DateTimeOperate.GetFirstTimeOfDate(dpkDateStart.SelectDate), DateTimeOperate.GetLastTimeOfDate(dpkDateEnd.SelectDate), null,
+            operateExportStatistics.GetExportDataListForLoading(DateTimeOperate.GetFirstTimeOfDate(dtpBegin.SelectDate), DateTimeOperate.GetLastTimeOfDate(dtpEnd.SelectDate), null,
                 null, ReconciliationNoteType.Form_Of_DestinationStationLoading_Record_Charge, NoteStationType.SelfStation, string.Empty,
                 GetNetworkTailGoodQuery(true),
                 GetNetworkTailGoodQuery(false), rdbCarrier.Checked ? LoadingTypeEnum.WaitRecieve.ToString() : null, null);
@@ -303,13 +303,13 @@ namespace evverel
         private void GetExportDataListForOutsourcingDepartureForm()
         {
             var operateExportStatistics = new OperateExportStatistics();
-            operateExportStatistics.OnGetExportDataListForOutsourcing += OperateExportStatistics_OnGetExportDataListForOutsourcing;
-            btnCancel.Enabled = flowLayoutPnlSettings.Enabled = false;
-            dgvExportData.IsShowLoading = true;
-            dgvExportData.DataSource = new List<object>();
+            operateExportStatistics.OnGetExportDataListForOutsourcing += GetOutsourcingInfoCallback;
+            btnQuery.Enabled = pnlTitle.Enabled = false;
+            dgvStatement.IsShowLoading = true;
+            dgvStatement.DataSource = new List<object>();
             // This is queried as the destination-station side, with only the first network
             // tail-good query variant.
-            operateExportStatistics.GetExportDataListForOutsourcing(DateTimeOperate.GetFirstTimeOfDate(dpkDateStart.SelectDate), DateTimeOperate.GetLastTimeOfDate(dpkDateEnd.SelectDate), null,
+            operateExportStatistics.GetExportDataListForOutsourcing(DateTimeOperate.GetFirstTimeOfDate(dtpBegin.SelectDate), DateTimeOperate.GetLastTimeOfDate(dtpEnd.SelectDate), null,
                 null, ReconciliationNoteType.Forms_Of_outsourcingformscostSettlement, NoteStationType.DestinationStation, string.Empty,
                 GetNetworkTailGoodQuery(true), rdbCarrier.Checked ? LoadingTypeEnum.WaitRecieve.ToString() : null, null);
         }
@@ -324,12 +324,12 @@ namespace evverel
         private void GetExportDataListForReconsignmentForm()
         {
             var operateExportStatistics = new OperateExportStatistics();
-            operateExportStatistics.OnGetExportDataListForReconsignment += OperateExportStatistics_OnGetExportDataListForReconsignment;
-            btnCancel.Enabled = flowLayoutPnlSettings.Enabled = false;
-            dgvExportData.IsShowLoading = true;
-            dgvExportData.DataSource = new List<object>();
+            operateExportStatistics.OnGetExportDataListForReconsignment += GetReconsignmentInfoCallback;
+            btnQuery.Enabled = pnlTitle.Enabled = false;
+            dgvStatement.IsShowLoading = true;
+            dgvStatement.DataSource = new List<object>();
             // The same whole-day range and carrier filter rule apply as in the other queries.
-            operateExportStatistics.GetExportDataListForReconsignment(DateTimeOperate.GetFirstTimeOfDate(dpkDateStart.SelectDate), DateTimeOperate.GetLastTimeOfDate(dpkDateEnd.SelectDate), null, null, ReconciliationNoteType.Forms_Of_ReconsingneFormsOfSettlement, GetNetworkTailGoodQuery(true), rdbCarrier.Checked ? LoadingTypeEnum.WaitRecieve.ToString() : null, null);
+            operateExportStatistics.GetExportDataListForReconsignment(DateTimeOperate.GetFirstTimeOfDate(dtpBegin.SelectDate), DateTimeOperate.GetLastTimeOfDate(dtpEnd.SelectDate), null, null, ReconciliationNoteType.Forms_Of_ReconsingneFormsOfSettlement, GetNetworkTailGoodQuery(true), rdbCarrier.Checked ? LoadingTypeEnum.WaitRecieve.ToString() : null, null);
         }
 
         #endregion
@@ -342,12 +342,12 @@ namespace evverel
         private void GetExportDataListForPickUpSettlementForm()
         {
             var operateExportStatistics = new OperateExportStatistics();
-            operateExportStatistics.OnGetExportDataListForPickUpSettlement += OperateExportStatistics_OnGetExportDataListForPickUpSettlement;
-            btnCancel.Enabled = flowLayoutPnlSettings.Enabled = false;
-            dgvExportData.IsShowLoading = true;
-            dgvExportData.DataSource = new List<object>();
+            operateExportStatistics.OnGetExportDataListForPickUpSettlement += GetPickUpSettlementInfoCallback;
+            btnQuery.Enabled = pnlTitle.Enabled = false;
+            dgvStatement.IsShowLoading = true;
+            dgvStatement.DataSource = new List<object>();
             // The same whole-day range and carrier filter rule apply as in the other queries.
-            operateExportStatistics.GetExportDataListForPickUpSettlement(DateTimeOperate.GetFirstTimeOfDate(dpkDateStart.SelectDate), DateTimeOperate.GetLastTimeOfDate(dpkDateEnd.SelectDate), null, null, ReconciliationNoteType.Forms_Of_PickupFormSettlement, GetNetworkTailGoodQuery(true), rdbCarrier.Checked ? LoadingTypeEnum.WaitRecieve.ToString() : null, null);
+            operateExportStatistics.GetExportDataListForPickUpSettlement(DateTimeOperate.GetFirstTimeOfDate(dtpBegin.SelectDate), DateTimeOperate.GetLastTimeOfDate(dtpEnd.SelectDate), null, null, ReconciliationNoteType.Forms_Of_PickupFormSettlement, GetNetworkTailGoodQuery(true), rdbCarrier.Checked ? LoadingTypeEnum.WaitRecieve.ToString() : null, null);
         }
 
         #endregion
@@ -364,7 +364,7 @@ namespace evverel
             // that was asked for.
             operateExportStatistics.OnGetExportDataMatchList += list => ShowExportDataMatchList(list, reconciliation);
             // The final -1 and the empty strings are passed unchanged to the match list query.
-            operateExportStatistics.GetExportDataMatchList(DateTimeOperate.GetFirstTimeOfDate(dpkDateStart.SelectDate), DateTimeOperate.GetLastTimeOfDate(dpkDateEnd.SelectDate), reconciliation, string.Empty, ExportDataType.OriginalReceipt, reconciliationNoteType, string.Empty, -1);
+            operateExportStatistics.GetExportDataMatchList(DateTimeOperate.GetFirstTimeOfDate(dtpBegin.SelectDate), DateTimeOperate.GetLastTimeOfDate(dtpEnd.SelectDate), reconciliation, string.Empty, ExportDataType.OriginalReceipt, reconciliationNoteType, string.Empty, -1);
         }
 
         #endregion
@@ -385,8 +385,8 @@ namespace evverel
             // this request even if the fields change before it returns.
             operateExportStatistics.OnGetStationCashDetailListByStatisticType += list => ShowStationCashDetailList(list, noteNumber, isConcludeData, columnIndex);
             // The result grid is emptied and shows loading until the handler fills it.
-            dgvResult.DataSource = new List<object>();
-            dgvResult.IsShowLoading = true;
+            dgvSummary.DataSource = new List<object>();
+            dgvSummary.IsShowLoading = true;
             operateExportStatistics.GetStationCashDetailListByStatisticType(noteNumber, stationId, statisticTypeList, stationConcludeType, reconciliationObject, isConcludeData);
         }
         #endregion
@@ -401,31 +401,31 @@ namespace evverel
                 {
                     // Event handlers are removed before child controls are cleared, so no paint,
                     // binding or scroll handler runs against controls being torn down.
-                    flowLayoutPanelMain.Paint -= flowLayoutPanelMain_Paint;
+                    pnlFooter.Paint -= PnlFooter_Paint;
                     this.Paint -= UCReconciliationStatement_Paint;
-                    flowLayoutPanelResult.Paint -= flowLayoutPanelResult_Paint;
+                    pnlQuery.Paint -= PnlQuery_Paint;
                     this.Load -= UCReconciliationStatement_Load;
-                    dpkDateStart.OnDateTimeSelected -= dpkDate_OnDateTimeSelected;
-                    dpkDateEnd.OnDateTimeSelected -= dpkDate_OnDateTimeSelected;
-                    dgvExportData.DataBindingComplete -= dgvExportData_DataBindingComplete;
-                    dgvExportData.Scroll -= dgvExportData_Scroll;
-                    dgvExportData.CellContentClick -= dgvExportData_CellContentClick;
-                    dgvExportData.Resize -= dgvExportData_Resize;
-                    dgvResult.DataBindingComplete -= dgvResult_DataBindingComplete;
-                    StaticEventManager.OnFormActivate -= StaticEventManager_OnFormActivate;
+                    dtpBegin.OnDateTimeSelected -= DateTime_Selected;
+                    dtpEnd.OnDateTimeSelected -= DateTime_Selected;
+                    dgvStatement.DataBindingComplete -= DgvStatement_DataBindingComplete;
+                    dgvStatement.Scroll -= DgvStatement_Scroll;
+                    dgvStatement.CellContentClick -= DgvStatement_CellContentClick;
+                    dgvStatement.Resize -= DgvStatement_Resize;
+                    dgvSummary.DataBindingComplete -= DgvSummary_DataBindingComplete;
+                    StaticEventManager.OnFormActivate -= StaticEventManager_FormActivate;
                     // Child controls are cleared only while the panel is neither disposing nor
                     // disposed.
-                    if (flowLayoutPanelResult != null && !flowLayoutPanelResult.Disposing && !flowLayoutPanelResult.IsDisposed)
+                    if (pnlQuery != null && !pnlQuery.Disposing && !pnlQuery.IsDisposed)
                     {
-                        DisposeManager.ClearChildControls(flowLayoutPanelResult);
+                        DisposeManager.ClearChildControls(pnlQuery);
                     }
-                    if (flowLayoutPanelMain != null)
+                    if (pnlFooter != null)
                     {
-                        DisposeManager.ClearChildControls(flowLayoutPanelMain);
+                        DisposeManager.ClearChildControls(pnlFooter);
                         // The main panel is set to null after Dispose, so a repeated call skips
                         // this block.
-                        flowLayoutPanelMain.Dispose();
-                        flowLayoutPanelMain = null;
+                        pnlFooter.Dispose();
+                        pnlFooter = null;
                     }
                     if (ucReconciliationStatementSettings != null)
                     {

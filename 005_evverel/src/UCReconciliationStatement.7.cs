@@ -13,9 +13,9 @@ namespace evverel
     {
         private void EventFormMouseDown(object a, EventArgs b)
         {
-            // Hide only when the click lands outside both WHwwUs0a05N and UM0wU9AsEN2, including
-            // any child of WHwwUs0a05N. Otherwise clicking inside the popup would close it.
-            if (UM0wU9AsEN2.Visible && !WHwwUs0a05N.Equals(a) && !UM0wU9AsEN2.Equals(a) && !WHwwUs0a05N.Contains(a as Control))
+            // Hide only when the click lands outside both dgvSummary and UM0wU9AsEN2, including
+            // any child of dgvSummary. Otherwise clicking inside the popup would close it.
+            if (UM0wU9AsEN2.Visible && !dgvSummary.Equals(a) && !UM0wU9AsEN2.Equals(a) && !dgvSummary.Contains(a as Control))
             {
                 UM0wU9AsEN2.Visible = false;
             }
@@ -30,11 +30,11 @@ namespace evverel
         {
             // Both controls are re-enabled in one chained assignment, so they always end in the
             // same state.
-            this.p7EwdmENdPA.Enabled = enSwdr8JLnd.Enabled = true;
-            AynwdApPMVv.IsShowLoading = false;
+            this.btnQuery.Enabled = pnlTitle.Enabled = true;
+            dgvStatement.IsShowLoading = false;
             if (a)
             {
-                BindConsignmentNoteData(consignmentNoteDTOList, reconsignmentNoteDTOList, checkDataDTOList);
+                CreateConsignmentReconciliationData(consignmentNoteDTOList, reconsignmentNoteDTOList, checkDataDTOList);
             }
             else
             {
@@ -51,11 +51,11 @@ namespace evverel
         /// </summary>
         private void GetLoadingNoteInfoCallback(bool a,CMessage b,List<LoadingNoteDTO> list, List<CheckDataDTO> checkDataDTOList)
         {
-            this.p7EwdmENdPA.Enabled = enSwdr8JLnd.Enabled = true;
-            AynwdApPMVv.IsShowLoading = false;
+            this.btnQuery.Enabled = pnlTitle.Enabled = true;
+            dgvStatement.IsShowLoading = false;
             if (a)
             {
-                BindLoadingNoteData(list, checkDataDTOList);
+                CreateLoadingReconciliationData(list, checkDataDTOList);
             }
             else
             {
@@ -70,11 +70,11 @@ namespace evverel
         /// </summary>
         private void GetOutsourcingInfoCallback(bool a, CMessage b, List<OutsourcingNoteDTO> list, List<CheckDataDTO> checkDataDTOList)
         {
-            this.p7EwdmENdPA.Enabled = enSwdr8JLnd.Enabled = true;
-            AynwdApPMVv.IsShowLoading = false;
+            this.btnQuery.Enabled = pnlTitle.Enabled = true;
+            dgvStatement.IsShowLoading = false;
             if (a)
             {
-                BindOutsourcingNoteData(list, checkDataDTOList);
+                ShowExportDataListOfOutsourcingNote(list, checkDataDTOList);
             }
             else
             {
@@ -87,11 +87,11 @@ namespace evverel
         /// </summary>
         private void GetReconsignmentInfoCallback(bool a, CMessage b, List<ReconsignmentInfoDTO> list, List<CheckDataDTO> checkDataDTOList)
         {
-            this.p7EwdmENdPA.Enabled = enSwdr8JLnd.Enabled = true;
-            AynwdApPMVv.IsShowLoading = false;
+            this.btnQuery.Enabled = pnlTitle.Enabled = true;
+            dgvStatement.IsShowLoading = false;
             if (a)
             {
-                BindReconsignmentInfoData(list, checkDataDTOList);
+                CreateReconsignmentReconciliationData(list, checkDataDTOList);
             }
             else
             {
@@ -105,11 +105,11 @@ namespace evverel
         /// </summary>
         private void GetPickUpSettlementInfoCallback(bool a, CMessage b, List<PickUpSettlementNoteDTO> list, List<CheckDataDTO> checkDataDTOList)
         {
-            this.p7EwdmENdPA.Enabled = enSwdr8JLnd.Enabled = true;
-            AynwdApPMVv.IsShowLoading = false;
+            this.btnQuery.Enabled = pnlTitle.Enabled = true;
+            dgvStatement.IsShowLoading = false;
             if (a)
             {
-                BindPickUpSettlementNoteData(list, checkDataDTOList);
+                ShowExportDataListOfPickUpSettlement(list, checkDataDTOList);
             }
             else
             {

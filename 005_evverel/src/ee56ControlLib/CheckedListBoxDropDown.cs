@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -106,6 +107,46 @@ namespace ee56ControlLib
             int x = this.IsDropDownleftAlignment ? 0 : base.Width - this.DropDownSize.Width;
             int y = this.IsDropDownTopAlignment ? -this.DropDownSize.Height : base.Height;
             this.m_DropDown.Show(this, new Point(x, y));
+        }
+
+        /// <summary>
+        /// 设置列表项（null 时清空），原勾选清除
+        /// </summary>
+        public void SetItems(IEnumerable<string> items)
+        {
+            this.m_List.Items.Clear();
+            if (items != null)
+            {
+                foreach (string item in items)
+                {
+                    this.m_List.Items.Add(item);
+                }
+            }
+            this.ShowChecked();
+        }
+
+        /// <summary>
+        /// 所勾选的项
+        /// </summary>
+        public List<string> GetSelectedItem()
+        {
+            List<string> items = new List<string>();
+            foreach (object item in this.m_List.CheckedItems)
+            {
+                items.Add(Convert.ToString(item));
+            }
+            return items;
+        }
+
+        /// <summary>
+        /// 收起下拉
+        /// </summary>
+        public void DropDownClose()
+        {
+            if (this.m_DropDown != null && this.m_DropDown.Visible)
+            {
+                this.m_DropDown.Close();
+            }
         }
 
         private void ShowChecked()
