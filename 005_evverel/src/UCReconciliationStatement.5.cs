@@ -54,7 +54,7 @@ namespace evverel
                         // PickUpPayReceived and CollectionGoodsPaymentReceived taken from the
                         // transfer note. This step must stay after the call.
                         exportConsignmentNoteModel = GetExportConsignmentNoteModel(consignmentNoteDto, reconsignmentNoteDto);
-                        exportConsignmentNoteModel.NoteDataType = Resources.LabelText.dOG;
+                        exportConsignmentNoteModel.NoteDataType = LabelText.dOG;
 
                         exportConsignmentNoteModel.SpotPay = consignmentNoteDto.SpotPay;
                         exportConsignmentNoteModel.AdvanceCollectionGoodsPayment = consignmentNoteDto.AdvanceCollectionGoodsPayment;
@@ -94,7 +94,7 @@ namespace evverel
                         {
                             exportConsignmentNoteModelCheck = GetExportConsignmentNoteModel(consignmentNoteDto, reconsignmentNoteDto);
                         }
-                        exportConsignmentNoteModelCheck.NoteDataType = Resources.LabelText.dOM;
+                        exportConsignmentNoteModelCheck.NoteDataType = LabelText.dOM;
 
                         if (checkDataDTOList != null)
                         {
@@ -368,49 +368,49 @@ namespace evverel
             // nor 0. A row whose amounts are all null or zero for the selected fee types is
             // filtered out.
             bool isAdd = false;
-            if (listFee.Contains(Resources.LabelText.dON))//现付：非0。
+            if (listFee.Contains(LabelText.dON))//现付：非0。
             {
                 if (model.SpotPay != null && model.SpotPay != 0)
                 {
                     return true;
                 }
             }
-            if (listFee.Contains(Resources.LabelText.dOO))//到付提货：非0。
+            if (listFee.Contains(LabelText.dOO))//到付提货：非0。
             {
                 if (model.PickUpPay != null && model.PickUpPay != 0)
                 {
                     return true;
                 }
             }
-            if (listFee.Contains(Resources.LabelText.dOP))//回执付款：非0。
+            if (listFee.Contains(LabelText.dOP))//回执付款：非0。
             {
                 if (model.GetReceiptPay != null && model.GetReceiptPay != 0)
                 {
                     return true;
                 }
             }
-            if (listFee.Contains(Resources.LabelText.dOR))//月结账单：非0。
+            if (listFee.Contains(LabelText.dOR))//月结账单：非0。
             {
                 if (model.MonthlyStatement != null && model.MonthlyStatement != 0)
                 {
                     return true;
                 }
             }
-            if (listFee.Contains(Resources.LabelText.dOS))//欠款付款：非0。
+            if (listFee.Contains(LabelText.dOS))//欠款付款：非0。
             {
                 if (model.DebtPay != null && model.DebtPay != 0)
                 {
                     return true;
                 }
             }
-            if (listFee.Contains(Resources.LabelText.dOT))//货款：非0.
+            if (listFee.Contains(LabelText.dOT))//货款：非0.
             {
                 if (model.CollectionGoodsPayment != null && model.CollectionGoodsPayment != 0)
                 {
                     return true;
                 }
             }
-            if (listFee.Contains(Resources.LabelText.dOU))//中转费：非0。
+            if (listFee.Contains(LabelText.dOU))//中转费：非0。
             {
                 if (model.IntermediaryFee != null && model.IntermediaryFee != 0)
                 {
@@ -445,7 +445,7 @@ namespace evverel
                     if (chkStatistics.Checked)
                     {
                         exportConsignmentNoteModel = CopyData(dto);
-                        exportConsignmentNoteModel.NoteDataType = Resources.LabelText.dPc;
+                        exportConsignmentNoteModel.NoteDataType = LabelText.dPc;
 
                         exportConsignmentNoteModel.PickUpPayReceived = SetControlStyle.CalculateToDecimal(dto.PickUpPayReceived, dto.OutsetPickUpPay);
                         // First combines the received and outset amounts through
@@ -482,7 +482,7 @@ namespace evverel
                         {
                             exportConsignmentNoteModelCheck = CopyData(dto);
                         }
-                        exportConsignmentNoteModelCheck.NoteDataType = Resources.LabelText.dPd;
+                        exportConsignmentNoteModelCheck.NoteDataType = LabelText.dPd;
 
                         if (checkDataDTOList != null)
                         {
@@ -596,7 +596,7 @@ namespace evverel
                     if (chkStatistics.Checked)
                     {
                         exportLoadingNoteModel = CopyData(dto);
-                        exportLoadingNoteModel.NoteDataType = Resources.LabelText.dPe;
+                        exportLoadingNoteModel.NoteDataType = LabelText.dPe;
 
                         // The paid vehicle and handling fees each combine the arrival and
                         // departure amounts through CalculateToDecimal.
@@ -624,7 +624,7 @@ namespace evverel
                         {
                             exportLoadingNoteModelCheck = CopyData(dto);
                         }
-                        exportLoadingNoteModelCheck.NoteDataType = Resources.LabelText.dPf;
+                        exportLoadingNoteModelCheck.NoteDataType = LabelText.dPf;
 
                         if (checkDataDTOList != null)
                         {

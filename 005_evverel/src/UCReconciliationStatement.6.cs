@@ -268,7 +268,7 @@ namespace evverel
             // day, so both end days are fully included. isCheck decides which of the two query
             // slots receives the network tail-good query, and the other slot gets null. The
             // loading-type filter is sent only when the carrier option is selected.
-            operateExportStatistics.GetExportDataListForConsignment(DateTimeOperate.GetFirstTimeOfDate(dtpBegin.SelectDate), DateTimeOperate.GetLastTimeOfDate(dtpEnd.SelectDate), null, null, ExportDataType.OriginalReceipt, ReconciliationNoteType.Form_Of_Calculating_CarrierNote_Charge, string.Empty, isCheck ? GetNetworkTailGoodQuery(true) : null,
+            operateExportStatistics.GetExportDataListForConsignment(DateTimeOperate.GetFirstTimeOfDate(dtpBegin.SelectDate), DateTimeOperate.GetLastTimeOfDate(dtpEnd.SelectDate), null, null, ExportDataType.Original, ReconciliationNoteType.Form_Of_Calculating_CarrierNote_Charge, string.Empty, isCheck ? GetNetworkTailGoodQuery(true) : null,
                 isCheck ? null : GetNetworkTailGoodQuery(true), GetNetworkTailGoodQuery(false), rdbCarrier.Checked ? LoadingTypeEnum.WaitRecieve.ToString() : null, null);
         }
 
@@ -364,7 +364,7 @@ namespace evverel
             // that was asked for.
             operateExportStatistics.OnGetExportDataMatchList += list => ShowExportDataMatchList(list, reconciliation);
             // The final -1 and the empty strings are passed unchanged to the match list query.
-            operateExportStatistics.GetExportDataMatchList(DateTimeOperate.GetFirstTimeOfDate(dtpBegin.SelectDate), DateTimeOperate.GetLastTimeOfDate(dtpEnd.SelectDate), reconciliation, string.Empty, ExportDataType.OriginalReceipt, reconciliationNoteType, string.Empty, -1);
+            operateExportStatistics.GetExportDataMatchList(DateTimeOperate.GetFirstTimeOfDate(dtpBegin.SelectDate), DateTimeOperate.GetLastTimeOfDate(dtpEnd.SelectDate), reconciliation, string.Empty, ExportDataType.Original, reconciliationNoteType, string.Empty, -1);
         }
 
         #endregion

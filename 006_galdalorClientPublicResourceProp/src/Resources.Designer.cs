@@ -4229,5 +4229,23 @@ namespace galdalor.Client.PublicResource.Properties
                 return (global::System.Drawing.Bitmap) obj;
             }
         }
+
+        public static global::System.Drawing.Bitmap ico_logo_exportStatement
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_logo_exportStatement", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
+        public static global::System.Drawing.Bitmap btn_add_gray
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("btn_add_gray", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
     }
 }
