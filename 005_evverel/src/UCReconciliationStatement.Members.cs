@@ -47,5 +47,99 @@ namespace evverel
         private string noteNumber;
         private string statisticType;
         #endregion
+
+        #region 查询条件与显示
+        /// <summary>
+        /// 对账对象的查询条件（属性名 → 对账对象框的文字）：isNote 为 true 时按单据的托运人或承运商，false 时按车牌
+        /// </summary>
+        private Dictionary<string, string> GetNetworkTailGoodQuery(bool isNote)
+        {
+            Dictionary<string, string> query = new Dictionary<string, string>();
+            string text = this.txtSite.Text.Trim();
+            if (!string.IsNullOrEmpty(text))
+            {
+                if (isNote)
+                {
+                    query["ConsignorName"] = text;
+                    query["CarrierPartnerName"] = text;
+                }
+                else
+                {
+                    query["VehicleNumber"] = text;
+                }
+            }
+            return query;
+        }
+
+        /// <summary>
+        /// 对账对象的匹配文字放入对账对象框的下拉
+        /// </summary>
+        private void ShowExportDataMatchList(List<string> list, StateEnum.ReconciliationObject reconciliation)
+        {
+            this.txtSite.SetItems(list);
+        }
+
+        /// <summary>
+        /// 表格绑定后：合计栏写出行数，导出按钮按有无数据可用
+        /// </summary>
+        private void SetControlValue()
+        {
+            int count = 0;
+            foreach (DataGridViewRow row in this.dgvStatement.Rows)
+            {
+                if (row.Cells.Count > 0 && row.DataBoundItem != null && !IsBlank(row.DataBoundItem))
+                {
+                    count++;
+                }
+            }
+            this.lblTotal.Text = count.ToString();
+            this.btnExport.Enabled = count > 0;
+            this.pnlFooter.Invalidate();
+        }
+
+        /// <summary>
+        /// 列表末尾补的空行（合计行）
+        /// </summary>
+        private static bool IsBlank(object item)
+        {
+            foreach (System.Reflection.PropertyInfo property in item.GetType().GetProperties())
+            {
+                if (property.GetIndexParameters().Length == 0 && property.GetValue(item, null) != null)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 起止日期改变：清空上次的结果
+        /// </summary>
+        private void DateTime_Selected(object sender, System.EventArgs e)
+        {
+            this.RefreshData();
+        }
+
+        /// <summary>
+        /// 对账对象框回车：取匹配文字
+        /// </summary>
+        private void TxtSite_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                this.ModifyMatchList(StateEnum.ReconciliationObject.ConsignorName, StateEnum.ReconciliationNoteType.StationConsignment);
+            }
+        }
+
+        /// <summary>
+        /// 窗体激活：收起下拉与明细浮层
+        /// </summary>
+        private void StaticEventManager_FormActivate()
+        {
+            this.txtSite.DropDownClose();
+            this.txtCategory.DropDownClose();
+            this.UM0wU9AsEN2.Visible = false;
+        }
+        #endregion
     }
 }

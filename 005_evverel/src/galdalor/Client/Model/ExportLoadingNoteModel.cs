@@ -19,7 +19,7 @@ namespace galdalor.Client.Model
         public string OccurrenceStationName { get; set; }
         public decimal? OtherFeePaidCheck { get; set; }
         public decimal? PayHandlingFee { get; set; }
-        public int? PayVehicleFee { get; set; }
+        public decimal? PayVehicleFee { get; set; }
         public string ReconciliationStationName { get; set; }
         public string StationName { get; set; }
         public decimal? TotalBasicFreightFee { get; set; }
