@@ -147,7 +147,7 @@ namespace evverel
         /// </summary>
         private void dgvData_ColumnHeaderMouseClick(object sender, EventArgs e)
         {
-            zDZwGiOJok9();
+            MZqwG3f9IqL();
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -39,6 +40,8 @@ namespace evverel
         private List<CheckDataDTO> checkDataDTOList;
         /// <summary>当前选中的对账单模板按钮</summary>
         private TabItemButton BoqwdQTkYa4;
+        /// <summary>自定义对账单设置</summary>
+        private UCReconciliationStatementSettings ucReconciliationStatementSettings;
         /// <summary>添加模板按钮</summary>
         private ImageButton r2VwdRU4Hyx;
         /// <summary>明细查询：是否已结账、所点列、单号、统计类型</summary>
@@ -46,6 +49,116 @@ namespace evverel
         private int columnIndex;
         private string noteNumber;
         private string statisticType;
+        #endregion
+
+
+        #region 查询、合计栏与导出
+        /// <summary>
+        /// 按当前对账单类型向服务器查询（起止日期、对账对象）
+        /// </summary>
+        private void iMLwGfIbalp()
+        {
+            switch (this.exportRecordType)
+            {
+                case EnumExportRecordType.托运单:
+                    this.OutsourceTransportData(true);
+                    break;
+                case EnumExportRecordType.退货单:
+                    this.OutsourceTransportData(false);
+                    break;
+                case EnumExportRecordType.退货明细:
+                    this.GetExportDataListForLoadingForm();
+                    break;
+                case EnumExportRecordType.验货对账单:
+                    this.GetExportDataListForReconsignmentForm();
+                    break;
+                case EnumExportRecordType.配送单:
+                    this.GetExportDataListForPickUpSettlementForm();
+                    break;
+                case EnumExportRecordType.外发单:
+                    this.GetExportDataListForOutsourcingDepartureForm();
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// 显示列改变后：合计栏与可见列同宽，贴在表格底部
+        /// </summary>
+        private void MZqwG3f9IqL()
+        {
+            int width = this.dgvStatement.Columns.GetColumnsWidth(DataGridViewElementStates.Visible);
+            this.pnlFooter.Width = width < this.dgvStatement.Width ? this.dgvStatement.Width : width;
+            this.pnlFooter.Location = new Point(-this.dgvStatement.HorizontalScrollingOffset, this.dgvStatement.DisplayRectangle.Height - this.pnlFooter.Height);
+            this.pnlFooter.Invalidate();
+        }
+
+        /// <summary>
+        /// 所点统计项的现金明细放入明细表
+        /// </summary>
+        private void ShowStationCashDetailList(List<CashDetailDTO> list, string noteNumber, string isConcludeData, int columnIndex)
+        {
+            this.dgvSummary.IsShowLoading = false;
+            this.dgvSummary.DataSource = list ?? new List<CashDetailDTO>();
+        }
+
+        /// <summary>
+        /// 导出Excel：选文件后写出
+        /// </summary>
+        private void dagwGWFqkSN()
+        {
+            using (SaveFileDialog saveFileDialog = new SaveFileDialog())
+            {
+                saveFileDialog.Filter = "Excel文件(*.xls)|*.xls";
+                saveFileDialog.RestoreDirectory = true;
+                saveFileDialog.FileName = string.Format("{0:yyyyMMdd}-{1:yyyyMMdd}{2}.xls", this.dtpBegin.SelectDate, this.dtpEnd.SelectDate, this.exportRecordType);
+                if (saveFileDialog.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(saveFileDialog.FileName))
+                {
+                    this.WriteStatement(saveFileDialog.FileName);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 对账表的可见列按显示顺序写入Excel：标题行为起止日期，表头，每行一条
+        /// </summary>
+        private void WriteStatement(string fileName)
+        {
+            ExcelWriter writer = new ExcelWriter();
+            writer.CreateSheet(this.exportRecordType.ToString());
+            List<DataGridViewColumn> columns = new List<DataGridViewColumn>();
+            for (DataGridViewColumn column = this.dgvStatement.Columns.GetFirstColumn(DataGridViewElementStates.Visible); column != null; column = this.dgvStatement.Columns.GetNextColumn(column, DataGridViewElementStates.Visible, DataGridViewElementStates.None))
+            {
+                columns.Add(column);
+            }
+            writer.CreateRow(25);
+            writer.CreateMergeCellString(string.Format("{0:yyyy-MM-dd} - {1:yyyy-MM-dd}", this.dtpBegin.SelectDate, this.dtpEnd.SelectDate), columns.Count);
+            writer.CreateRow();
+            foreach (DataGridViewColumn column in columns)
+            {
+                writer.CreateCellString(column.HeaderText);
+            }
+            foreach (DataGridViewRow row in this.dgvStatement.Rows)
+            {
+                writer.CreateRow();
+                foreach (DataGridViewColumn column in columns)
+                {
+                    object value = row.Cells[column.Index].Value;
+                    if (value is decimal)
+                    {
+                        writer.CreateCellNumber((decimal?)value);
+                    }
+                    else if (value is DateTime)
+                    {
+                        writer.CreateCellString(((DateTime)value).ToString("yyyy/MM/dd"));
+                    }
+                    else
+                    {
+                        writer.CreateCellString(value == null ? null : value.ToString());
+                    }
+                }
+            }
+            writer.Save(fileName);
+        }
         #endregion
 
         #region 查询条件与显示

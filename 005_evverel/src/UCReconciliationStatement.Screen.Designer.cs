@@ -199,6 +199,41 @@ namespace evverel
             this.z0Fwv8DFAAN = new System.Windows.Forms.DataGridViewLinkColumn();
             this.hGdwU5SS9a1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.zarwUDDMr4g = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL收件人名 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL联系电话 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL派件网点 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL运达方式 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL快递单号 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL托运日期 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL制单日期 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL终端网点 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL一级网点 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL二级网点 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL是否到付 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL付款方式 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL包装方式 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL移动电话 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL寄件人名 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL到货派费 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL单据类型 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL签回联数 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL揽件网点 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL上架包数 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL退货单号 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL热敏单号 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL市场名称 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL固定电话 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL下级网点 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL货品重量 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL会员名称 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL退货单位 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL退货地址 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL退件快递 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL退货页数 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL货品名称 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL上级网点 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL配送网点 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LABEL接收单位 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.SuspendLayout();
             // pnlTitle
             this.pnlTitle.Location = new System.Drawing.Point(10, 40);
@@ -268,16 +303,18 @@ namespace evverel
             this.btnQuery.Size = new System.Drawing.Size(80, 30);
             this.btnQuery.Name = "btnQuery";
             this.pnlTitle.Controls.Add(this.btnQuery);
-            this.btnQuery.Click += new System.EventHandler(this.btnQuery_Click);
+            this.btnQuery.Click += new System.EventHandler(this.bExportRecord_Click);
             this.btnQuery.KeyDown += new System.Windows.Forms.KeyEventHandler(this.btnQuery_KeyDown);
             this.chkStatistics.Location = new System.Drawing.Point(840, 40);
             this.chkStatistics.Size = new System.Drawing.Size(90, 24);
             this.chkStatistics.Name = "chkStatistics";
             this.pnlTitle.Controls.Add(this.chkStatistics);
+            this.chkStatistics.Click += new System.EventHandler(this.btnQuery_Click);
             this.chkNoteDetail.Location = new System.Drawing.Point(935, 40);
             this.chkNoteDetail.Size = new System.Drawing.Size(90, 24);
             this.chkNoteDetail.Name = "chkNoteDetail";
             this.pnlTitle.Controls.Add(this.chkNoteDetail);
+            this.chkNoteDetail.Click += new System.EventHandler(this.btnQuery_Click);
             this.rdbCarrier.Location = new System.Drawing.Point(1030, 40);
             this.rdbCarrier.Size = new System.Drawing.Size(80, 24);
             this.rdbCarrier.Name = "rdbCarrier";
@@ -460,7 +497,42 @@ namespace evverel
             this.m7twv9kVYYo,
             this.QbAwv2rKKnK,
             this.OfFwvueJwoE,
-            this.z0Fwv8DFAAN});
+            this.z0Fwv8DFAAN,
+            this.LABEL收件人名,
+            this.LABEL联系电话,
+            this.LABEL派件网点,
+            this.LABEL运达方式,
+            this.LABEL快递单号,
+            this.LABEL托运日期,
+            this.LABEL制单日期,
+            this.LABEL终端网点,
+            this.LABEL一级网点,
+            this.LABEL二级网点,
+            this.LABEL是否到付,
+            this.LABEL付款方式,
+            this.LABEL包装方式,
+            this.LABEL移动电话,
+            this.LABEL寄件人名,
+            this.LABEL到货派费,
+            this.LABEL单据类型,
+            this.LABEL签回联数,
+            this.LABEL揽件网点,
+            this.LABEL上架包数,
+            this.LABEL退货单号,
+            this.LABEL热敏单号,
+            this.LABEL市场名称,
+            this.LABEL固定电话,
+            this.LABEL下级网点,
+            this.LABEL货品重量,
+            this.LABEL会员名称,
+            this.LABEL退货单位,
+            this.LABEL退货地址,
+            this.LABEL退件快递,
+            this.LABEL退货页数,
+            this.LABEL货品名称,
+            this.LABEL上级网点,
+            this.LABEL配送网点,
+            this.LABEL接收单位});
             this.dgvStatement.Location = new System.Drawing.Point(10, 150);
             this.dgvStatement.Size = new System.Drawing.Size(1180, 540);
             this.dgvStatement.Name = "dgvStatement";
@@ -630,6 +702,76 @@ namespace evverel
             this.QbAwv2rKKnK.Name = "QbAwv2rKKnK";
             this.OfFwvueJwoE.Name = "OfFwvueJwoE";
             this.z0Fwv8DFAAN.Name = "z0Fwv8DFAAN";
+            this.LABEL收件人名.Name = "LABEL收件人名";
+            this.LABEL收件人名.HeaderText = "收件人名";
+            this.LABEL联系电话.Name = "LABEL联系电话";
+            this.LABEL联系电话.HeaderText = "联系电话";
+            this.LABEL派件网点.Name = "LABEL派件网点";
+            this.LABEL派件网点.HeaderText = "派件网点";
+            this.LABEL运达方式.Name = "LABEL运达方式";
+            this.LABEL运达方式.HeaderText = "运达方式";
+            this.LABEL快递单号.Name = "LABEL快递单号";
+            this.LABEL快递单号.HeaderText = "快递单号";
+            this.LABEL托运日期.Name = "LABEL托运日期";
+            this.LABEL托运日期.HeaderText = "托运日期";
+            this.LABEL制单日期.Name = "LABEL制单日期";
+            this.LABEL制单日期.HeaderText = "制单日期";
+            this.LABEL终端网点.Name = "LABEL终端网点";
+            this.LABEL终端网点.HeaderText = "终端网点";
+            this.LABEL一级网点.Name = "LABEL一级网点";
+            this.LABEL一级网点.HeaderText = "一级网点";
+            this.LABEL二级网点.Name = "LABEL二级网点";
+            this.LABEL二级网点.HeaderText = "二级网点";
+            this.LABEL是否到付.Name = "LABEL是否到付";
+            this.LABEL是否到付.HeaderText = "是否到付";
+            this.LABEL付款方式.Name = "LABEL付款方式";
+            this.LABEL付款方式.HeaderText = "付款方式";
+            this.LABEL包装方式.Name = "LABEL包装方式";
+            this.LABEL包装方式.HeaderText = "包装方式";
+            this.LABEL移动电话.Name = "LABEL移动电话";
+            this.LABEL移动电话.HeaderText = "移动电话";
+            this.LABEL寄件人名.Name = "LABEL寄件人名";
+            this.LABEL寄件人名.HeaderText = "寄件人名";
+            this.LABEL到货派费.Name = "LABEL到货派费";
+            this.LABEL到货派费.HeaderText = "到货派费";
+            this.LABEL单据类型.Name = "LABEL单据类型";
+            this.LABEL单据类型.HeaderText = "单据类型";
+            this.LABEL签回联数.Name = "LABEL签回联数";
+            this.LABEL签回联数.HeaderText = "签回联数";
+            this.LABEL揽件网点.Name = "LABEL揽件网点";
+            this.LABEL揽件网点.HeaderText = "揽件网点";
+            this.LABEL上架包数.Name = "LABEL上架包数";
+            this.LABEL上架包数.HeaderText = "上架包数";
+            this.LABEL退货单号.Name = "LABEL退货单号";
+            this.LABEL退货单号.HeaderText = "退货单号";
+            this.LABEL热敏单号.Name = "LABEL热敏单号";
+            this.LABEL热敏单号.HeaderText = "热敏单号";
+            this.LABEL市场名称.Name = "LABEL市场名称";
+            this.LABEL市场名称.HeaderText = "市场名称";
+            this.LABEL固定电话.Name = "LABEL固定电话";
+            this.LABEL固定电话.HeaderText = "固定电话";
+            this.LABEL下级网点.Name = "LABEL下级网点";
+            this.LABEL下级网点.HeaderText = "下级网点";
+            this.LABEL货品重量.Name = "LABEL货品重量";
+            this.LABEL货品重量.HeaderText = "货品重量";
+            this.LABEL会员名称.Name = "LABEL会员名称";
+            this.LABEL会员名称.HeaderText = "会员名称";
+            this.LABEL退货单位.Name = "LABEL退货单位";
+            this.LABEL退货单位.HeaderText = "退货单位";
+            this.LABEL退货地址.Name = "LABEL退货地址";
+            this.LABEL退货地址.HeaderText = "退货地址";
+            this.LABEL退件快递.Name = "LABEL退件快递";
+            this.LABEL退件快递.HeaderText = "退件快递";
+            this.LABEL退货页数.Name = "LABEL退货页数";
+            this.LABEL退货页数.HeaderText = "退货页数";
+            this.LABEL货品名称.Name = "LABEL货品名称";
+            this.LABEL货品名称.HeaderText = "货品名称";
+            this.LABEL上级网点.Name = "LABEL上级网点";
+            this.LABEL上级网点.HeaderText = "上级网点";
+            this.LABEL配送网点.Name = "LABEL配送网点";
+            this.LABEL配送网点.HeaderText = "配送网点";
+            this.LABEL接收单位.Name = "LABEL接收单位";
+            this.LABEL接收单位.HeaderText = "接收单位";
             // UM0wU9AsEN2: the detail popup over the statement grid
             this.UM0wU9AsEN2.Location = new System.Drawing.Point(300, 300);
             this.UM0wU9AsEN2.Size = new System.Drawing.Size(500, 200);
@@ -847,6 +989,41 @@ namespace evverel
         private System.Windows.Forms.DataGridViewLinkColumn QbAwv2rKKnK;
         private System.Windows.Forms.DataGridViewLinkColumn OfFwvueJwoE;
         private System.Windows.Forms.DataGridViewLinkColumn z0Fwv8DFAAN;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL收件人名;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL联系电话;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL派件网点;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL运达方式;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL快递单号;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL托运日期;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL制单日期;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL终端网点;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL一级网点;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL二级网点;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL是否到付;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL付款方式;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL包装方式;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL移动电话;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL寄件人名;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL到货派费;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL单据类型;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL签回联数;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL揽件网点;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL上架包数;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL退货单号;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL热敏单号;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL市场名称;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL固定电话;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL下级网点;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL货品重量;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL会员名称;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL退货单位;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL退货地址;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL退件快递;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL退货页数;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL货品名称;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL上级网点;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL配送网点;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LABEL接收单位;
         private System.Windows.Forms.DataGridViewTextBoxColumn hGdwU5SS9a1;
         private System.Windows.Forms.DataGridViewTextBoxColumn zarwUDDMr4g;
     }

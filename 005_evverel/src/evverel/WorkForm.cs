@@ -37,6 +37,7 @@ namespace evverel
 
             // #22 回单管理
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_ReceiveBillManage, () => new UCReceiveBillManage() },
+            { EnumFunctionUIType.WorkCenter_FinaicalManage_ReceiptManage, () => new UCReconciliationStatement() },
 
         };
 

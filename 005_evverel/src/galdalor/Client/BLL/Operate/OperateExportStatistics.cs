@@ -24,6 +24,8 @@ namespace galdalor.Client.BLL.Operate
 
         public event Action<List<string>> OnGetExportDataMatchList;
 
+        public event Action<List<CashDetailDTO>> OnGetStationCashDetailListByStatisticType;
+
         /// <summary>所查的单据种类（回复时按它分发）</summary>
         private StateEnum.ReconciliationNoteType m_NoteType;
 
@@ -71,6 +73,16 @@ namespace galdalor.Client.BLL.Operate
             MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetExportStatisticMatchList, this, new object[] { StaticDatas.CompanyUserId, string.IsNullOrEmpty(stationId) ? StaticDatas.InputStationId : stationId, (DateTime?)startTime, (DateTime?)endTime, (int)exportDataType, text }));
         }
 
+        /// <summary>
+        /// 对账行某一统计项的现金明细（网点的现金明细，统计项目与单号为条件）
+        /// </summary>
+        public void GetStationCashDetailListByStatisticType(string noteNumber, string stationId, List<string> statisticTypeList, StateEnum.StationConcludeType stationConcludeType, StateEnum.ReconciliationObject? reconciliationObject, string isConcludeData)
+        {
+            Dictionary<string, string> options = new Dictionary<string, string>();
+            options["NoteNumber"] = noteNumber;
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetCashDetailListByType, this, new object[] { string.IsNullOrEmpty(stationId) ? StaticDatas.InputStationId : stationId, string.Join(",", statisticTypeList ?? new List<string>()), options }));
+        }
+
         private void Send(StateEnum.ReconciliationNoteType noteType, string stationId, DateTime startTime, DateTime endTime, StateEnum.ExportDataType exportDataType, string noteNumber, Dictionary<string, string> consignmentQuery, Dictionary<string, string> loadingQuery, Dictionary<string, string> outsourcingQuery, Dictionary<string, string> reconsignmentQuery, Dictionary<string, string> pickUpSettlementQuery)
         {
             this.m_NoteType = noteType;
@@ -87,6 +99,14 @@ namespace galdalor.Client.BLL.Operate
                 if (this.OnGetExportDataMatchList != null)
                 {
                     this.OnGetExportDataMatchList(res ? msg.ContactObj as List<string> : null);
+                }
+            }
+            else if (msg.BussinessType == EnumUIDataType.GetCashDetailListByType)
+            {
+                object[] reply = msg.ContactObj as object[];
+                if (this.OnGetStationCashDetailListByStatisticType != null)
+                {
+                    this.OnGetStationCashDetailListByStatisticType(res && reply != null ? reply[0] as List<CashDetailDTO> : null);
                 }
             }
             else if (msg.BussinessType == EnumUIDataType.GetExportStatisticDataList)
