@@ -163,7 +163,8 @@ namespace evverel
 
         #region 查询条件与显示
         /// <summary>
-        /// 对账对象的查询条件（属性名 → 对账对象框的文字）：isNote 为 true 时按单据的托运人或承运商，false 时按车牌
+        /// 对账对象的查询条件（属性名 → 对账对象框的文字）：isNote 为 true 时按本类单据的对账对象
+        /// （运单为托运人，配转、外协单为承运商，干线、接货结算单为车牌），false 时按车牌
         /// </summary>
         private Dictionary<string, string> GetNetworkTailGoodQuery(bool isNote)
         {
@@ -171,15 +172,16 @@ namespace evverel
             string text = this.txtSite.Text.Trim();
             if (!string.IsNullOrEmpty(text))
             {
-                if (isNote)
+                string property = "VehicleNumber";
+                if (isNote && this.exportRecordType == EnumExportRecordType.托运单)
                 {
-                    query["ConsignorName"] = text;
-                    query["CarrierPartnerName"] = text;
+                    property = "ConsignorName";
                 }
-                else
+                else if (isNote && (this.exportRecordType == EnumExportRecordType.退货单 || this.exportRecordType == EnumExportRecordType.外发单 || this.exportRecordType == EnumExportRecordType.验货对账单))
                 {
-                    query["VehicleNumber"] = text;
+                    property = "CarrierPartnerName";
                 }
+                query[property] = text;
             }
             return query;
         }

@@ -27,9 +27,9 @@ namespace Evverel.Tests
             DBOperatorLib.DBBase.DbPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "reconciliation-" + Guid.NewGuid().ToString("N"), "t.db3");
             StaticDatas.CompanyUserId = 1;
             StaticDatas.InputStationId = "st30";
-            StoreNote("RC1", "甲公司", 10);
-            StoreNote("RC2", "甲公司", 20);
-            StoreNote("RC3", "乙公司", 30);
+            StoreNote("RS1", "甲公司", 10);
+            StoreNote("RS2", "甲公司", 20);
+            StoreNote("RS3", "乙公司", 30);
             using (Form host = new Form { Size = new System.Drawing.Size(1250, 750) })
             {
                 Control screen = WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_FinaicalManage_ReceiptManage]();
@@ -39,7 +39,7 @@ namespace Evverel.Tests
                 // the first tab queries the station's notes of this month on load
                 WaitFor(() => grid.DataSource is List<ExportConsignmentNoteModel>);
                 List<ExportConsignmentNoteModel> rows = (List<ExportConsignmentNoteModel>)grid.DataSource;
-                Assert.Contains("RC3", rows.Select(r => r.ConsignmentNoteNumber));
+                Assert.Contains("RS3", rows.Select(r => r.ConsignmentNoteNumber));
 
                 ((CheckedListBoxDropDown)screen.Controls.Find("txtSite", true)[0]).Text = "甲公司";
                 grid.DataSource = null;
@@ -47,7 +47,7 @@ namespace Evverel.Tests
                 WaitFor(() => grid.DataSource is List<ExportConsignmentNoteModel>);
                 rows = (List<ExportConsignmentNoteModel>)grid.DataSource;
                 // a detail row and a check row a note, then the two total rows
-                Assert.Equal(new[] { "RC1", "RC1", "RC2", "RC2", null, null }, rows.Select(r => r.ConsignmentNoteNumber));
+                Assert.Equal(new[] { "RS1", "RS1", "RS2", "RS2", null, null }, rows.Select(r => r.ConsignmentNoteNumber));
                 Assert.Equal(10m, rows[0].SpotPay);
             }
         }
