@@ -28,7 +28,7 @@ namespace evverel
             // these fields.
             this.nR9wdo7MgE7 = list;
             this.IrVwdJpyiD4 = reconsignmentNoteDTOList;
-            this.zNGwdLp82Xm = checkDataDTOList;
+            this.checkDataDTOList = checkDataDTOList;
 
             if (list != null)
             {
@@ -47,14 +47,14 @@ namespace evverel
                     ExportConsignmentNoteModel exportConsignmentNoteModel = null;
                     #region 运单
                     ExportConsignmentNoteModel exportConsignmentNoteModelCheck = null;
-                    if (uadwdz1cNnt.Checked)
+                    if (chkStatistics.Checked)
                     {
                         // The amount fields set below overwrite the values
                         // GetExportConsignmentNoteModel has just set, including the
                         // PickUpPayReceived and CollectionGoodsPaymentReceived taken from the
                         // transfer note. This step must stay after the call.
                         exportConsignmentNoteModel = GetExportConsignmentNoteModel(consignmentNoteDto, reconsignmentNoteDto);
-                        exportConsignmentNoteModel.NoteDataType = Resources.LabelText.dOG;
+                        exportConsignmentNoteModel.NoteDataType = LabelText.dOG;
 
                         exportConsignmentNoteModel.SpotPay = consignmentNoteDto.SpotPay;
                         exportConsignmentNoteModel.AdvanceCollectionGoodsPayment = consignmentNoteDto.AdvanceCollectionGoodsPayment;
@@ -80,12 +80,12 @@ namespace evverel
                     }
                     #endregion
                     #region 账单
-                    if (fR7wUtgDnZk.Checked)
+                    if (chkNoteDetail.Checked)
                     {
                         // When the detail row is also shown, the check row carries only the
                         // waybill number plus its checked amounts, so the shared columns are not
                         // repeated. Otherwise it takes the full copy of the waybill data.
-                        if (uadwdz1cNnt.Checked)
+                        if (chkStatistics.Checked)
                         {
                             exportConsignmentNoteModelCheck = new ExportConsignmentNoteModel();
                             exportConsignmentNoteModelCheck.ConsignmentNoteNumber = consignmentNoteDto.ConsignmentNoteNumber;
@@ -94,7 +94,7 @@ namespace evverel
                         {
                             exportConsignmentNoteModelCheck = GetExportConsignmentNoteModel(consignmentNoteDto, reconsignmentNoteDto);
                         }
-                        exportConsignmentNoteModelCheck.NoteDataType = Resources.LabelText.dOM;
+                        exportConsignmentNoteModelCheck.NoteDataType = LabelText.dOM;
 
                         if (checkDataDTOList != null)
                         {
@@ -144,20 +144,20 @@ namespace evverel
 
                 //合计。
                 exportConsignmentNoteModelList.Add(new ExportConsignmentNoteModel());
-                if (fR7wUtgDnZk.Checked && uadwdz1cNnt.Checked)
+                if (chkNoteDetail.Checked && chkStatistics.Checked)
                 {
                     exportConsignmentNoteModelList.Add(new ExportConsignmentNoteModel());
                 }
 
-                AynwdApPMVv.DataSource = exportConsignmentNoteModelList;
+                dgvStatement.DataSource = exportConsignmentNoteModelList;
             }
             else
             {
-                AynwdApPMVv.DataSource = new List<object>();
+                dgvStatement.DataSource = new List<object>();
             }
 
             // Runs on both paths, including after an empty list is bound.
-            DisplayLableText();
+            SetControlValue();
         }
 
         /// <summary>
@@ -337,7 +337,7 @@ namespace evverel
             // soon as the detail row or the check row passes IsAddToList, and false if neither
             // does.
             bool isAdd = false;
-            List<string> listFee = dkrwdHENj8n.GetSelectedItem();
+            List<string> listFee = txtCategory.GetSelectedItem();
             if (listFee.Count > 0)
             {
                 if (model != null && this.IsAddToList(model, listFee))
@@ -368,49 +368,49 @@ namespace evverel
             // nor 0. A row whose amounts are all null or zero for the selected fee types is
             // filtered out.
             bool isAdd = false;
-            if (listFee.Contains(Resources.LabelText.dON))//现付：非0。
+            if (listFee.Contains(LabelText.dON))//现付：非0。
             {
                 if (model.SpotPay != null && model.SpotPay != 0)
                 {
                     return true;
                 }
             }
-            if (listFee.Contains(Resources.LabelText.dOO))//到付提货：非0。
+            if (listFee.Contains(LabelText.dOO))//到付提货：非0。
             {
                 if (model.PickUpPay != null && model.PickUpPay != 0)
                 {
                     return true;
                 }
             }
-            if (listFee.Contains(Resources.LabelText.dOP))//回执付款：非0。
+            if (listFee.Contains(LabelText.dOP))//回执付款：非0。
             {
                 if (model.GetReceiptPay != null && model.GetReceiptPay != 0)
                 {
                     return true;
                 }
             }
-            if (listFee.Contains(Resources.LabelText.dOR))//月结账单：非0。
+            if (listFee.Contains(LabelText.dOR))//月结账单：非0。
             {
                 if (model.MonthlyStatement != null && model.MonthlyStatement != 0)
                 {
                     return true;
                 }
             }
-            if (listFee.Contains(Resources.LabelText.dOS))//欠款付款：非0。
+            if (listFee.Contains(LabelText.dOS))//欠款付款：非0。
             {
                 if (model.DebtPay != null && model.DebtPay != 0)
                 {
                     return true;
                 }
             }
-            if (listFee.Contains(Resources.LabelText.dOT))//货款：非0.
+            if (listFee.Contains(LabelText.dOT))//货款：非0.
             {
                 if (model.CollectionGoodsPayment != null && model.CollectionGoodsPayment != 0)
                 {
                     return true;
                 }
             }
-            if (listFee.Contains(Resources.LabelText.dOU))//中转费：非0。
+            if (listFee.Contains(LabelText.dOU))//中转费：非0。
             {
                 if (model.IntermediaryFee != null && model.IntermediaryFee != 0)
                 {
@@ -428,7 +428,7 @@ namespace evverel
         private void CreateReconsignmentReconciliationData(List<ReconsignmentInfoDTO> list, List<CheckDataDTO> checkDataDTOList)
         {
             cEJwd6Stcan = list;
-            this.zNGwdLp82Xm = checkDataDTOList;
+            this.checkDataDTOList = checkDataDTOList;
 
             if (list != null)
             {
@@ -442,10 +442,10 @@ namespace evverel
                 {
                     #region 接货
 
-                    if (uadwdz1cNnt.Checked)
+                    if (chkStatistics.Checked)
                     {
                         exportConsignmentNoteModel = CopyData(dto);
-                        exportConsignmentNoteModel.NoteDataType = Resources.LabelText.dPc;
+                        exportConsignmentNoteModel.NoteDataType = LabelText.dPc;
 
                         exportConsignmentNoteModel.PickUpPayReceived = SetControlStyle.CalculateToDecimal(dto.PickUpPayReceived, dto.OutsetPickUpPay);
                         // First combines the received and outset amounts through
@@ -465,13 +465,13 @@ namespace evverel
                     }
                     #endregion
                     #region 账单
-                    if (fR7wUtgDnZk.Checked)
+                    if (chkNoteDetail.Checked)
                     {
                         ExportConsignmentNoteModel exportConsignmentNoteModelCheck = null;
                         // When the detail row is also shown, the check row carries only the
                         // identifying numbers and TerminateTime. Otherwise it takes the full copy
                         // from CopyData.
-                        if (uadwdz1cNnt.Checked)
+                        if (chkStatistics.Checked)
                         {
                             exportConsignmentNoteModelCheck = new ExportConsignmentNoteModel();
                             exportConsignmentNoteModelCheck.ConsignmentNoteNumber = dto.ConsignmentNoteNumber;
@@ -482,7 +482,7 @@ namespace evverel
                         {
                             exportConsignmentNoteModelCheck = CopyData(dto);
                         }
-                        exportConsignmentNoteModelCheck.NoteDataType = Resources.LabelText.dPd;
+                        exportConsignmentNoteModelCheck.NoteDataType = LabelText.dPd;
 
                         if (checkDataDTOList != null)
                         {
@@ -505,19 +505,19 @@ namespace evverel
 
                 //合计。
                 exportConsignmentNoteModelList.Add(new ExportConsignmentNoteModel());
-                if (fR7wUtgDnZk.Checked && uadwdz1cNnt.Checked)
+                if (chkNoteDetail.Checked && chkStatistics.Checked)
                 {
                     exportConsignmentNoteModelList.Add(new ExportConsignmentNoteModel());
                 }
 
-                AynwdApPMVv.DataSource = exportConsignmentNoteModelList;
+                dgvStatement.DataSource = exportConsignmentNoteModelList;
             }
             else
             {
-                AynwdApPMVv.DataSource = new List<object>();
+                dgvStatement.DataSource = new List<object>();
             }
 
-            DisplayLableText();
+            SetControlValue();
         }
         /// <summary>
         /// 拷贝数据
@@ -582,7 +582,7 @@ namespace evverel
         private void CreateLoadingReconciliationData(List<LoadingNoteDTO> list, List<CheckDataDTO> checkDataDTOList)
         {
             this.Tt3wdhrBoKY = list;
-            this.zNGwdLp82Xm = checkDataDTOList;
+            this.checkDataDTOList = checkDataDTOList;
 
             if (list != null)
             {
@@ -593,10 +593,10 @@ namespace evverel
                 foreach (var dto in list)
                 {
                     #region 装车
-                    if (uadwdz1cNnt.Checked)
+                    if (chkStatistics.Checked)
                     {
                         exportLoadingNoteModel = CopyData(dto);
-                        exportLoadingNoteModel.NoteDataType = Resources.LabelText.dPe;
+                        exportLoadingNoteModel.NoteDataType = LabelText.dPe;
 
                         // The paid vehicle and handling fees each combine the arrival and
                         // departure amounts through CalculateToDecimal.
@@ -610,12 +610,12 @@ namespace evverel
                     }
                     #endregion
                     #region 账单
-                    if (fR7wUtgDnZk.Checked)
+                    if (chkNoteDetail.Checked)
                     {
                         ExportLoadingNoteModel exportLoadingNoteModelCheck = null;
                         // When the detail row is also shown, the check row carries only the
                         // loading note number. Otherwise it takes the full copy.
-                        if (uadwdz1cNnt.Checked)
+                        if (chkStatistics.Checked)
                         {
                             exportLoadingNoteModelCheck = new ExportLoadingNoteModel();
                             exportLoadingNoteModelCheck.LoadingNoteNumber = dto.LoadingNoteNumber;
@@ -624,7 +624,7 @@ namespace evverel
                         {
                             exportLoadingNoteModelCheck = CopyData(dto);
                         }
-                        exportLoadingNoteModelCheck.NoteDataType = Resources.LabelText.dPf;
+                        exportLoadingNoteModelCheck.NoteDataType = LabelText.dPf;
 
                         if (checkDataDTOList != null)
                         {
@@ -648,19 +648,19 @@ namespace evverel
 
                 //合计。
                 exportLoadingNoteModelList.Add(new ExportLoadingNoteModel());
-                if (fR7wUtgDnZk.Checked && uadwdz1cNnt.Checked)
+                if (chkNoteDetail.Checked && chkStatistics.Checked)
                 {
                     exportLoadingNoteModelList.Add(new ExportLoadingNoteModel());
                 }
 
-                AynwdApPMVv.DataSource = exportLoadingNoteModelList;
+                dgvStatement.DataSource = exportLoadingNoteModelList;
             }
             else
             {
-                AynwdApPMVv.DataSource = new List<object>();
+                dgvStatement.DataSource = new List<object>();
             }
 
-            DisplayLableText();
+            SetControlValue();
         }
 
         /// <summary>
