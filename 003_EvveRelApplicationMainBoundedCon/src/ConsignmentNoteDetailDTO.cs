@@ -290,6 +290,10 @@ namespace EvveRel.Application.MainBoundedContext.DTO
         /// 货品行号
         /// </summary>
         public int? ArticleRowNo { get; set; }
+        /// <summary>
+        /// 货物类别（货物类别ID）
+        /// </summary>
+        public string GoodsClassify { get; set; }
 
         /// <summary>
         /// 输出对象字符串

@@ -152,7 +152,7 @@ namespace evverel
             // This runs only after the lookup finishes. It sets GoodsClassify on records already
             // in the list it returns, so a caller that reads the list straight away may see the
             // field unset.
-            OperateIns.OnGetGoodsClassifyByGoodsNameListCompelete += delegate(List<GoodsClassify> goodsClassifyList)
+            OperateIns.OnGetGoodsClassifyByGoodsNameListCompelete += delegate(List<GoodsNameClassificationDTO> goodsClassifyList)
             {
                 SetControlStyle.BingDataToEndPoint(goodsClassifyList, this, OperateStatus.货类信息, s =>
                 {
@@ -167,9 +167,9 @@ namespace evverel
                             // The match is an exact comparison of the goods name with the category
                             // name. A classify value that is already set (for example one copied
                             // from a stored detail) is never overwritten.
-                            if (item1.GoodsName == item.GoodsClassifyName && string.IsNullOrEmpty(item1.GoodsClassify))
+                            if (item1.GoodsName == item.GoodsName && string.IsNullOrEmpty(item1.GoodsClassify))
                             {
-                                item1.GoodsClassify = item.GoodsClassifyId.ToString();
+                                item1.GoodsClassify = item.GoodsNameClassifyId;
                             }
                         }
                     }

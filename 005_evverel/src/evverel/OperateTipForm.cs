@@ -37,6 +37,16 @@ namespace evverel
         {
         }
 
+        /// <summary>
+        /// 确认框：内容、标题，两个按钮的文字；showCancel 为假时只有确定按钮
+        /// </summary>
+        public OperateTipForm(string content, string title, string trueText, string cancelText, bool showCancel)
+            : this(title ?? string.Empty, content, true, showCancel)
+        {
+            this.btnTrue.Text = trueText;
+            this.btnCancel.Text = cancelText;
+        }
+
         private void btnTrue_Click(object sender, EventArgs e)
         {
             base.DialogResult = DialogResult.Yes;

@@ -1,0 +1,1425 @@
+namespace evverel
+{
+    using System;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using ee56ControlLib;
+
+    public partial class UCConsignmentChange
+    {
+        private Panel sZ6KL5Vwxqx;
+        private TabItemButton _tabItemPlan;
+        private TabItemButton _tabItemExpress;
+        private TabItemButton _tabItemHand;
+        private TabItemButton _tabItemBigGoods;
+        private TabItemButton _tabItemGeneral;
+        private TabItemButton _tabItemReturn;
+        private TabItemButton _tabItemReceipt;
+        private Panel CIGKLJMqPXV;
+        private Panel OUBK6P8fh9p;
+        private Panel fkLK689RVml;
+        private Panel H9lKhGEuhC0;
+        private Panel AvSKhRpYFDV;
+        private Panel y3gKhlQQilv;
+        private Panel ql2KLZR0ckB;
+        private Label lblJIHKL6cPBTR;
+        private TextBox JIHKL6cPBTR;
+        private Label lblXJ7KLLTsxi4;
+        private TextBox XJ7KLLTsxi4;
+        private Label lblCYPKLVpv113;
+        private TextBox CYPKLVpv113;
+        private Label lblVP1KLg1Jfu1;
+        private TextBox VP1KLg1Jfu1;
+        private Label lblfRvKYvRNegR;
+        private Label lblcmbArrivalOutlets;
+        private ClickChangedLabel cmbArrivalOutlets;
+        private Label lblcmbArrivalStationName;
+        private XTextBoxDropDownList cmbArrivalStationName;
+        private Label lblrMjKLzjuN9p;
+        private TextBox rMjKLzjuN9p;
+        private Label lblVu9KL0TtMa5;
+        private TextBox Vu9KL0TtMa5;
+        private Label lblNjcKLitELJh;
+        private TextBox NjcKLitELJh;
+        private Label lblp2UKhzKieE8;
+        private CalendarPicker p2UKhzKieE8;
+        private Label lblUCIKLSsnsn6;
+        private TextBox UCIKLSsnsn6;
+        private Label lblNjGKL4TQoEF;
+        private TextBox NjGKL4TQoEF;
+        private Label lblGYcKL7Duquo;
+        private TextBox GYcKL7Duquo;
+        private RadioButton p4oK6p9Q4TK;
+        private RadioButton CdIK6EhaDOe;
+        private Label o0wK6GqgAmB;
+        private Label lblCbJKLxIgdWf;
+        private TextBox CbJKLxIgdWf;
+        private Label lblnO4KLOG8W9y;
+        private TextBox nO4KLOG8W9y;
+        private Label lblYYUKLfghZH1;
+        private TextBox YYUKLfghZH1;
+        private Label lblUpmKYwicPXY;
+        private TextBox UpmKYwicPXY;
+        private Label lblXLiKYtCdLTo;
+        private TextBox XLiKYtCdLTo;
+        private AlphaBlendTextBox u7bK6Y830gx;
+        private AlphaBlendTextBox MAtK66H0FO6;
+        private AlphaBlendTextBox RCHK6JUb7rg;
+        private AlphaBlendTextBox q4jK6hd9oqM;
+        private AlphaBlendTextBox d2KK6LDg1Yf;
+        private AlphaBlendTextBox F6GK6oAn7yp;
+        private AlphaBlendTextBox GI4K6Q3j6Am;
+        private AlphaBlendTextBox kNSK6RdCPqP;
+        private AlphaBlendTextBox IZ9K6kbvgiY;
+        private ComboBox eKaK6VaXaRg;
+        private Label lbloZWK63qGrnF;
+        private TextBox oZWK63qGrnF;
+        private Label lbljnrK6fj1M1A;
+        private TextBox jnrK6fj1M1A;
+        private Label lbli95K6WtCGZH;
+        private TextBox i95K6WtCGZH;
+        private Label lblSroKhtfE0nw;
+        private TextBox SroKhtfE0nw;
+        private Label lblaU0K6zXPiKv;
+        private TextBox aU0K6zXPiKv;
+        private Label lblMSdK60lMb1d;
+        private TextBox MSdK60lMb1d;
+        private Label lblzwlK6iHvyrB;
+        private TextBox zwlK6iHvyrB;
+        private XCheckBox cR4KhBHOfQu;
+        private Label lblmcoKhDXxDEw;
+        private TextBox mcoKhDXxDEw;
+        private Label lblPTsKhUDj9a5;
+        private TextBox PTsKhUDj9a5;
+        private Label lbldwlKhqqGNVL;
+        private TextBox dwlKhqqGNVL;
+        private Label lblm5nKhbbGt3N;
+        private TextBox m5nKhbbGt3N;
+        private Label lblxKNKhyKG0Ha;
+        private TextBox xKNKhyKG0Ha;
+        private XCheckBox dSsKhLrq52I;
+        private XCheckBox XxfKh6lKEct;
+        private XCheckBox ldZKhj8mMSb;
+        private XCheckBox erPKhCEheUZ;
+        private Label lblIU3KhJFdDfJ;
+        private TextBox IU3KhJFdDfJ;
+        private Label lblAgtKhggyWmM;
+        private TextBox AgtKhggyWmM;
+        private XCheckBox foBKhhdOFoq;
+        private TextBox RNqKhN8KuMo;
+        private TextBox cPWKhEvF896;
+        private Label y44KhplAZSH;
+        private Label kL4KhPeUSdK;
+        private Label lbltgAKhMnaxe6;
+        private TextBox tgAKhMnaxe6;
+        private Label lblVOIKhHXPtA7;
+        private TextBox VOIKhHXPtA7;
+        private Panel SvNKLNPR1XW;
+        private Button yS8KLXRantc;
+        private Button fjyKLbH1Eil;
+        private Button LlHKhiuBhRi;
+        private Button U5jKhf8ww26;
+        private Label ouDKYKqhtGi;
+        private Label AxJKLkLPL1X;
+        private Label vvJKhx3QoFV;
+        private Label g6bKLyCqual;
+        private Label ngxKh3Oh9Zq;
+        private Label CWEKhSmZ1m0;
+        private Panel tpn_Panel;
+        private Panel panel_NoteDetails;
+        private Panel pnlAddServiceDetail;
+        private Button btnInsuranceOfAdded;
+        private CheckBox GetCashOfArrivalCheckBox;
+        private Label lblAddServiceExplain;
+        private Button tsTtsbtNew;
+        private Button btn_NoteSave;
+        private Button btn_NoteCancel;
+        private XTextBox cmbAddedServiceTypeSelect;
+        private RadioButton rRadioFreightCollect;
+        private RadioButton radioB2B;
+        private XTextBox txtNumber;
+        private XTextBox txtWeight;
+        private XTextBox txtVolume;
+        private XTextBox cbNotSpecifiedDimension;
+        private XTextBox txtPackingFee;
+        private XTextBox txtGoodsCostNumber;
+        private XTextBox txtBasicFreight;
+        private XTextBox txtShortHaulFreight;
+        private XTextBox txtStickerFare;
+        private XTextBox txtCounterFee;
+        private XTextBox txtServiceCharges;
+        private XTextBox txtMonthlyConcession;
+        private CheckBox chkGetFreight;
+        private XTextBox txtGetFreight;
+        private XTextBox Txt_Cost;
+        private XTextBox dateReceipt;
+        private XTextBox dateClearingDate;
+        private XTextBox dateArrival;
+        private XTextBox dateLoadingDate;
+        private CheckBox talcb代收货款;
+        private XTextBox talcbCOD;
+        private TextBox txtConsignee;
+        private Label lblDeliveryMode;
+        private Label lblDeliveryAddress;
+        private Label lblDeliveryContact;
+        private Label lblDeliveryMobile;
+        private LinkLabel lnkDeliveryEdit;
+        private Label lblPickUpAddress;
+        private Label lblPickUpPhone;
+        private CheckBox chkSignBack;
+        private CheckBox chkNoSignBack;
+        private SearchTextBoxDropDown drpGoodsName;
+        private SearchTextBoxDropDown drpPackageType;
+        private SearchTextBoxDropDown drpStorageType;
+        private TextBox txtGoodsModel;
+        private TextBox txtGoodsWeight;
+        private TextBox txtPackageQuantity;
+        private TextBox txtPackageVolume;
+        private TextBox txtStorageRemark;
+        private TextBox txtStorageFee;
+
+        private void InitializeComponent()
+        {
+            this.sZ6KL5Vwxqx = new Panel();
+            this._tabItemPlan = new TabItemButton();
+            this._tabItemExpress = new TabItemButton();
+            this._tabItemHand = new TabItemButton();
+            this._tabItemBigGoods = new TabItemButton();
+            this._tabItemGeneral = new TabItemButton();
+            this._tabItemReturn = new TabItemButton();
+            this._tabItemReceipt = new TabItemButton();
+            this.CIGKLJMqPXV = new Panel();
+            this.OUBK6P8fh9p = new Panel();
+            this.fkLK689RVml = new Panel();
+            this.H9lKhGEuhC0 = new Panel();
+            this.AvSKhRpYFDV = new Panel();
+            this.y3gKhlQQilv = new Panel();
+            this.ql2KLZR0ckB = new Panel();
+            this.lblJIHKL6cPBTR = new Label();
+            this.JIHKL6cPBTR = new TextBox();
+            this.lblXJ7KLLTsxi4 = new Label();
+            this.XJ7KLLTsxi4 = new TextBox();
+            this.lblCYPKLVpv113 = new Label();
+            this.CYPKLVpv113 = new TextBox();
+            this.lblVP1KLg1Jfu1 = new Label();
+            this.VP1KLg1Jfu1 = new TextBox();
+            this.lblfRvKYvRNegR = new Label();
+            this.lblcmbArrivalOutlets = new Label();
+            this.cmbArrivalOutlets = new ClickChangedLabel();
+            this.lblcmbArrivalStationName = new Label();
+            this.cmbArrivalStationName = new XTextBoxDropDownList();
+            this.lblrMjKLzjuN9p = new Label();
+            this.rMjKLzjuN9p = new TextBox();
+            this.lblVu9KL0TtMa5 = new Label();
+            this.Vu9KL0TtMa5 = new TextBox();
+            this.lblNjcKLitELJh = new Label();
+            this.NjcKLitELJh = new TextBox();
+            this.lblp2UKhzKieE8 = new Label();
+            this.p2UKhzKieE8 = new CalendarPicker();
+            this.lblUCIKLSsnsn6 = new Label();
+            this.UCIKLSsnsn6 = new TextBox();
+            this.lblNjGKL4TQoEF = new Label();
+            this.NjGKL4TQoEF = new TextBox();
+            this.lblGYcKL7Duquo = new Label();
+            this.GYcKL7Duquo = new TextBox();
+            this.p4oK6p9Q4TK = new RadioButton();
+            this.CdIK6EhaDOe = new RadioButton();
+            this.o0wK6GqgAmB = new Label();
+            this.lblCbJKLxIgdWf = new Label();
+            this.CbJKLxIgdWf = new TextBox();
+            this.lblnO4KLOG8W9y = new Label();
+            this.nO4KLOG8W9y = new TextBox();
+            this.lblYYUKLfghZH1 = new Label();
+            this.YYUKLfghZH1 = new TextBox();
+            this.lblUpmKYwicPXY = new Label();
+            this.UpmKYwicPXY = new TextBox();
+            this.lblXLiKYtCdLTo = new Label();
+            this.XLiKYtCdLTo = new TextBox();
+            this.u7bK6Y830gx = new AlphaBlendTextBox();
+            this.MAtK66H0FO6 = new AlphaBlendTextBox();
+            this.RCHK6JUb7rg = new AlphaBlendTextBox();
+            this.q4jK6hd9oqM = new AlphaBlendTextBox();
+            this.d2KK6LDg1Yf = new AlphaBlendTextBox();
+            this.F6GK6oAn7yp = new AlphaBlendTextBox();
+            this.GI4K6Q3j6Am = new AlphaBlendTextBox();
+            this.kNSK6RdCPqP = new AlphaBlendTextBox();
+            this.IZ9K6kbvgiY = new AlphaBlendTextBox();
+            this.eKaK6VaXaRg = new ComboBox();
+            this.lbloZWK63qGrnF = new Label();
+            this.oZWK63qGrnF = new TextBox();
+            this.lbljnrK6fj1M1A = new Label();
+            this.jnrK6fj1M1A = new TextBox();
+            this.lbli95K6WtCGZH = new Label();
+            this.i95K6WtCGZH = new TextBox();
+            this.lblSroKhtfE0nw = new Label();
+            this.SroKhtfE0nw = new TextBox();
+            this.lblaU0K6zXPiKv = new Label();
+            this.aU0K6zXPiKv = new TextBox();
+            this.lblMSdK60lMb1d = new Label();
+            this.MSdK60lMb1d = new TextBox();
+            this.lblzwlK6iHvyrB = new Label();
+            this.zwlK6iHvyrB = new TextBox();
+            this.cR4KhBHOfQu = new XCheckBox();
+            this.lblmcoKhDXxDEw = new Label();
+            this.mcoKhDXxDEw = new TextBox();
+            this.lblPTsKhUDj9a5 = new Label();
+            this.PTsKhUDj9a5 = new TextBox();
+            this.lbldwlKhqqGNVL = new Label();
+            this.dwlKhqqGNVL = new TextBox();
+            this.lblm5nKhbbGt3N = new Label();
+            this.m5nKhbbGt3N = new TextBox();
+            this.lblxKNKhyKG0Ha = new Label();
+            this.xKNKhyKG0Ha = new TextBox();
+            this.dSsKhLrq52I = new XCheckBox();
+            this.XxfKh6lKEct = new XCheckBox();
+            this.ldZKhj8mMSb = new XCheckBox();
+            this.erPKhCEheUZ = new XCheckBox();
+            this.lblIU3KhJFdDfJ = new Label();
+            this.IU3KhJFdDfJ = new TextBox();
+            this.lblAgtKhggyWmM = new Label();
+            this.AgtKhggyWmM = new TextBox();
+            this.foBKhhdOFoq = new XCheckBox();
+            this.RNqKhN8KuMo = new TextBox();
+            this.cPWKhEvF896 = new TextBox();
+            this.y44KhplAZSH = new Label();
+            this.kL4KhPeUSdK = new Label();
+            this.lbltgAKhMnaxe6 = new Label();
+            this.tgAKhMnaxe6 = new TextBox();
+            this.lblVOIKhHXPtA7 = new Label();
+            this.VOIKhHXPtA7 = new TextBox();
+            this.SvNKLNPR1XW = new Panel();
+            this.yS8KLXRantc = new Button();
+            this.fjyKLbH1Eil = new Button();
+            this.LlHKhiuBhRi = new Button();
+            this.U5jKhf8ww26 = new Button();
+            this.ouDKYKqhtGi = new Label();
+            this.AxJKLkLPL1X = new Label();
+            this.vvJKhx3QoFV = new Label();
+            this.g6bKLyCqual = new Label();
+            this.ngxKh3Oh9Zq = new Label();
+            this.CWEKhSmZ1m0 = new Label();
+            this.tpn_Panel = new Panel();
+            this.panel_NoteDetails = new Panel();
+            this.pnlAddServiceDetail = new Panel();
+            this.btnInsuranceOfAdded = new Button();
+            this.GetCashOfArrivalCheckBox = new CheckBox();
+            this.lblAddServiceExplain = new Label();
+            this.tsTtsbtNew = new Button();
+            this.btn_NoteSave = new Button();
+            this.btn_NoteCancel = new Button();
+            this.cmbAddedServiceTypeSelect = new XTextBox();
+            this.rRadioFreightCollect = new RadioButton();
+            this.radioB2B = new RadioButton();
+            this.txtNumber = new XTextBox();
+            this.txtWeight = new XTextBox();
+            this.txtVolume = new XTextBox();
+            this.cbNotSpecifiedDimension = new XTextBox();
+            this.txtPackingFee = new XTextBox();
+            this.txtGoodsCostNumber = new XTextBox();
+            this.txtBasicFreight = new XTextBox();
+            this.txtShortHaulFreight = new XTextBox();
+            this.txtStickerFare = new XTextBox();
+            this.txtCounterFee = new XTextBox();
+            this.txtServiceCharges = new XTextBox();
+            this.txtMonthlyConcession = new XTextBox();
+            this.chkGetFreight = new CheckBox();
+            this.txtGetFreight = new XTextBox();
+            this.Txt_Cost = new XTextBox();
+            this.dateReceipt = new XTextBox();
+            this.dateClearingDate = new XTextBox();
+            this.dateArrival = new XTextBox();
+            this.dateLoadingDate = new XTextBox();
+            this.talcb代收货款 = new CheckBox();
+            this.talcbCOD = new XTextBox();
+            this.txtConsignee = new TextBox();
+            this.lblDeliveryMode = new Label();
+            this.lblDeliveryAddress = new Label();
+            this.lblDeliveryContact = new Label();
+            this.lblDeliveryMobile = new Label();
+            this.lnkDeliveryEdit = new LinkLabel();
+            this.lblPickUpAddress = new Label();
+            this.lblPickUpPhone = new Label();
+            this.chkSignBack = new CheckBox();
+            this.chkNoSignBack = new CheckBox();
+            this.drpGoodsName = new SearchTextBoxDropDown();
+            this.drpPackageType = new SearchTextBoxDropDown();
+            this.drpStorageType = new SearchTextBoxDropDown();
+            this.txtGoodsModel = new TextBox();
+            this.txtGoodsWeight = new TextBox();
+            this.txtPackageQuantity = new TextBox();
+            this.txtPackageVolume = new TextBox();
+            this.txtStorageRemark = new TextBox();
+            this.txtStorageFee = new TextBox();
+            this.sZ6KL5Vwxqx.SuspendLayout();
+            this.CIGKLJMqPXV.SuspendLayout();
+            this.OUBK6P8fh9p.SuspendLayout();
+            this.fkLK689RVml.SuspendLayout();
+            this.H9lKhGEuhC0.SuspendLayout();
+            this.AvSKhRpYFDV.SuspendLayout();
+            this.y3gKhlQQilv.SuspendLayout();
+            this.ql2KLZR0ckB.SuspendLayout();
+            this.SvNKLNPR1XW.SuspendLayout();
+            this.tpn_Panel.SuspendLayout();
+            this.panel_NoteDetails.SuspendLayout();
+            this.pnlAddServiceDetail.SuspendLayout();
+            this.SuspendLayout();
+            // sZ6KL5Vwxqx
+            this.sZ6KL5Vwxqx.Name = "sZ6KL5Vwxqx";
+            this.sZ6KL5Vwxqx.Location = new Point(0, 0);
+            this.sZ6KL5Vwxqx.Size = new Size(789, 30);
+            // _tabItemPlan
+            this._tabItemPlan.Name = "_tabItemPlan";
+            this._tabItemPlan.Location = new Point(0, 2);
+            this._tabItemPlan.Size = new Size(108, 26);
+            this._tabItemPlan.Text = "收货人";
+            this._tabItemPlan.TextAlign = ContentAlignment.MiddleCenter;
+            this._tabItemPlan.Click += new EventHandler(this._tabItem_TabItemClick);
+            this._tabItemPlan.Cursor = Cursors.Hand;
+            // _tabItemExpress
+            this._tabItemExpress.Name = "_tabItemExpress";
+            this._tabItemExpress.Location = new Point(110, 2);
+            this._tabItemExpress.Size = new Size(108, 26);
+            this._tabItemExpress.Text = "运送";
+            this._tabItemExpress.TextAlign = ContentAlignment.MiddleCenter;
+            this._tabItemExpress.Click += new EventHandler(this._tabItem_TabItemClick);
+            this._tabItemExpress.Cursor = Cursors.Hand;
+            // _tabItemHand
+            this._tabItemHand.Name = "_tabItemHand";
+            this._tabItemHand.Location = new Point(220, 2);
+            this._tabItemHand.Size = new Size(108, 26);
+            this._tabItemHand.Text = "货物";
+            this._tabItemHand.TextAlign = ContentAlignment.MiddleCenter;
+            this._tabItemHand.Click += new EventHandler(this._tabItem_TabItemClick);
+            this._tabItemHand.Cursor = Cursors.Hand;
+            // _tabItemBigGoods
+            this._tabItemBigGoods.Name = "_tabItemBigGoods";
+            this._tabItemBigGoods.Location = new Point(330, 2);
+            this._tabItemBigGoods.Size = new Size(108, 26);
+            this._tabItemBigGoods.Text = "运费";
+            this._tabItemBigGoods.TextAlign = ContentAlignment.MiddleCenter;
+            this._tabItemBigGoods.Click += new EventHandler(this._tabItem_TabItemClick);
+            this._tabItemBigGoods.Cursor = Cursors.Hand;
+            // _tabItemGeneral
+            this._tabItemGeneral.Name = "_tabItemGeneral";
+            this._tabItemGeneral.Location = new Point(440, 2);
+            this._tabItemGeneral.Size = new Size(108, 26);
+            this._tabItemGeneral.Text = "收费";
+            this._tabItemGeneral.TextAlign = ContentAlignment.MiddleCenter;
+            this._tabItemGeneral.Click += new EventHandler(this._tabItem_TabItemClick);
+            this._tabItemGeneral.Cursor = Cursors.Hand;
+            // _tabItemReturn
+            this._tabItemReturn.Name = "_tabItemReturn";
+            this._tabItemReturn.Location = new Point(550, 2);
+            this._tabItemReturn.Size = new Size(108, 26);
+            this._tabItemReturn.Text = "其它";
+            this._tabItemReturn.TextAlign = ContentAlignment.MiddleCenter;
+            this._tabItemReturn.Click += new EventHandler(this._tabItem_TabItemClick);
+            this._tabItemReturn.Cursor = Cursors.Hand;
+            // _tabItemReceipt
+            this._tabItemReceipt.Name = "_tabItemReceipt";
+            this._tabItemReceipt.Location = new Point(660, 2);
+            this._tabItemReceipt.Size = new Size(108, 26);
+            this._tabItemReceipt.Text = "签收";
+            this._tabItemReceipt.TextAlign = ContentAlignment.MiddleCenter;
+            this._tabItemReceipt.Click += new EventHandler(this._tabItem_TabItemClick);
+            this._tabItemReceipt.Cursor = Cursors.Hand;
+            // CIGKLJMqPXV
+            this.CIGKLJMqPXV.Location = new Point(0, 32);
+            this.CIGKLJMqPXV.Size = new Size(789, 236);
+            this.CIGKLJMqPXV.Name = "OOOO00";
+            this.CIGKLJMqPXV.Visible = false;
+            // OUBK6P8fh9p
+            this.OUBK6P8fh9p.Location = new Point(0, 32);
+            this.OUBK6P8fh9p.Size = new Size(789, 157);
+            this.OUBK6P8fh9p.Name = "OOOO01";
+            this.OUBK6P8fh9p.Visible = false;
+            // fkLK689RVml
+            this.fkLK689RVml.Location = new Point(0, 32);
+            this.fkLK689RVml.Size = new Size(789, 179);
+            this.fkLK689RVml.Name = "OOOO02";
+            this.fkLK689RVml.Visible = false;
+            // H9lKhGEuhC0
+            this.H9lKhGEuhC0.Location = new Point(0, 32);
+            this.H9lKhGEuhC0.Size = new Size(789, 230);
+            this.H9lKhGEuhC0.Name = "OOOO03";
+            this.H9lKhGEuhC0.Visible = false;
+            // AvSKhRpYFDV
+            this.AvSKhRpYFDV.Location = new Point(0, 32);
+            this.AvSKhRpYFDV.Size = new Size(789, 159);
+            this.AvSKhRpYFDV.Name = "OOOO04";
+            this.AvSKhRpYFDV.Visible = false;
+            // y3gKhlQQilv
+            this.y3gKhlQQilv.Location = new Point(0, 32);
+            this.y3gKhlQQilv.Size = new Size(789, 235);
+            this.y3gKhlQQilv.Name = "OOOO05";
+            this.y3gKhlQQilv.Visible = false;
+            // ql2KLZR0ckB
+            this.ql2KLZR0ckB.Location = new Point(0, 32);
+            this.ql2KLZR0ckB.Size = new Size(789, 67);
+            this.ql2KLZR0ckB.Name = "OOOO06";
+            this.ql2KLZR0ckB.Visible = false;
+            // lblJIHKL6cPBTR
+            this.lblJIHKL6cPBTR.Name = "lblJIHKL6cPBTR";
+            this.lblJIHKL6cPBTR.Location = new Point(5, 41);
+            this.lblJIHKL6cPBTR.Size = new Size(92, 20);
+            this.lblJIHKL6cPBTR.Text = "联系人";
+            this.lblJIHKL6cPBTR.TextAlign = ContentAlignment.MiddleRight;
+            // JIHKL6cPBTR
+            this.JIHKL6cPBTR.Name = "JIHKL6cPBTR";
+            this.JIHKL6cPBTR.Location = new Point(100, 38);
+            this.JIHKL6cPBTR.Size = new Size(150, 23);
+            this.JIHKL6cPBTR.TextChanged += new EventHandler(this._changeConfrim);
+            // lblXJ7KLLTsxi4
+            this.lblXJ7KLLTsxi4.Name = "lblXJ7KLLTsxi4";
+            this.lblXJ7KLLTsxi4.Location = new Point(265, 41);
+            this.lblXJ7KLLTsxi4.Size = new Size(92, 20);
+            this.lblXJ7KLLTsxi4.Text = "手机";
+            this.lblXJ7KLLTsxi4.TextAlign = ContentAlignment.MiddleRight;
+            // XJ7KLLTsxi4
+            this.XJ7KLLTsxi4.Name = "XJ7KLLTsxi4";
+            this.XJ7KLLTsxi4.Location = new Point(360, 38);
+            this.XJ7KLLTsxi4.Size = new Size(150, 23);
+            this.XJ7KLLTsxi4.TextChanged += new EventHandler(this._changeConfrim);
+            // lblCYPKLVpv113
+            this.lblCYPKLVpv113.Name = "lblCYPKLVpv113";
+            this.lblCYPKLVpv113.Location = new Point(525, 41);
+            this.lblCYPKLVpv113.Size = new Size(92, 20);
+            this.lblCYPKLVpv113.Text = "电话";
+            this.lblCYPKLVpv113.TextAlign = ContentAlignment.MiddleRight;
+            // CYPKLVpv113
+            this.CYPKLVpv113.Name = "CYPKLVpv113";
+            this.CYPKLVpv113.Location = new Point(620, 38);
+            this.CYPKLVpv113.Size = new Size(150, 23);
+            this.CYPKLVpv113.TextChanged += new EventHandler(this._changeConfrim);
+            // lblVP1KLg1Jfu1
+            this.lblVP1KLg1Jfu1.Name = "lblVP1KLg1Jfu1";
+            this.lblVP1KLg1Jfu1.Location = new Point(5, 71);
+            this.lblVP1KLg1Jfu1.Size = new Size(92, 20);
+            this.lblVP1KLg1Jfu1.Text = "地址";
+            this.lblVP1KLg1Jfu1.TextAlign = ContentAlignment.MiddleRight;
+            // VP1KLg1Jfu1
+            this.VP1KLg1Jfu1.Name = "VP1KLg1Jfu1";
+            this.VP1KLg1Jfu1.Location = new Point(100, 68);
+            this.VP1KLg1Jfu1.Size = new Size(150, 23);
+            this.VP1KLg1Jfu1.TextChanged += new EventHandler(this._changeConfrim);
+            // lblfRvKYvRNegR
+            this.lblfRvKYvRNegR.Name = "lblfRvKYvRNegR";
+            this.lblfRvKYvRNegR.Location = new Point(5, 50);
+            this.lblfRvKYvRNegR.Size = new Size(92, 20);
+            this.lblfRvKYvRNegR.Text = "收货人";
+            this.lblfRvKYvRNegR.TextAlign = ContentAlignment.MiddleRight;
+            // lblcmbArrivalOutlets
+            this.lblcmbArrivalOutlets.Name = "lblcmbArrivalOutlets";
+            this.lblcmbArrivalOutlets.Location = new Point(5, 11);
+            this.lblcmbArrivalOutlets.Size = new Size(92, 20);
+            this.lblcmbArrivalOutlets.Text = "到达网点";
+            this.lblcmbArrivalOutlets.TextAlign = ContentAlignment.MiddleRight;
+            // cmbArrivalOutlets
+            this.cmbArrivalOutlets.Name = "cmbArrivalOutlets";
+            this.cmbArrivalOutlets.Location = new Point(100, 8);
+            this.cmbArrivalOutlets.Size = new Size(150, 23);
+            this.cmbArrivalOutlets.Text = "请选择";
+            this.cmbArrivalOutlets.MouseHover += new EventHandler(this.cmbArrivalOutlets_MouseHover);
+            this.cmbArrivalOutlets.MouseLeave += new EventHandler(this.cmbArrivalOutlets_MouseLeave);
+            // lblcmbArrivalStationName
+            this.lblcmbArrivalStationName.Name = "lblcmbArrivalStationName";
+            this.lblcmbArrivalStationName.Location = new Point(265, 11);
+            this.lblcmbArrivalStationName.Size = new Size(92, 20);
+            this.lblcmbArrivalStationName.Text = "到达站";
+            this.lblcmbArrivalStationName.TextAlign = ContentAlignment.MiddleRight;
+            // cmbArrivalStationName
+            this.cmbArrivalStationName.Name = "cmbArrivalStationName";
+            this.cmbArrivalStationName.Location = new Point(360, 8);
+            this.cmbArrivalStationName.Size = new Size(150, 23);
+            // lblrMjKLzjuN9p
+            this.lblrMjKLzjuN9p.Name = "lblrMjKLzjuN9p";
+            this.lblrMjKLzjuN9p.Location = new Point(525, 11);
+            this.lblrMjKLzjuN9p.Size = new Size(92, 20);
+            this.lblrMjKLzjuN9p.Text = "始发地";
+            this.lblrMjKLzjuN9p.TextAlign = ContentAlignment.MiddleRight;
+            // rMjKLzjuN9p
+            this.rMjKLzjuN9p.Name = "rMjKLzjuN9p";
+            this.rMjKLzjuN9p.Location = new Point(620, 8);
+            this.rMjKLzjuN9p.Size = new Size(150, 23);
+            this.rMjKLzjuN9p.TextChanged += new EventHandler(this._changeConfrim);
+            // lblVu9KL0TtMa5
+            this.lblVu9KL0TtMa5.Name = "lblVu9KL0TtMa5";
+            this.lblVu9KL0TtMa5.Location = new Point(5, 38);
+            this.lblVu9KL0TtMa5.Size = new Size(92, 20);
+            this.lblVu9KL0TtMa5.Text = "目的地";
+            this.lblVu9KL0TtMa5.TextAlign = ContentAlignment.MiddleRight;
+            // Vu9KL0TtMa5
+            this.Vu9KL0TtMa5.Name = "Vu9KL0TtMa5";
+            this.Vu9KL0TtMa5.Location = new Point(100, 35);
+            this.Vu9KL0TtMa5.Size = new Size(150, 23);
+            this.Vu9KL0TtMa5.TextChanged += new EventHandler(this._changeConfrim);
+            // lblNjcKLitELJh
+            this.lblNjcKLitELJh.Name = "lblNjcKLitELJh";
+            this.lblNjcKLitELJh.Location = new Point(265, 38);
+            this.lblNjcKLitELJh.Size = new Size(92, 20);
+            this.lblNjcKLitELJh.Text = "标签号";
+            this.lblNjcKLitELJh.TextAlign = ContentAlignment.MiddleRight;
+            // NjcKLitELJh
+            this.NjcKLitELJh.Name = "NjcKLitELJh";
+            this.NjcKLitELJh.Location = new Point(360, 35);
+            this.NjcKLitELJh.Size = new Size(150, 23);
+            this.NjcKLitELJh.TextChanged += new EventHandler(this._changeConfrim);
+            // lblp2UKhzKieE8
+            this.lblp2UKhzKieE8.Name = "lblp2UKhzKieE8";
+            this.lblp2UKhzKieE8.Location = new Point(525, 38);
+            this.lblp2UKhzKieE8.Size = new Size(92, 20);
+            this.lblp2UKhzKieE8.Text = "托运日期";
+            this.lblp2UKhzKieE8.TextAlign = ContentAlignment.MiddleRight;
+            // p2UKhzKieE8
+            this.p2UKhzKieE8.Name = "p2UKhzKieE8";
+            this.p2UKhzKieE8.Location = new Point(620, 35);
+            this.p2UKhzKieE8.Size = new Size(150, 23);
+            // lblUCIKLSsnsn6
+            this.lblUCIKLSsnsn6.Name = "lblUCIKLSsnsn6";
+            this.lblUCIKLSsnsn6.Location = new Point(5, 65);
+            this.lblUCIKLSsnsn6.Size = new Size(92, 20);
+            this.lblUCIKLSsnsn6.Text = "录入员";
+            this.lblUCIKLSsnsn6.TextAlign = ContentAlignment.MiddleRight;
+            // UCIKLSsnsn6
+            this.UCIKLSsnsn6.Name = "UCIKLSsnsn6";
+            this.UCIKLSsnsn6.Location = new Point(100, 62);
+            this.UCIKLSsnsn6.Size = new Size(150, 23);
+            this.UCIKLSsnsn6.TextChanged += new EventHandler(this._changeConfrim);
+            // lblNjGKL4TQoEF
+            this.lblNjGKL4TQoEF.Name = "lblNjGKL4TQoEF";
+            this.lblNjGKL4TQoEF.Location = new Point(265, 65);
+            this.lblNjGKL4TQoEF.Size = new Size(92, 20);
+            this.lblNjGKL4TQoEF.Text = "开单员";
+            this.lblNjGKL4TQoEF.TextAlign = ContentAlignment.MiddleRight;
+            // NjGKL4TQoEF
+            this.NjGKL4TQoEF.Name = "NjGKL4TQoEF";
+            this.NjGKL4TQoEF.Location = new Point(360, 62);
+            this.NjGKL4TQoEF.Size = new Size(150, 23);
+            this.NjGKL4TQoEF.TextChanged += new EventHandler(this._changeConfrim);
+            // lblGYcKL7Duquo
+            this.lblGYcKL7Duquo.Name = "lblGYcKL7Duquo";
+            this.lblGYcKL7Duquo.Location = new Point(525, 65);
+            this.lblGYcKL7Duquo.Size = new Size(92, 20);
+            this.lblGYcKL7Duquo.Text = "备注";
+            this.lblGYcKL7Duquo.TextAlign = ContentAlignment.MiddleRight;
+            // GYcKL7Duquo
+            this.GYcKL7Duquo.Name = "GYcKL7Duquo";
+            this.GYcKL7Duquo.Location = new Point(620, 62);
+            this.GYcKL7Duquo.Size = new Size(150, 23);
+            this.GYcKL7Duquo.TextChanged += new EventHandler(this._changeConfrim);
+            // p4oK6p9Q4TK
+            this.p4oK6p9Q4TK.Name = "p4oK6p9Q4TK";
+            this.p4oK6p9Q4TK.Location = new Point(100, 89);
+            this.p4oK6p9Q4TK.Size = new Size(150, 23);
+            this.p4oK6p9Q4TK.Text = "送货";
+            this.p4oK6p9Q4TK.CheckedChanged += new EventHandler(this.YesDistributionMode_CheckedChanged);
+            // CdIK6EhaDOe
+            this.CdIK6EhaDOe.Name = "CdIK6EhaDOe";
+            this.CdIK6EhaDOe.Location = new Point(360, 89);
+            this.CdIK6EhaDOe.Size = new Size(150, 23);
+            this.CdIK6EhaDOe.Text = "自提";
+            this.CdIK6EhaDOe.CheckedChanged += new EventHandler(this.YesDistributionMode_CheckedChanged);
+            // o0wK6GqgAmB
+            this.o0wK6GqgAmB.Name = "o0wK6GqgAmB";
+            this.o0wK6GqgAmB.Location = new Point(620, 89);
+            this.o0wK6GqgAmB.Size = new Size(150, 23);
+            this.o0wK6GqgAmB.Text = "送货地址";
+            // lblCbJKLxIgdWf
+            this.lblCbJKLxIgdWf.Name = "lblCbJKLxIgdWf";
+            this.lblCbJKLxIgdWf.Location = new Point(5, 119);
+            this.lblCbJKLxIgdWf.Size = new Size(92, 20);
+            this.lblCbJKLxIgdWf.Text = "送货地址";
+            this.lblCbJKLxIgdWf.TextAlign = ContentAlignment.MiddleRight;
+            // CbJKLxIgdWf
+            this.CbJKLxIgdWf.Name = "CbJKLxIgdWf";
+            this.CbJKLxIgdWf.Location = new Point(100, 116);
+            this.CbJKLxIgdWf.Size = new Size(150, 23);
+            this.CbJKLxIgdWf.TextChanged += new EventHandler(this._changeConfrim);
+            // lblnO4KLOG8W9y
+            this.lblnO4KLOG8W9y.Name = "lblnO4KLOG8W9y";
+            this.lblnO4KLOG8W9y.Location = new Point(265, 119);
+            this.lblnO4KLOG8W9y.Size = new Size(92, 20);
+            this.lblnO4KLOG8W9y.Text = "送货联系人";
+            this.lblnO4KLOG8W9y.TextAlign = ContentAlignment.MiddleRight;
+            // nO4KLOG8W9y
+            this.nO4KLOG8W9y.Name = "nO4KLOG8W9y";
+            this.nO4KLOG8W9y.Location = new Point(360, 116);
+            this.nO4KLOG8W9y.Size = new Size(150, 23);
+            this.nO4KLOG8W9y.TextChanged += new EventHandler(this._changeConfrim);
+            // lblYYUKLfghZH1
+            this.lblYYUKLfghZH1.Name = "lblYYUKLfghZH1";
+            this.lblYYUKLfghZH1.Location = new Point(525, 119);
+            this.lblYYUKLfghZH1.Size = new Size(92, 20);
+            this.lblYYUKLfghZH1.Text = "送货手机";
+            this.lblYYUKLfghZH1.TextAlign = ContentAlignment.MiddleRight;
+            // YYUKLfghZH1
+            this.YYUKLfghZH1.Name = "YYUKLfghZH1";
+            this.YYUKLfghZH1.Location = new Point(620, 116);
+            this.YYUKLfghZH1.Size = new Size(150, 23);
+            this.YYUKLfghZH1.TextChanged += new EventHandler(this._changeConfrim);
+            // lblUpmKYwicPXY
+            this.lblUpmKYwicPXY.Name = "lblUpmKYwicPXY";
+            this.lblUpmKYwicPXY.Location = new Point(5, 146);
+            this.lblUpmKYwicPXY.Size = new Size(92, 20);
+            this.lblUpmKYwicPXY.Text = "提货地址";
+            this.lblUpmKYwicPXY.TextAlign = ContentAlignment.MiddleRight;
+            // UpmKYwicPXY
+            this.UpmKYwicPXY.Name = "UpmKYwicPXY";
+            this.UpmKYwicPXY.Location = new Point(100, 143);
+            this.UpmKYwicPXY.Size = new Size(150, 23);
+            this.UpmKYwicPXY.TextChanged += new EventHandler(this._changeConfrim);
+            // lblXLiKYtCdLTo
+            this.lblXLiKYtCdLTo.Name = "lblXLiKYtCdLTo";
+            this.lblXLiKYtCdLTo.Location = new Point(265, 146);
+            this.lblXLiKYtCdLTo.Size = new Size(92, 20);
+            this.lblXLiKYtCdLTo.Text = "提货电话";
+            this.lblXLiKYtCdLTo.TextAlign = ContentAlignment.MiddleRight;
+            // XLiKYtCdLTo
+            this.XLiKYtCdLTo.Name = "XLiKYtCdLTo";
+            this.XLiKYtCdLTo.Location = new Point(360, 143);
+            this.XLiKYtCdLTo.Size = new Size(150, 23);
+            this.XLiKYtCdLTo.TextChanged += new EventHandler(this._changeConfrim);
+            // u7bK6Y830gx
+            this.u7bK6Y830gx.Name = "u7bK6Y830gx";
+            this.u7bK6Y830gx.Location = new Point(400, 47);
+            this.u7bK6Y830gx.Size = new Size(110, 23);
+            this.u7bK6Y830gx.TextChanged += new EventHandler(this._changeConfrim);
+            // MAtK66H0FO6
+            this.MAtK66H0FO6.Name = "MAtK66H0FO6";
+            this.MAtK66H0FO6.Location = new Point(525, 47);
+            this.MAtK66H0FO6.Size = new Size(110, 23);
+            // RCHK6JUb7rg
+            this.RCHK6JUb7rg.Name = "RCHK6JUb7rg";
+            this.RCHK6JUb7rg.Location = new Point(650, 47);
+            this.RCHK6JUb7rg.Size = new Size(110, 23);
+            // q4jK6hd9oqM
+            this.q4jK6hd9oqM.Name = "q4jK6hd9oqM";
+            this.q4jK6hd9oqM.Location = new Point(400, 77);
+            this.q4jK6hd9oqM.Size = new Size(110, 23);
+            // d2KK6LDg1Yf
+            this.d2KK6LDg1Yf.Name = "d2KK6LDg1Yf";
+            this.d2KK6LDg1Yf.Location = new Point(525, 77);
+            this.d2KK6LDg1Yf.Size = new Size(110, 23);
+            // F6GK6oAn7yp
+            this.F6GK6oAn7yp.Name = "F6GK6oAn7yp";
+            this.F6GK6oAn7yp.Location = new Point(650, 77);
+            this.F6GK6oAn7yp.Size = new Size(110, 23);
+            // GI4K6Q3j6Am
+            this.GI4K6Q3j6Am.Name = "GI4K6Q3j6Am";
+            this.GI4K6Q3j6Am.Location = new Point(400, 107);
+            this.GI4K6Q3j6Am.Size = new Size(110, 23);
+            // kNSK6RdCPqP
+            this.kNSK6RdCPqP.Name = "kNSK6RdCPqP";
+            this.kNSK6RdCPqP.Location = new Point(525, 107);
+            this.kNSK6RdCPqP.Size = new Size(110, 23);
+            // IZ9K6kbvgiY
+            this.IZ9K6kbvgiY.Name = "IZ9K6kbvgiY";
+            this.IZ9K6kbvgiY.Location = new Point(650, 107);
+            this.IZ9K6kbvgiY.Size = new Size(110, 23);
+            // eKaK6VaXaRg
+            this.eKaK6VaXaRg.Name = "eKaK6VaXaRg";
+            this.eKaK6VaXaRg.Location = new Point(400, 140);
+            this.eKaK6VaXaRg.Size = new Size(110, 23);
+            this.eKaK6VaXaRg.Items.AddRange(new object[] { "公斤", "克" });
+            this.eKaK6VaXaRg.Text = "公斤";
+            // lbloZWK63qGrnF
+            this.lbloZWK63qGrnF.Name = "lbloZWK63qGrnF";
+            this.lbloZWK63qGrnF.Location = new Point(5, 11);
+            this.lbloZWK63qGrnF.Size = new Size(92, 20);
+            this.lbloZWK63qGrnF.Text = "基本运费";
+            this.lbloZWK63qGrnF.TextAlign = ContentAlignment.MiddleRight;
+            // oZWK63qGrnF
+            this.oZWK63qGrnF.Name = "oZWK63qGrnF";
+            this.oZWK63qGrnF.Location = new Point(100, 8);
+            this.oZWK63qGrnF.Size = new Size(150, 23);
+            this.oZWK63qGrnF.TextChanged += new EventHandler(this._changeConfrim);
+            // lbljnrK6fj1M1A
+            this.lbljnrK6fj1M1A.Name = "lbljnrK6fj1M1A";
+            this.lbljnrK6fj1M1A.Location = new Point(265, 11);
+            this.lbljnrK6fj1M1A.Size = new Size(92, 20);
+            this.lbljnrK6fj1M1A.Text = "接货费";
+            this.lbljnrK6fj1M1A.TextAlign = ContentAlignment.MiddleRight;
+            // jnrK6fj1M1A
+            this.jnrK6fj1M1A.Name = "jnrK6fj1M1A";
+            this.jnrK6fj1M1A.Location = new Point(360, 8);
+            this.jnrK6fj1M1A.Size = new Size(150, 23);
+            this.jnrK6fj1M1A.TextChanged += new EventHandler(this._changeConfrim);
+            // lbli95K6WtCGZH
+            this.lbli95K6WtCGZH.Name = "lbli95K6WtCGZH";
+            this.lbli95K6WtCGZH.Location = new Point(525, 11);
+            this.lbli95K6WtCGZH.Size = new Size(92, 20);
+            this.lbli95K6WtCGZH.Text = "送货费";
+            this.lbli95K6WtCGZH.TextAlign = ContentAlignment.MiddleRight;
+            // i95K6WtCGZH
+            this.i95K6WtCGZH.Name = "i95K6WtCGZH";
+            this.i95K6WtCGZH.Location = new Point(620, 8);
+            this.i95K6WtCGZH.Size = new Size(150, 23);
+            this.i95K6WtCGZH.TextChanged += new EventHandler(this._changeConfrim);
+            // lblSroKhtfE0nw
+            this.lblSroKhtfE0nw.Name = "lblSroKhtfE0nw";
+            this.lblSroKhtfE0nw.Location = new Point(5, 41);
+            this.lblSroKhtfE0nw.Size = new Size(92, 20);
+            this.lblSroKhtfE0nw.Text = "其它费用";
+            this.lblSroKhtfE0nw.TextAlign = ContentAlignment.MiddleRight;
+            // SroKhtfE0nw
+            this.SroKhtfE0nw.Name = "SroKhtfE0nw";
+            this.SroKhtfE0nw.Location = new Point(100, 38);
+            this.SroKhtfE0nw.Size = new Size(150, 23);
+            this.SroKhtfE0nw.TextChanged += new EventHandler(this._changeConfrim);
+            // lblaU0K6zXPiKv
+            this.lblaU0K6zXPiKv.Name = "lblaU0K6zXPiKv";
+            this.lblaU0K6zXPiKv.Location = new Point(265, 41);
+            this.lblaU0K6zXPiKv.Size = new Size(92, 20);
+            this.lblaU0K6zXPiKv.Text = "声明价值";
+            this.lblaU0K6zXPiKv.TextAlign = ContentAlignment.MiddleRight;
+            // aU0K6zXPiKv
+            this.aU0K6zXPiKv.Name = "aU0K6zXPiKv";
+            this.aU0K6zXPiKv.Location = new Point(360, 38);
+            this.aU0K6zXPiKv.Size = new Size(150, 23);
+            this.aU0K6zXPiKv.TextChanged += new EventHandler(this._changeConfrim);
+            // lblMSdK60lMb1d
+            this.lblMSdK60lMb1d.Name = "lblMSdK60lMb1d";
+            this.lblMSdK60lMb1d.Location = new Point(525, 41);
+            this.lblMSdK60lMb1d.Size = new Size(92, 20);
+            this.lblMSdK60lMb1d.Text = "保价费";
+            this.lblMSdK60lMb1d.TextAlign = ContentAlignment.MiddleRight;
+            // MSdK60lMb1d
+            this.MSdK60lMb1d.Name = "MSdK60lMb1d";
+            this.MSdK60lMb1d.Location = new Point(620, 38);
+            this.MSdK60lMb1d.Size = new Size(150, 23);
+            this.MSdK60lMb1d.TextChanged += new EventHandler(this._changeConfrim);
+            // lblzwlK6iHvyrB
+            this.lblzwlK6iHvyrB.Name = "lblzwlK6iHvyrB";
+            this.lblzwlK6iHvyrB.Location = new Point(5, 71);
+            this.lblzwlK6iHvyrB.Size = new Size(92, 20);
+            this.lblzwlK6iHvyrB.Text = "代收货款";
+            this.lblzwlK6iHvyrB.TextAlign = ContentAlignment.MiddleRight;
+            // zwlK6iHvyrB
+            this.zwlK6iHvyrB.Name = "zwlK6iHvyrB";
+            this.zwlK6iHvyrB.Location = new Point(100, 68);
+            this.zwlK6iHvyrB.Size = new Size(150, 23);
+            this.zwlK6iHvyrB.TextChanged += new EventHandler(this._changeConfrim);
+            // cR4KhBHOfQu
+            this.cR4KhBHOfQu.Location = new Point(360, 68);
+            this.cR4KhBHOfQu.Size = new Size(150, 23);
+            this.cR4KhBHOfQu.Name = "_check_Modify_FreightIns";
+            this.cR4KhBHOfQu.Text = "中转";
+            this.cR4KhBHOfQu.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
+            // lblmcoKhDXxDEw
+            this.lblmcoKhDXxDEw.Name = "lblmcoKhDXxDEw";
+            this.lblmcoKhDXxDEw.Location = new Point(525, 71);
+            this.lblmcoKhDXxDEw.Size = new Size(92, 20);
+            this.lblmcoKhDXxDEw.Text = "中转费";
+            this.lblmcoKhDXxDEw.TextAlign = ContentAlignment.MiddleRight;
+            // mcoKhDXxDEw
+            this.mcoKhDXxDEw.Name = "mcoKhDXxDEw";
+            this.mcoKhDXxDEw.Location = new Point(620, 68);
+            this.mcoKhDXxDEw.Size = new Size(150, 23);
+            this.mcoKhDXxDEw.TextChanged += new EventHandler(this._changeConfrim);
+            // lblPTsKhUDj9a5
+            this.lblPTsKhUDj9a5.Name = "lblPTsKhUDj9a5";
+            this.lblPTsKhUDj9a5.Location = new Point(5, 11);
+            this.lblPTsKhUDj9a5.Size = new Size(92, 20);
+            this.lblPTsKhUDj9a5.Text = "回单付";
+            this.lblPTsKhUDj9a5.TextAlign = ContentAlignment.MiddleRight;
+            // PTsKhUDj9a5
+            this.PTsKhUDj9a5.Name = "PTsKhUDj9a5";
+            this.PTsKhUDj9a5.Location = new Point(100, 8);
+            this.PTsKhUDj9a5.Size = new Size(150, 23);
+            this.PTsKhUDj9a5.TextChanged += new EventHandler(this._changeConfrim);
+            // lbldwlKhqqGNVL
+            this.lbldwlKhqqGNVL.Name = "lbldwlKhqqGNVL";
+            this.lbldwlKhqqGNVL.Location = new Point(265, 11);
+            this.lbldwlKhqqGNVL.Size = new Size(92, 20);
+            this.lbldwlKhqqGNVL.Text = "月结";
+            this.lbldwlKhqqGNVL.TextAlign = ContentAlignment.MiddleRight;
+            // dwlKhqqGNVL
+            this.dwlKhqqGNVL.Name = "dwlKhqqGNVL";
+            this.dwlKhqqGNVL.Location = new Point(360, 8);
+            this.dwlKhqqGNVL.Size = new Size(150, 23);
+            this.dwlKhqqGNVL.TextChanged += new EventHandler(this._changeConfrim);
+            // lblm5nKhbbGt3N
+            this.lblm5nKhbbGt3N.Name = "lblm5nKhbbGt3N";
+            this.lblm5nKhbbGt3N.Location = new Point(525, 11);
+            this.lblm5nKhbbGt3N.Size = new Size(92, 20);
+            this.lblm5nKhbbGt3N.Text = "提付";
+            this.lblm5nKhbbGt3N.TextAlign = ContentAlignment.MiddleRight;
+            // m5nKhbbGt3N
+            this.m5nKhbbGt3N.Name = "m5nKhbbGt3N";
+            this.m5nKhbbGt3N.Location = new Point(620, 8);
+            this.m5nKhbbGt3N.Size = new Size(150, 23);
+            this.m5nKhbbGt3N.TextChanged += new EventHandler(this._changeConfrim);
+            // lblxKNKhyKG0Ha
+            this.lblxKNKhyKG0Ha.Name = "lblxKNKhyKG0Ha";
+            this.lblxKNKhyKG0Ha.Location = new Point(5, 41);
+            this.lblxKNKhyKG0Ha.Size = new Size(92, 20);
+            this.lblxKNKhyKG0Ha.Text = "欠付";
+            this.lblxKNKhyKG0Ha.TextAlign = ContentAlignment.MiddleRight;
+            // xKNKhyKG0Ha
+            this.xKNKhyKG0Ha.Name = "xKNKhyKG0Ha";
+            this.xKNKhyKG0Ha.Location = new Point(100, 38);
+            this.xKNKhyKG0Ha.Size = new Size(150, 23);
+            this.xKNKhyKG0Ha.TextChanged += new EventHandler(this._changeConfrim);
+            // dSsKhLrq52I
+            this.dSsKhLrq52I.Name = "dSsKhLrq52I";
+            this.dSsKhLrq52I.Location = new Point(100, 8);
+            this.dSsKhLrq52I.Size = new Size(150, 23);
+            this.dSsKhLrq52I.Text = "加急";
+            this.dSsKhLrq52I.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
+            // XxfKh6lKEct
+            this.XxfKh6lKEct.Name = "XxfKh6lKEct";
+            this.XxfKh6lKEct.Location = new Point(360, 8);
+            this.XxfKh6lKEct.Size = new Size(150, 23);
+            this.XxfKh6lKEct.Text = "等通知放货";
+            this.XxfKh6lKEct.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
+            // ldZKhj8mMSb
+            this.ldZKhj8mMSb.Name = "ldZKhj8mMSb";
+            this.ldZKhj8mMSb.Location = new Point(620, 8);
+            this.ldZKhj8mMSb.Size = new Size(150, 23);
+            this.ldZKhj8mMSb.Text = "回单付放货";
+            this.ldZKhj8mMSb.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
+            // erPKhCEheUZ
+            this.erPKhCEheUZ.Location = new Point(100, 38);
+            this.erPKhCEheUZ.Size = new Size(150, 23);
+            this.erPKhCEheUZ.Name = "_F88F10000001F8810006F9530206FB830216FC930006FDF30D2E";
+            this.erPKhCEheUZ.Text = "回单";
+            this.erPKhCEheUZ.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
+            // lblIU3KhJFdDfJ
+            this.lblIU3KhJFdDfJ.Name = "lblIU3KhJFdDfJ";
+            this.lblIU3KhJFdDfJ.Location = new Point(265, 41);
+            this.lblIU3KhJFdDfJ.Size = new Size(92, 20);
+            this.lblIU3KhJFdDfJ.Text = "回单号";
+            this.lblIU3KhJFdDfJ.TextAlign = ContentAlignment.MiddleRight;
+            // IU3KhJFdDfJ
+            this.IU3KhJFdDfJ.Name = "IU3KhJFdDfJ";
+            this.IU3KhJFdDfJ.Location = new Point(360, 38);
+            this.IU3KhJFdDfJ.Size = new Size(150, 23);
+            this.IU3KhJFdDfJ.TextChanged += new EventHandler(this._changeConfrim);
+            // lblAgtKhggyWmM
+            this.lblAgtKhggyWmM.Name = "lblAgtKhggyWmM";
+            this.lblAgtKhggyWmM.Location = new Point(525, 41);
+            this.lblAgtKhggyWmM.Size = new Size(92, 20);
+            this.lblAgtKhggyWmM.Text = "回单份数";
+            this.lblAgtKhggyWmM.TextAlign = ContentAlignment.MiddleRight;
+            // AgtKhggyWmM
+            this.AgtKhggyWmM.Name = "AgtKhggyWmM";
+            this.AgtKhggyWmM.Location = new Point(620, 38);
+            this.AgtKhggyWmM.Size = new Size(150, 23);
+            this.AgtKhggyWmM.TextChanged += new EventHandler(this._changeConfrim);
+            // foBKhhdOFoq
+            this.foBKhhdOFoq.Location = new Point(100, 68);
+            this.foBKhhdOFoq.Size = new Size(150, 23);
+            this.foBKhhdOFoq.Name = "_check_ItemIns";
+            this.foBKhhdOFoq.Text = "发票";
+            this.foBKhhdOFoq.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
+            // RNqKhN8KuMo
+            this.RNqKhN8KuMo.Name = "RNqKhN8KuMo";
+            this.RNqKhN8KuMo.Location = new Point(360, 68);
+            this.RNqKhN8KuMo.Size = new Size(150, 23);
+            this.RNqKhN8KuMo.TextChanged += new EventHandler(this._changeConfrim);
+            // cPWKhEvF896
+            this.cPWKhEvF896.Name = "cPWKhEvF896";
+            this.cPWKhEvF896.Location = new Point(620, 68);
+            this.cPWKhEvF896.Size = new Size(150, 23);
+            this.cPWKhEvF896.TextChanged += new EventHandler(this._changeConfrim);
+            // y44KhplAZSH
+            this.y44KhplAZSH.Name = "y44KhplAZSH";
+            this.y44KhplAZSH.Location = new Point(100, 98);
+            this.y44KhplAZSH.Size = new Size(150, 23);
+            this.y44KhplAZSH.Text = "发票金额";
+            // kL4KhPeUSdK
+            this.kL4KhPeUSdK.Name = "kL4KhPeUSdK";
+            this.kL4KhPeUSdK.Location = new Point(360, 98);
+            this.kL4KhPeUSdK.Size = new Size(150, 23);
+            this.kL4KhPeUSdK.Text = "发票申请人";
+            // lbltgAKhMnaxe6
+            this.lbltgAKhMnaxe6.Name = "lbltgAKhMnaxe6";
+            this.lbltgAKhMnaxe6.Location = new Point(5, 11);
+            this.lbltgAKhMnaxe6.Size = new Size(92, 20);
+            this.lbltgAKhMnaxe6.Text = "签收证件";
+            this.lbltgAKhMnaxe6.TextAlign = ContentAlignment.MiddleRight;
+            // tgAKhMnaxe6
+            this.tgAKhMnaxe6.Name = "tgAKhMnaxe6";
+            this.tgAKhMnaxe6.Location = new Point(100, 8);
+            this.tgAKhMnaxe6.Size = new Size(250, 23);
+            this.tgAKhMnaxe6.TextChanged += new EventHandler(this._changeConfrim);
+            // lblVOIKhHXPtA7
+            this.lblVOIKhHXPtA7.Name = "lblVOIKhHXPtA7";
+            this.lblVOIKhHXPtA7.Location = new Point(385, 11);
+            this.lblVOIKhHXPtA7.Size = new Size(92, 20);
+            this.lblVOIKhHXPtA7.Text = "其它约定";
+            this.lblVOIKhHXPtA7.TextAlign = ContentAlignment.MiddleRight;
+            // VOIKhHXPtA7
+            this.VOIKhHXPtA7.Name = "VOIKhHXPtA7";
+            this.VOIKhHXPtA7.Location = new Point(480, 8);
+            this.VOIKhHXPtA7.Size = new Size(250, 23);
+            this.VOIKhHXPtA7.TextChanged += new EventHandler(this._changeConfrim);
+            // SvNKLNPR1XW
+            this.SvNKLNPR1XW.Name = "SvNKLNPR1XW";
+            this.SvNKLNPR1XW.Location = new Point(0, 270);
+            this.SvNKLNPR1XW.Size = new Size(789, 40);
+            // yS8KLXRantc
+            this.yS8KLXRantc.Name = "yS8KLXRantc";
+            this.yS8KLXRantc.Location = new Point(10, 8);
+            this.yS8KLXRantc.Size = new Size(88, 26);
+            this.yS8KLXRantc.Text = "保存";
+            this.yS8KLXRantc.Click += new EventHandler(this._btn_preservation_Click);
+            // fjyKLbH1Eil
+            this.fjyKLbH1Eil.Name = "fjyKLbH1Eil";
+            this.fjyKLbH1Eil.Location = new Point(105, 8);
+            this.fjyKLbH1Eil.Size = new Size(88, 26);
+            this.fjyKLbH1Eil.Text = "返回";
+            this.fjyKLbH1Eil.Click += new EventHandler(this._btn_roll_back_Click);
+            // LlHKhiuBhRi
+            this.LlHKhiuBhRi.Name = "LlHKhiuBhRi";
+            this.LlHKhiuBhRi.Location = new Point(200, 8);
+            this.LlHKhiuBhRi.Size = new Size(88, 26);
+            this.LlHKhiuBhRi.Text = "上传图片";
+            this.LlHKhiuBhRi.Click += new EventHandler(this._uploadPhoto_Click);
+            // U5jKhf8ww26
+            this.U5jKhf8ww26.Name = "U5jKhf8ww26";
+            this.U5jKhf8ww26.Location = new Point(295, 8);
+            this.U5jKhf8ww26.Size = new Size(88, 26);
+            this.U5jKhf8ww26.Text = "终止运单";
+            this.U5jKhf8ww26.Click += new EventHandler(this._btn_termination_Click);
+            // ouDKYKqhtGi
+            this.ouDKYKqhtGi.Name = "ouDKYKqhtGi";
+            this.ouDKYKqhtGi.Location = new Point(400, 12);
+            this.ouDKYKqhtGi.Size = new Size(40, 20);
+            this.ouDKYKqhtGi.Text = "0";
+            // AxJKLkLPL1X
+            this.AxJKLkLPL1X.Name = "AxJKLkLPL1X";
+            this.AxJKLkLPL1X.Location = new Point(450, 12);
+            this.AxJKLkLPL1X.Size = new Size(10, 20);
+            // vvJKhx3QoFV
+            this.vvJKhx3QoFV.Name = "vvJKhx3QoFV";
+            this.vvJKhx3QoFV.Location = new Point(462, 12);
+            this.vvJKhx3QoFV.Size = new Size(10, 20);
+            // g6bKLyCqual
+            this.g6bKLyCqual.Name = "g6bKLyCqual";
+            this.g6bKLyCqual.Location = new Point(474, 12);
+            this.g6bKLyCqual.Size = new Size(10, 20);
+            // ngxKh3Oh9Zq
+            this.ngxKh3Oh9Zq.Name = "ngxKh3Oh9Zq";
+            this.ngxKh3Oh9Zq.Location = new Point(500, 12);
+            this.ngxKh3Oh9Zq.Size = new Size(80, 20);
+            this.ngxKh3Oh9Zq.Visible = false;
+            // CWEKhSmZ1m0
+            this.CWEKhSmZ1m0.Name = "CWEKhSmZ1m0";
+            this.CWEKhSmZ1m0.Location = new Point(590, 12);
+            this.CWEKhSmZ1m0.Size = new Size(80, 20);
+            this.CWEKhSmZ1m0.Visible = false;
+            // tpn_Panel
+            this.tpn_Panel.Name = "tpn_Panel";
+            this.tpn_Panel.Location = new Point(0, 320);
+            this.tpn_Panel.Size = new Size(789, 200);
+            this.tpn_Panel.Visible = false;
+            // panel_NoteDetails
+            this.panel_NoteDetails.Name = "panel_NoteDetails";
+            this.panel_NoteDetails.Location = new Point(0, 0);
+            this.panel_NoteDetails.Size = new Size(789, 200);
+            // pnlAddServiceDetail
+            this.pnlAddServiceDetail.Name = "pnlAddServiceDetail";
+            this.pnlAddServiceDetail.Location = new Point(0, 0);
+            this.pnlAddServiceDetail.Size = new Size(10, 10);
+            // btnInsuranceOfAdded
+            this.btnInsuranceOfAdded.Name = "btnInsuranceOfAdded";
+            this.btnInsuranceOfAdded.Location = new Point(5, 5);
+            this.btnInsuranceOfAdded.Size = new Size(125, 22);
+            // GetCashOfArrivalCheckBox
+            this.GetCashOfArrivalCheckBox.Name = "GetCashOfArrivalCheckBox";
+            this.GetCashOfArrivalCheckBox.Location = new Point(135, 5);
+            this.GetCashOfArrivalCheckBox.Size = new Size(125, 22);
+            // lblAddServiceExplain
+            this.lblAddServiceExplain.Name = "lblAddServiceExplain";
+            this.lblAddServiceExplain.Location = new Point(265, 5);
+            this.lblAddServiceExplain.Size = new Size(125, 22);
+            // tsTtsbtNew
+            this.tsTtsbtNew.Name = "tsTtsbtNew";
+            this.tsTtsbtNew.Location = new Point(395, 5);
+            this.tsTtsbtNew.Size = new Size(125, 22);
+            // btn_NoteSave
+            this.btn_NoteSave.Name = "btn_NoteSave";
+            this.btn_NoteSave.Location = new Point(525, 5);
+            this.btn_NoteSave.Size = new Size(125, 22);
+            this.btn_NoteSave.Text = "保存";
+            this.btn_NoteSave.Click += new EventHandler(this.btn_Save_Click);
+            // btn_NoteCancel
+            this.btn_NoteCancel.Name = "btn_NoteCancel";
+            this.btn_NoteCancel.Location = new Point(655, 5);
+            this.btn_NoteCancel.Size = new Size(125, 22);
+            this.btn_NoteCancel.Text = "返回";
+            this.btn_NoteCancel.Click += new EventHandler(this.btnNoteUpdate_Click);
+            // cmbAddedServiceTypeSelect
+            this.cmbAddedServiceTypeSelect.Name = "cmbAddedServiceTypeSelect";
+            this.cmbAddedServiceTypeSelect.Location = new Point(5, 30);
+            this.cmbAddedServiceTypeSelect.Size = new Size(125, 22);
+            // rRadioFreightCollect
+            this.rRadioFreightCollect.Name = "rRadioFreightCollect";
+            this.rRadioFreightCollect.Location = new Point(135, 30);
+            this.rRadioFreightCollect.Size = new Size(125, 22);
+            // radioB2B
+            this.radioB2B.Name = "radioB2B";
+            this.radioB2B.Location = new Point(265, 30);
+            this.radioB2B.Size = new Size(125, 22);
+            this.radioB2B.CheckedChanged += new EventHandler(this.radioB2B_CheckedChanged);
+            // txtNumber
+            this.txtNumber.Name = "txtNumber";
+            this.txtNumber.Location = new Point(395, 30);
+            this.txtNumber.Size = new Size(125, 22);
+            // txtWeight
+            this.txtWeight.Name = "txtWeight";
+            this.txtWeight.Location = new Point(525, 30);
+            this.txtWeight.Size = new Size(125, 22);
+            // txtVolume
+            this.txtVolume.Name = "txtVolume";
+            this.txtVolume.Location = new Point(655, 30);
+            this.txtVolume.Size = new Size(125, 22);
+            // cbNotSpecifiedDimension
+            this.cbNotSpecifiedDimension.Name = "cbNotSpecifiedDimension";
+            this.cbNotSpecifiedDimension.Location = new Point(5, 55);
+            this.cbNotSpecifiedDimension.Size = new Size(125, 22);
+            // txtPackingFee
+            this.txtPackingFee.Name = "txtPackingFee";
+            this.txtPackingFee.Location = new Point(135, 55);
+            this.txtPackingFee.Size = new Size(125, 22);
+            // txtGoodsCostNumber
+            this.txtGoodsCostNumber.Name = "txtGoodsCostNumber";
+            this.txtGoodsCostNumber.Location = new Point(265, 55);
+            this.txtGoodsCostNumber.Size = new Size(125, 22);
+            // txtBasicFreight
+            this.txtBasicFreight.Name = "txtBasicFreight";
+            this.txtBasicFreight.Location = new Point(395, 55);
+            this.txtBasicFreight.Size = new Size(125, 22);
+            // txtShortHaulFreight
+            this.txtShortHaulFreight.Name = "txtShortHaulFreight";
+            this.txtShortHaulFreight.Location = new Point(525, 55);
+            this.txtShortHaulFreight.Size = new Size(125, 22);
+            // txtStickerFare
+            this.txtStickerFare.Name = "txtStickerFare";
+            this.txtStickerFare.Location = new Point(655, 55);
+            this.txtStickerFare.Size = new Size(125, 22);
+            // txtCounterFee
+            this.txtCounterFee.Name = "txtCounterFee";
+            this.txtCounterFee.Location = new Point(5, 80);
+            this.txtCounterFee.Size = new Size(125, 22);
+            // txtServiceCharges
+            this.txtServiceCharges.Name = "txtServiceCharges";
+            this.txtServiceCharges.Location = new Point(135, 80);
+            this.txtServiceCharges.Size = new Size(125, 22);
+            // txtMonthlyConcession
+            this.txtMonthlyConcession.Name = "txtMonthlyConcession";
+            this.txtMonthlyConcession.Location = new Point(265, 80);
+            this.txtMonthlyConcession.Size = new Size(125, 22);
+            // chkGetFreight
+            this.chkGetFreight.Name = "chkGetFreight";
+            this.chkGetFreight.Location = new Point(395, 80);
+            this.chkGetFreight.Size = new Size(125, 22);
+            // txtGetFreight
+            this.txtGetFreight.Name = "txtGetFreight";
+            this.txtGetFreight.Location = new Point(525, 80);
+            this.txtGetFreight.Size = new Size(125, 22);
+            // Txt_Cost
+            this.Txt_Cost.Name = "Txt_Cost";
+            this.Txt_Cost.Location = new Point(655, 80);
+            this.Txt_Cost.Size = new Size(125, 22);
+            // dateReceipt
+            this.dateReceipt.Name = "dateReceipt";
+            this.dateReceipt.Location = new Point(5, 105);
+            this.dateReceipt.Size = new Size(125, 22);
+            // dateClearingDate
+            this.dateClearingDate.Name = "dateClearingDate";
+            this.dateClearingDate.Location = new Point(135, 105);
+            this.dateClearingDate.Size = new Size(125, 22);
+            // dateArrival
+            this.dateArrival.Name = "dateArrival";
+            this.dateArrival.Location = new Point(265, 105);
+            this.dateArrival.Size = new Size(125, 22);
+            // dateLoadingDate
+            this.dateLoadingDate.Name = "dateLoadingDate";
+            this.dateLoadingDate.Location = new Point(395, 105);
+            this.dateLoadingDate.Size = new Size(125, 22);
+            // talcb代收货款
+            this.talcb代收货款.Name = "talcb代收货款";
+            this.talcb代收货款.Location = new Point(525, 105);
+            this.talcb代收货款.Size = new Size(125, 22);
+            // talcbCOD
+            this.talcbCOD.Name = "talcbCOD";
+            this.talcbCOD.Location = new Point(655, 105);
+            this.talcbCOD.Size = new Size(125, 22);
+            // txtConsignee
+            this.txtConsignee.Name = "txtConsignee";
+            this.txtConsignee.Location = new Point(5, 130);
+            this.txtConsignee.Size = new Size(125, 22);
+            this.txtConsignee.TextChanged += new EventHandler(this.txtConsignee_TextChanged);
+            // lblDeliveryMode
+            this.lblDeliveryMode.Name = "lblDeliveryMode";
+            this.lblDeliveryMode.Location = new Point(135, 130);
+            this.lblDeliveryMode.Size = new Size(125, 22);
+            // lblDeliveryAddress
+            this.lblDeliveryAddress.Name = "lblDeliveryAddress";
+            this.lblDeliveryAddress.Location = new Point(265, 130);
+            this.lblDeliveryAddress.Size = new Size(125, 22);
+            // lblDeliveryContact
+            this.lblDeliveryContact.Name = "lblDeliveryContact";
+            this.lblDeliveryContact.Location = new Point(395, 130);
+            this.lblDeliveryContact.Size = new Size(125, 22);
+            // lblDeliveryMobile
+            this.lblDeliveryMobile.Name = "lblDeliveryMobile";
+            this.lblDeliveryMobile.Location = new Point(525, 130);
+            this.lblDeliveryMobile.Size = new Size(125, 22);
+            // lnkDeliveryEdit
+            this.lnkDeliveryEdit.Name = "lnkDeliveryEdit";
+            this.lnkDeliveryEdit.Location = new Point(655, 130);
+            this.lnkDeliveryEdit.Size = new Size(125, 22);
+            // lblPickUpAddress
+            this.lblPickUpAddress.Name = "lblPickUpAddress";
+            this.lblPickUpAddress.Location = new Point(5, 155);
+            this.lblPickUpAddress.Size = new Size(125, 22);
+            // lblPickUpPhone
+            this.lblPickUpPhone.Name = "lblPickUpPhone";
+            this.lblPickUpPhone.Location = new Point(135, 155);
+            this.lblPickUpPhone.Size = new Size(125, 22);
+            // chkSignBack
+            this.chkSignBack.Name = "chkSignBack";
+            this.chkSignBack.Location = new Point(265, 155);
+            this.chkSignBack.Size = new Size(125, 22);
+            this.chkSignBack.CheckedChanged += new EventHandler(this.chkSignBack_CheckedChanged);
+            // chkNoSignBack
+            this.chkNoSignBack.Name = "chkNoSignBack";
+            this.chkNoSignBack.Location = new Point(395, 155);
+            this.chkNoSignBack.Size = new Size(125, 22);
+            this.chkNoSignBack.CheckedChanged += new EventHandler(this.chkNoSignBack_CheckedChanged);
+            // drpGoodsName
+            this.drpGoodsName.Name = "drpGoodsName";
+            this.drpGoodsName.Location = new Point(525, 155);
+            this.drpGoodsName.Size = new Size(125, 22);
+            this.drpGoodsName.TextChanged += new EventHandler(this.txtGoodsName_TextChanged);
+            this.drpGoodsName.KeyPress += new KeyPressEventHandler(this.SearchDropDown_KeyPress);
+            this.drpGoodsName.SetControlDataEventHandler += new SetControlDataDelegate(this.drpGoodsName_ItemSelected);
+            // drpPackageType
+            this.drpPackageType.Name = "drpPackageType";
+            this.drpPackageType.Location = new Point(655, 155);
+            this.drpPackageType.Size = new Size(125, 22);
+            this.drpPackageType.KeyPress += new KeyPressEventHandler(this.SearchDropDown_KeyPress);
+            // drpStorageType
+            this.drpStorageType.Name = "drpStorageType";
+            this.drpStorageType.Location = new Point(5, 180);
+            this.drpStorageType.Size = new Size(125, 22);
+            this.drpStorageType.KeyPress += new KeyPressEventHandler(this.SearchDropDown_KeyPress);
+            // txtGoodsModel
+            this.txtGoodsModel.Name = "txtGoodsModel";
+            this.txtGoodsModel.Location = new Point(135, 180);
+            this.txtGoodsModel.Size = new Size(125, 22);
+            this.txtGoodsModel.KeyPress += new KeyPressEventHandler(this.NextInput_KeyPress);
+            // txtGoodsWeight
+            this.txtGoodsWeight.Name = "txtGoodsWeight";
+            this.txtGoodsWeight.Location = new Point(265, 180);
+            this.txtGoodsWeight.Size = new Size(125, 22);
+            // txtPackageQuantity
+            this.txtPackageQuantity.Name = "txtPackageQuantity";
+            this.txtPackageQuantity.Location = new Point(395, 180);
+            this.txtPackageQuantity.Size = new Size(125, 22);
+            this.txtPackageQuantity.KeyPress += new KeyPressEventHandler(this.NextInput_KeyPress);
+            // txtPackageVolume
+            this.txtPackageVolume.Name = "txtPackageVolume";
+            this.txtPackageVolume.Location = new Point(525, 180);
+            this.txtPackageVolume.Size = new Size(125, 22);
+            // txtStorageRemark
+            this.txtStorageRemark.Name = "txtStorageRemark";
+            this.txtStorageRemark.Location = new Point(655, 180);
+            this.txtStorageRemark.Size = new Size(125, 22);
+            this.txtStorageRemark.KeyPress += new KeyPressEventHandler(this.NextInput_KeyPress);
+            // txtStorageFee
+            this.txtStorageFee.Name = "txtStorageFee";
+            this.txtStorageFee.Location = new Point(5, 205);
+            this.txtStorageFee.Size = new Size(125, 22);
+            this.Controls.Add(this.sZ6KL5Vwxqx);
+            this.Controls.Add(this.CIGKLJMqPXV);
+            this.Controls.Add(this.OUBK6P8fh9p);
+            this.Controls.Add(this.fkLK689RVml);
+            this.Controls.Add(this.H9lKhGEuhC0);
+            this.Controls.Add(this.AvSKhRpYFDV);
+            this.Controls.Add(this.y3gKhlQQilv);
+            this.Controls.Add(this.ql2KLZR0ckB);
+            this.Controls.Add(this.SvNKLNPR1XW);
+            this.Controls.Add(this.tpn_Panel);
+            this.sZ6KL5Vwxqx.Controls.Add(this._tabItemPlan);
+            this.sZ6KL5Vwxqx.Controls.Add(this._tabItemExpress);
+            this.sZ6KL5Vwxqx.Controls.Add(this._tabItemHand);
+            this.sZ6KL5Vwxqx.Controls.Add(this._tabItemBigGoods);
+            this.sZ6KL5Vwxqx.Controls.Add(this._tabItemGeneral);
+            this.sZ6KL5Vwxqx.Controls.Add(this._tabItemReturn);
+            this.sZ6KL5Vwxqx.Controls.Add(this._tabItemReceipt);
+            this.CIGKLJMqPXV.Controls.Add(this.lblJIHKL6cPBTR);
+            this.CIGKLJMqPXV.Controls.Add(this.JIHKL6cPBTR);
+            this.CIGKLJMqPXV.Controls.Add(this.lblXJ7KLLTsxi4);
+            this.CIGKLJMqPXV.Controls.Add(this.XJ7KLLTsxi4);
+            this.CIGKLJMqPXV.Controls.Add(this.lblCYPKLVpv113);
+            this.CIGKLJMqPXV.Controls.Add(this.CYPKLVpv113);
+            this.CIGKLJMqPXV.Controls.Add(this.lblVP1KLg1Jfu1);
+            this.CIGKLJMqPXV.Controls.Add(this.VP1KLg1Jfu1);
+            this.CIGKLJMqPXV.Controls.Add(this.lblfRvKYvRNegR);
+            this.OUBK6P8fh9p.Controls.Add(this.lblcmbArrivalOutlets);
+            this.OUBK6P8fh9p.Controls.Add(this.cmbArrivalOutlets);
+            this.OUBK6P8fh9p.Controls.Add(this.lblcmbArrivalStationName);
+            this.OUBK6P8fh9p.Controls.Add(this.cmbArrivalStationName);
+            this.OUBK6P8fh9p.Controls.Add(this.lblrMjKLzjuN9p);
+            this.OUBK6P8fh9p.Controls.Add(this.rMjKLzjuN9p);
+            this.OUBK6P8fh9p.Controls.Add(this.lblVu9KL0TtMa5);
+            this.OUBK6P8fh9p.Controls.Add(this.Vu9KL0TtMa5);
+            this.OUBK6P8fh9p.Controls.Add(this.lblNjcKLitELJh);
+            this.OUBK6P8fh9p.Controls.Add(this.NjcKLitELJh);
+            this.OUBK6P8fh9p.Controls.Add(this.lblp2UKhzKieE8);
+            this.OUBK6P8fh9p.Controls.Add(this.p2UKhzKieE8);
+            this.OUBK6P8fh9p.Controls.Add(this.lblUCIKLSsnsn6);
+            this.OUBK6P8fh9p.Controls.Add(this.UCIKLSsnsn6);
+            this.OUBK6P8fh9p.Controls.Add(this.lblNjGKL4TQoEF);
+            this.OUBK6P8fh9p.Controls.Add(this.NjGKL4TQoEF);
+            this.OUBK6P8fh9p.Controls.Add(this.lblGYcKL7Duquo);
+            this.OUBK6P8fh9p.Controls.Add(this.GYcKL7Duquo);
+            this.OUBK6P8fh9p.Controls.Add(this.p4oK6p9Q4TK);
+            this.OUBK6P8fh9p.Controls.Add(this.CdIK6EhaDOe);
+            this.OUBK6P8fh9p.Controls.Add(this.o0wK6GqgAmB);
+            this.OUBK6P8fh9p.Controls.Add(this.lblCbJKLxIgdWf);
+            this.OUBK6P8fh9p.Controls.Add(this.CbJKLxIgdWf);
+            this.OUBK6P8fh9p.Controls.Add(this.lblnO4KLOG8W9y);
+            this.OUBK6P8fh9p.Controls.Add(this.nO4KLOG8W9y);
+            this.OUBK6P8fh9p.Controls.Add(this.lblYYUKLfghZH1);
+            this.OUBK6P8fh9p.Controls.Add(this.YYUKLfghZH1);
+            this.OUBK6P8fh9p.Controls.Add(this.lblUpmKYwicPXY);
+            this.OUBK6P8fh9p.Controls.Add(this.UpmKYwicPXY);
+            this.OUBK6P8fh9p.Controls.Add(this.lblXLiKYtCdLTo);
+            this.OUBK6P8fh9p.Controls.Add(this.XLiKYtCdLTo);
+            this.fkLK689RVml.Controls.Add(this.u7bK6Y830gx);
+            this.fkLK689RVml.Controls.Add(this.MAtK66H0FO6);
+            this.fkLK689RVml.Controls.Add(this.RCHK6JUb7rg);
+            this.fkLK689RVml.Controls.Add(this.q4jK6hd9oqM);
+            this.fkLK689RVml.Controls.Add(this.d2KK6LDg1Yf);
+            this.fkLK689RVml.Controls.Add(this.F6GK6oAn7yp);
+            this.fkLK689RVml.Controls.Add(this.GI4K6Q3j6Am);
+            this.fkLK689RVml.Controls.Add(this.kNSK6RdCPqP);
+            this.fkLK689RVml.Controls.Add(this.IZ9K6kbvgiY);
+            this.fkLK689RVml.Controls.Add(this.eKaK6VaXaRg);
+            this.H9lKhGEuhC0.Controls.Add(this.lbloZWK63qGrnF);
+            this.H9lKhGEuhC0.Controls.Add(this.oZWK63qGrnF);
+            this.H9lKhGEuhC0.Controls.Add(this.lbljnrK6fj1M1A);
+            this.H9lKhGEuhC0.Controls.Add(this.jnrK6fj1M1A);
+            this.H9lKhGEuhC0.Controls.Add(this.lbli95K6WtCGZH);
+            this.H9lKhGEuhC0.Controls.Add(this.i95K6WtCGZH);
+            this.H9lKhGEuhC0.Controls.Add(this.lblSroKhtfE0nw);
+            this.H9lKhGEuhC0.Controls.Add(this.SroKhtfE0nw);
+            this.H9lKhGEuhC0.Controls.Add(this.lblaU0K6zXPiKv);
+            this.H9lKhGEuhC0.Controls.Add(this.aU0K6zXPiKv);
+            this.H9lKhGEuhC0.Controls.Add(this.lblMSdK60lMb1d);
+            this.H9lKhGEuhC0.Controls.Add(this.MSdK60lMb1d);
+            this.H9lKhGEuhC0.Controls.Add(this.lblzwlK6iHvyrB);
+            this.H9lKhGEuhC0.Controls.Add(this.zwlK6iHvyrB);
+            this.H9lKhGEuhC0.Controls.Add(this.cR4KhBHOfQu);
+            this.H9lKhGEuhC0.Controls.Add(this.lblmcoKhDXxDEw);
+            this.H9lKhGEuhC0.Controls.Add(this.mcoKhDXxDEw);
+            this.AvSKhRpYFDV.Controls.Add(this.lblPTsKhUDj9a5);
+            this.AvSKhRpYFDV.Controls.Add(this.PTsKhUDj9a5);
+            this.AvSKhRpYFDV.Controls.Add(this.lbldwlKhqqGNVL);
+            this.AvSKhRpYFDV.Controls.Add(this.dwlKhqqGNVL);
+            this.AvSKhRpYFDV.Controls.Add(this.lblm5nKhbbGt3N);
+            this.AvSKhRpYFDV.Controls.Add(this.m5nKhbbGt3N);
+            this.AvSKhRpYFDV.Controls.Add(this.lblxKNKhyKG0Ha);
+            this.AvSKhRpYFDV.Controls.Add(this.xKNKhyKG0Ha);
+            this.y3gKhlQQilv.Controls.Add(this.dSsKhLrq52I);
+            this.y3gKhlQQilv.Controls.Add(this.XxfKh6lKEct);
+            this.y3gKhlQQilv.Controls.Add(this.ldZKhj8mMSb);
+            this.y3gKhlQQilv.Controls.Add(this.erPKhCEheUZ);
+            this.y3gKhlQQilv.Controls.Add(this.lblIU3KhJFdDfJ);
+            this.y3gKhlQQilv.Controls.Add(this.IU3KhJFdDfJ);
+            this.y3gKhlQQilv.Controls.Add(this.lblAgtKhggyWmM);
+            this.y3gKhlQQilv.Controls.Add(this.AgtKhggyWmM);
+            this.y3gKhlQQilv.Controls.Add(this.foBKhhdOFoq);
+            this.y3gKhlQQilv.Controls.Add(this.RNqKhN8KuMo);
+            this.y3gKhlQQilv.Controls.Add(this.cPWKhEvF896);
+            this.y3gKhlQQilv.Controls.Add(this.y44KhplAZSH);
+            this.y3gKhlQQilv.Controls.Add(this.kL4KhPeUSdK);
+            this.ql2KLZR0ckB.Controls.Add(this.lbltgAKhMnaxe6);
+            this.ql2KLZR0ckB.Controls.Add(this.tgAKhMnaxe6);
+            this.ql2KLZR0ckB.Controls.Add(this.lblVOIKhHXPtA7);
+            this.ql2KLZR0ckB.Controls.Add(this.VOIKhHXPtA7);
+            this.SvNKLNPR1XW.Controls.Add(this.yS8KLXRantc);
+            this.SvNKLNPR1XW.Controls.Add(this.fjyKLbH1Eil);
+            this.SvNKLNPR1XW.Controls.Add(this.LlHKhiuBhRi);
+            this.SvNKLNPR1XW.Controls.Add(this.U5jKhf8ww26);
+            this.SvNKLNPR1XW.Controls.Add(this.ouDKYKqhtGi);
+            this.SvNKLNPR1XW.Controls.Add(this.AxJKLkLPL1X);
+            this.SvNKLNPR1XW.Controls.Add(this.vvJKhx3QoFV);
+            this.SvNKLNPR1XW.Controls.Add(this.g6bKLyCqual);
+            this.SvNKLNPR1XW.Controls.Add(this.ngxKh3Oh9Zq);
+            this.SvNKLNPR1XW.Controls.Add(this.CWEKhSmZ1m0);
+            this.tpn_Panel.Controls.Add(this.panel_NoteDetails);
+            this.tpn_Panel.Controls.Add(this.pnlAddServiceDetail);
+            this.panel_NoteDetails.Controls.Add(this.btnInsuranceOfAdded);
+            this.panel_NoteDetails.Controls.Add(this.GetCashOfArrivalCheckBox);
+            this.panel_NoteDetails.Controls.Add(this.lblAddServiceExplain);
+            this.panel_NoteDetails.Controls.Add(this.tsTtsbtNew);
+            this.panel_NoteDetails.Controls.Add(this.btn_NoteSave);
+            this.panel_NoteDetails.Controls.Add(this.btn_NoteCancel);
+            this.panel_NoteDetails.Controls.Add(this.cmbAddedServiceTypeSelect);
+            this.panel_NoteDetails.Controls.Add(this.rRadioFreightCollect);
+            this.panel_NoteDetails.Controls.Add(this.radioB2B);
+            this.panel_NoteDetails.Controls.Add(this.txtNumber);
+            this.panel_NoteDetails.Controls.Add(this.txtWeight);
+            this.panel_NoteDetails.Controls.Add(this.txtVolume);
+            this.panel_NoteDetails.Controls.Add(this.cbNotSpecifiedDimension);
+            this.panel_NoteDetails.Controls.Add(this.txtPackingFee);
+            this.panel_NoteDetails.Controls.Add(this.txtGoodsCostNumber);
+            this.panel_NoteDetails.Controls.Add(this.txtBasicFreight);
+            this.panel_NoteDetails.Controls.Add(this.txtShortHaulFreight);
+            this.panel_NoteDetails.Controls.Add(this.txtStickerFare);
+            this.panel_NoteDetails.Controls.Add(this.txtCounterFee);
+            this.panel_NoteDetails.Controls.Add(this.txtServiceCharges);
+            this.panel_NoteDetails.Controls.Add(this.txtMonthlyConcession);
+            this.panel_NoteDetails.Controls.Add(this.chkGetFreight);
+            this.panel_NoteDetails.Controls.Add(this.txtGetFreight);
+            this.panel_NoteDetails.Controls.Add(this.Txt_Cost);
+            this.panel_NoteDetails.Controls.Add(this.dateReceipt);
+            this.panel_NoteDetails.Controls.Add(this.dateClearingDate);
+            this.panel_NoteDetails.Controls.Add(this.dateArrival);
+            this.panel_NoteDetails.Controls.Add(this.dateLoadingDate);
+            this.panel_NoteDetails.Controls.Add(this.talcb代收货款);
+            this.panel_NoteDetails.Controls.Add(this.talcbCOD);
+            this.panel_NoteDetails.Controls.Add(this.txtConsignee);
+            this.panel_NoteDetails.Controls.Add(this.lblDeliveryMode);
+            this.panel_NoteDetails.Controls.Add(this.lblDeliveryAddress);
+            this.panel_NoteDetails.Controls.Add(this.lblDeliveryContact);
+            this.panel_NoteDetails.Controls.Add(this.lblDeliveryMobile);
+            this.panel_NoteDetails.Controls.Add(this.lnkDeliveryEdit);
+            this.panel_NoteDetails.Controls.Add(this.lblPickUpAddress);
+            this.panel_NoteDetails.Controls.Add(this.lblPickUpPhone);
+            this.panel_NoteDetails.Controls.Add(this.chkSignBack);
+            this.panel_NoteDetails.Controls.Add(this.chkNoSignBack);
+            this.panel_NoteDetails.Controls.Add(this.drpGoodsName);
+            this.panel_NoteDetails.Controls.Add(this.drpPackageType);
+            this.panel_NoteDetails.Controls.Add(this.drpStorageType);
+            this.panel_NoteDetails.Controls.Add(this.txtGoodsModel);
+            this.panel_NoteDetails.Controls.Add(this.txtGoodsWeight);
+            this.panel_NoteDetails.Controls.Add(this.txtPackageQuantity);
+            this.panel_NoteDetails.Controls.Add(this.txtPackageVolume);
+            this.panel_NoteDetails.Controls.Add(this.txtStorageRemark);
+            this.panel_NoteDetails.Controls.Add(this.txtStorageFee);
+            // UCConsignmentChange
+            this.Name = "UCConsignmentChange";
+            this.Size = new Size(789, 320);
+            this.sZ6KL5Vwxqx.ResumeLayout(false);
+            this.CIGKLJMqPXV.ResumeLayout(false);
+            this.OUBK6P8fh9p.ResumeLayout(false);
+            this.fkLK689RVml.ResumeLayout(false);
+            this.H9lKhGEuhC0.ResumeLayout(false);
+            this.AvSKhRpYFDV.ResumeLayout(false);
+            this.y3gKhlQQilv.ResumeLayout(false);
+            this.ql2KLZR0ckB.ResumeLayout(false);
+            this.SvNKLNPR1XW.ResumeLayout(false);
+            this.tpn_Panel.ResumeLayout(false);
+            this.panel_NoteDetails.ResumeLayout(false);
+            this.pnlAddServiceDetail.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+    }
+}

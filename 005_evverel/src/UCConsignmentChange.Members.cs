@@ -1,0 +1,601 @@
+namespace evverel
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Drawing;
+    using System.Linq;
+    using System.Windows.Forms;
+    using EvveRel.Application.MainBoundedContext.DTO;
+    using galdalor.Client.BLL.Operate;
+    using ee56ControlLib;
+
+    /// <summary>
+    /// 运单修改：按选项卡分区显示一张运单（收货人、运送、货物、运费、收费、其它、签收），改后保存到服务器并记下修改内容
+    /// </summary>
+    public partial class UCConsignmentChange : IMessageControl
+    {
+        #region 字段
+
+        /// <summary>
+        /// 正在修改的运单
+        /// </summary>
+        private ConsignmentNoteDTO FGYKYslo81H;
+
+        /// <summary>
+        /// 有未保存的修改
+        /// </summary>
+        private bool vBNKYGkDZyt;
+
+        private bool YoBKYDNN25F;
+
+        /// <summary>
+        /// 修改了班次之外的称重或收货人（图片备注的修改内容）
+        /// </summary>
+        private bool vVyKY5yC7dD;
+
+        /// <summary>
+        /// 当前显示的分区（分区面板的名字）
+        /// </summary>
+        private string iaiKYkNfOQZ;
+
+        private bool isDataChanged;
+
+        private string tabIndex;
+
+        private XToolTip xTipWorkshopA;
+
+        /// <summary>
+        /// 货物分区的三行货名、三行包装（第一次打开货物选项卡时建）
+        /// </summary>
+        private SearchTextBoxDropDown IkMKYu7MIhw, lg5KYIdYKuA, kq9KY8QDbFx, ewuKYyFFIev, FrJKYXI5Okl, te6KYbLu83Z;
+
+        /// <summary>
+        /// 收货人（第一次显示收货人分区时建）
+        /// </summary>
+        private SearchTextBoxDropDown fRvKYvRNegR;
+
+        #endregion
+
+        /// <param name="consignmentNote">要修改的运单（已锁给本人时带 Locker）</param>
+        public UCConsignmentChange(ConsignmentNoteDTO consignmentNote)
+        {
+            this.InitializeComponent();
+            this.FGYKYslo81H = consignmentNote;
+            // 各分区先按运单填好，没打开的分区保存时与运单一致
+            foreach (Panel panel in this.BatchPanels)
+            {
+                this.iaiKYkNfOQZ = panel.Name;
+                this.InitData();
+            }
+            this.iaiKYkNfOQZ = null;
+            this.vBNKYGkDZyt = false;
+            this.yS8KLXRantc.Enabled = this.fjyKLbH1Eil.Enabled = true;
+            this._tabItem_TabItemClick(this._tabItemPlan, EventArgs.Empty);
+        }
+
+        #region 同一运单、同一控件的其他名字
+
+        private ConsignmentNoteDTO currentConsignment { get { return this.FGYKYslo81H; } }
+        private ConsignmentNoteDTO consignmentNotesModel { get { return this.FGYKYslo81H; } }
+        /// <summary>
+        /// 货物明细的原值
+        /// </summary>
+        private ConsignmentNoteDTO dgConsignmentDetail { get { return this.FGYKYslo81H; } }
+
+        private Panel pnlConsignment { get { return this.CIGKLJMqPXV; } }
+        private Panel pnlstationName { get { return this.OUBK6P8fh9p; } }
+        private Panel pnlGoodsInformation { get { return this.fkLK689RVml; } }
+        private Panel pnlReceipt { get { return this.H9lKhGEuhC0; } }
+        private Panel pnlCollectPayment { get { return this.AvSKhRpYFDV; } }
+        private Panel plShoujishanglian { get { return this.y3gKhlQQilv; } }
+        private Panel plExpand { get { return this.ql2KLZR0ckB; } }
+
+        private Control txtConsigneeName { get { return this.fRvKYvRNegR; } }
+        private Control txtContactName { get { return this.JIHKL6cPBTR; } }
+        private Control txtContactMobile { get { return this.XJ7KLLTsxi4; } }
+        private Control txtContactPhone { get { return this.CYPKLVpv113; } }
+        private Control txtContactAddress { get { return this.VP1KLg1Jfu1; } }
+        private Control txtStartLocation { get { return this.rMjKLzjuN9p; } }
+        private Control txtArrivalLocation { get { return this.Vu9KL0TtMa5; } }
+        private Control txtTagNumber { get { return this.NjcKLitELJh; } }
+        private CalendarPicker calNeedDateTime { get { return this.p2UKhzKieE8; } }
+        private Control txtSalesman { get { return this.UCIKLSsnsn6; } }
+        private Control txtMerchandiser { get { return this.NjGKL4TQoEF; } }
+        private RadioButton radDeliverWay { get { return this.p4oK6p9Q4TK; } }
+        private RadioButton radPickUpWay { get { return this.CdIK6EhaDOe; } }
+        private Control txtDeliveryAddress { get { return this.CbJKLxIgdWf; } }
+        private Control txtDeliveryContactName { get { return this.nO4KLOG8W9y; } }
+        private Control txtDeliveryMobile { get { return this.YYUKLfghZH1; } }
+        private Control txtPickUpAddress { get { return this.UpmKYwicPXY; } }
+        private Control txtPickUpPhone { get { return this.XLiKYtCdLTo; } }
+        private Control txtConsignmentRemark { get { return this.GYcKL7Duquo; } }
+        private Control txtGoodsName1 { get { return this.IkMKYu7MIhw; } }
+        private Control txtGoodsName2 { get { return this.lg5KYIdYKuA; } }
+        private Control txtGoodsName3 { get { return this.kq9KY8QDbFx; } }
+        private Control txtPackageName1 { get { return this.ewuKYyFFIev; } }
+        private Control txtPackageName2 { get { return this.FrJKYXI5Okl; } }
+        private Control txtPackageName3 { get { return this.te6KYbLu83Z; } }
+        private Control txtQty1 { get { return this.u7bK6Y830gx; } }
+        private Control txtQty2 { get { return this.q4jK6hd9oqM; } }
+        private Control txtQty3 { get { return this.GI4K6Q3j6Am; } }
+        private Control txtWeight1 { get { return this.MAtK66H0FO6; } }
+        private Control txtWeight2 { get { return this.d2KK6LDg1Yf; } }
+        private Control txtWeight3 { get { return this.kNSK6RdCPqP; } }
+        private Control txtVolume1 { get { return this.RCHK6JUb7rg; } }
+        private Control txtVolume2 { get { return this.F6GK6oAn7yp; } }
+        private Control txtVolume3 { get { return this.IZ9K6kbvgiY; } }
+        private Control cmbWeightUnit { get { return this.eKaK6VaXaRg; } }
+        private Control txtBasicFreightFee { get { return this.oZWK63qGrnF; } }
+        private Control txtPickUpFee { get { return this.jnrK6fj1M1A; } }
+        private Control txtDefiveryFee { get { return this.i95K6WtCGZH; } }
+        private Control txtOtherFee { get { return this.SroKhtfE0nw; } }
+        private Control txtDeclareValue { get { return this.aU0K6zXPiKv; } }
+        private Control txtProtectPrice { get { return this.MSdK60lMb1d; } }
+        private Control txtAgentPayment { get { return this.zwlK6iHvyrB; } }
+        private CheckBox chkIsIntermediary { get { return this.cR4KhBHOfQu; } }
+        private Control txtIntermediaryFee { get { return this.mcoKhDXxDEw; } }
+        private Control txtReceiptFeePay { get { return this.PTsKhUDj9a5; } }
+        private Control txtMonth { get { return this.dwlKhqqGNVL; } }
+        private Control txtPickUpPay { get { return this.m5nKhbbGt3N; } }
+        private Control txtOweFeePay { get { return this.xKNKhyKG0Ha; } }
+        private CheckBox CBurgent { get { return this.dSsKhLrq52I; } }
+        private CheckBox CBackDelivery { get { return this.XxfKh6lKEct; } }
+        private CheckBox CBAlone { get { return this.ldZKhj8mMSb; } }
+        private CheckBox CBReceipt { get { return this.erPKhCEheUZ; } }
+        private Control txtCustQty { get { return this.AgtKhggyWmM; } }
+        private Control txtReceiptCode { get { return this.IU3KhJFdDfJ; } }
+        private CheckBox CBVatInvoice { get { return this.foBKhhdOFoq; } }
+        private Control txtVatAmount { get { return this.RNqKhN8KuMo; } }
+        private Control txtVatApplicant { get { return this.cPWKhEvF896; } }
+        private Control txtSignCertificateName { get { return this.tgAKhMnaxe6; } }
+        private Control txtOtherDeliveryAgreement { get { return this.VOIKhHXPtA7; } }
+
+        private string GetLogString(string text, string value)
+        {
+            return this.AddValueLine(text, value);
+        }
+
+        private bool IsSameString(string left, string right)
+        {
+            return this.IsConsistencyString(left, right);
+        }
+
+        private string VerifyDeliveryInfo(string modifyDetail)
+        {
+            return this.CheckDeliveryInfo(modifyDetail);
+        }
+
+        private string VerifyReceivablesInfo(string modifyDetail)
+        {
+            return this.CheckPickUpInfo(modifyDetail);
+        }
+
+        #endregion
+
+        #region 分区
+
+        private Panel[] BatchPanels
+        {
+            get { return new Panel[] { this.CIGKLJMqPXV, this.OUBK6P8fh9p, this.fkLK689RVml, this.H9lKhGEuhC0, this.AvSKhRpYFDV, this.y3gKhlQQilv, this.ql2KLZR0ckB }; }
+        }
+
+        /// <summary>
+        /// 只显示选中选项卡的分区，按钮栏放在它下面
+        /// </summary>
+        private void ShowBatchPanel(Size size, Panel panel)
+        {
+            foreach (Panel other in this.BatchPanels)
+            {
+                other.Visible = other == panel;
+            }
+            this.ShowPan(new Size(size.Width, this.SvNKLNPR1XW.Height), panel);
+            this.SvNKLNPR1XW.Top = panel.Bottom;
+        }
+
+        /// <summary>
+        /// 收费分区按运单重填
+        /// </summary>
+        private void PaymethodPanel3Bind()
+        {
+            string shown = this.iaiKYkNfOQZ;
+            this.iaiKYkNfOQZ = this.AvSKhRpYFDV.Name;
+            this.InitData();
+            this.iaiKYkNfOQZ = shown;
+        }
+
+        /// <summary>
+        /// 收费分区里输入的金额去掉首尾空白
+        /// </summary>
+        private void EnterPayWay()
+        {
+            foreach (Control box in this.AvSKhRpYFDV.Controls.OfType<TextBox>())
+            {
+                if (box.Text != box.Text.Trim())
+                {
+                    box.Text = box.Text.Trim();
+                }
+            }
+        }
+
+        /// <summary>
+        /// 分区内的输入框都只读
+        /// </summary>
+        private void SetPanelControlReadOnly(Panel panel)
+        {
+            foreach (Control control in panel.Controls)
+            {
+                if (control is TextBoxBase)
+                {
+                    ((TextBoxBase)control).ReadOnly = true;
+                }
+                else if (control is AlphaBlendTextBox)
+                {
+                    ((AlphaBlendTextBox)control).ReadOnly = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 到达网点回到未选
+        /// </summary>
+        private void resetArrivalOutlet()
+        {
+            this.cmbArrivalOutlets.Text = "请选择";
+            this.cmbArrivalStationName.Text = string.Empty;
+        }
+
+        #endregion
+
+        #region 货物分区
+
+        private SearchTextBoxDropDown[] GoodsNameBoxes { get { return new SearchTextBoxDropDown[] { this.IkMKYu7MIhw, this.lg5KYIdYKuA, this.kq9KY8QDbFx }; } }
+        private SearchTextBoxDropDown[] PackageBoxes { get { return new SearchTextBoxDropDown[] { this.ewuKYyFFIev, this.FrJKYXI5Okl, this.te6KYbLu83Z }; } }
+
+        /// <summary>
+        /// 三行件数、重量、体积按货物明细填（多于三条的不显示）
+        /// </summary>
+        private void InitUIPackageDetail(List<ConsignmentNoteDetailDTO> details)
+        {
+            Control[,] rows = new Control[,] { { this.u7bK6Y830gx, this.MAtK66H0FO6, this.RCHK6JUb7rg }, { this.q4jK6hd9oqM, this.d2KK6LDg1Yf, this.F6GK6oAn7yp }, { this.GI4K6Q3j6Am, this.kNSK6RdCPqP, this.IZ9K6kbvgiY } };
+            for (int i = 0; i < 3; i++)
+            {
+                ConsignmentNoteDetailDTO detail = details != null && i < details.Count ? details[i] : null;
+                rows[i, 0].Text = detail == null ? string.Empty : string.Format("{0}", detail.Quantity);
+                rows[i, 1].Text = detail == null ? string.Empty : string.Format("{0}", detail.Weight);
+                rows[i, 2].Text = detail == null ? string.Empty : string.Format("{0}", detail.Volume);
+            }
+            if (details != null && details.Count > 0)
+            {
+                this.eKaK6VaXaRg.Text = details[0].WeightUnit == "g" ? "克" : "公斤";
+            }
+        }
+
+        /// <summary>
+        /// 货物分区按货物明细填：三行货名、包装，及件数、重量、体积
+        /// </summary>
+        private void BindHandPanel(List<ConsignmentNoteDetailDTO> details)
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                ConsignmentNoteDetailDTO detail = details != null && i < details.Count ? details[i] : null;
+                this.GoodsNameBoxes[i].Text = detail == null ? string.Empty : string.Format("{0}", detail.GoodsName);
+                this.PackageBoxes[i].Text = detail == null ? string.Empty : string.Format("{0}", detail.PackageName);
+            }
+            this.InitUIPackageDetail(details);
+        }
+
+        /// <summary>
+        /// 包装下拉项：本运单已有的包装
+        /// </summary>
+        private List<Control> GetHandDropDownItems()
+        {
+            List<Control> items = new List<Control>();
+            if (this.FGYKYslo81H != null && this.FGYKYslo81H.ConsignmentNoteDetailList != null)
+            {
+                foreach (string packageName in this.FGYKYslo81H.ConsignmentNoteDetailList.Select(d => d.PackageName).Where(p => !string.IsNullOrEmpty(p)).Distinct())
+                {
+                    DropDownItemControl item = new DropDownItemControl();
+                    item.ItemText = packageName;
+                    items.Add(item);
+                }
+            }
+            return items;
+        }
+
+        /// <summary>
+        /// 选中的下拉项写进下拉框
+        /// </summary>
+        private void SetHandDropDownText(SearchTextBoxDropDown box)
+        {
+            DropDownItemControl item = box.ReturnControl as DropDownItemControl;
+            if (item != null)
+            {
+                box.Text = item.ItemText;
+                this._changeConfrim(box, EventArgs.Empty);
+            }
+        }
+
+        private void HandDropDown1_SetControlData() { this.SetHandDropDownText(this.IkMKYu7MIhw); }
+        private void HandDropDown2_SetControlData() { this.SetHandDropDownText(this.lg5KYIdYKuA); }
+        private void HandDropDown3_SetControlData() { this.SetHandDropDownText(this.kq9KY8QDbFx); }
+        private void HandDropDown4_SetControlData() { this.SetHandDropDownText(this.ewuKYyFFIev); }
+        private void HandDropDown5_SetControlData() { this.SetHandDropDownText(this.FrJKYXI5Okl); }
+        private void HandDropDown6_SetControlData() { this.SetHandDropDownText(this.te6KYbLu83Z); }
+
+        /// <summary>
+        /// 货物明细的副本（改动不落到原运单上）
+        /// </summary>
+        private ConsignmentNoteDetailDTO CopyConsignmentNoteDetailDTO(ConsignmentNoteDetailDTO detail)
+        {
+            ConsignmentNoteDetailDTO copy = new ConsignmentNoteDetailDTO();
+            foreach (System.Reflection.PropertyInfo property in typeof(ConsignmentNoteDetailDTO).GetProperties())
+            {
+                if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
+                {
+                    property.SetValue(copy, property.GetValue(detail, null), null);
+                }
+            }
+            return copy;
+        }
+
+        /// <summary>
+        /// 费用改动落到的货物明细：货品行号最小的一条（没有行号的排在后面）
+        /// </summary>
+        private int GetDetailSortKey(ConsignmentNoteDetailDTO detail)
+        {
+            return detail.ArticleRowNo ?? int.MaxValue;
+        }
+
+        /// <summary>
+        /// 货名查到的货物类别列为下拉项
+        /// </summary>
+        private void FillGoodsClassifyDropDown(SearchTextBoxDropDown drop, List<GoodsClassifyDTO> goodsClassifyList)
+        {
+            List<Control> items = new List<Control>();
+            foreach (GoodsClassifyDTO goodsClassify in goodsClassifyList)
+            {
+                DropDownItemControl item = new DropDownItemControl();
+                item.ItemText = goodsClassify.GoodsName;
+                item.onRemoveItem += new EventHandler(this.DropDownItem_Removed);
+                items.Add(item);
+            }
+            drop.ControlList = items;
+            if (items.Count > 0)
+            {
+                drop.dropDownShow();
+            }
+        }
+
+        #endregion
+
+        #region 输入事件
+
+        /// <summary>
+        /// 输入有改动：可保存
+        /// </summary>
+        private void _changeConfrim(object sender, EventArgs e)
+        {
+            this.vBNKYGkDZyt = true;
+            this.yS8KLXRantc.Enabled = this.fjyKLbH1Eil.Enabled = true;
+        }
+
+        private void _handTextBox_TextChanged(object sender, EventArgs e)
+        {
+            this.vVyKY5yC7dD = true;
+            this._changeConfrim(sender, e);
+        }
+
+        /// <summary>
+        /// 只收数字、一个小数点和退格
+        /// </summary>
+        private void _decimal_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            Control box = sender as Control;
+            e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == '\b' || (e.KeyChar == '.' && (box == null || !box.Text.Contains("."))));
+        }
+
+        /// <summary>
+        /// 只收数字和退格
+        /// </summary>
+        private void _integer_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == '\b');
+        }
+
+        /// <summary>
+        /// 送货、自提切换：地址栏换成对应的地址
+        /// </summary>
+        private void YesDistributionMode_CheckedChanged(object sender, EventArgs e)
+        {
+            bool delivery = this.p4oK6p9Q4TK.Checked;
+            this.o0wK6GqgAmB.Text = delivery ? "送货地址" : "提货地址";
+            this.CbJKLxIgdWf.Enabled = this.nO4KLOG8W9y.Enabled = this.YYUKLfghZH1.Enabled = delivery;
+            this.UpmKYwicPXY.Enabled = this.XLiKYtCdLTo.Enabled = !delivery;
+            this._changeConfrim(sender, e);
+        }
+
+        /// <summary>
+        /// 收货人输入：两个字起查收货方客户
+        /// </summary>
+        private void MinghuiCboReceiver_TextChanged(object sender, EventArgs e)
+        {
+            this.txb_Comsigner_TextChanged(sender, e);
+        }
+
+        private void txb_Comsigner_TextChanged(object sender, EventArgs e)
+        {
+            this._changeConfrim(sender, e);
+            this.vVyKY5yC7dD = true;
+            if (!this.fRvKYvRNegR.IsAuto && this.fRvKYvRNegR.Text.Trim().Length > 1)
+            {
+                this.BindCustomerDropDown(CustomerType.Consignee, this.fRvKYvRNegR.Text.Trim(), null, StaticDatas.StaffId, this.fRvKYvRNegR);
+            }
+            this.fRvKYvRNegR.IsAuto = false;
+        }
+
+        private void MinghuiCboReceiver_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == '\r')
+            {
+                this.JIHKL6cPBTR.Focus();
+            }
+        }
+
+        private void MinghuiCboReceiver_SetControlDataEventHandler()
+        {
+            this.ConsignerHintSelected();
+        }
+
+        /// <summary>
+        /// 按名称查本公司的客户，结果列进下拉框
+        /// </summary>
+        private void BindCustomerDropDown(CustomerType customerType, string name, string mobile, string staffId, Control box)
+        {
+            SearchTextBoxDropDown drop = box as SearchTextBoxDropDown;
+            if (drop == null)
+            {
+                return;
+            }
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetCompanyCustomersByNameOrMobile, this, new object[] { name, mobile, StaticDatas.CompanyUserId.ToString(), null, drop }));
+        }
+
+        #endregion
+
+        #region 保存
+
+        /// <summary>
+        /// 保存：当前分区的改动写进运单（货物分区另按三行货物重建明细），连同修改内容交给服务器
+        /// </summary>
+        private void _btn_preservation_Click(object sender, EventArgs e)
+        {
+            if (this.FGYKYslo81H == null)
+            {
+                return;
+            }
+            if (this.fkLK689RVml.Visible && this.IkMKYu7MIhw != null)
+            {
+                if (this.CheckControlTextIsEmpty())
+                {
+                    return;
+                }
+            }
+            this.SaveNoteBelongs(this.iaiKYkNfOQZ);
+        }
+
+        /// <summary>
+        /// 改过的内容写进运单并保存；修改内容为空时不保存
+        /// </summary>
+        private void SaveNoteBelongs(string noteType)
+        {
+            string updateInfo;
+            this.VerifyInfo(out updateInfo);
+            if (this.fkLK689RVml.Visible && this.IkMKYu7MIhw != null)
+            {
+                List<ConsignmentNoteDetailDTO> details = this.SetConsignmentNoteDetailList(noteType);
+                this.FGYKYslo81H.ConsignmentNoteDetailList = details;
+                this.FGYKYslo81H.GoodsName = string.Join("，", details.Select(d => d.GoodsName));
+                this.FGYKYslo81H.TotalQuantity = details.Aggregate((int?)null, (sum, d) => SetControlStyle.CalculateToInt(d.Quantity, sum));
+                this.FGYKYslo81H.TotalWeight = details.Aggregate((decimal?)null, (sum, d) => SetControlStyle.CalculateToDecimal(d.Weight, sum));
+                this.FGYKYslo81H.TotalVolume = details.Aggregate((decimal?)null, (sum, d) => SetControlStyle.CalculateToDecimal(d.Volume, sum));
+            }
+            if (string.IsNullOrEmpty(updateInfo) && !this.vBNKYGkDZyt)
+            {
+                new OperateTipForm("提示", "运单没有修改", true, false).ShowDialog(this);
+                return;
+            }
+            GoodsRemarkDTO remark = new GoodsRemarkDTO();
+            remark.ChangeDetail = updateInfo;
+            remark.ChangeDataType = noteType;
+            remark.CompanyUserId = StaticDatas.CompanyUserId;
+            remark.ConsignmentNoteId = this.FGYKYslo81H.ConsignmentNoteId;
+            remark.ConsignmentNoteNumber = this.FGYKYslo81H.ConsignmentNoteNumber;
+            remark.InputTime = new DateTime?(StaticDatas.EnvironmentDateTime);
+            remark.RemarkType = (short)StateEnum.RemarkType.ChangeRemark;
+            remark.StaffEeid = StaticDatas.StaffEeId;
+            remark.StaffId = StaticDatas.StaffId;
+            remark.StaffName = StaticDatas.StaffName;
+            remark.StationId = StaticDatas.InputStationId;
+            remark.StationName = StaticDatas.InputStationName;
+            this.yS8KLXRantc.Enabled = false;
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.ModifyConsignmentNote2, this, new object[] { this.FGYKYslo81H, remark }));
+        }
+
+        /// <summary>
+        /// 运单列表里这张运单的显示值（键为运单的属性名）随修改更新；isLock 为假时不再锁定
+        /// </summary>
+        private void UpdateCheckNoteBill(string consignmentNoteNumber, Dictionary<string, string> values, bool isLock)
+        {
+            if (this.FGYKYslo81H == null || this.FGYKYslo81H.ConsignmentNoteNumber != consignmentNoteNumber)
+            {
+                return;
+            }
+            foreach (KeyValuePair<string, string> value in values)
+            {
+                System.Reflection.PropertyInfo property = typeof(ConsignmentNoteDTO).GetProperty(value.Key);
+                if (property != null && property.PropertyType == typeof(string) && property.CanWrite)
+                {
+                    property.SetValue(this.FGYKYslo81H, value.Value, null);
+                }
+            }
+            if (!isLock)
+            {
+                this.FGYKYslo81H.Locker = null;
+            }
+        }
+
+        private void AddGoodsRemarkCompleted(OperateConsignmentNotes sender, CMessage message, string goodsRemarkId)
+        {
+            if (message.Resut != 200)
+            {
+                DataProcessing.ShowErrorTips(message.ErrorTips, message.BussinessType, message.Resut, message, this.FindForm());
+            }
+        }
+
+        public void HandleRecievedMsg(CMessage msg)
+        {
+            if (base.IsDisposed)
+            {
+                return;
+            }
+            switch (msg.BussinessType)
+            {
+                case EnumUIDataType.ModifyConsignmentNote2:
+                    this.yS8KLXRantc.Enabled = true;
+                    if (msg.Resut != 200)
+                    {
+                        DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, msg, this.FindForm());
+                        return;
+                    }
+                    this.vBNKYGkDZyt = this.vVyKY5yC7dD = false;
+                    if (this.FGYKYslo81H.Locker != null)
+                    {
+                        new OperateLocker().UnLockNote(this.FGYKYslo81H.Locker.ResourcesOccupiedId);
+                        this.FGYKYslo81H.Locker = null;
+                    }
+                    new OperateTipForm("提示", "运单修改已保存", true, false).ShowDialog(this);
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.DialogResult = DialogResult.OK;
+                        this.ParentForm.Close();
+                    }
+                    break;
+                case EnumUIDataType.GetCompanyCustomersByNameOrMobile:
+                    object[] reply = msg.ContactObj as object[];
+                    List<CompanyCustomerDTO> customers = reply != null ? reply[0] as List<CompanyCustomerDTO> : null;
+                    SearchTextBoxDropDown drop = reply != null ? reply[1] as SearchTextBoxDropDown : null;
+                    if (drop == null || customers == null)
+                    {
+                        return;
+                    }
+                    drop.ControlList = customers.Select(c => (Control)new CustomerInfoDropDownItemControl(c)).ToList();
+                    if (drop.ControlList.Count > 0)
+                    {
+                        drop.dropDownShow();
+                    }
+                    break;
+            }
+        }
+
+        #endregion
+    }
+}
