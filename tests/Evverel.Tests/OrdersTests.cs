@@ -194,5 +194,86 @@ namespace Evverel.Tests
             Assert.Empty((List<ConsignmentNoteDTO>)Out(today, 0));
             Assert.Empty((List<ConsignmentNoteDTO>)Out(today, 1));
         }
+
+        /// <summary>Answers the next tip box with its OK button, and gives what it said (headline|text).</summary>
+        private static Func<string> AnswerTip()
+        {
+            string said = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                OperateTipForm tip = Application.OpenForms.OfType<OperateTipForm>().FirstOrDefault(f => f.Visible);
+                if (tip != null)
+                {
+                    timer.Stop();
+                    said = tip.Controls.Find("lblHeadline", true)[0].Text + "|" + tip.Controls.Find("lblTip", true)[0].Text;
+                    Call(tip, "btnTrue_Click", tip, EventArgs.Empty);
+                }
+            };
+            timer.Start();
+            return () => said;
+        }
+
+        /// <summary>The change screen that a not read-only note form shows for the note.</summary>
+        private static UCConsignmentChange OpenChange(string number, out ConsignmentNoteForm form)
+        {
+            form = new ConsignmentNoteForm(false, number);
+            form.Show();
+            ConsignmentNoteForm shown = form;
+            WaitFor(() => shown.Controls.OfType<UCConsignmentChange>().Any());
+            return form.Controls.OfType<UCConsignmentChange>().Single();
+        }
+
+        [Fact]
+        public void ChangingTheConsigneeContactSavesTheNoteWithItsChangeDetail()
+        {
+            ConsignmentNoteDTO note = Saved("CHG14-1", "1", DateTime.Now);
+            note.ConsigneeName = "李四";
+            note.ContactName = "李四";
+            note.ContactMobile = "13800000001";
+            note.ConsignmentDate = DateTime.Today;
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyConsignmentNoteNoCopy, note).Resut);
+            ConsignmentNoteForm form;
+            UCConsignmentChange screen = OpenChange("CHG14-1", out form);
+            Assert.Equal("李四", Get<TextBox>(screen, "JIHKL6cPBTR").Text);
+            Get<TextBox>(screen, "JIHKL6cPBTR").Text = "王五";
+            Get<TextBox>(screen, "XJ7KLLTsxi4").Text = "13900000002";
+            Func<string> said = AnswerTip();
+            Call(screen, "_btn_preservation_Click", null, EventArgs.Empty);
+            WaitFor(() => form.IsDisposed || !form.Visible);
+            Assert.Equal("提示|运单修改已保存", said());
+            ConsignmentNoteDTO saved = (ConsignmentNoteDTO)Dispatch(EnumUIDataType.GetConsignmentNoteById, note.ConsignmentNoteId).ContactObj;
+            Assert.Equal("王五", saved.ContactName);
+            Assert.Equal("13900000002", saved.ContactMobile);
+            Assert.Equal("李四", saved.ConsigneeName);
+            List<GoodsRemarkDTO> remarks = (List<GoodsRemarkDTO>)Out(Dispatch(EnumUIDataType.GetGoodsRemarkList, new object[] { 1, note.ConsignmentNoteId }), 1);
+            GoodsRemarkDTO remark = remarks.Single(r => r.RemarkType == (short)StateEnum.RemarkType.ChangeRemark);
+            // the line ends travel as \n in the reply
+            Assert.Equal("Contact:修改该改为[王五]\nMobile:修改该改为[13900000002]\n", remark.ChangeDetail.Replace("\r", string.Empty));
+        }
+
+        [Fact]
+        public void SavingAnUnchangedNoteOrEmptyGoodsRowsSendsNothing()
+        {
+            ConsignmentNoteDTO note = Saved("CHG14-2", "1", DateTime.Now);
+            note.ConsignmentDate = DateTime.Today;
+            note.ConsignmentNoteDetailList = new List<ConsignmentNoteDetailDTO> { new ConsignmentNoteDetailDTO { GoodsName = "布", Quantity = 3 } };
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyConsignmentNoteNoCopy, note).Resut);
+            ConsignmentNoteForm form;
+            UCConsignmentChange screen = OpenChange("CHG14-2", out form);
+            Func<string> said = AnswerTip();
+            Call(screen, "_btn_preservation_Click", null, EventArgs.Empty);
+            Assert.Equal("提示|运单没有修改", said());
+            // the goods section: a shown row whose quantity is emptied is refused before anything is saved
+            Call(screen, "_tabItem_TabItemClick", Get<ee56ControlLib.TabItemButton>(screen, "_tabItemHand"), EventArgs.Empty);
+            Assert.Equal("布", Get<ee56ControlLib.SearchTextBoxDropDown>(screen, "IkMKYu7MIhw").Text);
+            Get<ee56ControlLib.AlphaBlendTextBox>(screen, "u7bK6Y830gx").Text = string.Empty;
+            said = AnswerTip();
+            Call(screen, "_btn_preservation_Click", null, EventArgs.Empty);
+            Assert.Equal("列信息不能为空，请输入后继续添加！|", said());
+            Assert.True(form.Visible);
+            Assert.Empty((List<GoodsRemarkDTO>)Out(Dispatch(EnumUIDataType.GetGoodsRemarkList, new object[] { 1, note.ConsignmentNoteId }), 1));
+            form.Dispose();
+        }
     }
 }

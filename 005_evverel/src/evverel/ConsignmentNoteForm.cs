@@ -88,6 +88,11 @@ namespace evverel
                 return;
             }
             this.lblTitle.Text = note.ConsignmentNoteNumber;
+            if (!this.dgvNote.ReadOnly)
+            {
+                this.ShowChange(note);
+                return;
+            }
             this.dgvNote.Rows.Clear();
             foreach (PropertyInfo property in typeof(ConsignmentNoteDTO).GetProperties())
             {
