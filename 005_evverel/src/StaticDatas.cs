@@ -121,6 +121,14 @@ namespace evverel
         public static Dictionary<string, string> DicInitParams = null;
 
         /// <summary>
+        /// 各种打印的报表数据源名：打印的键（EnumConfigCode）下，按数据的种类（PrintManager.ConsignmentList 等）
+        /// </summary>
+        public static Dictionary<string, Dictionary<string, string>> PrintData = new Dictionary<string, Dictionary<string, string>>
+        {
+            { EnumConfigCode.Print_Waybill, new Dictionary<string, string> { { PrintManager.ConsignmentList, "ConsignmentNoteDTO" }, { PrintManager.GoodsList, "ConsignmentNoteDetail" }, { PrintManager.ImageModel, "ImageModelCls" } } }
+        };
+
+        /// <summary>
         /// 操作日志
         /// </summary>
         public static ILog EvveRelLog = null;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using galdalor.Client.Model;
+using evverel.CustomModel;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
 using Gma.QrCodeNet.Encoding.Windows.Forms;

@@ -4229,5 +4229,23 @@ namespace galdalor.Client.PublicResource.Properties
                 return (global::System.Drawing.Bitmap) obj;
             }
         }
+
+        public static global::System.Drawing.Bitmap ico_OutBlankReceipts
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_OutBlankReceipts", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
+        public static global::System.Drawing.Bitmap ico_expand
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_expand", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
     }
 }

@@ -42,5 +42,10 @@ namespace evverel.CustomModel
         /// </summary>
         public string bytes { get; set; }
         public string bytes1 { get; set; }
+
+        /// <summary>
+        /// 货物摘要（运单打印）
+        /// </summary>
+        public string GoodsName { get; set; }
     }
 }

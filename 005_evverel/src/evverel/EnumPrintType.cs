@@ -23,6 +23,11 @@ namespace evverel
         /// <summary>
         /// 交接报表（按报表的设置打印）
         /// </summary>
-        ReportReceive
+        ReportReceive,
+
+        /// <summary>
+        /// 运单
+        /// </summary>
+        Waybill
     }
 }

@@ -284,12 +284,14 @@ namespace evverel
         public decimal? GoodsInsurance
         {
             get { return vDwc6bpiGCC; }
+            set { vDwc6bpiGCC = value; }
         }
 
         /// <summary>保价</summary>
         public decimal? TransportInsurance
         {
             get { return mqlc6XgmDVE; }
+            set { mqlc6XgmDVE = value; }
         }
 
         /// <summary>运费、提货费、送货费、其它费之和</summary>

@@ -17,6 +17,13 @@ namespace evverel
         private const float LineHeight = 20f;
 
         /// <summary>
+        /// 打印数据的种类：运单列表、货物明细、图片与网点信息（StaticDatas.PrintData 的键）
+        /// </summary>
+        public const string ConsignmentList = "ConsignmentList";
+        public const string GoodsList = "GoodsList";
+        public const string ImageModel = "ImageModel";
+
+        /// <summary>
         /// 图片按格式编码后的 Base64 文本（报表里的二维码等图片）
         /// </summary>
         public static string ConvertImageToBase64(Image image, System.Drawing.Imaging.ImageFormat format)

@@ -1,0 +1,13 @@
+namespace evverel
+{
+    /// <summary>
+    /// 按键取界面文字（标签、单位）。文字表不在本程序里：按 DESIGN.md 的隐藏文字规则，取到的就是键本身
+    /// </summary>
+    public static class ApplicationResource
+    {
+        public static string GetString(string key)
+        {
+            return key;
+        }
+    }
+}
