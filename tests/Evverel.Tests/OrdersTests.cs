@@ -275,5 +275,35 @@ namespace Evverel.Tests
             Assert.Empty((List<GoodsRemarkDTO>)Out(Dispatch(EnumUIDataType.GetGoodsRemarkList, new object[] { 1, note.ConsignmentNoteId }), 1));
             form.Dispose();
         }
+
+        [Fact]
+        public void AlterationOrderSavesTheChangedConsigneeAndMarksIt()
+        {
+            ConsignmentNoteDTO note = Saved("ALT14-1", "1", DateTime.Now);
+            note.ConsigneeName = "李四";
+            note.ConsignmentDate = DateTime.Today;
+            note.LogisticsLabel = "10000";
+            note.ConsignmentNoteDetailList = new List<ConsignmentNoteDetailDTO> { new ConsignmentNoteDetailDTO { GoodsName = "布", Quantity = 3, TagNumber = "1", FreightFee = 10m } };
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyConsignmentNoteNoCopy, note).Resut);
+            using (Form host = new Form())
+            {
+                UCAlterationOrderControl screen = new UCAlterationOrderControl(note);
+                host.Controls.Add(screen);
+                host.Show();
+                Assert.Equal("李四", Get<TextBox>(screen, "txtConsigneeName").Text);
+                Get<TextBox>(screen, "txtConsigneeName").Text = "赵六";
+                Func<string> said = AnswerTip();
+                Call(screen, "btnSave_Click", null, EventArgs.Empty);
+                WaitFor(() => said() != null);
+                Assert.Equal("提示|运单修改已保存", said());
+                Assert.Equal(System.Drawing.Color.Red, Get<TextBox>(screen, "txtConsigneeName").ForeColor);
+            }
+            ConsignmentNoteDTO saved = (ConsignmentNoteDTO)Dispatch(EnumUIDataType.GetConsignmentNoteById, note.ConsignmentNoteId).ContactObj;
+            Assert.Equal("赵六", saved.ConsigneeName);
+            Assert.Equal(10m, saved.BasicFreightFee);
+            List<GoodsRemarkDTO> remarks = (List<GoodsRemarkDTO>)Out(Dispatch(EnumUIDataType.GetGoodsRemarkList, new object[] { 1, note.ConsignmentNoteId }), 1);
+            // the change description's formats are hidden keyed strings: each change adds its key
+            Assert.Contains("string_66154", remarks.Single().ChangeDetail);
+        }
     }
 }
