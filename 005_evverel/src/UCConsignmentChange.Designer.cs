@@ -460,46 +460,46 @@ namespace evverel
             this.ql2KLZR0ckB.Visible = false;
             // lblJIHKL6cPBTR
             this.lblJIHKL6cPBTR.Name = "lblJIHKL6cPBTR";
-            this.lblJIHKL6cPBTR.Location = new Point(5, 41);
+            this.lblJIHKL6cPBTR.Location = new Point(5, 83);
             this.lblJIHKL6cPBTR.Size = new Size(92, 20);
             this.lblJIHKL6cPBTR.Text = "联系人";
             this.lblJIHKL6cPBTR.TextAlign = ContentAlignment.MiddleRight;
             // JIHKL6cPBTR
             this.JIHKL6cPBTR.Name = "JIHKL6cPBTR";
-            this.JIHKL6cPBTR.Location = new Point(100, 38);
+            this.JIHKL6cPBTR.Location = new Point(100, 80);
             this.JIHKL6cPBTR.Size = new Size(150, 23);
             this.JIHKL6cPBTR.TextChanged += new EventHandler(this._changeConfrim);
             // lblXJ7KLLTsxi4
             this.lblXJ7KLLTsxi4.Name = "lblXJ7KLLTsxi4";
-            this.lblXJ7KLLTsxi4.Location = new Point(265, 41);
+            this.lblXJ7KLLTsxi4.Location = new Point(265, 83);
             this.lblXJ7KLLTsxi4.Size = new Size(92, 20);
             this.lblXJ7KLLTsxi4.Text = "手机";
             this.lblXJ7KLLTsxi4.TextAlign = ContentAlignment.MiddleRight;
             // XJ7KLLTsxi4
             this.XJ7KLLTsxi4.Name = "XJ7KLLTsxi4";
-            this.XJ7KLLTsxi4.Location = new Point(360, 38);
+            this.XJ7KLLTsxi4.Location = new Point(360, 80);
             this.XJ7KLLTsxi4.Size = new Size(150, 23);
             this.XJ7KLLTsxi4.TextChanged += new EventHandler(this._changeConfrim);
             // lblCYPKLVpv113
             this.lblCYPKLVpv113.Name = "lblCYPKLVpv113";
-            this.lblCYPKLVpv113.Location = new Point(525, 41);
+            this.lblCYPKLVpv113.Location = new Point(525, 83);
             this.lblCYPKLVpv113.Size = new Size(92, 20);
             this.lblCYPKLVpv113.Text = "电话";
             this.lblCYPKLVpv113.TextAlign = ContentAlignment.MiddleRight;
             // CYPKLVpv113
             this.CYPKLVpv113.Name = "CYPKLVpv113";
-            this.CYPKLVpv113.Location = new Point(620, 38);
+            this.CYPKLVpv113.Location = new Point(620, 80);
             this.CYPKLVpv113.Size = new Size(150, 23);
             this.CYPKLVpv113.TextChanged += new EventHandler(this._changeConfrim);
             // lblVP1KLg1Jfu1
             this.lblVP1KLg1Jfu1.Name = "lblVP1KLg1Jfu1";
-            this.lblVP1KLg1Jfu1.Location = new Point(5, 71);
+            this.lblVP1KLg1Jfu1.Location = new Point(5, 113);
             this.lblVP1KLg1Jfu1.Size = new Size(92, 20);
             this.lblVP1KLg1Jfu1.Text = "地址";
             this.lblVP1KLg1Jfu1.TextAlign = ContentAlignment.MiddleRight;
             // VP1KLg1Jfu1
             this.VP1KLg1Jfu1.Name = "VP1KLg1Jfu1";
-            this.VP1KLg1Jfu1.Location = new Point(100, 68);
+            this.VP1KLg1Jfu1.Location = new Point(100, 110);
             this.VP1KLg1Jfu1.Size = new Size(150, 23);
             this.VP1KLg1Jfu1.TextChanged += new EventHandler(this._changeConfrim);
             // lblfRvKYvRNegR

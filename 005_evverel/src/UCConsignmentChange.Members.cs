@@ -282,6 +282,15 @@ namespace evverel
                 this.PackageBoxes[i].Text = detail == null ? string.Empty : string.Format("{0}", detail.PackageName);
             }
             this.InitUIPackageDetail(details);
+            // 只显示运单已有的货物行（至少一行）
+            Control[,] rows = new Control[,] { { this.IkMKYu7MIhw, this.ewuKYyFFIev, this.u7bK6Y830gx, this.MAtK66H0FO6, this.RCHK6JUb7rg }, { this.lg5KYIdYKuA, this.FrJKYXI5Okl, this.q4jK6hd9oqM, this.d2KK6LDg1Yf, this.F6GK6oAn7yp }, { this.kq9KY8QDbFx, this.te6KYbLu83Z, this.GI4K6Q3j6Am, this.kNSK6RdCPqP, this.IZ9K6kbvgiY } };
+            for (int i = 1; i < 3; i++)
+            {
+                for (int j = 0; j < 5; j++)
+                {
+                    rows[i, j].Visible = details != null && i < details.Count;
+                }
+            }
         }
 
         /// <summary>

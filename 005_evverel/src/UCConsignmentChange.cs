@@ -370,7 +370,7 @@ namespace evverel
                         {
                             // Strips the " 【当前】" marker from tabs that are no longer selected, so
                             // that only the selected tab carries it.
-                            tabItemButton.Text = tabItemButton.Text.Remove(tabItemButton.Text.LastIndexOf(" ") - 1);
+                            tabItemButton.Text = tabItemButton.Text.Remove(tabItemButton.Text.LastIndexOf(" "));
                         }
                     }
                 }

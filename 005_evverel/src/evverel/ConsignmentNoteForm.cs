@@ -53,6 +53,8 @@ namespace evverel
         private ConsignmentNoteForm()
         {
             this.InitializeComponent();
+            // 回复只送到已有句柄的窗体：请求在构造时发出，句柄先建好，回复不会在窗体显示前到达而丢掉
+            base.CreateHandle();
         }
 
         /// <summary>
