@@ -596,7 +596,7 @@ namespace evverel
                     {
                         return;
                     }
-                    drop.ControlList = customers.Select(c => (Control)new CustomerInfoDropDownItemControl(c)).ToList();
+                    drop.ControlList = customers.Select(c => (Control)new CustomerInfoDropDownItemControl { CompanyCustomerId = c.CompanyCustomerId.ToString(), ShipperName = c.CustomerName, MobileNumber = c.Mobile, OperatorName = c.ContactName, Phone = c.Phone, Adress = c.Address }).ToList();
                     if (drop.ControlList.Count > 0)
                     {
                         drop.dropDownShow();

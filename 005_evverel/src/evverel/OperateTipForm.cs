@@ -38,13 +38,30 @@ namespace evverel
         }
 
         /// <summary>
-        /// 确认框：内容、标题，两个按钮的文字；showCancel 为假时只有确定按钮
+        /// 内容下另有一行说明（为空时不加）
         /// </summary>
-        public OperateTipForm(string content, string title, string trueText, string cancelText, bool showCancel)
-            : this(title ?? string.Empty, content, true, showCancel)
+        public OperateTipForm(string title, string content, string subContent, bool btnTrue_disable, bool btnCancel_disable)
+            : this(title, string.IsNullOrEmpty(subContent) ? content : content + Environment.NewLine + subContent, btnTrue_disable, btnCancel_disable)
         {
-            this.btnTrue.Text = trueText;
-            this.btnCancel.Text = cancelText;
+        }
+
+        /// <summary>
+        /// 两个按钮都显示的提示框；按钮文字为空时用默认的“确定”“取消”
+        /// </summary>
+        public OperateTipForm(string title, string content, string btnTrueText, string btnCancelText)
+            : this(title, content, true, true)
+        {
+            if (!string.IsNullOrEmpty(btnTrueText))
+                this.btnTrue.Text = btnTrueText;
+            if (!string.IsNullOrEmpty(btnCancelText))
+                this.btnCancel.Text = btnCancelText;
+        }
+
+        /// <param name="isShowClose">是否显示标题栏的关闭按钮</param>
+        public OperateTipForm(string title, string content, string btnTrueText, string btnCancelText, bool isShowClose)
+            : this(title, content, btnTrueText, btnCancelText)
+        {
+            this.xCloseBtn1.Visible = isShowClose;
         }
 
         private void btnTrue_Click(object sender, EventArgs e)
