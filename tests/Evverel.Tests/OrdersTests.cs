@@ -267,6 +267,8 @@ namespace Evverel.Tests
             // the goods section: a shown row whose quantity is emptied is refused before anything is saved
             Call(screen, "_tabItem_TabItemClick", Get<ee56ControlLib.TabItemButton>(screen, "_tabItemHand"), EventArgs.Empty);
             Assert.Equal("布", Get<ee56ControlLib.SearchTextBoxDropDown>(screen, "IkMKYu7MIhw").Text);
+            // the tab left keeps its whole name once its current-tab marker is taken off
+            Assert.Equal("收货人", Get<ee56ControlLib.TabItemButton>(screen, "_tabItemPlan").Text);
             Get<ee56ControlLib.AlphaBlendTextBox>(screen, "u7bK6Y830gx").Text = string.Empty;
             said = AnswerTip();
             Call(screen, "_btn_preservation_Click", null, EventArgs.Empty);
@@ -304,6 +306,18 @@ namespace Evverel.Tests
             List<GoodsRemarkDTO> remarks = (List<GoodsRemarkDTO>)Out(Dispatch(EnumUIDataType.GetGoodsRemarkList, new object[] { 1, note.ConsignmentNoteId }), 1);
             // the change description's formats are hidden keyed strings: each change adds its key
             Assert.Contains("string_66154", remarks.Single().ChangeDetail);
+        }
+
+        [Fact]
+        public void NoteFormShowsItsNoteWhenTheReplyComesBeforeTheFormIsShown()
+        {
+            Saved("VIEW14-1", "1", DateTime.Now);
+            using (ConsignmentNoteForm form = new ConsignmentNoteForm(true, "VIEW14-1"))
+            {
+                DataGridView grid = Get<DataGridView>(form, "dgvNote");
+                WaitFor(() => grid.Rows.Count > 0);
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[0].Value == "ConsignmentNoteNumber" && (string)r.Cells[1].Value == "VIEW14-1");
+            }
         }
     }
 }
