@@ -194,5 +194,130 @@ namespace Evverel.Tests
             Assert.Empty((List<ConsignmentNoteDTO>)Out(today, 0));
             Assert.Empty((List<ConsignmentNoteDTO>)Out(today, 1));
         }
+
+        /// <summary>Answers the next tip box with its OK button, and gives what it said (headline|text).</summary>
+        private static Func<string> AnswerTip()
+        {
+            string said = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                OperateTipForm tip = Application.OpenForms.OfType<OperateTipForm>().FirstOrDefault(f => f.Visible);
+                if (tip != null)
+                {
+                    timer.Stop();
+                    said = tip.Controls.Find("lblHeadline", true)[0].Text + "|" + tip.Controls.Find("lblTip", true)[0].Text;
+                    Call(tip, "btnTrue_Click", tip, EventArgs.Empty);
+                }
+            };
+            timer.Start();
+            return () => said;
+        }
+
+        /// <summary>The change screen that a not read-only note form shows for the note.</summary>
+        private static UCConsignmentChange OpenChange(string number, out ConsignmentNoteForm form)
+        {
+            form = new ConsignmentNoteForm(false, number);
+            form.Show();
+            ConsignmentNoteForm shown = form;
+            WaitFor(() => shown.Controls.OfType<UCConsignmentChange>().Any());
+            return form.Controls.OfType<UCConsignmentChange>().Single();
+        }
+
+        [Fact]
+        public void ChangingTheConsigneeContactSavesTheNoteWithItsChangeDetail()
+        {
+            ConsignmentNoteDTO note = Saved("CHG14-1", "1", DateTime.Now);
+            note.ConsigneeName = "李四";
+            note.ContactName = "李四";
+            note.ContactMobile = "13800000001";
+            note.ConsignmentDate = DateTime.Today;
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyConsignmentNoteNoCopy, note).Resut);
+            ConsignmentNoteForm form;
+            UCConsignmentChange screen = OpenChange("CHG14-1", out form);
+            Assert.Equal("李四", Get<TextBox>(screen, "JIHKL6cPBTR").Text);
+            Get<TextBox>(screen, "JIHKL6cPBTR").Text = "王五";
+            Get<TextBox>(screen, "XJ7KLLTsxi4").Text = "13900000002";
+            Func<string> said = AnswerTip();
+            Call(screen, "_btn_preservation_Click", null, EventArgs.Empty);
+            WaitFor(() => form.IsDisposed || !form.Visible);
+            Assert.Equal("提示|运单修改已保存", said());
+            ConsignmentNoteDTO saved = (ConsignmentNoteDTO)Dispatch(EnumUIDataType.GetConsignmentNoteById, note.ConsignmentNoteId).ContactObj;
+            Assert.Equal("王五", saved.ContactName);
+            Assert.Equal("13900000002", saved.ContactMobile);
+            Assert.Equal("李四", saved.ConsigneeName);
+            List<GoodsRemarkDTO> remarks = (List<GoodsRemarkDTO>)Out(Dispatch(EnumUIDataType.GetGoodsRemarkList, new object[] { 1, note.ConsignmentNoteId }), 1);
+            GoodsRemarkDTO remark = remarks.Single(r => r.RemarkType == (short)StateEnum.RemarkType.ChangeRemark);
+            // the line ends travel as \n in the reply
+            Assert.Equal("Contact:修改该改为[王五]\nMobile:修改该改为[13900000002]\n", remark.ChangeDetail.Replace("\r", string.Empty));
+        }
+
+        [Fact]
+        public void SavingAnUnchangedNoteOrEmptyGoodsRowsSendsNothing()
+        {
+            ConsignmentNoteDTO note = Saved("CHG14-2", "1", DateTime.Now);
+            note.ConsignmentDate = DateTime.Today;
+            note.ConsignmentNoteDetailList = new List<ConsignmentNoteDetailDTO> { new ConsignmentNoteDetailDTO { GoodsName = "布", Quantity = 3 } };
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyConsignmentNoteNoCopy, note).Resut);
+            ConsignmentNoteForm form;
+            UCConsignmentChange screen = OpenChange("CHG14-2", out form);
+            Func<string> said = AnswerTip();
+            Call(screen, "_btn_preservation_Click", null, EventArgs.Empty);
+            Assert.Equal("提示|运单没有修改", said());
+            // the goods section: a shown row whose quantity is emptied is refused before anything is saved
+            Call(screen, "_tabItem_TabItemClick", Get<ee56ControlLib.TabItemButton>(screen, "_tabItemHand"), EventArgs.Empty);
+            Assert.Equal("布", Get<ee56ControlLib.SearchTextBoxDropDown>(screen, "IkMKYu7MIhw").Text);
+            // the tab left keeps its whole name once its current-tab marker is taken off
+            Assert.Equal("收货人", Get<ee56ControlLib.TabItemButton>(screen, "_tabItemPlan").Text);
+            Get<ee56ControlLib.AlphaBlendTextBox>(screen, "u7bK6Y830gx").Text = string.Empty;
+            said = AnswerTip();
+            Call(screen, "_btn_preservation_Click", null, EventArgs.Empty);
+            Assert.Equal("列信息不能为空，请输入后继续添加！|", said());
+            Assert.True(form.Visible);
+            Assert.Empty((List<GoodsRemarkDTO>)Out(Dispatch(EnumUIDataType.GetGoodsRemarkList, new object[] { 1, note.ConsignmentNoteId }), 1));
+            form.Dispose();
+        }
+
+        [Fact]
+        public void AlterationOrderSavesTheChangedConsigneeAndMarksIt()
+        {
+            ConsignmentNoteDTO note = Saved("ALT14-1", "1", DateTime.Now);
+            note.ConsigneeName = "李四";
+            note.ConsignmentDate = DateTime.Today;
+            note.LogisticsLabel = "10000";
+            note.ConsignmentNoteDetailList = new List<ConsignmentNoteDetailDTO> { new ConsignmentNoteDetailDTO { GoodsName = "布", Quantity = 3, TagNumber = "1", FreightFee = 10m } };
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyConsignmentNoteNoCopy, note).Resut);
+            using (Form host = new Form())
+            {
+                UCAlterationOrderControl screen = new UCAlterationOrderControl(note);
+                host.Controls.Add(screen);
+                host.Show();
+                Assert.Equal("李四", Get<TextBox>(screen, "txtConsigneeName").Text);
+                Get<TextBox>(screen, "txtConsigneeName").Text = "赵六";
+                Func<string> said = AnswerTip();
+                Call(screen, "btnSave_Click", null, EventArgs.Empty);
+                WaitFor(() => said() != null);
+                Assert.Equal("提示|运单修改已保存", said());
+                Assert.Equal(System.Drawing.Color.Red, Get<TextBox>(screen, "txtConsigneeName").ForeColor);
+            }
+            ConsignmentNoteDTO saved = (ConsignmentNoteDTO)Dispatch(EnumUIDataType.GetConsignmentNoteById, note.ConsignmentNoteId).ContactObj;
+            Assert.Equal("赵六", saved.ConsigneeName);
+            Assert.Equal(10m, saved.BasicFreightFee);
+            List<GoodsRemarkDTO> remarks = (List<GoodsRemarkDTO>)Out(Dispatch(EnumUIDataType.GetGoodsRemarkList, new object[] { 1, note.ConsignmentNoteId }), 1);
+            // the change description's formats are hidden keyed strings: each change adds its key
+            Assert.Contains("string_66154", remarks.Single().ChangeDetail);
+        }
+
+        [Fact]
+        public void NoteFormShowsItsNoteWhenTheReplyComesBeforeTheFormIsShown()
+        {
+            Saved("VIEW14-1", "1", DateTime.Now);
+            using (ConsignmentNoteForm form = new ConsignmentNoteForm(true, "VIEW14-1"))
+            {
+                DataGridView grid = Get<DataGridView>(form, "dgvNote");
+                WaitFor(() => grid.Rows.Count > 0);
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[0].Value == "ConsignmentNoteNumber" && (string)r.Cells[1].Value == "VIEW14-1");
+            }
+        }
     }
 }

@@ -53,6 +53,11 @@ namespace evverel
         /// <summary>
         /// A4 托运单
         /// </summary>
-        A4Letter
+        A4Letter,
+
+        /// <summary>
+        /// 运单
+        /// </summary>
+        Waybill
     }
 }
