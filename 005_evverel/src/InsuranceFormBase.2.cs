@@ -1,7 +1,3 @@
-using Ee.Common;
-using Ee.Common.DTO.WebAPI;
-using Ee.Initialization;
-using Ee.Interface;
 using galdalor.Client.BLL.Operate;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;

@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using log4net;
 using DBOperatorLib;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.PackageBoundedContext.DTO;
-using EvveRel.Application.WayBillBoundedContext.DTO;
-using EvveRel.Presentation;
 using galdalor.Client.BLL;
 using galdalor.Client.BLL.Operate;
-using galdalor.UI.LibV30;
 
 namespace evverel
 {
@@ -22,7 +18,7 @@ namespace evverel
         private void t_insurance_lblPayNowClick(object sender, EventArgs e)
         {
             //如果点击过出现邀请标签则不可点击
-            if (!string.IsNullOrEmpty(mInvitationCodeDesc))
+            if (!string.IsNullOrEmpty(jywcp7bw9Y4))
             {
                 // Once an invitation description has been set, this link is inert and the purchase
                 // cannot be started again from this form.
@@ -31,10 +27,10 @@ namespace evverel
             // Disabled before the notice dialog opens so a second click cannot start another
             // purchase. Only the cancel path re-enables it, so after a submit or a failed
             // permission check it stays disabled.
-            t_insurance_lblPayNow.Enabled = false;
-            lblInsurencePayMessage.Visible = false;
+            aUucEeYsq10.Enabled = false;
+            n2ycEqAZcbQ.Visible = false;
 
-            NoticeInsForm noticeInsForm = new NoticeInsForm(insuranceMoney, isAdvanceRight);
+            NoticeInsForm noticeInsForm = new NoticeInsForm(hNtcpp09WuP, pF7cpVAEPxH);
             noticeInsForm.ShowDialog(this);
             // Only an accepted notice (OK) builds and submits anything; any other result just
             // re-enables the link.
@@ -46,8 +42,8 @@ namespace evverel
                     // Permission is checked again after the notice, because it may have changed
                     // while the dialog was open. On failure the pay panel is hidden, the message
                     // is shown and the link stays disabled.
-                    lblInsurencePayMessage.Visible = true;
-                    lblInsurencePayMessage.Text = Messages._400134;
+                    n2ycEqAZcbQ.Visible = true;
+                    n2ycEqAZcbQ.Text = Messages._400134;
                     this.t_insurance_pnlPayNow.Visible = false;
                     StaticDatas.EvveRelLog.Error(Messages._400136);
                     return;
@@ -60,106 +56,106 @@ namespace evverel
                     // The policy is built only when it is still null. On a later accept in the
                     // same form the earlier object is reused as is, so its values stay those of
                     // the first build.
-                    if (policyInfo == null)
+                    if (jiGcp3b1w1Y == null)
                     {
                         //投保单信息
-                        policyInfo = new FreightInsurancePolicyDTO();
+                        jiGcp3b1w1Y = new FreightInsurancePolicyDTO();
                         //投保人地址
-                        policyInfo.App_address = StaticDatas.ebtCompanyInfoDTO.RegisterAddress;
+                        jiGcp3b1w1Y.App_address = StaticDatas.ebtCompanyInfoDTO.RegisterAddress;
                         //投保日期
-                        policyInfo.App_date = StaticDatas.EnvironmentDateTime.ToString("yyyy-MM-dd");
+                        jiGcp3b1w1Y.App_date = StaticDatas.EnvironmentDateTime.ToString("yyyy-MM-dd");
                         //投保人证件号码
-                        policyInfo.App_idno = StaticDatas.ebtCompanyInfoDTO.RegistrationNo;
+                        jiGcp3b1w1Y.App_idno = StaticDatas.ebtCompanyInfoDTO.RegistrationNo;
                         //联系人姓名(用户名)
-                        policyInfo.App_linkman = StaticDatas.ebtCompanyInfoDTO.Name;
+                        jiGcp3b1w1Y.App_linkman = StaticDatas.ebtCompanyInfoDTO.Name;
                         //投保人移动电话
-                        policyInfo.App_mobile_tel = StaticDatas.ebtCompanyInfoDTO.MobilePhone;
+                        jiGcp3b1w1Y.App_mobile_tel = StaticDatas.ebtCompanyInfoDTO.MobilePhone;
                         //投保人联系电话
-                        policyInfo.App_office_tel = StaticDatas.ebtCompanyInfoDTO.Telephone;
+                        jiGcp3b1w1Y.App_office_tel = StaticDatas.ebtCompanyInfoDTO.Telephone;
                         //投保人姓名
-                        policyInfo.App_name = StaticDatas.ebtCompanyInfoDTO.CompanyName;
+                        jiGcp3b1w1Y.App_name = StaticDatas.ebtCompanyInfoDTO.CompanyName;
                         //投保人邮编
-                        policyInfo.App_postcode = StaticDatas.ebtCompanyInfoDTO.ZipCode;
+                        jiGcp3b1w1Y.App_postcode = StaticDatas.ebtCompanyInfoDTO.ZipCode;
                         //投保人E-mail
-                        policyInfo.App_email = StaticDatas.ebtCompanyInfoDTO.Email;
+                        jiGcp3b1w1Y.App_email = StaticDatas.ebtCompanyInfoDTO.Email;
                         //租户ID
-                        policyInfo.CompanyUserId = StaticDatas.CompanyUserId;
+                        jiGcp3b1w1Y.CompanyUserId = StaticDatas.CompanyUserId;
 
                         //根据配置的最高赔偿限额转为保险购买保额
-                        decimal? compensation_factor = SetControlStyle.ConvertToDecimal(StaticDatas.compensation_max_amount, "compensation_factor", NUM_Compensation_Amount.Text.Trim(), 0);
+                        decimal? compensation_factor = SetControlStyle.ConvertToDecimal(StaticDatas.compensation_max_amount, "compensation_factor", fvucErxENWY.Text.Trim(), 0);
                         // If the amount cannot be converted, Compensation_max_amount stays unset
-                        // and realPayMentMoney keeps its previous value.
+                        // and AUYcpEMItH2 keeps its previous value.
                         if (compensation_factor != null)
                         {
-                            policyInfo.Compensation_max_amount = compensation_factor;
-                            realPayMentMoney = compensation_factor.Value;
+                            jiGcp3b1w1Y.Compensation_max_amount = compensation_factor;
+                            AUYcpEMItH2 = compensation_factor.Value;
                         }
                         //票据单ID
-                        if (detailDTOList.Count == 1)
+                        if (s92cpCPr24m.Count == 1)
                         {
                             // The policy carries a single detail id only when the waybill has
                             // exactly one line. With several lines, the ids travel in the detail
                             // list instead.
-                            policyInfo.ConsignmentNoteDetailId = detailDTOList[0].ConsignmentNoteDetailId;
+                            jiGcp3b1w1Y.ConsignmentNoteDetailId = s92cpCPr24m[0].ConsignmentNoteDetailId;
                         }
                         //单号
-                        policyInfo.Varchar_7 = policyInfo.ConsignmentNoteNumber = OriginalInvoice.ConsignmentNoteNumber;
+                        jiGcp3b1w1Y.Varchar_7 = jiGcp3b1w1Y.ConsignmentNoteNumber = YWgcphg2NPL.ConsignmentNoteNumber;
                         //主单Id 供保险公司使用的作担保提货uri使用
-                        policyInfo.ConsignmentNoteId = OriginalInvoice.ConsignmentNoteId;
+                        jiGcp3b1w1Y.ConsignmentNoteId = YWgcphg2NPL.ConsignmentNoteId;
                         //签发日期
-                        policyInfo.Date_1 = StaticDatas.EnvironmentDateTime.ToString("yyyy-MM-dd");
+                        jiGcp3b1w1Y.Date_1 = StaticDatas.EnvironmentDateTime.ToString("yyyy-MM-dd");
                         //保险金额
-                        policyInfo.DeclaredValue = lb1TargetFreight.DeclaredValue;
+                        jiGcp3b1w1Y.DeclaredValue = kWucpYQtkU3.DeclaredValue;
                         //投保日期
-                        policyInfo.InputTime = StaticDatas.EnvironmentDateTime;
+                        jiGcp3b1w1Y.InputTime = StaticDatas.EnvironmentDateTime;
                         //免赔额或免赔率描述、备注
-                        policyInfo.Noclaim_desc = "公路货物基本险" + freightInsurancePickRateString;
+                        jiGcp3b1w1Y.Noclaim_desc = "公路货物基本险" + h4YcplG2tmJ;
                         //保险担保拉单号码
-                        policyInfo.Alterable_special_promise = OriginalInvoice.ConsignmentNoteNumber;
+                        jiGcp3b1w1Y.Alterable_special_promise = YWgcphg2NPL.ConsignmentNoteNumber;
                         //被保险人地址
-                        policyInfo.Ins_address = lb2InsuranceAddress.Text;
+                        jiGcp3b1w1Y.Ins_address = LiDcEI2gTeo.Text;
                         //被保险人联系人姓名
-                        policyInfo.Ins_linkman = lb2Linkman.Text;
+                        jiGcp3b1w1Y.Ins_linkman = DHKcEvndKeY.Text;
                         //被保险人移动电话
-                        policyInfo.Ins_mobile_tel = lb2InsurancePhone.Text;
+                        jiGcp3b1w1Y.Ins_mobile_tel = zNFcEurKhjU.Text;
                         //被保险人姓名
-                        policyInfo.Ins_name = lb2InsuranceName.Text;
+                        jiGcp3b1w1Y.Ins_name = H1QcE81jtm1.Text;
                         //被保险人联系电话
-                        policyInfo.Ins_office_tel = lb2NotificationPhone.Text;
+                        jiGcp3b1w1Y.Ins_office_tel = nAFcE2jlXqR.Text;
                         //被保险人E-mail
-                        policyInfo.Ins_email = this.ddl_InsType.Text == accInsurantSenderItem.Text ? OriginalInvoice.AttnEmail : OriginalInvoice.ContactEmail;
+                        jiGcp3b1w1Y.Ins_email = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? YWgcphg2NPL.AttnEmail : YWgcphg2NPL.ContactEmail;
                             
                         //保险起期
-                        policyInfo.Insurance_begin_date = StaticDatas.EnvironmentDateTime.ToString("yyyy-MM-dd");
+                        jiGcp3b1w1Y.Insurance_begin_date = StaticDatas.EnvironmentDateTime.ToString("yyyy-MM-dd");
                         //投保截期
-                        policyInfo.Insurance_end_date = StaticDatas.EnvironmentDateTime.AddDays(60).ToString("yyyy-MM-dd");
+                        jiGcp3b1w1Y.Insurance_end_date = StaticDatas.EnvironmentDateTime.AddDays(60).ToString("yyyy-MM-dd");
                         //保险金额
-                        policyInfo.Insured_amount = policyInfo.Compensation_max_amount;
+                        jiGcp3b1w1Y.Insured_amount = jiGcp3b1w1Y.Compensation_max_amount;
                         //免赔额
-                        policyInfo.Number_1 = policyInfo.Compensation_max_amount;
+                        jiGcp3b1w1Y.Number_1 = jiGcp3b1w1Y.Compensation_max_amount;
                         //保险费率
-                        policyInfo.Premium_rate = GoodsDTO.FreightInsuranceRate;
+                        jiGcp3b1w1Y.Premium_rate = WwkcpjRmBGe.FreightInsuranceRate;
                         //登录用户ID
-                        policyInfo.StaffId = StaticDatas.StaffId;
-                        policyInfo.StaffName = StaticDatas.StaffName;
+                        jiGcp3b1w1Y.StaffId = StaticDatas.StaffId;
+                        jiGcp3b1w1Y.StaffName = StaticDatas.StaffName;
                         //投保部门ID
-                        policyInfo.StationId = StaticDatas.InputStationId;
-                        policyInfo.StationName = StaticDatas.InputStationName;
+                        jiGcp3b1w1Y.StationId = StaticDatas.InputStationId;
+                        jiGcp3b1w1Y.StationName = StaticDatas.InputStationName;
                         //投保保额
-                        policyInfo.Total_insured_amount = (decimal)policyInfo.Compensation_max_amount;
+                        jiGcp3b1w1Y.Total_insured_amount = (decimal)jiGcp3b1w1Y.Compensation_max_amount;
                         //保费
-                        policyInfo.Total_premium = insuranceMoney;
+                        jiGcp3b1w1Y.Total_premium = hNtcpp09WuP;
                         //应付保费
-                        policyInfo.Total_standard_premium = insuranceMoney;
+                        jiGcp3b1w1Y.Total_standard_premium = hNtcpp09WuP;
                         //实际保费
-                        policyInfo.Total_actual_premium = insuranceMoney;
+                        jiGcp3b1w1Y.Total_actual_premium = hNtcpp09WuP;
                         // The insured is the sender only when the dropdown text equals the sender
                         // item's text. Any other selection counts as the receiver.
-                        policyInfo.InsuredCustomerType = this.ddl_InsType.Text == accInsurantSenderItem.Text ? ((int) StateEnum.CustomerType.SENDER).ToString() : ((int) StateEnum.CustomerType.DELIVER).ToString();
+                        jiGcp3b1w1Y.InsuredCustomerType = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? ((int) StateEnum.CustomerType.SENDER).ToString() : ((int) StateEnum.CustomerType.DELIVER).ToString();
 
-                        if (detailDTOList != null && detailDTOList.Count > 0)
+                        if (s92cpCPr24m != null && s92cpCPr24m.Count > 0)
                         {
-                            IList<FreightInsuranceDetailDTO> freightInsuranceDetailList = new List<FreightInsuranceDetailDTO>();
+                            List<FreightInsuranceDetailDTO> freightInsuranceDetailList = new List<FreightInsuranceDetailDTO>();
                             string goodsname = string.Empty; //货物名称
                             string quantity = string.Empty; //数量
                             string weight = string.Empty; //重量
@@ -168,12 +164,12 @@ namespace evverel
                             string packagename = string.Empty; //包装名称
                             // The unit text is taken from the first line and applied to every
                             // line's weight. A KG code gives 公斤; anything else gives 克.
-                            string weightUnit = ((int)StateEnum.WeightUnit.KG).ToString().Equals(detailDTOList[0].WeightUnit) ? "公斤" : "克"; //重量单位
+                            string weightUnit = ((int)StateEnum.WeightUnit.KG).ToString().Equals(s92cpCPr24m[0].WeightUnit) ? "公斤" : "克"; //重量单位
 
 
                             // Each line adds one segment to each summary string and one detail
                             // record. The trailing separators are trimmed after the loop.
-                            foreach (ConsignmentNoteDetailDTO consignmentNoteDetailDto in detailDTOList)
+                            foreach (ConsignmentNoteDetailDTO consignmentNoteDetailDto in s92cpCPr24m)
                             {
                                 goodsname = goodsname + string.Format(NoticeInsForm.goodsStr, consignmentNoteDetailDto.GoodsName); //货物名称
                                 quantity = quantity + string.Format(NoticeInsForm.quantityStr, (consignmentNoteDetailDto.Quantity));
@@ -185,7 +181,7 @@ namespace evverel
                                 detailDto.CompanyUserId = StaticDatas.CompanyUserId;
                                 detailDto.ConsignmentNoteDetailId = consignmentNoteDetailDto.ConsignmentNoteDetailId;
                                 detailDto.ConsignmentNoteId = consignmentNoteDetailDto.ConsignmentNoteId;
-                                detailDto.ConsignmentNoteNumber = OriginalInvoice.ConsignmentNoteNumber;
+                                detailDto.ConsignmentNoteNumber = YWgcphg2NPL.ConsignmentNoteNumber;
                                 detailDto.FreightInsuranceRate = consignmentNoteDetailDto.FreightInsuranceRate;
                                 detailDto.GoodsName = consignmentNoteDetailDto.GoodsName;
                                 detailDto.GoodsTypeCode = consignmentNoteDetailDto.GoodsTypeCode;
@@ -197,48 +193,48 @@ namespace evverel
                                 freightInsuranceDetailList.Add(detailDto);
 
                             }
-                            policyInfo.FreightInsuranceDetailList = freightInsuranceDetailList;
-                            policyInfo.Lvarchar_1 = goodsname.TrimEnd('/');
+                            jiGcp3b1w1Y.FreightInsuranceDetailList = freightInsuranceDetailList;
+                            jiGcp3b1w1Y.Lvarchar_1 = goodsname.TrimEnd('/');
                             // Four lines joined by newlines, in this order: quantity, weight,
                             // volume, package. Example: two lines with 3 and 5 pieces give a first
                             // line built from both, separated by "/".
-                            policyInfo.Lvarchar_2 = quantity.TrimEnd('/') + System.Environment.NewLine + weight.TrimEnd('/') + System.Environment.NewLine + volume.TrimEnd('/') + System.Environment.NewLine + packagename.TrimEnd('/');
+                            jiGcp3b1w1Y.Lvarchar_2 = quantity.TrimEnd('/') + System.Environment.NewLine + weight.TrimEnd('/') + System.Environment.NewLine + volume.TrimEnd('/') + System.Environment.NewLine + packagename.TrimEnd('/');
                         }
 
                         //货物类型（所属险种）
-                        policyInfo.Varchar_1 = GoodsDTO.GoodsTypeCode;
-                        policyInfo.Varchar_9 = startPort;
-                        policyInfo.Varchar_10 = endPort;
+                        jiGcp3b1w1Y.Varchar_1 = WwkcpjRmBGe.GoodsTypeCode;
+                        jiGcp3b1w1Y.Varchar_9 = NB3cpZKpCLq;
+                        jiGcp3b1w1Y.Varchar_10 = NQhcpMyq00a;
                         //特约条款
-                        if (!string.IsNullOrWhiteSpace(txtUserRemark))
+                        if (!string.IsNullOrWhiteSpace(VSXcpaN92fn))
                         {
-                            policyInfo.Lvarchar_3 = "客户备注:" + System.Environment.NewLine + txtUserRemark;
+                            jiGcp3b1w1Y.Lvarchar_3 = "客户备注:" + System.Environment.NewLine + VSXcpaN92fn;
                         }
                         else
                         {
                             // With no customer remark, the fixed disclaimer text is used, so
                             // Lvarchar_3 is never left empty.
-                            policyInfo.Lvarchar_3 = "客户备注:" + System.Environment.NewLine + "本保单是示例物流集团为客户提供的承接查询式保险服务，本保单仅作为客户根据主单号使用示例物流商品超市的 “从门到门承接查询” 服务的合法保险凭证。客户的正式投保信息需以保险公司档案为准，保险公司的理陪信息也以保险公司的档案为准，不以本保单所载内容为准。故本保单信息仅供参考，敬请审核。";
+                            jiGcp3b1w1Y.Lvarchar_3 = "客户备注:" + System.Environment.NewLine + "本保单是示例物流集团为客户提供的承接查询式保险服务，本保单仅作为客户根据主单号使用示例物流商品超市的 “从门到门承接查询” 服务的合法保险凭证。客户的正式投保信息需以保险公司档案为准，保险公司的理陪信息也以保险公司的档案为准，不以本保单所载内容为准。故本保单信息仅供参考，敬请审核。";
                         }
 
                         //通过包装名称查询数据库中包装代码
                         HistoryPackage historyDAL = new HistoryPackage();
                         // Package codes are looked up per selected insurer, and the first entry
-                        // whose name equals packageName wins. With no match, Varchar_3 is left
+                        // whose name equals VqHcp1qQSSF wins. With no match, Varchar_3 is left
                         // unset.
                         IList<PackageHsty> packageList = historyDAL.GetPackageList(StaticDatas.selectBx);
                         foreach (PackageHsty packageHsty in packageList)
                         {
-                            if (packageHsty.PackName == packageName)
+                            if (packageHsty.PackName == VqHcp1qQSSF)
                             {
-                                policyInfo.Varchar_3 = packageHsty.PackCode; //包装类型
+                                jiGcp3b1w1Y.Varchar_3 = packageHsty.PackCode; //包装类型
                                 break;
                             }
                         }
                         // Advance-right purchases are flagged as independent insurance. Otherwise
                         // the flag is left untouched.
-                        if(isAdvanceRight){
-                            policyInfo.IsAppointmentInsure = ((int)StateEnum.FreightInsuranceType.INDEPENDENT).ToString();
+                        if(pF7cpVAEPxH){
+                            jiGcp3b1w1Y.IsAppointmentInsure = ((int)StateEnum.FreightInsuranceType.INDEPENDENT).ToString();
                         }
                     }
                     #endregion
@@ -248,77 +244,77 @@ namespace evverel
                     #region 太平洋保险投保信息
                     // As with the other insurer, the CPIC policy is built once and reused on a
                     // later accept.
-                    if (policyInfoCPIC == null)
+                    if (MxWcpmdhIU2 == null)
                     {
                         //投保单信息
-                        policyInfoCPIC = new FreightInsurancePolicyCPICDTO();
-                        policyInfoCPIC.ApplyName = "示例物流集团";
-                        policyInfoCPIC.CompanyUserId = StaticDatas.CompanyUserId;
-                        policyInfoCPIC.StaffId = StaticDatas.StaffId;
-                        policyInfoCPIC.StaffName = StaticDatas.StaffName;
-                        policyInfoCPIC.StationId = StaticDatas.InputStationId;                       
-                         policyInfoCPIC.StationName = StaticDatas.InputStationName;
-                        policyInfoCPIC.ClassesType = "P0192";
-                        policyInfoCPIC.ClassType = "A";
-                        policyInfoCPIC.CurrencyCode = "RMB";
-                        policyInfoCPIC.FCurrencyCode = "USD";
-                        policyInfoCPIC.Kind = "2";
-                        policyInfoCPIC.KindName = "货主投保单";
-                        policyInfoCPIC.VoyNo = "1";
+                        MxWcpmdhIU2 = new FreightInsurancePolicyCPICDTO();
+                        MxWcpmdhIU2.ApplyName = "示例物流集团";
+                        MxWcpmdhIU2.CompanyUserId = StaticDatas.CompanyUserId;
+                        MxWcpmdhIU2.StaffId = StaticDatas.StaffId;
+                        MxWcpmdhIU2.StaffName = StaticDatas.StaffName;
+                        MxWcpmdhIU2.StationId = StaticDatas.InputStationId;                       
+                         MxWcpmdhIU2.StationName = StaticDatas.InputStationName;
+                        MxWcpmdhIU2.ClassesType = "P0192";
+                        MxWcpmdhIU2.ClassType = "A";
+                        MxWcpmdhIU2.CurrencyCode = "RMB";
+                        MxWcpmdhIU2.FCurrencyCode = "USD";
+                        MxWcpmdhIU2.Kind = "2";
+                        MxWcpmdhIU2.KindName = "货主投保单";
+                        MxWcpmdhIU2.VoyNo = "1";
                         // isTaiping selects which clause text and main item code pair is sent. The
                         // two values of each pair must stay together.
                         if (isTaiping)
                         {
-                            policyInfoCPIC.ItemContent = "太平洋商品超市运输保险条款;太平洋商品超市运输保险条款-兼容中国保险条款（88年版）";
-                            policyInfoCPIC.MainItemCode = "I16_2016_008_00029";
+                            MxWcpmdhIU2.ItemContent = "太平洋商品超市运输保险条款;太平洋商品超市运输保险条款-兼容中国保险条款（88年版）";
+                            MxWcpmdhIU2.MainItemCode = "I16_2016_008_00029";
                         }
                         else
                         {
-                            policyInfoCPIC.ItemContent = "人行人身险公司营业费用清算产品－27";
-                            policyInfoCPIC.MainItemCode = "K06_2003_005_00058";
+                            MxWcpmdhIU2.ItemContent = "人行人身险公司营业费用清算产品－27";
+                            MxWcpmdhIU2.MainItemCode = "K06_2003_005_00058";
                         }
-                        policyInfoCPIC.InputTime = StaticDatas.EnvironmentDateTime;
+                        MxWcpmdhIU2.InputTime = StaticDatas.EnvironmentDateTime;
 
-                        policyInfoCPIC.InsurantEmail = this.ddl_InsType.Text == accInsurantSenderItem.Text ? OriginalInvoice.AttnEmail : OriginalInvoice.ContactEmail;
-                        policyInfoCPIC.InsurantName = lb2InsuranceName.Text;
+                        MxWcpmdhIU2.InsurantEmail = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? YWgcphg2NPL.AttnEmail : YWgcphg2NPL.ContactEmail;
+                        MxWcpmdhIU2.InsurantName = H1QcE81jtm1.Text;
                         // The notification phone is used when the insured's own phone is blank.
-                        policyInfoCPIC.InsurantTel = string.IsNullOrWhiteSpace(lb2InsurancePhone.Text) ? lb2NotificationPhone.Text : lb2InsurancePhone.Text;
-                        policyInfoCPIC.InsuredCustomerType = this.ddl_InsType.Text == accInsurantSenderItem.Text ? ((int)StateEnum.CustomerType.SENDER).ToString() : ((int)StateEnum.CustomerType.DELIVER).ToString();
+                        MxWcpmdhIU2.InsurantTel = string.IsNullOrWhiteSpace(zNFcEurKhjU.Text) ? nAFcE2jlXqR.Text : zNFcEurKhjU.Text;
+                        MxWcpmdhIU2.InsuredCustomerType = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? ((int)StateEnum.CustomerType.SENDER).ToString() : ((int)StateEnum.CustomerType.DELIVER).ToString();
 
-                        policyInfoCPIC.StartProvince = startAreaCT.Text;
-                        policyInfoCPIC.EndProvince = endAreaT.Text;
+                        MxWcpmdhIU2.StartProvince = r08clDokfct.Text;
+                        MxWcpmdhIU2.EndProvince = xy4clsskwqF.Text;
 
-                        policyInfoCPIC.EffectDate = StaticDatas.EnvironmentDateTime;
-                        policyInfoCPIC.SailDate = StaticDatas.EnvironmentDateTime;
+                        MxWcpmdhIU2.EffectDate = StaticDatas.EnvironmentDateTime;
+                        MxWcpmdhIU2.SailDate = StaticDatas.EnvironmentDateTime;
 
-                        policyInfoCPIC.Franchise = string.Format("本保单每次事故绝对免赔额：{0}", freightInsurancePickRateString);
+                        MxWcpmdhIU2.Franchise = string.Format("本保单每次事故绝对免赔额：{0}", h4YcplG2tmJ);
                         
-                        // A null GoodsDTO falls back to the fixed item code G0001.
-                        policyInfoCPIC.ItemCode = GoodsDTO != null ? GoodsDTO.GoodsTypeCode : "G0001";
-                        policyInfoCPIC.Premium = insuranceMoney;
-                        policyInfoCPIC.Rate = freightInsuranceRateCPIC;
-                        policyInfoCPIC.EndPort = endPort;
-                        policyInfoCPIC.StartPort = startPort;
-                        policyInfoCPIC.ConsignmentNoteId = OriginalInvoice.ConsignmentNoteId;
-                        policyInfoCPIC.ConsignmentNoteNumber = policyInfoCPIC.Mark = OriginalInvoice.ConsignmentNoteNumber;
-                        policyInfoCPIC.DeclaredValue = lb1TargetFreight.DeclaredValue;
+                        // A null WwkcpjRmBGe falls back to the fixed item code G0001.
+                        MxWcpmdhIU2.ItemCode = WwkcpjRmBGe != null ? WwkcpjRmBGe.GoodsTypeCode : "G0001";
+                        MxWcpmdhIU2.Premium = hNtcpp09WuP;
+                        MxWcpmdhIU2.Rate = LlpcpNhPoVS;
+                        MxWcpmdhIU2.EndPort = NQhcpMyq00a;
+                        MxWcpmdhIU2.StartPort = NB3cpZKpCLq;
+                        MxWcpmdhIU2.ConsignmentNoteId = YWgcphg2NPL.ConsignmentNoteId;
+                        MxWcpmdhIU2.ConsignmentNoteNumber = MxWcpmdhIU2.Mark = YWgcphg2NPL.ConsignmentNoteNumber;
+                        MxWcpmdhIU2.DeclaredValue = kWucpYQtkU3.DeclaredValue;
 
-                        decimal? compensation_factor = SetControlStyle.ConvertToDecimal(StaticDatas.compensation_max_amount, "compensation_factor", NUM_Compensation_Amount.Text.Trim(), 0);
+                        decimal? compensation_factor = SetControlStyle.ConvertToDecimal(StaticDatas.compensation_max_amount, "compensation_factor", fvucErxENWY.Text.Trim(), 0);
                         if (compensation_factor != null)
                         {
-                            policyInfoCPIC.Amount = compensation_factor;
-                            realPayMentMoney = (decimal)compensation_factor;
+                            MxWcpmdhIU2.Amount = compensation_factor;
+                            AUYcpEMItH2 = (decimal)compensation_factor;
                         }
                         // Unlike the other insurer, the first line's id is used whenever any line
                         // exists.
-                        if (detailDTOList.Count > 0)
+                        if (s92cpCPr24m.Count > 0)
                         {
-                            policyInfoCPIC.ConsignmentNoteDetailId = detailDTOList[0].ConsignmentNoteDetailId;
+                            MxWcpmdhIU2.ConsignmentNoteDetailId = s92cpCPr24m[0].ConsignmentNoteDetailId;
                         }
 
-                        policyInfoCPIC.InsuredCustomerType = this.ddl_InsType.Text == accInsurantSenderItem.Text ? ((int)StateEnum.CustomerType.SENDER).ToString() : ((int)StateEnum.CustomerType.DELIVER).ToString();
+                        MxWcpmdhIU2.InsuredCustomerType = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? ((int)StateEnum.CustomerType.SENDER).ToString() : ((int)StateEnum.CustomerType.DELIVER).ToString();
 
-                        if (detailDTOList != null && detailDTOList.Count > 0)
+                        if (s92cpCPr24m != null && s92cpCPr24m.Count > 0)
                         {
                             int? quantity_total = 0;
                             decimal? weight_total = 0;
@@ -327,15 +323,15 @@ namespace evverel
                             string goodsname = string.Empty;
                             //包装名称
                             string packagename = string.Empty;
-                            IList<FreightInsuranceDetailCPICDTO> freightInsuranceDetailList = new List<FreightInsuranceDetailCPICDTO>();
-                            foreach (ConsignmentNoteDetailDTO detailDTO in detailDTOList)
+                            List<FreightInsuranceDetailCPICDTO> freightInsuranceDetailList = new List<FreightInsuranceDetailCPICDTO>();
+                            foreach (ConsignmentNoteDetailDTO detailDTO in s92cpCPr24m)
                             {
                                 //拼装包装名称
                                 packagename = packagename + string.Format("{0}/", detailDTO.PackageName);
                                 FreightInsuranceDetailCPICDTO detailCPICDTO = new FreightInsuranceDetailCPICDTO();
                                 detailCPICDTO.CompanyUserId = StaticDatas.CompanyUserId;
                                 detailCPICDTO.ConsignmentNoteId = detailDTO.ConsignmentNoteId;
-                                detailCPICDTO.ConsignmentNoteNumber = OriginalInvoice.ConsignmentNoteNumber;
+                                detailCPICDTO.ConsignmentNoteNumber = YWgcphg2NPL.ConsignmentNoteNumber;
                                 detailCPICDTO.ConsignmentNoteDetailId = detailDTO.ConsignmentNoteDetailId;
                                 string zajsxx = string.Empty;
                                 // The attribute needs at least three characters. Position 1 = "Y"
@@ -386,19 +382,19 @@ namespace evverel
                                 volume_total = SetControlStyle.CalculateToDecimal(detailCPICDTO.Volume, volume_total);
                             }
                             //货物名称
-                            policyInfoCPIC.GoodsName = goodsname.TrimEnd('/');
+                            MxWcpmdhIU2.GoodsName = goodsname.TrimEnd('/');
                             //包装方式
-                            policyInfoCPIC.PackageName = packagename.TrimEnd('/');
+                            MxWcpmdhIU2.PackageName = packagename.TrimEnd('/');
                             //特殊属性
-                            policyInfoCPIC.SpecialAttribute = specialAttributeText;
+                            MxWcpmdhIU2.SpecialAttribute = LKtcpnEN5JL;
                             //货物明细
-                            policyInfoCPIC.FreightInsuranceDetailList = freightInsuranceDetailList;
+                            MxWcpmdhIU2.FreightInsuranceDetailList = freightInsuranceDetailList;
 
                             // These are display strings with units embedded, not numbers. For
                             // example, 3 + 5 pieces gives 件数总量：8件.
-                            policyInfoCPIC.Quantity = string.Format("件数总量：{0}件", quantity_total);
-                            policyInfoCPIC.Weight = string.Format("重量总数量：{0}公斤", weight_total);
-                            policyInfoCPIC.Volume = string.Format("体积总数量：{0}立方厘米", volume_total);
+                            MxWcpmdhIU2.Quantity = string.Format("件数总量：{0}件", quantity_total);
+                            MxWcpmdhIU2.Weight = string.Format("重量总数量：{0}公斤", weight_total);
+                            MxWcpmdhIU2.Volume = string.Format("体积总数量：{0}立方厘米", volume_total);
                         }
 
                         //通过包装名称查询数据库中包装代码
@@ -408,9 +404,9 @@ namespace evverel
                         IList<PackageHsty> packageList = historyDAL.GetPackageList(StaticDatas.selectBx);
                         foreach (PackageHsty packageHsty in packageList)
                         {
-                            if (packageHsty.PackName == packageName)
+                            if (packageHsty.PackName == VqHcp1qQSSF)
                             {
-                                policyInfoCPIC.PackCode = packageHsty.PackCode; //包装类型
+                                MxWcpmdhIU2.PackCode = packageHsty.PackCode; //包装类型
                                 break;
                             }
                         }
@@ -420,22 +416,22 @@ namespace evverel
 
                 #region 建立支付订单
                 //建立支付订单
-                if (payOrderDTO == null)
+                if (M2JcpWRc5ry == null)
                 {
                     // The payment order is also created once and reused on later accepts.
-                    payOrderDTO = new PayOrderDTO();
-                    payOrderDTO.AccountBalanceId = StaticDatas.InsuranceAccountBalanceId;
-                    payOrderDTO.CompanyName = StaticDatas.CompanyName;
-                    payOrderDTO.CompanyUserId = StaticDatas.CompanyUserId;
-                    payOrderDTO.InputTime = StaticDatas.EnvironmentDateTime;
+                    M2JcpWRc5ry = new PayOrderDTO();
+                    M2JcpWRc5ry.AccountBalanceId = StaticDatas.InsuranceAccountBalanceId;
+                    M2JcpWRc5ry.CompanyName = StaticDatas.CompanyName;
+                    M2JcpWRc5ry.CompanyUserId = StaticDatas.CompanyUserId;
+                    M2JcpWRc5ry.InputTime = StaticDatas.EnvironmentDateTime;
                     // The amount is in hundredths, and the cast truncates rather than rounds. For
                     // example, 12.345 becomes 1234 and 12.999 becomes 1299.
-                    payOrderDTO.PaymentAmount = (int)(insuranceMoney * 100);
-                    payOrderDTO.StaffEeid = StaticDatas.StaffEeId;
-                    payOrderDTO.StaffId = StaticDatas.StaffId;
-                    payOrderDTO.StaffName = StaticDatas.StaffName;
-                    payOrderDTO.StationId = StaticDatas.InputStationId;
-                    payOrderDTO.StationName = StaticDatas.InputStationName;
+                    M2JcpWRc5ry.PaymentAmount = (int)(hNtcpp09WuP * 100);
+                    M2JcpWRc5ry.StaffEeid = StaticDatas.StaffEeId;
+                    M2JcpWRc5ry.StaffId = StaticDatas.StaffId;
+                    M2JcpWRc5ry.StaffName = StaticDatas.StaffName;
+                    M2JcpWRc5ry.StationId = StaticDatas.InputStationId;
+                    M2JcpWRc5ry.StationName = StaticDatas.InputStationName;
                 }
                 #endregion
 
@@ -445,7 +441,7 @@ namespace evverel
                 if ((int)StateEnum.InsuranceCompany.TPYBXGS != StaticDatas.selectBx)
                 {
                     //发送请求消息 
-                    MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.EVT_REQUEST, (isAdvanceRight ? EnumUIDataType.FreightInsurance_AddAdvanceRightInPolicy : EnumUIDataType.FreightInsurance_AddInPolicy), this, new object[] { policyInfo, payOrderDTO }));  
+                    MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.EVT_REQUEST, (pF7cpVAEPxH ? EnumUIDataType.FreightInsurance_AddAdvanceRightInPolicy : EnumUIDataType.FreightInsurance_AddInPolicy), this, new object[] { jiGcp3b1w1Y, M2JcpWRc5ry }));  
                 }
                 #endregion
                 #region 开始投保(太保)
@@ -457,20 +453,20 @@ namespace evverel
                     operateInsDal.OnAddFreightInsurancePolicyForCPIC += new OperateInsurance.AddInsurancePolicyForCPICHandler(
                         InsuranceFormBase_OnAddFreightInsurancePolicyForCPIC);
                     // The advance-right flag is passed as 1 or 0.
-                    operateInsDal.AddFreightInsurancePolicyForCPIC(policyInfoCPIC, payOrderDTO, isAdvanceRight ? 1 : 0);
+                    operateInsDal.AddFreightInsurancePolicyForCPIC(MxWcpmdhIU2, M2JcpWRc5ry, pF7cpVAEPxH ? 1 : 0);
                 }
                 #endregion
                 #region 显示订单支付页面
                 // The waiting tip is shown modally, owned by this form's owner, after the request
                 // has been issued.
-                InsPaying = new InsPayingTip();
-                InsPaying.StartPosition = FormStartPosition.CenterParent;
-                InsPaying.ShowDialog(base.Owner);
+                aHWcpP5X7sh = new InsPayingTip();
+                aHWcpP5X7sh.StartPosition = FormStartPosition.CenterParent;
+                aHWcpP5X7sh.ShowDialog(base.Owner);
                 #endregion
             }
             else
             {
-                t_insurance_lblPayNow.Enabled = true;
+                aUucEeYsq10.Enabled = true;
             }
         }
 
@@ -478,12 +474,12 @@ namespace evverel
         /// 查看服务条款
         /// </summary>
         private void t_insurance_lblServeProvision_Click(object sender, System.EventArgs e) {
-            lblInsurencePayMessage.Visible = false;
+            n2ycEqAZcbQ.Visible = false;
             // The link is greyed while the terms are open. On cancel it is re-enabled and its
             // orange colour restored.
             t_insurance_lblServeProvision.ForeColor = Color.FromArgb(89, 87, 87);
             NoticeInsForm noticeInsForm = new NoticeInsForm("ServiceItems");
-            noticeInsForm.StyleType = this.insuranceType == EnumInsuranceType.ADVANCE_RIGHT ? EnumPoupFormStyleType.ELEMENT : EnumPoupFormStyleType.INSURANCE;
+            noticeInsForm.StyleType = this.pF7cpVAEPxH ? EnumPoupFormStyleType.ELEMENT : EnumPoupFormStyleType.INSURANCE;
             noticeInsForm.ShowDialog(this);
             t_insurance_lblServeProvision.Enabled = false;
             if (noticeInsForm.DialogResult == DialogResult.OK)
@@ -503,20 +499,20 @@ namespace evverel
         private void btnInsuranceLeft_Click(object sender, System.EventArgs e) {
             // Switches the view back to the payment-type panel, sets the pay node to step 4, then
             // triggers the import button as if it were clicked.
-            pnlInsuranceContent.SendToBack();
+            GOJcEyxa43c.SendToBack();
 
-            this.pnlPayType.BringToFront();
-            SetPayNode(4);
-            btnDiaoru.PerformClick();
+            this.HuqcEkwfcgw.BringToFront();
+            QfucpqTUVek(4);
+            JwHcEixH3j6.PerformClick();
         }
         /// <summary>
         /// 跳转责任险协议条款
         /// </summary>
         private void lblInvitationCode_Click(object sender, System.EventArgs e) {
             // Only reachable after an invitation description exists.
-            if (!string.IsNullOrEmpty(mInvitationCodeDesc))
+            if (!string.IsNullOrEmpty(jywcp7bw9Y4))
             {
-                ResponsibleInsuranceBillForm form = new ResponsibleInsuranceBillForm(true, mInvitationCodeDesc, policyCode);
+                ResponsibleInsuranceBillForm form = new ResponsibleInsuranceBillForm(true, jywcp7bw9Y4, ttScpHvcHXj);
                 form.StartPosition = FormStartPosition.CenterParent;
                 form.ShowDialog(this);
                 // The dialog is disposed explicitly because ShowDialog does not dispose it.
@@ -527,9 +523,9 @@ namespace evverel
         /// 跳转责任险协议条款
         /// </summary>
         private void lblInvitationDesc_Click(object sender, System.EventArgs e) {
-            if (!string.IsNullOrEmpty(mInvitationCodeDesc))
+            if (!string.IsNullOrEmpty(jywcp7bw9Y4))
             {
-                ResponsibleInsuranceBillForm form = new ResponsibleInsuranceBillForm(true, mInvitationCodeDesc, policyCode);
+                ResponsibleInsuranceBillForm form = new ResponsibleInsuranceBillForm(true, jywcp7bw9Y4, ttScpHvcHXj);
                 form.StartPosition = FormStartPosition.CenterParent;
                 form.ShowDialog(this);
                 form.Dispose();

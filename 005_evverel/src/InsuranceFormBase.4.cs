@@ -2,15 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Media;
-using clientEnviroment;
-using clientPublicResource;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
-using clientCommunication;
 using System.ComponentModel.Design;
 using log4net;
-using evverel.Common;
-using clientModel.Domain;
 
 
 namespace evverel

@@ -5,18 +5,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using galdalor.Client.PublicResource.Properties;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Client.BLL;
-using EvveRel.Client.Model;
-using EvveRel.Client.Model.Module;
-using EvveRel.Client.Model.Module.API;
 using ee56ControlLib;
 using galdalor.Client.Communication;
 using Gma.QrCodeNet.Encoding;
 using Gma.QrCodeNet.Encoding.Windows.Forms;
 using galdalor.Client.PublicResource;
-using galdalor.Client.DBOperator;
-using EvveRel.Application.MainBoundedContext.DTO.Customer;
-using galdalor.Embedded.API;
 namespace evverel
 {
     public partial class InsuranceFormBase : PopupContentForm, IMessageControl
@@ -36,7 +29,7 @@ namespace evverel
             pF7cpVAEPxH = isAppointment;
             // Casting an int to int and calling GetHashCode returns the same int, so this only
             // checks whether the configured insurer equals StateEnum.InsuranceCompany.
-            if (((int)StateEnum.InsuranceCompany).GetHashCode() == StaticDatas.selectBx)
+            if (((int)StateEnum.InsuranceCompany.CPIC).GetHashCode() == StaticDatas.selectBx)
             {
                 this.mR0cltPxDdX.Image = galdalor.Client.PublicResource.Properties.Resources.ico_insurance_smjz;
                 this.Y5CcPzqqyJX.Image = galdalor.Client.PublicResource.Properties.Resources.ico_insurance_smjz_2;
@@ -118,7 +111,7 @@ namespace evverel
                 // any other value takes it from DeliveryAddress.
                 NQhcpMyq00a = "1".Equals(YWgcphg2NPL.GoodsDeliveryWay) ? YWgcphg2NPL.PickUpAddress : YWgcphg2NPL.DeliveryAddress;
 
-                if (((int)StateEnum.InsuranceCompany).GetHashCode() != StaticDatas.selectBx)
+                if (((int)StateEnum.InsuranceCompany.CPIC).GetHashCode() != StaticDatas.selectBx)
                 {
                     VDscEY69HPT.Text = "起运地址：" + NB3cpZKpCLq;
                     PhccEAJB3DF.Text = "目的地址：" + NQhcpMyq00a;
@@ -157,7 +150,7 @@ namespace evverel
                 string _strlabels = "";
 
                 #region 开单改造
-                if (((int)StateEnum.InsuranceCompany).GetHashCode() == StaticDatas.selectBx)
+                if (((int)StateEnum.InsuranceCompany.CPIC).GetHashCode() == StaticDatas.selectBx)
                 {
                     // The base rate for this insurer is 0.0005. Any line whose first or second
                     // SpecialAttribute flag is "1" raises it to 0.002. Once raised it never drops
@@ -195,7 +188,7 @@ namespace evverel
                         _strlabels = _strlabels + String.Format("{0} {1}{2} 数量{3}  [.{4}]{5} [.{6}] ", (gDto.GoodsName),
                        string.IsNullOrEmpty(gDto.SpecialAttribute)||gDto.SpecialAttribute.Length<3?"":
                        gDto.SpecialAttribute.Substring(0, 1) == "1" ? "【敏】" : gDto.SpecialAttribute.Substring(1, 1) == "1" ? "【易】" : gDto.SpecialAttribute.Substring(2,1)=="1"?"【碎】":""
-                            , gDto.PackageName, gDto.Quantity, gDto.Weight, (((int)StateEnum.WeightUnit)).GetHashCode().ToString().Equals(gDto.WeightUnit) ? "KG" : "字", gDto.Volume);
+                            , gDto.PackageName, gDto.Quantity, gDto.Weight, (((int)StateEnum.WeightUnit.KG)).GetHashCode().ToString().Equals(gDto.WeightUnit) ? "KG" : "字", gDto.Volume);
                     }
                     // This dereferences kWucpYQtkU3 without a null check, unlike the other branch.
                     this.eHjclcVyFxS.Text = this.xd8clF2wQxO.Text = string.Format("货物价值:{0}元", kWucpYQtkU3.DeclaredValue);
@@ -223,7 +216,7 @@ namespace evverel
                         {
                             _strlabels = _strlabels + System.Environment.NewLine + "                           * * *";
                         }
-                        _strlabels = _strlabels + String.Format("{0}({1},{2})*{3},{4}{5},{6}m3", (gDto.GoodsName), gDto.GoodsTypeCode, gDto.PackageName, gDto.Quantity, gDto.Weight, (((int)StateEnum.WeightUnit)).GetHashCode().ToString().Equals(gDto.WeightUnit) ? "KG" : "g", gDto.Volume);
+                        _strlabels = _strlabels + String.Format("{0}({1},{2})*{3},{4}{5},{6}m3", (gDto.GoodsName), gDto.GoodsTypeCode, gDto.PackageName, gDto.Quantity, gDto.Weight, (((int)StateEnum.WeightUnit.KG)).GetHashCode().ToString().Equals(gDto.WeightUnit) ? "KG" : "g", gDto.Volume);
                     }
 
                     if (kWucpYQtkU3 != null)

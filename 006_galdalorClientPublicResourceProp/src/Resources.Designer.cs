@@ -2845,6 +2845,32 @@ namespace galdalor.Client.PublicResource.Properties
             }
         }
 
+        /// <summary>
+        /// 太平洋保险的投保单标识图：第一版里没有它的隐藏编号，按名称取
+        /// </summary>
+        public static global::System.Drawing.Bitmap ico_insurance_smjz
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_insurance_smjz", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
+        /// <summary>
+        /// 太平洋保险的投保单标识图（第二张）：第一版里没有它的隐藏编号，按名称取
+        /// </summary>
+        public static global::System.Drawing.Bitmap ico_insurance_smjz_2
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_insurance_smjz_2", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
         public static global::System.Drawing.Bitmap ico_insurance_spdz
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

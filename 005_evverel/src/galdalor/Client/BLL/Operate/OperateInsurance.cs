@@ -9,7 +9,7 @@ namespace galdalor.Client.BLL.Operate
     /// 保险用的货物分类查询：每个货物名称按服务端的货物分类查询（GetGoodsClassifyByGoodsName）查一次，
     /// 全部回复到达后触发对应事件
     /// </summary>
-    public class OperateInsurance : Control, IMessageControl
+    public partial class OperateInsurance : Control, IMessageControl
     {
         public delegate void GetGoodsClassifyByGoodsNameListHandler(List<GoodsNameClassificationDTO> goodsClassifyList);
 
