@@ -11,6 +11,8 @@ using Xunit;
 
 namespace Evverel.Tests
 {
+    // sets the client's static station data, which the server tests read: runs with them, not beside them
+    [Collection("Server")]
     public class SharedTests
     {
         [Fact]
