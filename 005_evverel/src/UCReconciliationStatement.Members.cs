@@ -86,10 +86,31 @@ namespace evverel
         /// </summary>
         private void MZqwG3f9IqL()
         {
-            int width = this.dgvStatement.Columns.GetColumnsWidth(DataGridViewElementStates.Visible);
+            int width = 0;
+            foreach (DataGridViewColumn column in this.VisibleColumns())
+            {
+                width += column.Width;
+            }
             this.pnlFooter.Width = width < this.dgvStatement.Width ? this.dgvStatement.Width : width;
             this.pnlFooter.Location = new Point(-this.dgvStatement.HorizontalScrollingOffset, this.dgvStatement.DisplayRectangle.Height - this.pnlFooter.Height);
             this.pnlFooter.Invalidate();
+        }
+
+        /// <summary>
+        /// 对账表的可见列，按显示顺序
+        /// </summary>
+        private List<DataGridViewColumn> VisibleColumns()
+        {
+            List<DataGridViewColumn> columns = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn column in this.dgvStatement.Columns)
+            {
+                if (column.Visible)
+                {
+                    columns.Add(column);
+                }
+            }
+            columns.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
+            return columns;
         }
 
         /// <summary>
@@ -125,11 +146,7 @@ namespace evverel
         {
             ExcelWriter writer = new ExcelWriter();
             writer.CreateSheet(this.exportRecordType.ToString());
-            List<DataGridViewColumn> columns = new List<DataGridViewColumn>();
-            for (DataGridViewColumn column = this.dgvStatement.Columns.GetFirstColumn(DataGridViewElementStates.Visible); column != null; column = this.dgvStatement.Columns.GetNextColumn(column, DataGridViewElementStates.Visible, DataGridViewElementStates.None))
-            {
-                columns.Add(column);
-            }
+            List<DataGridViewColumn> columns = this.VisibleColumns();
             writer.CreateRow(25);
             writer.CreateMergeCellString(string.Format("{0:yyyy-MM-dd} - {1:yyyy-MM-dd}", this.dtpBegin.SelectDate, this.dtpEnd.SelectDate), columns.Count);
             writer.CreateRow();

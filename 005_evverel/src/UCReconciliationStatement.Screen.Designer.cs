@@ -244,31 +244,37 @@ namespace evverel
             this.OHFwdN0Qeka.Location = new System.Drawing.Point(0, 0);
             this.OHFwdN0Qeka.Size = new System.Drawing.Size(100, 30);
             this.OHFwdN0Qeka.Name = "OHFwdN0Qeka";
+            this.OHFwdN0Qeka.Text = "托运单";
             this.pnlTitle.Controls.Add(this.OHFwdN0Qeka);
             this.OHFwdN0Qeka.Click += new System.EventHandler(this.ChangeTab);
             this.OcgwdpPxcFx.Location = new System.Drawing.Point(100, 0);
             this.OcgwdpPxcFx.Size = new System.Drawing.Size(100, 30);
             this.OcgwdpPxcFx.Name = "OcgwdpPxcFx";
+            this.OcgwdpPxcFx.Text = "退货单";
             this.pnlTitle.Controls.Add(this.OcgwdpPxcFx);
             this.OcgwdpPxcFx.Click += new System.EventHandler(this.ChangeTab);
             this.dHjwdEFpAH5.Location = new System.Drawing.Point(200, 0);
             this.dHjwdEFpAH5.Size = new System.Drawing.Size(100, 30);
             this.dHjwdEFpAH5.Name = "dHjwdEFpAH5";
+            this.dHjwdEFpAH5.Text = "验货对账单";
             this.pnlTitle.Controls.Add(this.dHjwdEFpAH5);
             this.dHjwdEFpAH5.Click += new System.EventHandler(this.ChangeTab);
             this.a3TwdPrt7le.Location = new System.Drawing.Point(300, 0);
             this.a3TwdPrt7le.Size = new System.Drawing.Size(100, 30);
             this.a3TwdPrt7le.Name = "a3TwdPrt7le";
+            this.a3TwdPrt7le.Text = "退货明细";
             this.pnlTitle.Controls.Add(this.a3TwdPrt7le);
             this.a3TwdPrt7le.Click += new System.EventHandler(this.ChangeTab);
             this.IENwdltADvU.Location = new System.Drawing.Point(400, 0);
             this.IENwdltADvU.Size = new System.Drawing.Size(100, 30);
             this.IENwdltADvU.Name = "IENwdltADvU";
+            this.IENwdltADvU.Text = "配送单";
             this.pnlTitle.Controls.Add(this.IENwdltADvU);
             this.IENwdltADvU.Click += new System.EventHandler(this.ChangeTab);
             this.pnhwdaPacBI.Location = new System.Drawing.Point(500, 0);
             this.pnhwdaPacBI.Size = new System.Drawing.Size(100, 30);
             this.pnhwdaPacBI.Name = "pnhwdaPacBI";
+            this.pnhwdaPacBI.Text = "外发单";
             this.pnlTitle.Controls.Add(this.pnhwdaPacBI);
             this.pnhwdaPacBI.Click += new System.EventHandler(this.ChangeTab);
             this.avjwd0xxCoe.Location = new System.Drawing.Point(0, 40);
@@ -290,6 +296,8 @@ namespace evverel
             this.txtSite.Location = new System.Drawing.Point(370, 38);
             this.txtSite.Size = new System.Drawing.Size(141, 26);
             this.txtSite.Name = "txtSite";
+            this.txtSite.ReadOnly = false;
+            this.txtSite.IsAutoShowByText = true;
             this.pnlTitle.Controls.Add(this.txtSite);
             this.hauwdSZafhF.Location = new System.Drawing.Point(520, 40);
             this.hauwdSZafhF.Size = new System.Drawing.Size(70, 24);
@@ -298,26 +306,31 @@ namespace evverel
             this.txtCategory.Location = new System.Drawing.Point(590, 38);
             this.txtCategory.Size = new System.Drawing.Size(141, 26);
             this.txtCategory.Name = "txtCategory";
+            this.txtCategory.IsAutoShowByText = true;
             this.pnlTitle.Controls.Add(this.txtCategory);
             this.btnQuery.Location = new System.Drawing.Point(749, 36);
             this.btnQuery.Size = new System.Drawing.Size(80, 30);
             this.btnQuery.Name = "btnQuery";
+            this.btnQuery.Text = "查看数据";
             this.pnlTitle.Controls.Add(this.btnQuery);
             this.btnQuery.Click += new System.EventHandler(this.bExportRecord_Click);
             this.btnQuery.KeyDown += new System.Windows.Forms.KeyEventHandler(this.btnQuery_KeyDown);
             this.chkStatistics.Location = new System.Drawing.Point(840, 40);
             this.chkStatistics.Size = new System.Drawing.Size(90, 24);
             this.chkStatistics.Name = "chkStatistics";
+            this.chkStatistics.Text = "统计";
             this.pnlTitle.Controls.Add(this.chkStatistics);
             this.chkStatistics.Click += new System.EventHandler(this.btnQuery_Click);
             this.chkNoteDetail.Location = new System.Drawing.Point(935, 40);
             this.chkNoteDetail.Size = new System.Drawing.Size(90, 24);
             this.chkNoteDetail.Name = "chkNoteDetail";
+            this.chkNoteDetail.Text = "明细";
             this.pnlTitle.Controls.Add(this.chkNoteDetail);
             this.chkNoteDetail.Click += new System.EventHandler(this.btnQuery_Click);
             this.rdbCarrier.Location = new System.Drawing.Point(1030, 40);
             this.rdbCarrier.Size = new System.Drawing.Size(80, 24);
             this.rdbCarrier.Name = "rdbCarrier";
+            this.rdbCarrier.Text = "承运商";
             this.pnlTitle.Controls.Add(this.rdbCarrier);
             // pnlQuery
             this.pnlQuery.Location = new System.Drawing.Point(10, 115);
@@ -328,6 +341,7 @@ namespace evverel
             this.btnExport.Location = new System.Drawing.Point(1090, 115);
             this.btnExport.Size = new System.Drawing.Size(90, 30);
             this.btnExport.Name = "btnExport";
+            this.btnExport.Text = "导出Excel";
             this.Controls.Add(this.btnExport);
             this.btnExport.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnExport.Click += new System.EventHandler(this.btnExcel_Click);
@@ -335,6 +349,9 @@ namespace evverel
             this.dgvStatement.AllowUserToAddRows = false;
             this.dgvStatement.ReadOnly = true;
             this.dgvStatement.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.GjPwvyQQMCk,
+            this.QZcwvXGpRXu,
+            this.nD6wUUfRlrT,
             this.colSiteCode,
             this.colSiteName,
             this.colStatementDate,
@@ -471,12 +488,9 @@ namespace evverel
             this.colWilAvailableAmount,
             this.colWilChargeFee,
             this.CApwUGWrFnV,
-            this.QZcwvXGpRXu,
-            this.GjPwvyQQMCk,
             this.WmqwUdC0X9t,
             this.R6Zwvbf1XGf,
             this.rOGwveu02SO,
-            this.nD6wUUfRlrT,
             this.f6Jw2B0MKn5,
             this.jL6w2DsVNiE,
             this.c63w25bThrw,
@@ -677,6 +691,7 @@ namespace evverel
             this.CApwUGWrFnV.Name = "CApwUGWrFnV";
             this.QZcwvXGpRXu.Name = "QZcwvXGpRXu";
             this.GjPwvyQQMCk.Name = "GjPwvyQQMCk";
+            this.GjPwvyQQMCk.DataPropertyName = "NoteDataType";
             this.WmqwUdC0X9t.Name = "WmqwUdC0X9t";
             this.R6Zwvbf1XGf.Name = "R6Zwvbf1XGf";
             this.rOGwveu02SO.Name = "rOGwveu02SO";

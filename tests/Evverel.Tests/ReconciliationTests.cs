@@ -49,6 +49,28 @@ namespace Evverel.Tests
                 // a detail row and a check row a note, then the two total rows
                 Assert.Equal(new[] { "RS1", "RS1", "RS2", "RS2", null, null }, rows.Select(r => r.ConsignmentNoteNumber));
                 Assert.Equal(10m, rows[0].SpotPay);
+
+                // the export writes the statement's visible columns, a line a row under the period's title
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".xls");
+                screen.GetType().GetMethod("WriteStatement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { file });
+                using (System.IO.FileStream stream = System.IO.File.OpenRead(file))
+                {
+                    NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+                    DateTime begin = ((CalendarPicker)screen.Controls.Find("dtpBegin", true)[0]).SelectDate, end = ((CalendarPicker)screen.Controls.Find("dtpEnd", true)[0]).SelectDate;
+                    Assert.Equal(begin.ToString("yyyy-MM-dd") + " - " + end.ToString("yyyy-MM-dd"), sheet.GetRow(0).GetCell(0).StringCellValue);
+                    List<string> headers = sheet.GetRow(1).Cells.Select(c => c.StringCellValue).ToList();
+                    Assert.Equal(new[] { "RS1", "RS1", "RS2", "RS2" }, Enumerable.Range(2, 4).Select(r => sheet.GetRow(r).GetCell(headers.IndexOf("QZcwvXGpRXu")).StringCellValue));
+                    Assert.Equal(10, sheet.GetRow(2).GetCell(headers.IndexOf("SpotPay")).NumericCellValue);
+                }
+                System.IO.File.Delete(file);
+
+                // a consignor without notes in the period gets an empty statement, and nothing to export
+                ((CheckedListBoxDropDown)screen.Controls.Find("txtSite", true)[0]).Text = "丙公司";
+                grid.DataSource = null;
+                ((Button)screen.Controls.Find("btnQuery", true)[0]).PerformClick();
+                WaitFor(() => grid.DataSource is List<ExportConsignmentNoteModel>);
+                Assert.All((List<ExportConsignmentNoteModel>)grid.DataSource, r => Assert.Null(r.ConsignmentNoteNumber));
+                Assert.False(screen.Controls.Find("btnExport", true)[0].Enabled);
             }
         }
     }

@@ -110,7 +110,7 @@ namespace ee56ControlLib
         }
 
         /// <summary>
-        /// 设置列表项（null 时清空），原勾选清除
+        /// 设置列表项（null 时清空），原勾选清除，文字不变
         /// </summary>
         public void SetItems(IEnumerable<string> items)
         {
@@ -122,7 +122,6 @@ namespace ee56ControlLib
                     this.m_List.Items.Add(item);
                 }
             }
-            this.ShowChecked();
         }
 
         /// <summary>
