@@ -23,8 +23,6 @@ namespace Evverel.Tests
         [Fact]
         public void ConsignorsStatementListsTheirNotesOfThePeriod()
         {
-            // the statement's templates and display options are read from a local settings database of its own
-            DBOperatorLib.DBBase.DbPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "reconciliation-" + Guid.NewGuid().ToString("N"), "t.db3");
             StaticDatas.CompanyUserId = 1;
             StaticDatas.InputStationId = "st30";
             StoreNote("RS1", "甲公司", 10);
