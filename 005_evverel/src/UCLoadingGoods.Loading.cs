@@ -54,6 +54,10 @@ namespace evverel
         private string loadingRule;
         /// <summary>当前的库存运单（GetConsignmentNoteListByNumberFuzzy 的结果里有余量的）</summary>
         private List<ConsignmentNoteDTO> pendingNotes = new List<ConsignmentNoteDTO>();
+        /// <summary>在途的查询又要查时记下，回复到后再查一次（先发的回复可能后到）</summary>
+        private readonly List<EnumUIDataType> queryAgain = new List<EnumUIDataType>();
+        /// <summary>已发出、还没回复的查询</summary>
+        private readonly List<EnumUIDataType> inFlight = new List<EnumUIDataType>();
 
         /// <summary>线路（零担）</summary>
         private List<FCC_LineTransportDTO> gcvcVyhDfN6;
@@ -78,17 +82,26 @@ namespace evverel
         public void HandleRecievedMsg(CMessage msg)
         {
             this.uiDataTypes.Remove(msg.BussinessType);
+            this.inFlight.Remove(msg.BussinessType);
             bool success = msg.Resut == 200;
             switch (msg.BussinessType)
             {
                 case EnumUIDataType.GetConsignmentNoteListByNumberFuzzy:
-                    if (success)
+                    if (this.queryAgain.Remove(msg.BussinessType))
+                    {
+                        this.QueryPending(true);
+                    }
+                    else if (success)
                     {
                         this.BindPendingNotes(msg.ContactObj as List<ConsignmentNoteDTO> ?? new List<ConsignmentNoteDTO>());
                     }
                     break;
                 case EnumUIDataType.GetLoadingNoteListByBatchLoading:
-                    if (success)
+                    if (this.queryAgain.Remove(msg.BussinessType))
+                    {
+                        this.QueryVehicles();
+                    }
+                    else if (success)
                     {
                         this.BindVehicles(msg.ContactObj as List<BatchLoadingDTO> ?? new List<BatchLoadingDTO>());
                     }
@@ -167,10 +180,18 @@ namespace evverel
                 return;
             }
             this.SetTimer(true);
-            this.SendMessage(EnumUIDataType.GetConsignmentNoteListByNumberFuzzy,
-                new object[] { StaticDatas.CompanyUserId, StaticDatas.InputStationId, this.searchKeyword, null, null, null }, !isAuto);
+            this.QueryPending(!isAuto);
             this.QueryVehicles();
             this.isFirstLoad = false;
+        }
+
+        /// <summary>
+        /// 本站库存的运单
+        /// </summary>
+        private void QueryPending(bool lockScreen)
+        {
+            this.SendQuery(EnumUIDataType.GetConsignmentNoteListByNumberFuzzy,
+                new object[] { StaticDatas.CompanyUserId, StaticDatas.InputStationId, this.searchKeyword, null, null, null }, lockScreen);
         }
 
         /// <summary>
@@ -179,8 +200,25 @@ namespace evverel
         private void QueryVehicles()
         {
             string states = string.Join(",", new[] { StateEnum.LoadingNoteState.NotLoading.GetHashCode().ToString(), StateEnum.LoadingNoteState.HasLoading.GetHashCode().ToString() });
-            this.SendMessage(EnumUIDataType.GetLoadingNoteListByBatchLoading,
-                new object[] { StaticDatas.InputStationId, string.Empty, string.Empty, states, null, null, StaticDatas.CompanyUserId });
+            this.SendQuery(EnumUIDataType.GetLoadingNoteListByBatchLoading,
+                new object[] { StaticDatas.InputStationId, string.Empty, string.Empty, states, null, null, StaticDatas.CompanyUserId }, true);
+        }
+
+        /// <summary>
+        /// 同一查询在途时不再发，记下回复到后再查一次：先发的回复可能后到，界面只用最后一次的结果
+        /// </summary>
+        private void SendQuery(EnumUIDataType dataType, object args, bool lockScreen)
+        {
+            if (this.inFlight.Contains(dataType))
+            {
+                if (!this.queryAgain.Contains(dataType))
+                {
+                    this.queryAgain.Add(dataType);
+                }
+                return;
+            }
+            this.inFlight.Add(dataType);
+            this.SendMessage(dataType, args, lockScreen);
         }
 
         /// <summary>
@@ -264,7 +302,11 @@ namespace evverel
                     select = tab;
                 }
             }
-            this.lastVehicleNumber = string.Empty;
+            if (select != null && select.Text == this.lastVehicleNumber)
+            {
+                // 查的车已选中；还没在列表里时留着，等新建的干线单查回来
+                this.lastVehicleNumber = string.Empty;
+            }
             this.ShowVehicle(select);
         }
 

@@ -23,7 +23,9 @@ namespace ee56ControlLib
             this.ColIndexListRTL = new List<int>();
         }
 
-        /// <summary>表格伸缩：这些列（索引）随表格宽度伸缩，占满余下的宽度</summary>
+        private int m_RTLBaseWidth;
+
+        /// <summary>表格伸缩：这些列（索引）随表格宽度伸缩，占满余下的宽度（不窄于原宽）</summary>
         public List<int> ColIndexListRTL { get; set; }
 
         protected override void OnSizeChanged(EventArgs e)
@@ -33,9 +35,13 @@ namespace ee56ControlLib
             {
                 return;
             }
-            int used = base.Columns.GetColumnsWidth(DataGridViewElementStates.Visible) + (base.RowHeadersVisible ? base.RowHeadersWidth : 0);
             DataGridViewColumn column = base.Columns[this.ColIndexListRTL[0]];
-            column.Width = Math.Max(column.MinimumWidth, column.Width + base.ClientSize.Width - used - 2);
+            if (this.m_RTLBaseWidth == 0)
+            {
+                this.m_RTLBaseWidth = column.Width;
+            }
+            int others = base.Columns.GetColumnsWidth(DataGridViewElementStates.Visible) - column.Width + (base.RowHeadersVisible ? base.RowHeadersWidth : 0);
+            column.Width = Math.Max(this.m_RTLBaseWidth, base.ClientSize.Width - others - 2);
         }
 
         #region 属性
