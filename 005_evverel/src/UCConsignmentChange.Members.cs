@@ -530,25 +530,18 @@ namespace evverel
         }
 
         /// <summary>
-        /// 运单列表里这张运单的显示值（键为运单的属性名）随修改更新；isLock 为假时不再锁定
+        /// 窗口标题显示正在修改（锁着）的运单号：values 里的 ConsignmentNoteNumber，没有时为这张运单的号；isLock 为假时不再显示
         /// </summary>
         private void UpdateCheckNoteBill(string consignmentNoteNumber, Dictionary<string, string> values, bool isLock)
         {
-            if (this.FGYKYslo81H == null || this.FGYKYslo81H.ConsignmentNoteNumber != consignmentNoteNumber)
+            string shown;
+            if (!values.TryGetValue("ConsignmentNoteNumber", out shown))
             {
-                return;
+                shown = consignmentNoteNumber;
             }
-            foreach (KeyValuePair<string, string> value in values)
+            if (this.ParentForm != null)
             {
-                System.Reflection.PropertyInfo property = typeof(ConsignmentNoteDTO).GetProperty(value.Key);
-                if (property != null && property.PropertyType == typeof(string) && property.CanWrite)
-                {
-                    property.SetValue(this.FGYKYslo81H, value.Value, null);
-                }
-            }
-            if (!isLock)
-            {
-                this.FGYKYslo81H.Locker = null;
+                this.ParentForm.Text = isLock ? shown : string.Empty;
             }
         }
 
