@@ -510,173 +510,173 @@ namespace evverel
             this.lblfRvKYvRNegR.TextAlign = ContentAlignment.MiddleRight;
             // lblcmbArrivalOutlets
             this.lblcmbArrivalOutlets.Name = "lblcmbArrivalOutlets";
-            this.lblcmbArrivalOutlets.Location = new Point(5, 11);
+            this.lblcmbArrivalOutlets.Location = new Point(5, 7);
             this.lblcmbArrivalOutlets.Size = new Size(92, 20);
             this.lblcmbArrivalOutlets.Text = "到达网点";
             this.lblcmbArrivalOutlets.TextAlign = ContentAlignment.MiddleRight;
             // cmbArrivalOutlets
             this.cmbArrivalOutlets.Name = "cmbArrivalOutlets";
-            this.cmbArrivalOutlets.Location = new Point(100, 8);
+            this.cmbArrivalOutlets.Location = new Point(100, 4);
             this.cmbArrivalOutlets.Size = new Size(150, 23);
             this.cmbArrivalOutlets.Text = "请选择";
             this.cmbArrivalOutlets.MouseHover += new EventHandler(this.cmbArrivalOutlets_MouseHover);
             this.cmbArrivalOutlets.MouseLeave += new EventHandler(this.cmbArrivalOutlets_MouseLeave);
             // lblcmbArrivalStationName
             this.lblcmbArrivalStationName.Name = "lblcmbArrivalStationName";
-            this.lblcmbArrivalStationName.Location = new Point(265, 11);
+            this.lblcmbArrivalStationName.Location = new Point(265, 7);
             this.lblcmbArrivalStationName.Size = new Size(92, 20);
             this.lblcmbArrivalStationName.Text = "到达站";
             this.lblcmbArrivalStationName.TextAlign = ContentAlignment.MiddleRight;
             // cmbArrivalStationName
             this.cmbArrivalStationName.Name = "cmbArrivalStationName";
-            this.cmbArrivalStationName.Location = new Point(360, 8);
+            this.cmbArrivalStationName.Location = new Point(360, 4);
             this.cmbArrivalStationName.Size = new Size(150, 23);
             // lblrMjKLzjuN9p
             this.lblrMjKLzjuN9p.Name = "lblrMjKLzjuN9p";
-            this.lblrMjKLzjuN9p.Location = new Point(525, 11);
+            this.lblrMjKLzjuN9p.Location = new Point(525, 7);
             this.lblrMjKLzjuN9p.Size = new Size(92, 20);
             this.lblrMjKLzjuN9p.Text = "始发地";
             this.lblrMjKLzjuN9p.TextAlign = ContentAlignment.MiddleRight;
             // rMjKLzjuN9p
             this.rMjKLzjuN9p.Name = "rMjKLzjuN9p";
-            this.rMjKLzjuN9p.Location = new Point(620, 8);
+            this.rMjKLzjuN9p.Location = new Point(620, 4);
             this.rMjKLzjuN9p.Size = new Size(150, 23);
             this.rMjKLzjuN9p.TextChanged += new EventHandler(this._changeConfrim);
             // lblVu9KL0TtMa5
             this.lblVu9KL0TtMa5.Name = "lblVu9KL0TtMa5";
-            this.lblVu9KL0TtMa5.Location = new Point(5, 38);
+            this.lblVu9KL0TtMa5.Location = new Point(5, 32);
             this.lblVu9KL0TtMa5.Size = new Size(92, 20);
             this.lblVu9KL0TtMa5.Text = "目的地";
             this.lblVu9KL0TtMa5.TextAlign = ContentAlignment.MiddleRight;
             // Vu9KL0TtMa5
             this.Vu9KL0TtMa5.Name = "Vu9KL0TtMa5";
-            this.Vu9KL0TtMa5.Location = new Point(100, 35);
+            this.Vu9KL0TtMa5.Location = new Point(100, 29);
             this.Vu9KL0TtMa5.Size = new Size(150, 23);
             this.Vu9KL0TtMa5.TextChanged += new EventHandler(this._changeConfrim);
             // lblNjcKLitELJh
             this.lblNjcKLitELJh.Name = "lblNjcKLitELJh";
-            this.lblNjcKLitELJh.Location = new Point(265, 38);
+            this.lblNjcKLitELJh.Location = new Point(265, 32);
             this.lblNjcKLitELJh.Size = new Size(92, 20);
             this.lblNjcKLitELJh.Text = "标签号";
             this.lblNjcKLitELJh.TextAlign = ContentAlignment.MiddleRight;
             // NjcKLitELJh
             this.NjcKLitELJh.Name = "NjcKLitELJh";
-            this.NjcKLitELJh.Location = new Point(360, 35);
+            this.NjcKLitELJh.Location = new Point(360, 29);
             this.NjcKLitELJh.Size = new Size(150, 23);
             this.NjcKLitELJh.TextChanged += new EventHandler(this._changeConfrim);
             // lblp2UKhzKieE8
             this.lblp2UKhzKieE8.Name = "lblp2UKhzKieE8";
-            this.lblp2UKhzKieE8.Location = new Point(525, 38);
+            this.lblp2UKhzKieE8.Location = new Point(525, 32);
             this.lblp2UKhzKieE8.Size = new Size(92, 20);
             this.lblp2UKhzKieE8.Text = "托运日期";
             this.lblp2UKhzKieE8.TextAlign = ContentAlignment.MiddleRight;
             // p2UKhzKieE8
             this.p2UKhzKieE8.Name = "p2UKhzKieE8";
-            this.p2UKhzKieE8.Location = new Point(620, 35);
+            this.p2UKhzKieE8.Location = new Point(620, 29);
             this.p2UKhzKieE8.Size = new Size(150, 23);
             // lblUCIKLSsnsn6
             this.lblUCIKLSsnsn6.Name = "lblUCIKLSsnsn6";
-            this.lblUCIKLSsnsn6.Location = new Point(5, 65);
+            this.lblUCIKLSsnsn6.Location = new Point(5, 57);
             this.lblUCIKLSsnsn6.Size = new Size(92, 20);
             this.lblUCIKLSsnsn6.Text = "录入员";
             this.lblUCIKLSsnsn6.TextAlign = ContentAlignment.MiddleRight;
             // UCIKLSsnsn6
             this.UCIKLSsnsn6.Name = "UCIKLSsnsn6";
-            this.UCIKLSsnsn6.Location = new Point(100, 62);
+            this.UCIKLSsnsn6.Location = new Point(100, 54);
             this.UCIKLSsnsn6.Size = new Size(150, 23);
             this.UCIKLSsnsn6.TextChanged += new EventHandler(this._changeConfrim);
             // lblNjGKL4TQoEF
             this.lblNjGKL4TQoEF.Name = "lblNjGKL4TQoEF";
-            this.lblNjGKL4TQoEF.Location = new Point(265, 65);
+            this.lblNjGKL4TQoEF.Location = new Point(265, 57);
             this.lblNjGKL4TQoEF.Size = new Size(92, 20);
             this.lblNjGKL4TQoEF.Text = "开单员";
             this.lblNjGKL4TQoEF.TextAlign = ContentAlignment.MiddleRight;
             // NjGKL4TQoEF
             this.NjGKL4TQoEF.Name = "NjGKL4TQoEF";
-            this.NjGKL4TQoEF.Location = new Point(360, 62);
+            this.NjGKL4TQoEF.Location = new Point(360, 54);
             this.NjGKL4TQoEF.Size = new Size(150, 23);
             this.NjGKL4TQoEF.TextChanged += new EventHandler(this._changeConfrim);
             // lblGYcKL7Duquo
             this.lblGYcKL7Duquo.Name = "lblGYcKL7Duquo";
-            this.lblGYcKL7Duquo.Location = new Point(525, 65);
+            this.lblGYcKL7Duquo.Location = new Point(525, 57);
             this.lblGYcKL7Duquo.Size = new Size(92, 20);
             this.lblGYcKL7Duquo.Text = "备注";
             this.lblGYcKL7Duquo.TextAlign = ContentAlignment.MiddleRight;
             // GYcKL7Duquo
             this.GYcKL7Duquo.Name = "GYcKL7Duquo";
-            this.GYcKL7Duquo.Location = new Point(620, 62);
+            this.GYcKL7Duquo.Location = new Point(620, 54);
             this.GYcKL7Duquo.Size = new Size(150, 23);
             this.GYcKL7Duquo.TextChanged += new EventHandler(this._changeConfrim);
             // p4oK6p9Q4TK
             this.p4oK6p9Q4TK.Name = "p4oK6p9Q4TK";
-            this.p4oK6p9Q4TK.Location = new Point(100, 89);
+            this.p4oK6p9Q4TK.Location = new Point(100, 79);
             this.p4oK6p9Q4TK.Size = new Size(150, 23);
             this.p4oK6p9Q4TK.Text = "送货";
             this.p4oK6p9Q4TK.CheckedChanged += new EventHandler(this.YesDistributionMode_CheckedChanged);
             // CdIK6EhaDOe
             this.CdIK6EhaDOe.Name = "CdIK6EhaDOe";
-            this.CdIK6EhaDOe.Location = new Point(360, 89);
+            this.CdIK6EhaDOe.Location = new Point(360, 79);
             this.CdIK6EhaDOe.Size = new Size(150, 23);
             this.CdIK6EhaDOe.Text = "自提";
             this.CdIK6EhaDOe.CheckedChanged += new EventHandler(this.YesDistributionMode_CheckedChanged);
             // o0wK6GqgAmB
             this.o0wK6GqgAmB.Name = "o0wK6GqgAmB";
-            this.o0wK6GqgAmB.Location = new Point(620, 89);
+            this.o0wK6GqgAmB.Location = new Point(620, 79);
             this.o0wK6GqgAmB.Size = new Size(150, 23);
             this.o0wK6GqgAmB.Text = "送货地址";
             // lblCbJKLxIgdWf
             this.lblCbJKLxIgdWf.Name = "lblCbJKLxIgdWf";
-            this.lblCbJKLxIgdWf.Location = new Point(5, 119);
+            this.lblCbJKLxIgdWf.Location = new Point(5, 107);
             this.lblCbJKLxIgdWf.Size = new Size(92, 20);
             this.lblCbJKLxIgdWf.Text = "送货地址";
             this.lblCbJKLxIgdWf.TextAlign = ContentAlignment.MiddleRight;
             // CbJKLxIgdWf
             this.CbJKLxIgdWf.Name = "CbJKLxIgdWf";
-            this.CbJKLxIgdWf.Location = new Point(100, 116);
+            this.CbJKLxIgdWf.Location = new Point(100, 104);
             this.CbJKLxIgdWf.Size = new Size(150, 23);
             this.CbJKLxIgdWf.TextChanged += new EventHandler(this._changeConfrim);
             // lblnO4KLOG8W9y
             this.lblnO4KLOG8W9y.Name = "lblnO4KLOG8W9y";
-            this.lblnO4KLOG8W9y.Location = new Point(265, 119);
+            this.lblnO4KLOG8W9y.Location = new Point(265, 107);
             this.lblnO4KLOG8W9y.Size = new Size(92, 20);
             this.lblnO4KLOG8W9y.Text = "送货联系人";
             this.lblnO4KLOG8W9y.TextAlign = ContentAlignment.MiddleRight;
             // nO4KLOG8W9y
             this.nO4KLOG8W9y.Name = "nO4KLOG8W9y";
-            this.nO4KLOG8W9y.Location = new Point(360, 116);
+            this.nO4KLOG8W9y.Location = new Point(360, 104);
             this.nO4KLOG8W9y.Size = new Size(150, 23);
             this.nO4KLOG8W9y.TextChanged += new EventHandler(this._changeConfrim);
             // lblYYUKLfghZH1
             this.lblYYUKLfghZH1.Name = "lblYYUKLfghZH1";
-            this.lblYYUKLfghZH1.Location = new Point(525, 119);
+            this.lblYYUKLfghZH1.Location = new Point(525, 107);
             this.lblYYUKLfghZH1.Size = new Size(92, 20);
             this.lblYYUKLfghZH1.Text = "送货手机";
             this.lblYYUKLfghZH1.TextAlign = ContentAlignment.MiddleRight;
             // YYUKLfghZH1
             this.YYUKLfghZH1.Name = "YYUKLfghZH1";
-            this.YYUKLfghZH1.Location = new Point(620, 116);
+            this.YYUKLfghZH1.Location = new Point(620, 104);
             this.YYUKLfghZH1.Size = new Size(150, 23);
             this.YYUKLfghZH1.TextChanged += new EventHandler(this._changeConfrim);
             // lblUpmKYwicPXY
             this.lblUpmKYwicPXY.Name = "lblUpmKYwicPXY";
-            this.lblUpmKYwicPXY.Location = new Point(5, 146);
+            this.lblUpmKYwicPXY.Location = new Point(5, 132);
             this.lblUpmKYwicPXY.Size = new Size(92, 20);
             this.lblUpmKYwicPXY.Text = "提货地址";
             this.lblUpmKYwicPXY.TextAlign = ContentAlignment.MiddleRight;
             // UpmKYwicPXY
             this.UpmKYwicPXY.Name = "UpmKYwicPXY";
-            this.UpmKYwicPXY.Location = new Point(100, 143);
+            this.UpmKYwicPXY.Location = new Point(100, 129);
             this.UpmKYwicPXY.Size = new Size(150, 23);
             this.UpmKYwicPXY.TextChanged += new EventHandler(this._changeConfrim);
             // lblXLiKYtCdLTo
             this.lblXLiKYtCdLTo.Name = "lblXLiKYtCdLTo";
-            this.lblXLiKYtCdLTo.Location = new Point(265, 146);
+            this.lblXLiKYtCdLTo.Location = new Point(265, 132);
             this.lblXLiKYtCdLTo.Size = new Size(92, 20);
             this.lblXLiKYtCdLTo.Text = "提货电话";
             this.lblXLiKYtCdLTo.TextAlign = ContentAlignment.MiddleRight;
             // XLiKYtCdLTo
             this.XLiKYtCdLTo.Name = "XLiKYtCdLTo";
-            this.XLiKYtCdLTo.Location = new Point(360, 143);
+            this.XLiKYtCdLTo.Location = new Point(360, 129);
             this.XLiKYtCdLTo.Size = new Size(150, 23);
             this.XLiKYtCdLTo.TextChanged += new EventHandler(this._changeConfrim);
             // u7bK6Y830gx
