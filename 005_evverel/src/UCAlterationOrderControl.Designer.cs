@@ -470,33 +470,33 @@ namespace evverel
             this.txtMobile.Size = new Size(150, 23);
             // lbl_txtShipperPhone
             this.lbl_txtShipperPhone.Name = "lbl_txtShipperPhone";
-            this.lbl_txtShipperPhone.Location = new Point(770, 123);
+            this.lbl_txtShipperPhone.Location = new Point(80, 151);
             this.lbl_txtShipperPhone.Size = new Size(70, 20);
             this.lbl_txtShipperPhone.Text = "电话";
             this.lbl_txtShipperPhone.TextAlign = ContentAlignment.MiddleRight;
             // txtShipperPhone
             this.txtShipperPhone.Name = "txtShipperPhone";
-            this.txtShipperPhone.Location = new Point(80, 148);
+            this.txtShipperPhone.Location = new Point(152, 148);
             this.txtShipperPhone.Size = new Size(150, 23);
             // lbl_txtShipperAdress
             this.lbl_txtShipperAdress.Name = "lbl_txtShipperAdress";
-            this.lbl_txtShipperAdress.Location = new Point(238, 151);
+            this.lbl_txtShipperAdress.Location = new Point(310, 151);
             this.lbl_txtShipperAdress.Size = new Size(70, 20);
             this.lbl_txtShipperAdress.Text = "地址";
             this.lbl_txtShipperAdress.TextAlign = ContentAlignment.MiddleRight;
             // txtShipperAdress
             this.txtShipperAdress.Name = "txtShipperAdress";
-            this.txtShipperAdress.Location = new Point(310, 148);
+            this.txtShipperAdress.Location = new Point(382, 148);
             this.txtShipperAdress.Size = new Size(150, 23);
             // lbl_txtEmail
             this.lbl_txtEmail.Name = "lbl_txtEmail";
-            this.lbl_txtEmail.Location = new Point(468, 151);
+            this.lbl_txtEmail.Location = new Point(540, 151);
             this.lbl_txtEmail.Size = new Size(70, 20);
             this.lbl_txtEmail.Text = "邮件";
             this.lbl_txtEmail.TextAlign = ContentAlignment.MiddleRight;
             // txtEmail
             this.txtEmail.Name = "txtEmail";
-            this.txtEmail.Location = new Point(540, 148);
+            this.txtEmail.Location = new Point(612, 148);
             this.txtEmail.Size = new Size(150, 23);
             // lblSec38
             this.lblSec38.Name = "lblSec38";
@@ -536,33 +536,33 @@ namespace evverel
             this.txtConsigneeMobile.Size = new Size(150, 23);
             // lbl_txtConsigneePhone
             this.lbl_txtConsigneePhone.Name = "lbl_txtConsigneePhone";
-            this.lbl_txtConsigneePhone.Location = new Point(770, 181);
+            this.lbl_txtConsigneePhone.Location = new Point(80, 209);
             this.lbl_txtConsigneePhone.Size = new Size(70, 20);
             this.lbl_txtConsigneePhone.Text = "电话";
             this.lbl_txtConsigneePhone.TextAlign = ContentAlignment.MiddleRight;
             // txtConsigneePhone
             this.txtConsigneePhone.Name = "txtConsigneePhone";
-            this.txtConsigneePhone.Location = new Point(80, 206);
+            this.txtConsigneePhone.Location = new Point(152, 206);
             this.txtConsigneePhone.Size = new Size(150, 23);
             // lbl_txtConsigneeAddress
             this.lbl_txtConsigneeAddress.Name = "lbl_txtConsigneeAddress";
-            this.lbl_txtConsigneeAddress.Location = new Point(238, 209);
+            this.lbl_txtConsigneeAddress.Location = new Point(310, 209);
             this.lbl_txtConsigneeAddress.Size = new Size(70, 20);
             this.lbl_txtConsigneeAddress.Text = "地址";
             this.lbl_txtConsigneeAddress.TextAlign = ContentAlignment.MiddleRight;
             // txtConsigneeAddress
             this.txtConsigneeAddress.Name = "txtConsigneeAddress";
-            this.txtConsigneeAddress.Location = new Point(310, 206);
+            this.txtConsigneeAddress.Location = new Point(382, 206);
             this.txtConsigneeAddress.Size = new Size(150, 23);
             // lbl_txtConsigneeEmail
             this.lbl_txtConsigneeEmail.Name = "lbl_txtConsigneeEmail";
-            this.lbl_txtConsigneeEmail.Location = new Point(468, 209);
+            this.lbl_txtConsigneeEmail.Location = new Point(540, 209);
             this.lbl_txtConsigneeEmail.Size = new Size(70, 20);
             this.lbl_txtConsigneeEmail.Text = "邮件";
             this.lbl_txtConsigneeEmail.TextAlign = ContentAlignment.MiddleRight;
             // txtConsigneeEmail
             this.txtConsigneeEmail.Name = "txtConsigneeEmail";
-            this.txtConsigneeEmail.Location = new Point(540, 206);
+            this.txtConsigneeEmail.Location = new Point(612, 206);
             this.txtConsigneeEmail.Size = new Size(150, 23);
             // lblSec51
             this.lblSec51.Name = "lblSec51";
@@ -605,33 +605,33 @@ namespace evverel
             this.txtDeliveryPhone.Size = new Size(150, 23);
             // lbl_txtSendGoodsAdress
             this.lbl_txtSendGoodsAdress.Name = "lbl_txtSendGoodsAdress";
-            this.lbl_txtSendGoodsAdress.Location = new Point(864, 239);
+            this.lbl_txtSendGoodsAdress.Location = new Point(80, 267);
             this.lbl_txtSendGoodsAdress.Size = new Size(70, 20);
             this.lbl_txtSendGoodsAdress.Text = "送货地址";
             this.lbl_txtSendGoodsAdress.TextAlign = ContentAlignment.MiddleRight;
             // txtSendGoodsAdress
             this.txtSendGoodsAdress.Name = "txtSendGoodsAdress";
-            this.txtSendGoodsAdress.Location = new Point(80, 264);
+            this.txtSendGoodsAdress.Location = new Point(152, 264);
             this.txtSendGoodsAdress.Size = new Size(150, 23);
             // lbl_txtSendGoodsContactPerson
             this.lbl_txtSendGoodsContactPerson.Name = "lbl_txtSendGoodsContactPerson";
-            this.lbl_txtSendGoodsContactPerson.Location = new Point(238, 267);
+            this.lbl_txtSendGoodsContactPerson.Location = new Point(310, 267);
             this.lbl_txtSendGoodsContactPerson.Size = new Size(70, 20);
             this.lbl_txtSendGoodsContactPerson.Text = "送货联系人";
             this.lbl_txtSendGoodsContactPerson.TextAlign = ContentAlignment.MiddleRight;
             // txtSendGoodsContactPerson
             this.txtSendGoodsContactPerson.Name = "txtSendGoodsContactPerson";
-            this.txtSendGoodsContactPerson.Location = new Point(310, 264);
+            this.txtSendGoodsContactPerson.Location = new Point(382, 264);
             this.txtSendGoodsContactPerson.Size = new Size(150, 23);
             // lbl_txtSendGoodsMobile
             this.lbl_txtSendGoodsMobile.Name = "lbl_txtSendGoodsMobile";
-            this.lbl_txtSendGoodsMobile.Location = new Point(468, 267);
+            this.lbl_txtSendGoodsMobile.Location = new Point(540, 267);
             this.lbl_txtSendGoodsMobile.Size = new Size(70, 20);
             this.lbl_txtSendGoodsMobile.Text = "送货手机";
             this.lbl_txtSendGoodsMobile.TextAlign = ContentAlignment.MiddleRight;
             // txtSendGoodsMobile
             this.txtSendGoodsMobile.Name = "txtSendGoodsMobile";
-            this.txtSendGoodsMobile.Location = new Point(540, 264);
+            this.txtSendGoodsMobile.Location = new Point(612, 264);
             this.txtSendGoodsMobile.Size = new Size(150, 23);
             // lblSec65
             this.lblSec65.Name = "lblSec65";
@@ -720,13 +720,13 @@ namespace evverel
             this.txtDeliveryCredit.Size = new Size(150, 23);
             // lbl_txtOtherDeliveryAgreement
             this.lbl_txtOtherDeliveryAgreement.Name = "lbl_txtOtherDeliveryAgreement";
-            this.lbl_txtOtherDeliveryAgreement.Location = new Point(878, 355);
+            this.lbl_txtOtherDeliveryAgreement.Location = new Point(80, 383);
             this.lbl_txtOtherDeliveryAgreement.Size = new Size(70, 20);
             this.lbl_txtOtherDeliveryAgreement.Text = "其他约定";
             this.lbl_txtOtherDeliveryAgreement.TextAlign = ContentAlignment.MiddleRight;
             // txtOtherDeliveryAgreement
             this.txtOtherDeliveryAgreement.Name = "txtOtherDeliveryAgreement";
-            this.txtOtherDeliveryAgreement.Location = new Point(80, 380);
+            this.txtOtherDeliveryAgreement.Location = new Point(152, 380);
             this.txtOtherDeliveryAgreement.Size = new Size(150, 23);
             // lblSec85
             this.lblSec85.Name = "lblSec85";
@@ -827,38 +827,38 @@ namespace evverel
             this.txtIntermediaryFee.Size = new Size(150, 23);
             // lbl_txtIntermediaryFeePaid
             this.lbl_txtIntermediaryFeePaid.Name = "lbl_txtIntermediaryFeePaid";
-            this.lbl_txtIntermediaryFeePaid.Location = new Point(842, 555);
+            this.lbl_txtIntermediaryFeePaid.Location = new Point(80, 583);
             this.lbl_txtIntermediaryFeePaid.Size = new Size(70, 20);
             this.lbl_txtIntermediaryFeePaid.Text = "已付中介费";
             this.lbl_txtIntermediaryFeePaid.TextAlign = ContentAlignment.MiddleRight;
             // txtIntermediaryFeePaid
             this.txtIntermediaryFeePaid.Name = "txtIntermediaryFeePaid";
-            this.txtIntermediaryFeePaid.Location = new Point(80, 580);
+            this.txtIntermediaryFeePaid.Location = new Point(152, 580);
             this.txtIntermediaryFeePaid.Size = new Size(150, 23);
             // chbInvoice
             this.chbInvoice.Name = "chbInvoice";
-            this.chbInvoice.Location = new Point(238, 580);
+            this.chbInvoice.Location = new Point(310, 580);
             this.chbInvoice.Size = new Size(100, 23);
             this.chbInvoice.Text = "发票";
             // lbl_txtInvoiceAmount
             this.lbl_txtInvoiceAmount.Name = "lbl_txtInvoiceAmount";
-            this.lbl_txtInvoiceAmount.Location = new Point(346, 583);
+            this.lbl_txtInvoiceAmount.Location = new Point(418, 583);
             this.lbl_txtInvoiceAmount.Size = new Size(70, 20);
             this.lbl_txtInvoiceAmount.Text = "发票金额";
             this.lbl_txtInvoiceAmount.TextAlign = ContentAlignment.MiddleRight;
             // txtInvoiceAmount
             this.txtInvoiceAmount.Name = "txtInvoiceAmount";
-            this.txtInvoiceAmount.Location = new Point(418, 580);
+            this.txtInvoiceAmount.Location = new Point(490, 580);
             this.txtInvoiceAmount.Size = new Size(150, 23);
             // lbl_txtInvoiceApplicant
             this.lbl_txtInvoiceApplicant.Name = "lbl_txtInvoiceApplicant";
-            this.lbl_txtInvoiceApplicant.Location = new Point(576, 583);
+            this.lbl_txtInvoiceApplicant.Location = new Point(648, 583);
             this.lbl_txtInvoiceApplicant.Size = new Size(70, 20);
             this.lbl_txtInvoiceApplicant.Text = "申请人";
             this.lbl_txtInvoiceApplicant.TextAlign = ContentAlignment.MiddleRight;
             // txtInvoiceApplicant
             this.txtInvoiceApplicant.Name = "txtInvoiceApplicant";
-            this.txtInvoiceApplicant.Location = new Point(648, 580);
+            this.txtInvoiceApplicant.Location = new Point(720, 580);
             this.txtInvoiceApplicant.Size = new Size(150, 23);
             // lblSec112
             this.lblSec112.Name = "lblSec112";
@@ -897,53 +897,53 @@ namespace evverel
             this.txtPayBack.Size = new Size(150, 23);
             // lbl_txtMonthlyStatement
             this.lbl_txtMonthlyStatement.Name = "lbl_txtMonthlyStatement";
-            this.lbl_txtMonthlyStatement.Location = new Point(770, 613);
+            this.lbl_txtMonthlyStatement.Location = new Point(80, 641);
             this.lbl_txtMonthlyStatement.Size = new Size(70, 20);
             this.lbl_txtMonthlyStatement.Text = "月结";
             this.lbl_txtMonthlyStatement.TextAlign = ContentAlignment.MiddleRight;
             // txtMonthlyStatement
             this.txtMonthlyStatement.Name = "txtMonthlyStatement";
-            this.txtMonthlyStatement.Location = new Point(80, 638);
+            this.txtMonthlyStatement.Location = new Point(152, 638);
             this.txtMonthlyStatement.Size = new Size(150, 23);
             // lbl_txtTheUnpaid
             this.lbl_txtTheUnpaid.Name = "lbl_txtTheUnpaid";
-            this.lbl_txtTheUnpaid.Location = new Point(238, 641);
+            this.lbl_txtTheUnpaid.Location = new Point(310, 641);
             this.lbl_txtTheUnpaid.Size = new Size(70, 20);
             this.lbl_txtTheUnpaid.Text = "欠付";
             this.lbl_txtTheUnpaid.TextAlign = ContentAlignment.MiddleRight;
             // txtTheUnpaid
             this.txtTheUnpaid.Name = "txtTheUnpaid";
-            this.txtTheUnpaid.Location = new Point(310, 638);
+            this.txtTheUnpaid.Location = new Point(382, 638);
             this.txtTheUnpaid.Size = new Size(150, 23);
             // lbl_txtSalesman
             this.lbl_txtSalesman.Name = "lbl_txtSalesman";
-            this.lbl_txtSalesman.Location = new Point(468, 641);
+            this.lbl_txtSalesman.Location = new Point(540, 641);
             this.lbl_txtSalesman.Size = new Size(70, 20);
             this.lbl_txtSalesman.Text = "业务员";
             this.lbl_txtSalesman.TextAlign = ContentAlignment.MiddleRight;
             // txtSalesman
             this.txtSalesman.Name = "txtSalesman";
-            this.txtSalesman.Location = new Point(540, 638);
+            this.txtSalesman.Location = new Point(612, 638);
             this.txtSalesman.Size = new Size(150, 23);
             // lbl_txtMerchandiser
             this.lbl_txtMerchandiser.Name = "lbl_txtMerchandiser";
-            this.lbl_txtMerchandiser.Location = new Point(698, 641);
+            this.lbl_txtMerchandiser.Location = new Point(80, 669);
             this.lbl_txtMerchandiser.Size = new Size(70, 20);
             this.lbl_txtMerchandiser.Text = "跟单人";
             this.lbl_txtMerchandiser.TextAlign = ContentAlignment.MiddleRight;
             // txtMerchandiser
             this.txtMerchandiser.Name = "txtMerchandiser";
-            this.txtMerchandiser.Location = new Point(770, 638);
+            this.txtMerchandiser.Location = new Point(152, 666);
             this.txtMerchandiser.Size = new Size(150, 23);
             // lbl_txtConsignorRemarks
             this.lbl_txtConsignorRemarks.Name = "lbl_txtConsignorRemarks";
-            this.lbl_txtConsignorRemarks.Location = new Point(928, 641);
+            this.lbl_txtConsignorRemarks.Location = new Point(310, 669);
             this.lbl_txtConsignorRemarks.Size = new Size(70, 20);
             this.lbl_txtConsignorRemarks.Text = "托运备注";
             this.lbl_txtConsignorRemarks.TextAlign = ContentAlignment.MiddleRight;
             // txtConsignorRemarks
             this.txtConsignorRemarks.Name = "txtConsignorRemarks";
-            this.txtConsignorRemarks.Location = new Point(80, 666);
+            this.txtConsignorRemarks.Location = new Point(382, 666);
             this.txtConsignorRemarks.Size = new Size(150, 23);
             // lblSec129
             this.lblSec129.Name = "lblSec129";
@@ -985,23 +985,23 @@ namespace evverel
             this.txtPlanContactName.Size = new Size(150, 23);
             // lbl_txtPlanTel
             this.lbl_txtPlanTel.Name = "lbl_txtPlanTel";
-            this.lbl_txtPlanTel.Location = new Point(770, 699);
+            this.lbl_txtPlanTel.Location = new Point(80, 727);
             this.lbl_txtPlanTel.Size = new Size(70, 20);
             this.lbl_txtPlanTel.Text = "电话";
             this.lbl_txtPlanTel.TextAlign = ContentAlignment.MiddleRight;
             // txtPlanTel
             this.txtPlanTel.Name = "txtPlanTel";
-            this.txtPlanTel.Location = new Point(80, 724);
+            this.txtPlanTel.Location = new Point(152, 724);
             this.txtPlanTel.Size = new Size(150, 23);
             // lbl_txtPlanAddress
             this.lbl_txtPlanAddress.Name = "lbl_txtPlanAddress";
-            this.lbl_txtPlanAddress.Location = new Point(238, 727);
+            this.lbl_txtPlanAddress.Location = new Point(310, 727);
             this.lbl_txtPlanAddress.Size = new Size(70, 20);
             this.lbl_txtPlanAddress.Text = "地址";
             this.lbl_txtPlanAddress.TextAlign = ContentAlignment.MiddleRight;
             // txtPlanAddress
             this.txtPlanAddress.Name = "txtPlanAddress";
-            this.txtPlanAddress.Location = new Point(310, 724);
+            this.txtPlanAddress.Location = new Point(382, 724);
             this.txtPlanAddress.Size = new Size(150, 23);
             // lblSec140
             this.lblSec140.Name = "lblSec140";
