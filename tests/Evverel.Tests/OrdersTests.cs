@@ -253,6 +253,39 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void ChangingTheConsigneeTakesAKnownCustomerFromTheLookup()
+        {
+            ConsignmentNoteDTO earlier = Saved("CHG14-3", "1", DateTime.Now);
+            earlier.ConsigneeName = "客户甲";
+            earlier.ContactName = "赵一";
+            earlier.ContactMobile = "13700000009";
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyConsignmentNoteNoCopy, earlier).Resut);
+            ConsignmentNoteDTO note = Saved("CHG14-4", "1", DateTime.Now);
+            note.ConsigneeName = "李四";
+            note.ConsignmentDate = DateTime.Today;
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyConsignmentNoteNoCopy, note).Resut);
+            ConsignmentNoteForm form;
+            UCConsignmentChange screen = OpenChange("CHG14-4", out form);
+            ee56ControlLib.SearchTextBoxDropDown consignee = Get<ee56ControlLib.SearchTextBoxDropDown>(screen, "fRvKYvRNegR");
+            consignee.Text = "客户";
+            WaitFor(() => consignee.ControlList != null && consignee.ControlList.Count > 0);
+            CustomerInfoDropDownItemControl item = (CustomerInfoDropDownItemControl)consignee.ControlList.Single();
+            consignee.ReturnControl = item;
+            Call(screen, "MinghuiCboReceiver_SetControlDataEventHandler");
+            Assert.Equal("客户甲", consignee.Text);
+            Assert.Equal("赵一", Get<TextBox>(screen, "JIHKL6cPBTR").Text);
+            Assert.Equal("13700000009", Get<TextBox>(screen, "XJ7KLLTsxi4").Text);
+            Func<string> said = AnswerTip();
+            Call(screen, "_btn_preservation_Click", null, EventArgs.Empty);
+            WaitFor(() => form.IsDisposed || !form.Visible);
+            Assert.Equal("提示|运单修改已保存", said());
+            ConsignmentNoteDTO saved = (ConsignmentNoteDTO)Dispatch(EnumUIDataType.GetConsignmentNoteById, note.ConsignmentNoteId).ContactObj;
+            Assert.Equal("客户甲", saved.ConsigneeName);
+            Assert.Equal("赵一", saved.ContactName);
+            Assert.Equal("13700000009", saved.ContactMobile);
+        }
+
+        [Fact]
         public void SavingAnUnchangedNoteOrEmptyGoodsRowsSendsNothing()
         {
             ConsignmentNoteDTO note = Saved("CHG14-2", "1", DateTime.Now);
