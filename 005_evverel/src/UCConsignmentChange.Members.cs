@@ -435,7 +435,9 @@ namespace evverel
         {
             this._changeConfrim(sender, e);
             this.vVyKY5yC7dD = true;
-            if (!this.fRvKYvRNegR.IsAuto && this.fRvKYvRNegR.Text.Trim().Length > 1)
+            // 选中的客户名写进框时不再查
+            CustomerInfoDropDownItemControl chosen = this.fRvKYvRNegR.ReturnControl as CustomerInfoDropDownItemControl;
+            if (!this.fRvKYvRNegR.IsAuto && this.fRvKYvRNegR.Text.Trim().Length > 1 && (chosen == null || chosen.ShipperName != this.fRvKYvRNegR.Text))
             {
                 this.BindCustomerDropDown(CustomerType.Consignee, this.fRvKYvRNegR.Text.Trim(), null, StaticDatas.StaffId, this.fRvKYvRNegR);
             }
