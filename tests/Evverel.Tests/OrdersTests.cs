@@ -270,8 +270,8 @@ namespace Evverel.Tests
             consignee.Text = "客户";
             WaitFor(() => consignee.ControlList != null && consignee.ControlList.Count > 0);
             CustomerInfoDropDownItemControl item = (CustomerInfoDropDownItemControl)consignee.ControlList.Single();
-            consignee.ReturnControl = item;
-            Call(screen, "MinghuiCboReceiver_SetControlDataEventHandler");
+            // the user clicks the item in the list
+            Call(consignee, "Item_Click", item, EventArgs.Empty);
             Assert.Equal("客户甲", consignee.Text);
             Assert.Equal("赵一", Get<TextBox>(screen, "JIHKL6cPBTR").Text);
             Assert.Equal("13700000009", Get<TextBox>(screen, "XJ7KLLTsxi4").Text);
