@@ -435,7 +435,9 @@ namespace evverel
         {
             this._changeConfrim(sender, e);
             this.vVyKY5yC7dD = true;
-            if (!this.fRvKYvRNegR.IsAuto && this.fRvKYvRNegR.Text.Trim().Length > 1)
+            // 选中的客户名写进框时不再查
+            CustomerInfoDropDownItemControl chosen = this.fRvKYvRNegR.ReturnControl as CustomerInfoDropDownItemControl;
+            if (!this.fRvKYvRNegR.IsAuto && this.fRvKYvRNegR.Text.Trim().Length > 1 && (chosen == null || chosen.ShipperName != this.fRvKYvRNegR.Text))
             {
                 this.BindCustomerDropDown(CustomerType.Consignee, this.fRvKYvRNegR.Text.Trim(), null, StaticDatas.StaffId, this.fRvKYvRNegR);
             }
@@ -530,25 +532,18 @@ namespace evverel
         }
 
         /// <summary>
-        /// 运单列表里这张运单的显示值（键为运单的属性名）随修改更新；isLock 为假时不再锁定
+        /// 窗口标题显示正在修改（锁着）的运单号：values 里的 ConsignmentNoteNumber，没有时为这张运单的号；isLock 为假时不再显示
         /// </summary>
         private void UpdateCheckNoteBill(string consignmentNoteNumber, Dictionary<string, string> values, bool isLock)
         {
-            if (this.FGYKYslo81H == null || this.FGYKYslo81H.ConsignmentNoteNumber != consignmentNoteNumber)
+            string shown;
+            if (!values.TryGetValue("ConsignmentNoteNumber", out shown))
             {
-                return;
+                shown = consignmentNoteNumber;
             }
-            foreach (KeyValuePair<string, string> value in values)
+            if (this.ParentForm != null)
             {
-                System.Reflection.PropertyInfo property = typeof(ConsignmentNoteDTO).GetProperty(value.Key);
-                if (property != null && property.PropertyType == typeof(string) && property.CanWrite)
-                {
-                    property.SetValue(this.FGYKYslo81H, value.Value, null);
-                }
-            }
-            if (!isLock)
-            {
-                this.FGYKYslo81H.Locker = null;
+                this.ParentForm.Text = isLock ? shown : string.Empty;
             }
         }
 
