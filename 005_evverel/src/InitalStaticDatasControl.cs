@@ -183,6 +183,7 @@ namespace evverel
 					if (msg.ContactObj != null && msg.ContactObj is EbtCompanyInfoDTO)
 					{
 						StaticDatas.ebtCompanyInfoDTO = (msg.ContactObj as EbtCompanyInfoDTO);
+						StaticDatas.selectBx = StaticDatas.ebtCompanyInfoDTO.SelectBx;
 					}
 					MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.SystemInitialization, this, new string[]
 					{

@@ -27,8 +27,7 @@ namespace evverel
             kWucpYQtkU3 = consignmentNoteDetailDTO;
             s92cpCPr24m = listConsignmentNoteDetail;
             pF7cpVAEPxH = isAppointment;
-            // Casting an int to int and calling GetHashCode returns the same int, so this only
-            // checks whether the configured insurer equals StateEnum.InsuranceCompany.
+            // Only the CPIC insurer gets its logos, goods-value labels and tips here.
             if (((int)StateEnum.InsuranceCompany.CPIC).GetHashCode() == StaticDatas.selectBx)
             {
                 this.mR0cltPxDdX.Image = galdalor.Client.PublicResource.Properties.Resources.ico_insurance_smjz;

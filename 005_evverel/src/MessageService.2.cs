@@ -4118,6 +4118,38 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.FreightInsurance_AddInPolicy:
+                            case EnumUIDataType.FreightInsurance_AddAdvanceRightInPolicy:
+                                // 保险单窗体的投保：回复为投保结束（保单号、保单ID）
+                                args = message.ContactObj as object[];
+                                if (args != null)
+                                {
+                                    string policyMessageId = string.Empty;
+                                    reply.BussinessType = EnumUIDataType.AddInsuranceSessionEnd;
+                                    reply.Resut = ServiceFactory.GetFinancialOperationServiceInstance().AddFreightInsurancePolicy((FreightInsurancePolicyDTO)args[0], (PayOrderDTO)args[1], out text, out policyMessageId);
+                                    reply.ContactObj = new object[] { text, policyMessageId };
+                                }
+
+                                break;
+                            case EnumUIDataType.GetInsuranceAccountBalanceByUser:
+                                // 公司的账户列表（保险单窗体从中找保险账户）
+                                {
+                                    List<AccountBalanceDTO> accountBalanceList = null;
+                                    reply.BussinessType = EnumUIDataType.GetAccountBalanceList;
+                                    reply.Resut = ServiceFactory.GetFinancialOperationServiceInstance().GetAccountBalanceList((int)message.ContactObj, out accountBalanceList);
+                                    reply.ContactObj = accountBalanceList;
+                                }
+
+                                break;
+                            case EnumUIDataType.GetInsuranceAccountBalance:
+                                {
+                                    AccountBalanceDTO accountBalance = null;
+                                    reply.BussinessType = EnumUIDataType.GetAccountBalance;
+                                    reply.Resut = ServiceFactory.GetFinancialOperationServiceInstance().GetAccountBalance((string)message.ContactObj, out accountBalance);
+                                    reply.ContactObj = accountBalance;
+                                }
+
+                                break;
                             case EnumUIDataType.GetGoodsClassifyByGoodsName:
                                 if (message.ContactObj != null && (object[])message.ContactObj != null)
                                 {

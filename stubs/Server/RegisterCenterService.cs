@@ -200,6 +200,11 @@ namespace StubServer
         }
 
         /// <summary>
+        /// 本服务器代为回答的保险公司（公司选用的保险公司）
+        /// </summary>
+        public const short InsuranceCompany = (short)StateEnum.InsuranceCompany.PINGAN;
+
+        /// <summary>
         /// 投保用的公司信息（投保人）：取自公司账号的登记；没有这个公司时400（客户端视为没有信息并继续）。
         /// 每个公司都有保险账户，都可投保，nowTime、canInsurance 不再筛选
         /// </summary>
@@ -218,6 +223,7 @@ namespace StubServer
                     Email = company.Email,
                     RegisterAddress = company.PovinceName + company.CityName + company.DistrictName + company.CompanyAddress,
                     EeNumber = company.CompanyEeid.ToString(),
+                    SelectBx = InsuranceCompany,
                 };
                 return company == null ? 400 : 200;
             }

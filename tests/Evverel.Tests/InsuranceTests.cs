@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -88,6 +88,108 @@ namespace Evverel.Tests
             Assert.Equal("INS1", ((FreightInsurancePolicyDTO)Out(reply, 0)).ConsignmentNoteNumber);
             Assert.Equal(12, ((PayOrderDTO)Out(reply, 1)).PaymentAmount);
             Assert.Equal(404, Dispatch(EnumUIDataType.GetFreightInsuranceForException, new object[] { 1, "10", "1001", "INS2", "" }).Resut);
+        }
+    
+        /// <summary>Answers the insurance form's dialogs: agrees to the prompt and the notice, closes message boxes.</summary>
+        private static Timer AnswerInsuranceDialogs()
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (open is InsurancePromptForm)
+                        Handler(open, "btnAgree_Click", EventArgs.Empty);
+                    else if (open is NoticeInsForm)
+                        Handler(open, "btnOK_Click", EventArgs.Empty);
+                    else if (open.GetType().Name == "MessageBoxForm")
+                        open.Close();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>The insurance form for a note of two goods lines, its insured party and amount filled in.</summary>
+        private static InsuranceFormBase Filled(string noteNumber, string amount)
+        {
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.StaffId = "1001";
+            StaticDatas.InputStationId = "10";
+            StaticDatas.listStation = new System.Collections.Generic.List<StationDTO> { new StationDTO { StationId = "10", StationAddress = "文一路1号" } };
+            StaticDatas.InsuranceAccountBalanceId = string.Empty;
+            StaticDatas.ebtCompanyInfoDTO = (EbtCompanyInfoDTO)Dispatch(EnumUIDataType.GetEbtCompanyInfo, new object[] { 1, DateTime.Now, 1 }).ContactObj;
+            StaticDatas.selectBx = StaticDatas.ebtCompanyInfoDTO.SelectBx;
+            var note = new ConsignmentNoteDTO { ConsignmentNoteId = noteNumber, ConsignmentNoteNumber = noteNumber, ConsignorName = "甲公司", AttnName = "甲", AttnMobile = "13800000001", ConsigneeName = "乙公司", ContactName = "乙", ContactMobile = "13900000002", DeliveryAddress = "上海路2号" };
+            var tv = new ConsignmentNoteDetailDTO { ConsignmentNoteDetailId = noteNumber + "-1", ConsignmentNoteId = noteNumber, GoodsName = "电视", GoodsTypeCode = "G01", PackageName = "纸箱", Quantity = 2, Weight = 30, DeclaredValue = decimal.Parse(amount), FreightInsuranceRate = 0.003m };
+            var books = new ConsignmentNoteDetailDTO { ConsignmentNoteDetailId = noteNumber + "-2", ConsignmentNoteId = noteNumber, GoodsName = "图书", GoodsTypeCode = "G02", PackageName = "木箱", Quantity = 5, Weight = 20, FreightInsuranceRate = 0.001m };
+            var form = new InsuranceFormBase(note, tv, new System.Collections.Generic.List<ConsignmentNoteDetailDTO> { tv, books }, false);
+            form.Show();
+            Field<ee56ControlLib.XTextBoxDropDownList>(form, "pEqcPn4UpV7").Text = "甲公司";
+            Field<CheckBox>(form, "wqDcEZ98mjK").Checked = true;
+            Field<ee56ControlLib.XTextBox>(form, "fvucErxENWY").Text = amount;
+            return form;
+        }
+
+        [Fact]
+        public void AFreightPolicyBoughtThroughTheInsuranceFormIsIssuedAndPaidFromTheAccount()
+        {
+            Dispatch(EnumUIDataType.AddPayOrder, new PayOrderDTO { CompanyUserId = 1, PaymentMode = (short)StateEnum.PaymentMode.Bank, OrderType = (short)StateEnum.OrderType.InsuranceRecharge, RechargeAmount = 100000 });
+            decimal before = ((System.Collections.Generic.List<AccountBalanceDTO>)Dispatch(EnumUIDataType.GetAccountBalanceList, 1).ContactObj).Single(a => a.AccountName == "rxn.insurance").Balance.Value;
+            Timer answer = AnswerInsuranceDialogs();
+            InsuranceFormBase form = Filled("INS-BUY1", "10000");
+            Assert.True(Field<Button>(form, "KgJcEztu00w").Enabled);
+
+            Handler(form, "initInsurModify", EventArgs.Empty);
+            Assert.Equal("30元", Field<Label>(form, "cQNcEsnEkm2").Text);
+            Assert.Equal("甲公司", Field<Label>(form, "H1QcE81jtm1").Text);
+            Handler(form, "NextToPayment_Click", EventArgs.Empty);
+            WaitFor(() => StaticDatas.InsuranceAccountBalanceId != string.Empty);
+            Assert.NotEqual(string.Empty, StaticDatas.InsuranceAccountBalanceId);
+
+            Handler(form, "t_insurance_lblPayNowClick", EventArgs.Empty);
+            WaitFor(() => Field<string>(form, "jywcp7bw9Y4") != null);
+            answer.Stop();
+            string policyNumber = Field<string>(form, "ttScpHvcHXj");
+            Assert.Equal(string.Format("《{0}》", policyNumber), Field<Label>(form, "aiZcPm8o3ag").Text);
+            Assert.False(Field<Label>(form, "n2ycEqAZcbQ").Visible);
+            FreightInsurancePolicyDTO policy = (FreightInsurancePolicyDTO)Dispatch(EnumUIDataType.GetFreightInsurancePolicy, policyNumber).ContactObj;
+            Assert.Equal("INS-BUY1", policy.ConsignmentNoteNumber);
+            Assert.Equal("甲公司", policy.Ins_name);
+            Assert.Equal(30m, policy.Total_premium);
+            Assert.Equal(10000m, policy.Total_insured_amount);
+            Assert.Equal(2, policy.FreightInsuranceDetailList.Count);
+            decimal after = ((AccountBalanceDTO)Dispatch(EnumUIDataType.GetAccountBalance, StaticDatas.InsuranceAccountBalanceId).ContactObj).Balance.Value;
+            Assert.Equal(before - 3000, after);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void InsuredAmountOutOfRangeOrNoInsurerStopsThePurchaseAndAnEmptyAccountIsRefused()
+        {
+            Timer answer = AnswerInsuranceDialogs();
+            InsuranceFormBase form = Filled("INS-BUY2", "2000000");
+            Assert.False(Field<Button>(form, "KgJcEztu00w").Enabled);
+            Assert.Equal(System.Drawing.Color.Red, Field<ee56ControlLib.XTextBox>(form, "fvucErxENWY").ForeColor);
+            Field<ee56ControlLib.XTextBox>(form, "fvucErxENWY").Text = "500000";
+            Assert.True(Field<Button>(form, "KgJcEztu00w").Enabled);
+
+            // A company without an insurer may not buy: the pay link is hidden and nothing is sent.
+            Handler(form, "initInsurModify", EventArgs.Empty);
+            StaticDatas.selectBx = null;
+            Handler(form, "t_insurance_lblPayNowClick", EventArgs.Empty);
+            answer.Stop();
+            Assert.True(Field<Label>(form, "n2ycEqAZcbQ").Visible);
+            Assert.Equal(Messages._400134, Field<Label>(form, "n2ycEqAZcbQ").Text);
+            Assert.False(Field<Panel>(form, "t_insurance_pnlPayNow").Visible);
+            Assert.Null(Field<FreightInsurancePolicyDTO>(form, "jiGcp3b1w1Y"));
+            form.Dispose();
+
+            // An account without enough balance refuses the premium and issues no policy.
+            CMessage reply = Dispatch(EnumUIDataType.FreightInsurance_AddInPolicy, new object[] { new FreightInsurancePolicyDTO { CompanyUserId = 1, StationId = "10", ConsignmentNoteNumber = "INS-BUY2" }, new PayOrderDTO { CompanyUserId = 1, PaymentAmount = int.MaxValue } });
+            Assert.Equal(EnumUIDataType.AddInsuranceSessionEnd, reply.BussinessType);
+            Assert.Equal(402, reply.Resut);
+            Assert.Equal(404, Dispatch(EnumUIDataType.GetFreightInsuranceForException, new object[] { 1, "10", "1001", "INS-BUY2", "" }).Resut);
         }
     }
 }
