@@ -708,6 +708,7 @@ namespace evverel
             this.copy_bt.Click += new System.EventHandler(this.copy_bt_Click);
             this.HuqcEkwfcgw.Controls.Add(this.copy_bt);
             this.rrCcEWdL78o.BringToFront();
+            this.xCloseBtn1.Location = new System.Drawing.Point(955, 7);
             base.ClientSize = new System.Drawing.Size(980, 600);
             base.Name = "InsuranceFormBase";
             base.StartPosition = FormStartPosition.CenterParent;
