@@ -4,14 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using clientCommunication;
-using clientCommunication.InsuranceManager;
-using clientEnviroment;
-using clientEnviroment.UiEnviroment;
-using clientModel;
-using clientPublicResource;
 using ee56ControlLib;
-using log4net;
 
 namespace evverel
 {

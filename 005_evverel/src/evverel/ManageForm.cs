@@ -18,6 +18,7 @@ namespace evverel
 
             // #23 保险、线路价格
             { EnumFunctionUIType.Manager_FinancialCenter_LinePrice, () => new LinePriceForm { TopLevel = false, Visible = true } },
+            { EnumFunctionUIType.Manager_FinancialCenter_Ansurance, () => new InsuranceBuyPingAnForm { TopLevel = false, Visible = true } },
 
             // #24 登记中心、运作中心
             { EnumFunctionUIType.Manager_RegisteCenter_Main, () => new UCRegisteContent() },
