@@ -25,7 +25,7 @@ namespace evverel
             ShadowLabelTabs()[0].Click += delegate { this.ShowTab(this.panelBuy); };
             ShadowLabelTabs()[1].Click += delegate { this.ShowTab(this.panelIntro); };
             ShadowLabelTabs()[2].Click += delegate { this.ShowTab(this.panelGuide); };
-            ShadowLabelTabs()[3].Click += delegate { this.ShowTab(this.ucLiabilityInsuranceTicket); };
+            ShadowLabelTabs()[3].Click += delegate { this.ShowTab(this.ucLiabilityInsuranceTicket); this.ucLiabilityInsuranceTicket.Query(); };
             ShadowLabelTabs()[4].Click += delegate { this.ShowTab(this.ucInsuranceApply); };
             this.dataGridViewInsurance.ReadOnly = false;
             // Mono 不为选中行发 RowStateChanged：当前行改变时也显示其运单
@@ -293,6 +293,7 @@ namespace evverel
         private void ButtonGuideSecond_Click(object sender, EventArgs e)
         {
             this.ShowTab(this.ucLiabilityInsuranceTicket);
+            this.ucLiabilityInsuranceTicket.Query();
         }
 
         #endregion

@@ -648,6 +648,7 @@ namespace StubServer
                 payOrderDTO.PayRelevantNumber = freightInsurancePolicyDTO.ConsignmentNoteNumber;
                 freightInsurancePolicyDTO.InputTime = freightInsurancePolicyDTO.InputTime ?? DateTime.Now;
                 m_data.FreightInsurancePolicies.Add(freightInsurancePolicyDTO);
+                m_data.MarkInsured(freightInsurancePolicyDTO.CompanyUserId, freightInsurancePolicyDTO.ConsignmentNoteNumber, policyMessageId, policyNumber);
                 return 200;
             }
         }

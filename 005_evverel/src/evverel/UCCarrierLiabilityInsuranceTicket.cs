@@ -27,13 +27,12 @@ namespace evverel
             this.dgvPolicies.CellDoubleClick += new DataGridViewCellEventHandler(this.dgvPolicies_CellDoubleClick);
             base.Controls.Add(this.dtpDate);
             base.Controls.Add(this.dgvPolicies);
-            this.VisibleChanged += delegate { if (base.Visible && base.IsHandleCreated) this.Query(); };
         }
 
         /// <summary>
         /// 查所选日期本网点的货运险和责任险保单
         /// </summary>
-        private void Query()
+        public void Query()
         {
             this.dgvPolicies.Rows.Clear();
             MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetFreightInsurancePolicyList, this, new object[] { StaticDatas.InputStationId, this.dtpDate.Value.Date }));
