@@ -150,7 +150,7 @@ namespace evverel
             {
                 //获取配送点列表
                 OperateOutSourcingNote os = new OperateOutSourcingNote();
-                os.OnGetCooperationCarrierList += (List<OutSourcingStationDTO> dtos, List<string> records, int totalCount) =>
+                os.OnGetCooperationCarrierList += (bool success, CMessage message, List<CompanyCarrierDTO> dtos) =>
                 {
                     List<Control> controlList = new List<Control>();
                     List<Control> disableControlList = new List<Control>();
@@ -158,17 +158,18 @@ namespace evverel
                     for (int i = 0; i < dtos.Count; i++)
                     {
                         CarrierDropDownItemControl itemControl = new CarrierDropDownItemControl();
+                        int carrierState = 1;
                         // A matching entry in receiveConsignmentList overrides the carrier state
                         // from the server: a member becomes 1 and a non-member becomes 0, while a
                         // state of 2 from the server is replaced.
-                        var state = this.receiveConsignmentList.FirstOrDefault(p => p.Id == dtos[i].OutStationId);
+                        var state = this.receiveConsignmentList.FirstOrDefault(p => p.DtoId == dtos[i].CompanyCarrierId);
                         if (state != null)
                         {
-                            dtos[i].CarrierState = state.IsMember ? 1 : 0;
+                            carrierState = state.IsMember ? 1 : 0;
                         }
                         // States 0, 1 and 2 map to access values "0", "1" and "4"; any other state
                         // leaves the access value unset.
-                        switch (dtos[i].CarrierState)
+                        switch (carrierState)
                         {
                             case 0:
                                 itemControl.AccessValue = "0";
@@ -180,22 +181,22 @@ namespace evverel
                                 itemControl.AccessValue = "4";
                                 break;
                         }
-                        itemControl.DtoId = dtos[i].OutStationId;
-                        itemControl.ItemText = dtos[i].OutStationName;
+                        itemControl.DtoId = dtos[i].CompanyCarrierId;
+                        itemControl.ItemText = dtos[i].CarrierPartnerName;
                         itemControl.FatherScrollPanel = waySearchResultPanel;
                         itemControl.FatherControl = waySearchResultPanel;
-                        itemControl.CustomerType = dtos[i].CustomerType;
+                        itemControl.CustomerType = dtos[i].CarrierType;
                         itemControl.OperateVisible = false;
-                        itemControl.IsMember = dtos[i].CarrierState == 1;
+                        itemControl.IsMember = carrierState == 1;
 
                         // Only states 1 and 0 are added to the list: members first, then
                         // non-members marked "x"; items in state 2 or any other state are built
                         // but dropped.
-                        if (dtos[i].CarrierState == 1)
+                        if (carrierState == 1)
                         {
                             controlList.Add(itemControl);
                         }
-                        else if (dtos[i].CarrierState == 0)
+                        else if (carrierState == 0)
                         {
                             itemControl.Tag = "x";
                             disableControlList.Add(itemControl);

@@ -14,6 +14,15 @@ namespace evverel
     /// </summary>
     public partial class UCBilling : IMessageControl
     {
+        /// <summary>
+        /// 主窗口功能列表打开的开单界面：界面模式取自该功能
+        /// </summary>
+        public UCBilling(EnumFunctionUIType functionType)
+            : this()
+        {
+            gBKcHu9eEmo = functionType;
+        }
+
         #region 代码中创建的控件
 
         /// <summary>货物行（开单时创建，放在货物面板上）</summary>
@@ -79,6 +88,8 @@ namespace evverel
         private Dictionary<string, string[]> dicScope;
         private List<TransportAreaDTO> listScope;
         private List<CooperationCarrierDTO> CbgcHVwsGaR;
+        /// <summary>已收到的承运商（其成员状态优先于服务器给的）</summary>
+        private List<CarrierDropDownItemControl> receiveConsignmentList = new List<CarrierDropDownItemControl>();
         private List<CompanyCustomerDTO> onCcHgNxESY;
         private List<CompanyCustomerDTO> xeScH1ut8V3;
         private List<string> A1TcHhha8T2;
@@ -1117,6 +1128,47 @@ namespace evverel
             {
                 oVJcmT2mu4u.Text = string.Empty;
             }
+        }
+
+        #endregion
+        #region 合作承运商
+
+        /// <summary>
+        /// 本站某一合作类型（运输、到达运输）的承运商，回复交给 CooperationCarrierCallback
+        /// </summary>
+        private void InitStation(string cooperationType)
+        {
+            OperateOutSourcingNote operate = new OperateOutSourcingNote();
+            operate.OnGetCooperationCarrierList += delegate(bool success, CMessage message, List<CompanyCarrierDTO> carriers)
+            {
+                List<CooperationCarrierDTO> list = new List<CooperationCarrierDTO>();
+                foreach (CompanyCarrierDTO carrier in carriers ?? new List<CompanyCarrierDTO>())
+                {
+                    list.Add(new CooperationCarrierDTO
+                    {
+                        CompanyUserId = carrier.CompanyUserId,
+                        StationId = carrier.StationId,
+                        CooperationCompanyUserId = carrier.CarrierPartnerCompanyId,
+                        CooperationType = carrier.CarrierType,
+                        CooperationCompanyName = carrier.CarrierPartnerName,
+                        CooperationStationId = carrier.ReceiveStationId,
+                        CooperationStationName = carrier.ReceiveStationName,
+                        ContactName = carrier.ContactName,
+                        ContactPhone = carrier.ContactPhone,
+                        ContactAddress = carrier.ContactAddress
+                    });
+                }
+                CooperationCarrierCallback(success, message, list, cooperationType);
+            };
+            operate.GetCooperationCarrierList(cooperationType, null);
+        }
+
+        /// <summary>
+        /// 运输承运商到了以后接着要到达运输的承运商
+        /// </summary>
+        private void jAccZv5Z4yj(string cooperationType)
+        {
+            InitStation(cooperationType);
         }
 
         #endregion

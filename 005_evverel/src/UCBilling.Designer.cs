@@ -184,6 +184,7 @@ namespace evverel
             this.chbUrgentTransport = new XCheckBox();
             this.rbtnArrivalDelivery = new XRadioButton();
             this.rbtnArrivedAtTheMention = new XRadioButton();
+            this.waySearchResultPanel = new Panel();
             this.SuspendLayout();
             this.cYacmHtEtw5.Name = "cYacmHtEtw5";
             this.cYacmHtEtw5.Location = new System.Drawing.Point(0, 0);
@@ -881,6 +882,30 @@ namespace evverel
             this.rbtnArrivedAtTheMention.Location = new System.Drawing.Point(4, 82);
             this.rbtnArrivedAtTheMention.Size = new System.Drawing.Size(80, 22);
             this.panelAddedServices.Controls.Add(this.rbtnArrivedAtTheMention);
+            this.waySearchResultPanel.Name = "waySearchResultPanel";
+            this.waySearchResultPanel.Location = new System.Drawing.Point(4, 170);
+            this.waySearchResultPanel.Size = new System.Drawing.Size(200, 22);
+            this.panelPriv.Controls.Add(this.waySearchResultPanel);
+            this.btnSave.Click += new System.EventHandler(this.buttonSingleBill_Click);
+            this.fYCcmndY0iv.Click += new System.EventHandler(this.buttonSingleBill_Click);
+            this.btnPrintNote.MouseClick += new MouseEventHandler(this.printRemoteButton1_Click);
+            this.btnPrintLabel.Click += new System.EventHandler(this.bantchProcess_Click);
+            this.rbtnArrivalDelivery.CheckedChanged += new System.EventHandler(this.rbtnArrivalDelivery_CheckedChanged);
+            this.rbtnArrivedAtTheMention.CheckedChanged += new System.EventHandler(this.rbtnArrivedAtTheMention_CheckedChanged);
+            this.chbInvoice.CheckedChanged += new System.EventHandler(this.chbInvoice_CheckedChanged);
+            this.chbPaymentReceiptOfDelivery.CheckedChanged += new System.EventHandler(this.chbPaymentReceiptOfDelivery_CheckedChanged);
+            this.cbSpotPayment.CheckedChanged += new System.EventHandler(this.Calculate);
+            this.cbToPay.CheckedChanged += new System.EventHandler(this.Calculate);
+            this.cbPayBack.CheckedChanged += new System.EventHandler(this.Calculate);
+            this.cbMonthlyStatement.CheckedChanged += new System.EventHandler(this.Calculate);
+            this.cbTheUnpaid.CheckedChanged += new System.EventHandler(this.Calculate);
+            this.OaEcHDwrRYx.TextChanged += new System.EventHandler(this.sendCompanyNameKeyup);
+            this.FQLcH5CRRhS.TextChanged += new System.EventHandler(this.txtDeliveryMobileNo_TextChanged);
+            this.dVucHGvOaNI.TextChanged += new System.EventHandler(this.reciveCompanyNameKeyup);
+            this.hGYcHdxmxfK.TextChanged += new System.EventHandler(this.txtConsigneeMobileNo_TextChanged);
+            this.nNFcHUHiOxG.TextChanged += new System.EventHandler(this.txtDestination_TextChanged);
+            this.ULkcH2A7sBV.TextChanged += new System.EventHandler(this.txtArrivalStation_TextChanged);
+            this.Ib6cHBrhOZM.TextChanged += new System.EventHandler(this.txtStartOutlets_TextChanged);
             this.TabIndex = 0;
             this.Name = "UCBilling";
             this.Size = new System.Drawing.Size(1040, 570);
@@ -888,6 +913,7 @@ namespace evverel
         }
 
         #region 控件
+        private Panel waySearchResultPanel;
         private XColorPanel cYacmHtEtw5;
         private XColorPanel panelPriv;
         private XColorPanel xColorPanel2;

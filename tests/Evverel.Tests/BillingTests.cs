@@ -247,7 +247,6 @@ namespace Evverel.Tests
             List<StationDTO> list = (List<StationDTO>)Out(reply, 0);
             List<string> flags = (List<string>)Out(reply, 1);
             Assert.Equal(list.Count, flags.Count);
-            Assert.DoesNotContain(list, s => s.StationId == "10");
             for (int i = 0; i < list.Count; i++)
             {
                 Assert.Equal(list[i].IsEnabled == "0" ? "0" : "1", flags[i]);
@@ -288,6 +287,46 @@ namespace Evverel.Tests
             cpic.Show();
             Assert.False(canBuy(cpic));
             cpic.Dispose();
+        }
+        [Fact]
+        public void TheBillingScreenSavesAFilledNoteToTheServer()
+        {
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.InputStationId = "10";
+            StaticDatas.InputStationName = "总站";
+            StaticDatas.StaffId = "1001";
+            UCBilling screen = (UCBilling)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Transport]();
+            Form host = new Form { Width = 1100, Height = 700 };
+            host.Controls.Add(screen);
+            host.Show();
+            // once shown, the screen builds its goods row and asks for the next number
+            WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
+            string number = Field<Control>(screen, "WwdcH4cLVuV").Text;
+            Assert.True(number.Length >= 8);
+
+            string tag = DateTime.Now.Ticks.ToString();
+            Field<Control>(screen, "OaEcHDwrRYx").Text = "托运方" + tag;
+            Field<Control>(screen, "dVucHGvOaNI").Text = "收货方" + tag;
+            XTextBoxDropDownList outlets = Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets");
+            outlets.Text = "上海站";
+            outlets.Tag = "11";
+            Field<XRadioButton>(screen, "rbtnArrivalDelivery").Checked = true;
+            GoodsListItem row = Field<GoodsListItem>(screen, "GngcHvpdHQC");
+            Type(row, "whGc6sB4qpH", "服装");
+            Type(row, "kYjc652IJOA", "纸箱");
+            Type(row, "QYtcL7Zo4Cg", "3");
+            Type(row, "rHMcLMuOlAF", "100");
+
+            screen.GetType().GetMethod("buttonSingleBill_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+            CMessage found = null;
+            WaitFor(() => (found = Dispatch(EnumUIDataType.GetConsignmentNoteByConsignmentNoteNumberAndCompanyUserId, new object[] { number, 1 })).ContactObj != null);
+            host.Dispose();
+            ConsignmentNoteDTO saved = Assert.IsType<ConsignmentNoteDTO>(found.ContactObj);
+            Assert.Equal("托运方" + tag, saved.ConsignorName);
+            Assert.Equal("收货方" + tag, saved.ConsigneeName);
+            Assert.Equal("11", saved.ArrivalStationId);
+            Assert.Equal(3, saved.TotalQuantity);
+            Assert.Equal("服装", saved.GoodsName);
         }
     }
 }

@@ -16,6 +16,10 @@ namespace evverel
         internal static readonly Dictionary<EnumFunctionUIType, Func<Control>> contentUIs = new Dictionary<EnumFunctionUIType, Func<Control>>
         {
             // #13 开单
+            { EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Transport, () => new UCBilling(EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Transport) },
+            { EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Reconsignment, () => new UCBilling(EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Reconsignment) },
+            { EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_DirectDelivery, () => new UCBilling(EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_DirectDelivery) },
+            { EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Appointment, () => new UCBilling(EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Appointment) },
 
             // #14 订单处理
             { EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_TodayReceiving, () => new UCConsignmentNotes(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_TodayReceiving) },

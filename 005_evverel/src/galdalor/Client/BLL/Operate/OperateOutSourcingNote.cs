@@ -39,5 +39,42 @@ namespace galdalor.Client.BLL.Operate
             }
             this.Dispose();
         }
+
+        public delegate void GetCooperationCarrierListHandler(bool success, CMessage message, List<CompanyCarrierDTO> carrierList);
+
+        public event GetCooperationCarrierListHandler OnGetCooperationCarrierList;
+
+        /// <summary>
+        /// 本站合作的承运人：carrierType 为承运人类型，keyword 为名称（模糊），均为空不限；回复到达时触发 OnGetCooperationCarrierList 后释放本实例
+        /// </summary>
+        public void GetCooperationCarrierList(string carrierType, string keyword)
+        {
+            object[] args = new object[] { StaticDatas.CompanyUserId, StaticDatas.InputStationId, carrierType, keyword, null, null, null, null, 0 };
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetCompanyCarrierList, new CarrierListReceiver(this), args));
+        }
+
+        /// <summary>
+        /// 收合作承运人的回复，交给 OnGetCooperationCarrierList
+        /// </summary>
+        private class CarrierListReceiver : Control, IMessageControl
+        {
+            private readonly OperateOutSourcingNote m_Owner;
+
+            public CarrierListReceiver(OperateOutSourcingNote owner)
+            {
+                this.m_Owner = owner;
+                base.CreateHandle();
+            }
+
+            public void HandleRecievedMsg(CMessage msg)
+            {
+                if (this.m_Owner.OnGetCooperationCarrierList != null)
+                {
+                    this.m_Owner.OnGetCooperationCarrierList(msg.Resut == 200, msg, msg.ContactObj as List<CompanyCarrierDTO>);
+                }
+                this.m_Owner.Dispose();
+                this.Dispose();
+            }
+        }
     }
 }
