@@ -188,30 +188,30 @@ namespace evverel
             this.SuspendLayout();
             this.cYacmHtEtw5.Name = "cYacmHtEtw5";
             this.cYacmHtEtw5.Location = new System.Drawing.Point(0, 0);
-            this.cYacmHtEtw5.Size = new System.Drawing.Size(1030, 560);
+            this.cYacmHtEtw5.Size = new System.Drawing.Size(1030, 730);
             this.Controls.Add(this.cYacmHtEtw5);
             this.panelPriv.Name = "panelPriv";
             this.panelPriv.Location = new System.Drawing.Point(8, 8);
-            this.panelPriv.Size = new System.Drawing.Size(1015, 200);
+            this.panelPriv.Size = new System.Drawing.Size(1015, 370);
             this.cYacmHtEtw5.Controls.Add(this.panelPriv);
             this.xColorPanel2.Name = "xColorPanel2";
-            this.xColorPanel2.Location = new System.Drawing.Point(8, 212);
+            this.xColorPanel2.Location = new System.Drawing.Point(8, 382);
             this.xColorPanel2.Size = new System.Drawing.Size(1015, 60);
             this.cYacmHtEtw5.Controls.Add(this.xColorPanel2);
             this.xTableLayoutPanel1.Name = "xTableLayoutPanel1";
-            this.xTableLayoutPanel1.Location = new System.Drawing.Point(8, 276);
+            this.xTableLayoutPanel1.Location = new System.Drawing.Point(8, 446);
             this.xTableLayoutPanel1.Size = new System.Drawing.Size(1015, 30);
             this.cYacmHtEtw5.Controls.Add(this.xTableLayoutPanel1);
             this.panelGoodsContent.Name = "panelGoodsContent";
-            this.panelGoodsContent.Location = new System.Drawing.Point(8, 310);
+            this.panelGoodsContent.Location = new System.Drawing.Point(8, 480);
             this.panelGoodsContent.Size = new System.Drawing.Size(1015, 60);
             this.cYacmHtEtw5.Controls.Add(this.panelGoodsContent);
             this.huucm7ELpQY.Name = "huucm7ELpQY";
-            this.huucm7ELpQY.Location = new System.Drawing.Point(8, 374);
+            this.huucm7ELpQY.Location = new System.Drawing.Point(8, 544);
             this.huucm7ELpQY.Size = new System.Drawing.Size(1015, 60);
             this.cYacmHtEtw5.Controls.Add(this.huucm7ELpQY);
             this.panelAddedServices.Name = "panelAddedServices";
-            this.panelAddedServices.Location = new System.Drawing.Point(8, 438);
+            this.panelAddedServices.Location = new System.Drawing.Point(8, 608);
             this.panelAddedServices.Size = new System.Drawing.Size(1015, 110);
             this.cYacmHtEtw5.Controls.Add(this.panelAddedServices);
             this.cmbShipCompany.Name = "cmbShipCompany";
@@ -908,7 +908,7 @@ namespace evverel
             this.Ib6cHBrhOZM.TextChanged += new System.EventHandler(this.txtStartOutlets_TextChanged);
             this.TabIndex = 0;
             this.Name = "UCBilling";
-            this.Size = new System.Drawing.Size(1040, 570);
+            this.Size = new System.Drawing.Size(1040, 740);
             this.ResumeLayout(false);
         }
 
