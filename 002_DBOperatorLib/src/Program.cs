@@ -182,11 +182,10 @@ namespace DBOperatorLib
         /// </summary>
         public OtherCfg GetConfigByName(string configName)
         {
+            DBBase oDBBase = new DBBase();
             try
             {
                 string strFind = string.Format("SELECT * FROM maptransit_configOther WHERE fconfigName='{0}'", SqlText.Escape(configName));
-
-                DBBase oDBBase = new DBBase();
 
                 DataTable dt = oDBBase.GetRecord(strFind);
 
@@ -200,13 +199,16 @@ namespace DBOperatorLib
                 }
                 else
                 {
-                    oDBBase.Dispose();
                     return null;
                 }
             }
             catch
             {
                 return null;
+            }
+            finally
+            {
+                oDBBase.Dispose();
             }
         }
 

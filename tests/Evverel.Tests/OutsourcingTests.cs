@@ -213,5 +213,41 @@ namespace Evverel.Tests
                 screen.FindForm().Dispose();
             }
         }
+
+        [Fact]
+        public void ReconsignsEachChosenWaybillToTheTypedCarrierThenDepartsTheLastNote()
+        {
+            AddWaitingGoods("11", "10", "RG-1", "RG-2");
+            UCOutsourcingGoods screen = OpenGoodsScreen("11");
+            try
+            {
+                DataGridView goods = Field<DataGridView>(screen, "dgvGoods");
+                WaitFor(() => goods.Rows.Count == 2);
+                object outsourcingGoods = goods.DataSource;
+                Field<ClickChangedLabel>(screen, "lblTab3").PerformClick();
+                WaitFor(() => goods.DataSource != outsourcingGoods && goods.Rows.Count == 2);
+                ChooseGoods(screen, "RG-1", "RG-2");
+                Field<AlphaBlendTextBox>(screen, "txtRow1Right").Text = "carrier R2";
+                Call(screen, "btnSave_Click", null, EventArgs.Empty);
+                UCDGVList items = Field<UCDGVList>(screen, "ucDgvList");
+                WaitFor(() => items.GetControls().Count == 2 && goods.Rows.Count == 0);
+                Assert.Equal(2, items.GetControls().Count);
+                Assert.Equal(0, goods.Rows.Count);
+                Func<List<ReconsignmentNoteDTO>> notes = () => (List<ReconsignmentNoteDTO>)Dispatch(EnumUIDataType.GetReconsignmentNoteListByMonth, new object[] { "11", DateTime.Now.Year, DateTime.Now.Month, null, "carrier R2", null, 1 }).ContactObj;
+                Assert.Equal(new[] { "RG-1", "RG-2" }, notes().ConvertAll(n => n.ReconsignmentNoteDetailList[0].ConsignmentNoteNumber).OrderBy(n => n).ToArray());
+
+                // direct departure departs the note of the last item
+                string last = ((UCReconsignmentDetailItem)items.GetControls()[1]).ReconsignmentNoteDto.ReconsignmentNoteId;
+                Field<XCheckBox>(screen, "chkConfirm").Checked = true;
+                Call(screen, "btnSave_Click", null, EventArgs.Empty);
+                WaitFor(() => items.GetControls().Count == 0);
+                string departed = ((int)StateEnum.ReconsignmentNoteState.HasCommissioned).ToString();
+                Assert.Equal(new[] { last }, notes().FindAll(n => n.ReconsignmentNoteState == departed).ConvertAll(n => n.ReconsignmentNoteId).ToArray());
+            }
+            finally
+            {
+                screen.FindForm().Dispose();
+            }
+        }
     }
 }
