@@ -351,6 +351,9 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetResourcesOccupiedByPermissions(int arg0, string arg1, string arg2, string arg3, string arg4, string arg5, short arg6, out ResourcesOccupiedDTO resourcesOccupation);
 
         [OperationContract]
+        int DeleteResourcesOccupied(string resourcesOccupiedId);
+
+        [OperationContract]
         int ModifyCityWeather(CityWeatherDTO cityWeatherDTO);
 
         [OperationContract]

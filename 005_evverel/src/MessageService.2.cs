@@ -1799,6 +1799,43 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.BatchReconsignmentByPartnerIdBuss:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 5)
+                                {
+                                    List<BatchReconsignmentDTO> batchReconsignmentList;
+                                    int totalNoteCount;
+                                    int carrierCount;
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetReconsignmentNoteListForWaitCommissione((int)args[0], (string)args[1], (string)args[2], (int)args[3], (int)args[4], out batchReconsignmentList, out totalNoteCount, out carrierCount);
+                                    reply.ContactObj = new object[3] { batchReconsignmentList, carrierCount, totalNoteCount };
+                                }
+
+                                break;
+                            case EnumUIDataType.BatchOutsourcingByPartnerIdBuss:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 5)
+                                {
+                                    List<BatchOutsourcingDTO> batchOutsourcingList;
+                                    int totalNoteCount;
+                                    int carrierCount;
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetOutsourcingNoteListForWaitOutsourcing((int)args[0], (string)args[1], (string)args[2], (int)args[3], (int)args[4], out batchOutsourcingList, out totalNoteCount, out carrierCount);
+                                    reply.ContactObj = new object[3] { batchOutsourcingList, carrierCount, totalNoteCount };
+                                }
+
+                                break;
+                            case EnumUIDataType.OccupiedLockBuss:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 7)
+                                {
+                                    ResourcesOccupiedDTO resourcesOccupation;
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().GetResourcesOccupiedByPermissions((int)args[0], (string)args[1], (string)args[2], (string)args[3], (string)args[4], (string)args[5], (short)args[6], out resourcesOccupation);
+                                    reply.ContactObj = resourcesOccupation;
+                                }
+
+                                break;
+                            case EnumUIDataType.DelOccupied:
+                                reply.Resut = ServiceFactory.GetNoteServiceInstance().DeleteResourcesOccupied(message.ContactObj as string);
+                                break;
                             case EnumUIDataType.ReconsignmentNoteL2R2:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 10)

@@ -785,15 +785,16 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 占用权限资源（arg1）给 arg2（员工ID）、arg3（员工名），站点 arg4、arg5；他人占着时409，resourcesOccupation 为占用记录
+        /// 占用网点（arg1）的权限资源（arg2，如外包、中转的待发、已发列表）给 arg4（员工ID）、arg5（员工名）；arg3 不读；他人占着时409，resourcesOccupation 为占用记录
         /// </summary>
         public int GetResourcesOccupiedByPermissions(int arg0, string arg1, string arg2, string arg3, string arg4, string arg5, short arg6, out ResourcesOccupiedDTO resourcesOccupation)
         {
             lock (m_data)
             {
                 string userId, userName, locked;
-                int code = Lock(arg1, arg1, arg0, arg6, arg2, arg3, arg4, arg5, out userId, out userName, out locked);
-                resourcesOccupation = m_data.Locks.FirstOrDefault(l => l.ResourceId == arg1);
+                string resourceId = arg1 + "/" + arg2;
+                int code = Lock(resourceId, resourceId, arg0, arg6, arg4, arg5, arg1, null, out userId, out userName, out locked);
+                resourcesOccupation = m_data.Locks.FirstOrDefault(l => l.ResourceId == resourceId);
                 return code;
             }
         }

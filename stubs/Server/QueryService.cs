@@ -1196,14 +1196,14 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 待外协：网点未外协、待外协的外协单按批次；arg2 承运商，arg3 页号，arg4 每页批次数（不大于0不分页）；合计为单数和批次数
+        /// 外协单按承运商分批：arg2 外协单状态（为空时未外协、待外协），arg3 页号，arg4 每页批次数（不大于0不分页）；合计为单数和批次数
         /// </summary>
         public int GetOutsourcingNoteListForWaitOutsourcing(int arg0, string arg1, string arg2, int arg3, int arg4, out List<BatchOutsourcingDTO> batchOutsourcingList, out int totalNoteCount, out int vehicleCount)
         {
             lock (m_data)
             {
-                string[] states = { S(StateEnum.OutsourcingNoteState.NotOutsourcing), S(StateEnum.OutsourcingNoteState.WaitOutsourcing) };
-                List<OutsourcingNoteDTO> notes = m_data.OutsourcingNotes.Where(o => OfCompany(arg0, o.StationId) && o.StationId == arg1 && Has(o.CarrierPartnerName, arg2) && states.Contains(o.OutsourcingNoteState)).ToList();
+                string[] states = string.IsNullOrEmpty(arg2) ? new[] { S(StateEnum.OutsourcingNoteState.NotOutsourcing), S(StateEnum.OutsourcingNoteState.WaitOutsourcing) } : new[] { arg2 };
+                List<OutsourcingNoteDTO> notes = m_data.OutsourcingNotes.Where(o => OfCompany(arg0, o.StationId) && o.StationId == arg1 && states.Contains(o.OutsourcingNoteState)).ToList();
                 List<BatchOutsourcingDTO> batches = Batches(notes);
                 int pages;
                 totalNoteCount = notes.Count;
@@ -1252,14 +1252,14 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 待委托：网点待委托、已排班的配转单按批次；arg2 承运商，arg3 页号，arg4 每页批次数；合计为单数和批次数
+        /// 配转单按承运商分批：arg2 配转单状态（为空时待委托、已排班），arg3 页号，arg4 每页批次数；合计为单数和批次数
         /// </summary>
         public int GetReconsignmentNoteListForWaitCommissione(int arg0, string arg1, string arg2, int arg3, int arg4, out List<BatchReconsignmentDTO> batchReconsignmentList, out int totalNoteCount, out int vehicleCount)
         {
             lock (m_data)
             {
-                string[] states = { S(StateEnum.ReconsignmentNoteState.NotCommissioned), S(StateEnum.ReconsignmentNoteState.WaitCommissioned) };
-                List<ReconsignmentNoteDTO> notes = m_data.ReconsignmentNotes.Where(r => r.CompanyUserId == arg0 && r.StationId == arg1 && Has(r.CarrierPartnerName, arg2) && states.Contains(r.ReconsignmentNoteState)).ToList();
+                string[] states = string.IsNullOrEmpty(arg2) ? new[] { S(StateEnum.ReconsignmentNoteState.NotCommissioned), S(StateEnum.ReconsignmentNoteState.WaitCommissioned) } : new[] { arg2 };
+                List<ReconsignmentNoteDTO> notes = m_data.ReconsignmentNotes.Where(r => r.CompanyUserId == arg0 && r.StationId == arg1 && states.Contains(r.ReconsignmentNoteState)).ToList();
                 List<BatchReconsignmentDTO> batches = Batches(notes);
                 int pages;
                 totalNoteCount = notes.Count;

@@ -249,5 +249,45 @@ namespace Evverel.Tests
                 screen.FindForm().Dispose();
             }
         }
+
+        [Fact]
+        public void OutsourcingItemListsTheStationsNotesOfItsStateByCarrierAndLocksTheList()
+        {
+            foreach (string state in new[] { "2", "2", "3" })
+            {
+                OutsourcingNoteDTO note = new OutsourcingNoteDTO { CompanyUserId = 1, StationId = "10", CarrierPartnerName = "carrier W", BatchNumber = "batch W", OutsourcingNoteState = state, InputTime = DateTime.Now.AddMonths(-2), OutsourcingNoteDetailList = new List<OutsourcingNoteDetailDTO>() };
+                Assert.Equal(200, Dispatch(EnumUIDataType.AddOutsourcingNote, new object[] { note, 1 }).Resut);
+            }
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.InputStationId = "10";
+            StaticDatas.StaffId = "1001";
+            Form host = new Form();
+            try
+            {
+                UCOutsourcingGoodsItem item = new UCOutsourcingGoodsItem { OutsourcingGoodsType = OutsourcingGoodsType.OutsourcingGoodsOutsourcingToSend };
+                host.Controls.Add(item);
+                host.Show();
+                item.RefreshData();
+                WaitFor(() => item.CountNote == 2 && !string.IsNullOrEmpty(Field<string>(item, "_occupiedId")));
+                Assert.Equal(1, item.CountCarrier);
+                Assert.Equal(2, item.CountNote);
+                Control.ControlCollection rows = Field<FlowLayoutPanel>(item, "panelContent").Controls;
+                Assert.Equal(new[] { typeof(UCOutsourcingDownItem), typeof(UCOutsourcingDownSubItem), typeof(UCOutsourcingDownSubItem) }, rows.Cast<Control>().Select(c => c.GetType()).ToArray());
+
+                // another staff finds the list taken: its rows are locked
+                StaticDatas.StaffId = "1002";
+                UCOutsourcingGoodsItem other = new UCOutsourcingGoodsItem { OutsourcingGoodsType = OutsourcingGoodsType.OutsourcingGoodsOutsourcingToSend };
+                host.Controls.Add(other);
+                other.RefreshData();
+                WaitFor(() => Field<PictureBox>(other, "pictureBoxLock").Visible);
+                Assert.True(Field<PictureBox>(other, "pictureBoxLock").Visible);
+                Assert.True(((UCOutsourcingDownSubItem)Field<FlowLayoutPanel>(other, "panelContent").Controls[1]).IsLock);
+            }
+            finally
+            {
+                StaticDatas.StaffId = "1001";
+                host.Dispose();
+            }
+        }
     }
 }
