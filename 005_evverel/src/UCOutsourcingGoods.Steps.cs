@@ -532,7 +532,6 @@ namespace evverel
                         {
                             this.currentOutsourcingNote = (OutsourcingNoteDTO)new DataContractJsonSerializer(typeof(OutsourcingNoteDTO)).ReadObject(stream);
                         }
-                        this.isEditMode = true;
                         this.ModifyOutsourcingNote(this.currentOutsourcingNote.OutsourcingNoteNumber);
                     }
                     else
