@@ -334,6 +334,8 @@ namespace evverel
                 StaffName = StaticDatas.StaffName,
                 ArrivalStationId = this.currentStation.StationId,
                 ArrivalStationName = this.currentStation.StationName,
+                DestinationStationId = this.currentStation.StationId,
+                DestinationStationName = this.currentStation.StationName,
                 CarrierPartnerName = this.txtRow1Right.Text.Trim(),
                 ContactMobile = this.txtRow3B.Text.Trim(),
                 DepartureResponsiblePersonName = this.txtRow3A.Text.Trim(),
