@@ -213,5 +213,81 @@ namespace Evverel.Tests
                 screen.FindForm().Dispose();
             }
         }
+
+        [Fact]
+        public void ReconsignsEachChosenWaybillToTheTypedCarrierThenDepartsTheLastNote()
+        {
+            AddWaitingGoods("11", "10", "RG-1", "RG-2");
+            UCOutsourcingGoods screen = OpenGoodsScreen("11");
+            try
+            {
+                DataGridView goods = Field<DataGridView>(screen, "dgvGoods");
+                WaitFor(() => goods.Rows.Count == 2);
+                object outsourcingGoods = goods.DataSource;
+                Field<ClickChangedLabel>(screen, "lblTab3").PerformClick();
+                WaitFor(() => goods.DataSource != outsourcingGoods && goods.Rows.Count == 2);
+                ChooseGoods(screen, "RG-1", "RG-2");
+                Field<AlphaBlendTextBox>(screen, "txtRow1Right").Text = "carrier R2";
+                Call(screen, "btnSave_Click", null, EventArgs.Empty);
+                UCDGVList items = Field<UCDGVList>(screen, "ucDgvList");
+                WaitFor(() => items.GetControls().Count == 2 && goods.Rows.Count == 0);
+                Assert.Equal(2, items.GetControls().Count);
+                Assert.Equal(0, goods.Rows.Count);
+                Func<List<ReconsignmentNoteDTO>> notes = () => (List<ReconsignmentNoteDTO>)Dispatch(EnumUIDataType.GetReconsignmentNoteListByMonth, new object[] { "11", DateTime.Now.Year, DateTime.Now.Month, null, "carrier R2", null, 1 }).ContactObj;
+                Assert.Equal(new[] { "RG-1", "RG-2" }, notes().ConvertAll(n => n.ReconsignmentNoteDetailList[0].ConsignmentNoteNumber).OrderBy(n => n).ToArray());
+
+                // direct departure departs the note of the last item
+                string last = ((UCReconsignmentDetailItem)items.GetControls()[1]).ReconsignmentNoteDto.ReconsignmentNoteId;
+                Field<XCheckBox>(screen, "chkConfirm").Checked = true;
+                Call(screen, "btnSave_Click", null, EventArgs.Empty);
+                WaitFor(() => items.GetControls().Count == 0);
+                string departed = ((int)StateEnum.ReconsignmentNoteState.HasCommissioned).ToString();
+                Assert.Equal(new[] { last }, notes().FindAll(n => n.ReconsignmentNoteState == departed).ConvertAll(n => n.ReconsignmentNoteId).ToArray());
+            }
+            finally
+            {
+                screen.FindForm().Dispose();
+            }
+        }
+
+        [Fact]
+        public void OutsourcingItemListsTheStationsNotesOfItsStateByCarrierAndLocksTheList()
+        {
+            foreach (string state in new[] { "2", "2", "3" })
+            {
+                OutsourcingNoteDTO note = new OutsourcingNoteDTO { CompanyUserId = 1, StationId = "10", CarrierPartnerName = "carrier W", BatchNumber = "batch W", OutsourcingNoteState = state, InputTime = DateTime.Now.AddMonths(-2), OutsourcingNoteDetailList = new List<OutsourcingNoteDetailDTO>() };
+                Assert.Equal(200, Dispatch(EnumUIDataType.AddOutsourcingNote, new object[] { note, 1 }).Resut);
+            }
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.InputStationId = "10";
+            StaticDatas.StaffId = "1001";
+            Form host = new Form();
+            try
+            {
+                UCOutsourcingGoodsItem item = new UCOutsourcingGoodsItem { OutsourcingGoodsType = OutsourcingGoodsType.OutsourcingGoodsOutsourcingToSend };
+                host.Controls.Add(item);
+                host.Show();
+                item.RefreshData();
+                WaitFor(() => item.CountNote == 2 && !string.IsNullOrEmpty(Field<string>(item, "_occupiedId")));
+                Assert.Equal(1, item.CountCarrier);
+                Assert.Equal(2, item.CountNote);
+                Control.ControlCollection rows = Field<FlowLayoutPanel>(item, "panelContent").Controls;
+                Assert.Equal(new[] { typeof(UCOutsourcingDownItem), typeof(UCOutsourcingDownSubItem), typeof(UCOutsourcingDownSubItem) }, rows.Cast<Control>().Select(c => c.GetType()).ToArray());
+
+                // another staff finds the list taken: its rows are locked
+                StaticDatas.StaffId = "1002";
+                UCOutsourcingGoodsItem other = new UCOutsourcingGoodsItem { OutsourcingGoodsType = OutsourcingGoodsType.OutsourcingGoodsOutsourcingToSend };
+                host.Controls.Add(other);
+                other.RefreshData();
+                WaitFor(() => Field<PictureBox>(other, "pictureBoxLock").Visible);
+                Assert.True(Field<PictureBox>(other, "pictureBoxLock").Visible);
+                Assert.True(((UCOutsourcingDownSubItem)Field<FlowLayoutPanel>(other, "panelContent").Controls[1]).IsLock);
+            }
+            finally
+            {
+                StaticDatas.StaffId = "1001";
+                host.Dispose();
+            }
+        }
     }
 }
