@@ -436,6 +436,8 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			DELIVER = ConsigneeCustomer,
 			CONSIGNEE = ConsigneeCustomer,
 			WaybillSendCustomer = ConsignorCustomer,
+			Consignor = ConsignorCustomer,
+			Consignee = ConsigneeCustomer,
 		}
 		public enum DataInitializationType
 		{

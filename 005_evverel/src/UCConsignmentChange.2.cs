@@ -10,6 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using galdalor;
 using galdalor.Client.BLL.Operate;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 
 
 #endregion

@@ -439,7 +439,7 @@ namespace evverel
             CustomerInfoDropDownItemControl chosen = this.fRvKYvRNegR.ReturnControl as CustomerInfoDropDownItemControl;
             if (!this.fRvKYvRNegR.IsAuto && this.fRvKYvRNegR.Text.Trim().Length > 1 && (chosen == null || chosen.ShipperName != this.fRvKYvRNegR.Text))
             {
-                this.BindCustomerDropDown(CustomerType.Consignee, this.fRvKYvRNegR.Text.Trim(), null, StaticDatas.StaffId, this.fRvKYvRNegR);
+                this.BindCustomerDropDown(StateEnum.CustomerType.Consignee, this.fRvKYvRNegR.Text.Trim(), null, StaticDatas.StaffId, this.fRvKYvRNegR);
             }
             this.fRvKYvRNegR.IsAuto = false;
         }
@@ -460,7 +460,7 @@ namespace evverel
         /// <summary>
         /// 按名称查本公司的客户，结果列进下拉框
         /// </summary>
-        private void BindCustomerDropDown(CustomerType customerType, string name, string mobile, string staffId, Control box)
+        private void BindCustomerDropDown(StateEnum.CustomerType customerType, string name, string mobile, string staffId, Control box)
         {
             SearchTextBoxDropDown drop = box as SearchTextBoxDropDown;
             if (drop == null)
