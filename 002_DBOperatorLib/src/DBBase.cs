@@ -31,7 +31,8 @@ namespace DBOperatorLib
                     {
                         Directory.CreateDirectory(Path.GetDirectoryName(DbPath));
                     }
-                    m_connection = new SqliteConnection("Data Source=" + DbPath);
+                    // not enlisted in an ambient System.Transactions transaction: the settings are written at once, on their own
+                    m_connection = new SqliteConnection("Data Source=" + DbPath + ";Enlist=N");
                     m_connection.Open();
                     if (isNew)
                     {

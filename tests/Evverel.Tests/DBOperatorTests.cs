@@ -6,14 +6,17 @@ using Xunit;
 
 namespace Evverel.Tests
 {
-    /// <summary>Part 002 on a fresh database file in a new temporary folder per test.</summary>
+    /// <summary>Part 002 on a fresh database file in a new temporary folder per test; the client's own
+    /// database path comes back after each, and the screens' tests that read it do not run beside these.</summary>
+    [Collection("Server")]
     public class DBOperatorTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        readonly string clientDbPath = DBBase.DbPath;
 
         public DBOperatorTests() { Directory.CreateDirectory(dir); DBBase.DbPath = Path.Combine(dir, "db", "t.db3"); }
 
-        public void Dispose() { Directory.Delete(dir, true); }
+        public void Dispose() { DBBase.DbPath = clientDbPath; Directory.Delete(dir, true); }
 
         [Fact]
         public void StationSortedAddUpdateRead()
