@@ -197,6 +197,9 @@ namespace evverel
 
         private void Input_Validating(object sender, CancelEventArgs e)
         {
+            // 还没勾选运单时不提示
+            if (!this.CheckedRows().Any())
+                return;
             Control input = (Control)sender;
             bool empty = string.IsNullOrWhiteSpace(input.Text);
             decimal amount;
