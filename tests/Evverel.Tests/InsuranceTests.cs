@@ -243,5 +243,32 @@ namespace Evverel.Tests
                 Assert.Equal("7000", amount);
             }
         }
+    
+        [Fact]
+        public void TodaysPoliciesPageFindsABoughtPolicyAndItsViewTellsAnUnknownNumber()
+        {
+            Dispatch(EnumUIDataType.AddPayOrder, new PayOrderDTO { CompanyUserId = 1, PaymentMode = (short)StateEnum.PaymentMode.Bank, OrderType = (short)StateEnum.OrderType.InsuranceRecharge, RechargeAmount = 1000 });
+            CMessage bought = Dispatch(EnumUIDataType.FreightInsurance_AddInPolicy, new object[] { new FreightInsurancePolicyDTO { CompanyUserId = 1, StationId = "10", ConsignmentNoteNumber = "INS-TKT1", Ins_name = "戊公司", Total_insured_amount = 2000, Total_premium = 6, InputTime = DateTime.Now }, new PayOrderDTO { CompanyUserId = 1, PaymentAmount = 600 } });
+            string number = (string)Out(bought, 0);
+            StaticDatas.InputStationId = "10";
+            using (Form host = new Form())
+            {
+                var page = new UCCarrierLiabilityInsuranceTicket();
+                host.Controls.Add(page);
+                host.Show();
+                page.Query();
+                DataGridView grid = Field<DataGridView>(page, "dgvPolicies");
+                WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => number.Equals(r.Cells[1].Value)));
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => number.Equals(r.Cells[1].Value));
+                Assert.Equal("戊公司", row.Cells[2].Value);
+            }
+            using (var view = new ResponsibleInsuranceBillForm(true, "none", "F-NONE"))
+            {
+                view.Show();
+                Label text = Field<Label>(view, "lblPolicy");
+                WaitFor(() => text.Text.Contains("未找到"));
+                Assert.Contains("未找到", text.Text);
+            }
+        }
     }
 }
