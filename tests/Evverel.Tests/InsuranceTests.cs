@@ -270,5 +270,21 @@ namespace Evverel.Tests
                 Assert.Contains("未找到", text.Text);
             }
         }
+    
+        [Fact]
+        public void APremiumTheAccountCannotPayIsRefusedOnTheFormAndIssuesNoPolicy()
+        {
+            Timer answer = AnswerInsuranceDialogs();
+            InsuranceFormBase form = Filled("INS-BUY3", "900000");
+            Handler(form, "initInsurModify", EventArgs.Empty);
+            Handler(form, "NextToPayment_Click", EventArgs.Empty);
+            WaitFor(() => StaticDatas.InsuranceAccountBalanceId != string.Empty);
+            Handler(form, "t_insurance_lblPayNowClick", EventArgs.Empty);
+            answer.Stop();
+            Assert.True(Field<Label>(form, "n2ycEqAZcbQ").Visible);
+            Assert.Null(Field<string>(form, "jywcp7bw9Y4"));
+            Assert.Equal(404, Dispatch(EnumUIDataType.GetFreightInsuranceForException, new object[] { 1, "10", "1001", "INS-BUY3", "" }).Resut);
+            form.Dispose();
+        }
     }
 }
