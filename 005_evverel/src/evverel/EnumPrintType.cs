@@ -11,6 +11,16 @@ namespace evverel
         RegistStation,
 
         /// <summary>
+        /// 报表（各种报表共用这一种的设置）
+        /// </summary>
+        Report,
+
+        /// <summary>
+        /// 交接报表（按报表的设置打印）
+        /// </summary>
+        ReportReceive,
+
+        /// <summary>
         /// 外包单
         /// </summary>
         R2LOutsourcingR2LNote,
