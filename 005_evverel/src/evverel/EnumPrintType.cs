@@ -6,6 +6,11 @@ namespace evverel
     public enum EnumPrintType
     {
         /// <summary>
+        /// 组合（多式联运）运单的通知单
+        /// </summary>
+        组合通知单打印,
+
+        /// <summary>
         /// 登记中心的网点登记表
         /// </summary>
         RegistStation,
@@ -21,6 +26,11 @@ namespace evverel
         ReportReceive,
 
         /// <summary>
+        /// 自派提货单
+        /// </summary>
+        自派提货单,
+
+        /// <summary>
         /// 外包单
         /// </summary>
         R2LOutsourcingR2LNote,
@@ -28,6 +38,26 @@ namespace evverel
         /// <summary>
         /// 中转单
         /// </summary>
-        R2LReconsignmentNote
+        R2LReconsignmentNote,
+
+        /// <summary>
+        /// 托运单（开单）
+        /// </summary>
+        CK15XWayBill,
+
+        /// <summary>
+        /// 货物标签（开单）
+        /// </summary>
+        CK15XLabel,
+
+        /// <summary>
+        /// A4 托运单
+        /// </summary>
+        A4Letter,
+
+        /// <summary>
+        /// 运单
+        /// </summary>
+        Waybill
     }
 }
