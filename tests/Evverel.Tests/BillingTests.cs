@@ -289,7 +289,7 @@ namespace Evverel.Tests
             cpic.Dispose();
         }
         [Fact]
-        public void TheBillingScreenSavesAFilledNoteToTheServer()
+        public void TheBillingScreenSavesAFilledNoteAndModifiesItOnTheServer()
         {
             StaticDatas.CompanyUserId = 1;
             StaticDatas.InputStationId = "10";
@@ -320,13 +320,27 @@ namespace Evverel.Tests
             screen.GetType().GetMethod("buttonSingleBill_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
             CMessage found = null;
             WaitFor(() => (found = Dispatch(EnumUIDataType.GetConsignmentNoteByConsignmentNoteNumberAndCompanyUserId, new object[] { number, 1 })).ContactObj != null);
-            host.Dispose();
             ConsignmentNoteDTO saved = Assert.IsType<ConsignmentNoteDTO>(found.ContactObj);
             Assert.Equal("托运方" + tag, saved.ConsignorName);
             Assert.Equal("收货方" + tag, saved.ConsigneeName);
             Assert.Equal("11", saved.ArrivalStationId);
             Assert.Equal(3, saved.TotalQuantity);
             Assert.Equal("服装", saved.GoodsName);
+            // after the save the screen is cleared for the next note
+            WaitFor(() => Field<Control>(screen, "WwdcH4cLVuV").Text != number);
+            Assert.Equal(string.Empty, Field<Control>(screen, "OaEcHDwrRYx").Text);
+
+            // modify: the saved note read back into the screen, its consignee changed, saved again
+            screen.GetType().GetMethod("GetBillByIDForModify", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { saved.ConsignmentNoteId });
+            WaitFor(() => Field<Control>(screen, "WwdcH4cLVuV").Text == number);
+            Assert.Equal("收货方" + tag, Field<Control>(screen, "dVucHGvOaNI").Text);
+            Field<Control>(screen, "dVucHGvOaNI").Text = "新收货方" + tag;
+            screen.GetType().GetMethod("buttonSingleBill_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+            WaitFor(() => ((ConsignmentNoteDTO)Dispatch(EnumUIDataType.GetConsignmentNoteById, saved.ConsignmentNoteId).ContactObj).ConsigneeName != saved.ConsigneeName);
+            ConsignmentNoteDTO modified = (ConsignmentNoteDTO)Dispatch(EnumUIDataType.GetConsignmentNoteById, saved.ConsignmentNoteId).ContactObj;
+            Assert.Equal("新收货方" + tag, modified.ConsigneeName);
+            Assert.Equal(number, modified.ConsignmentNoteNumber);
+            host.Dispose();
         }
     }
 }
