@@ -6,6 +6,19 @@ namespace evverel
     partial class UCBilling
     {
         /// <summary>
+        /// 不在控件树里的提示框随界面一起释放
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                tipCPickupPoint.Dispose();
+                tipCDeliveryPoint.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
         /// 开单界面的控件：每个控件一个字段，在 InitializeComponent 中创建并放进它的容器
         /// </summary>
         private void InitializeComponent()

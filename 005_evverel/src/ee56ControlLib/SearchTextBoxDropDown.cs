@@ -222,6 +222,18 @@ namespace ee56ControlLib
         }
 
         /// <summary>
+        /// 下拉随本框一起释放
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                this.m_DropDown.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
         /// 下拉是否打开着
         /// </summary>
         public bool DropDownVisible
