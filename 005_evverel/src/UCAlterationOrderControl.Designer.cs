@@ -339,6 +339,7 @@ namespace evverel
             this.txtConsignmentNoteNumber.Name = "txtConsignmentNoteNumber";
             this.txtConsignmentNoteNumber.Location = new Point(368, 4);
             this.txtConsignmentNoteNumber.Size = new Size(150, 23);
+            this.txtConsignmentNoteNumber.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lblBillingDateValue
             this.lblBillingDateValue.Name = "lblBillingDateValue";
             this.lblBillingDateValue.Location = new Point(526, 4);
@@ -353,6 +354,7 @@ namespace evverel
             this.txtBillingOperator.Name = "txtBillingOperator";
             this.txtBillingOperator.Location = new Point(706, 4);
             this.txtBillingOperator.Size = new Size(150, 23);
+            this.txtBillingOperator.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lblSwitchStatus
             this.lblSwitchStatus.Name = "lblSwitchStatus";
             this.lblSwitchStatus.Location = new Point(80, 32);
@@ -384,6 +386,7 @@ namespace evverel
             this.txtPointOfOrigin.Name = "txtPointOfOrigin";
             this.txtPointOfOrigin.Location = new Point(382, 62);
             this.txtPointOfOrigin.Size = new Size(150, 23);
+            this.txtPointOfOrigin.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtDestination
             this.lbl_txtDestination.Name = "lbl_txtDestination";
             this.lbl_txtDestination.Location = new Point(540, 65);
@@ -394,6 +397,7 @@ namespace evverel
             this.txtDestination.Name = "txtDestination";
             this.txtDestination.Location = new Point(612, 62);
             this.txtDestination.Size = new Size(150, 23);
+            this.txtDestination.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_lblArriveBranch
             this.lbl_lblArriveBranch.Name = "lbl_lblArriveBranch";
             this.lbl_lblArriveBranch.Location = new Point(770, 65);
@@ -423,6 +427,7 @@ namespace evverel
             this.txtGoodsNumber.Name = "txtGoodsNumber";
             this.txtGoodsNumber.Location = new Point(418, 90);
             this.txtGoodsNumber.Size = new Size(150, 23);
+            this.txtGoodsNumber.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_dataConsignment
             this.lbl_dataConsignment.Name = "lbl_dataConsignment";
             this.lbl_dataConsignment.Location = new Point(576, 93);
@@ -448,6 +453,7 @@ namespace evverel
             this.txtShipper.Name = "txtShipper";
             this.txtShipper.Location = new Point(152, 120);
             this.txtShipper.Size = new Size(150, 23);
+            this.txtShipper.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtOperator
             this.lbl_txtOperator.Name = "lbl_txtOperator";
             this.lbl_txtOperator.Location = new Point(310, 123);
@@ -458,6 +464,7 @@ namespace evverel
             this.txtOperator.Name = "txtOperator";
             this.txtOperator.Location = new Point(382, 120);
             this.txtOperator.Size = new Size(150, 23);
+            this.txtOperator.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtMobile
             this.lbl_txtMobile.Name = "lbl_txtMobile";
             this.lbl_txtMobile.Location = new Point(540, 123);
@@ -468,6 +475,7 @@ namespace evverel
             this.txtMobile.Name = "txtMobile";
             this.txtMobile.Location = new Point(612, 120);
             this.txtMobile.Size = new Size(150, 23);
+            this.txtMobile.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtShipperPhone
             this.lbl_txtShipperPhone.Name = "lbl_txtShipperPhone";
             this.lbl_txtShipperPhone.Location = new Point(80, 151);
@@ -478,6 +486,7 @@ namespace evverel
             this.txtShipperPhone.Name = "txtShipperPhone";
             this.txtShipperPhone.Location = new Point(152, 148);
             this.txtShipperPhone.Size = new Size(150, 23);
+            this.txtShipperPhone.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtShipperAdress
             this.lbl_txtShipperAdress.Name = "lbl_txtShipperAdress";
             this.lbl_txtShipperAdress.Location = new Point(310, 151);
@@ -488,6 +497,7 @@ namespace evverel
             this.txtShipperAdress.Name = "txtShipperAdress";
             this.txtShipperAdress.Location = new Point(382, 148);
             this.txtShipperAdress.Size = new Size(150, 23);
+            this.txtShipperAdress.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtEmail
             this.lbl_txtEmail.Name = "lbl_txtEmail";
             this.lbl_txtEmail.Location = new Point(540, 151);
@@ -498,6 +508,7 @@ namespace evverel
             this.txtEmail.Name = "txtEmail";
             this.txtEmail.Location = new Point(612, 148);
             this.txtEmail.Size = new Size(150, 23);
+            this.txtEmail.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lblSec38
             this.lblSec38.Name = "lblSec38";
             this.lblSec38.Location = new Point(4, 181);
@@ -524,6 +535,7 @@ namespace evverel
             this.txtConsigneeContactPhone.Name = "txtConsigneeContactPhone";
             this.txtConsigneeContactPhone.Location = new Point(382, 178);
             this.txtConsigneeContactPhone.Size = new Size(150, 23);
+            this.txtConsigneeContactPhone.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtConsigneeMobile
             this.lbl_txtConsigneeMobile.Name = "lbl_txtConsigneeMobile";
             this.lbl_txtConsigneeMobile.Location = new Point(540, 181);
@@ -534,6 +546,7 @@ namespace evverel
             this.txtConsigneeMobile.Name = "txtConsigneeMobile";
             this.txtConsigneeMobile.Location = new Point(612, 178);
             this.txtConsigneeMobile.Size = new Size(150, 23);
+            this.txtConsigneeMobile.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtConsigneePhone
             this.lbl_txtConsigneePhone.Name = "lbl_txtConsigneePhone";
             this.lbl_txtConsigneePhone.Location = new Point(80, 209);
@@ -544,6 +557,7 @@ namespace evverel
             this.txtConsigneePhone.Name = "txtConsigneePhone";
             this.txtConsigneePhone.Location = new Point(152, 206);
             this.txtConsigneePhone.Size = new Size(150, 23);
+            this.txtConsigneePhone.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtConsigneeAddress
             this.lbl_txtConsigneeAddress.Name = "lbl_txtConsigneeAddress";
             this.lbl_txtConsigneeAddress.Location = new Point(310, 209);
@@ -554,6 +568,7 @@ namespace evverel
             this.txtConsigneeAddress.Name = "txtConsigneeAddress";
             this.txtConsigneeAddress.Location = new Point(382, 206);
             this.txtConsigneeAddress.Size = new Size(150, 23);
+            this.txtConsigneeAddress.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtConsigneeEmail
             this.lbl_txtConsigneeEmail.Name = "lbl_txtConsigneeEmail";
             this.lbl_txtConsigneeEmail.Location = new Point(540, 209);
@@ -564,6 +579,7 @@ namespace evverel
             this.txtConsigneeEmail.Name = "txtConsigneeEmail";
             this.txtConsigneeEmail.Location = new Point(612, 206);
             this.txtConsigneeEmail.Size = new Size(150, 23);
+            this.txtConsigneeEmail.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lblSec51
             this.lblSec51.Name = "lblSec51";
             this.lblSec51.Location = new Point(4, 239);
@@ -574,11 +590,13 @@ namespace evverel
             this.rbtnArrivedAtTheMention.Location = new Point(80, 236);
             this.rbtnArrivedAtTheMention.Size = new Size(100, 23);
             this.rbtnArrivedAtTheMention.Text = "到达站自提";
+            this.rbtnArrivedAtTheMention.CheckedChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // rbtnArrivalDelivery
             this.rbtnArrivalDelivery.Name = "rbtnArrivalDelivery";
             this.rbtnArrivalDelivery.Location = new Point(188, 236);
             this.rbtnArrivalDelivery.Size = new Size(100, 23);
             this.rbtnArrivalDelivery.Text = "送货上门";
+            this.rbtnArrivalDelivery.CheckedChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // labclaimWay
             this.labclaimWay.Name = "labclaimWay";
             this.labclaimWay.Location = new Point(296, 236);
@@ -593,6 +611,7 @@ namespace evverel
             this.txtPickUpAdress.Name = "txtPickUpAdress";
             this.txtPickUpAdress.Location = new Point(476, 236);
             this.txtPickUpAdress.Size = new Size(150, 23);
+            this.txtPickUpAdress.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtDeliveryPhone
             this.lbl_txtDeliveryPhone.Name = "lbl_txtDeliveryPhone";
             this.lbl_txtDeliveryPhone.Location = new Point(634, 239);
@@ -603,6 +622,7 @@ namespace evverel
             this.txtDeliveryPhone.Name = "txtDeliveryPhone";
             this.txtDeliveryPhone.Location = new Point(706, 236);
             this.txtDeliveryPhone.Size = new Size(150, 23);
+            this.txtDeliveryPhone.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtSendGoodsAdress
             this.lbl_txtSendGoodsAdress.Name = "lbl_txtSendGoodsAdress";
             this.lbl_txtSendGoodsAdress.Location = new Point(80, 267);
@@ -613,6 +633,7 @@ namespace evverel
             this.txtSendGoodsAdress.Name = "txtSendGoodsAdress";
             this.txtSendGoodsAdress.Location = new Point(152, 264);
             this.txtSendGoodsAdress.Size = new Size(150, 23);
+            this.txtSendGoodsAdress.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtSendGoodsContactPerson
             this.lbl_txtSendGoodsContactPerson.Name = "lbl_txtSendGoodsContactPerson";
             this.lbl_txtSendGoodsContactPerson.Location = new Point(310, 267);
@@ -623,6 +644,7 @@ namespace evverel
             this.txtSendGoodsContactPerson.Name = "txtSendGoodsContactPerson";
             this.txtSendGoodsContactPerson.Location = new Point(382, 264);
             this.txtSendGoodsContactPerson.Size = new Size(150, 23);
+            this.txtSendGoodsContactPerson.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtSendGoodsMobile
             this.lbl_txtSendGoodsMobile.Name = "lbl_txtSendGoodsMobile";
             this.lbl_txtSendGoodsMobile.Location = new Point(540, 267);
@@ -633,6 +655,7 @@ namespace evverel
             this.txtSendGoodsMobile.Name = "txtSendGoodsMobile";
             this.txtSendGoodsMobile.Location = new Point(612, 264);
             this.txtSendGoodsMobile.Size = new Size(150, 23);
+            this.txtSendGoodsMobile.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lblSec65
             this.lblSec65.Name = "lblSec65";
             this.lblSec65.Location = new Point(4, 297);
@@ -643,21 +666,25 @@ namespace evverel
             this.chbUrgentTransport.Location = new Point(80, 294);
             this.chbUrgentTransport.Size = new Size(100, 23);
             this.chbUrgentTransport.Text = "加急";
+            this.chbUrgentTransport.CheckedChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // xcbPaidFeeDelivery
             this.xcbPaidFeeDelivery.Name = "xcbPaidFeeDelivery";
             this.xcbPaidFeeDelivery.Location = new Point(188, 294);
             this.xcbPaidFeeDelivery.Size = new Size(100, 23);
             this.xcbPaidFeeDelivery.Text = "回款放货";
+            this.xcbPaidFeeDelivery.CheckedChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // xcbWaitNoticeDelivery
             this.xcbWaitNoticeDelivery.Name = "xcbWaitNoticeDelivery";
             this.xcbWaitNoticeDelivery.Location = new Point(296, 294);
             this.xcbWaitNoticeDelivery.Size = new Size(100, 23);
             this.xcbWaitNoticeDelivery.Text = "等通知放货";
+            this.xcbWaitNoticeDelivery.CheckedChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // chbPasswordDelivery
             this.chbPasswordDelivery.Name = "chbPasswordDelivery";
             this.chbPasswordDelivery.Location = new Point(404, 294);
             this.chbPasswordDelivery.Size = new Size(100, 23);
             this.chbPasswordDelivery.Text = "密码提货";
+            this.chbPasswordDelivery.CheckedChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lblDisceiveAtTheOffice
             this.lblDisceiveAtTheOffice.Name = "lblDisceiveAtTheOffice";
             this.lblDisceiveAtTheOffice.Location = new Point(512, 294);
@@ -688,6 +715,7 @@ namespace evverel
             this.chbRequestReceipt1.Location = new Point(80, 352);
             this.chbRequestReceipt1.Size = new Size(100, 23);
             this.chbRequestReceipt1.Text = "回单";
+            this.chbRequestReceipt1.CheckedChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtCopy
             this.lbl_txtCopy.Name = "lbl_txtCopy";
             this.lbl_txtCopy.Location = new Point(188, 355);
@@ -698,6 +726,7 @@ namespace evverel
             this.txtCopy.Name = "txtCopy";
             this.txtCopy.Location = new Point(260, 352);
             this.txtCopy.Size = new Size(150, 23);
+            this.txtCopy.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtReceiptNumber
             this.lbl_txtReceiptNumber.Name = "lbl_txtReceiptNumber";
             this.lbl_txtReceiptNumber.Location = new Point(418, 355);
@@ -708,6 +737,7 @@ namespace evverel
             this.txtReceiptNumber.Name = "txtReceiptNumber";
             this.txtReceiptNumber.Location = new Point(490, 352);
             this.txtReceiptNumber.Size = new Size(150, 23);
+            this.txtReceiptNumber.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtDeliveryCredit
             this.lbl_txtDeliveryCredit.Name = "lbl_txtDeliveryCredit";
             this.lbl_txtDeliveryCredit.Location = new Point(648, 355);
@@ -718,6 +748,7 @@ namespace evverel
             this.txtDeliveryCredit.Name = "txtDeliveryCredit";
             this.txtDeliveryCredit.Location = new Point(720, 352);
             this.txtDeliveryCredit.Size = new Size(150, 23);
+            this.txtDeliveryCredit.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtOtherDeliveryAgreement
             this.lbl_txtOtherDeliveryAgreement.Name = "lbl_txtOtherDeliveryAgreement";
             this.lbl_txtOtherDeliveryAgreement.Location = new Point(80, 383);
@@ -728,6 +759,7 @@ namespace evverel
             this.txtOtherDeliveryAgreement.Name = "txtOtherDeliveryAgreement";
             this.txtOtherDeliveryAgreement.Location = new Point(152, 380);
             this.txtOtherDeliveryAgreement.Size = new Size(150, 23);
+            this.txtOtherDeliveryAgreement.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lblSec85
             this.lblSec85.Name = "lblSec85";
             this.lblSec85.Location = new Point(4, 413);
@@ -798,10 +830,12 @@ namespace evverel
             this.chbCollectionPayment.Location = new Point(800, 524);
             this.chbCollectionPayment.Size = new Size(100, 23);
             this.chbCollectionPayment.Text = "代收货款";
+            this.chbCollectionPayment.CheckedChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // txtCollectionGooPayments
             this.txtCollectionGooPayments.Name = "txtCollectionGooPayments";
             this.txtCollectionGooPayments.Location = new Point(80, 552);
             this.txtCollectionGooPayments.Size = new Size(150, 23);
+            this.txtCollectionGooPayments.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_lblReturnGoodsPayment
             this.lbl_lblReturnGoodsPayment.Name = "lbl_lblReturnGoodsPayment";
             this.lbl_lblReturnGoodsPayment.Location = new Point(238, 555);
@@ -816,15 +850,18 @@ namespace evverel
             this.txtAdvanceCollectionGoodsPayment.Name = "txtAdvanceCollectionGoodsPayment";
             this.txtAdvanceCollectionGoodsPayment.Location = new Point(418, 552);
             this.txtAdvanceCollectionGoodsPayment.Size = new Size(150, 23);
+            this.txtAdvanceCollectionGoodsPayment.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // chbIntermediaryFee
             this.chbIntermediaryFee.Name = "chbIntermediaryFee";
             this.chbIntermediaryFee.Location = new Point(576, 552);
             this.chbIntermediaryFee.Size = new Size(100, 23);
             this.chbIntermediaryFee.Text = "中介费";
+            this.chbIntermediaryFee.CheckedChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // txtIntermediaryFee
             this.txtIntermediaryFee.Name = "txtIntermediaryFee";
             this.txtIntermediaryFee.Location = new Point(684, 552);
             this.txtIntermediaryFee.Size = new Size(150, 23);
+            this.txtIntermediaryFee.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtIntermediaryFeePaid
             this.lbl_txtIntermediaryFeePaid.Name = "lbl_txtIntermediaryFeePaid";
             this.lbl_txtIntermediaryFeePaid.Location = new Point(80, 583);
@@ -835,11 +872,13 @@ namespace evverel
             this.txtIntermediaryFeePaid.Name = "txtIntermediaryFeePaid";
             this.txtIntermediaryFeePaid.Location = new Point(152, 580);
             this.txtIntermediaryFeePaid.Size = new Size(150, 23);
+            this.txtIntermediaryFeePaid.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // chbInvoice
             this.chbInvoice.Name = "chbInvoice";
             this.chbInvoice.Location = new Point(310, 580);
             this.chbInvoice.Size = new Size(100, 23);
             this.chbInvoice.Text = "发票";
+            this.chbInvoice.CheckedChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtInvoiceAmount
             this.lbl_txtInvoiceAmount.Name = "lbl_txtInvoiceAmount";
             this.lbl_txtInvoiceAmount.Location = new Point(418, 583);
@@ -850,6 +889,7 @@ namespace evverel
             this.txtInvoiceAmount.Name = "txtInvoiceAmount";
             this.txtInvoiceAmount.Location = new Point(490, 580);
             this.txtInvoiceAmount.Size = new Size(150, 23);
+            this.txtInvoiceAmount.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtInvoiceApplicant
             this.lbl_txtInvoiceApplicant.Name = "lbl_txtInvoiceApplicant";
             this.lbl_txtInvoiceApplicant.Location = new Point(648, 583);
@@ -860,6 +900,7 @@ namespace evverel
             this.txtInvoiceApplicant.Name = "txtInvoiceApplicant";
             this.txtInvoiceApplicant.Location = new Point(720, 580);
             this.txtInvoiceApplicant.Size = new Size(150, 23);
+            this.txtInvoiceApplicant.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lblSec112
             this.lblSec112.Name = "lblSec112";
             this.lblSec112.Location = new Point(4, 613);
@@ -875,6 +916,7 @@ namespace evverel
             this.txtSpotPayment.Name = "txtSpotPayment";
             this.txtSpotPayment.Location = new Point(152, 610);
             this.txtSpotPayment.Size = new Size(150, 23);
+            this.txtSpotPayment.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtToPay
             this.lbl_txtToPay.Name = "lbl_txtToPay";
             this.lbl_txtToPay.Location = new Point(310, 613);
@@ -885,6 +927,7 @@ namespace evverel
             this.txtToPay.Name = "txtToPay";
             this.txtToPay.Location = new Point(382, 610);
             this.txtToPay.Size = new Size(150, 23);
+            this.txtToPay.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtPayBack
             this.lbl_txtPayBack.Name = "lbl_txtPayBack";
             this.lbl_txtPayBack.Location = new Point(540, 613);
@@ -895,6 +938,7 @@ namespace evverel
             this.txtPayBack.Name = "txtPayBack";
             this.txtPayBack.Location = new Point(612, 610);
             this.txtPayBack.Size = new Size(150, 23);
+            this.txtPayBack.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtMonthlyStatement
             this.lbl_txtMonthlyStatement.Name = "lbl_txtMonthlyStatement";
             this.lbl_txtMonthlyStatement.Location = new Point(80, 641);
@@ -905,6 +949,7 @@ namespace evverel
             this.txtMonthlyStatement.Name = "txtMonthlyStatement";
             this.txtMonthlyStatement.Location = new Point(152, 638);
             this.txtMonthlyStatement.Size = new Size(150, 23);
+            this.txtMonthlyStatement.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtTheUnpaid
             this.lbl_txtTheUnpaid.Name = "lbl_txtTheUnpaid";
             this.lbl_txtTheUnpaid.Location = new Point(310, 641);
@@ -915,6 +960,7 @@ namespace evverel
             this.txtTheUnpaid.Name = "txtTheUnpaid";
             this.txtTheUnpaid.Location = new Point(382, 638);
             this.txtTheUnpaid.Size = new Size(150, 23);
+            this.txtTheUnpaid.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtSalesman
             this.lbl_txtSalesman.Name = "lbl_txtSalesman";
             this.lbl_txtSalesman.Location = new Point(540, 641);
@@ -925,6 +971,7 @@ namespace evverel
             this.txtSalesman.Name = "txtSalesman";
             this.txtSalesman.Location = new Point(612, 638);
             this.txtSalesman.Size = new Size(150, 23);
+            this.txtSalesman.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtMerchandiser
             this.lbl_txtMerchandiser.Name = "lbl_txtMerchandiser";
             this.lbl_txtMerchandiser.Location = new Point(80, 669);
@@ -935,6 +982,7 @@ namespace evverel
             this.txtMerchandiser.Name = "txtMerchandiser";
             this.txtMerchandiser.Location = new Point(152, 666);
             this.txtMerchandiser.Size = new Size(150, 23);
+            this.txtMerchandiser.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtConsignorRemarks
             this.lbl_txtConsignorRemarks.Name = "lbl_txtConsignorRemarks";
             this.lbl_txtConsignorRemarks.Location = new Point(310, 669);
@@ -945,6 +993,7 @@ namespace evverel
             this.txtConsignorRemarks.Name = "txtConsignorRemarks";
             this.txtConsignorRemarks.Location = new Point(382, 666);
             this.txtConsignorRemarks.Size = new Size(150, 23);
+            this.txtConsignorRemarks.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lblSec129
             this.lblSec129.Name = "lblSec129";
             this.lblSec129.Location = new Point(4, 699);
@@ -983,6 +1032,7 @@ namespace evverel
             this.txtPlanContactName.Name = "txtPlanContactName";
             this.txtPlanContactName.Location = new Point(612, 696);
             this.txtPlanContactName.Size = new Size(150, 23);
+            this.txtPlanContactName.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtPlanTel
             this.lbl_txtPlanTel.Name = "lbl_txtPlanTel";
             this.lbl_txtPlanTel.Location = new Point(80, 727);
@@ -993,6 +1043,7 @@ namespace evverel
             this.txtPlanTel.Name = "txtPlanTel";
             this.txtPlanTel.Location = new Point(152, 724);
             this.txtPlanTel.Size = new Size(150, 23);
+            this.txtPlanTel.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtPlanAddress
             this.lbl_txtPlanAddress.Name = "lbl_txtPlanAddress";
             this.lbl_txtPlanAddress.Location = new Point(310, 727);
@@ -1003,6 +1054,7 @@ namespace evverel
             this.txtPlanAddress.Name = "txtPlanAddress";
             this.txtPlanAddress.Location = new Point(382, 724);
             this.txtPlanAddress.Size = new Size(150, 23);
+            this.txtPlanAddress.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lblSec140
             this.lblSec140.Name = "lblSec140";
             this.lblSec140.Location = new Point(4, 757);

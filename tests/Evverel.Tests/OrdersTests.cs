@@ -326,9 +326,12 @@ namespace Evverel.Tests
                 host.Controls.Add(screen);
                 host.Show();
                 Assert.Equal("李四", Get<TextBox>(screen, "txtConsigneeName").Text);
+                Button save = Get<Button>(screen, "btnSave");
+                Assert.False(save.Enabled);
                 Get<TextBox>(screen, "txtConsigneeName").Text = "赵六";
+                Assert.True(save.Enabled);
                 Func<string> said = AnswerTip();
-                Call(screen, "btnSave_Click", null, EventArgs.Empty);
+                save.PerformClick();
                 WaitFor(() => said() != null);
                 Assert.Equal("提示|运单修改已保存", said());
                 Assert.Equal(System.Drawing.Color.Red, Get<TextBox>(screen, "txtConsigneeName").ForeColor);
