@@ -531,6 +531,7 @@ namespace evverel
             this.cmbArrivalStationName.Name = "cmbArrivalStationName";
             this.cmbArrivalStationName.Location = new Point(360, 4);
             this.cmbArrivalStationName.Size = new Size(150, 23);
+            this.cmbArrivalStationName.TextChanged += new EventHandler(this._changeConfrim);
             // lblrMjKLzjuN9p
             this.lblrMjKLzjuN9p.Name = "lblrMjKLzjuN9p";
             this.lblrMjKLzjuN9p.Location = new Point(525, 7);
@@ -574,6 +575,7 @@ namespace evverel
             this.p2UKhzKieE8.Name = "p2UKhzKieE8";
             this.p2UKhzKieE8.Location = new Point(620, 29);
             this.p2UKhzKieE8.Size = new Size(150, 23);
+            this.p2UKhzKieE8.TextChanged += new EventHandler(this._changeConfrim);
             // lblUCIKLSsnsn6
             this.lblUCIKLSsnsn6.Name = "lblUCIKLSsnsn6";
             this.lblUCIKLSsnsn6.Location = new Point(5, 57);
@@ -722,6 +724,7 @@ namespace evverel
             this.eKaK6VaXaRg.Size = new Size(110, 23);
             this.eKaK6VaXaRg.Items.AddRange(new object[] { "公斤", "克" });
             this.eKaK6VaXaRg.Text = "公斤";
+            this.eKaK6VaXaRg.TextChanged += new EventHandler(this._handTextBox_TextChanged);
             // lbloZWK63qGrnF
             this.lbloZWK63qGrnF.Name = "lbloZWK63qGrnF";
             this.lbloZWK63qGrnF.Location = new Point(5, 11);
