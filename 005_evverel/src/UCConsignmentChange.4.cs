@@ -185,7 +185,7 @@ namespace evverel
                             this.IU3KhJFdDfJ.Visible = false;
                         }
                      
-                        this.IU3KhJFdDfJ.Text = string.Format("{0}", FGYKYslo81H.ReceiptNumber);
+                        this.AgtKhggyWmM.Text = string.Format("{0}", FGYKYslo81H.ReceiptNumber);
                         this.foBKhhdOFoq.Checked = FGYKYslo81H.IsInvoice == "1";
                         // Invoice amount and applicant are filled only for invoiced waybills.
                         // Otherwise they and two related controls are hidden.

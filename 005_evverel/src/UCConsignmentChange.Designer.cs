@@ -891,7 +891,7 @@ namespace evverel
             this.lblIU3KhJFdDfJ.Name = "lblIU3KhJFdDfJ";
             this.lblIU3KhJFdDfJ.Location = new Point(265, 41);
             this.lblIU3KhJFdDfJ.Size = new Size(92, 20);
-            this.lblIU3KhJFdDfJ.Text = "回单号";
+            this.lblIU3KhJFdDfJ.Text = "回单份数";
             this.lblIU3KhJFdDfJ.TextAlign = ContentAlignment.MiddleRight;
             // IU3KhJFdDfJ
             this.IU3KhJFdDfJ.Name = "IU3KhJFdDfJ";
@@ -902,7 +902,7 @@ namespace evverel
             this.lblAgtKhggyWmM.Name = "lblAgtKhggyWmM";
             this.lblAgtKhggyWmM.Location = new Point(525, 41);
             this.lblAgtKhggyWmM.Size = new Size(92, 20);
-            this.lblAgtKhggyWmM.Text = "回单份数";
+            this.lblAgtKhggyWmM.Text = "回单号";
             this.lblAgtKhggyWmM.TextAlign = ContentAlignment.MiddleRight;
             // AgtKhggyWmM
             this.AgtKhggyWmM.Name = "AgtKhggyWmM";

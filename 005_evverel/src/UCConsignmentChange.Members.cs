@@ -142,8 +142,8 @@ namespace evverel
         private CheckBox CBackDelivery { get { return this.XxfKh6lKEct; } }
         private CheckBox CBAlone { get { return this.ldZKhj8mMSb; } }
         private CheckBox CBReceipt { get { return this.erPKhCEheUZ; } }
-        private Control txtCustQty { get { return this.AgtKhggyWmM; } }
-        private Control txtReceiptCode { get { return this.IU3KhJFdDfJ; } }
+        private Control txtCustQty { get { return this.IU3KhJFdDfJ; } }
+        private Control txtReceiptCode { get { return this.AgtKhggyWmM; } }
         private CheckBox CBVatInvoice { get { return this.foBKhhdOFoq; } }
         private Control txtVatAmount { get { return this.RNqKhN8KuMo; } }
         private Control txtVatApplicant { get { return this.cPWKhEvF896; } }

@@ -286,6 +286,28 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void ChangingTheReceiptNumberKeepsTheReceiptCopies()
+        {
+            ConsignmentNoteDTO note = Saved("CHG14-5", "1", DateTime.Now);
+            note.ConsignmentDate = DateTime.Today;
+            note.ReceiptQuantity = 2;
+            note.ReceiptNumber = "R-9";
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyConsignmentNoteNoCopy, note).Resut);
+            ConsignmentNoteForm form;
+            UCConsignmentChange screen = OpenChange("CHG14-5", out form);
+            Call(screen, "_tabItem_TabItemClick", Get<ee56ControlLib.TabItemButton>(screen, "_tabItemReturn"), EventArgs.Empty);
+            Assert.Equal("2", Get<TextBox>(screen, "IU3KhJFdDfJ").Text);
+            Get<TextBox>(screen, "AgtKhggyWmM").Text = "R-10";
+            Func<string> said = AnswerTip();
+            Call(screen, "_btn_preservation_Click", null, EventArgs.Empty);
+            WaitFor(() => form.IsDisposed || !form.Visible);
+            Assert.Equal("提示|运单修改已保存", said());
+            ConsignmentNoteDTO saved = (ConsignmentNoteDTO)Dispatch(EnumUIDataType.GetConsignmentNoteById, note.ConsignmentNoteId).ContactObj;
+            Assert.Equal("R-10", saved.ReceiptNumber);
+            Assert.Equal(2, (int)saved.ReceiptQuantity);
+        }
+
+        [Fact]
         public void SavingAnUnchangedNoteOrEmptyGoodsRowsSendsNothing()
         {
             ConsignmentNoteDTO note = Saved("CHG14-2", "1", DateTime.Now);
