@@ -351,17 +351,5 @@ namespace ee56ControlLib
         {
             this.dropDownClose();
         }
-
-        /// <summary>
-        /// 下拉窗不在控件树里，随本控件一起释放
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                this.m_DropDown.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }
