@@ -307,6 +307,10 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			/// </summary>
 			DeliveryNotSignedReceipt = 14,//未签收回单：“已送达”的中间状态
 			DeliverySignedReceipt = 15,//已签收
+			// 送货界面按这些名字判断运单已办完（只读显示）
+			已签收 = DeliverySignedReceipt,
+			已退回发件人 = HasReturned,
+			已退回中转点 = ReturningGoods,
             //接货
             PickUp = 16,//接货
             PickUpHasDeleted = 17,//删除
@@ -449,6 +453,9 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			ArrivalPlatformPickUp = 2,//到货平台-接货
 			DeliveryPlatformCommissioned = 3,//发货平台-委托
 			ArrivalPlatformDelivery = 4,//到货平台-派送
+			// 送货界面按这两个名字记送货方式：前台交货即到货接货，APP 即到货派送
+			FRONTDESK = ArrivalPlatformPickUp,
+			APP = ArrivalPlatformDelivery,
 		}
 		public enum DetailedType {
 			BillDetails = 1,//账单明细

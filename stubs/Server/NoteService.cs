@@ -1827,7 +1827,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 送货或签收：送货信息记入运单；要回单而未收回的为未签收回单，否则已签收
+        /// 送货或签收：送货信息记入运单；要回单（arg1 为 1）而未签收（arg2 为 0）的为未签收回单，否则已签收
         /// </summary>
         public int ModifyConsignmentNoteForDeliveryOrSignedReceipt(ConsignmentNoteDeliveryDTO consignmentNoteDeliveryDTO, int arg1, int arg2)
         {
@@ -1837,7 +1837,7 @@ namespace StubServer
                 {
                     Copy(consignmentNoteDeliveryDTO, n, true);
                     n.DeliveryTime = n.DeliveryTime ?? DateTime.Now;
-                    n.ConsignmentState = S(n.ReceiptQuantity > 0 && n.ReceiptTime == null ? CS.DeliveryNotSignedReceipt : CS.DeliverySignedReceipt);
+                    n.ConsignmentState = S(arg1 == 1 && arg2 == 0 ? CS.DeliveryNotSignedReceipt : CS.DeliverySignedReceipt);
                     Track(n, GS.Delivery, n.DeliveryStationId, n.DeliveryStationName, null);
                 });
             }

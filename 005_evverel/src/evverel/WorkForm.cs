@@ -31,6 +31,8 @@ namespace evverel
 
             // #16 装车、送货、在途
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_LoadingCar, () => new UCLoadingGoods(EnumLoadingGoodsType.LoadingGoods) },
+            { EnumFunctionUIType.WorkCenter_DeliveryPlatform_DeliveringCar, () => new UCConsignmentDelivery(DeliveryType.Delivery) },
+            { EnumFunctionUIType.WorkCenter_DeliveryPlatform_DeliveringCar_WithoutInsurance, () => new UCConsignmentDelivery(DeliveryType.TakePlanDelivery) },
 
             // #17 外包、中转
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_Outsourcing, () => new OutsourcingAndReconsignmentDeliveryForm(false) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Visible = true } },
