@@ -161,7 +161,7 @@ namespace evverel
         {
             if (this.AwrK0LytWYW == null)
             {
-                this.lblStateTip.Text = "请先在右侧选择要送货的托运单";
+                this.lblStateTip.Text = "请先选择托运单";
                 return;
             }
             this.ConfirmDelivery();
@@ -206,7 +206,7 @@ namespace evverel
         {
             if (this.AwrK0LytWYW == null)
             {
-                this.lblStateTip.Text = "请先在右侧选择要送货的托运单";
+                this.lblStateTip.Text = "请先选择托运单";
                 return;
             }
             Dictionary<string, object> map = new Dictionary<string, object> { { "datasourse", this.AwrK0LytWYW.ConsignmentNoteDetailList } };
@@ -267,7 +267,7 @@ namespace evverel
         }
 
         /// <summary>
-        /// 服务器的回复：待送货列表；送货成功后放下该单并重查
+        /// 服务器的回复：待送货列表；送货成功后（要发短信的先记下短信）放下该单并重查
         /// </summary>
         public void HandleRecievedMsg(CMessage msg)
         {
@@ -286,6 +286,18 @@ namespace evverel
             {
                 DataProcessing.ShowErrorTips("送货失败", msg.BussinessType, msg.Resut, msg, this);
                 return;
+            }
+            if (msg.BussinessType == EnumUIDataType.AddSmsRecordBatch)
+            {
+                return;
+            }
+            // 选了发短信：把签收短信记给托运单的经办人
+            if (this.DnBK0jVlOFE && this.AwrK0LytWYW != null)
+            {
+                List<SmsRecordDTO> sms = new List<SmsRecordDTO> { new SmsRecordDTO { ReceiveName = this.AwrK0LytWYW.AttnName ?? this.AwrK0LytWYW.ConsignorName, ReceiveMobile = this.AwrK0LytWYW.AttnMobile,
+                    SmsContent = this.uuGK0gOAQLe, SmsContentNotEditable = this.LmCK0V9uKvY, SmsContentEditable = this.mlhK01b7LV4, SmsType = ((int)StateEnum.SmsType.DeliveryAndSignedInArrivalPlatform).ToString(),
+                    ConsignmentNoteId = this.AwrK0LytWYW.ConsignmentNoteId, ConsignmentNoteNumber = this.AwrK0LytWYW.ConsignmentNoteNumber, StationId = StaticDatas.InputStationId, StationName = StaticDatas.InputStationName, StaffId = StaticDatas.StaffId, StaffName = StaticDatas.StaffName } };
+                this.ToSendMessage(EnumUIDataType.AddSmsRecordBatch, new object[] { sms, StaticDatas.CompanyUserId, StaticDatas.InputStationId, sms.Count });
             }
             this.ClearConsignmentNote();
             this.lblStateTip.Text = "送货成功";

@@ -81,7 +81,7 @@ namespace evverel
         /// </summary>
         public void ShowFeeDetail()
         {
-            using (Form form = new Form { FormBorderStyle = FormBorderStyle.FixedToolWindow, StartPosition = FormStartPosition.Manual, ClientSize = new Size(230, 110), Text = "服务费明细" })
+            using (Form form = new Form { FormBorderStyle = FormBorderStyle.FixedToolWindow, StartPosition = FormStartPosition.Manual, ClientSize = new Size(230, 132), Text = "服务费明细" })
             {
                 string[] captions = { "仓储费", "实收仓储费", "送货费", "实收送货费" };
                 decimal?[] values = { this.StorageFee, this.StorageFeeReceived, this.DeliveryCharges, this.DeliveryChargesReceived };
@@ -94,9 +94,11 @@ namespace evverel
                     boxes[i].Visible = i % 2 == 0 || this.IsShowReceivedFeeControl;
                     form.Controls.Add(boxes[i]);
                 }
+                Button btnOk = new Button { Name = "btnOk", Text = "确定", DialogResult = DialogResult.OK, Location = new Point(145, 102), Size = new Size(75, 24) };
+                form.Controls.Add(btnOk);
+                form.AcceptButton = btnOk;
                 form.Location = this.PointToScreen(new Point(0, this.Height));
-                form.ShowDialog(this);
-                if (this.OtherFeeDetailReadonly)
+                if (form.ShowDialog(this) != DialogResult.OK || this.OtherFeeDetailReadonly)
                 {
                     return;
                 }

@@ -1,0 +1,149 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EvveRel.Application.MainBoundedContext.DTO;
+using ee56ControlLib;
+using evverel;
+using Xunit;
+using static Evverel.Tests.ServerFixture;
+
+namespace Evverel.Tests
+{
+    /// <summary>The delivering-car screen as WorkForm shows it (front desk and app), against the stand-in server.</summary>
+    [Collection("Server")]
+    public class DeliveryTests
+    {
+        private static void AddArrivedNotes(string station, params string[] numbers)
+        {
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.InputStationId = station;
+            StaticDatas.InputStationName = "送货站" + station;
+            foreach (string number in numbers)
+            {
+                ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = number, StationId = "11", ArrivalStationId = station, ConsignmentState = "12", ConsigneeName = "收货人" + number, ContactMobile = "139" + number, ContactAddress = "中山路" + number, AttnMobile = "138" + number, PickUpPay = 30, IsReceipt = "1", ReceiptQuantity = 2 };
+                Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { note, "1", 1, "", "", 0 }).Resut);
+            }
+        }
+
+        private static ConsignmentNoteDTO Stored(string number)
+        {
+            return (ConsignmentNoteDTO)Out(Dispatch(EnumUIDataType.GetUnlockedConsignmentNote, new object[] { number, "s1", "A", (short)4 }), 2);
+        }
+
+        private static T Find<T>(Control screen, string name) where T : Control
+        {
+            return (T)screen.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>Clicks the note's line in the list of notes waiting for delivery.</summary>
+        private static void Choose(Control screen, string number)
+        {
+            LinkLabel item = Find<LinkLabel>(screen, number);
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { new LinkLabelLinkClickedEventArgs(item.Links[0]) });
+        }
+
+        /// <summary>Confirms, answering the SMS prompt with the given result.</summary>
+        private static void Confirm(Control screen, DialogResult answer)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<SendMessageTipForm>().ToArray()) { f.DialogResult = answer; } };
+            timer.Start();
+            ((Button)Field(screen, "btnConfirm")).PerformClick();
+            timer.Stop();
+        }
+
+        private static object Field(Control screen, string name)
+        {
+            return typeof(UCConsignmentDelivery).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
+        }
+
+        [Fact]
+        public void FrontDeskDeliveryWithSignedReceiptIsStoredAndLeavesTheList()
+        {
+            AddArrivedNotes("161", "DL1", "DL2");
+            using (Form host = new Form())
+            {
+                Control screen = WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_DeliveringCar]();
+                host.Controls.Add(screen);
+                host.Show();
+                FlowLayoutPanel list = (FlowLayoutPanel)Field(screen, "flpRecords");
+                WaitFor(() => list.Controls.Count == 2);
+                Choose(screen, "DL1");
+                Assert.Equal("收货人DL1", ((AlphaBlendTextBox)Field(screen, "txtGoodsValue1")).Text);
+                ((AlphaBlendTextBox)Field(screen, "txtGoodsValue1")).Text = "李送货";
+                ((AlphaBlendTextBox)Field(screen, "txtFirstFee")).Text = "25";
+                ((CheckBox)Field(screen, "chkOption")).Checked = true;
+                // the service fee's drop-down: storage 10 (8 received) and delivery 15 (15 received)
+                Timer fees = new Timer { Interval = 50 };
+                fees.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Controls.ContainsKey("btnOk")).ToArray())
+                    {
+                        string[] values = { "10", "8", "15", "15" };
+                        for (int i = 0; i < 4; i++) { f.Controls["txtFee" + i].Text = values[i]; }
+                        ((Button)f.Controls["btnOk"]).PerformClick();
+                    }
+                };
+                fees.Start();
+                ((ServiceFeeTextBoxDropdown)Field(screen, "txtServiceFee")).ShowFeeDetail();
+                fees.Stop();
+                Assert.Equal("23", ((AlphaBlendTextBox)Field(screen, "txtServiceFeeReceived")).Text);
+                Confirm(screen, DialogResult.Yes);
+                WaitFor(() => list.Controls.Count == 1);
+                Assert.Equal("DL2", list.Controls[0].Name);
+            }
+            ConsignmentNoteDTO stored = Stored("DL1");
+            Assert.Equal("15", stored.ConsignmentState);
+            Assert.Equal("李送货", stored.DeliveryPersonName);
+            Assert.Equal(25m, stored.ArrivalPickUpPay);
+            Assert.Equal(25m, stored.ServiceCharge);
+            Assert.Equal(8m, stored.PayStorageFee);
+            Assert.Equal(((int)StateEnum.DeliveryPlatform.FRONTDESK).ToString(), stored.DeliveryPlatform);
+            Assert.Equal("12", Stored("DL2").ConsignmentState);
+        }
+
+        [Fact]
+        public void AppDeliveryWithUnsignedReceiptStaysWaitingAndKeepsTheEditedSms()
+        {
+            AddArrivedNotes("162", "DA1", "DA2");
+            using (Form host = new Form())
+            {
+                Control screen = WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_DeliveringCar_WithoutInsurance]();
+                host.Controls.Add(screen);
+                host.Show();
+                FlowLayoutPanel list = (FlowLayoutPanel)Field(screen, "flpRecords");
+                WaitFor(() => list.Controls.Count == 2);
+                Choose(screen, "DA2");
+                Confirm(screen, DialogResult.OK);
+                WaitFor(() => Stored("DA2").ConsignmentState == "14");
+                // OK on the prompt records the (edited) SMS for the consignor's attention mobile
+                CMessage sms = null;
+                WaitFor(() => ((System.Collections.Generic.List<SmsRecordDTO>)(sms = Dispatch(EnumUIDataType.GetSmsRecord, new object[] { "162", "DA2", null })).ContactObj).Count == 1);
+                SmsRecordDTO record = ((System.Collections.Generic.List<SmsRecordDTO>)sms.ContactObj).Single();
+                Assert.StartsWith("您好，托运单DA2", record.SmsContent);
+                Assert.Equal("138DA2", record.ReceiveMobile);
+                // a delivered note whose receipt is not signed yet stays in the list
+                WaitFor(() => Field(screen, "AwrK0LytWYW") == null && list.Controls.Count == 2);
+                Assert.Equal(2, list.Controls.Count);
+            }
+            Assert.Equal(((int)StateEnum.DeliveryPlatform.APP).ToString(), Stored("DA2").DeliveryPlatform);
+        }
+
+        [Fact]
+        public void ConfirmWithoutAChosenNoteSendsNothing()
+        {
+            AddArrivedNotes("163", "DN1");
+            using (Form host = new Form())
+            {
+                Control screen = WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_DeliveringCar]();
+                host.Controls.Add(screen);
+                host.Show();
+                FlowLayoutPanel list = (FlowLayoutPanel)Field(screen, "flpRecords");
+                WaitFor(() => list.Controls.Count == 1);
+                Confirm(screen, DialogResult.Yes);
+                Assert.Equal("请先选择托运单", ((Label)Field(screen, "lblStateTip")).Text);
+            }
+            Assert.Equal("12", Stored("DN1").ConsignmentState);
+        }
+    }
+}
