@@ -935,34 +935,35 @@ namespace StubServer
         private static readonly string[] InTransitStates = { S(StateEnum.LoadingNoteState.HasDeparture), S(StateEnum.LoadingNoteState.InTransit) };
 
         /// <summary>
-        /// 发往网点、在途（已发车、运输中）而未确认到达的干线单
+        /// 发往网点（leaving 时为网点发出）、在途（已发车、运输中）而未确认到达的干线单
         /// </summary>
-        private IEnumerable<LoadingNoteDTO> InTransitLoadings(string stationId)
+        private IEnumerable<LoadingNoteDTO> InTransitLoadings(string stationId, bool leaving = false)
         {
-            return m_data.LoadingNotes.Where(l => l.ArrivalStationId == stationId && InTransitStates.Contains(l.LoadingNoteState) && l.ConfirmArrivalTime == null);
+            return m_data.LoadingNotes.Where(l => (leaving ? l.StationId : l.ArrivalStationId) == stationId && InTransitStates.Contains(l.LoadingNoteState) && l.ConfirmArrivalTime == null);
         }
 
         /// <summary>
-        /// 发往网点、已外协或在途而未确认到达的外协单
+        /// 发往网点（leaving 时为网点发出）、已外协或在途而未确认到达的外协单
         /// </summary>
-        private IEnumerable<OutsourcingNoteDTO> InTransitOutsourcings(string stationId)
+        private IEnumerable<OutsourcingNoteDTO> InTransitOutsourcings(string stationId, bool leaving = false)
         {
             string[] states = { S(StateEnum.OutsourcingNoteState.HasOutsourced), S(StateEnum.OutsourcingNoteState.InTransit), S(StateEnum.OutsourcingNoteState.在途) };
-            return m_data.OutsourcingNotes.Where(o => (o.ArrivalStationId ?? o.ReceiveStationId) == stationId && states.Contains(o.OutsourcingNoteState) && o.ConfirmArrivalTime == null);
+            return m_data.OutsourcingNotes.Where(o => (leaving ? o.StationId : o.ArrivalStationId ?? o.ReceiveStationId) == stationId && states.Contains(o.OutsourcingNoteState) && o.ConfirmArrivalTime == null);
         }
 
         /// <summary>
         /// 在途到货：arg0 到达站，arg1 提问的平台（StateEnum.ClientLocate，调度计划为 Distribute），
-        /// arg2 单据所在平台（StateEnum.LoadingPlatform），arg3 页码（一页列出全部），三者都不筛选；
+        /// arg2 单据所在平台（StateEnum.LoadingPlatform：发货平台为网点发出的，到货平台为发往网点的），arg3 页码（一页列出全部）；
         /// 待到车数为在途干线车次数，待入库数为已到达未入库的运单数，待外协到货数为在途外协单数
         /// </summary>
         public int GetNoteListByInTransit(string arg0, string arg1, string arg2, int arg3, out List<BatchLoadingDTO> batchVehicleList, out List<BatchOutsourcingDTO> batchOutsourcingList, out List<BatchReconsignmentDTO> batchReconsignmentList, out int waitArrivalCount, out int waitWarehouseCount, out int waitOutsourcingCount)
         {
             lock (m_data)
             {
-                batchVehicleList = Batches(InTransitLoadings(arg0));
-                batchOutsourcingList = Batches(InTransitOutsourcings(arg0));
-                batchReconsignmentList = Batches(m_data.ReconsignmentNotes.Where(r => (r.DistributionStationId ?? r.ReceiveStationId) == arg0 && r.ReconsignmentNoteState == S(StateEnum.ReconsignmentNoteState.HasCommissioned)));
+                bool leaving = arg2 == S(StateEnum.LoadingPlatform.DeliveryPlatform);
+                batchVehicleList = Batches(InTransitLoadings(arg0, leaving));
+                batchOutsourcingList = Batches(InTransitOutsourcings(arg0, leaving));
+                batchReconsignmentList = Batches(m_data.ReconsignmentNotes.Where(r => (leaving ? r.StationId : r.DistributionStationId ?? r.ReceiveStationId) == arg0 && r.ReconsignmentNoteState == S(StateEnum.ReconsignmentNoteState.HasCommissioned)));
                 waitArrivalCount = batchVehicleList.Count;
                 waitWarehouseCount = m_data.ConsignmentNotes.Count(n => n.ArrivalStationId == arg0 && n.CurrentStationId == arg0 && n.ArrivalStorageTime == null && n.DeliveryTime == null && n.ConsignmentState != S(StateEnum.ConsignmentState.Invalid));
                 waitOutsourcingCount = batchOutsourcingList.Count;

@@ -31,6 +31,8 @@ namespace evverel
 
             // #16 装车、送货、在途
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_LoadingCar, () => new UCLoadingGoods(EnumLoadingGoodsType.LoadingGoods) },
+            { EnumFunctionUIType.WorkCenter_DeliveryPlatform_InTransit, () => new UCInTransit(EnumFunctionUIType.WorkCenter_DeliveryPlatform_InTransit) },
+            { EnumFunctionUIType.WorkCenter_ArrivalPlatform_InTransit, () => new UCInTransit(EnumFunctionUIType.WorkCenter_ArrivalPlatform_InTransit) },
 
             // #17 外包、中转
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_Outsourcing, () => new OutsourcingAndReconsignmentDeliveryForm(false) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Visible = true } },
