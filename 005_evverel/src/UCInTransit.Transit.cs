@@ -107,11 +107,14 @@ namespace evverel
     private void FillGroups()
     {
       string current = this.BatchNumberOf(this.m_CurrentBatch);
-      this.groupFlowPanel.Controls.Clear();
+      foreach (Control old in this.groupFlowPanel.Controls.Cast<Control>().ToList())
+      {
+        old.Dispose();
+      }
       IEnumerable<object> batches = this.m_IsOutsourcing ? this.m_BatchOutsourcingList.Cast<object>() : this.m_BatchLoadingList.Cast<object>();
       foreach (object batch in batches)
       {
-        TabItemButton item = new TabItemButton { Size = new Size(180, 36), Tag = batch, IsSwitchStyleOnClick = true };
+        TabItemButton item = new TabItemButton { Size = new Size(180, 36), Tag = batch, SelectedBackgroundColor = this.switchTabButton.SelectedBackgroundColor, SelectedForeColor = this.switchTabButton.SelectedForeColor, UnSelectedBorderColor = this.switchTabButton.UnSelectedBorderColor };
         BatchLoadingDTO loading = batch as BatchLoadingDTO;
         BatchOutsourcingDTO outsourcing = batch as BatchOutsourcingDTO;
         item.Text = loading != null ? string.Format("{0} {1}\n{2:MM-dd HH:mm}", loading.VehicleNumber, loading.DriverName, loading.DepartureTime) : string.Format("{0}\n{1:MM-dd HH:mm}", outsourcing.CarrierPartnerName, outsourcing.DepartureTime);
@@ -124,8 +127,8 @@ namespace evverel
       this.m_CurrentBatch = null;
       if (!empty)
       {
-        Control selected = this.groupFlowPanel.Controls.Cast<Control>().FirstOrDefault(c => this.BatchNumberOf(c.Tag) == current) ?? this.groupFlowPanel.Controls[0];
-        this.ShowGroup(selected.Tag);
+        TabItemButton selected = this.groupFlowPanel.Controls.Cast<TabItemButton>().FirstOrDefault(c => this.BatchNumberOf(c.Tag) == current) ?? (TabItemButton)this.groupFlowPanel.Controls[0];
+        selected.PerformClick();
       }
     }
 
@@ -162,10 +165,6 @@ namespace evverel
       this.processButton.Enabled = false;
       this.emptyTitleLabel.Visible = this.emptyTipLabel.Visible = this.taskDetailPanel.Visible = false;
       this.groupDetailPanel.Visible = true;
-      foreach (Control item in this.groupFlowPanel.Controls)
-      {
-        item.BackColor = item.Tag == batch ? Color.FromArgb(235, 241, 218) : Color.White;
-      }
     }
 
     private void AddNoteRow(object note, string id, string number, string from, string to, int? votes, long? quantity, decimal? weight, decimal? volume, decimal? fee)

@@ -1,0 +1,103 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EvveRel.Application.MainBoundedContext.DTO;
+using ee56ControlLib;
+using evverel;
+using Xunit;
+using static Evverel.Tests.ServerFixture;
+
+namespace Evverel.Tests
+{
+    /// <summary>The in-transit screen (UCInTransit) as WorkForm opens it for the delivery and the arrival platform, through the stand-in server.</summary>
+    [Collection("Server")]
+    public class InTransitTests
+    {
+        private static T Get<T>(object screen, string name)
+        {
+            return (T)typeof(UCInTransit).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+        }
+
+        private static void Call(object screen, string name, params object[] args)
+        {
+            typeof(UCInTransit).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, args);
+        }
+
+        /// <summary>A note stored at the start station, loaded onto a car's new loading note to the arrival station, and sent off.</summary>
+        private static LoadingNoteDTO Departed(string number, string from, string to, string plate)
+        {
+            ConsignmentNoteDTO note = (ConsignmentNoteDTO)Out(Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, StationId = from, ConsignmentNoteNumber = number, TotalQuantity = 5, TotalWeight = 10 }, "1", 1, "", "", 0 }), 1);
+            string loadingNumber = (string)Out(Dispatch(EnumUIDataType.AddLoadingNote, new object[] { new LoadingNoteDTO { CompanyUserId = 1, StationId = from, ArrivalStationId = to, VehicleNumber = plate }, 0 }), 1);
+            LoadingNoteDTO loading = (LoadingNoteDTO)Out(Dispatch(EnumUIDataType.GetUnlockedLoadingNote, new object[] { loadingNumber, "s1", "A", (short)1 }), 2);
+            List<ConsignmentNoteSplitRecordDTO> part = new List<ConsignmentNoteSplitRecordDTO> { new ConsignmentNoteSplitRecordDTO { ConsignmentNoteId = note.ConsignmentNoteId, Quantity = 5 } };
+            Assert.Equal(200, Dispatch(EnumUIDataType.LoadingNoteL2R, new object[] { loading.LoadingNoteId, part, "s1", "A", 1, 1 }).Resut);
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyLoadingNoteListForDeparture, new object[] { new List<string> { loading.LoadingNoteId }, "s1", "A", 1 }).Resut);
+            return loading;
+        }
+
+        /// <summary>The screen of the function at the station, shown, once its cars are listed.</summary>
+        private static UCInTransit Screen(Form host, EnumFunctionUIType function, string station, int cars)
+        {
+            StaticDatas.InputStationId = station;
+            UCInTransit screen = (UCInTransit)WorkForm.contentUIs[function]();
+            screen.Dock = DockStyle.Fill;
+            host.Controls.Add(screen);
+            host.Show();
+            WaitFor(() => Get<FlowLayoutPanel>(screen, "groupFlowPanel").Controls.Count == cars && Get<XColorPanel>(screen, "groupDetailPanel").Visible);
+            Assert.Equal(cars, Get<FlowLayoutPanel>(screen, "groupFlowPanel").Controls.Count);
+            return screen;
+        }
+
+        [Fact]
+        public void ArrivalPlatformConfirmsTheTickedCarsArrivalAndListsOnlyTheOtherCar()
+        {
+            LoadingNoteDTO first = Departed("IT1", "itA", "itB", "皖A10001");
+            Departed("IT2", "itA", "itB", "皖A10002");
+            using (Form host = new Form { Width = 1100, Height = 600 })
+            {
+                UCInTransit screen = Screen(host, EnumFunctionUIType.WorkCenter_ArrivalPlatform_InTransit, "itB", 2);
+                FlowLayoutPanel cars = Get<FlowLayoutPanel>(screen, "groupFlowPanel");
+                XDataGridViewBase notes = Get<XDataGridViewBase>(screen, "taskGrid");
+                XShadowButton confirm = Get<XShadowButton>(screen, "processButton");
+                ((TabItemButton)cars.Controls.Cast<Control>().Single(c => ((BatchLoadingDTO)c.Tag).VehicleNumber == "皖A10001")).PerformClick();
+                Assert.Equal(first.LoadingNoteNumber, notes.Rows.Cast<DataGridViewRow>().Single().Cells[Get<DataGridViewColumn>(screen, "linkColumn1").Index].Value);
+
+                // nothing ticked: the confirm button stays off
+                Assert.False(confirm.Enabled);
+
+                Call(screen, "TaskGrid_CellContentClick", notes, new DataGridViewCellEventArgs(Get<DataGridViewColumn>(screen, "checkBoxColumn1").Index, 0));
+                Assert.True(confirm.Enabled);
+                Call(screen, "ProcessButton_Click", confirm, System.EventArgs.Empty);
+                WaitFor(() => cars.Controls.Count == 1);
+                Assert.Equal("皖A10002", ((BatchLoadingDTO)cars.Controls[0].Tag).VehicleNumber);
+                Assert.NotNull(((LoadingNoteDTO)Dispatch(EnumUIDataType.GetLoadingNote, first.LoadingNoteId).ContactObj).ConfirmArrivalTime);
+            }
+        }
+
+        [Fact]
+        public void DeliveryPlatformListsTheCarsLeavingTheStationAndShowsANotesConsignments()
+        {
+            LoadingNoteDTO leaving = Departed("IT3", "itC", "itD", "皖A10003");
+            Departed("IT4", "itD", "itC", "皖A10004");
+            using (Form host = new Form { Width = 1100, Height = 600 })
+            {
+                UCInTransit screen = Screen(host, EnumFunctionUIType.WorkCenter_DeliveryPlatform_InTransit, "itC", 1);
+                Assert.Equal("皖A10003", ((BatchLoadingDTO)Get<FlowLayoutPanel>(screen, "groupFlowPanel").Controls[0].Tag).VehicleNumber);
+                // the delivery platform confirms no arrival
+                Assert.False(Get<XColorPanel>(screen, "bottomPanel").Visible);
+
+                Call(screen, "TaskGrid_CellContentClick", null, new DataGridViewCellEventArgs(Get<DataGridViewColumn>(screen, "linkColumn1").Index, 0));
+                Assert.True(Get<XColorPanel>(screen, "taskDetailPanel").Visible);
+                Assert.Equal(leaving.LoadingNoteNumber, Get<Label>(screen, "detailLabel21").Text);
+                Assert.Equal("IT3", Get<Label>(screen, "orderLabel").Text);
+                Assert.Single(Get<UCDGVList>(screen, "detailList").GetControls());
+
+                // the second tab: no outsourcing note is on its way, the empty tip shows
+                Call(screen, "TabLabel_Click", Get<ClickChangedLabel>(screen, "secondTabLabel"), System.EventArgs.Empty);
+                Assert.Empty(Get<FlowLayoutPanel>(screen, "groupFlowPanel").Controls);
+                Assert.True(Get<Label>(screen, "emptyTitleLabel").Visible);
+            }
+        }
+    }
+}
