@@ -2,7 +2,6 @@ namespace evverel
 {
   using ee56ControlLib;
   using EvveRel.Application.MainBoundedContext.DTO;
-  using galdalor.Client.Model;
   using System;
   using System.Collections.Generic;
   using System.Drawing;
@@ -47,6 +46,8 @@ namespace evverel
     /// </summary>
     private object m_CurrentNote;
 
+    private static readonly Image NoImage = new Bitmap(1, 1);
+
     #endregion
 
     #region 构造
@@ -58,9 +59,8 @@ namespace evverel
     {
       this.InitializeComponent();
       this.m_Platform = functionType == EnumFunctionUIType.WorkCenter_ArrivalPlatform_InTransit ? StateEnum.LoadingPlatform.ArrivalPlatform : StateEnum.LoadingPlatform.DeliveryPlatform;
-      this.imageColumn1.DefaultCellStyle.NullValue = this.imageColumn2.DefaultCellStyle.NullValue = this.imageColumn3.DefaultCellStyle.NullValue = null;
-      // 到货平台勾选干线单确认到车
-      this.checkBoxColumn1.Visible = this.bottomPanel.Visible = this.m_Platform == StateEnum.LoadingPlatform.ArrivalPlatform;
+      // 到货平台勾选干线单确认到车（底栏盖在表格下端之上）
+      this.bottomPanel.BringToFront();
       this.taskDetailPanel.Visible = this.groupDetailPanel.Visible = false;
       this.Load += (s, e) => this.Query();
     }
@@ -182,6 +182,8 @@ namespace evverel
       row.Cells[this.textColumn9.Index].Value = fee;
       row.Cells[this.checkBoxColumn1.Index].Value = false;
       row.Cells[this.textColumn10.Index].Value = id;
+      // 图片列无图（空值时 Mono 画错误图）
+      row.Cells[this.imageColumn1.Index].Value = row.Cells[this.imageColumn2.Index].Value = row.Cells[this.imageColumn3.Index].Value = NoImage;
     }
 
     /// <summary>
