@@ -33,6 +33,8 @@ namespace evverel
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_LoadingCar, () => new UCLoadingGoods(EnumLoadingGoodsType.LoadingGoods) },
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_DeliveringCar, () => new UCConsignmentDelivery(DeliveryType.Delivery) },
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_DeliveringCar_WithoutInsurance, () => new UCConsignmentDelivery(DeliveryType.TakePlanDelivery) },
+            { EnumFunctionUIType.WorkCenter_DeliveryPlatform_InTransit, () => new UCInTransit(EnumFunctionUIType.WorkCenter_DeliveryPlatform_InTransit) },
+            { EnumFunctionUIType.WorkCenter_ArrivalPlatform_InTransit, () => new UCInTransit(EnumFunctionUIType.WorkCenter_ArrivalPlatform_InTransit) },
 
             // #17 外包、中转
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_Outsourcing, () => new OutsourcingAndReconsignmentDeliveryForm(false) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Visible = true } },
