@@ -59,6 +59,24 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         [OperationContract]
         int GetUnlockedPickUpAppointmentNote(string arg0, string arg1, string arg2, string inputStationId, string inputStationName, short arg3, out string userId, out string inputUserName, out PickUpAppointmentNoteDTO pickUpAppointmentNote);
 
+        /// <summary>
+        /// 取配转单（按ID）并锁给本人（交接处理）
+        /// </summary>
+        [OperationContract]
+        int GetUnlockedReconsignmentNote(string arg0, string arg1, string arg2, string inputStationId, string inputStationName, short arg3, out string userId, out string inputUserName, out ReconsignmentNoteDTO reconsignmentNote);
+
+        /// <summary>
+        /// 配送网点确认转站一方拒绝接单
+        /// </summary>
+        [OperationContract]
+        int ModifyReconsignmentNoteForTransportOnlineRefuse(string reconsignmentNoteId, string stationId, string stationName);
+
+        /// <summary>
+        /// 拒绝（作废）合作公司交来的网上配转单
+        /// </summary>
+        [OperationContract]
+        int RefuseOnlineNoteForTransport(int companyUserId, string consignmentNoteId, string consignmentNoteNumber, string reconsignmentNoteId, string reason, string staffId, string staffName);
+
         [OperationContract]
         int SubmitConsignmentNote(List<string> consignmentNoteIdList, string submitBy, string inputBy);
 

@@ -71,6 +71,18 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         [OperationContract]
         int GetPickUpReconsignmentListByDistribution(int companyUserId, List<string> stationIds, string selectType, string condition, out List<PickUpReconsignmentDTO> pickUpReconsignmentList);
 
+        /// <summary>
+        /// 本公司收到的网上配转运单：运单号、换单号、单号类型、客户单号为空不限，收到时间在 [begin, end) 内
+        /// </summary>
+        [OperationContract]
+        int GetOnlineReconsignmentListForReceive(int companyUserId, string consignmentNoteNumber, string changeConsignmentNoteNumber, int? noteNumberType, string noteNumber, DateTime begin, DateTime end, out List<ConsignmentRelationDTO> consignmentRelationList);
+
+        /// <summary>
+        /// 交给本公司待补录的网上订单：relationIds 为空时全部
+        /// </summary>
+        [OperationContract]
+        int GetOnlineNoteInfo(int companyUserId, List<string> relationIds, out List<OnlineConsignmentNoteDTO> onlineNoteList);
+
         [OperationContract]
         int GetVehicleNumberList(int arg0, string arg1, string arg2, string arg3, string arg4, Dictionary<string, string> arg5, out List<VehicleNumberMatchDTO> vehicleNumberList);
 

@@ -575,6 +575,54 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.GetUnlockedReconsignmentNote:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 4)
+                                {
+                                    string userId = string.Empty;
+                                    string inputUserName = string.Empty;
+                                    ReconsignmentNoteDTO reconsignmentNote;
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().GetUnlockedReconsignmentNote((string)args[0], (string)args[1], (string)args[2], StaticDatas.InputStationId, StaticDatas.InputStationName, Convert.ToInt16(args[3]), out userId, out inputUserName, out reconsignmentNote);
+                                    reply.ContactObj = new object[3] { userId, inputUserName, reconsignmentNote };
+                                }
+
+                                break;
+                            case EnumUIDataType.ModifyReconsignmentNoteForTransportOnlineRefuse:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 3)
+                                {
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().ModifyReconsignmentNoteForTransportOnlineRefuse((string)args[0], (string)args[2], (string)args[1]);
+                                }
+
+                                break;
+                            case EnumUIDataType.GetOnlineReconsignmentListForReceive:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 7)
+                                {
+                                    List<ConsignmentRelationDTO> consignmentRelationList;
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetOnlineReconsignmentListForReceive((int)args[0], (string)args[1], (string)args[2], (int?)args[3], (string)args[4], (DateTime)args[5], (DateTime)args[6], out consignmentRelationList);
+                                    reply.ContactObj = consignmentRelationList;
+                                }
+
+                                break;
+                            case EnumUIDataType.GetOnlineNoteInfo:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 2)
+                                {
+                                    List<OnlineConsignmentNoteDTO> onlineNoteList;
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetOnlineNoteInfo((int)args[0], args[1] as List<string>, out onlineNoteList);
+                                    reply.ContactObj = onlineNoteList;
+                                }
+
+                                break;
+                            case EnumUIDataType.RefuseOnlineNoteForTransport:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 7)
+                                {
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().RefuseOnlineNoteForTransport((int)args[0], (string)args[1], (string)args[2], (string)args[3], (string)args[4], (string)args[5], (string)args[6]);
+                                }
+
+                                break;
                             case EnumUIDataType.GetVehicleNumberList:
                                 args = message.ContactObj as object[];
                                 if (args != null)

@@ -4,18 +4,12 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.BLL.Print;
 using galdalor.Client.BLL.Util;
 using galdalor.Client.Communication;
-using galdalor.Client.Enviroment;
-using galdalor.Client.Model.ET_Supplier;
-using galdalor.Client.Model.T_Supplier;
-using galdalor.Client.Model.ViewModel;
 using galdalor.Client.PublicResource.Properties;
-using galdalor.Supplier.Service.Entities;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;
 
@@ -535,7 +529,7 @@ namespace evverel
                         if (reconsignDto != null)
                         {
                             //补录单状态合并中
-                            if (reconsignDto.CombineState == ((int)CombineState.Combining).ToString())
+                            if (reconsignDto.CombineState == ((int)CombineState.Combine).ToString())
                             {
                                 labelHead.Text = "需合并的补录单信息：";
                                 dataGridViewTextBoxColumn15.Visible = dataGridViewTextBoxColumn14.Visible = dataGridViewTextBoxColumn2.Visible = false;

@@ -4,10 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using galdalor.Client.BLL.Operate;
 using galdalor.Client.BLL;
-using galdalor.Client.BLL.Enum;
-using galdalor.Client.Enviroment;
 using galdalor.Client.Model;
-using galdalor.Client.Enviroment.Modules;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
 

@@ -8,12 +8,16 @@ namespace StubServer
     public partial class QueryService
     {
         /// <summary>
-        /// 派送站的提货预约单。selectType 只有“待到货”（WaitArrive）：还没安排的（新预约）和已到货的，
-        /// 运单未到，行上不带运单ID；condition 为单号或货名中的文字。其他 selectType 为400
+        /// 派送站的提货预约单。selectType 为“待到货”（WaitArrive）：还没安排的（新预约）和已到货的，
+        /// 运单未到，行上不带运单ID；condition 为单号或货名中的文字；“接货”（GetGoods）为交给本站配送的配转单（见 GetHandoverList）。其他 selectType 为400
         /// </summary>
         public int GetPickUpReconsignmentListByDistribution(int companyUserId, List<string> stationIds, string selectType, string condition, out List<PickUpReconsignmentDTO> pickUpReconsignmentList)
         {
             pickUpReconsignmentList = null;
+            if (selectType == ((int)StateEnum.DistributionSelectType.GetGoods).ToString())
+            {
+                return GetHandoverList(companyUserId, stationIds, condition, out pickUpReconsignmentList);
+            }
             if (selectType != ((int)StateEnum.DistributionSelectType.WaitArrive).ToString())
             {
                 return 400;

@@ -1214,7 +1214,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 配转单：arg0 公司用户ID，arg1 网点，arg2 单据ID，arg3 承运商（模糊），arg4 关键字（单号，模糊），arg5 运单号，arg6 状态，arg7 查询选项，
+        /// 配转单：arg0 公司用户ID（本公司的和交给本公司配送的），arg1 网点，arg2 单据ID，arg3 承运商（模糊），arg4 关键字（单号，模糊），arg5 运单号，arg6 状态，arg7 查询选项，
         /// arg8 平台（到货平台时 arg1 为收货网点，否则为发出网点）；条件为空不限（外发联运交货窗口的查询条件）
         /// </summary>
         public int GetReconsignmentNoteListByNumber(int arg0, string arg1, List<string> arg2, string arg3, string arg4, string arg5, string[] arg6, Dictionary<string, string> arg7, int arg8, out List<ReconsignmentNoteDTO> reconsignmentNoteList)
@@ -1222,7 +1222,7 @@ namespace StubServer
             lock (m_data)
             {
                 bool arrival = arg8 == (int)StateEnum.ReconsignmentPlatform.ArrivalPlatform;
-                reconsignmentNoteList = m_data.ReconsignmentNotes.Where(r => (arg0 <= 0 || r.CompanyUserId == arg0) && Is(arrival ? r.ReceiveStationId : r.StationId, arg1) && In(r.ReconsignmentNoteId, arg2) && Has(r.CarrierPartnerName, arg3)
+                reconsignmentNoteList = m_data.ReconsignmentNotes.Where(r => (arg0 <= 0 || r.CompanyUserId == arg0 || r.DistributionCompanyUserId == arg0) && Is(arrival ? r.ReceiveStationId : r.StationId, arg1) && In(r.ReconsignmentNoteId, arg2) && Has(r.CarrierPartnerName, arg3)
                     && Has(r.ReconsignmentNoteNumber, arg4) && (string.IsNullOrEmpty(arg5) || r.ConsignmentNoteNumber == arg5 || (r.ReconsignmentNoteDetailList ?? new List<ReconsignmentNoteDetailDTO>()).Any(d => d.ConsignmentNoteNumber == arg5))
                     && In(r.ReconsignmentNoteState, arg6) && Match(r, arg7)).ToList();
                 return 200;

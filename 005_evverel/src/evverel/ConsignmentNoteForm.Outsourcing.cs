@@ -22,6 +22,14 @@ namespace evverel
         }
 
         /// <summary>
+        /// 交接处理中的运单：标题注明转站一方的配转单号
+        /// </summary>
+        public ConsignmentNoteForm(string consignmentNoteNumber, PickUpReconsignmentDTO balanceNote, System.Collections.Generic.List<ReconsignmentNoteDTO> reconsignmentNoteList)
+            : this(true, consignmentNoteNumber, balanceNote.TransportReconsignmentNumber)
+        {
+        }
+
+        /// <summary>
         /// 追单的承运人
         /// </summary>
         public string CarrierPersonName { get; set; }

@@ -429,6 +429,11 @@ namespace evverel
         OCCUPIED_REMOVE,
         ModifyReconsignmentNoteForDeparture,
         AuditConsignmentNote,
-        GetConsignmentNoteListBySubmit
+        GetConsignmentNoteListBySubmit,
+        GetUnlockedReconsignmentNote,
+        ModifyReconsignmentNoteForTransportOnlineRefuse,
+        GetOnlineReconsignmentListForReceive,
+        GetOnlineNoteInfo,
+        RefuseOnlineNoteForTransport
     }
 }

@@ -22,6 +22,14 @@ namespace evverel
         }
 
         /// <summary>
+        /// 作废某种单据（processingType）；单号和提示可空
+        /// </summary>
+        public NullifyOperationForm(ProcessingType processingType, string noteNumber, string tip)
+            : this()
+        {
+        }
+
+        /// <summary>
         /// 作废说明
         /// </summary>
         public string VoidBillRemark

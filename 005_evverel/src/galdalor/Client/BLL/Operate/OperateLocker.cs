@@ -17,6 +17,10 @@ namespace galdalor.Client.BLL.Operate
 
         public event GetUnlockedConsignmentNoteHandler OnGetUnlockedConsignmentNote;
 
+        public delegate void GetUnlockedReconsignmentNoteHandler(bool isSuccessful, CMessage msg, string ocupiedUserName, string ocupiedStationName, ReconsignmentNoteDTO dto);
+
+        public event GetUnlockedReconsignmentNoteHandler OnGetUnlockedReconsignmentNote;
+
         public OperateLocker()
         {
             base.CreateHandle();
@@ -36,6 +40,14 @@ namespace galdalor.Client.BLL.Operate
         public void GetUnlockedConsignmentNote(string consignmentNoteNumber, int lockType)
         {
             this.Request(EnumUIDataType.GetUnlockedConsignmentNote, new object[] { consignmentNoteNumber, StaticDatas.StaffId, StaticDatas.StaffName, (short)lockType });
+        }
+
+        /// <summary>
+        /// 取配转单（按ID）并锁给本人
+        /// </summary>
+        public void GetUnlockedReconsignmentNote(string reconsignmentNoteId)
+        {
+            this.Request(EnumUIDataType.GetUnlockedReconsignmentNote, new object[] { reconsignmentNoteId, StaticDatas.StaffId, StaticDatas.StaffName, (short)StateEnum.ResourceType.ReconsignmentNote });
         }
 
         /// <summary>
@@ -65,6 +77,10 @@ namespace galdalor.Client.BLL.Operate
                 case EnumUIDataType.GetUnlockedConsignmentNote:
                     if (this.OnGetUnlockedConsignmentNote != null)
                         this.OnGetUnlockedConsignmentNote(msg, userName, string.Empty, reply != null ? reply[2] as ConsignmentNoteDTO : null);
+                    break;
+                case EnumUIDataType.GetUnlockedReconsignmentNote:
+                    if (this.OnGetUnlockedReconsignmentNote != null)
+                        this.OnGetUnlockedReconsignmentNote(msg.Resut == 200, msg, userName, string.Empty, reply != null ? reply[2] as ReconsignmentNoteDTO : null);
                     break;
             }
             this.Dispose();
