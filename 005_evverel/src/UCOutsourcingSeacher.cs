@@ -83,16 +83,16 @@ namespace evverel
 
             #region 绑定数据源列名
             // These names must match the properties of ConsignmentRelationDTO, or the columns stay
-            // blank.
+            // blank; the three money columns have no such property and stay blank.
             this.CWBCOLUMN_Number.DataPropertyName = "CWB_Number";
-            this.OperateBussinessCWB_FNo.DataPropertyName = "CWB_FNo";
-            this.OperateBussinessSendDate_FDateTime.DataPropertyName = "Transfer_FDateTime";
-            this.OperateBussinessCWB_FName.DataPropertyName = "CWB_FName";
+            this.OperateBussinessCWB_FNo.DataPropertyName = "ConsignmentNoteNumber";
+            this.OperateBussinessSendDate_FDateTime.DataPropertyName = "InputTime";
+            this.OperateBussinessCWB_FName.DataPropertyName = "GoodsName";
             this.OperateBussinessCWBTransfer_FPrice.DataPropertyName = "CWBTransfer_FPrice";
             this.OperateBussinessCWB_FAmount.DataPropertyName = "CWB_FAmount";
-            this.OperateBussinessCWB_FVolume.DataPropertyName = "CWB_FVolume";
-            this.reconciliationRecord_FExtend1.DataPropertyName = "CWBTransfer_Client_ID";
-            this.reconciliationRecord_ClientID.DataPropertyName = "CWBTransfer_Client";
+            this.OperateBussinessCWB_FVolume.DataPropertyName = "TotalVolume";
+            this.reconciliationRecord_FExtend1.DataPropertyName = "CompanyName";
+            this.reconciliationRecord_ClientID.DataPropertyName = "CompanyEeId";
             #endregion
             
             this.dvgIssueData.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(dvgIssueData_DataBindingComplete);
