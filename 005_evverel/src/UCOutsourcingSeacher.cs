@@ -5,23 +5,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using galdalor.Client.BLL;
 using galdalor.Client.BLL.Operate;
-using galdalor.Model;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.WinForm.Finance;
 using log4net;
 using System.Linq;
-using galdalor.Common.Configuration;
 using System.Media;
-using EvveRel.Application.WinForm.Print;
 using DBOperatorLib;
-using galdalor.Print;
-using galdalor.Client.BLL.GeneralSearch;
-using evverel.ValVerifyPlug.EnterpriseTransit;
-using galdalor.Client.BLL.Operate.PreCode;
-using galdalor.Client.Finance.BLL.SearchBLL;
 using System.Xml.XPath;
-using EvveRel.Application.WinForm;
 using Gma.QrCodeNet.Encoding;
 using Gma.QrCodeNet.Encoding.Windows.Forms;
 
@@ -93,16 +83,16 @@ namespace evverel
 
             #region 绑定数据源列名
             // These names must match the properties of ConsignmentRelationDTO, or the columns stay
-            // blank.
+            // blank; the three money columns have no such property and stay blank.
             this.CWBCOLUMN_Number.DataPropertyName = "CWB_Number";
-            this.OperateBussinessCWB_FNo.DataPropertyName = "CWB_FNo";
-            this.OperateBussinessSendDate_FDateTime.DataPropertyName = "Transfer_FDateTime";
-            this.OperateBussinessCWB_FName.DataPropertyName = "CWB_FName";
+            this.OperateBussinessCWB_FNo.DataPropertyName = "ConsignmentNoteNumber";
+            this.OperateBussinessSendDate_FDateTime.DataPropertyName = "InputTime";
+            this.OperateBussinessCWB_FName.DataPropertyName = "GoodsName";
             this.OperateBussinessCWBTransfer_FPrice.DataPropertyName = "CWBTransfer_FPrice";
             this.OperateBussinessCWB_FAmount.DataPropertyName = "CWB_FAmount";
-            this.OperateBussinessCWB_FVolume.DataPropertyName = "CWB_FVolume";
-            this.reconciliationRecord_FExtend1.DataPropertyName = "CWBTransfer_Client_ID";
-            this.reconciliationRecord_ClientID.DataPropertyName = "CWBTransfer_Client";
+            this.OperateBussinessCWB_FVolume.DataPropertyName = "TotalVolume";
+            this.reconciliationRecord_FExtend1.DataPropertyName = "CompanyName";
+            this.reconciliationRecord_ClientID.DataPropertyName = "CompanyEeId";
             #endregion
             
             this.dvgIssueData.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(dvgIssueData_DataBindingComplete);
