@@ -377,6 +377,13 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         [OperationContract]
         int GetExportStatisticMatchList(int arg0, string arg1, DateTime? arg2, DateTime? arg3, int arg4, string arg5, out List<string> matchList);
 
+        /// <summary>
+        /// 单据中的运单：arg0 公司用户ID，arg1 网点，arg2 单据类型（LOADING、OUTSOURCING、PICK_UP_TODAY），arg3 单号，
+        /// arg4 子单号（提送货单无结算单号时为车牌号或结算对象），arg5 是否到站
+        /// </summary>
+        [OperationContract]
+        int GetStatisticsConsignmentListByNote(int arg0, string arg1, string arg2, string arg3, List<string> arg4, bool arg5, out List<StatisticsConsignmentDTO> consignmentList);
+
         [OperationContract]
         int GetReceiptList(int arg0, string arg1, int? arg2, int? arg3, string arg4, string arg5, string arg6, string arg7, Dictionary<string, string> arg8, string arg9, out List<ConsignmentNoteDTO> receiptList);
 

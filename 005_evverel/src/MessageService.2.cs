@@ -2950,6 +2950,16 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.GetStatisticsConsignmentListByNote:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 6)
+                                {
+                                    List<StatisticsConsignmentDTO> statisticsConsignmentList = new List<StatisticsConsignmentDTO>();
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetStatisticsConsignmentListByNote((int)args[0], (string)args[1], (string)args[2], (string)args[3], args[4] as List<string>, (bool)args[5], out statisticsConsignmentList);
+                                    reply.ContactObj = statisticsConsignmentList;
+                                }
+
+                                break;
                             case EnumUIDataType.GetReceiptList:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 10)

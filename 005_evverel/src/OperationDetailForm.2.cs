@@ -12,7 +12,7 @@ namespace evverel
     /// <summary>
     /// 业务汇总表细节窗口
     /// </summary>
-    public partial class OperationDetailForm : UIForm
+    public partial class OperationDetailForm : UIForm, IMessageControl
     {
         #region 构造函数
 
@@ -224,6 +224,186 @@ namespace evverel
             // Scrolling gv_Head keeps the separate scroll bar in step, the same way Body_Scroll
             // does for the body grid.
             this.gv_Head.Scroll += Scrolled;
+        }
+
+        /// <summary>
+        /// 到货单构造函数
+        /// </summary>
+        public OperationDetailForm(Boolean isTodayDynamic, String stationId, String subNumber, StatisticsArrivalDTO dto)
+            : this(dto.NoteNumberType == EnumNoteType.OUTSOURCING.ToString() ? EnumNoteType.OUTSOURCING : EnumNoteType.LOADING, isTodayDynamic)
+        {
+            CurrentStationId = stationId;
+            CurrentIsArrival = true;
+            CurrentLoadingNoteNumber = dto.NoteNumber;
+            if (subNumber.Length > 12)
+            {
+                ListSubNumber = new List<string>() { subNumber };
+            }
+            this.lbl_Vehicle.Text = String.Format("到货单号： {0}", dto.NoteNumber);
+            this.lbl_Name.Text = String.Format("提货车辆： {0}", dto.VehicleNumber);
+            this.lbl_Date.Text = String.Format("到货时间： {0}", dto.ArrivalDate);
+            this.lbl_ReceivableAccounts.Text = String.Format("应收款合计： {0:G4}", dto.TotalFreightFee);
+            this.lbl_BelongStationName.Text = String.Format("发货站名： {0}", dto.StationName);
+            this.lbl_BelongStationReceivables.Text = String.Format("到达提送费： {0:G4}", dto.ArrivalPayFreightFee);
+            this.lbl_BelongStationReceivablesFee.Text = String.Format("到达送货费： {0:G4}", dto.ArrivalHandlingFee);
+            this.lbl_Freight.Visible = this.lbl_OtherCost.Visible = false;
+        }
+
+        #endregion
+
+        #region 属性
+
+        /// <summary>单据类型</summary>
+        private EnumNoteType NoteType;
+        /// <summary>当前网点</summary>
+        private String CurrentStationId;
+        /// <summary>是否到站</summary>
+        private Boolean CurrentIsArrival;
+        /// <summary>装货（外协）单号</summary>
+        private String CurrentLoadingNoteNumber;
+        /// <summary>只查这些子单号</summary>
+        private List<String> ListSubNumber;
+        /// <summary>结算对象</summary>
+        private String CurrentSettlementObjectName;
+        /// <summary>提货车辆</summary>
+        private String CurrentVehicleNumber;
+        /// <summary>提送货结算单号</summary>
+        private String CurrentPickUpSettlementNoteNumber;
+        /// <summary>大客户</summary>
+        private Boolean jL18epr1VL;
+        /// <summary>排序后待绑定的列表</summary>
+        private SortableBindingList<StatisticsConsignmentDTO> P9F8JqVsQV;
+
+        #endregion
+
+        #region 初始化与查询
+
+        /// <summary>
+        /// 点击的单元格区域透明，露出下面的动态页面
+        /// </summary>
+        public void SetTransparencyRectangle(Rectangle rect)
+        {
+            Region region = new Region(new Rectangle(Point.Empty, this.Size));
+            region.Exclude(rect);
+            this.Region = region;
+        }
+
+        /// <summary>装货、外协单界面：运单表样式</summary>
+        private void InitLoadingView()
+        {
+            SetControlStyle.SetBasicDataGridViewStyle(this.gv_Body);
+            SetControlStyle.SetDataGridViewLinkColumnStyle(this.BeHyLLNBg0);
+        }
+
+        /// <summary>提送货单界面：运单表样式</summary>
+        private void InitPickUpView()
+        {
+            SetControlStyle.SetBasicDataGridViewStyle(this.gv_Head);
+            SetControlStyle.SetDataGridViewLinkColumnStyle(this.Qkpy8jlqfK);
+        }
+
+        /// <summary>装货、外协单：可排序的列，清空原数据</summary>
+        private void InitLoadingData()
+        {
+            this.gv_Body.ListSortableColumnIndex = new List<int>() { BeHyLLNBg0.Index, GvuyhSlUsM.Index, MfpXLHyYkb.Index, gsoy6QN3eu.Index, QlhygBKZIA.Index, TgDXkWEaLI.Index, jYoXDVZD5h.Index };
+            this.gv_Body.SortedColumnIndex = -1;
+            this.gv_Body.DataSource = null;
+        }
+
+        /// <summary>装货单列头：费用分组</summary>
+        private void InitLoadingViewGridHeader()
+        {
+            this.gv_Body.ColNameDictionary = new Dictionary<string, List<string>>()
+            {
+                { "运费", new List<string>() { htvyMr69V8.Name, WXXySJc3Ia.Name, Jv6yxBF8ji.Name, dbjy0oBkS2.Name, FoLyz1cbQU.Name } },
+                { "付款方式", new List<string>() { CywXtWNKPc.Name, l12Xw2Ua8T.Name, HtYXcxbQf9.Name, DJ1XKKdXVC.Name, WcZXFbPSnD.Name } }
+            };
+        }
+
+        /// <summary>外协单列头：费用分组，另加到站收款</summary>
+        private void InitOutsourcingViewGridHeader()
+        {
+            this.InitLoadingViewGridHeader();
+            this.gv_Body.ColNameDictionary.Add("到站收款", new List<string>() { YLFXu5wKjM.Name, rghXIT1CFV.Name });
+        }
+
+        /// <summary>提送货单：列宽随表宽</summary>
+        private void InitGridViewHeadWidth()
+        {
+            this.gv_Head.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+        }
+
+        /// <summary>装货单中的运单</summary>
+        private void QueryLoadDetailByLoadingNoteNumber()
+        {
+            this.gv_Body.IsShowLoading = true;
+            this.SendQuery(EnumNoteType.LOADING, CurrentLoadingNoteNumber, ListSubNumber);
+        }
+
+        /// <summary>外协单中的运单</summary>
+        private void QueryOutsourceingDetailInLoadingNoteNumber()
+        {
+            this.gv_Body.IsShowLoading = true;
+            this.SendQuery(EnumNoteType.OUTSOURCING, CurrentLoadingNoteNumber, ListSubNumber);
+        }
+
+        /// <summary>提送货结算单（无结算单号时按车辆或结算对象）中的运单</summary>
+        private void QueryPickUpSettlementListBySettlementObject()
+        {
+            this.gv_Head.IsShowLoading = true;
+            this.SendQuery(EnumNoteType.PICK_UP_TODAY, CurrentPickUpSettlementNoteNumber, new List<string>() { CurrentVehicleNumber ?? CurrentSettlementObjectName });
+        }
+
+        private void SendQuery(EnumNoteType noteType, String noteNumber, List<String> numbers)
+        {
+            object[] args = new object[] { StaticDatas.CompanyUserId, CurrentStationId, noteType.ToString(), noteNumber, numbers, CurrentIsArrival };
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetStatisticsConsignmentListByNote, this, args));
+        }
+
+        public void HandleRecievedMsg(CMessage msg)
+        {
+            if (msg.BussinessType != EnumUIDataType.GetStatisticsConsignmentListByNote)
+            {
+                return;
+            }
+            List<StatisticsConsignmentDTO> list = msg.ContactObj as List<StatisticsConsignmentDTO>;
+            int count = list == null ? 0 : list.Count;
+            if (NoteType == EnumNoteType.LOADING)
+            {
+                this.OnFirstListLoaded(msg.Resut == 200, msg, list, count);
+            }
+            else if (NoteType == EnumNoteType.OUTSOURCING)
+            {
+                this.OnSecondListLoaded(msg.Resut == 200, msg, list, count);
+            }
+            else
+            {
+                this.OnThirdListLoaded(msg.Resut == 200, msg, list, count);
+            }
+        }
+
+        /// <summary>
+        /// 外置横向滚动条跟随显示中的表
+        /// </summary>
+        private void UpdataDataGridScroll()
+        {
+            DataGridView grid = this.gv_Body.Visible ? this.gv_Body : this.gv_Head;
+            int width = grid.Columns.GetColumnsWidth(DataGridViewElementStates.Visible) + (grid.RowHeadersVisible ? grid.RowHeadersWidth : 0);
+            this.hScroll.Maximum = Math.Max(width, 1);
+            this.hScroll.LargeChange = Math.Max(grid.Width, 1);
+            this.hScroll.Value = Math.Min(grid.HorizontalScrollingOffset, this.hScroll.Maximum);
+            this.hScroll.Enabled = width > grid.Width;
+        }
+
+        /// <summary>
+        /// 显示一张运单
+        /// </summary>
+        private void uHf8KcgmdX(StatisticsConsignmentDTO consignment)
+        {
+            using (ConsignmentNoteForm frm = new ConsignmentNoteForm(true, consignment.ConsignmentNoteNumber))
+            {
+                frm.ShowDialog(this);
+            }
         }
 
         #endregion

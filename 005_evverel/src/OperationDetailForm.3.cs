@@ -45,7 +45,7 @@ namespace evverel
 
                 // For pending-fee notes, a value in this cell marks the row as charged, whatever
                 // the consignment state is.
-                if (w7D8XkjdgC == EnumNoteType.PendingFeeDetails && row.Cells[KRjX1XyYon.Name].Value != null)
+                if (NoteType == EnumNoteType.PendingFeeDetails && row.Cells[KRjX1XyYon.Name].Value != null)
                 {
                     row.Cells[GvuyhSlUsM.Name].Value = "已计";
                 }
@@ -65,7 +65,7 @@ namespace evverel
                     {
                         // Sender-fee notes that already have this value count as charged even
                         // before loading. All other rows in these states show "计费前".
-                        if (w7D8XkjdgC == EnumNoteType.SenderFee && row.Cells[KRjX1XyYon.Name].Value != null)
+                        if (NoteType == EnumNoteType.SenderFee && row.Cells[KRjX1XyYon.Name].Value != null)
                         {
                             row.Cells[GvuyhSlUsM.Name].Value = "已计";
                         }
@@ -155,8 +155,7 @@ namespace evverel
                         arrayString[1] == "1", 
                         arrayString[2] == "1", 
                         arrayString[3] == "1", 
-                        arrayString[4] == "1", 
-                        0);
+                        arrayString[4] == "1");
                 }
                 
                 // The total starts as null and is fed through the three fee cells in turn. The
@@ -339,13 +338,13 @@ namespace evverel
                             // DataBindingComplete, so the order matches the figures the user sees.
                             sortedList.Sort((left, right) =>
                             {
-                                decimal? leftDecimal = CommonFunction.CalculateToDecimal(left.CollectionServiceFee, 0);
-                                leftDecimal = CommonFunction.CalculateToDecimal(left.OtherExpenses, leftDecimal);
-                                leftDecimal = CommonFunction.CalculateToDecimal(left.OtherCharges1, leftDecimal);
+                                decimal? leftDecimal = SetControlStyle.CalculateToDecimal(left.CollectionServiceFee, 0);
+                                leftDecimal = SetControlStyle.CalculateToDecimal(left.OtherExpenses, leftDecimal);
+                                leftDecimal = SetControlStyle.CalculateToDecimal(left.OtherCharges1, leftDecimal);
 
-                                decimal? rightDecimal = CommonFunction.CalculateToDecimal(right.CollectionServiceFee, 0);
-                                rightDecimal = CommonFunction.CalculateToDecimal(right.OtherExpenses, rightDecimal);
-                                rightDecimal = CommonFunction.CalculateToDecimal(right.OtherCharges1, rightDecimal);
+                                decimal? rightDecimal = SetControlStyle.CalculateToDecimal(right.CollectionServiceFee, 0);
+                                rightDecimal = SetControlStyle.CalculateToDecimal(right.OtherExpenses, rightDecimal);
+                                rightDecimal = SetControlStyle.CalculateToDecimal(right.OtherCharges1, rightDecimal);
 
                                 return leftDecimal == null ? 0 : (rightDecimal == null ? 0 : leftDecimal.Value.CompareTo(rightDecimal.Value));
                             });
@@ -403,7 +402,7 @@ namespace evverel
 
             string grandSummationColumn = null;
             string summationColumn = null;
-            if (w7D8XkjdgC == EnumNoteType.PendingFeeDetails)
+            if (NoteType == EnumNoteType.PendingFeeDetails)
             {
                 fileName = string.Format("费用明细表(挂账欠款){0}", (jL18epr1VL ? "(大客户)" : "(普通客户)"));
                 if (jL18epr1VL)
@@ -417,7 +416,7 @@ namespace evverel
                     summationColumn = string.Format("合计:{0} 只, {1}票, {2}卡车, 实收运费合计:{3} 元，其中不完整计费:{4} 单，代收货款:{5} 元", M5L8VWOXX2.Text, Rmi8gEZ036.Text, e9b817Kjxe.Text, qYB8nsLLyM.Text, VwW8jBssLk.Text);
                 }
             }
-            else if (w7D8XkjdgC == EnumNoteType.SenderFee)
+            else if (NoteType == EnumNoteType.SenderFee)
             {
                 fileName = string.Format("费用明细表(月结欠款){0}", (jL18epr1VL ? "(大客户)" : "(普通客户)"));
                 if (jL18epr1VL)
@@ -431,7 +430,7 @@ namespace evverel
                     summationColumn = string.Format("合计:{0} 只, {1}票, {2}卡车, 实收运费合计:{3} 元，其中不完整计费:{4} 单，代收货款:{5} 元", M5L8VWOXX2.Text, Rmi8gEZ036.Text, e9b817Kjxe.Text, qYB8nsLLyM.Text);
                 }
             }
-            else if (w7D8XkjdgC == EnumNoteType.RegistrationForm)
+            else if (NoteType == EnumNoteType.RegistrationForm)
             {
                 fileName = "运单记录表";
 
@@ -502,8 +501,8 @@ namespace evverel
                 //表格列名
                 this.CreateExcelHeader(excelWriter, listColumn, isBigCustomer);
 
-                this.tPEIO7V3px(excelWriter, listColumn, mdgvExport);
-                this.kHcISjMSrr(excelWriter, listColumn, (mdgvExport == Q4s8a4rBbM));
+                this.CreateExportDataRows(excelWriter, listColumn, mdgvExport);
+                this.CreateExportSumRow(excelWriter, listColumn, (mdgvExport == Q4s8a4rBbM));
 
                 //保存工作簿
                 excelWriter.Save(fileDlg.FileName);

@@ -12,6 +12,216 @@ namespace evverel
 {
     public partial class OperationDetailForm : UIForm
     {
+        #region Windows 窗体设计器生成的代码
+
+        private Panel cplen_Center;
+        private Panel plen_Name;
+        private Panel Panel;
+        private Label lbl_BillTypeName, lbl_Name, lbl_Vehicle, lbl_Date, lbl_BelongStationName, lbl_ReceivableAccounts,
+            lbl_BelongStationReceivables, lbl_BelongStationReceivablesFee, lbl_Freight, lbl_OtherCost, lbl_Report, YM18YEe9Dy;
+        /// <summary>装货、外协单的运单表（gv_Body 与 Q4s8a4rBbM 是同一个表）</summary>
+        private MergerDataGridView gv_Body, Q4s8a4rBbM;
+        /// <summary>提送货单的运单表（gv_Head 与 Hxt8PDhDQN 是同一个表）</summary>
+        private MergerDataGridView gv_Head, Hxt8PDhDQN;
+        private VScrollBar gv_Body_Scroll, gv_head_Scroll;
+        private HScrollBar hScroll;
+        private DataGridViewLinkColumn BeHyLLNBg0, Qkpy8jlqfK;
+        private DataGridViewImageColumn MfpXLHyYkb;
+        private DataGridViewTextBoxColumn od8XgbmgIX, f9DXV5DAy1, J1yXhOE55v, gsoy6QN3eu, KRjX1XyYon, GX7XY9WNdA, GvuyhSlUsM, VXZX6milrb, QlhygBKZIA,
+            vJtXjhcQQd, TgDXkWEaLI, VxAXCkBc8w, WcKXbiTPgE, ApGXn9cpX3, opeX58BIUO, ITUXG2hYXx, EphXdC6hBr, jYoXDVZD5h,
+            EHSyEbniIe, aUuyPmpN0J, xkuylN0Tki, XwCXo2bAsT, htvyMr69V8, WXXySJc3Ia, Jv6yxBF8ji, dbjy0oBkS2, FoLyz1cbQU, CywXtWNKPc, l12Xw2Ua8T,
+            HtYXcxbQf9, DJ1XKKdXVC, WcZXFbPSnD, dApXTxdQCL, F4QX9Tq00p, elvXsWSNaM, BIXXB5rSJd, PSrXUkiCmj, zHiX2FrPcm, qHRXv9N8pB, YLFXu5wKjM,
+            rghXIT1CFV, KDpX8kGdLN, TfGXybLrwH,
+            Shipping_type_code, Shipping_type_name, kn4yuR6CHZ, Qq0yodIPVr, cILybZYZ2t, o6gye4TOOq, MDdyqqFIZl,
+            BiFyYpJEs0, mA2yCHY1p9, hFayjI2ZL7, iWyynNVkIP, MVWy1DH4fV, YDgyVU73M3, UiIyAlcjD4, HKKyrFROvQ, LYVyNwHdAU, Ft6ypJjYiS, i7Cyay8Acs,
+            XgWyZPq5op, wEay7br2WG, dfhyHOcppT, nBDymMMFQt, npuy3og58H, wwcyWbQJ2E, Q4YyfpURFq, w91yiW3VuR, d0xy4rC5QI, utGyONF0qU, WZHXXfFyjn,
+            f08XeWwfe7, NuVXqJ4b15, Ty1XRqIUAj, EEwXQGuuLV, GqcXJjpKu5, gqSyI8pYPb, DFbyyHbbEX, Y6vyXBysXR, uXUykDw07T, He7yRSVlLs;
+        /// <summary>合计标签（导出 Excel 的统计行读取）</summary>
+        private Label INH8pmV5kp, VnV8N11jFW, cve8rXr0LV, LaW8A9Fqs0, M5L8VWOXX2, Rmi8gEZ036, e9b817Kjxe, qYB8nsLLyM, VwW8jBssLk,
+            MCj871d3yI, zf08HPLVLj, yYUyUyGxE7, kP0yGma7WR, kpdyDR3k5T, WTPys4K0uq, SsEy2GyN9i, sCSydQ3Vqc, Jmry5QX8hD, sX7yB41KCt, QmZy9NEySf,
+            dMwyTAg7r6, Fd6yFGe1sC, eIjyKpdsys, iTtywZPxKm, Of58zi9Ebf, NBK8x3C20t, P8T8ObvKgB, sSsycgoexh, ySWytCf2Ga, gkL80clqCM, RvH8SwDUZp,
+            i9v83kbLXV, w8W8mDcgFN, P7t8fcmdGr, RRS8WJL1QL, aac84LXbaJ, Vdn8iEkIxv, EBtyvvvqIG;
+
+        public OperationDetailForm()
+        {
+            InitializeComponent();
+        }
+
+        private static DataGridViewTextBoxColumn NewColumn(string name, string header, string property, bool visible = true)
+        {
+            return new DataGridViewTextBoxColumn { Name = name, HeaderText = header, DataPropertyName = property, Visible = visible };
+        }
+
+        private void InitializeComponent()
+        {
+            this.cplen_Center = new Panel { Name = "cplen_Center", Dock = DockStyle.Fill };
+            this.plen_Name = new Panel { Name = "plen_Name", Location = new System.Drawing.Point(1, 1), Size = new System.Drawing.Size(1000, 52) };
+            this.Panel = new Panel { Name = "Panel", Location = new System.Drawing.Point(1, 455), Size = new System.Drawing.Size(1000, 30) };
+            this.gv_Body = this.Q4s8a4rBbM = new MergerDataGridView { Name = "gv_Body", Location = new System.Drawing.Point(1, 54), Size = new System.Drawing.Size(983, 380), AutoGenerateColumns = false, AllowUserToAddRows = false, ReadOnly = true };
+            this.gv_Head = this.Hxt8PDhDQN = new MergerDataGridView { Name = "gv_Head", Location = new System.Drawing.Point(1, 80), Size = new System.Drawing.Size(983, 354), AutoGenerateColumns = false, AllowUserToAddRows = false, ReadOnly = true };
+            this.gv_Body_Scroll = new VScrollBar { Name = "gv_Body_Scroll", Location = new System.Drawing.Point(984, 79), Size = new System.Drawing.Size(16, 339) };
+            this.gv_head_Scroll = new VScrollBar { Name = "gv_head_Scroll", Location = new System.Drawing.Point(984, 105), Size = new System.Drawing.Size(16, 313) };
+            this.hScroll = new HScrollBar { Name = "hScroll", Location = new System.Drawing.Point(1, 435), Size = new System.Drawing.Size(983, 16) };
+            Label[] headLabels = new Label[] {
+                this.lbl_BillTypeName = new Label(), this.lbl_Name = new Label(), this.lbl_Vehicle = new Label(), this.lbl_Date = new Label(), this.lbl_BelongStationName = new Label(),
+                this.lbl_ReceivableAccounts = new Label(), this.lbl_BelongStationReceivables = new Label(), this.lbl_BelongStationReceivablesFee = new Label(), this.lbl_Freight = new Label(), this.lbl_OtherCost = new Label() };
+            for (int i = 0; i < headLabels.Length; i++)
+            {
+                headLabels[i].AutoSize = true;
+                headLabels[i].Location = new System.Drawing.Point(8 + i % 5 * 200, i < 5 ? 4 : 26);
+            }
+            this.plen_Name.Controls.AddRange(headLabels);
+            this.lbl_Report = new Label { Name = "lbl_Report", AutoSize = true, Visible = false, Location = new System.Drawing.Point(900, 6), Text = "导出", Cursor = Cursors.Hand };
+            this.YM18YEe9Dy = new Label { Name = "YM18YEe9Dy", AutoSize = true, Location = new System.Drawing.Point(8, 6) };
+            this.Panel.Controls.Add(this.YM18YEe9Dy);
+            this.Panel.Controls.Add(this.lbl_Report);
+            this.gv_Body.Columns.AddRange(new DataGridViewColumn[] {
+                this.BeHyLLNBg0 = new DataGridViewLinkColumn { Name = "BeHyLLNBg0", HeaderText = "运单号" },
+                this.GvuyhSlUsM = NewColumn("GvuyhSlUsM", "状态", null),
+                this.gsoy6QN3eu = NewColumn("gsoy6QN3eu", "业务类型", null),
+                this.QlhygBKZIA = NewColumn("QlhygBKZIA", "运输方式", null),
+                this.TgDXkWEaLI = NewColumn("TgDXkWEaLI", "回单确认", null),
+                this.MfpXLHyYkb = new DataGridViewImageColumn { Name = "MfpXLHyYkb", HeaderText = "标签" },
+                this.EHSyEbniIe = NewColumn("EHSyEbniIe", "件数", "TotalQuantity"),
+                this.aUuyPmpN0J = NewColumn("aUuyPmpN0J", "重量", "TotalWeight"),
+                this.xkuylN0Tki = NewColumn("xkuylN0Tki", "体积", "TotalVolume"),
+                this.XwCXo2bAsT = NewColumn("XwCXo2bAsT", "回单份数", "ReceiptQuantity"),
+                this.htvyMr69V8 = NewColumn("htvyMr69V8", "运费", "BasicFreightFee"),
+                this.WXXySJc3Ia = NewColumn("WXXySJc3Ia", "提货费", "PickUpFee"),
+                this.Jv6yxBF8ji = NewColumn("Jv6yxBF8ji", "送货费", "DeliveryFee"),
+                this.dbjy0oBkS2 = NewColumn("dbjy0oBkS2", "其他费", "OtherFee"),
+                this.FoLyz1cbQU = NewColumn("FoLyz1cbQU", "合计", "TotalPayment"),
+                this.CywXtWNKPc = NewColumn("CywXtWNKPc", "现付", "SpotPay"),
+                this.l12Xw2Ua8T = NewColumn("l12Xw2Ua8T", "回单付", "GetReceiptPay"),
+                this.HtYXcxbQf9 = NewColumn("HtYXcxbQf9", "月结", "MonthlyStatement"),
+                this.DJ1XKKdXVC = NewColumn("DJ1XKKdXVC", "提付", "PickUpPay"),
+                this.WcZXFbPSnD = NewColumn("WcZXFbPSnD", "欠付", "DebtPay"),
+                this.dApXTxdQCL = NewColumn("dApXTxdQCL", "代收货款", "CollectionGoodsPayment"),
+                this.F4QX9Tq00p = NewColumn("F4QX9Tq00p", "中介费", "IntermediaryFee"),
+                this.elvXsWSNaM = NewColumn("elvXsWSNaM", "手续费", "ServiceCharge"),
+                this.BIXXB5rSJd = NewColumn("BIXXB5rSJd", "保价费", "TotalFreightInsurance"),
+                this.opeX58BIUO = NewColumn("opeX58BIUO", "代收服务费", "CollectionServiceFee"),
+                this.ITUXG2hYXx = NewColumn("ITUXG2hYXx", "其他支出", "OtherExpenses"),
+                this.EphXdC6hBr = NewColumn("EphXdC6hBr", "其他收费", "OtherCharges1"),
+                this.jYoXDVZD5h = NewColumn("jYoXDVZD5h", "服务费合计", null),
+                this.PSrXUkiCmj = NewColumn("PSrXUkiCmj", "保价金额", "TotalValueInsuredTransport"),
+                this.zHiX2FrPcm = NewColumn("zHiX2FrPcm", "声明价值", "TotalDeclaredValue"),
+                this.qHRXv9N8pB = NewColumn("qHRXv9N8pB", "发票金额", "InvoiceAmount"),
+                this.YLFXu5wKjM = NewColumn("YLFXu5wKjM", "到站提付", "ArrivalPickUpPay"),
+                this.rghXIT1CFV = NewColumn("rghXIT1CFV", "到站代收", "ArrivalCollectionGoodsPayment"),
+                this.KDpX8kGdLN = NewColumn("KDpX8kGdLN", "现付核对", "SpotPayCheck"),
+                this.TfGXybLrwH = NewColumn("TfGXybLrwH", "提付核对", "PickUpPayCheck"),
+                this.od8XgbmgIX = NewColumn("od8XgbmgIX", null, "ConsignmentNoteNumber", false),
+                this.f9DXV5DAy1 = NewColumn("f9DXV5DAy1", null, "SplitNumber", false),
+                this.J1yXhOE55v = NewColumn("J1yXhOE55v", null, "BusinessType", false),
+                this.KRjX1XyYon = NewColumn("KRjX1XyYon", null, "StatisticsTime", false),
+                this.GX7XY9WNdA = NewColumn("GX7XY9WNdA", null, "ConsignmentState", false),
+                this.VXZX6milrb = NewColumn("VXZX6milrb", null, "GoodsDeliveryWay", false),
+                this.vJtXjhcQQd = NewColumn("vJtXjhcQQd", null, "ReceiptConfirmType", false),
+                this.VxAXCkBc8w = NewColumn("VxAXCkBc8w", null, "ReceiptTime", false),
+                this.WcKXbiTPgE = NewColumn("WcKXbiTPgE", null, "DeliveryTime", false),
+                this.ApGXn9cpX3 = NewColumn("ApGXn9cpX3", null, "LogisticsLabel", false) });
+            this.gv_Head.Columns.AddRange(new DataGridViewColumn[] {
+                this.Qkpy8jlqfK = new DataGridViewLinkColumn { Name = "Qkpy8jlqfK", HeaderText = "运单号", DataPropertyName = "ConsignmentNoteNumber" },
+                this.Shipping_type_name = NewColumn("Shipping_type_name", "提/送", null),
+                this.kn4yuR6CHZ = NewColumn("kn4yuR6CHZ", "开单时间", "InputTime"),
+                this.cILybZYZ2t = NewColumn("cILybZYZ2t", "件数", "TotalQuantity"),
+                this.o6gye4TOOq = NewColumn("o6gye4TOOq", "重量", "TotalWeight"),
+                this.MDdyqqFIZl = NewColumn("MDdyqqFIZl", "体积", "TotalVolume"),
+                this.Shipping_type_code = NewColumn("Shipping_type_code", null, "GoodsDeliveryWay", false),
+                this.Qq0yodIPVr = NewColumn("Qq0yodIPVr", null, "InputTime", false) });
+            // 另一版本的列（InitDetailGridColumns、InitSumGridColumns 设置其绑定属性），不在表中
+            this.BiFyYpJEs0 = NewColumn("BiFyYpJEs0", null, null, false);
+            this.mA2yCHY1p9 = NewColumn("mA2yCHY1p9", null, null, false);
+            this.hFayjI2ZL7 = NewColumn("hFayjI2ZL7", null, null, false);
+            this.iWyynNVkIP = NewColumn("iWyynNVkIP", null, null, false);
+            this.MVWy1DH4fV = NewColumn("MVWy1DH4fV", null, null, false);
+            this.YDgyVU73M3 = NewColumn("YDgyVU73M3", null, null, false);
+            this.UiIyAlcjD4 = NewColumn("UiIyAlcjD4", null, null, false);
+            this.HKKyrFROvQ = NewColumn("HKKyrFROvQ", null, null, false);
+            this.LYVyNwHdAU = NewColumn("LYVyNwHdAU", null, null, false);
+            this.Ft6ypJjYiS = NewColumn("Ft6ypJjYiS", null, null, false);
+            this.i7Cyay8Acs = NewColumn("i7Cyay8Acs", null, null, false);
+            this.XgWyZPq5op = NewColumn("XgWyZPq5op", null, null, false);
+            this.wEay7br2WG = NewColumn("wEay7br2WG", null, null, false);
+            this.dfhyHOcppT = NewColumn("dfhyHOcppT", null, null, false);
+            this.nBDymMMFQt = NewColumn("nBDymMMFQt", null, null, false);
+            this.npuy3og58H = NewColumn("npuy3og58H", null, null, false);
+            this.wwcyWbQJ2E = NewColumn("wwcyWbQJ2E", null, null, false);
+            this.Q4YyfpURFq = NewColumn("Q4YyfpURFq", null, null, false);
+            this.w91yiW3VuR = NewColumn("w91yiW3VuR", null, null, false);
+            this.d0xy4rC5QI = NewColumn("d0xy4rC5QI", null, null, false);
+            this.utGyONF0qU = NewColumn("utGyONF0qU", null, null, false);
+            this.WZHXXfFyjn = NewColumn("WZHXXfFyjn", null, null, false);
+            this.f08XeWwfe7 = NewColumn("f08XeWwfe7", null, null, false);
+            this.NuVXqJ4b15 = NewColumn("NuVXqJ4b15", null, null, false);
+            this.Ty1XRqIUAj = NewColumn("Ty1XRqIUAj", null, null, false);
+            this.EEwXQGuuLV = NewColumn("EEwXQGuuLV", null, null, false);
+            this.GqcXJjpKu5 = NewColumn("GqcXJjpKu5", null, null, false);
+            this.gqSyI8pYPb = NewColumn("gqSyI8pYPb", null, null, false);
+            this.DFbyyHbbEX = NewColumn("DFbyyHbbEX", null, null, false);
+            this.Y6vyXBysXR = NewColumn("Y6vyXBysXR", null, null, false);
+            this.uXUykDw07T = NewColumn("uXUykDw07T", null, null, false);
+            this.He7yRSVlLs = NewColumn("He7yRSVlLs", null, null, false);
+            this.INH8pmV5kp = new Label();
+            this.VnV8N11jFW = new Label();
+            this.cve8rXr0LV = new Label();
+            this.LaW8A9Fqs0 = new Label();
+            this.M5L8VWOXX2 = new Label();
+            this.Rmi8gEZ036 = new Label();
+            this.e9b817Kjxe = new Label();
+            this.qYB8nsLLyM = new Label();
+            this.VwW8jBssLk = new Label();
+            this.MCj871d3yI = new Label();
+            this.zf08HPLVLj = new Label();
+            this.yYUyUyGxE7 = new Label();
+            this.kP0yGma7WR = new Label();
+            this.kpdyDR3k5T = new Label();
+            this.WTPys4K0uq = new Label();
+            this.SsEy2GyN9i = new Label();
+            this.sCSydQ3Vqc = new Label();
+            this.Jmry5QX8hD = new Label();
+            this.sX7yB41KCt = new Label();
+            this.QmZy9NEySf = new Label();
+            this.dMwyTAg7r6 = new Label();
+            this.Fd6yFGe1sC = new Label();
+            this.eIjyKpdsys = new Label();
+            this.iTtywZPxKm = new Label();
+            this.Of58zi9Ebf = new Label();
+            this.NBK8x3C20t = new Label();
+            this.P8T8ObvKgB = new Label();
+            this.sSsycgoexh = new Label();
+            this.ySWytCf2Ga = new Label();
+            this.gkL80clqCM = new Label();
+            this.RvH8SwDUZp = new Label();
+            this.i9v83kbLXV = new Label();
+            this.w8W8mDcgFN = new Label();
+            this.P7t8fcmdGr = new Label();
+            this.RRS8WJL1QL = new Label();
+            this.aac84LXbaJ = new Label();
+            this.Vdn8iEkIxv = new Label();
+            this.EBtyvvvqIG = new Label();
+            this.cplen_Center.Controls.AddRange(new Control[] { this.plen_Name, this.gv_Body, this.gv_Head, this.gv_Body_Scroll, this.gv_head_Scroll, this.hScroll, this.Panel });
+            this.Controls.Add(this.cplen_Center);
+            this.ClientSize = new System.Drawing.Size(1002, 488);
+            this.Name = "OperationDetailForm";
+            this.Load += new EventHandler(this.OperationDetailForm_Load);
+            this.FormClosed += new FormClosedEventHandler(this.OperationDetailForm_FormClosed);
+            this.cplen_Center.Paint += new PaintEventHandler(this.Head_Paint);
+            this.Panel.Paint += new PaintEventHandler(this.DetailPaint);
+            this.lbl_Report.MouseClick += new MouseEventHandler(this.label7_MouseClick);
+            this.gv_Body.Scroll += new ScrollEventHandler(this.Body_Scroll);
+            this.gv_Body.ColumnWidthChanged += new DataGridViewColumnEventHandler(this.grid_OperationDetail_ColumnWidthChanged);
+            this.gv_Body.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(this.OperationDetailForm_DataBindingComplete);
+            this.gv_Body.CellContentClick += new DataGridViewCellEventHandler(this.mdgvPendingStatistics_CellContentClick);
+            this.gv_Body.CellClick += new DataGridViewCellEventHandler(this.mdgvPendingStatistics_ColumnHeaderMouseClick2);
+            this.gv_Head.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(this.dataGridView1_BindingComplete);
+            this.gv_Head.CellContentClick += new DataGridViewCellEventHandler(this.dgv1_CellContentClick);
+            this.gv_Head.CellClick += new DataGridViewCellEventHandler(this.dgv1_ColumnHeaderMouseClick2);
+        }
+
+        #endregion
+
 
         #region 导出Excel
 
@@ -285,13 +495,13 @@ namespace evverel
         /// </summary>
         OtherConfigName? ComparisonCfgMapping()
         {
-            if (this.w7D8XkjdgC == EnumNoteType.Upper)
+            if (this.NoteType == EnumNoteType.Upper)
             {
-                return StaticDatas.InputStationId.Equals(this.pO88bZZjKN) ? OtherConfigName.PLBNOT : OtherConfigName.SLBNOT;
+                return StaticDatas.InputStationId.Equals(this.CurrentStationId) ? OtherConfigName.PLBNOT : OtherConfigName.SLBNOT;
             }
-            else if (this.w7D8XkjdgC == EnumNoteType.Lower)
+            else if (this.NoteType == EnumNoteType.Lower)
             {
-                return StaticDatas.InputStationId.Equals(this.pO88bZZjKN) ? OtherConfigName.PLBNO : OtherConfigName.SLBNO;
+                return StaticDatas.InputStationId.Equals(this.CurrentStationId) ? OtherConfigName.PLBNO : OtherConfigName.SLBNO;
             }
             return null;
         }

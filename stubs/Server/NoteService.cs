@@ -2230,7 +2230,7 @@ namespace StubServer
         /// <summary>
         /// 同名同类型的属性值从 source 抄到 target：只填 target 空着的，overwrite 时 source 有值的都抄；集合不抄
         /// </summary>
-        private static T Copy<T>(object source, T target, bool overwrite = false)
+        internal static T Copy<T>(object source, T target, bool overwrite = false)
         {
             foreach (PropertyInfo to in typeof(T).GetProperties().Where(p => p.CanWrite && (p.PropertyType == typeof(string) || !typeof(IEnumerable).IsAssignableFrom(p.PropertyType))))
             {

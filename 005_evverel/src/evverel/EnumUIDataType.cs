@@ -249,6 +249,7 @@ namespace evverel
         AddStationCashMakeup,
         GetExportStatisticDataList,
         GetExportStatisticMatchList,
+        GetStatisticsConsignmentListByNote,
         GetReceiptList,
         GetReceiptMatchList,
         ConfirmOrSignReceipt,

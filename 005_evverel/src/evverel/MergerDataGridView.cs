@@ -39,6 +39,40 @@ namespace evverel
         }
 
         /// <summary>
+        /// 列是否勾选显示（未被用户隐藏）
+        /// </summary>
+        public bool IsColumnCheckBoxChecked(int columnIndex)
+        {
+            return this.IsColumnDefaultVisible(columnIndex);
+        }
+
+        /// <summary>
+        /// 按保存的设置勾选：可隐藏的列中只显示列表里的
+        /// </summary>
+        public void SetCheckedColumn(List<int> checkedColumns)
+        {
+            foreach (int[] group in this.ToggleGroups())
+            {
+                foreach (int index in group)
+                {
+                    if (index >= 0 && index < base.ColumnCount)
+                    {
+                        bool show = checkedColumns.Contains(index);
+                        if (show)
+                        {
+                            this.m_UserHidden.Remove(index);
+                        }
+                        else
+                        {
+                            this.m_UserHidden.Add(index);
+                        }
+                        base.Columns[index].Visible = show;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// 所有可隐藏的列组
         /// </summary>
         private List<int[]> ToggleGroups()
