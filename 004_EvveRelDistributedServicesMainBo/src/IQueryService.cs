@@ -444,6 +444,12 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         [OperationContract]
         int GetLastStatisticsListForFinancial(int arg0, string arg1, out List<StationOperatingDataDTO> stationOperatingDataList);
 
+        /// <summary>
+        /// 统计页的一页记录与合计：arg0 查询类型（QueryType），arg1 网点（空为全部），arg2 统计日期（空为不限），arg3 统计方式（StatisticsTimeType），arg4 页码，arg5 每页条数，arg6 排序
+        /// </summary>
+        [OperationContract]
+        int GetStatisticsListByPage(int arg0, string arg1, DateTime? arg2, int arg3, int? arg4, int? arg5, Dictionary<string, string> arg6, out int totalCount, out List<StatisticsConsignmentDTO> consignmentList, out List<StatisticsLoadingDTO> loadingList, out StatisticsConsignmentDTO consignmentTotal, out StatisticsLoadingDTO loadingTotal);
+
         [OperationContract]
         int GetLastCashReportListForFinancial(int arg0, string arg1, out List<StationCashReportDTO> stationCashReportList);
 

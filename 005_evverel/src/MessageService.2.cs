@@ -3485,6 +3485,20 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.GetStatisticsListByPage:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 7)
+                                {
+                                    int totalCount = 0;
+                                    List<StatisticsConsignmentDTO> consignmentList = null;
+                                    List<StatisticsLoadingDTO> loadingList = null;
+                                    StatisticsConsignmentDTO consignmentTotal = null;
+                                    StatisticsLoadingDTO loadingTotal = null;
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetStatisticsListByPage((int)args[0], (string)args[1], (DateTime?)args[2], (int)args[3], (int?)args[4], (int?)args[5], args[6] as Dictionary<string, string>, out totalCount, out consignmentList, out loadingList, out consignmentTotal, out loadingTotal);
+                                    reply.ContactObj = new object[] { totalCount, consignmentList, loadingList, consignmentTotal, loadingTotal };
+                                }
+
+                                break;
                             case EnumUIDataType.GetLastStatisticsListForFinancial:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 2)

@@ -196,7 +196,7 @@ namespace evverel
             {
                 if (e.ColumnIndex == hlRKNFSp1dS.Index)
                 {
-                    string text = string.Format("חTX9־ظۭٞۺٜٞٙةּʴ᱿ʩơʤڱ̺ۯաګ۾ְڦځת", YwbKAf0MAQk.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                    string text = string.Format("{0}", YwbKAf0MAQk.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
                     Rectangle rect = YwbKAf0MAQk.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
                     // This uses the same coordinate shift as in the second-level grid, but with
                     // the main grid's position.

@@ -255,55 +255,55 @@ namespace evverel
                 {
                     case UCDynamicType.OneReceipt:
                         // When no station is selected, a null station id is passed to the query.
-                        eFWKVmfYcH7(QueryType.Receipts_OneStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        eFWKVmfYcH7(QueryType.Receipts_OneStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
 
                         break;
                     case UCDynamicType.DepartCar:
-                        rKVKV3vu7gX(QueryType.CarDepartById, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        rKVKV3vu7gX(QueryType.CarDepartById, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
 
                         break;
                     case UCDynamicType.OneOutSourcing:
-                        jpnKVWMVhJL(QueryType.OutsourcingOneStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        jpnKVWMVhJL(QueryType.OutsourcingOneStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
 
                         break;
                     case UCDynamicType.OneTransportSourcing:
-                        c9WKVf5Fpm6(QueryType.TransportOneStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        c9WKVf5Fpm6(QueryType.TransportOneStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
 
                         break;
                     case UCDynamicType.Car:
-                        rKVKV3vu7gX(QueryType.CarShowById, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        rKVKV3vu7gX(QueryType.CarShowById, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
 
                         break;
                     case UCDynamicType.TwoOutSourcing:
-                        jpnKVWMVhJL(QueryType.OutsourcingTwoStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        jpnKVWMVhJL(QueryType.OutsourcingTwoStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
 
                         break;
                     case UCDynamicType.TwoTransportSourcing:
-                        c9WKVf5Fpm6(QueryType.TransportTwoStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        c9WKVf5Fpm6(QueryType.TransportTwoStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
 
                         break;
                     case UCDynamicType.ReceiptsForDate:
                         // Date views query a single day taken from qL6KASNRMwc.SelectDate, using
                         // the page and sort map captured above.
-                        eMTKV4UIon0(QueryType.Receipts_OneStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        eMTKV4UIon0(QueryType.Receipts_OneStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
 
                         break;
                     case UCDynamicType.CarForDate:
-                        rNSKVOst80m(QueryType.CarShowById, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        rNSKVOst80m(QueryType.CarShowById, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
 
                         break;
                     case UCDynamicType.OutSourcingForDate:
-                        aNUKVSkxXU4(QueryType.OutsourcingOneStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        aNUKVSkxXU4(QueryType.OutsourcingOneStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
 
                         break;
                     case UCDynamicType.TransportForDate:
-                        REjKVx1i3F9(QueryType.TransportOneStation, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        REjKVx1i3F9(QueryType.TransportOneStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
 
                         break;
                     case UCDynamicType.ArriverDelForDate:
                         // This view uses the same loader as CarForDate and differs only in the
                         // query type.
-                        rNSKVOst80m(QueryType.ArriverDelByDate, xTQKA6W0Lu0 == null ? (int?)null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        rNSKVOst80m(QueryType.ArriverDelByDate, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
 
                         break;
                 }

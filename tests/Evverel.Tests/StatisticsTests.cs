@@ -1,8 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
 using Xunit;
+using static Evverel.Tests.ServerFixture;
 
 namespace Evverel.Tests
 {
@@ -41,6 +45,144 @@ namespace Evverel.Tests
             Assert.Equal("120", LabelText(delivery, "pjs"));
             Assert.Equal("45", LabelText(delivery, "ch1"));
             Assert.Equal("300", LabelText(delivery, "jsf"));
+        }
+    }
+
+    /// <summary>The statistics screen (UCDynamicControl) as WorkForm shows it, against the stand-in server.</summary>
+    [Collection("Server")]
+    public class StatisticsScreenTests
+    {
+        private static T Get<T>(object screen, string name)
+        {
+            return (T)typeof(UCDynamicControl).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
+        }
+
+        private static void Call(object screen, string method, params object[] args)
+        {
+            typeof(UCDynamicControl).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, args);
+        }
+
+        private static void Billed(string station, string number, int quantity, decimal freight, DateTime input)
+        {
+            Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = number, StationId = station, ConsignmentState = "5", GoodsDeliveryWay = "2", LogisticsLabel = "10100", TotalQuantity = quantity, BasicFreightFee = freight, InputTime = input }, "1", 1, "", "", 0 }).Resut);
+        }
+
+        /// <summary>Opens the function's screen at the station and waits for its first page.</summary>
+        private static UCDynamicControl Shown(Form host, EnumFunctionUIType function, string station, int rows)
+        {
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.InputStationId = station;
+            StaticDatas.EnvironmentDateTime = DateTime.Now;
+            UCDynamicControl screen = (UCDynamicControl)WorkForm.contentUIs[function]();
+            host.Controls.Add(screen);
+            host.Show();
+            DataGridView grid = Get<DataGridView>(screen, "YwbKAf0MAQk");
+            WaitFor(() => grid.Rows.Count == rows && !((ee56ControlLib.XDataGridViewBase)grid).IsShowLoading);
+            return screen;
+        }
+
+        private static string[] Column(UCDynamicControl screen, string column)
+        {
+            DataGridView grid = Get<DataGridView>(screen, "YwbKAf0MAQk");
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[Get<DataGridViewColumn>(screen, column).Index].Value)).ToArray();
+        }
+
+        [Fact]
+        public void ReceiveStatisticsListsTheNotesBilledAtTheStationOnTheChosenDay()
+        {
+            Billed("st30", "SR1", 3, 100, DateTime.Now);
+            Billed("st30", "SR2", 5, 200, DateTime.Now);
+            Billed("st30", "SR0", 2, 50, DateTime.Now.AddDays(-1));
+            Billed("st31", "SR9", 9, 90, DateTime.Now);
+            using (Form host = new Form())
+            {
+                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ReceiveStatistics, "st30", 2);
+                Assert.Equal(new[] { "SR1", "SR2" }, Column(screen, "hlRKNFSp1dS"));
+                Assert.Equal(new[] { "3", "5" }, Column(screen, "FN4KN8GFV54"));
+                Get<ee56ControlLib.CalendarPicker>(screen, "qL6KASNRMwc").SelectDate = DateTime.Now.AddDays(-1);
+                Call(screen, "qL6KASNRMwc_OnDateTimeSelected", null, EventArgs.Empty);
+                WaitFor(() => Column(screen, "hlRKNFSp1dS").SequenceEqual(new[] { "SR0" }));
+                Assert.Equal(new[] { "SR0" }, Column(screen, "hlRKNFSp1dS"));
+            }
+        }
+
+        [Fact]
+        public void DeliveryStatisticsShowsEachCarsFreightAndTheMarginOfAllCars()
+        {
+            foreach (int i in new[] { 1, 2 })
+            {
+                StubServer.Server.Data.LoadingNotes.Add(new LoadingNoteDTO { LoadingNoteId = "SL" + i, LoadingNoteNumber = "SL" + i, CompanyUserId = 1, StationId = "st32", ArrivalStationId = "st33", DepartureTime = DateTime.Now, TotalVehicleFee = 20 * i, DepartureHandlingFee = 5,
+                    LoadingNoteDetailList = new List<LoadingNoteDetailDTO> { new LoadingNoteDetailDTO { ConsignmentNoteNumber = "SLN" + i, BasicFreightFee = 100 * i, IntermediaryFee = 10 } } });
+            }
+            using (Form host = new Form())
+            {
+                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_DeliveryStatistics, "st32", 2);
+                Assert.Equal(new[] { "SL1", "SL2" }, Column(screen, "hlRKNFSp1dS"));
+                // margin = freight - intermediary fee - vehicle fee - handling fees
+                Assert.Equal(new[] { "65", "145" }, Column(screen, "mMIKpViOYXn"));
+                Assert.Equal("280", Get<Label>(screen, "mw0KrdUuMF4").Text);
+                Assert.Equal("210", Get<Label>(screen, "EPWKrDw6fgS").Text);
+            }
+            using (Form host = new Form())
+            {
+                // the same cars are still on the road: the arrival station has none arrived
+                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ArrivalStatistics, "st33", 0);
+                Assert.Empty(Column(screen, "hlRKNFSp1dS"));
+            }
+        }
+
+        [Fact]
+        public void ManageStatisticsPagesTheMonthsNotesFifteenAPage()
+        {
+            DateTime first = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+            for (int i = 1; i <= 16; i++)
+            {
+                Billed("st34", "SM" + i.ToString("00"), i, 10, first.AddHours(i));
+            }
+            Billed("st34", "SM00", 1, 10, first.AddMonths(-1));
+            using (Form host = new Form())
+            {
+                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ManageStatistics, "st34", 15);
+                UCPagination pager = Get<UCPagination>(screen, "rYrKNw1EoYY");
+                Assert.Equal(2, pager.TotalPage);
+                pager.CurrentPage = 2;
+                Call(screen, "Pagination_Clicked", pager, EventArgs.Empty);
+                WaitFor(() => Column(screen, "hlRKNFSp1dS").Length == 1);
+                Assert.Equal(new[] { "SM16" }, Column(screen, "hlRKNFSp1dS"));
+                Assert.Equal(new[] { "16" }, Column(screen, "pfAKNKV8mfL"));
+            }
+        }
+
+        [Fact]
+        public void ManageDataListsAllNotesOfTheStationWhateverTheirDay()
+        {
+            Billed("st35", "SD1", 1, 10, DateTime.Now.AddYears(-1));
+            Billed("st35", "SD2", 1, 10, DateTime.Now);
+            using (Form host = new Form())
+            {
+                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ManageData, "st35", 2);
+                Assert.Equal(new[] { "SD1", "SD2" }, Column(screen, "hlRKNFSp1dS"));
+            }
+        }
+
+        [Fact]
+        public void YearStatisticsCountTheWholeYearInTheAskedOrder()
+        {
+            DateTime now = DateTime.Now;
+            Billed("st36", "SY1", 7, 10, new DateTime(now.Year, 1, 1));
+            Billed("st36", "SY2", 2, 10, now);
+            Billed("st36", "SY3", 4, 10, new DateTime(now.Year - 1, 12, 31, 23, 0, 0));
+            CMessage reply = Dispatch(EnumUIDataType.GetStatisticsListByPage, new object[] { (int)StateEnum.QueryType.Receipts_OneStation, "st36", now, (int)StateEnum.StatisticsTimeType.Year, null, null, new Dictionary<string, string> { { "TotalQuantity", "desc" } } });
+            Assert.Equal(2, Out(reply, 0));
+            Assert.Equal(new[] { "SY1", "SY2" }, ((List<StatisticsConsignmentDTO>)Out(reply, 1)).Select(n => n.ConsignmentNoteNumber));
+            Assert.Equal(9, ((StatisticsConsignmentDTO)Out(reply, 3)).TotalQuantity);
+        }
+
+        [Fact]
+        public void AStatisticsKindTheServerDoesNotKeepIsRefused()
+        {
+            CMessage reply = Dispatch(EnumUIDataType.GetStatisticsListByPage, new object[] { (int)StateEnum.QueryType.OutsourcingOneStation, "st36", DateTime.Now, (int)StateEnum.StatisticsTimeType.Day, 1, 15, null });
+            Assert.Equal(400, reply.Resut);
         }
     }
 }

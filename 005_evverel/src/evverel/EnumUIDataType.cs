@@ -300,6 +300,7 @@ namespace evverel
         GetGoodsDeliveryDynamicList,
         GetStatisticsStateByCompanyUserId,
         GetLastStatisticsListForFinancial,
+        GetStatisticsListByPage,
         GetLastCashReportListForFinancial,
         GetStationFinancialCountData,
         GetStationUnauditedCountData,

@@ -39,6 +39,11 @@ namespace evverel
             // #18 现金日报
 
             // #19 统计
+            { EnumFunctionUIType.WorkCenter_FinancialManage_ManageStatistics, () => new UCDynamicControl(EvveRel.Application.MainBoundedContext.DTO.StateEnum.UCDynamicType.ReceiptsForMonth) },
+            { EnumFunctionUIType.WorkCenter_FinancialManage_ManageData, () => new UCDynamicControl(EvveRel.Application.MainBoundedContext.DTO.StateEnum.UCDynamicType.OneReceipt) },
+            { EnumFunctionUIType.WorkCenter_FinancialManage_ReceiveStatistics, () => new UCDynamicControl(EvveRel.Application.MainBoundedContext.DTO.StateEnum.UCDynamicType.ReceiptsForDate) },
+            { EnumFunctionUIType.WorkCenter_FinancialManage_DeliveryStatistics, () => new UCDynamicControl(EvveRel.Application.MainBoundedContext.DTO.StateEnum.UCDynamicType.CarForDate) },
+            { EnumFunctionUIType.WorkCenter_FinancialManage_ArrivalStatistics, () => new UCDynamicControl(EvveRel.Application.MainBoundedContext.DTO.StateEnum.UCDynamicType.ArriverDelForDate) },
 
             // #20 导出
 

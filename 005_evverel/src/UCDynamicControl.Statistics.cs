@@ -1,0 +1,520 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using EvveRel.Application.MainBoundedContext.DTO;
+using ee56ControlLib;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+
+namespace evverel
+{
+    /// <summary>
+    /// 统计页：按网点与日、月、年查询开单或干线记录（分页），列下显示合计，可导出
+    /// </summary>
+    public partial class UCDynamicControl : UCContentControl, IMessageControl
+    {
+        #region 字段
+        /// <summary>
+        /// 每页条数
+        /// </summary>
+        private const int StatisticsPageSize = 15;
+        /// <summary>
+        /// 当前统计类型
+        /// </summary>
+        private UCDynamicType HZnKAoHFHby;
+        /// <summary>
+        /// 各统计类型的排序：列属性（或表达式）→ asc/desc
+        /// </summary>
+        private Dictionary<UCDynamicType, Dictionary<string, string>> axPKAg8RQqS = new Dictionary<UCDynamicType, Dictionary<string, string>>();
+        /// <summary>
+        /// 所选网点（null 为全部）
+        /// </summary>
+        private StationDTO xTQKA6W0Lu0;
+        /// <summary>
+        /// 当前页
+        /// </summary>
+        private int UA0KAjh0KV6 = 1;
+        /// <summary>
+        /// 已查到的页：页码 → 该页记录
+        /// </summary>
+        private Dictionary<int, object> TDUKAnN2948 = new Dictionary<int, object>();
+        /// <summary>
+        /// 列头提示是否为计划与实际之差的说明
+        /// </summary>
+        private bool hYKKAAgdwwG;
+        /// <summary>
+        /// 网点按钮的当前页（每页 10 个）
+        /// </summary>
+        private int j3LKAhFn8Yv = 1;
+        /// <summary>
+        /// 表格显示的是干线记录（否则开单记录）
+        /// </summary>
+        private bool m_IsLoadingView;
+        #endregion
+
+        /// <summary>
+        /// 统计页，type 为打开时的统计类型
+        /// </summary>
+        public UCDynamicControl(UCDynamicType type)
+        {
+            this.InitializeComponent();
+            foreach (UCDynamicType item in Enum.GetValues(typeof(UCDynamicType)))
+            {
+                this.axPKAg8RQqS[item] = new Dictionary<string, string>();
+            }
+            this.HZnKAoHFHby = type;
+            this.xTQKA6W0Lu0 = new StationDTO { StationId = StaticDatas.InputStationId, StationName = StaticDatas.InputStationName };
+            this.io8KAMZQ9hc.Text = this.CX7KrwMme1x.Text = this.xTQKA6W0Lu0.StationName;
+            this.qL6KASNRMwc.SelectDate = StaticDatas.EnvironmentDateTime;
+            this.V2RKAOKuyv3.Visible = false;
+            this.YwbKAf0MAQk.AutoGenerateColumns = false;
+            this.YwbKAf0MAQk.ColNameDictionary = new Dictionary<string, List<string>>();
+            this.YwbKAf0MAQk.CellClick += this.Grid_HeaderCellClick;
+            this.YwbKAf0MAQk.CellContentClick += this.UCDataGridView_CellMouseEnter;
+            this.YwbKAf0MAQk.DataBindingComplete += this.YwbKAf0MAQk_DataBindingComplete;
+            this.rYrKNw1EoYY.OnFirstPageClicked += this.Pagination_Clicked;
+            this.rYrKNw1EoYY.OnPreviousClicked += this.Pagination_Clicked;
+            this.rYrKNw1EoYY.OnNextPageClicked += this.Pagination_Clicked;
+            this.rYrKNw1EoYY.OnLastPageClicked += this.Pagination_Clicked;
+            this.BindStatisticsColumns();
+            this.ReloadPanel(1);
+            base.Load += delegate
+            {
+                string name = this.HZnKAoHFHby.ToString();
+                (name.EndsWith("ForYear") ? this.H07KAzD8G9r : name.EndsWith("ForMonth") ? this.I8MKA0vb34e : this.WLxKAxG54Jk).OnItemClicked();
+            };
+        }
+
+        #region 列与合计
+        /// <summary>
+        /// 列绑定的属性：开单列与其下的合计（ShowConsignmentStatistics）对应，干线列与其下的合计（ShowLoadingStatistics）对应
+        /// </summary>
+        private void BindStatisticsColumns()
+        {
+            this.hlRKNFSp1dS.DataPropertyName = "ConsignmentNoteNumber";
+            DataGridViewColumn[] consignment = { this.FN4KN8GFV54, this.uKNKNy0iBg8, this.AXvKNX02vMB, this.R8GKNeU0WxC, this.gRMKNCdbVvo, this.cIBKNjrDG3j, this.AUhKNniqr2g, this.oERKN110OEk, this.Hj7KNgjFk35, this.E1iKNVu0w4V, this.KpOKNAkhTfR, this.vFpKNrf4f4p, this.q0bKNNqu4c7, this.Uv8KNp4N5xv,
+                this.SgkKNEAIEwZ, this.hktKNPaqyq9, this.Q57KNl7u4eM, this.kAMKNMowOvi, this.XqUKNZb3OxH, this.RnxKN7ONRlJ, this.kyDKNHY93eA, this.qxVKNmM8PXZ, this.EF4KN3XMLFW, this.vr6KNWFg1t5, this.QLjKNffY7bw, this.HUoKNir2s5i, this.R73KN4b55qY };
+            string[] consignmentProperties = { "TotalQuantity", "TotalWeight", "TotalVolume", "TotalDeclaredValue", "TotalPayment", "BasicFreightFee", "PickUpFee", "DeliveryFee", "OtherFee", "TotalFreightInsurance", "TotalValueInsuredTransport", "PayServiceCharge", "SpotPay", "PickUpPay",
+                "GetReceiptPay", "MonthlyStatement", "DebtPay", "SpotPayCheck", "PickUpPayCheck", "SupplementCheck", "ServiceChargeCheck", "IntermediaryFee", "IntermediaryFeePaidCheck", "CollectionGoodsPayment", "AdvanceCollectionGoodsPayment", "CollectionGoodsPaymentCheck", "ReturnGoodsPaymentCheck" };
+            DataGridViewColumn[] loading = { this.yCqKpq3vrQl, this.kXNKpkl7nZw, this.dM7KpRHEc2J, this.gXIKpQ6jkdZ, this.xwbKpJHIff4, this.agcKpLPbacW, this.BEYKphBxYmA, this.cInKpYMReT4, this.r0EKpCh83WY, this.IhRKpjvRYtg, this.zYvKpnUd9Af, this.vFoKp1qnPDO, this.qXpKpgADcXv };
+            string[] loadingProperties = { "TotalVotes", "TotalQuantity", "TotalWeight", "TotalVolume", "PickUpPay", "CollectionGoodsPayment", "TotalVehicleFee", "DeparturePayVehicleFee", "DepartureHandlingFee", "DeparturePayHandlingFee", "ArrivalPayVehicleFee", "ArrivalHandlingFee", "ArrivalPayHandlingFee" };
+            for (int i = 0; i < consignment.Length; i++)
+            {
+                consignment[i].DataPropertyName = consignmentProperties[i];
+            }
+            for (int i = 0; i < loading.Length; i++)
+            {
+                loading[i].DataPropertyName = loadingProperties[i];
+            }
+            // 干线的运费与中介费列同开单的两列（净运费、毛利的排序式用它们）
+            this.m_ConsignmentColumns = new HashSet<DataGridViewColumn>(consignment.Concat(new[] { this.IEUKNacybKF }));
+            this.m_LoadingColumns = new HashSet<DataGridViewColumn>(loading.Concat(new[] { this.p2kKp6JiuJ3, this.mMIKpViOYXn, this.cIBKNjrDG3j, this.qxVKNmM8PXZ }));
+        }
+
+        private HashSet<DataGridViewColumn> m_ConsignmentColumns;
+        private HashSet<DataGridViewColumn> m_LoadingColumns;
+
+        /// <summary>
+        /// 只显示序号、单号和当前记录种类的列
+        /// </summary>
+        private void ShowStatisticsColumns(bool isLoading)
+        {
+            this.m_IsLoadingView = isLoading;
+            this.hlRKNFSp1dS.DataPropertyName = isLoading ? "LoadingNoteNumber" : "ConsignmentNoteNumber";
+            HashSet<DataGridViewColumn> shown = isLoading ? this.m_LoadingColumns : this.m_ConsignmentColumns;
+            foreach (DataGridViewColumn column in this.YwbKAf0MAQk.Columns)
+            {
+                column.Visible = column == this.pfAKNKV8mfL || column == this.hlRKNFSp1dS || shown.Contains(column);
+            }
+        }
+
+        /// <summary>
+        /// 序号和算出的列：三项核销合计、净运费（运费-中介费）、毛利（净运费-车费-发车装卸费-到车装卸费）
+        /// </summary>
+        private void YwbKAf0MAQk_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            foreach (DataGridViewRow row in this.YwbKAf0MAQk.Rows)
+            {
+                row.Cells[this.pfAKNKV8mfL.Index].Value = (this.rYrKNw1EoYY.Visible ? (this.UA0KAjh0KV6 - 1) * StatisticsPageSize : 0) + row.Index + 1;
+                StatisticsConsignmentDTO note = row.DataBoundItem as StatisticsConsignmentDTO;
+                StatisticsLoadingDTO car = row.DataBoundItem as StatisticsLoadingDTO;
+                if (note != null)
+                {
+                    row.Cells[this.IEUKNacybKF.Index].Value = note.SpotPayCheck.GetValueOrDefault(0) + note.PickUpPayCheck.GetValueOrDefault(0) + note.SupplementCheck.GetValueOrDefault(0);
+                }
+                else if (car != null)
+                {
+                    decimal netFreight = car.BasicFreightFee.GetValueOrDefault(0) - car.IntermediaryFee.GetValueOrDefault(0);
+                    row.Cells[this.cIBKNjrDG3j.Index].Value = car.BasicFreightFee;
+                    row.Cells[this.qxVKNmM8PXZ.Index].Value = car.IntermediaryFee;
+                    row.Cells[this.p2kKp6JiuJ3.Index].Value = netFreight;
+                    row.Cells[this.mMIKpViOYXn.Index].Value = netFreight - car.TotalVehicleFee.GetValueOrDefault(0) - car.DepartureHandlingFee.GetValueOrDefault(0) - car.ArrivalHandlingFee.GetValueOrDefault(0);
+                }
+            }
+            this.DR5KVRslt0d();
+        }
+
+        /// <summary>
+        /// 合计标签移到各自的列下
+        /// </summary>
+        private void DR5KVRslt0d()
+        {
+            if (this.m_IsLoadingView)
+            {
+                this.UpdateAlternateSummaryLabels();
+            }
+            else
+            {
+                this.UpdateMainSummaryLabels(false);
+            }
+        }
+
+        /// <summary>
+        /// 导出的合计行：数值列各自相加
+        /// </summary>
+        private void lt3KABG6pw4(ExcelWriter exportExcelWriter, List<DataGridViewColumn> listColumn, bool isMainGrid)
+        {
+            XDataGridViewBase grid = isMainGrid ? this.YwbKAf0MAQk : this.V2RKAOKuyv3;
+            exportExcelWriter.CreateRow();
+            foreach (DataGridViewColumn column in listColumn)
+            {
+                List<object> values = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column.Index].Value).Where(v => v is decimal || v is int || v is long || v is short).ToList();
+                if (column == this.pfAKNKV8mfL || values.Count == 0)
+                {
+                    exportExcelWriter.CreateCellString(null, -1, ExcelWriter.EnumStyle.None, "");
+                }
+                else
+                {
+                    exportExcelWriter.CreateCellFeeNumber(values.Sum(v => Convert.ToDecimal(v)));
+                }
+            }
+        }
+        #endregion
+
+        #region 查询
+        /// <summary>
+        /// 按当前统计类型查第 pageIndex 页
+        /// </summary>
+        private void QueryStatistics(int pageIndex)
+        {
+            string station = this.xTQKA6W0Lu0 == null ? null : this.xTQKA6W0Lu0.StationId;
+            string name = this.HZnKAoHFHby.ToString();
+            StatisticsTimeType timeType = name.EndsWith("ForYear") ? StatisticsTimeType.Year : name.EndsWith("ForMonth") ? StatisticsTimeType.Month : StatisticsTimeType.Day;
+            Dictionary<string, string> orderList = this.axPKAg8RQqS[this.HZnKAoHFHby];
+            this.TDUKAnN2948.Clear();
+            if (name.StartsWith("Receipts"))
+            {
+                this.eMTKV4UIon0(QueryType.Receipts_OneStation, station, this.qL6KASNRMwc.SelectDate, timeType, pageIndex, orderList);
+            }
+            else if (name.StartsWith("CarFor"))
+            {
+                this.rNSKVOst80m(QueryType.CarShowById, station, this.qL6KASNRMwc.SelectDate, timeType, pageIndex, orderList);
+            }
+            else if (name.StartsWith("ArriverDel"))
+            {
+                this.rNSKVOst80m(QueryType.ArriverDelByDate, station, this.qL6KASNRMwc.SelectDate, timeType, pageIndex, orderList);
+            }
+            else if (this.HZnKAoHFHby == UCDynamicType.DepartCar || this.HZnKAoHFHby == UCDynamicType.Car)
+            {
+                this.rKVKV3vu7gX(QueryType.CarDepartById, station, pageIndex, orderList);
+            }
+            else
+            {
+                this.eFWKVmfYcH7(QueryType.Receipts_OneStation, station, pageIndex, orderList);
+            }
+        }
+
+        /// <summary>
+        /// 发出统计查询：不分页的类型（不显示分页条的）一次查全部
+        /// </summary>
+        private void RequestStatistics(QueryType queryType, string stationId, DateTime? date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
+        {
+            this.UpdatePagerVisibility();
+            this.UA0KAjh0KV6 = pageIndex;
+            this.YwbKAf0MAQk.IsShowLoading = true;
+            object[] args = { (int)queryType, stationId, date, (int)timeType, (int?)pageIndex, this.rYrKNw1EoYY.Visible ? (int?)StatisticsPageSize : null, orderList };
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetStatisticsListByPage, this, args));
+        }
+
+        /// <summary>开单（不限日期）</summary>
+        private void eFWKVmfYcH7(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
+        {
+            this.RequestStatistics(queryType, stationId, null, StatisticsTimeType.Day, pageIndex, orderList);
+        }
+
+        /// <summary>发车（不限日期）</summary>
+        private void rKVKV3vu7gX(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
+        {
+            this.RequestStatistics(queryType, stationId, null, StatisticsTimeType.Day, pageIndex, orderList);
+        }
+
+        /// <summary>外协（不限日期）</summary>
+        private void jpnKVWMVhJL(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
+        {
+            this.RequestStatistics(queryType, stationId, null, StatisticsTimeType.Day, pageIndex, orderList);
+        }
+
+        /// <summary>配转（不限日期）</summary>
+        private void c9WKVf5Fpm6(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
+        {
+            this.RequestStatistics(queryType, stationId, null, StatisticsTimeType.Day, pageIndex, orderList);
+        }
+
+        /// <summary>提货清单（不限日期）</summary>
+        private void fNJKViPnQR1(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
+        {
+            this.RequestStatistics(queryType, stationId, null, StatisticsTimeType.Day, pageIndex, orderList);
+        }
+
+        /// <summary>开单统计</summary>
+        private void eMTKV4UIon0(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
+        {
+            this.RequestStatistics(queryType, stationId, date, timeType, pageIndex, orderList);
+        }
+
+        /// <summary>干线（发车、到车）统计</summary>
+        private void rNSKVOst80m(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
+        {
+            this.RequestStatistics(queryType, stationId, date, timeType, pageIndex, orderList);
+        }
+
+        /// <summary>外协统计</summary>
+        private void aNUKVSkxXU4(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
+        {
+            this.RequestStatistics(queryType, stationId, date, timeType, pageIndex, orderList);
+        }
+
+        /// <summary>配转统计</summary>
+        private void REjKVx1i3F9(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
+        {
+            this.RequestStatistics(queryType, stationId, date, timeType, pageIndex, orderList);
+        }
+
+        /// <summary>提到货统计</summary>
+        private void dSFKV05FFsK(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
+        {
+            this.RequestStatistics(queryType, stationId, date, timeType, pageIndex, orderList);
+        }
+
+        /// <summary>
+        /// 统计查询的回复：记录进表格（页码记下），合计进列下的标签
+        /// </summary>
+        public void HandleRecievedMsg(CMessage msg)
+        {
+            if (msg.BussinessType != EnumUIDataType.GetStatisticsListByPage || base.IsDisposed)
+            {
+                return;
+            }
+            this.YwbKAf0MAQk.IsShowLoading = false;
+            object[] result = msg.ContactObj as object[];
+            if (msg.Resut != 200 || result == null)
+            {
+                this.ShowConsignmentStatistics(false, msg, null);
+                return;
+            }
+            this.rYrKNw1EoYY.TotalPage = ((int)result[0] + StatisticsPageSize - 1) / StatisticsPageSize;
+            this.rYrKNw1EoYY.CurrentPage = this.UA0KAjh0KV6;
+            if (result[1] != null)
+            {
+                List<StatisticsConsignmentDTO> notes = (List<StatisticsConsignmentDTO>)result[1];
+                this.TDUKAnN2948[this.UA0KAjh0KV6] = notes;
+                this.ShowStatisticsColumns(false);
+                this.YwbKAf0MAQk.DataSource = notes;
+                this.ShowConsignmentStatistics(true, msg, (StatisticsConsignmentDTO)result[3]);
+            }
+            else
+            {
+                List<StatisticsLoadingDTO> cars = (List<StatisticsLoadingDTO>)result[2] ?? new List<StatisticsLoadingDTO>();
+                this.TDUKAnN2948[this.rYrKNw1EoYY.Visible ? this.UA0KAjh0KV6 : 1] = cars;
+                this.ShowStatisticsColumns(true);
+                this.ShowListWithExecuted(cars);
+                this.ShowLoadingStatistics(true, msg, (StatisticsLoadingDTO)result[4]);
+            }
+            this.DR5KVRslt0d();
+        }
+
+        /// <summary>
+        /// 干线记录按所点的列排好后显示
+        /// </summary>
+        private void ShowListWithExecuted(List<StatisticsLoadingDTO> list)
+        {
+            this.YwbKAf0MAQk.DataSource = this.SortByGridColumn(list);
+        }
+
+        /// <summary>
+        /// 到车记录按所点的列排好后显示
+        /// </summary>
+        private void ShowListWithWaitExecution(List<StatisticsArrivalDTO> list)
+        {
+            this.YwbKAf0MAQk.DataSource = this.SortByGridColumn(list);
+        }
+
+        /// <summary>
+        /// 按表格的排序列（属性名）和方向排；没有排序列时原样
+        /// </summary>
+        private List<T> SortByGridColumn<T>(List<T> list)
+        {
+            int index = this.YwbKAf0MAQk.SortedColumnIndex;
+            System.Reflection.PropertyInfo property = index < 0 || index >= this.YwbKAf0MAQk.Columns.Count ? null : typeof(T).GetProperty(this.YwbKAf0MAQk.Columns[index].DataPropertyName);
+            if (property == null)
+            {
+                return list;
+            }
+            return (this.YwbKAf0MAQk.IsDescendingSorted ? list.OrderByDescending(i => property.GetValue(i, null)) : list.OrderBy(i => property.GetValue(i, null))).ToList();
+        }
+        #endregion
+
+        #region 单据明细
+        /// <summary>
+        /// 点了单号：开单记录打开运单（只读），发车、到车记录打开该车的明细（在当前页已查到的记录中找，单号长于 12 位时前 12 位为车次号）
+        /// </summary>
+        private void PerformFindNumberClick(EnumNoteType noteType, string noteNumber, Rectangle normalBounds, bool isArrival = false)
+        {
+            Form popupForm = null;
+            object pageContent;
+            this.TDUKAnN2948.TryGetValue(this.rYrKNw1EoYY.Visible ? this.UA0KAjh0KV6 : 1, out pageContent);
+            if (noteType == EnumNoteType.接货单 && pageContent is List<StatisticsConsignmentDTO>)
+            {
+                popupForm = new ConsignmentNoteForm(true, noteNumber);
+            }
+            else if ((noteType == EnumNoteType.发车单 || noteType == EnumNoteType.到付单) && pageContent is List<StatisticsLoadingDTO>)
+            {
+                string loadingNumber = noteNumber.Length > 12 ? noteNumber.Substring(0, 12) : noteNumber;
+                StatisticsLoadingDTO car = ((List<StatisticsLoadingDTO>)pageContent).Find(c => c.LoadingNoteNumber == loadingNumber);
+                if (car != null)
+                {
+                    popupForm = new OperationDetailForm(false, this.xTQKA6W0Lu0 == null ? null : this.xTQKA6W0Lu0.StationId, noteType == EnumNoteType.到付单, noteNumber, car);
+                }
+            }
+            if (popupForm == null)
+            {
+                return;
+            }
+            OperationDetailForm detailForm = popupForm as OperationDetailForm;
+            if (detailForm != null)
+            {
+                detailForm.Size = base.Size;
+                detailForm.SetTransparencyRectangle(normalBounds);
+                this.RequestShowPopupForm(detailForm, false, normalBounds);
+            }
+            else
+            {
+                this.RequestShowPopupForm(popupForm, true);
+            }
+            popupForm.Dispose();
+        }
+        #endregion
+
+        #region 界面事件
+        /// <summary>
+        /// 切换日、月、年统计：同类统计的对应类型（没有时不变），再查第一页
+        /// </summary>
+        private void SwitchStatisticsPeriod(string period, EnumCalendarPickerType pickerType)
+        {
+            string name = this.HZnKAoHFHby.ToString();
+            int cut = name.IndexOf("For");
+            UCDynamicType type;
+            if (cut > 0 && Enum.TryParse(name.Substring(0, cut) + period, out type))
+            {
+                this.HZnKAoHFHby = type;
+            }
+            this.qL6KASNRMwc.CalendarPickerType = pickerType;
+            this.QueryStatistics(1);
+        }
+
+        /// <summary>按日</summary>
+        private void WLxKAxG54Jk_Click(object sender, EventArgs e)
+        {
+            this.SwitchStatisticsPeriod("ForDate", EnumCalendarPickerType.Date);
+        }
+
+        /// <summary>按月</summary>
+        private void I8MKA0vb34e_Click(object sender, EventArgs e)
+        {
+            this.SwitchStatisticsPeriod("ForMonth", EnumCalendarPickerType.Month);
+        }
+
+        /// <summary>按年</summary>
+        private void H07KAzD8G9r_Click(object sender, EventArgs e)
+        {
+            this.SwitchStatisticsPeriod("ForYear", EnumCalendarPickerType.Month);
+        }
+
+        /// <summary>选了统计日期：重查第一页</summary>
+        private void qL6KASNRMwc_OnDateTimeSelected(object sender, EventArgs e)
+        {
+            this.QueryStatistics(1);
+        }
+
+        /// <summary>翻页：分页条已改好当前页</summary>
+        private void Pagination_Clicked(object sender, EventArgs e)
+        {
+            this.QueryStatistics(this.rYrKNw1EoYY.CurrentPage);
+        }
+
+        /// <summary>重查当前页</summary>
+        private void SY2KAE3fylI_Click(object sender, EventArgs e)
+        {
+            this.QueryStatistics(this.UA0KAjh0KV6);
+        }
+
+        /// <summary>导出表格</summary>
+        private void rpQKNcgSGJP_Click(object sender, EventArgs e)
+        {
+            this.ExportExcel(null);
+        }
+
+        /// <summary>收拢或展开网点列表</summary>
+        private void CX7KrwMme1x_Click(object sender, EventArgs e)
+        {
+            this.RggKAHZsMG4.Visible = !this.RggKAHZsMG4.Visible;
+        }
+
+        /// <summary>左栏右侧画一条边线</summary>
+        private void VpUKANpk4m5_Paint(object sender, PaintEventArgs e)
+        {
+            using (Pen pen = new Pen(this.VpUKANpk4m5.BorderColor))
+            {
+                e.Graphics.DrawLine(pen, this.VpUKANpk4m5.Width - 1, 0, this.VpUKANpk4m5.Width - 1, this.VpUKANpk4m5.Height);
+            }
+        }
+
+        /// <summary>网点下一页</summary>
+        private void kNYKAPbS6Mk_Click(object sender, EventArgs e)
+        {
+            this.ReloadPanel(this.j3LKAhFn8Yv + 1);
+        }
+
+        /// <summary>网点上一页</summary>
+        private void lYGKAl7Jbeg_Click(object sender, EventArgs e)
+        {
+            this.ReloadPanel(this.j3LKAhFn8Yv - 1);
+        }
+
+        /// <summary>
+        /// 网点按钮（第 pageIndex 页，每页 10 个）：Tag 为网点，点了只统计该网点
+        /// </summary>
+        private void ReloadPanel(int pageIndex)
+        {
+            List<StationDTO> stations = StaticDatas.listStation ?? new List<StationDTO> { this.xTQKA6W0Lu0 };
+            int pages = Math.Max(1, (stations.Count + 9) / 10);
+            this.j3LKAhFn8Yv = Math.Min(Math.Max(pageIndex, 1), pages);
+            this.lYGKAl7Jbeg.Enabled = this.j3LKAhFn8Yv > 1;
+            this.kNYKAPbS6Mk.Enabled = this.j3LKAhFn8Yv < pages;
+            this.RggKAHZsMG4.Controls.Clear();
+            foreach (StationDTO station in stations.Skip((this.j3LKAhFn8Yv - 1) * 10).Take(10))
+            {
+                TabItemButton button = new TabItemButton { Text = station.StationName, Tag = station, Width = this.RggKAHZsMG4.Width - 4, Height = 30, Top = this.RggKAHZsMG4.Controls.Count * 32 };
+                button.Click += delegate(object sender, EventArgs e)
+                {
+                    this.xTQKA6W0Lu0 = (StationDTO)((Control)sender).Tag;
+                    this.io8KAMZQ9hc.Text = this.CX7KrwMme1x.Text = this.xTQKA6W0Lu0.StationName;
+                    this.QueryStatistics(1);
+                };
+                this.RggKAHZsMG4.Controls.Add(button);
+            }
+        }
+        #endregion
+    }
+}
