@@ -389,6 +389,13 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         [OperationContract]
         int GetExportStatisticMatchList(int arg0, string arg1, DateTime? arg2, DateTime? arg3, int arg4, string arg5, out List<string> matchList);
 
+        /// <summary>
+        /// 单据中的运单：arg0 公司用户ID，arg1 网点，arg2 单据类型（LOADING、OUTSOURCING、PICK_UP_TODAY），arg3 单号，
+        /// arg4 子单号（提送货单无结算单号时为车牌号或结算对象），arg5 是否到站
+        /// </summary>
+        [OperationContract]
+        int GetStatisticsConsignmentListByNote(int arg0, string arg1, string arg2, string arg3, List<string> arg4, bool arg5, out List<StatisticsConsignmentDTO> consignmentList);
+
         [OperationContract]
         int GetReceiptList(int arg0, string arg1, int? arg2, int? arg3, string arg4, string arg5, string arg6, string arg7, Dictionary<string, string> arg8, string arg9, out List<ConsignmentNoteDTO> receiptList);
 
@@ -448,6 +455,12 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
 
         [OperationContract]
         int GetLastStatisticsListForFinancial(int arg0, string arg1, out List<StationOperatingDataDTO> stationOperatingDataList);
+
+        /// <summary>
+        /// 统计页的一页记录与合计：arg0 查询类型（QueryType），arg1 网点（空为全部），arg2 统计日期（空为不限），arg3 统计方式（StatisticsTimeType），arg4 页码，arg5 每页条数，arg6 排序
+        /// </summary>
+        [OperationContract]
+        int GetStatisticsListByPage(int arg0, string arg1, DateTime? arg2, int arg3, int? arg4, int? arg5, Dictionary<string, string> arg6, out int totalCount, out List<StatisticsConsignmentDTO> consignmentList, out List<StatisticsLoadingDTO> loadingList, out StatisticsConsignmentDTO consignmentTotal, out StatisticsLoadingDTO loadingTotal);
 
         [OperationContract]
         int GetLastCashReportListForFinancial(int arg0, string arg1, out List<StationCashReportDTO> stationCashReportList);

@@ -2998,6 +2998,16 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.GetStatisticsConsignmentListByNote:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 6)
+                                {
+                                    List<StatisticsConsignmentDTO> statisticsConsignmentList = new List<StatisticsConsignmentDTO>();
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetStatisticsConsignmentListByNote((int)args[0], (string)args[1], (string)args[2], (string)args[3], args[4] as List<string>, (bool)args[5], out statisticsConsignmentList);
+                                    reply.ContactObj = statisticsConsignmentList;
+                                }
+
+                                break;
                             case EnumUIDataType.GetReceiptList:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 10)
@@ -3520,6 +3530,20 @@ namespace evverel
                                     int statisticsState = 0;
                                     reply.Resut = ServiceFactory.GetQueryServiceInstance().GetStatisticsStateByCompanyUserId((int)message.ContactObj, out statisticsState);
                                     reply.ContactObj = statisticsState;
+                                }
+
+                                break;
+                            case EnumUIDataType.GetStatisticsListByPage:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 7)
+                                {
+                                    int totalCount = 0;
+                                    List<StatisticsConsignmentDTO> consignmentList = null;
+                                    List<StatisticsLoadingDTO> loadingList = null;
+                                    StatisticsConsignmentDTO consignmentTotal = null;
+                                    StatisticsLoadingDTO loadingTotal = null;
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetStatisticsListByPage((int)args[0], (string)args[1], (DateTime?)args[2], (int)args[3], (int?)args[4], (int?)args[5], args[6] as Dictionary<string, string>, out totalCount, out consignmentList, out loadingList, out consignmentTotal, out loadingTotal);
+                                    reply.ContactObj = new object[] { totalCount, consignmentList, loadingList, consignmentTotal, loadingTotal };
                                 }
 
                                 break;
