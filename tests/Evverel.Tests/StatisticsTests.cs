@@ -90,13 +90,13 @@ namespace Evverel.Tests
         [Fact]
         public void ReceiveStatisticsListsTheNotesBilledAtTheStationOnTheChosenDay()
         {
-            Billed("st30", "SR1", 3, 100, DateTime.Now);
-            Billed("st30", "SR2", 5, 200, DateTime.Now);
-            Billed("st30", "SR0", 2, 50, DateTime.Now.AddDays(-1));
-            Billed("st31", "SR9", 9, 90, DateTime.Now);
+            Billed("sd30", "SR1", 3, 100, DateTime.Now);
+            Billed("sd30", "SR2", 5, 200, DateTime.Now);
+            Billed("sd30", "SR0", 2, 50, DateTime.Now.AddDays(-1));
+            Billed("sd31", "SR9", 9, 90, DateTime.Now);
             using (Form host = new Form())
             {
-                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ReceiveStatistics, "st30", 2);
+                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ReceiveStatistics, "sd30", 2);
                 Assert.Equal(new[] { "SR1", "SR2" }, Column(screen, "hlRKNFSp1dS"));
                 Assert.Equal(new[] { "3", "5" }, Column(screen, "FN4KN8GFV54"));
                 Get<ee56ControlLib.CalendarPicker>(screen, "qL6KASNRMwc").SelectDate = DateTime.Now.AddDays(-1);
