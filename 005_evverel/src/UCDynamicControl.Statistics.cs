@@ -70,7 +70,7 @@ namespace evverel
             this.V2RKAOKuyv3.Visible = false;
             this.YwbKAf0MAQk.AutoGenerateColumns = false;
             this.YwbKAf0MAQk.ColNameDictionary = new Dictionary<string, List<string>>();
-            this.YwbKAf0MAQk.CellClick += this.Grid_HeaderCellClick;
+            this.YwbKAf0MAQk.ColumnHeaderMouseClick += delegate(object sender, DataGridViewCellMouseEventArgs e) { this.Grid_HeaderCellClick(sender, new DataGridViewCellEventArgs(e.ColumnIndex, -1)); };
             this.YwbKAf0MAQk.CellContentClick += this.UCDataGridView_CellMouseEnter;
             this.YwbKAf0MAQk.DataBindingComplete += this.YwbKAf0MAQk_DataBindingComplete;
             this.rYrKNw1EoYY.OnFirstPageClicked += this.Pagination_Clicked;

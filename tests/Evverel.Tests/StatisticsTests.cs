@@ -90,13 +90,13 @@ namespace Evverel.Tests
         [Fact]
         public void ReceiveStatisticsListsTheNotesBilledAtTheStationOnTheChosenDay()
         {
-            Billed("st30", "SR1", 3, 100, DateTime.Now);
-            Billed("st30", "SR2", 5, 200, DateTime.Now);
-            Billed("st30", "SR0", 2, 50, DateTime.Now.AddDays(-1));
-            Billed("st31", "SR9", 9, 90, DateTime.Now);
+            Billed("stats0", "SR1", 3, 100, DateTime.Now);
+            Billed("stats0", "SR2", 5, 200, DateTime.Now);
+            Billed("stats0", "SR0", 2, 50, DateTime.Now.AddDays(-1));
+            Billed("stats1", "SR9", 9, 90, DateTime.Now);
             using (Form host = new Form())
             {
-                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ReceiveStatistics, "st30", 2);
+                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ReceiveStatistics, "stats0", 2);
                 Assert.Equal(new[] { "SR1", "SR2" }, Column(screen, "hlRKNFSp1dS"));
                 Assert.Equal(new[] { "3", "5" }, Column(screen, "FN4KN8GFV54"));
                 Get<ee56ControlLib.CalendarPicker>(screen, "qL6KASNRMwc").SelectDate = DateTime.Now.AddDays(-1);
@@ -111,22 +111,26 @@ namespace Evverel.Tests
         {
             foreach (int i in new[] { 1, 2 })
             {
-                StubServer.Server.Data.LoadingNotes.Add(new LoadingNoteDTO { LoadingNoteId = "SL" + i, LoadingNoteNumber = "SL" + i, CompanyUserId = 1, StationId = "st32", ArrivalStationId = "st33", DepartureTime = DateTime.Now, TotalVehicleFee = 20 * i, DepartureHandlingFee = 5,
+                StubServer.Server.Data.LoadingNotes.Add(new LoadingNoteDTO { LoadingNoteId = "SL" + i, LoadingNoteNumber = "SL" + i, CompanyUserId = 1, StationId = "stats2", ArrivalStationId = "stats3", DepartureTime = DateTime.Now, TotalVehicleFee = 20 * i, DepartureHandlingFee = 5,
                     LoadingNoteDetailList = new List<LoadingNoteDetailDTO> { new LoadingNoteDetailDTO { ConsignmentNoteNumber = "SLN" + i, BasicFreightFee = 100 * i, IntermediaryFee = 10 } } });
             }
             using (Form host = new Form())
             {
-                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_DeliveryStatistics, "st32", 2);
+                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_DeliveryStatistics, "stats2", 2);
                 Assert.Equal(new[] { "SL1", "SL2" }, Column(screen, "hlRKNFSp1dS"));
                 // margin = freight - intermediary fee - vehicle fee - handling fees
                 Assert.Equal(new[] { "65", "145" }, Column(screen, "mMIKpViOYXn"));
                 Assert.Equal("280", Get<Label>(screen, "mw0KrdUuMF4").Text);
                 Assert.Equal("210", Get<Label>(screen, "EPWKrDw6fgS").Text);
+                // a click on the freight header sorts the cars in hand, first descending
+                DataGridView grid = Get<DataGridView>(screen, "YwbKAf0MAQk");
+                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(Get<DataGridViewColumn>(screen, "cIBKNjrDG3j").Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                Assert.Equal(new[] { "SL2", "SL1" }, Column(screen, "hlRKNFSp1dS"));
             }
             using (Form host = new Form())
             {
                 // the same cars are still on the road: the arrival station has none arrived
-                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ArrivalStatistics, "st33", 0);
+                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ArrivalStatistics, "stats3", 0);
                 Assert.Empty(Column(screen, "hlRKNFSp1dS"));
             }
         }
@@ -137,12 +141,12 @@ namespace Evverel.Tests
             DateTime first = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
             for (int i = 1; i <= 16; i++)
             {
-                Billed("st34", "SM" + i.ToString("00"), i, 10, first.AddHours(i));
+                Billed("stats4", "SM" + i.ToString("00"), i, 10, first.AddHours(i));
             }
-            Billed("st34", "SM00", 1, 10, first.AddMonths(-1));
+            Billed("stats4", "SM00", 1, 10, first.AddMonths(-1));
             using (Form host = new Form())
             {
-                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ManageStatistics, "st34", 15);
+                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ManageStatistics, "stats4", 15);
                 UCPagination pager = Get<UCPagination>(screen, "rYrKNw1EoYY");
                 Assert.Equal(2, pager.TotalPage);
                 pager.CurrentPage = 2;
@@ -156,11 +160,11 @@ namespace Evverel.Tests
         [Fact]
         public void ManageDataListsAllNotesOfTheStationWhateverTheirDay()
         {
-            Billed("st35", "SD1", 1, 10, DateTime.Now.AddYears(-1));
-            Billed("st35", "SD2", 1, 10, DateTime.Now);
+            Billed("stats5", "SD1", 1, 10, DateTime.Now.AddYears(-1));
+            Billed("stats5", "SD2", 1, 10, DateTime.Now);
             using (Form host = new Form())
             {
-                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ManageData, "st35", 2);
+                UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ManageData, "stats5", 2);
                 Assert.Equal(new[] { "SD1", "SD2" }, Column(screen, "hlRKNFSp1dS"));
             }
         }
@@ -169,10 +173,10 @@ namespace Evverel.Tests
         public void YearStatisticsCountTheWholeYearInTheAskedOrder()
         {
             DateTime now = DateTime.Now;
-            Billed("st36", "SY1", 7, 10, new DateTime(now.Year, 1, 1));
-            Billed("st36", "SY2", 2, 10, now);
-            Billed("st36", "SY3", 4, 10, new DateTime(now.Year - 1, 12, 31, 23, 0, 0));
-            CMessage reply = Dispatch(EnumUIDataType.GetStatisticsListByPage, new object[] { (int)StateEnum.QueryType.Receipts_OneStation, "st36", now, (int)StateEnum.StatisticsTimeType.Year, null, null, new Dictionary<string, string> { { "TotalQuantity", "desc" } } });
+            Billed("stats6", "SY1", 7, 10, new DateTime(now.Year, 1, 1));
+            Billed("stats6", "SY2", 2, 10, now);
+            Billed("stats6", "SY3", 4, 10, new DateTime(now.Year - 1, 12, 31, 23, 0, 0));
+            CMessage reply = Dispatch(EnumUIDataType.GetStatisticsListByPage, new object[] { (int)StateEnum.QueryType.Receipts_OneStation, "stats6", now, (int)StateEnum.StatisticsTimeType.Year, null, null, new Dictionary<string, string> { { "TotalQuantity", "desc" } } });
             Assert.Equal(2, Out(reply, 0));
             Assert.Equal(new[] { "SY1", "SY2" }, ((List<StatisticsConsignmentDTO>)Out(reply, 1)).Select(n => n.ConsignmentNoteNumber));
             Assert.Equal(9, ((StatisticsConsignmentDTO)Out(reply, 3)).TotalQuantity);
@@ -181,7 +185,7 @@ namespace Evverel.Tests
         [Fact]
         public void AStatisticsKindTheServerDoesNotKeepIsRefused()
         {
-            CMessage reply = Dispatch(EnumUIDataType.GetStatisticsListByPage, new object[] { (int)StateEnum.QueryType.OutsourcingOneStation, "st36", DateTime.Now, (int)StateEnum.StatisticsTimeType.Day, 1, 15, null });
+            CMessage reply = Dispatch(EnumUIDataType.GetStatisticsListByPage, new object[] { (int)StateEnum.QueryType.OutsourcingOneStation, "stats6", DateTime.Now, (int)StateEnum.StatisticsTimeType.Day, 1, 15, null });
             Assert.Equal(400, reply.Resut);
         }
     }
