@@ -178,11 +178,10 @@ namespace evverel
 
                 List<DataGridViewColumn> listColumn = new List<DataGridViewColumn>();
 
-                DataGridViewColumn firstColumn = srcUC.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-                while (firstColumn != null)
+                // Columns in display order (Mono's GetFirstColumn(Visible) finds none); the
+                // check below keeps the visible ones.
+                foreach (DataGridViewColumn firstColumn in srcUC.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex))
                 {
-                    // The enumeration already filters on Visible; this check repeats it on the
-                    // column itself.
                     if (firstColumn.Visible)
                     {
                         if (bUserX)
@@ -194,7 +193,6 @@ namespace evverel
                             listColumn.Add(firstColumn);
                         }
                     }
-                    firstColumn = srcUC.Columns.GetNextColumn(firstColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
                 }
 
                 // The title is merged across exactly as many columns as will be exported, so
