@@ -29,7 +29,7 @@ namespace StubServer
                 switch ((StateEnum.QueryType)arg0)
                 {
                     case StateEnum.QueryType.Receipts_OneStation:
-                        List<StatisticsConsignmentDTO> notes = Sorted(m_data.ConsignmentNotes.Where(n => Is(n.StationId, arg1) && inPeriod(n.InputTime)).Select(n => Fill(n, new StatisticsConsignmentDTO())), arg6);
+                        List<StatisticsConsignmentDTO> notes = Sorted(m_data.ConsignmentNotes.Where(n => Is(n.StationId, arg1) && inPeriod(n.InputTime)).Select(n => NoteService.Copy(n, new StatisticsConsignmentDTO())), arg6);
                         totalCount = notes.Count;
                         consignmentTotal = Total(notes);
                         consignmentList = Page(notes, arg4, arg5, out pages);
@@ -39,7 +39,7 @@ namespace StubServer
                     case StateEnum.QueryType.ArriverDelByDate:
                         bool arrival = arg0 == (int)StateEnum.QueryType.ArriverDelByDate;
                         List<StatisticsLoadingDTO> cars = m_data.LoadingNotes.Where(l => arrival ? Is(l.ArrivalStationId, arg1) && inPeriod(l.ArrivalDate) : Is(l.StationId, arg1) && inPeriod(l.DepartureTime))
-                            .Select(l => Fill(l, new StatisticsLoadingDTO())).ToList();
+                            .Select(l => NoteService.Copy(l, new StatisticsLoadingDTO())).ToList();
                         // 票数、运费、中介费、提付、代收：车上的运单合起来
                         foreach (StatisticsLoadingDTO car in cars)
                         {
@@ -59,22 +59,6 @@ namespace StubServer
                         return 400;
                 }
             }
-        }
-
-        /// <summary>
-        /// 同名属性（类型相同，或可空与其基础类型）从 source 抄到 target（引用类型的只抄空着的）
-        /// </summary>
-        private static T Fill<T>(object source, T target)
-        {
-            foreach (PropertyInfo to in typeof(T).GetProperties().Where(p => p.CanWrite && (p.PropertyType.IsValueType || p.GetValue(target, null) == null)))
-            {
-                PropertyInfo from = source.GetType().GetProperty(to.Name);
-                if (from != null && (Nullable.GetUnderlyingType(to.PropertyType) ?? to.PropertyType) == (Nullable.GetUnderlyingType(from.PropertyType) ?? from.PropertyType))
-                {
-                    to.SetValue(target, from.GetValue(source, null), null);
-                }
-            }
-            return target;
         }
 
         /// <summary>
