@@ -331,7 +331,9 @@ namespace evverel
                 this.ShowListWithExecuted(cars);
                 this.ShowLoadingStatistics(true, msg, (StatisticsLoadingDTO)result[4]);
             }
-            this.DR5KVRslt0d();
+            // 表格先画出新的列（Mono 画时才知列是否显示），合计再移到列下
+            this.YwbKAf0MAQk.Refresh();
+            this.RefreshVisibleGrid();
         }
 
         /// <summary>
