@@ -94,6 +94,8 @@ namespace Evverel.Tests
             Billed("stats0", "SR2", 5, 200, DateTime.Now);
             Billed("stats0", "SR0", 2, 50, DateTime.Now.AddDays(-1));
             Billed("stats1", "SR9", 9, 90, DateTime.Now);
+            List<StationDTO> stations = StaticDatas.listStation;
+            StaticDatas.listStation = new List<StationDTO> { new StationDTO { StationId = "stats0" }, new StationDTO { StationId = "stats1" } };
             using (Form host = new Form())
             {
                 UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ReceiveStatistics, "stats0", 2);
@@ -103,7 +105,14 @@ namespace Evverel.Tests
                 Call(screen, "qL6KASNRMwc_OnDateTimeSelected", null, EventArgs.Empty);
                 WaitFor(() => Column(screen, "hlRKNFSp1dS").SequenceEqual(new[] { "SR0" }));
                 Assert.Equal(new[] { "SR0" }, Column(screen, "hlRKNFSp1dS"));
+                // the other station's button: today's notes billed there
+                Get<ee56ControlLib.CalendarPicker>(screen, "qL6KASNRMwc").SelectDate = DateTime.Now;
+                Control stationButton = Get<Panel>(screen, "RggKAHZsMG4").Controls.Cast<Control>().Single(b => ((StationDTO)b.Tag).StationId == "stats1");
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(stationButton, new object[] { EventArgs.Empty });
+                WaitFor(() => Column(screen, "hlRKNFSp1dS").SequenceEqual(new[] { "SR9" }));
+                Assert.Equal(new[] { "SR9" }, Column(screen, "hlRKNFSp1dS"));
             }
+            StaticDatas.listStation = stations;
         }
 
         [Fact]
