@@ -21,227 +21,227 @@ namespace evverel
         {
             // For these two labels the handler returns before any reset, so the input, pickers and
             // label stay as they are.
-            if (UPeRSluZI2.Text == "零担托运单号")
+            if (label3.Text == "零担托运单号")
             {
                 return;
             }
-            else if (UPeRSluZI2.Text == "中转调度单号")
+            else if (label3.Text == "中转调度单号")
             {
                 return;
             }
             //初始化各个控件
-            vW4Q3EeGVc.Text = "";//查询内容置空
-            vW4Q3EeGVc.ControlList = null;
-            CBAROhD10g.CalendarPickerType = EnumCalendarPickerType.DayBox;//日选框
+            searchTextBoxDropDown.Text = "";//查询内容置空
+            searchTextBoxDropDown.ControlList = null;
+            calendarPicker2.CalendarPickerType = EnumCalendarPickerType.DayBox;//日选框
             // This moves the start date back to day 1 of the end picker's current month. Day 17
             // minus 16 days gives day 1. It reads the end date before it is reset further down.
-            eUJRxfPs9K.SelectDate = CBAROhD10g.SelectDate.AddDays(-CBAROhD10g.SelectDate.Day + 1);
+            calendarPicker1.SelectDate = calendarPicker2.SelectDate.AddDays(-calendarPicker2.SelectDate.Day + 1);
             String ddlSearch_SelectedItem = ddlSearchType.Text;
-            qRrQda6K7b.Visible = false;
-            CBAROhD10g.Visible = true;
+            label2.Visible = false;
+            calendarPicker2.Visible = true;
 
             //当终端选项包含“接货部”
             #region 当终端选项包含“接货部”
-            if (iXEQclU90V.IsSelected == true)
+            if (tabItemButton1.IsSelected == true)
             {
                 #region 开单服务部=>开单收银员 or 应收账款客户  时间：单选 模糊查询：单选（收银员、6种客户制单号） or 	
                 // Searching by cashier uses a day range, so both pickers stay visible and the
                 // cashier selector is shown.
                 if (ddlSearch_SelectedItem.Equals("开单收银员"))//
                 {
-                    this.wqpQGymeCW.Visible = false;
-                    this.eUJRxfPs9K.Visible = true;
-                    qRrQda6K7b.Visible = true;
+                    this.flowLayoutPanelSearch.Visible = false;
+                    this.calendarPicker1.Visible = true;
+                    label2.Visible = true;
                 }
                 else if (ddlSearch_SelectedItem.Equals("中转部制单号"))
                 {
-                    vW4Q3EeGVc.TextTips = "请输入查询中转部制单号";
-                    UPeRSluZI2.Text = "中转部制单号:";
+                    searchTextBoxDropDown.TextTips = "请输入查询中转部制单号";
+                    label3.Text = "中转部制单号:";
                     // In month mode the start picker is hidden, and the query uses the whole month
                     // of the end picker.
-                    CBAROhD10g.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
-                    this.wqpQGymeCW.Visible = true;
-                    this.eUJRxfPs9K.Visible = false;
+                    calendarPicker2.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
+                    this.flowLayoutPanelSearch.Visible = true;
+                    this.calendarPicker1.Visible = false;
                 }
                 else if (ddlSearch_SelectedItem.Equals("接货部制单号"))
                 {
-                    vW4Q3EeGVc.TextTips = "请输入查询接货部制单号";
-                    UPeRSluZI2.Text = "接货部制单号:";
-                    CBAROhD10g.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
-                    this.wqpQGymeCW.Visible = true;
-                    this.eUJRxfPs9K.Visible = false;
+                    searchTextBoxDropDown.TextTips = "请输入查询接货部制单号";
+                    label3.Text = "接货部制单号:";
+                    calendarPicker2.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
+                    this.flowLayoutPanelSearch.Visible = true;
+                    this.calendarPicker1.Visible = false;
                 }
                 else if (ddlSearch_SelectedItem.Equals("配载部发车结算号"))
                 {
-                    vW4Q3EeGVc.TextTips = "请输入配载部发车结算号";
-                    UPeRSluZI2.Text = "配载部发车结算号:";
-                    this.wqpQGymeCW.Visible = true;
-                    this.eUJRxfPs9K.Visible = false;
+                    searchTextBoxDropDown.TextTips = "请输入配载部发车结算号";
+                    label3.Text = "配载部发车结算号:";
+                    this.flowLayoutPanelSearch.Visible = true;
+                    this.calendarPicker1.Visible = false;
                     // Hiding the end picker is what makes the query send no date range for this
                     // search type.
-                    this.CBAROhD10g.Visible = false;
+                    this.calendarPicker2.Visible = false;
                 }
                 #endregion
             }
             #endregion
             //当终端选项包含“仓储部”
             #region 当终端选项包含“仓储部”
-            else if (HwLQsnZwpm.IsSelected == true)
+            else if (tabItemButton2.IsSelected == true)
             {
                 #region 开单服务部=>开单收银员 or 应收账款客户  时间：单选 模糊查询：单选（收银员、6种客户制单号） or 	
                 if (ddlSearch_SelectedItem.Equals("开单收银员"))//
                 {
-                    this.wqpQGymeCW.Visible = false;
-                    this.eUJRxfPs9K.Visible = true;//可选
-                    qRrQda6K7b.Visible = true;
+                    this.flowLayoutPanelSearch.Visible = false;
+                    this.calendarPicker1.Visible = true;//可选
+                    label2.Visible = true;
                 }
                 else if (ddlSearch_SelectedItem.Equals("零担托运单号"))
                 {
-                    vW4Q3EeGVc.TextTips = "请输入查询开单部开出的零担托运单号";
-                    UPeRSluZI2.Text = "零担托运单号:";
-                    CBAROhD10g.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
-                    this.wqpQGymeCW.Visible = true;
-                    this.eUJRxfPs9K.Visible = false;
+                    searchTextBoxDropDown.TextTips = "请输入查询开单部开出的零担托运单号";
+                    label3.Text = "零担托运单号:";
+                    calendarPicker2.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
+                    this.flowLayoutPanelSearch.Visible = true;
+                    this.calendarPicker1.Visible = false;
                 }
                 else if (ddlSearch_SelectedItem.Equals("发车配载单号"))
                 {
-                    vW4Q3EeGVc.TextTips = "请输入发车配载单号";
-                    UPeRSluZI2.Text="发车配载单号:";
-                    this.wqpQGymeCW.Visible = true;
-                    this.eUJRxfPs9K.Visible = false;
-                    this.CBAROhD10g.Visible = false;
+                    searchTextBoxDropDown.TextTips = "请输入发车配载单号";
+                    label3.Text="发车配载单号:";
+                    this.flowLayoutPanelSearch.Visible = true;
+                    this.calendarPicker1.Visible = false;
+                    this.calendarPicker2.Visible = false;
                 }
                 #endregion
             }
             #endregion
             //当终端选项包含“配载部”
             #region 当终端选项包含“配载部”
-            else if (SZjQ9KU76N.IsSelected == true)
+            else if (tabItemButton3.IsSelected == true)
             {
                 #region 开单服务部=>开单收银员 or 应收账款客户  时间：单选 模糊查询：单选（收银员、6种客户制单号） or 	
                 if (ddlSearch_SelectedItem.Equals("开单收银员"))//
                 {
-                    UPeRSluZI2.Text = "开单收银员:";
-                    this.wqpQGymeCW.Visible = false;
-                    this.eUJRxfPs9K.Visible = true;//可选
-                    qRrQda6K7b.Visible = true;
+                    label3.Text = "开单收银员:";
+                    this.flowLayoutPanelSearch.Visible = false;
+                    this.calendarPicker1.Visible = true;//可选
+                    label2.Visible = true;
                 }
                 else if (ddlSearch_SelectedItem.Equals("仓储部入库单号"))
                 {
-                    vW4Q3EeGVc.TextTips = "请输入查询仓储部入库单号";
-                    UPeRSluZI2.Text = "仓储部入库单号:";
-                    CBAROhD10g.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
-                    this.wqpQGymeCW.Visible = true;
-                    this.eUJRxfPs9K.Visible = false;
+                    searchTextBoxDropDown.TextTips = "请输入查询仓储部入库单号";
+                    label3.Text = "仓储部入库单号:";
+                    calendarPicker2.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
+                    this.flowLayoutPanelSearch.Visible = true;
+                    this.calendarPicker1.Visible = false;
                 }
                 else if (ddlSearch_SelectedItem.Equals("发车配载单号"))
                 {
-                    vW4Q3EeGVc.TextTips = "请输入发车配载单号";
-                    UPeRSluZI2.Text = "发车配载单号:";
-                    this.wqpQGymeCW.Visible = true;
-                    this.eUJRxfPs9K.Visible = false;
-                    this.CBAROhD10g.Visible = false;
+                    searchTextBoxDropDown.TextTips = "请输入发车配载单号";
+                    label3.Text = "发车配载单号:";
+                    this.flowLayoutPanelSearch.Visible = true;
+                    this.calendarPicker1.Visible = false;
+                    this.calendarPicker2.Visible = false;
                 }
                 #endregion
             }
             #endregion
             //当终端选项包含“中途部”
             #region 当终端选项包含“中途部”
-            else if (X8BQT62SPo.IsSelected == true)
+            else if (tabItemButton4.IsSelected == true)
             {
                 #region 开单服务部=>开单收银员 or 应收账款客户  时间：单选 模糊查询：单选（收银员、6种客户制单号） or 	
                 if (ddlSearch_SelectedItem.Equals("开单收银员"))//
                 {
-                    UPeRSluZI2.Text = "开单收银员:";
-                    this.wqpQGymeCW.Visible = false;
-                    this.eUJRxfPs9K.Visible = true;//可选
-                    qRrQda6K7b.Visible = true;
+                    label3.Text = "开单收银员:";
+                    this.flowLayoutPanelSearch.Visible = false;
+                    this.calendarPicker1.Visible = true;//可选
+                    label2.Visible = true;
                 }
                 else if (ddlSearch_SelectedItem.Equals("外管部托运单号"))
                 {
-                    vW4Q3EeGVc.TextTips = "请输入查询外管部托运单号";
-                    UPeRSluZI2.Text = "外管部托运单号:";
-                    CBAROhD10g.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
-                    this.wqpQGymeCW.Visible = true;
-                    this.eUJRxfPs9K.Visible = false;
+                    searchTextBoxDropDown.TextTips = "请输入查询外管部托运单号";
+                    label3.Text = "外管部托运单号:";
+                    calendarPicker2.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
+                    this.flowLayoutPanelSearch.Visible = true;
+                    this.calendarPicker1.Visible = false;
                 }
                 else if (ddlSearch_SelectedItem.Equals("中转调度单号"))
                 {
-                    vW4Q3EeGVc.TextTips = "请输入查询中转调度单号";
-                    UPeRSluZI2.Text = "中转调度单号:";
-                    CBAROhD10g.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
-                    this.wqpQGymeCW.Visible = true;
-                    this.eUJRxfPs9K.Visible = false;
+                    searchTextBoxDropDown.TextTips = "请输入查询中转调度单号";
+                    label3.Text = "中转调度单号:";
+                    calendarPicker2.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
+                    this.flowLayoutPanelSearch.Visible = true;
+                    this.calendarPicker1.Visible = false;
                 }
                 else if (ddlSearch_SelectedItem.Equals("发车配载单号"))
                 {
-                    vW4Q3EeGVc.TextTips = "请输入发车配载单号";
-                    UPeRSluZI2.Text = "发车配载单号:";
-                    this.wqpQGymeCW.Visible = true;
-                    this.eUJRxfPs9K.Visible = false;
-                    this.CBAROhD10g.Visible = false;
+                    searchTextBoxDropDown.TextTips = "请输入发车配载单号";
+                    label3.Text = "发车配载单号:";
+                    this.flowLayoutPanelSearch.Visible = true;
+                    this.calendarPicker1.Visible = false;
+                    this.calendarPicker2.Visible = false;
                 }
                 #endregion
             }
             #endregion
             //当终端选项包含“代提部”
             #region 当终端选项包含“代提部”
-            else if (v3tQFqZ2Ls.IsSelected == true)
+            else if (tabItemButton5.IsSelected == true)
             {
                 #region 开单服务部=>开单收银员 or 应收账款客户  时间：单选 模糊查询：单选（收银员、6种客户制单号） or 	
                 if (ddlSearch_SelectedItem.Equals("开单收银员"))//
                 {
-                    UPeRSluZI2.Text = "开单收银员:";
-                    this.wqpQGymeCW.Visible = false;
-                    this.eUJRxfPs9K.Visible = true;//可选
-                    qRrQda6K7b.Visible = true;
+                    label3.Text = "开单收银员:";
+                    this.flowLayoutPanelSearch.Visible = false;
+                    this.calendarPicker1.Visible = true;//可选
+                    label2.Visible = true;
                 }
                 else if (ddlSearch_SelectedItem.Equals("代提部制单号"))
                 {
-                    vW4Q3EeGVc.TextTips = "请输入查询代提部制单号";
-                    UPeRSluZI2.Text = "代提部制单号:";
-                    CBAROhD10g.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
-                    this.wqpQGymeCW.Visible = true;
-                    this.eUJRxfPs9K.Visible = false;
+                    searchTextBoxDropDown.TextTips = "请输入查询代提部制单号";
+                    label3.Text = "代提部制单号:";
+                    calendarPicker2.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
+                    this.flowLayoutPanelSearch.Visible = true;
+                    this.calendarPicker1.Visible = false;
                 }
                 else if (ddlSearch_SelectedItem.Equals("发车配载单号"))
                 {
-                    vW4Q3EeGVc.TextTips = "请输入发车配载单号";
-                    UPeRSluZI2.Text = "发车配载单号:";
-                    this.wqpQGymeCW.Visible = true;
-                    this.eUJRxfPs9K.Visible = false;
-                    this.CBAROhD10g.Visible = false;
+                    searchTextBoxDropDown.TextTips = "请输入发车配载单号";
+                    label3.Text = "发车配载单号:";
+                    this.flowLayoutPanelSearch.Visible = true;
+                    this.calendarPicker1.Visible = false;
+                    this.calendarPicker2.Visible = false;
                 }
                 #endregion
             }
             #endregion
             //当终端选项包含“专线部”
             #region 当终端选项包含“专线部”
-            else if (HpSQKUJGo5.IsSelected == true)
+            else if (tabItemButton6.IsSelected == true)
             {
                 #region 开单服务部=>开单收银员 or 应收账款客户  时间：单选 模糊查询：单选（收银员、6种客户制单号） or 	
                 if (ddlSearch_SelectedItem.Equals("开单收银员"))//
                 {
-                    UPeRSluZI2.Text = "开单收银员:";
-                    this.wqpQGymeCW.Visible = false;
-                    this.eUJRxfPs9K.Visible = true;//可选
-                    qRrQda6K7b.Visible = true;
+                    label3.Text = "开单收银员:";
+                    this.flowLayoutPanelSearch.Visible = false;
+                    this.calendarPicker1.Visible = true;//可选
+                    label2.Visible = true;
                 }
                 else if (ddlSearch_SelectedItem.Equals("发车配载单号"))
                 {
-                    vW4Q3EeGVc.TextTips = "请输入查询发车配载单号";
-                    UPeRSluZI2.Text = "发车配载单号:";
-                    CBAROhD10g.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
-                    this.wqpQGymeCW.Visible = true;
-                    this.eUJRxfPs9K.Visible = false;
+                    searchTextBoxDropDown.TextTips = "请输入查询发车配载单号";
+                    label3.Text = "发车配载单号:";
+                    calendarPicker2.CalendarPickerType = EnumCalendarPickerType.MonthBox;//月选框
+                    this.flowLayoutPanelSearch.Visible = true;
+                    this.calendarPicker1.Visible = false;
                 }
                 else if (ddlSearch_SelectedItem.Equals("配载部发车结算号"))
                 {
-                    vW4Q3EeGVc.TextTips = "请输入配载部发车结算号";
-                    UPeRSluZI2.Text = "配载部发车结算号:";
-                    this.wqpQGymeCW.Visible = true;
-                    this.eUJRxfPs9K.Visible = false;
-                    this.CBAROhD10g.Visible = false;
+                    searchTextBoxDropDown.TextTips = "请输入配载部发车结算号";
+                    label3.Text = "配载部发车结算号:";
+                    this.flowLayoutPanelSearch.Visible = true;
+                    this.calendarPicker1.Visible = false;
+                    this.calendarPicker2.Visible = false;
                 }
 
                 #endregion
@@ -249,7 +249,7 @@ namespace evverel
             #endregion
             // The end date is reset to the environment time only after every branch has run. The
             // start date above was derived from the previous end date, not from this one.
-            CBAROhD10g.SelectDate = StaticDatas.EnvironmentDateTime;//结束时间设置为当前时间
+            calendarPicker2.SelectDate = StaticDatas.EnvironmentDateTime;//结束时间设置为当前时间
         }
         #endregion
         #endregion
@@ -287,9 +287,9 @@ namespace evverel
         private void ResetConcludeButton()
         {
             // The conclusion button starts disabled on every reset, whatever was selected before.
-            QY7Qwn1VqM.Enabled = false;//调用代码之前，结论按钮显示禁用 
+            btnSubmit.Enabled = false;//调用代码之前，结论按钮显示禁用 
             //当前状态：操作列其中的CheckBox执行全部选中或全部不选中
-            DataGridViewCheckBoxColumn columnCheck = this.EUVRzOCvZ0.Columns[O5xQJwF7i5.Name] as DataGridViewCheckBoxColumn;
+            DataGridViewCheckBoxColumn columnCheck = this.dgvConclusion.Columns[column16.Name] as DataGridViewCheckBoxColumn;
             // The header cell is cast only when it is the checkbox header type. Any other header
             // is left untouched.
             if (columnCheck.HeaderCell.GetType() == typeof(DataGridViewCheckboxHeaderCell))
@@ -298,21 +298,21 @@ namespace evverel
             }
             // The text shown next to the conclusion controls is cleared together with the header
             // checkbox.
-            vWvQDg6dQ8.Text = "";
+            lblSearchType.Text = "";
         }
         #endregion
         #region 刷新数据
         public void RefreshData()
         {
-            EUVRzOCvZ0.IsShowLoading = false;
+            dgvConclusion.IsShowLoading = false;
             // Assigning a bare object replaces the previous rows before the data is reloaded or
             // the buttons are reset.
-            this.EUVRzOCvZ0.DataSource = new object();
+            this.dgvConclusion.DataSource = new object();
             // When the flag is set, data is reloaded for the current check type. Otherwise only
             // the conclusion controls are reset.
-            if (jjGQZLoYd4 == true)
+            if (stateFlag == true)
             {
-                StationConcludeShow(NpyQfyI4W1);//响应CheckType变换动态变 
+                StationConcludeShow(checkType);//响应CheckType变换动态变 
             }
             else
             {
@@ -328,13 +328,13 @@ namespace evverel
         {
             // Restore only when both saved indices still fall within the reloaded rows. A shorter
             // result leaves the grid at its default position instead of throwing.
-            if (EUVRzOCvZ0.Rows.Count > kPmQM4nZWJ && VbTQa1tKVl < EUVRzOCvZ0.Rows.Count)
+            if (dgvConclusion.Rows.Count > padding && selectedRowIndex < dgvConclusion.Rows.Count)
             {
-                EUVRzOCvZ0.ClearSelection();
+                dgvConclusion.ClearSelection();
                 // The scroll position is set before the row is selected, so the selected row is
                 // normally the one the user last saw.
-                EUVRzOCvZ0.FirstDisplayedScrollingRowIndex = kPmQM4nZWJ;
-                EUVRzOCvZ0.Rows[VbTQa1tKVl].Selected = true;
+                dgvConclusion.FirstDisplayedScrollingRowIndex = padding;
+                dgvConclusion.Rows[selectedRowIndex].Selected = true;
             }
         }
         /// <summary>
@@ -348,87 +348,87 @@ namespace evverel
             // is kept.
             if (isKeepPosition)
             {
-                kPmQM4nZWJ = EUVRzOCvZ0.FirstDisplayedScrollingRowIndex;
-                if (EUVRzOCvZ0.SelectedRows.Count > 0)
+                padding = dgvConclusion.FirstDisplayedScrollingRowIndex;
+                if (dgvConclusion.SelectedRows.Count > 0)
                 {
-                    VbTQa1tKVl = EUVRzOCvZ0.SelectedRows[0].Index;
+                    selectedRowIndex = dgvConclusion.SelectedRows[0].Index;
                 }
             }
             else
             {
                 // A fresh search, as opposed to a refresh, always starts again from the top row.
-                kPmQM4nZWJ = 0;
-                VbTQa1tKVl = 0;
+                padding = 0;
+                selectedRowIndex = 0;
             }
-            DateTime? startDate = DateTimeOperate.GetFirstTimeOfDate(eUJRxfPs9K.SelectDate);
-            DateTime? endDate = DateTimeOperate.GetLastTimeOfDate(CBAROhD10g.SelectDate);
+            DateTime? startDate = DateTimeOperate.GetFirstTimeOfDate(calendarPicker1.SelectDate);
+            DateTime? endDate = DateTimeOperate.GetLastTimeOfDate(calendarPicker2.SelectDate);
             // A hidden end-date picker means this search type is by number alone, so both bounds
             // are dropped. A hidden start picker means a month search, so the range is rebuilt
             // from the end picker's month.
-            if (!CBAROhD10g.Visible)
+            if (!calendarPicker2.Visible)
             {
                 //时间不限
                 startDate = null;
                 endDate = null;
             }
-            else if (!eUJRxfPs9K.Visible)
+            else if (!calendarPicker1.Visible)
             {
                 //按月查询
-                startDate = new DateTime(CBAROhD10g.SelectDate.Year, CBAROhD10g.SelectDate.Month, 1);
+                startDate = new DateTime(calendarPicker2.SelectDate.Year, calendarPicker2.SelectDate.Month, 1);
                 // The end bound is the first day of the next month, not the last moment of this
                 // one. A day in month 3 gives the range from day 1 of month 3 to day 1 of month 4.
                 endDate = startDate.Value.AddMonths(1);
             }
             // The grid is emptied and the loading indicator turned on before the request. Results
             // arrive later through the matching Completed handler.
-            EUVRzOCvZ0.DataSource = new List<object>();
-            EUVRzOCvZ0.IsShowLoading = true;
-            switch (NpyQfyI4W1)
+            dgvConclusion.DataSource = new List<object>();
+            dgvConclusion.IsShowLoading = true;
+            switch (checkType)
             {
-                case CheckType.Storage:
+                case CheckType.Receipt:
                     // Which filter gets the typed text depends only on the label text, colon
                     // included. The labels set in ddlSearchType_SelectedIndexChanged must match
                     // these literals exactly, or the text is sent nowhere.
                     GetStationConcludeConsignmentListByPage(startDate, endDate,
-                        UPeRSluZI2.Text == "零担托运单号:" ? vW4Q3EeGVc.Text : null,
-                        UPeRSluZI2.Text == "托运人:" ? vW4Q3EeGVc.Text : null,
-                        UPeRSluZI2.Text == "收货人:" ? vW4Q3EeGVc.Text : null,
-                        StationConcludeType.Storage.GetHashCode().ToString(), null, null, null, null, null, null);
+                        label3.Text == "零担托运单号:" ? searchTextBoxDropDown.Text : null,
+                        label3.Text == "托运人:" ? searchTextBoxDropDown.Text : null,
+                        label3.Text == "收货人:" ? searchTextBoxDropDown.Text : null,
+                        StationConcludeType.ConsignmentReceive.GetHashCode().ToString(), null, null, null, null, null, null);
                     break;
-                case CheckType.Consignment:
+                case CheckType.Take:
                     GetStationConcludeConsignmentListByPage(startDate, endDate,
-                        UPeRSluZI2.Text == "零担托运单号:" ? vW4Q3EeGVc.Text : null,
-                        UPeRSluZI2.Text == "托运人:" ? vW4Q3EeGVc.Text : null,
-                        UPeRSluZI2.Text == "收货人:" ? vW4Q3EeGVc.Text : null,
-                        StationConcludeType.Consignment.GetHashCode().ToString(), null, null, null, null, null, null);
+                        label3.Text == "零担托运单号:" ? searchTextBoxDropDown.Text : null,
+                        label3.Text == "托运人:" ? searchTextBoxDropDown.Text : null,
+                        label3.Text == "收货人:" ? searchTextBoxDropDown.Text : null,
+                        StationConcludeType.ConsignmentDelivery.GetHashCode().ToString(), null, null, null, null, null, null);
                     break;
-                case CheckType.Loading:
+                case CheckType.Pickup:
                     GetStationConcludeLoadingListByPage(startDate, endDate,
-                        UPeRSluZI2.Text == "发车配载单号:" ? vW4Q3EeGVc.Text : null,
-                        UPeRSluZI2.Text == "车牌号:" ? vW4Q3EeGVc.Text : null,
-                        UPeRSluZI2.Text == "司机:" ? vW4Q3EeGVc.Text : null,
-                        StationConcludeType.Loading.GetHashCode().ToString(), null, null, null, null, null, null);
+                        label3.Text == "发车配载单号:" ? searchTextBoxDropDown.Text : null,
+                        label3.Text == "车牌号:" ? searchTextBoxDropDown.Text : null,
+                        label3.Text == "司机:" ? searchTextBoxDropDown.Text : null,
+                        StationConcludeType.LoadingDeparture.GetHashCode().ToString(), null, null, null, null, null, null);
                     break;
                 case CheckType.Outsourcing:
                     GetStationConcludeOutsourcingListByPage(startDate, endDate,
-                        UPeRSluZI2.Text == "外管部托运单号:" ? vW4Q3EeGVc.Text : null,
-                        UPeRSluZI2.Text == "承运商:" ? vW4Q3EeGVc.Text : null,
-                        StationConcludeType.Outsourcing.GetHashCode().ToString(), null, null, null, null, null, null);
+                        label3.Text == "外管部托运单号:" ? searchTextBoxDropDown.Text : null,
+                        label3.Text == "承运商:" ? searchTextBoxDropDown.Text : null,
+                        StationConcludeType.OutsourcingDeparture.GetHashCode().ToString(), null, null, null, null, null, null);
                     break;
                 case CheckType.PickUp:
                     // Vehicle and driver are always passed as null here. Only the document number
                     // or the settlement party can filter pick-up records.
                     GetStationConcludePickUpListByPage(startDate, endDate,
-                        UPeRSluZI2.Text == "代提部制单号:" ? vW4Q3EeGVc.Text : null,
+                        label3.Text == "代提部制单号:" ? searchTextBoxDropDown.Text : null,
                         null, null,
-                        UPeRSluZI2.Text == "结算对象:" ? vW4Q3EeGVc.Text : null,
-                        StationConcludeType.PickUp.GetHashCode().ToString(), null, null, null, null, null, null);
+                        label3.Text == "结算对象:" ? searchTextBoxDropDown.Text : null,
+                        StationConcludeType.PickUpSettlement.GetHashCode().ToString(), null, null, null, null, null, null);
                     break;
-                case CheckType.Reconsignment:
+                case CheckType.ReconsignmentConfirm:
                     GetStationConcludeReconsignmentListByPage(startDate, endDate,
-                        UPeRSluZI2.Text == "零担托运单号:" ? vW4Q3EeGVc.Text : null,
-                        UPeRSluZI2.Text == "承运商:" ? vW4Q3EeGVc.Text : null,
-                        StationConcludeType.Reconsignment.GetHashCode().ToString(), null, null, null, null, null, null);
+                        label3.Text == "零担托运单号:" ? searchTextBoxDropDown.Text : null,
+                        label3.Text == "承运商:" ? searchTextBoxDropDown.Text : null,
+                        StationConcludeType.ReconsignmentDeparture.GetHashCode().ToString(), null, null, null, null, null, null);
                     break;
                 default:
                     break;
@@ -445,7 +445,7 @@ namespace evverel
             // attached to that object only. Repeated queries therefore do not stack handlers on a
             // shared instance.
             OperateBuluConcluded operate = new OperateBuluConcluded();
-            operate.OnGetStationConcludeConsignmentListByPage += new OperateBuluConcluded.GetStationConcludeConsignmentListByPageHandler(GetStationConcludeConsignmentListByPageCompleted);
+            operate.OnGetStationConcludeConsignmentListByPage += new OperateBuluConcluded.GetStationConcludeConsignmentListByPageHandler(Ucr_GetStationConcludeConsignmentList_Event);
             operate.GetStationConcludeConsignmentListByPage(startDate, endDate, consignmentNoteNumber, consignorName, consigneeName, stationConcludeType, isConclude, orderList, pageIndex, pageCount, startRowIndex, endRowIndex);
         }
         /// <summary>
@@ -454,7 +454,7 @@ namespace evverel
         public void GetStationConcludeReconsignmentListByPage(DateTime? startDate, DateTime? endDate, string consignmentNoteNumber, string carrierPartnerName, string stationConcludeType, string isConclude, Dictionary<string, string> orderList, int? pageIndex, int? pageCount, int? startRowIndex, int? endRowIndex)
         {
             OperateBuluConcluded operate = new OperateBuluConcluded();
-            operate.OnGetStationConcludeReconsignmentListByPage += new OperateBuluConcluded.GetStationConcludeReconsignmentListByPageHandler(GetStationConcludeReconsignmentListByPageCompleted);
+            operate.OnGetStationConcludeReconsignmentListByPage += new OperateBuluConcluded.GetStationConcludeReconsignmentListByPageHandler(Ucr_GetStationConcludeReconsignmentDTOList_Event);
             operate.GetStationConcludeReconsignmentListByPage(startDate, endDate, consignmentNoteNumber, carrierPartnerName, stationConcludeType, isConclude, orderList, pageIndex, pageCount, startRowIndex, endRowIndex);
         }
         /// <summary>
@@ -463,7 +463,7 @@ namespace evverel
         public void GetStationConcludeLoadingListByPage(DateTime? startDate, DateTime? endDate, string loadingNoteNumber, string vehicleNumber, string driverName, string stationConcludeType, string isConclude, Dictionary<string, string> orderList, int? pageIndex, int? pageCount, int? startRowIndex, int? endRowIndex)
         {
             OperateBuluConcluded operate = new OperateBuluConcluded();
-            operate.OnGetStationConcludeLoadingListByPage += new OperateBuluConcluded.GetStationConcludeLoadingListByPageHandler(GetStationConcludeLoadingListByPageCompleted);
+            operate.OnGetStationConcludeLoadingListByPage += new OperateBuluConcluded.GetStationConcludeLoadingListByPageHandler(Ucr_GetStationConcludePaymentDTOList_Event);
             operate.GetStationConcludeLoadingListByPage(startDate, endDate, loadingNoteNumber, vehicleNumber, driverName, stationConcludeType, isConclude, orderList, pageIndex, pageCount, startRowIndex, endRowIndex);
         }
         /// <summary>
@@ -472,7 +472,7 @@ namespace evverel
         public void GetStationConcludeOutsourcingListByPage(DateTime? startDate, DateTime? endDate, string outsourcingNoteNumber, string carrierPartnerName, string stationConcludeType, string isConclude, Dictionary<string, string> orderList, int? pageIndex, int? pageCount, int? startRowIndex, int? endRowIndex)
         {
             OperateBuluConcluded operate = new OperateBuluConcluded();
-            operate.OnGetStationConcludeOutsourcingListByPage += new OperateBuluConcluded.GetStationConcludeOutsourcingListByPageHandler(GetStationConcludeOutsourcingListByPageCompleted);
+            operate.OnGetStationConcludeOutsourcingListByPage += new OperateBuluConcluded.GetStationConcludeOutsourcingListByPageHandler(GetStationConcludeOutsourcingDTOList_Event);
             operate.GetStationConcludeOutsourcingListByPage(startDate, endDate, outsourcingNoteNumber, carrierPartnerName, stationConcludeType, isConclude, orderList, pageIndex, pageCount, startRowIndex, endRowIndex);
         }
         /// <summary>
@@ -481,7 +481,7 @@ namespace evverel
         public void GetStationConcludePickUpListByPage(DateTime? startDate, DateTime? endDate, string pickUpSettlementNoteNumber, string vehicleNumber, string driverName, string settlementObjectName, string stationConcludeType, string isConclude, Dictionary<string, string> orderList, int? pageIndex, int? pageCount, int? startRowIndex, int? endRowIndex)
         {
             OperateBuluConcluded operate = new OperateBuluConcluded();
-            operate.OnGetStationConcludePickUpListByPage += new OperateBuluConcluded.GetStationConcludePickUpListByPageHandler(GetStationConcludePickUpListByPageCompleted);
+            operate.OnGetStationConcludePickUpListByPage += new OperateBuluConcluded.GetStationConcludePickUpListByPageHandler(GetStationConcludePickUpDTOList_Event);
             operate.GetStationConcludePickUpListByPage(startDate, endDate, pickUpSettlementNoteNumber, vehicleNumber, driverName, settlementObjectName, stationConcludeType, isConclude, orderList, pageIndex, pageCount, startRowIndex, endRowIndex);
         }
         /// <summary>
@@ -490,7 +490,7 @@ namespace evverel
         public void GetStationConcludeConsignmentMatchList(DateTime? startDate, DateTime? endDate, string consignmentNoteNumber, string consignorName, string consigneeName, string stationConcludeType, string isConclude)
         {
             OperateBuluConcluded operate = new OperateBuluConcluded();
-            operate.OnGetStationConcludeConsignmentMatchList += new OperateBuluConcluded.GetStationConcludeConsignmentMatchListHandler(GetStationConcludeConsignmentMatchListCompleted);
+            operate.OnGetStationConcludeConsignmentMatchList += new OperateBuluConcluded.GetStationConcludeConsignmentMatchListHandler(Ucr_GetStationConcludeConsignmentKeyMatch_Event);
             operate.GetStationConcludeConsignmentMatchList(startDate, endDate, consignmentNoteNumber, consignorName, consigneeName, stationConcludeType, isConclude);
         }
         #endregion

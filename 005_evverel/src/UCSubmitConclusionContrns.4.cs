@@ -2,19 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using galdalor.Client.BLL.Operate;
-using galdalor.Client.BLL.Common;
-using galdalor.Client.BLL.Manage;
-using galdalor.Client.Model.Common;
-using galdalor.Client.Model.Manage;
-using galdalor.Client.Model.Operate;
-using galdalor.Client.Model.SysManage;
-using galdalor.Client.Public;
-using galdalor.Client.Public.Statistics;
-using galdalor.Client.Public.UI;
-using galdalor.Client.Public.Utilities;
-using galdalor.Client;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using ee56ControlLib;
 
 namespace evverel
@@ -27,37 +16,37 @@ namespace evverel
 		public void GetStationConcludeReconsignmentMatchList(DateTime? startDate, DateTime? endDate, string consignmentNoteNumber, string carrierPartnerName, string stationConcludeType, string isConclude)
 		{
 			// A new operate object is created on every call, and its handler is attached before
-			// the request starts so that LodReconsignment receives the result.
+			// the request starts so that Ucr_GetStationConcludeReconsignmentDTOKeyMatch_Event receives the result.
 			var operate = new OperateBuluConcluded();
-			operate.OnGetStationConcludeReconsignmentMatchList += LodReconsignment;
+			operate.OnGetStationConcludeReconsignmentMatchList += Ucr_GetStationConcludeReconsignmentDTOKeyMatch_Event;
 			operate.GetStationConcludeReconsignmentMatchList(startDate, endDate, consignmentNoteNumber, carrierPartnerName, stationConcludeType, isConclude);
 		}
 		#endregion
 		#region 获取装货单
 		public void GetStationConcludeLoadingMatchList(DateTime? startDate, DateTime? endDate, string loadingNoteNumber, string vehicleNumber, string driverName, string stationConcludeType, string isConclude)
 		{
-			// The handler is attached before the request so that LodLoading receives the result.
+			// The handler is attached before the request so that Ucr_GetStationConcludePaymentDTOKeyMatch_Event receives the result.
 			var operate = new OperateBuluConcluded();
-			operate.OnGetStationConcludeLoadingMatchList += LodLoading;
+			operate.OnGetStationConcludeLoadingMatchList += Ucr_GetStationConcludePaymentDTOKeyMatch_Event;
 			operate.GetStationConcludeLoadingMatchList(startDate, endDate, loadingNoteNumber, vehicleNumber, driverName, stationConcludeType, isConclude);
 		}
 		#endregion
 		#region 获取外协单
 		public void GetStationConcludeOutsourcingMatchList(DateTime? startDate, DateTime? endDate, string outsourcingNoteNumber, string carrierPartnerName, string stationConcludeType, string isConclude)
 		{
-			// The handler is attached before the request so that LodOutsourcing receives the
+			// The handler is attached before the request so that GetStationConcludeOutsourcingKeyMatch_Event receives the
 			// result.
 			var operate = new OperateBuluConcluded();
-			operate.OnGetStationConcludeOutsourcingMatchList += LodOutsourcing;
+			operate.OnGetStationConcludeOutsourcingMatchList += GetStationConcludeOutsourcingKeyMatch_Event;
 			operate.GetStationConcludeOutsourcingMatchList(startDate, endDate, outsourcingNoteNumber, carrierPartnerName, stationConcludeType, isConclude);
 		}
 		#endregion
 		#region 获取提货结算单
 		public void GetStationConcludePickUpMatchList(DateTime? startDate, DateTime? endDate, string pickUpSettlementNoteNumber, string vehicleNumber, string driverName, string settlementObjectName, string stationConcludeType, string isConclude)
 		{
-			// The handler is attached before the request so that LodPickUp receives the result.
+			// The handler is attached before the request so that GetStationConcludePickUpKeyMatch_Event receives the result.
 			var operate = new OperateBuluConcluded();
-			operate.OnGetStationConcludePickUpMatchList += LodPickUp;
+			operate.OnGetStationConcludePickUpMatchList += GetStationConcludePickUpKeyMatch_Event;
 			operate.GetStationConcludePickUpMatchList(startDate, endDate, pickUpSettlementNoteNumber, vehicleNumber, driverName, settlementObjectName, stationConcludeType, isConclude);
 		}
 		#endregion
@@ -73,81 +62,83 @@ namespace evverel
 			Console.WriteLine("checkType:{0}", checkType);
 			// This general resource stays in force when no case below matches, so an unlisted
 			// CheckType still queries the settlement-wide resource.
-			PermissionsResourceNumber permissionsResourceNumber = PermissionsResourceNumber.SettlementCarrierBuluConcluded;
+			PermissionsResourceNumber permissionsResourceNumber = PermissionsResourceNumber.StationFinancialConclude;
 
-			switch (NpyQfyI4W1)
+			switch (checkType)
 			{
-				case CheckType.CFKC:
-					permissionsResourceNumber = PermissionsResourceNumber.SettlementCarrierBuluConcludedReconsignmentConsignment;
+				case CheckType.Receipt:
+					permissionsResourceNumber = PermissionsResourceNumber.FinancialCenterConcludeConsignment;
 					break;
-				case CheckType.ZHYD:
-					permissionsResourceNumber = PermissionsResourceNumber.SettlementCarrierBuluConcludedLoading;
+				case CheckType.Pickup:
+					permissionsResourceNumber = PermissionsResourceNumber.FinancialCenterConcludeLoading;
 					break;
-				case CheckType.CYJS:
-					permissionsResourceNumber = PermissionsResourceNumber.SettlementCarrierBuluConcludedOutsource;
+				case CheckType.Outsourcing:
+					permissionsResourceNumber = PermissionsResourceNumber.FinancialCenterConcludeOutsourcing;
 					break;
-				case CheckType.ZYJS:
-					permissionsResourceNumber = PermissionsResourceNumber.SettlementCarrierBuluConcludedPickUpPay;
+				case CheckType.PickUp:
+					permissionsResourceNumber = PermissionsResourceNumber.FinancialCenterConcludePickUp;
 					break;
-				case CheckType.TLJS:
-					permissionsResourceNumber = PermissionsResourceNumber.SettlementCarrierBuluConcludedTransfer;
+				case CheckType.ReconsignmentConfirm:
+					permissionsResourceNumber = PermissionsResourceNumber.FinancialCenterConcludeReconsignment;
 					break;
-				case CheckType.DISPATCH:
-					permissionsResourceNumber = PermissionsResourceNumber.SettlementCarrierBuluConcludedDispatch;
+				case CheckType.Take:
+					permissionsResourceNumber = PermissionsResourceNumber.FinancialCenterConcludeHandling;
 					break;
 			}
 
 			var operate = new OperateLocker();
+			// 锁给了谁：本人的可提交，他人的不可
+			operate.OnResourcesOccupied += (msg, dto) => ResourcesOccupied_Query_Callback(checkType, msg.Resut, msg, dto);
 			// Only the first occupied entry is kept; CloseLocker releases that one entry and no
 			// others.
 			operate.OnGetResourcesOccupiedByPermissions += delegate(List<ResourcesOccupiedDTO> list)
 																	{
 																		if (list != null && list.Count > 0)
 																		{
-																			gDPQ7Ag2L2 = list[0];
-																			EUVRzOCvZ0.ShowText = string.Format("", gDPQ7Ag2L2.PagePath, gDPQ7Ag2L2.NoteType, gDPQ7Ag2L2.OccupiedNumber);
+																			resourcesOccupied = list[0];
+																			dgvConclusion.ShowText = string.Format("", resourcesOccupied.ResourceName, resourcesOccupied.ResourceType, resourcesOccupied.ResourceId);
 																		}
 																		else
 																		{
 																			// Clearing the field on an empty or null list means
 																			// CloseLocker will not try to release anything.
-																			gDPQ7Ag2L2 = null;
+																			resourcesOccupied = null;
 																			// The label falls back to ALL when checkType is none
 																			// of the listed kinds.
-																			if (checkType == EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.ZHYD)
+																			if (checkType == EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.Pickup)
 																			{
-																				EUVRzOCvZ0.ShowText = "" + EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.ZHYD.ToString();
+																				dgvConclusion.ShowText = "" + EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.Pickup.ToString();
 																			}
-																			else if (checkType == EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.CYJS)
+																			else if (checkType == EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.Outsourcing)
 																			{
-																				EUVRzOCvZ0.ShowText = "" + EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.CYJS.ToString();
+																				dgvConclusion.ShowText = "" + EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.Outsourcing.ToString();
 																			}
-																			else if (checkType == EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.ZYJS)
+																			else if (checkType == EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.PickUp)
 																			{
-																				EUVRzOCvZ0.ShowText = "" + EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.ZYJS.ToString();
+																				dgvConclusion.ShowText = "" + EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.PickUp.ToString();
 																			}
-																			else if (checkType == EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.TLJS)
+																			else if (checkType == EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.ReconsignmentConfirm)
 																			{
-																				EUVRzOCvZ0.ShowText = "" + EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.TLJS.ToString();
+																				dgvConclusion.ShowText = "" + EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.ReconsignmentConfirm.ToString();
 																			}
-																			else if (checkType == EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.CFKC)
+																			else if (checkType == EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.Receipt)
 																			{
-																				EUVRzOCvZ0.ShowText = "" + EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.CFKC.ToString();
+																				dgvConclusion.ShowText = "" + EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.Receipt.ToString();
 																			}
-																			else if (checkType == EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.DISPATCH)
+																			else if (checkType == EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.Take)
 																			{
-																				EUVRzOCvZ0.ShowText = "" + EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.DISPATCH.ToString();
+																				dgvConclusion.ShowText = "" + EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.Take.ToString();
 																			}
 																			else
 																			{
-																				EUVRzOCvZ0.ShowText = "" + EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.ALL.ToString();
+																				dgvConclusion.ShowText = "" + EvveRel.Application.MainBoundedContext.DTO.StateEnum.CheckType.ConsignmentNote.ToString();
 																			}
 																		}
 																	};
 			// The list is cleared and the loading indicator turned off before the request, so rows
 			// from an earlier kind are not shown while waiting.
-			EUVRzOCvZ0.DataSource = new List<object>();
-			EUVRzOCvZ0.IsShowLoading = false;
+			dgvConclusion.DataSource = new List<object>();
+			dgvConclusion.IsShowLoading = false;
 			// Int32.GetHashCode returns the value itself, so the key sent is the decimal number of
 			// the chosen permission resource.
 			operate.GetResourcesOccupiedByPermissions(((int)permissionsResourceNumber).GetHashCode().ToString());
@@ -161,14 +152,14 @@ namespace evverel
 		private void CloseLocker()
 		{
 			// This flag is set before the release is attempted, whether or not a lock is held.
-			jjGQZLoYd4 = true;
-			if (gDPQ7Ag2L2 != null)
+			stateFlag = true;
+			if (resourcesOccupied != null)
 			{
 				var operate = new OperateLocker();
-				operate.UnLockNote(gDPQ7Ag2L2.ResourcesOccupiedId);
+				operate.UnLockNote(resourcesOccupied.ResourcesOccupiedId);
 				// Nulling the entry after releasing it makes a second call do nothing instead of
 				// releasing the same resource again.
-				gDPQ7Ag2L2 = null;
+				resourcesOccupied = null;
 			}
 		}
 		#endregion

@@ -1,17 +1,10 @@
-using Creation.Application.MainBoundedContext.DTO;
-using Creation.Application.MainBoundedContext.IService.ClientIService;
-using Creation.Application.MainBoundedContext.ServiceProxyFactory;
-using EEP56Common.StaticTableSetDTO;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
-using EvveRel.Application.MainBoundedContext.IService;
-using EvveRel.Application.MainBoundedContext.ServiceProxy;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using ee56ControlLib;
 using log4net;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Creation.Application.MainBoundedContext.DTO.License;
 
 namespace evverel
 {
@@ -30,18 +23,18 @@ namespace evverel
         {
             // The tab shown before the click is kept so that the lock and the search text are only
             // reset when the user actually moves to a different document type.
-            CheckType oldCheckType = NpyQfyI4W1;
+            CheckType oldCheckType = checkType;
             // The lock on the current list is released before anything else, so this user does not
             // keep another list locked while looking at a new tab.
-            ResourcesOccupied_Unlock();
-            EUVRzOCvZ0.IsShowLoading = false;
+            CloseLocker();
+            dgvConclusion.IsShowLoading = false;
             // The grid is emptied at once so rows from the previous document type never stay
             // visible under the new tab while the new query is running.
-            EUVRzOCvZ0.DataSource = new List<object>();
-            if (sender.Equals(iXEQclU90V))//承运清单
+            dgvConclusion.DataSource = new List<object>();
+            if (sender.Equals(tabItemButton1))//承运清单
             {
-                NpyQfyI4W1 = CheckType.承运清单;
-                FR3QWIi7lT = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.Text5");
+                checkType = CheckType.Receipt;
+                stationCodeAndName = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.Text5");
                 // Query runs after the check type and title are set, so it reads the new tab's
                 // values rather than the previous ones.
                 Query();
@@ -53,10 +46,10 @@ namespace evverel
                     EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.tsiNO11")
                 });
             }
-            else if (sender.Equals(HwLQsnZwpm))//返单
+            else if (sender.Equals(tabItemButton2))//返单
             {
-                NpyQfyI4W1 = CheckType.返单;
-                FR3QWIi7lT = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.Text6");
+                checkType = CheckType.ReconsignmentConfirm;
+                stationCodeAndName = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.Text6");
                 Query();
                 ddlSearchType.setItems(new List<string>()
                 {
@@ -65,10 +58,10 @@ namespace evverel
                     EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.tsiNO24")
                 });
             }
-            else if (sender.Equals(SZjQ9KU76N))//中转清单
+            else if (sender.Equals(tabItemButton3))//中转清单
             {
-                NpyQfyI4W1 = CheckType.中转清单;
-                FR3QWIi7lT = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.Text7");
+                checkType = CheckType.Take;
+                stationCodeAndName = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.Text7");
                 Query();
                 ddlSearchType.setItems(new List<string>()
                 {
@@ -77,10 +70,10 @@ namespace evverel
                     EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.tsiNO14")
                 });
             }
-            else if (sender.Equals(X8BQT62SPo))//下货场提付              
+            else if (sender.Equals(tabItemButton4))//下货场提付              
             {
-                NpyQfyI4W1 = CheckType.下货场提付;
-                FR3QWIi7lT = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.Text8");
+                checkType = CheckType.Pickup;
+                stationCodeAndName = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.Text8");
                 Query();
                 ddlSearchType.setItems(new List<string>()
                 {
@@ -90,10 +83,10 @@ namespace evverel
                     EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.tsiNO18")
                 });
             }
-            else if (sender.Equals(v3tQFqZ2Ls))//提货提付
+            else if (sender.Equals(tabItemButton5))//提货提付
             {
-                NpyQfyI4W1 = CheckType.提货提付;
-                FR3QWIi7lT = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.Text9");
+                checkType = CheckType.Outsourcing;
+                stationCodeAndName = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.Text9");
                 Query();
                 ddlSearchType.setItems(new List<string>()
                 {
@@ -102,10 +95,10 @@ namespace evverel
                     EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.tsiNO21")
                 });
             }
-            else if (sender.Equals(HpSQKUJGo5))//返款单
+            else if (sender.Equals(tabItemButton6))//返款单
             {
-                NpyQfyI4W1 = CheckType.回扣返款;
-                FR3QWIi7lT = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.Text10");
+                checkType = CheckType.PickUp;
+                stationCodeAndName = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.Text10");
                 Query();
                 ddlSearchType.setItems(new List<string>()
                 {
@@ -114,15 +107,15 @@ namespace evverel
                     EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.tsiNO27")
                 });
             }
-            vWvQDg6dQ8.Text = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.lblSearchType");
+            lblSearchType.Text = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.lblSearchType");
             // Clicking the tab that is already open only reloads the list; the search text and the
             // lock stay as they were.
-            if (oldCheckType != NpyQfyI4W1)
+            if (oldCheckType != checkType)
             {
                 SelectClear();                      //搜索关键字匹配            
                 // The lock is requested only after the search state is cleared, and always for the
                 // check type that is now selected.
-                ResourcesOccupied_Lock(NpyQfyI4W1);  //资源占用 锁定资源
+                GetResourcesOccupied(checkType);  //资源占用 锁定资源
             }
         }
 
@@ -143,25 +136,25 @@ namespace evverel
                 if (msg.Resut == 200)
                 {
                     //判断最新查询到得资源是否是属于自己的
-                    if (checkType == this.NpyQfyI4W1)
+                    if (checkType == this.checkType)
                     {
                         // A lock record that belongs to this staff member makes the list editable
                         // again; one held by anyone else blocks submission.
                         if (dto.StaffId.Equals(StaticDatas.StaffId))
                         {
-                            // jjGQZLoYd4 is the flag BtnSubmit_Click checks; while it is true,
-                            // submitting only shows the message in IvgQlHZha5.
-                            this.jjGQZLoYd4 = false;
-                            IvgQlHZha5.Visible = false;
+                            // stateFlag is the flag BtnSubmit_Click checks; while it is true,
+                            // submitting only shows the message in label4.
+                            this.stateFlag = false;
+                            label4.Visible = false;
                             // The lock record is kept so it can be released later.
-                            this.resourcesOccupiedDTO = dto;
+                            this.resourcesOccupied = dto;
                         }
                         else//不是自己抢占的资源，此资源被占用
                         {
                             //设置状态
-                            this.jjGQZLoYd4 = true;
-                            IvgQlHZha5.Visible = true;
-                            IvgQlHZha5.Text = dto.StaffName + EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.tsiNO28");//员工正在操作中
+                            this.stateFlag = true;
+                            label4.Visible = true;
+                            label4.Text = dto.StaffName + EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.tsiNO28");//员工正在操作中
                         }
                     }
                     else//查询的资源不属于当前的checkType类型
@@ -171,7 +164,7 @@ namespace evverel
                         {
                             // A lock granted for a tab the user has already left is released right
                             // away, so it does not block other staff.
-                            ResourcesOccupied_AfterLoadDataView_Unlock(dto.ResourcesOccupiedId);
+                            UnLockNote(dto.ResourcesOccupiedId);
                         }
                     }
                 }
@@ -179,18 +172,18 @@ namespace evverel
                     msg.Resut == 401)
                 {
                     //设置状态
-                    this.jjGQZLoYd4 = true;
+                    this.stateFlag = true;
                     // With 409 or 401 the list is held by someone else. The screen is marked
                     // occupied and the holder's name is shown.
-                    IvgQlHZha5.Visible = true;
-                    IvgQlHZha5.Text = dto.StaffName + EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.tsiNO29");//员工正在操作中!
+                    label4.Visible = true;
+                    label4.Text = dto.StaffName + EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.tsiNO29");//员工正在操作中!
                 }
             }
             else
             {
                 // The loading indicator is switched off here, because no list load will follow
                 // this failed lock check.
-                EUVRzOCvZ0.IsShowLoading = false;
+                dgvConclusion.IsShowLoading = false;
                 DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut);
             }
         }
@@ -206,7 +199,7 @@ namespace evverel
         {
             // The loading indicator is cleared before any branch, so it also stops on failure and
             // on an empty result.
-            EUVRzOCvZ0.IsShowLoading = false;
+            dgvConclusion.IsShowLoading = false;
             if (IsSuccess)
             {
                 if (StationConcludeConsignmentList != null && StationConcludeConsignmentList.Count > 0)
@@ -214,20 +207,20 @@ namespace evverel
                     // Every document is followed by an empty DTO, so the grid shows two rows per
                     // document; 3 documents bind as 6 rows. MergeCell runs after binding and joins
                     // each pair. Submission relies on this pairing.
-                    this.mLiQik8Etd = new List<StationConcludeConsignmentDTO>();
+                    this.consignmentList = new List<StationConcludeConsignmentDTO>();
                     for (int i = 0; i < StationConcludeConsignmentList.Count; i++)
                     {
-                        this.mLiQik8Etd.Add(StationConcludeConsignmentList[i]);
-                        this.mLiQik8Etd.Add(new StationConcludeConsignmentDTO());
+                        this.consignmentList.Add(StationConcludeConsignmentList[i]);
+                        this.consignmentList.Add(new StationConcludeConsignmentDTO());
                     }
-                    EUVRzOCvZ0.DataSource = this.mLiQik8Etd;
+                    dgvConclusion.DataSource = this.consignmentList;
                     MergeCell();
                 }
                 else
                 {
                     // An empty or null result binds an empty list, so no rows from an earlier load
                     // remain.
-                    EUVRzOCvZ0.DataSource = new List<object>();
+                    dgvConclusion.DataSource = new List<object>();
                 }
             }
             else
@@ -245,25 +238,25 @@ namespace evverel
         /// <param name="totalCount"></param>
         private void Ucr_GetStationConcludeReconsignmentDTOList_Event(bool IsSuccess, CMessage msg, List<StationConcludeReconsignmentDTO> StationConcludeReconsignmentDTOList, Int32 totalCount)
         {
-            EUVRzOCvZ0.IsShowLoading = false;
+            dgvConclusion.IsShowLoading = false;
             if (IsSuccess)
             {
                 if (StationConcludeReconsignmentDTOList != null && StationConcludeReconsignmentDTOList.Count > 0)
                 {
                     // Same layout as the consignment list: one real row followed by one blank row,
                     // then merged.
-                    this.Ps5Q4p39kJ = new List<StationConcludeReconsignmentDTO>();
+                    this.reconsignmentList = new List<StationConcludeReconsignmentDTO>();
                     for (int i = 0; i < StationConcludeReconsignmentDTOList.Count; i++)
                     {
-                        this.Ps5Q4p39kJ.Add(StationConcludeReconsignmentDTOList[i]);
-                        this.Ps5Q4p39kJ.Add(new StationConcludeReconsignmentDTO());
+                        this.reconsignmentList.Add(StationConcludeReconsignmentDTOList[i]);
+                        this.reconsignmentList.Add(new StationConcludeReconsignmentDTO());
                     }
-                    EUVRzOCvZ0.DataSource = this.Ps5Q4p39kJ;
+                    dgvConclusion.DataSource = this.reconsignmentList;
                     MergeCell();
                 }
                 else
                 {
-                    EUVRzOCvZ0.DataSource = new List<object>();
+                    dgvConclusion.DataSource = new List<object>();
                 }
             }
             else
@@ -281,25 +274,25 @@ namespace evverel
         /// <param name="totalCount"></param>
         private void Ucr_GetStationConcludePaymentDTOList_Event(bool IsSuccess, CMessage msg, List<StationConcludeLoadingDTO> stationConcludeLoadingDTOList, Int32 totalCount)
         {
-            EUVRzOCvZ0.IsShowLoading = false;
+            dgvConclusion.IsShowLoading = false;
             if (IsSuccess)
             {
                 if (stationConcludeLoadingDTOList != null && stationConcludeLoadingDTOList.Count > 0)
                 {
                     // Same layout as the consignment list: one real row followed by one blank row,
                     // then merged.
-                    this.jyjQSYh540 = new List<StationConcludeLoadingDTO>();
+                    this.loadingList = new List<StationConcludeLoadingDTO>();
                     for (int i = 0; i < stationConcludeLoadingDTOList.Count; i++)
                     {
-                        this.jyjQSYh540.Add(stationConcludeLoadingDTOList[i]);
-                        this.jyjQSYh540.Add(new StationConcludeLoadingDTO());
+                        this.loadingList.Add(stationConcludeLoadingDTOList[i]);
+                        this.loadingList.Add(new StationConcludeLoadingDTO());
                     }
-                    EUVRzOCvZ0.DataSource = this.jyjQSYh540;
+                    dgvConclusion.DataSource = this.loadingList;
                     MergeCell();
                 }
                 else
                 {
-                    EUVRzOCvZ0.DataSource = new List<object>();
+                    dgvConclusion.DataSource = new List<object>();
                 }
             }
             else
@@ -317,25 +310,25 @@ namespace evverel
         /// <param name="totalCount"></param>
         private void GetStationConcludeOutsourcingDTOList_Event(bool IsSuccess, CMessage msg, List<StationConcludeOutsourcingDTO> stationConcludeOutsourcingDTOList, Int32 totalCount)
         {
-            EUVRzOCvZ0.IsShowLoading = false;
+            dgvConclusion.IsShowLoading = false;
             if (IsSuccess)
             {
                 if (stationConcludeOutsourcingDTOList != null && stationConcludeOutsourcingDTOList.Count > 0)
                 {
                     // Same layout as the consignment list: one real row followed by one blank row,
                     // then merged.
-                    Iq7QO4uVlf = new List<StationConcludeOutsourcingDTO>();
+                    this.outsourcingList = new List<StationConcludeOutsourcingDTO>();
                     for (int i = 0; i < stationConcludeOutsourcingDTOList.Count; i++)
                     {
-                        Iq7QO4uVlf.Add(stationConcludeOutsourcingDTOList[i]);
-                        Iq7QO4uVlf.Add(new StationConcludeOutsourcingDTO());
+                        this.outsourcingList.Add(stationConcludeOutsourcingDTOList[i]);
+                        this.outsourcingList.Add(new StationConcludeOutsourcingDTO());
                     }
-                    EUVRzOCvZ0.DataSource = this.Iq7QO4uVlf;
+                    dgvConclusion.DataSource = this.outsourcingList;
                     MergeCell();
                 }
                 else
                 {
-                    EUVRzOCvZ0.DataSource = new List<object>();
+                    dgvConclusion.DataSource = new List<object>();
                 }
             }
             else
@@ -353,25 +346,25 @@ namespace evverel
         /// <param name="totalCount"></param>
         private void GetStationConcludePickUpDTOList_Event(bool IsSuccess, CMessage msg, List<StationConcludePickUpDTO> stationConcludePickUpDTOList, Int32 totalCount)
         {
-            EUVRzOCvZ0.IsShowLoading = false;
+            dgvConclusion.IsShowLoading = false;
             if (IsSuccess)
             {
                 if (stationConcludePickUpDTOList != null && stationConcludePickUpDTOList.Count > 0)
                 {
                     // Same layout as the consignment list: one real row followed by one blank row,
                     // then merged.
-                    AnHQxEE3cd = new List<StationConcludePickUpDTO>();
+                    this.pickUpList = new List<StationConcludePickUpDTO>();
                     for (int i = 0; i < stationConcludePickUpDTOList.Count; i++)
                     {
-                        AnHQxEE3cd.Add(stationConcludePickUpDTOList[i]);
-                        AnHQxEE3cd.Add(new StationConcludePickUpDTO());
+                        this.pickUpList.Add(stationConcludePickUpDTOList[i]);
+                        this.pickUpList.Add(new StationConcludePickUpDTO());
                     }
-                    EUVRzOCvZ0.DataSource = this.AnHQxEE3cd;
+                    dgvConclusion.DataSource = this.pickUpList;
                     MergeCell();
                 }
                 else
                 {
-                    EUVRzOCvZ0.DataSource = new List<object>();
+                    dgvConclusion.DataSource = new List<object>();
                 }
             }
             else
@@ -398,17 +391,17 @@ namespace evverel
                 {
                     // Handlers on the search box are removed before it is disposed, and the field
                     // is set to null, so a second Dispose call skips this block.
-                    if (this.vW4Q3EeGVc != null)
+                    if (this.searchTextBoxDropDown != null)
                     {
-                        vW4Q3EeGVc.TextChanged -= new EventHandler(txtSearchKey_TextChanged);
-                        vW4Q3EeGVc.KeyPress -= new KeyPressEventHandler(txtSearchKey_KeyPress);
-                        vW4Q3EeGVc.SetControlDataEventHandler -= new SetControlDataDelegate(SelectAfter);
-                        vW4Q3EeGVc.textbox.KeyUp -= new KeyEventHandler(IsHotKey);
-                        vW4Q3EeGVc.Dispose();
-                        vW4Q3EeGVc = null;
+                        searchTextBoxDropDown.TextChanged -= new EventHandler(SearchBox_TextChanged);
+                        searchTextBoxDropDown.KeyPress -= new KeyPressEventHandler(SearchBox_KeyPress);
+                        searchTextBoxDropDown.SetControlDataEventHandler -= new SetControlDataDelegate(SearchBox_SetControlData);
+                        searchTextBoxDropDown.textbox.KeyUp -= new KeyEventHandler(SearchTextBox_KeyUp);
+                        searchTextBoxDropDown.Dispose();
+                        searchTextBoxDropDown = null;
                     }
-                    ddlSearchType.TextChanged -= new EventHandler(ddlSearchType_TextChanged);
-                    EUVRzOCvZ0.Resize -= new EventHandler(dgvContrnsList_Resize);
+                    ddlSearchType.TextChanged -= new EventHandler(ddlSearchType_SelectedIndexChanged);
+                    dgvConclusion.Resize -= new EventHandler(Grid_Resize);
                 }
                 catch (Exception ex)
                 {
@@ -416,9 +409,9 @@ namespace evverel
                     // disposal and base.Dispose run.
                     StaticDatas.EvveRelLog.ErrorFormat("Operation.Dispose: 资源释放失败!", ex);
                 }
-                if (disposing && this.zmFRWRYtvs != null)
+                if (disposing && this.components != null)
                 {
-                    this.zmFRWRYtvs.Dispose();
+                    this.components.Dispose();
                 }
                 base.Dispose(disposing);
                 // Disposal has already happened here, so the finalizer is not needed again for
@@ -452,7 +445,7 @@ namespace evverel
             // The data is reset first and the lock released afterwards; the order matches the
             // reload done after a successful submission.
             InitData(false);//数据初始化
-            ResourcesOccupied_Unlock();//解锁资源
+            CloseLocker();//解锁资源
         }
 
         /// <summary>
@@ -464,9 +457,9 @@ namespace evverel
         {
             // While another staff member holds this list, submission stops here and the occupying
             // message is shown instead.
-            if (jjGQZLoYd4)
+            if (stateFlag)
             {
-                OperateTipForm tipForm = new OperateTipForm(IvgQlHZha5.Text, false, false);
+                OperateTipForm tipForm = new OperateTipForm(label4.Text, false, false);
                 tipForm.ShowDialog(this);
                 return;
             }
@@ -478,25 +471,25 @@ namespace evverel
             DataGridViewRow dataRow = null;
             Form conclusionForm = null;
             string noteNumber;
-            foreach (DataGridViewRow row in EUVRzOCvZ0.Rows)
+            foreach (DataGridViewRow row in dgvConclusion.Rows)
             {
                 // The blank second row of each pair has no note number. The last row that had one
                 // is remembered, so a box checked on either row of a pair points to the same
                 // document.
-                if (!string.IsNullOrEmpty(string.Format("{0}", row.Cells[KVCQImKFfi.Name].Value)))
+                if (!string.IsNullOrEmpty(string.Format("{0}", row.Cells[column1.Name].Value)))
                 {
                     dataRow = row;
                 }
                 // The note number always comes from the remembered row, not from the current row,
                 // so a blank row uses the number of the document above it.
-                noteNumber = dataRow.Cells[KVCQImKFfi.Name].Value.ToString();
+                noteNumber = dataRow.Cells[column1.Name].Value.ToString();
                 // Only rows whose check cell is a DataGridViewDisableCheckBoxCell and is ticked
                 // are submitted. Other rows are ignored even if their value converts to true.
-                if (row.Cells[O5xQJwF7i5.Name].GetType() == typeof(DataGridViewDisableCheckBoxCell) && Convert.ToBoolean(row.Cells[O5xQJwF7i5.Name].Value))
+                if (row.Cells[column16.Name].GetType() == typeof(DataGridViewDisableCheckBoxCell) && Convert.ToBoolean(row.Cells[column16.Name].Value))
                 {
-                    if (iXEQclU90V.IsSelected || SZjQ9KU76N.IsSelected)
+                    if (tabItemButton1.IsSelected || tabItemButton3.IsSelected)
                     {
-                        foreach (StationConcludeConsignmentDTO item in mLiQik8Etd)
+                        foreach (StationConcludeConsignmentDTO item in this.consignmentList)
                         {
                             // Only the first DTO with a matching note number is taken. The blank
                             // DTOs have no number, so they are never matched against a real note
@@ -509,11 +502,11 @@ namespace evverel
                         }
                         // The form is rebuilt for each checked row with the list gathered so far.
                         // The one built last holds every selected document and is the one shown.
-                        conclusionForm = new ConclusionOfDeliveryFeeContrnsForm(FR3QWIi7lT, NpyQfyI4W1, consignmentList);
+                        conclusionForm = new ConclusionOfDeliveryFeeContrnsForm(stationCodeAndName, checkType, consignmentList);
                     }
-                    else if (HwLQsnZwpm.IsSelected)
+                    else if (tabItemButton2.IsSelected)
                     {
-                        foreach (StationConcludeReconsignmentDTO item in Ps5Q4p39kJ)
+                        foreach (StationConcludeReconsignmentDTO item in this.reconsignmentList)
                         {
                             if (item.ConsignmentNoteNumber == noteNumber)
                             {
@@ -521,11 +514,11 @@ namespace evverel
                                 break;
                             }
                         }
-                        conclusionForm = new ConclusionOfDeliveryFeeContrnsForm(FR3QWIi7lT, NpyQfyI4W1, reconsignmentList);
+                        conclusionForm = new ConclusionOfDeliveryFeeContrnsForm(stationCodeAndName, checkType, reconsignmentList);
                     }
-                    else if (X8BQT62SPo.IsSelected)
+                    else if (tabItemButton4.IsSelected)
                     {
-                        foreach (StationConcludeLoadingDTO item in jyjQSYh540)
+                        foreach (StationConcludeLoadingDTO item in this.loadingList)
                         {
                             if (item.LoadingNoteNumber == noteNumber)
                             {
@@ -533,11 +526,11 @@ namespace evverel
                                 break;
                             }
                         }
-                        conclusionForm = new ConclusionOfDeliveryFeeContrnsForm(FR3QWIi7lT, NpyQfyI4W1, loadingList);
+                        conclusionForm = new ConclusionOfDeliveryFeeContrnsForm(stationCodeAndName, checkType, loadingList);
                     }
-                    else if (v3tQFqZ2Ls.IsSelected)
+                    else if (tabItemButton5.IsSelected)
                     {
-                        foreach (StationConcludeOutsourcingDTO item in Iq7QO4uVlf)
+                        foreach (StationConcludeOutsourcingDTO item in this.outsourcingList)
                         {
                             if (item.OutsourcingNoteNumber == noteNumber)
                             {
@@ -545,11 +538,11 @@ namespace evverel
                                 break;
                             }
                         }
-                        conclusionForm = new ConclusionOfDeliveryFeeContrnsForm(FR3QWIi7lT, NpyQfyI4W1, outsourcingList);
+                        conclusionForm = new ConclusionOfDeliveryFeeContrnsForm(stationCodeAndName, checkType, outsourcingList);
                     }
-                    else if (HpSQKUJGo5.IsSelected)
+                    else if (tabItemButton6.IsSelected)
                     {
-                        foreach (StationConcludePickUpDTO item in AnHQxEE3cd)
+                        foreach (StationConcludePickUpDTO item in this.pickUpList)
                         {
                             if (item.PickUpSettlementNoteNumber == noteNumber)
                             {
@@ -557,7 +550,7 @@ namespace evverel
                                 break;
                             }
                         }
-                        conclusionForm = new ConclusionOfDeliveryFeeContrnsForm(FR3QWIi7lT, NpyQfyI4W1, pickUpList);
+                        conclusionForm = new ConclusionOfDeliveryFeeContrnsForm(stationCodeAndName, checkType, pickUpList);
                     }
                 }
             }
@@ -573,7 +566,7 @@ namespace evverel
             if (conclusionForm.DialogResult == DialogResult.Yes)
             {
                 InitData(true);
-                ResourcesOccupied_Unlock();
+                CloseLocker();
             }
             // The dialog is disposed whatever the result, because ShowDialog does not dispose the
             // form it shows.
@@ -598,7 +591,7 @@ namespace evverel
             {
                 // The old drop-down is closed before new matches arrive, so an empty result leaves
                 // no outdated suggestions open.
-                this.vW4Q3EeGVc.dropDownClose();
+                this.searchTextBoxDropDown.dropDownClose();
                 if (matchList != null && matchList.Count > 0)
                 {
                     List<System.Windows.Forms.Control> controlList = new List<Control>();
@@ -611,13 +604,13 @@ namespace evverel
                             labelview.Width = 200;
                             controlList.Add(labelview);
                         }
-                        this.vW4Q3EeGVc.ControlList = controlList;
+                        this.searchTextBoxDropDown.ControlList = controlList;
                         // The answer comes after the request. The list is only opened if the
                         // search box still has focus, so it does not appear over a field the user
                         // has left.
-                        if (this.vW4Q3EeGVc.textbox.Focused)
+                        if (this.searchTextBoxDropDown.textbox.Focused)
                         {
-                            this.vW4Q3EeGVc.dropDownShow();
+                            this.searchTextBoxDropDown.dropDownShow();
                         }
 
                     }
@@ -643,7 +636,7 @@ namespace evverel
             {
                 // Closed first so that an empty match result leaves no suggestions from the
                 // previous key.
-                this.vW4Q3EeGVc.dropDownClose();
+                this.searchTextBoxDropDown.dropDownClose();
                 if (matchList != null && matchList.Count > 0)
                 {
                     List<System.Windows.Forms.Control> controlList = new List<Control>();
@@ -658,11 +651,11 @@ namespace evverel
                             labelview.AutoSize = true;
                             controlList.Add(labelview);
                         }
-                        this.vW4Q3EeGVc.ControlList = controlList;
+                        this.searchTextBoxDropDown.ControlList = controlList;
                         // Opened only if the search box still has focus when the answer arrives.
-                        if (this.vW4Q3EeGVc.textbox.Focused)
+                        if (this.searchTextBoxDropDown.textbox.Focused)
                         {
-                            this.vW4Q3EeGVc.dropDownShow();
+                            this.searchTextBoxDropDown.dropDownShow();
                         }
 
                     }
@@ -688,7 +681,7 @@ namespace evverel
             {
                 // Closed first so that an empty match result leaves no suggestions from the
                 // previous key.
-                this.vW4Q3EeGVc.dropDownClose();
+                this.searchTextBoxDropDown.dropDownClose();
                 if (matchList != null && matchList.Count > 0)
                 {
                     List<System.Windows.Forms.Control> controlList = new List<Control>();
@@ -701,11 +694,11 @@ namespace evverel
                             labelview.Width = 200;
                             controlList.Add(labelview);
                         }
-                        this.vW4Q3EeGVc.ControlList = controlList;
+                        this.searchTextBoxDropDown.ControlList = controlList;
                         // Opened only if the search box still has focus when the answer arrives.
-                        if (this.vW4Q3EeGVc.textbox.Focused)
+                        if (this.searchTextBoxDropDown.textbox.Focused)
                         {
-                            this.vW4Q3EeGVc.dropDownShow();
+                            this.searchTextBoxDropDown.dropDownShow();
                         }
 
                     }
@@ -731,7 +724,7 @@ namespace evverel
             {
                 // Closed first so that an empty match result leaves no suggestions from the
                 // previous key.
-                this.vW4Q3EeGVc.dropDownClose();
+                this.searchTextBoxDropDown.dropDownClose();
                 if (matchList != null && matchList.Count > 0)
                 {
                     List<System.Windows.Forms.Control> controlList = new List<Control>();
@@ -744,11 +737,11 @@ namespace evverel
                             labelview.Width = 200;
                             controlList.Add(labelview);
                         }
-                        this.vW4Q3EeGVc.ControlList = controlList;
+                        this.searchTextBoxDropDown.ControlList = controlList;
                         // Opened only if the search box still has focus when the answer arrives.
-                        if (this.vW4Q3EeGVc.textbox.Focused)
+                        if (this.searchTextBoxDropDown.textbox.Focused)
                         {
-                            this.vW4Q3EeGVc.dropDownShow();
+                            this.searchTextBoxDropDown.dropDownShow();
                         }
 
                     }
@@ -774,7 +767,7 @@ namespace evverel
             {
                 // Closed first so that an empty match result leaves no suggestions from the
                 // previous key.
-                this.vW4Q3EeGVc.dropDownClose();
+                this.searchTextBoxDropDown.dropDownClose();
                 if (matchList != null && matchList.Count > 0)
                 {
                     List<System.Windows.Forms.Control> controlList = new List<Control>();
@@ -787,11 +780,11 @@ namespace evverel
                             labelview.Width = 200;
                             controlList.Add(labelview);
                         }
-                        this.vW4Q3EeGVc.ControlList = controlList;
+                        this.searchTextBoxDropDown.ControlList = controlList;
                         // Opened only if the search box still has focus when the answer arrives.
-                        if (this.vW4Q3EeGVc.textbox.Focused)
+                        if (this.searchTextBoxDropDown.textbox.Focused)
                         {
-                            this.vW4Q3EeGVc.dropDownShow();
+                            this.searchTextBoxDropDown.dropDownShow();
                         }
                     }
                 }

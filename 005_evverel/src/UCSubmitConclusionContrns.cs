@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.Application.MainBoundedContext.DTO.StateEnum;
+using static EvveRel.Application.MainBoundedContext.DTO.StateEnum;
 using log4net;
 
 namespace evverel

@@ -61,6 +61,9 @@ namespace ee56ControlLib
 
         /// <summary>无数据时显示“暂无数据”</summary>
         public bool IsShowEmptyTip { get; set; }
+
+        /// <summary>无数据提示的文字（为空时用默认的）</summary>
+        public string ShowText { get; set; }
         /// <summary>列头背景色</summary>
         public Color ColumnHeaderColor { get; set; }
         /// <summary>鼠标所在的可排序列头背景色</summary>
@@ -295,7 +298,7 @@ namespace ee56ControlLib
                 }
                 else if (this.IsShowEmptyTip)
                 {
-                    tip = "暂无数据";
+                    tip = string.IsNullOrEmpty(this.ShowText) ? "暂无数据" : this.ShowText;
                 }
             }
             if (tip != null)

@@ -15,6 +15,12 @@ namespace evverel
         internal static readonly Dictionary<EnumFunctionUIType, Func<Control>> contentUIs = new Dictionary<EnumFunctionUIType, Func<Control>>
         {
             // #21 结算
+            { EnumFunctionUIType.Manager_FinancialCenter_ConsignmentConcluded, () => new UCSubmitConclusionContrns(EnumFunctionUIType.Manager_FinancialCenter_ConsignmentConcluded) },
+            { EnumFunctionUIType.Manager_FinancialCenter_CarConcluded, () => new UCSubmitConclusionContrns(EnumFunctionUIType.Manager_FinancialCenter_CarConcluded) },
+            { EnumFunctionUIType.Manager_FinancialCenter_ReConsignmentConcluded, () => new UCSubmitConclusionContrns(EnumFunctionUIType.Manager_FinancialCenter_ReConsignmentConcluded) },
+            { EnumFunctionUIType.Manager_FinancialCenter_OutsourcingConcluded, () => new UCSubmitConclusionContrns(EnumFunctionUIType.Manager_FinancialCenter_OutsourcingConcluded) },
+            { EnumFunctionUIType.Manager_FinancialCenter_PickUpFeeConcluded, () => new UCSubmitConclusionContrns(EnumFunctionUIType.Manager_FinancialCenter_PickUpFeeConcluded) },
+            { EnumFunctionUIType.Manager_FinancialCenter_HandlingFeeConcluded, () => new UCSubmitConclusionContrns(EnumFunctionUIType.Manager_FinancialCenter_HandlingFeeConcluded) },
 
             // #23 保险、线路价格
             { EnumFunctionUIType.Manager_FinancialCenter_LinePrice, () => new LinePriceForm { TopLevel = false, Visible = true } },

@@ -153,6 +153,9 @@ namespace galdalor.Client.BLL.Operate
                     if (this.OnGetStationPickUpSettlementDataForCheck != null)
                         this.OnGetStationPickUpSettlementDataForCheck(res, msg, msg.ContactObj as PickUpSettlementNoteDTO);
                     break;
+                default:
+                    this.HandleListMsg(res, msg);
+                    break;
             }
             if (added == null)
             {

@@ -1,5 +1,7 @@
 namespace galdalor.Client.BLL.Operate
 {
+    using System;
+    using System.Collections.Generic;
     using System.Windows.Forms;
     using EvveRel.Application.MainBoundedContext.DTO;
     using evverel;
@@ -16,6 +18,18 @@ namespace galdalor.Client.BLL.Operate
         public event GetUnlockedPickUpAppointmentNoteHandler OnGetUnlockedPickUpAppointmentNote;
 
         public event GetUnlockedConsignmentNoteHandler OnGetUnlockedConsignmentNote;
+
+        public delegate void GetResourcesOccupiedByPermissionsHandler(List<ResourcesOccupiedDTO> list);
+
+        /// <summary>
+        /// 按权限资源锁定的回复：锁定记录（本人的，或他人锁着时他人的）
+        /// </summary>
+        public event GetResourcesOccupiedByPermissionsHandler OnGetResourcesOccupiedByPermissions;
+
+        /// <summary>
+        /// 同上，带回复（200 锁给了本人，409 他人锁着）
+        /// </summary>
+        public event Action<CMessage, ResourcesOccupiedDTO> OnResourcesOccupied;
 
         public OperateLocker()
         {
@@ -46,6 +60,14 @@ namespace galdalor.Client.BLL.Operate
             this.Request(EnumUIDataType.UnLockNote, resourcesOccupiedId);
         }
 
+        /// <summary>
+        /// 锁定本网点的一项权限资源（资源号为 PermissionsResourceNumber 的数值）
+        /// </summary>
+        public void GetResourcesOccupiedByPermissions(string permissionsResourceNumber)
+        {
+            this.Request(EnumUIDataType.GetResourcesOccupiedByPermissions, new object[] { StaticDatas.CompanyUserId, StaticDatas.InputStationId, permissionsResourceNumber, string.Empty, StaticDatas.StaffId, StaticDatas.StaffName, (short)StateEnum.OccupiedType.Lock });
+        }
+
         private void Request(EnumUIDataType type, object contactObj)
         {
             MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, type, this, contactObj));
@@ -65,6 +87,13 @@ namespace galdalor.Client.BLL.Operate
                 case EnumUIDataType.GetUnlockedConsignmentNote:
                     if (this.OnGetUnlockedConsignmentNote != null)
                         this.OnGetUnlockedConsignmentNote(msg, userName, string.Empty, reply != null ? reply[2] as ConsignmentNoteDTO : null);
+                    break;
+                case EnumUIDataType.GetResourcesOccupiedByPermissions:
+                    ResourcesOccupiedDTO occupied = msg.ContactObj as ResourcesOccupiedDTO;
+                    if (this.OnGetResourcesOccupiedByPermissions != null)
+                        this.OnGetResourcesOccupiedByPermissions(occupied == null ? new List<ResourcesOccupiedDTO>() : new List<ResourcesOccupiedDTO> { occupied });
+                    if (this.OnResourcesOccupied != null)
+                        this.OnResourcesOccupied(msg, occupied);
                     break;
             }
             this.Dispose();
