@@ -144,7 +144,8 @@ namespace evverel
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Grid_Resize(object sender, EventArgs e)
         {
-            if (this.ParentForm.WindowState == FormWindowState.Normal)
+            // The grid is also laid out before the screen is on a form (ManageForm docks it first).
+            if (this.ParentForm != null && this.ParentForm.WindowState == FormWindowState.Normal)
             {
                 // Toggling visibility forces the checkbox column to redraw after a resize. This
                 // happens only when the form is in the Normal window state.

@@ -2607,7 +2607,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 网点待结算的运单：开单发货岗为该网点当期录入的，派送岗为当期派送的；已结算的（存下的结算记录）代替算出的
+        /// 网点待结算的运单（网点为空：公司的各网点，如财务中心）：开单发货岗为该网点当期录入的，派送岗为当期派送的；已结算的（存下的结算记录）代替算出的
         /// </summary>
         private IEnumerable<StationConcludeConsignmentDTO> ConcludeConsignmentsOf(int company, string station, int? year, int? month, string type)
         {
@@ -2617,7 +2617,7 @@ namespace StubServer
                 foreach (string t in new[] { receive, delivery }.Where(t => Is(t, type)))
                 {
                     bool isReceive = t == receive;
-                    if ((isReceive ? n.StationId : n.DeliveryStationId) == station && InMonth(isReceive ? n.InputTime : n.DeliveryTime, year, month))
+                    if (Is(isReceive ? n.StationId : n.DeliveryStationId, station) && InMonth(isReceive ? n.InputTime : n.DeliveryTime, year, month))
                     {
                         yield return m_data.StationConcludeConsignments.LastOrDefault(c => c.StationId == station && c.ConsignmentNoteNumber == n.ConsignmentNoteNumber && c.StationConcludeType == t) ?? new StationConcludeConsignmentDTO
                         {
@@ -2645,7 +2645,7 @@ namespace StubServer
             {
                 foreach (string t in new[] { departure, arrival, reconciliation }.Where(t => Is(t, type)))
                 {
-                    if (t == departure ? l.StationId == station && InMonth(l.DepartureTime, year, month) : t == arrival ? l.ArrivalStationId == station && InMonth(l.ArrivalDate, year, month) : l.ReconciliationStationId == station && InMonth(l.ReconciliationTime ?? l.DepartureTime, year, month))
+                    if (t == departure ? Is(l.StationId, station) && InMonth(l.DepartureTime, year, month) : t == arrival ? Is(l.ArrivalStationId, station) && InMonth(l.ArrivalDate, year, month) : Is(l.ReconciliationStationId, station) && InMonth(l.ReconciliationTime ?? l.DepartureTime, year, month))
                     {
                         yield return m_data.StationConcludeLoadings.LastOrDefault(c => c.StationId == station && c.LoadingNoteNumber == l.LoadingNoteNumber && c.StationConcludeType == t) ?? new StationConcludeLoadingDTO
                         {
@@ -2670,7 +2670,7 @@ namespace StubServer
             {
                 foreach (string t in new[] { departure, arrival }.Where(t => Is(t, type)))
                 {
-                    if (t == departure ? o.StationId == station && InMonth(o.DepartureTime, year, month) : o.ArrivalStationId == station && InMonth(o.ArrivalDate, year, month))
+                    if (t == departure ? Is(o.StationId, station) && InMonth(o.DepartureTime, year, month) : Is(o.ArrivalStationId, station) && InMonth(o.ArrivalDate, year, month))
                     {
                         yield return m_data.StationConcludeOutsourcings.LastOrDefault(c => c.StationId == station && c.OutsourcingNoteNumber == o.OutsourcingNoteNumber && c.StationConcludeType == t) ?? new StationConcludeOutsourcingDTO
                         {
@@ -2692,7 +2692,7 @@ namespace StubServer
         private IEnumerable<StationConcludeReconsignmentDTO> ConcludeReconsignmentsOf(int company, string station, int? year, int? month, string type)
         {
             string t = S(StateEnum.StationConcludeType.ReconsignmentDeparture);
-            return m_data.ReconsignmentNotes.Where(r => Is(t, type) && r.CompanyUserId == company && r.StationId == station && InMonth(r.DepartureTime, year, month)).Select(r => m_data.StationConcludeReconsignments.LastOrDefault(c => c.StationId == station && c.ReconsignmentNoteNumber == r.ReconsignmentNoteNumber) ?? new StationConcludeReconsignmentDTO
+            return m_data.ReconsignmentNotes.Where(r => Is(t, type) && r.CompanyUserId == company && Is(r.StationId, station) && InMonth(r.DepartureTime, year, month)).Select(r => m_data.StationConcludeReconsignments.LastOrDefault(c => c.StationId == station && c.ReconsignmentNoteNumber == r.ReconsignmentNoteNumber) ?? new StationConcludeReconsignmentDTO
             {
                 StationConcludeReconsignmentId = r.ReconsignmentNoteId, CompanyUserId = company, ReconsignmentNoteNumber = r.ReconsignmentNoteNumber, CarrierPartnerName = r.CarrierPartnerName, ConsignmentNoteNumber = r.ConsignmentNoteNumber,
                 GoodsName = r.GoodsName, PackageName = r.PackageName, TotalVotes = r.TotalVotes, TotalQuantity = r.TotalQuantity, TotalWeight = r.TotalWeight, TotalVolume = r.TotalVolume, ReceiptQuantity = r.ReceiptQuantity, DepartureTime = r.DepartureTime,
@@ -2708,7 +2708,7 @@ namespace StubServer
         private IEnumerable<StationConcludePickUpDTO> ConcludePickUpsOf(int company, string station, int? year, int? month, string type)
         {
             string t = S(StateEnum.StationConcludeType.PickUpSettlement);
-            return m_data.PickUpSettlementNotes.Where(s => Is(t, type) && s.CompanyUserId == company && s.StationId == station && InMonth(s.SettlementTime, year, month)).Select(s => m_data.StationConcludePickUps.LastOrDefault(c => c.StationId == station && c.PickUpSettlementNoteNumber == s.PickUpSettlementNoteNumber) ?? new StationConcludePickUpDTO
+            return m_data.PickUpSettlementNotes.Where(s => Is(t, type) && s.CompanyUserId == company && Is(s.StationId, station) && InMonth(s.SettlementTime, year, month)).Select(s => m_data.StationConcludePickUps.LastOrDefault(c => c.StationId == station && c.PickUpSettlementNoteNumber == s.PickUpSettlementNoteNumber) ?? new StationConcludePickUpDTO
             {
                 StationConcludePickUpId = s.PickUpSettlementNoteId, PickUpSettlementNoteNumber = s.PickUpSettlementNoteNumber, VehicleNumber = s.VehicleNumber, DriverName = s.DriverName, SettlementTime = s.SettlementTime, SettlementStationId = s.StationId,
                 SettlementStationName = s.StationName, SettlementVehicleFee = s.SettlementVehicleFee, SettlementHandlingFee = s.SettlementHandlingFee, SettlementOtherFee = s.SettlementOtherFee, StationId = station, StationName = s.StationName,

@@ -1,0 +1,183 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EvveRel.Application.MainBoundedContext.DTO;
+using evverel;
+using ee56ControlLib;
+using Xunit;
+using static Evverel.Tests.ServerFixture;
+
+namespace Evverel.Tests
+{
+    /// <summary>The financial center's settlement screen (UCSubmitConclusionContrns) as ManageForm opens it.</summary>
+    [Collection("Server")]
+    public class SettlementCenterTests
+    {
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static void Call(object owner, string name, params object[] args)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
+        }
+
+        /// <summary>A company account (no station, no staff) of a company of its own, with two stations' notes of this month.</summary>
+        private static void SignInCompany(int company)
+        {
+            StaticDatas.CompanyUserId = company;
+            StaticDatas.InputStationId = StaticDatas.InputStationName = StaticDatas.StaffId = StaticDatas.StaffName = "";
+        }
+
+        private static Form Open(EnumFunctionUIType type, out UCSubmitConclusionContrns screen)
+        {
+            screen = (UCSubmitConclusionContrns)ManageForm.contentUIs[type]();
+            Form host = new Form { Size = new System.Drawing.Size(1000, 600) };
+            screen.Dock = DockStyle.Fill;
+            host.Controls.Add(screen);
+            host.Show();
+            return host;
+        }
+
+        /// <summary>Closes the dialogs of type T as they open, after act (e.g. confirming) on each.</summary>
+        private static Timer OnDialog<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (T dialog in Application.OpenForms.OfType<T>().Where(f => f.Visible).ToList())
+                {
+                    act(dialog);
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static void CheckAll(UCSubmitConclusionContrns screen)
+        {
+            Call(screen, "CheckboxHeader_OnCheckBoxClicked", null, new DataGridViewCheckboxHeaderEventArgs(true));
+        }
+
+        [Fact]
+        public void ConsignmentTabListsTheCompanysStationsAndConcludesTheCheckedNotes()
+        {
+            SignInCompany(2101);
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.ConsignmentNotes.Add(new ConsignmentNoteDTO { ConsignmentNoteId = "CN-2101-1", ConsignmentNoteNumber = "C2101A", CompanyUserId = 2101, StationId = "10", StationName = "总站", InputTime = DateTime.Now, TotalPayment = 100 });
+                StubServer.Server.Data.ConsignmentNotes.Add(new ConsignmentNoteDTO { ConsignmentNoteId = "CN-2101-2", ConsignmentNoteNumber = "C2101B", CompanyUserId = 2101, StationId = "11", StationName = "上海站", InputTime = DateTime.Now, TotalPayment = 250 });
+            }
+            UCSubmitConclusionContrns screen;
+            using (Form host = Open(EnumFunctionUIType.Manager_FinancialCenter_ConsignmentConcluded, out screen))
+            {
+                XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvConclusion");
+                // each note is a row and the blank row after it; the list is locked to this account
+                WaitFor(() => grid.Rows.Count == 4 && !Field<bool>(screen, "stateFlag"));
+                Assert.Equal(new[] { "C2101A", "C2101B" }, new[] { grid.Rows[0], grid.Rows[2] }.Select(r => r.Cells["column1"].Value));
+                CheckAll(screen);
+                Assert.True(Field<XShadowButton>(screen, "btnSubmit").Enabled);
+
+                Timer confirm = OnDialog<ConclusionOfDeliveryFeeContrnsForm>(d => Call(d, "btnSure_Click", null, EventArgs.Empty));
+                Call(screen, "BtnSubmit_Click", null, EventArgs.Empty);
+                confirm.Stop();
+                StationConcludeConsignmentDTO[] saved = StubServer.Server.Data.StationConcludeConsignments.Where(c => c.ConsignmentNoteNumber.StartsWith("C2101")).ToArray();
+                Assert.Equal(new[] { "C2101A", "C2101B" }, saved.Select(c => c.ConsignmentNoteNumber).OrderBy(n => n));
+                Assert.All(saved, c => Assert.Equal("1", c.StationConcludeType));
+
+                // reloaded: the concluded notes show their time and can no longer be checked
+                WaitFor(() => grid.Rows.Count == 4 && !(grid.Rows[0].Cells["column16"] is DataGridViewDisableCheckBoxCell));
+                Assert.IsNotType<DataGridViewDisableCheckBoxCell>(grid.Rows[2].Cells["column16"]);
+                Assert.NotNull(grid.Rows[0].Cells["column16"].Value);
+            }
+        }
+
+        [Fact]
+        public void CarTabConcludesTheDeparturesOfTheMonth()
+        {
+            SignInCompany(2102);
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.LoadingNotes.Add(new LoadingNoteDTO { LoadingNoteId = "LN-2102-1", LoadingNoteNumber = "L2102A", CompanyUserId = 2102, StationId = "10", DepartureTime = DateTime.Now, TotalVehicleFee = 300 });
+                StubServer.Server.Data.LoadingNotes.Add(new LoadingNoteDTO { LoadingNoteId = "LN-2102-2", LoadingNoteNumber = "L2102B", CompanyUserId = 2102, StationId = "11", DepartureTime = DateTime.Now.AddMonths(-2), TotalVehicleFee = 400 });
+            }
+            UCSubmitConclusionContrns screen;
+            using (Form host = Open(EnumFunctionUIType.Manager_FinancialCenter_CarConcluded, out screen))
+            {
+                XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvConclusion");
+                WaitFor(() => grid.Rows.Count == 2 && !Field<bool>(screen, "stateFlag"));
+                Assert.Equal("L2102A", grid.Rows[0].Cells["column1"].Value);
+                CheckAll(screen);
+                Timer confirm = OnDialog<ConclusionOfDeliveryFeeContrnsForm>(d => Call(d, "btnSure_Click", null, EventArgs.Empty));
+                Call(screen, "BtnSubmit_Click", null, EventArgs.Empty);
+                confirm.Stop();
+            }
+            StationConcludeLoadingDTO saved = Assert.Single(StubServer.Server.Data.StationConcludeLoadings, c => c.LoadingNoteNumber.StartsWith("L2102"));
+            Assert.Equal("L2102A", saved.LoadingNoteNumber);
+            Assert.Equal(300m, saved.TotalVehicleFee);
+        }
+
+        [Fact]
+        public void NothingCheckedOpensNoDialog()
+        {
+            SignInCompany(2103);
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.ConsignmentNotes.Add(new ConsignmentNoteDTO { ConsignmentNoteId = "CN-2103-1", ConsignmentNoteNumber = "C2103A", CompanyUserId = 2103, StationId = "10", InputTime = DateTime.Now });
+            }
+            UCSubmitConclusionContrns screen;
+            using (Form host = Open(EnumFunctionUIType.Manager_FinancialCenter_ConsignmentConcluded, out screen))
+            {
+                XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvConclusion");
+                WaitFor(() => grid.Rows.Count == 2 && !Field<bool>(screen, "stateFlag"));
+                Assert.False(Field<XShadowButton>(screen, "btnSubmit").Enabled);
+                int dialogs = 0;
+                Timer count = OnDialog<ConclusionOfDeliveryFeeContrnsForm>(d => { dialogs++; d.Close(); });
+                Call(screen, "BtnSubmit_Click", null, EventArgs.Empty);
+                count.Stop();
+                Assert.Equal(0, dialogs);
+            }
+            Assert.DoesNotContain(StubServer.Server.Data.StationConcludeConsignments, c => c.ConsignmentNoteNumber == "C2103A");
+        }
+
+        [Fact]
+        public void AListLockedByAnotherUserCannotBeConcluded()
+        {
+            SignInCompany(2104);
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.ConsignmentNotes.Add(new ConsignmentNoteDTO { ConsignmentNoteId = "CN-2104-1", ConsignmentNoteNumber = "C2104A", CompanyUserId = 2104, StationId = "10", InputTime = DateTime.Now });
+            }
+            // another user of the company holds the consignment settlement
+            string resource = ((int)StateEnum.PermissionsResourceNumber.FinancialCenterConcludeConsignment).ToString();
+            Assert.Equal(200, Dispatch(EnumUIDataType.GetResourcesOccupiedByPermissions, new object[] { 2104, "", resource, "", "9001", "other", (short)StateEnum.OccupiedType.Lock }).Resut);
+            UCSubmitConclusionContrns screen;
+            try
+            {
+            using (Form host = Open(EnumFunctionUIType.Manager_FinancialCenter_ConsignmentConcluded, out screen))
+            {
+                Label occupied = Field<Label>(screen, "label4");
+                XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvConclusion");
+                WaitFor(() => grid.Rows.Count == 2 && occupied.Visible);
+                Assert.StartsWith("other", occupied.Text);
+                CheckAll(screen);
+                int tips = 0, dialogs = 0;
+                Timer close = OnDialog<OperateTipForm>(t => { tips++; t.Close(); });
+                Timer count = OnDialog<ConclusionOfDeliveryFeeContrnsForm>(d => { dialogs++; d.Close(); });
+                Call(screen, "BtnSubmit_Click", null, EventArgs.Empty);
+                close.Stop();
+                count.Stop();
+                Assert.Equal(1, tips);
+                Assert.Equal(0, dialogs);
+            }
+            }
+            finally
+            {
+                Dispatch(EnumUIDataType.DelOccupied, StubServer.Server.Data.Locks.Single(l => l.StaffId == "9001").ResourcesOccupiedId);
+            }
+            Assert.DoesNotContain(StubServer.Server.Data.StationConcludeConsignments, c => c.ConsignmentNoteNumber == "C2104A");
+        }
+    }
+}
