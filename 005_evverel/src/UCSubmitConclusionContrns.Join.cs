@@ -101,8 +101,7 @@ namespace evverel
             this.label4.Location = new Point(8, 12);
             this.label4.Size = new Size(400, 20);
             this.label4.Visible = false;
-            this.btnSubmit.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.btnSubmit.Location = new Point(880, 6);
+            this.btnSubmit.Location = new Point(420, 6);
             this.btnSubmit.Name = "btnSubmit";
             this.btnSubmit.Size = new Size(100, 30);
             this.btnSubmit.Text = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.btnSubmit");

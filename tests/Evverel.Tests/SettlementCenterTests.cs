@@ -12,8 +12,21 @@ namespace Evverel.Tests
 {
     /// <summary>The financial center's settlement screen (UCSubmitConclusionContrns) as ManageForm opens it.</summary>
     [Collection("Server")]
-    public class SettlementCenterTests
+    public class SettlementCenterTests : IDisposable
     {
+        private readonly int m_company = StaticDatas.CompanyUserId;
+        private readonly string[] m_signedIn = { StaticDatas.InputStationId, StaticDatas.InputStationName, StaticDatas.StaffId, StaticDatas.StaffName };
+
+        /// <summary>The other classes' tests find the sign-in as it was.</summary>
+        public void Dispose()
+        {
+            StaticDatas.CompanyUserId = m_company;
+            StaticDatas.InputStationId = m_signedIn[0];
+            StaticDatas.InputStationName = m_signedIn[1];
+            StaticDatas.StaffId = m_signedIn[2];
+            StaticDatas.StaffName = m_signedIn[3];
+        }
+
         private static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);

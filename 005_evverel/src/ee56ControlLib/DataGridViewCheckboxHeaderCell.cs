@@ -77,6 +77,14 @@ namespace ee56ControlLib
             }
         }
 
+        /// <summary>
+        /// 表格转交的列头点击（Mono 的表格不把列头的点击交给列头单元格）
+        /// </summary>
+        internal void PerformMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            this.OnMouseClick(e);
+        }
+
         protected override void OnMouseClick(DataGridViewCellMouseEventArgs e)
         {
             base.OnMouseClick(e);

@@ -281,6 +281,16 @@ namespace ee56ControlLib
             }
         }
 
+        protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnColumnHeaderMouseClick(e);
+            DataGridViewCheckboxHeaderCell header = e.ColumnIndex >= 0 ? base.Columns[e.ColumnIndex].HeaderCell as DataGridViewCheckboxHeaderCell : null;
+            if (header != null && Type.GetType("Mono.Runtime") != null)
+            {
+                header.PerformMouseClick(e);
+            }
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
