@@ -187,7 +187,12 @@ namespace evverel
                 object concludeTime = property == null ? null : property.GetValue(row.DataBoundItem, null);
                 if (row.Index % 2 == 1 || concludeTime != null)
                 {
-                    row.Cells[column16.Name] = new DataGridViewTextBoxCell { Value = concludeTime };
+                    row.Cells[column16.Index] = new DataGridViewTextBoxCell { Value = concludeTime };
+                    // Mono 的单元格集合赋值是插入：去掉挤到后面的原单元格
+                    if (row.Cells.Count > dgvConclusion.Columns.Count)
+                    {
+                        row.Cells.RemoveAt(column16.Index + 1);
+                    }
                 }
             }
         }

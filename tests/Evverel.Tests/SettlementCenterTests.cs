@@ -104,6 +104,7 @@ namespace Evverel.Tests
                 WaitFor(() => grid.Rows.Count == 4 && !(grid.Rows[0].Cells["column16"] is DataGridViewDisableCheckBoxCell));
                 Assert.IsNotType<DataGridViewDisableCheckBoxCell>(grid.Rows[2].Cells["column16"]);
                 Assert.NotNull(grid.Rows[0].Cells["column16"].Value);
+                Assert.Equal(new[] { "C2101A", "C2101B" }, new[] { grid.Rows[0], grid.Rows[2] }.Select(r => r.Cells["column1"].Value));
             }
         }
 
