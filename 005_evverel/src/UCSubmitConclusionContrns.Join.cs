@@ -177,7 +177,7 @@ namespace evverel
         }
 
         /// <summary>
-        /// 每张单据两行（单据行和其后的空行）：空行和已结算的单据行不能勾选，已结算的显示结算时间
+        /// 每张单据两行（单据行和其后的空行）：空行和已结算的单据行不能勾选，已结算的显示结算时间；勾选重置
         /// </summary>
         private void MergeCell()
         {
@@ -195,6 +195,8 @@ namespace evverel
                     }
                 }
             }
+            // 数据显示后：不勾选，结算按钮禁用
+            ResetConcludeButton();
         }
     }
 }
