@@ -54,13 +54,14 @@ namespace Evverel.Tests
             return host;
         }
 
-        /// <summary>Closes the dialogs of type T as they open, after act (e.g. confirming) on each.</summary>
+        /// <summary>Acts once on each dialog of type T as it opens (confirms or closes it).</summary>
         private static Timer OnDialog<T>(Action<T> act) where T : Form
         {
             Timer timer = new Timer { Interval = 100 };
+            System.Collections.Generic.HashSet<T> seen = new System.Collections.Generic.HashSet<T>();
             timer.Tick += delegate
             {
-                foreach (T dialog in Application.OpenForms.OfType<T>().Where(f => f.Visible).ToList())
+                foreach (T dialog in Application.OpenForms.OfType<T>().Where(f => f.Visible && seen.Add(f)).ToList())
                 {
                     act(dialog);
                 }
