@@ -783,6 +783,22 @@ namespace EvveRel.Application.MainBoundedContext.DTO
             return this.GetString();
         }
 
+        /// <summary>
+        /// 获取或设置 建立人、上班时间、下班时间、网点工资（资金预算的明细报表用）
+        /// </summary>
+        public string CreateStaffId { get; set; }
+
+        public DateTime? StartWorkingTime { get; set; }
+
+        public DateTime? FinishTime { get; set; }
+
+        public decimal StationSalary { get; set; }
+
+        /// <summary>
+        /// 获取或设置 明细报表的各项明细
+        /// </summary>
+        public List<StationCashReportDetailDTO> StationCashReportDetails { get; set; }
+
         #endregion
     }
 }

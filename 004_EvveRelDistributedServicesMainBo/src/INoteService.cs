@@ -327,6 +327,9 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int SubmitStationCashReportList(List<string> arg0, StaffDTO staffDTO);
 
         [OperationContract]
+        int DeleteStationCashCustomProject(string arg0, DateTime? arg1, DateTime? arg2, string arg3, string arg4, out string info);
+
+        [OperationContract]
         int CheckStationConsignmentDataList(string checkStaffId, int? noteStationType, List<StationConsignmentDataDTO> stationConsignmentDataList);
 
         [OperationContract]

@@ -366,6 +366,9 @@ namespace EvveRel.DistributedServices.MainBoundedContextServices
         int GetStationCashReportByDate(string arg0, DateTime? arg1, out StationCashReportDTO stationCashReportDTO);
 
         [OperationContract]
+        int GetStationCashReportList(string arg0, DateTime? arg1, DateTime? arg2, out List<StationCashReportDTO> stationCashReportList);
+
+        [OperationContract]
         int GetCashDetailList(string arg0, string arg1, Dictionary<string, string> arg2, out List<StationAdjustmentDataDTO> cashDetailList);
 
         [OperationContract]

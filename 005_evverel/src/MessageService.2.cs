@@ -2843,6 +2843,26 @@ namespace evverel
                                 }
 
                                 break;
+                            case EnumUIDataType.GetStationCashReportList:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 3)
+                                {
+                                    List<StationCashReportDTO> stationCashReportList = null;
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetStationCashReportList((string)args[0], args[1] as DateTime?, args[2] as DateTime?, out stationCashReportList);
+                                    reply.ContactObj = stationCashReportList;
+                                }
+
+                                break;
+                            case EnumUIDataType.DeleteStationCashCustomProject:
+                                args = message.ContactObj as object[];
+                                if (args != null && args.Length == 5)
+                                {
+                                    string info = null;
+                                    reply.Resut = ServiceFactory.GetNoteServiceInstance().DeleteStationCashCustomProject((string)args[0], args[1] as DateTime?, args[2] as DateTime?, (string)args[3], (string)args[4], out info);
+                                    reply.ContactObj = info;
+                                }
+
+                                break;
                             case EnumUIDataType.CheckStationConsignmentDataList:
                                 args = message.ContactObj as object[];
                                 if (args != null && args.Length == 3)

@@ -46,6 +46,11 @@ namespace evverel
         public static string InputStationName = string.Empty;
 
         /// <summary>
+        /// 网点员工的上班时段（资金预算明细报表算工资用）
+        /// </summary>
+        public static List<EvveRel.Application.MainBoundedContext.DTO.WorkHourTimeDTO> StationDispatch = new List<EvveRel.Application.MainBoundedContext.DTO.WorkHourTimeDTO>();
+
+        /// <summary>
         /// 当前登录账号所能操作的供电所
         /// </summary>
         public static List<EvveRel.Application.MainBoundedContext.DTO.StationDTO> listStation = null;

@@ -67,13 +67,13 @@ namespace evverel
             // piece.
             dgvStatisticalReports.ListUnSplitColumn = new List<int> { this.NCStationName.Index };//指定列从行的高度可以调整移除
             NCStationName.DefaultCellStyle.BackColor = ciHandState.DefaultCellStyle.BackColor = Color.FromArgb(243, 243, 243);
-            this.dgvStatisticalReports.CellPainting += new DataGridViewCellPaintingEventHandler(dgvStatisticalReports_CellPainting);
-            this.dgvStatisticalReports.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(dgvStatisticalReports_DataBindingComplete);
-            this.dgvStatisticalReports.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(dgvStatisticalReports_ColumnHeaderMouseClick);
-            this.dgvStatisticalReports.CellContentClick += new DataGridViewCellEventHandler(dgvStatisticalReports_CellContentClick);
-            this.dgvStatisticalReports.CellMouseEnter += new DataGridViewCellEventHandler(dgvStatisticalReports_CellMouseEnter);
-            this.dgvStatisticalReports.CellMouseLeave += new DataGridViewCellEventHandler(dgvStatisticalReports_CellMouseLeave);
-            this.dgvStatisticalReports.CellClick += new DataGridViewCellEventHandler(dgvStatisticalReports_CellClick);
+            this.dgvStatisticalReports.CellPainting += new DataGridViewCellPaintingEventHandler(dgvData_CellPainting);
+            this.dgvStatisticalReports.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(dgvData_DataBindingComplete);
+            this.dgvStatisticalReports.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(dgvData_ColumnHeaderMouseClick);
+            this.dgvStatisticalReports.CellContentClick += new DataGridViewCellEventHandler(dgvData_CellDoubleClick);
+            this.dgvStatisticalReports.CellMouseEnter += new DataGridViewCellEventHandler(dgvData_CellMouseEnter);
+            this.dgvStatisticalReports.CellMouseLeave += new DataGridViewCellEventHandler(dgvData_CellMouseLeave);
+            this.dgvStatisticalReports.CellClick += new DataGridViewCellEventHandler(dgvData_CellClick);
             NCStationName.DataPropertyName = "StationName";
 
             #region 加快加载速度
@@ -171,7 +171,7 @@ namespace evverel
                 staff.StaffId = StaticDatas.StaffId;
                 staff.StaffEeid = StaticDatas.StaffEeId;
                 staff.StaffName = StaticDatas.StaffName;
-                AddBudget(m_LstCheck, staff, null, null);
+                SubmitStationCashReportListForSummary(m_LstCheck, staff, null, null);
             }
         }
 
@@ -226,13 +226,13 @@ namespace evverel
             {
                 // A header text that is missing from the dictionary leaves that end of the range
                 // null. Only the first report under each key supplies the date.
-                if (dicStationCashReport.Keys.Contains(startDate))
+                if (dateDic.Keys.Contains(startDate))
                 {
-                    sDate = dicStationCashReport[startDate][0].ReportDate;
+                    sDate = dateDic[startDate][0].ReportDate;
                 }
-                if (dicStationCashReport.Keys.Contains(endDate))
+                if (dateDic.Keys.Contains(endDate))
                 {
-                    eDate = dicStationCashReport[endDate][0].ReportDate;
+                    eDate = dateDic[endDate][0].ReportDate;
                 }
             }
             if (eDate != null)
@@ -247,20 +247,20 @@ namespace evverel
             // "graph_req_all".
             if (SHCheckboxColumn.HeaderCell.GetType() == typeof(DataGridViewCheckboxHeaderCell))
             {
-                StationCashReport(null, eDate, "graph_req");
+                GetStationCashCustomList(null, eDate, "graph_req");
             }
             else
             {
-                StationCashReport(sDate, eDate, "graph_req_all");
+                GetStationCashCustomList(sDate, eDate, "graph_req_all");
             }
         }
         bool HasBudgetState()
         {
-            // The plan counts as held only on a writable screen where m_resourceModel has been
+            // The plan counts as held only on a writable screen where resourcesOccupied has been
             // set. The tip names that staff member, and the return value tells the caller to stop.
-            if (m_isCanWrite && m_resourceModel != null)
+            if (m_isCanWrite && resourcesOccupied != null)
             {
-                OperateTipForm tip = new OperateTipForm(m_resourceModel.StaffName + "正在进行资金计划", "提示", false, false);
+                OperateTipForm tip = new OperateTipForm(resourcesOccupied.StaffName + "正在进行资金计划", "提示", false, false);
                 tip.ShowDialog(this);
                 return true;
             }
@@ -390,7 +390,7 @@ namespace evverel
             {
                 // The size is updated only while this control is not at the front and the plan
                 // resource model is known.
-                if ((this.Parent as XColorPanel).Controls.GetChildIndex(this) != 0 && m_resourceModel != null)
+                if ((this.Parent as XColorPanel).Controls.GetChildIndex(this) != 0 && resourcesOccupied != null)
                 {
                     UpdateFormSize();
                 }
@@ -413,7 +413,7 @@ namespace evverel
             rbtn_Submit.Visible = !isCenter;
             // The query covers the whole month containing the selected date, from its first moment
             // to its last.
-            QueryStationCashReport(DateTimeOperate.GetFirstTimeOfMonth(DtpStatisticalTime.SelectDate), DateTimeOperate.GetLastTimeOfMonth(DtpStatisticalTime.SelectDate), null);
+            GetStationCashReportList(stationId, DateTimeOperate.GetFirstTimeOfMonth(DtpStatisticalTime.SelectDate), DateTimeOperate.GetLastTimeOfMonth(DtpStatisticalTime.SelectDate), null, null, null);
         }
 
         /// <summary>
@@ -432,7 +432,7 @@ namespace evverel
             // screen queries straight away.
             if (m_isCanWrite)
             {
-                CheckResourcesOccupied(((int)StateEnum.PermissionsResourceNumber).ToString());
+                GetLockDatas(((int)StateEnum.PermissionsResourceNumber.StationFinancialManagementCashReport).ToString());
             }
             else
             {

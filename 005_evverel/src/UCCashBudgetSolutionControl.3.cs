@@ -27,18 +27,18 @@ namespace evverel
 			{
 				return;
 			}
-			if (RonxRLkynO.Rows[e.RowIndex].Cells[e.ColumnIndex].GetType() == typeof(DataGridViewTextBoxCellEditableExtent))
+			if (dgvStatisticalReports.Rows[e.RowIndex].Cells[e.ColumnIndex].GetType() == typeof(DataGridViewTextBoxCellEditableExtent))
 			{
 				OtherExpensesForm otherForm;
-				Rectangle rectangle = RonxRLkynO.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
-				string nodeCode = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196624), RonxRLkynO.Rows[e.RowIndex].Cells[this.U23xaEnbmL.Name].Value);
-				string c = RonxRLkynO.Columns[e.ColumnIndex].HeaderText;
+				Rectangle rectangle = dgvStatisticalReports.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+				string nodeCode = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196624), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.NCStationName.Name].Value);
+				string c = dgvStatisticalReports.Columns[e.ColumnIndex].HeaderText;
 				DateTime? theDate = null;
-				if (this.FYO0oNgRAL.Keys.Contains(c))
+				if (this.dateDic.Keys.Contains(c))
 				{
-					theDate = this.FYO0oNgRAL[c][0].ReportDate;
+					theDate = this.dateDic[c][0].ReportDate;
 				}
-				string itemName = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196634), RonxRLkynO.Rows[e.RowIndex].Cells[this.TAD08JPLtN.Name].Value);
+				string itemName = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196634), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.Col_Budget.Name].Value);
 				if (string.IsNullOrEmpty(itemName))
 				{
 					return;
@@ -47,65 +47,65 @@ namespace evverel
 				// does not fit between the cell's left edge and the grid's right edge, it opens to
 				// the left instead. For example, a cell 100 wide at Left 400 in an 800-wide grid
 				// needs 438 but has 400, so it opens on the left.
-				if (rectangle.Width + 338 > RonxRLkynO.Width - rectangle.Left)
+				if (rectangle.Width + 338 > dgvStatisticalReports.Width - rectangle.Left)
 				{
 					otherForm = new OtherExpensesForm(true, nodeCode, itemName, theDate);
 					// The popup's vertical centre is lined up with the cell's centre, with 2
 					// pixels added as an offset.
-					otherForm.Location = RonxRLkynO.PointToScreen(new Point(rectangle.X - otherForm.Width, rectangle.Y - otherForm.Height / 2 + rectangle.Height / 2 + 2));
+					otherForm.Location = dgvStatisticalReports.PointToScreen(new Point(rectangle.X - otherForm.Width, rectangle.Y - otherForm.Height / 2 + rectangle.Height / 2 + 2));
 				}
 				else
 				{
 					otherForm = new OtherExpensesForm(false, nodeCode, itemName, theDate);
-					otherForm.Location = RonxRLkynO.PointToScreen(new Point(rectangle.X + rectangle.Width, rectangle.Y - otherForm.Height / 2 + rectangle.Height / 2 + 2));
+					otherForm.Location = dgvStatisticalReports.PointToScreen(new Point(rectangle.X + rectangle.Width, rectangle.Y - otherForm.Height / 2 + rectangle.Height / 2 + 2));
 				}
-				// No dialog opens while the EyI0bHx3vB flag is set, so the double click does
+				// No dialog opens while the isOccupiedSourece flag is set, so the double click does
 				// nothing then.
-				if (otherForm != null && !this.EyI0bHx3vB)
+				if (otherForm != null && !this.isOccupiedSourece)
 				{
 					otherForm.ShowDialog(this);
 					if (otherForm.DialogResult == DialogResult.OK)
 					{
 						// The entered amount is added to the cell's current value, not put in its
 						// place. A null or non-numeric cell counts as 0.
-						RonxRLkynO.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = SetControlStyle.ConvertToDecimal(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196644), base.Name, RonxRLkynO.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, 0m) + otherForm.OtherAmount;
+						dgvStatisticalReports.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = SetControlStyle.ConvertToDecimal(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196644), base.Name, dgvStatisticalReports.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, 0m) + otherForm.OtherAmount;
 						// This runs only after the cell value has changed, so that anything it
 						// derives from the grid sees the new amount.
-						hJjSjgOA00();
+						QueryData();
 						return;
 					}
 				}
 			}
 			else
 			{
-				if (!RonxRLkynO.Columns[e.ColumnIndex].HeaderText.Contains(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196674)))
+				if (!dgvStatisticalReports.Columns[e.ColumnIndex].HeaderText.Contains(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196674)))
 				{
 					DateTime? theDate2 = null;
 					DateTime? theEndDate = null;
-					string key2 = RonxRLkynO.Columns[e.ColumnIndex].HeaderText;
-					if (this.FYO0oNgRAL.Keys.Contains(key2))
+					string key2 = dgvStatisticalReports.Columns[e.ColumnIndex].HeaderText;
+					if (this.dateDic.Keys.Contains(key2))
 					{
-						List<StationCashReportDTO> list2 = this.FYO0oNgRAL[key2];
+						List<StationCashReportDTO> list2 = this.dateDic[key2];
 						if (list2 != null && list2.Count > 0)
 						{
 							theDate2 = list2[0].ReportDate;
 							// The end date is the day after, so the range covers the one reported
 							// day. A day of 5 gives the range 5 to 6.
 							theEndDate = new DateTime?(theDate2.Value.AddDays(1.0));
-							i5KSlIK866(theDate2, theEndDate, null, true);
+							GetStationCashDetailListForReport(theDate2, theEndDate, null, true);
 							return;
 						}
 					}
 					return;
 				}
-				if (RonxRLkynO.Columns[e.ColumnIndex].HeaderText.Contains(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196682)))
+				if (dgvStatisticalReports.Columns[e.ColumnIndex].HeaderText.Contains(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196682)))
 				{
 					DateTime? d = null;
 					DateTime? dateTime = null;
-					string key = RonxRLkynO.Columns[e.ColumnIndex].HeaderText;
-					if (this.FYO0oNgRAL.Keys.Contains(key))
+					string key = dgvStatisticalReports.Columns[e.ColumnIndex].HeaderText;
+					if (this.dateDic.Keys.Contains(key))
 					{
-						List<StationCashReportDTO> list = this.FYO0oNgRAL[key];
+						List<StationCashReportDTO> list = this.dateDic[key];
 						if (list != null && list.Count > 0)
 						{
 							d = list[0].ReportDate;
@@ -133,7 +133,7 @@ namespace evverel
 							// One day is added so the range is end-exclusive and still takes in
 							// the latest reported day.
 							dateTime = new DateTime?(dateTime.Value.AddDays(1.0));
-							i5KSlIK866(d, dateTime, null, true);
+							GetStationCashDetailListForReport(d, dateTime, null, true);
 						}
 					}
 				}
@@ -143,9 +143,9 @@ namespace evverel
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		private void dgvData_CellMouseLeave(object sender, DataGridViewCellEventArgs e)
 		{
-			if (!RonxRLkynO.Columns[e.ColumnIndex].HeaderText.Contains(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196690)))
+			if (!dgvStatisticalReports.Columns[e.ColumnIndex].HeaderText.Contains(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196690)))
 			{
-				RonxRLkynO.Cursor = Cursors.Hand;
+				dgvStatisticalReports.Cursor = Cursors.Hand;
 			}
 			// If the header popup is showing, leaving a cell only hides it and skips the check for
 			// the other popup.
@@ -154,13 +154,13 @@ namespace evverel
 				xpex17EqQc.Visible = false;
 				return;
 			}
-			if (ls9xCo1jA6.Visible && this.LYr0YJt8nr != Rectangle.Empty)
+			if (ls9xCo1jA6.Visible && this.m_CurRowRec != Rectangle.Empty)
 			{
 				Point clientPoint = PointToClient(Control.MousePosition);
 				// The pointer is converted to this control's coordinates before the test. The
 				// saved rectangle comes from the grid, so the test only works while the grid sits
 				// at this control's origin.
-				if (!this.LYr0YJt8nr.Contains(clientPoint))
+				if (!this.m_CurRowRec.Contains(clientPoint))
 				{
 					ls9xCo1jA6.Visible = false;
 				}
@@ -174,26 +174,26 @@ namespace evverel
 			// follows the mouse, not clicks.
 			if (e.RowIndex != -1 && e.ColumnIndex != -1)
 			{
-				RonxRLkynO.Focus();
-				RonxRLkynO.Rows[e.RowIndex].Selected = true;
-				if (e.ColumnIndex != this.U23xaEnbmL.Index)
+				dgvStatisticalReports.Focus();
+				dgvStatisticalReports.Rows[e.RowIndex].Selected = true;
+				if (e.ColumnIndex != this.NCStationName.Index)
 				{
-					if (string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196698), RonxRLkynO.Rows[e.RowIndex].Cells[this.U23xaEnbmL.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196708)) || string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196726), RonxRLkynO.Rows[e.RowIndex].Cells[this.U23xaEnbmL.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196736)))
+					if (string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196698), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.NCStationName.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196708)) || string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196726), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.NCStationName.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196736)))
 					{
-						RonxRLkynO.Cursor = Cursors.Default;
+						dgvStatisticalReports.Cursor = Cursors.Default;
 						return;
 					}
-					if (RonxRLkynO.Columns[e.ColumnIndex].HeaderText.Contains(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196754)) || (e.ColumnIndex == this.aH8xMZopK7.Index && (string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196762), RonxRLkynO.Rows[e.RowIndex].Cells[this.Mbb0Ipsmd1.Name].Value) == tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196772) || string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196778), RonxRLkynO.Rows[e.RowIndex].Cells[this.Mbb0Ipsmd1.Name].Value) == tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196788))))
+					if (dgvStatisticalReports.Columns[e.ColumnIndex].HeaderText.Contains(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196754)) || (e.ColumnIndex == this.ciHandState.Index && (string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196762), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.Col_Remark.Name].Value) == tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196772) || string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196778), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.Col_Remark.Name].Value) == tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196788))))
 					{
-						RonxRLkynO.Cursor = Cursors.Hand;
+						dgvStatisticalReports.Cursor = Cursors.Hand;
 						return;
 					}
 				}
-				else if (e.ColumnIndex == this.U23xaEnbmL.Index)
+				else if (e.ColumnIndex == this.NCStationName.Index)
 				{
-					if (string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196794), RonxRLkynO.Rows[e.RowIndex].Cells[this.U23xaEnbmL.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196804)) || string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196820), RonxRLkynO.Rows[e.RowIndex].Cells[this.U23xaEnbmL.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196830)))
+					if (string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196794), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.NCStationName.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196804)) || string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196820), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.NCStationName.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196830)))
 					{
-						RonxRLkynO.Cursor = Cursors.Hand;
+						dgvStatisticalReports.Cursor = Cursors.Hand;
 					}
 				}
 			}
@@ -212,21 +212,21 @@ namespace evverel
 				// Any saved popup area is cleared on each click. The mouse-leave handler then only
 				// keeps the popup open while the pointer is inside the cell recorded most
 				// recently.
-				this.LYr0YJt8nr = Rectangle.Empty;
-				if (e.ColumnIndex == this.U23xaEnbmL.Index || e.ColumnIndex == this.aH8xMZopK7.Index)
+				this.m_CurRowRec = Rectangle.Empty;
+				if (e.ColumnIndex == this.NCStationName.Index || e.ColumnIndex == this.ciHandState.Index)
 				{
-					if (string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196846), RonxRLkynO.Rows[e.RowIndex].Cells[this.U23xaEnbmL.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196856)) || string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196872), RonxRLkynO.Rows[e.RowIndex].Cells[this.U23xaEnbmL.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196882)))
+					if (string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196846), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.NCStationName.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196856)) || string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196872), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.NCStationName.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196882)))
 					{
-						if (e4QSh014MS())
+						if (HasBudgetState())
 						{
 							return;
 						}
-						if (this.sgo0erXW0g != null && !this.EyI0bHx3vB)
+						if (this.cashBudgetTable != null && !this.isOccupiedSourece)
 						{
-							bool isSuccessClick = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196898), RonxRLkynO.Rows[e.RowIndex].Cells[this.U23xaEnbmL.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196908));
-							AddCashCustomForm customForm = new AddCashCustomForm(isSuccessClick, isSuccessClick ? this.PIJ0Rr18KB : this.kKy0QHRO7W);
-							Rectangle rectangle = RonxRLkynO.GetCellDisplayRectangle(this.aH8xMZopK7.Index, e.RowIndex, false);
-							Point location = new Point(rectangle.Left + RonxRLkynO.Left + rectangle.Width, rectangle.Y - 18);
+							bool isSuccessClick = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196898), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.NCStationName.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196908));
+							AddCashCustomForm customForm = new AddCashCustomForm(isSuccessClick, isSuccessClick ? this.dailyRevenueCustomNameLIst0 : this.dailyExpenditureCustomNameList0);
+							Rectangle rectangle = dgvStatisticalReports.GetCellDisplayRectangle(this.ciHandState.Index, e.RowIndex, false);
+							Point location = new Point(rectangle.Left + dgvStatisticalReports.Left + rectangle.Width, rectangle.Y - 18);
 							customForm.Location = this.PointToScreen(location);
 							customForm.ShowDialog(this);
 							if (customForm.DialogResult == DialogResult.OK)
@@ -236,77 +236,77 @@ namespace evverel
 									// The custom name lists are created lazily. The form is given
 									// whichever list is current, which may be null on the first
 									// add.
-									if (this.PIJ0Rr18KB == null)
+									if (this.dailyRevenueCustomNameLIst0 == null)
 									{
-										this.PIJ0Rr18KB = new List<string>();
+										this.dailyRevenueCustomNameLIst0 = new List<string>();
 									}
-									this.PIJ0Rr18KB.Add(customForm.CashCustomName);
+									this.dailyRevenueCustomNameLIst0.Add(customForm.CashCustomName);
 								}
 								else
 								{
-									if (this.kKy0QHRO7W == null)
+									if (this.dailyExpenditureCustomNameList0 == null)
 									{
-										this.kKy0QHRO7W = new List<string>();
+										this.dailyExpenditureCustomNameList0 = new List<string>();
 									}
-									this.kKy0QHRO7W.Add(customForm.CashCustomName);
+									this.dailyExpenditureCustomNameList0.Add(customForm.CashCustomName);
 								}
-								DataRow row = this.sgo0erXW0g.NewRow();
+								DataRow row = this.cashBudgetTable.NewRow();
 								row[tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196924)] = customForm.CashCustomName;
 								row[tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196942)] = tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196966);
-								row[tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196972)] = (string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197002), RonxRLkynO.Rows[e.RowIndex].Cells[this.U23xaEnbmL.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197012)) ? tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197034) : tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197028));
+								row[tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196972)] = (string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197002), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.NCStationName.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197012)) ? tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197034) : tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197028));
 								// Every date column in the new custom row starts with the same
 								// default text, so no date cell is left DBNull.
-								foreach (string dicKey in this.FYO0oNgRAL.Keys)
+								foreach (string dicKey in this.dateDic.Keys)
 								{
 									row[dicKey] = tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197040);
 								}
-								if (string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197046), RonxRLkynO.Rows[e.RowIndex].Cells[this.U23xaEnbmL.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197056)))
+								if (string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197046), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.NCStationName.Name].Value).Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197056)))
 								{
 									// For one kind of header row, the new custom row goes just
 									// above the clicked row. For the other kind, it goes at the
 									// clicked row's position.
-									this.sgo0erXW0g.Rows.InsertAt(row, e.RowIndex - 1);
+									this.cashBudgetTable.Rows.InsertAt(row, e.RowIndex - 1);
 								}
 								else
 								{
-									this.sgo0erXW0g.Rows.InsertAt(row, e.RowIndex);
+									this.cashBudgetTable.Rows.InsertAt(row, e.RowIndex);
 								}
 								// Binding again redraws the grid and raises DataBindingComplete.
 								// That rebuilds the cell types and icons, including for the new
 								// row.
-								RonxRLkynO.DataSource = this.sgo0erXW0g;
+								dgvStatisticalReports.DataSource = this.cashBudgetTable;
 								return;
 							}
 						}
 						return;
 					}
 				}
-				if (e.ColumnIndex == this.aH8xMZopK7.Index && string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197072), RonxRLkynO.Rows[e.RowIndex].Cells[this.Mbb0Ipsmd1.Name].Value) == tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197082))
+				if (e.ColumnIndex == this.ciHandState.Index && string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197072), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.Col_Remark.Name].Value) == tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197082))
 				{
-					if (e4QSh014MS())
+					if (HasBudgetState())
 					{
 						return;
 					}
 					bool isSuccessClick2 = false;
-					foreach (object obj in RonxRLkynO.Rows[e.RowIndex].Cells)
+					foreach (object obj in dgvStatisticalReports.Rows[e.RowIndex].Cells)
 					{
 						DataGridViewCell cell = (DataGridViewCell)obj;
 						// The popup opens instead of the detail view when any other visible column
 						// of the matching kind holds a positive amount in this row. Hidden columns
 						// are ignored.
-						if (cell.ColumnIndex != this.U23xaEnbmL.Index && cell.ColumnIndex != this.aH8xMZopK7.Index && string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197088), RonxRLkynO.Columns[cell.ColumnIndex].HeaderCell.Value).Contains(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197098)) && cell.Visible && SetControlStyle.ConvertToDecimal(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197106), base.Name, cell.Value, 0m) > 0m)
+						if (cell.ColumnIndex != this.NCStationName.Index && cell.ColumnIndex != this.ciHandState.Index && string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197088), dgvStatisticalReports.Columns[cell.ColumnIndex].HeaderCell.Value).Contains(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197098)) && cell.Visible && SetControlStyle.ConvertToDecimal(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197106), base.Name, cell.Value, 0m) > 0m)
 						{
 							isSuccessClick2 = true;
 						}
 					}
 					if (isSuccessClick2)
 					{
-						this.LYr0YJt8nr = RonxRLkynO.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+						this.m_CurRowRec = dgvStatisticalReports.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
 						ls9xCo1jA6.Visible = true;
-						ls9xCo1jA6.Location = new Point(this.LYr0YJt8nr.Left + this.LYr0YJt8nr.Width, this.LYr0YJt8nr.Y + 3);
+						ls9xCo1jA6.Location = new Point(this.m_CurRowRec.Left + this.m_CurRowRec.Width, this.m_CurRowRec.Y + 3);
 						return;
 					}
-					string tradeCode = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197146), RonxRLkynO.Rows[e.RowIndex].Cells[this.TAD08JPLtN.Name].Value);
+					string tradeCode = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197146), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.Col_Budget.Name].Value);
 					string makeupType = string.Empty;
 					if (tradeCode == tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197156))
 					{
@@ -318,9 +318,9 @@ namespace evverel
 					}
 					// The detail covers the whole month of the selected date, from its first
 					// moment to its last.
-					DateTime? theBeginDate = new DateTime?(DateTimeOperate.GetFirstTimeOfMonth(this.QoQxe8AiQu.SelectDate));
-					DateTime? theEndDate2 = new DateTime?(DateTimeOperate.GetLastTimeOfMonth(this.QoQxe8AiQu.SelectDate));
-					this.KqLSZrVty0(theBeginDate, theEndDate2, string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197162), RonxRLkynO.Rows[e.RowIndex].Cells[this.U23xaEnbmL.Name].Value), makeupType, e.RowIndex);
+					DateTime? theBeginDate = new DateTime?(DateTimeOperate.GetFirstTimeOfMonth(this.DtpStatisticalTime.SelectDate));
+					DateTime? theEndDate2 = new DateTime?(DateTimeOperate.GetLastTimeOfMonth(this.DtpStatisticalTime.SelectDate));
+					this.DeleteStationCashCustomProject(theBeginDate, theEndDate2, string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197162), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.NCStationName.Name].Value), makeupType, e.RowIndex);
 				}
 			}
 		}
@@ -328,38 +328,38 @@ namespace evverel
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		private void dgvData_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
-			if (RonxRLkynO.Columns[e.ColumnIndex].HeaderCell.GetType() != typeof(DataGridViewCheckboxHeaderCell) || xpex17EqQc.Visible)
+			if (dgvStatisticalReports.Columns[e.ColumnIndex].HeaderCell.GetType() != typeof(DataGridViewCheckboxHeaderCell) || xpex17EqQc.Visible)
 			{
 				return;
 			}
-			DataGridViewCheckboxHeaderCell hearder = RonxRLkynO.Columns[e.ColumnIndex].HeaderCell as DataGridViewCheckboxHeaderCell;
+			DataGridViewCheckboxHeaderCell hearder = dgvStatisticalReports.Columns[e.ColumnIndex].HeaderCell as DataGridViewCheckboxHeaderCell;
 			// The checkbox is toggled first. It is set back to unchecked below when the popup is
 			// shown instead, so the click leaves no selection.
 			hearder.Checked = !hearder.Checked;
 			Rectangle rectangle = Rectangle.Empty;
-			string date = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197172), hearder.Value, this.QoQxe8AiQu.SelectDate.Year);
+			string date = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197172), hearder.Value, this.DtpStatisticalTime.SelectDate.Year);
 			string todate = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197190), StaticDatas.EnvironmentDateTime.Month, StaticDatas.EnvironmentDateTime.Day, StaticDatas.EnvironmentDateTime.Year);
 			if (date != null && date.Equals(todate))
 			{
 				if (!StaticDatas.isTestVersions)
 				{
-					rectangle = RonxRLkynO.GetColumnDisplayRectangle(e.ColumnIndex, false);
+					rectangle = dgvStatisticalReports.GetColumnDisplayRectangle(e.ColumnIndex, false);
 					if (!xpex17EqQc.Visible)
 					{
 						xpex17EqQc.Visible = true;
 						hearder.Checked = false;
 						// The popup opens toward the side with more room. A column past the grid's
 						// midpoint gets it on its left, shifted 214 pixels.
-						if (rectangle.Left > RonxRLkynO.Width / 2)
+						if (rectangle.Left > dgvStatisticalReports.Width / 2)
 						{
 							xpex17EqQc.ShowDirection = ChatPanel.Direction.Right;
-							xpex17EqQc.Location = new Point(rectangle.X - 214, RonxRLkynO.Top);
+							xpex17EqQc.Location = new Point(rectangle.X - 214, dgvStatisticalReports.Top);
 							this.YpJxg8KRiI.Location = new Point(8, 7);
 						}
 						else
 						{
 							xpex17EqQc.ShowDirection = ChatPanel.Direction.Left;
-							xpex17EqQc.Location = new Point(rectangle.X + rectangle.Width - 10, RonxRLkynO.Top);
+							xpex17EqQc.Location = new Point(rectangle.X + rectangle.Width - 10, dgvStatisticalReports.Top);
 							this.YpJxg8KRiI.Location = new Point(21, 7);
 						}
 						xpex17EqQc.BringToFront();
@@ -368,12 +368,12 @@ namespace evverel
 				}
 				else
 				{
-					this.mTOx63OyXw.Enabled = false;
+					this.rbtn_Submit.Enabled = false;
 				}
 			}
 			else if (StaticDatas.isTestVersions)
 			{
-				this.mTOx63OyXw.Enabled = true;
+				this.rbtn_Submit.Enabled = true;
 			}
 			int columnIndex = e.ColumnIndex;
 			// Checked date columns always form a prefix. Clicking a column checks every checkbox
@@ -381,31 +381,31 @@ namespace evverel
 			// checks 0 to 4 and clears 6 and later. Column 5 keeps its toggled state.
 			for (int i = 0; i < columnIndex; i++)
 			{
-				if (RonxRLkynO.Columns[i].HeaderCell.GetType() == typeof(DataGridViewCheckboxHeaderCell) && !(RonxRLkynO.Columns[i].HeaderCell as DataGridViewCheckboxHeaderCell).Checked)
+				if (dgvStatisticalReports.Columns[i].HeaderCell.GetType() == typeof(DataGridViewCheckboxHeaderCell) && !(dgvStatisticalReports.Columns[i].HeaderCell as DataGridViewCheckboxHeaderCell).Checked)
 				{
-					(RonxRLkynO.Columns[i].HeaderCell as DataGridViewCheckboxHeaderCell).Checked = true;
+					(dgvStatisticalReports.Columns[i].HeaderCell as DataGridViewCheckboxHeaderCell).Checked = true;
 				}
 			}
-			for (int i = columnIndex + 1; i < RonxRLkynO.ColumnCount; i++)
+			for (int i = columnIndex + 1; i < dgvStatisticalReports.ColumnCount; i++)
 			{
-				if (RonxRLkynO.Columns[i].HeaderCell.GetType() == typeof(DataGridViewCheckboxHeaderCell) && (RonxRLkynO.Columns[i].HeaderCell as DataGridViewCheckboxHeaderCell).Checked)
+				if (dgvStatisticalReports.Columns[i].HeaderCell.GetType() == typeof(DataGridViewCheckboxHeaderCell) && (dgvStatisticalReports.Columns[i].HeaderCell as DataGridViewCheckboxHeaderCell).Checked)
 				{
-					(RonxRLkynO.Columns[i].HeaderCell as DataGridViewCheckboxHeaderCell).Checked = false;
+					(dgvStatisticalReports.Columns[i].HeaderCell as DataGridViewCheckboxHeaderCell).Checked = false;
 				}
 			}
 			// The action button is enabled only while at least one checkbox header is checked.
 			bool isEnabled = false;
-			for (int i = 0; i < RonxRLkynO.ColumnCount; i++)
+			for (int i = 0; i < dgvStatisticalReports.ColumnCount; i++)
 			{
-				if (RonxRLkynO.Columns[i].HeaderCell.GetType() == typeof(DataGridViewCheckboxHeaderCell) && (RonxRLkynO.Columns[i].HeaderCell as DataGridViewCheckboxHeaderCell).Checked)
+				if (dgvStatisticalReports.Columns[i].HeaderCell.GetType() == typeof(DataGridViewCheckboxHeaderCell) && (dgvStatisticalReports.Columns[i].HeaderCell as DataGridViewCheckboxHeaderCell).Checked)
 				{
 					isEnabled = true;
 				}
 			}
 			// Checkbox header state is drawn by the cells themselves, so the grid is refreshed to
 			// show the changed checks.
-			RonxRLkynO.Refresh();
-			this.hClxkDYDo3.Enabled = isEnabled;
+			dgvStatisticalReports.Refresh();
+			this.rbtn_Submit.Enabled = isEnabled;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
@@ -413,22 +413,22 @@ namespace evverel
 		{
 			// Each data binding replaces the cells of every row. Custom styles or cell types set
 			// elsewhere are lost on rebind and must be reapplied here.
-			foreach (object obj in ((IEnumerable)RonxRLkynO.Rows))
+			foreach (object obj in ((IEnumerable)dgvStatisticalReports.Rows))
 			{
 				DataGridViewRow row = (DataGridViewRow)obj;
 				// Each row first gets a blank 1x1 image. The type-specific icons set further down
 				// replace it only for matching rows.
-				row.Cells[this.aH8xMZopK7.Name].Value = new Bitmap(1, 1);
+				row.Cells[this.ciHandState.Name].Value = new Bitmap(1, 1);
 				for (int i = 0; i < row.Cells.Count; i++)
 				{
 					DataGridViewCell cell = row.Cells[i];
 					// The name column and the icon column keep their bound cells. Only the value
 					// columns are replaced.
-					if (cell.ColumnIndex != this.U23xaEnbmL.Index && cell.ColumnIndex != this.aH8xMZopK7.Index)
+					if (cell.ColumnIndex != this.NCStationName.Index && cell.ColumnIndex != this.ciHandState.Index)
 					{
 						// This uses Equals on the raw value, so a null name cell throws here. The
 						// handlers above format the value first, which does not.
-						if ((row.Cells[this.U23xaEnbmL.Name].Value.Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197220)) || row.Cells[this.U23xaEnbmL.Name].Value.Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197232)) || row.Cells[this.U23xaEnbmL.Name].Value.Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197244)) || !string.IsNullOrEmpty(string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197256), row.Cells[this.TAD08JPLtN.Name].Value)) || string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197266), row.Cells[this.Mbb0Ipsmd1.Name].Value) == tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197276)) && !RonxRLkynO.Columns[cell.ColumnIndex].HeaderText.Contains(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197282)))
+						if ((row.Cells[this.NCStationName.Name].Value.Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197220)) || row.Cells[this.NCStationName.Name].Value.Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197232)) || row.Cells[this.NCStationName.Name].Value.Equals(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197244)) || !string.IsNullOrEmpty(string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197256), row.Cells[this.Col_Budget.Name].Value)) || string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197266), row.Cells[this.Col_Remark.Name].Value) == tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197276)) && !dgvStatisticalReports.Columns[cell.ColumnIndex].HeaderText.Contains(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197282)))
 						{
 							DataGridViewTextBoxCellEditableExtent c = new DataGridViewTextBoxCellEditableExtent();
 							// The new cell gets the formatted text of the old value. After
@@ -449,20 +449,20 @@ namespace evverel
 						}
 					}
 				}
-				if (tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197310).Equals(row.Cells[this.U23xaEnbmL.Name].Value) || tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197328).Equals(row.Cells[this.U23xaEnbmL.Name].Value))
+				if (tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197310).Equals(row.Cells[this.NCStationName.Name].Value) || tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197328).Equals(row.Cells[this.NCStationName.Name].Value))
 				{
 					// The back colour and selection colour are set to the same value, so these
 					// rows look the same when hover selects them.
 					row.DefaultCellStyle.BackColor = (row.DefaultCellStyle.SelectionBackColor = Color.FromArgb(212, 217, 237));
 				}
-				else if (tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197346).Equals(row.Cells[this.U23xaEnbmL.Name].Value) || tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197362).Equals(row.Cells[this.U23xaEnbmL.Name].Value))
+				else if (tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197346).Equals(row.Cells[this.NCStationName.Name].Value) || tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197362).Equals(row.Cells[this.NCStationName.Name].Value))
 				{
-					row.Cells[this.aH8xMZopK7.Name].Value = galdalor.Client.PublicResource.Properties.Resources.ico_AddCashBlue;
-					row.Cells[this.U23xaEnbmL.Name].Style.ForeColor = (row.Cells[this.U23xaEnbmL.Name].Style.SelectionForeColor = ColorManager.UcBillingForm_MainColor);
+					row.Cells[this.ciHandState.Name].Value = galdalor.Client.PublicResource.Properties.Resources.ico_AddCashBlue;
+					row.Cells[this.NCStationName.Name].Style.ForeColor = (row.Cells[this.NCStationName.Name].Style.SelectionForeColor = ColorManager.UcBillingForm_MainColor);
 				}
-				else if (!string.IsNullOrEmpty(string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197378), row.Cells[this.Mbb0Ipsmd1.Name].Value)) && row.Cells[this.Mbb0Ipsmd1.Name].Value.ToString() == tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197388) && !this.QF706O39Cx)
+				else if (!string.IsNullOrEmpty(string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197378), row.Cells[this.Col_Remark.Name].Value)) && row.Cells[this.Col_Remark.Name].Value.ToString() == tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197388) && !this.isCenter)
 				{
-					row.Cells[this.aH8xMZopK7.Name].Value = galdalor.Client.PublicResource.Properties.Resources.ico_DeleteCashCustom;
+					row.Cells[this.ciHandState.Name].Value = galdalor.Client.PublicResource.Properties.Resources.ico_DeleteCashCustom;
 				}
 			}
 		}

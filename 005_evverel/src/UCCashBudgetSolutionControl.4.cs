@@ -22,29 +22,29 @@ namespace evverel
             {
                 // Every header except the two kept columns is blanked before the reload. The
                 // callback is expected to set them again.
-                foreach (DataGridViewColumn item in RonxRLkynO.Columns)
+                foreach (DataGridViewColumn item in dgvStatisticalReports.Columns)
                 {
-                    if (item.Index != U23xaEnbmL.Index && item.Index != aH8xMZopK7.Index)
+                    if (item.Index != NCStationName.Index && item.Index != ciHandState.Index)
                     {
                         item.HeaderText = string.Empty;
                     }
                 }
                 // The cache is reused when it exists, so other holders of the reference see it
                 // emptied rather than replaced.
-                if(FYO0oNgRAL != null)
+                if(dateDic != null)
                 {
-                    FYO0oNgRAL.Clear();
+                    dateDic.Clear();
                 }
                 else
                 {
-                    FYO0oNgRAL = new Dictionary<string, List<StationCashReportDTO>>();
+                    dateDic = new Dictionary<string, List<StationCashReportDTO>>();
                 }
                 OperateCashReport operateCashReport = new OperateCashReport();
-                operateCashReport.OnGetStationCashReportList += OnGetStationCashReportList;
+                operateCashReport.OnGetStationCashReportList += StationCashReportGetCompleted;
                 // The loading indicator is shown and the button is disabled until the callback
                 // runs. Failures here are swallowed, so both could stay in that state.
-                RonxRLkynO.IsShowLoading = true;
-                this.QoQxe8AiQu.Enabled = false;
+                dgvStatisticalReports.IsShowLoading = true;
+                this.DtpStatisticalTime.Enabled = false;
                 operateCashReport.GetStationCashReportList(organizationId, startQueryTime,endQueryTime, stationCashReportIdList, custom, orderList);
             }
             catch
@@ -76,8 +76,8 @@ namespace evverel
                 }
             };
             // The label shows only the start time, even though the query also uses endQueryTime.
-            this.Rn6xumL0Fq.Text = string.Format("{0}(全部数据)", startQueryTime);
-            operateCashReport.GetStationCashCustomList(a2h0LTZrMn, startQueryTime, endQueryTime, custom);
+            this.lblStation.Text = string.Format("{0}(全部数据)", startQueryTime);
+            operateCashReport.GetStationCashCustomList(stationId, startQueryTime, endQueryTime, custom);
         }
 
         private void GetStationCashDetailListForReport(DateTime? startQueryTime,DateTime? endQueryTime, Dictionary<string, string> orderList,bool isSearch = false)
@@ -216,7 +216,7 @@ namespace evverel
                     rptViewrCashBudgetSolution.LocalReport.DataSources.Clear();
                     rptViewrCashBudgetSolution.LocalReport.DataSources.Add(reportSource);
                     rptViewrCashBudgetSolution.RefreshReport();
-                    QoQxe8AiQu.Enabled = true;
+                    DtpStatisticalTime.Enabled = true;
                 }
                 catch (Exception ex)
                 {
@@ -224,13 +224,13 @@ namespace evverel
                 }
                 finally
                 {
-                    this.hClxkDYDo3.Enabled = true;
+                    this.rbtn_Submit.Enabled = true;
                 }
             };
             // This is disabled before the request and enabled again in the callback's finally
             // block, so a failed build still frees it.
-            this.hClxkDYDo3.Enabled = false;
-            operateCashReport.GetStationCashDetailListForReport(a2h0LTZrMn, startQueryTime, endQueryTime, orderList);
+            this.rbtn_Submit.Enabled = false;
+            operateCashReport.GetStationCashDetailListForReport(stationId, startQueryTime, endQueryTime, orderList);
         }
 
         // 查询未提交的站
@@ -306,7 +306,7 @@ namespace evverel
             OperateCashReport operateCashReport = new OperateCashReport();
             operateCashReport.OnSubmitStationCashReportListForSummary += OnSubmitStationCashReportListForSummary;
             // This is disabled while submitting. The handler is expected to enable it again.
-            this.mTOx63OyXw.Enabled = false;
+            this.rbtn_Submit.Enabled = false;
             operateCashReport.SubmitStationCashReportListForSummary(cashIdList, staffDTO, startQuertTime, endQueryTime);
         }
         #endregion
@@ -323,14 +323,14 @@ namespace evverel
         private void UnLock()
         {
             // This does nothing when no lock is held. It is safe to call repeatedly.
-            if (this.xDH0XjLlWO != null)
+            if (this.resourcesOccupied != null)
             {
                 OperateLocker operateLocker = new OperateLocker();
-                operateLocker.UnLockNote(this.xDH0XjLlWO.ResourceId);
+                operateLocker.UnLockNote(this.resourcesOccupied.ResourceId);
 
                 // 只要解锁就置空
-                this.xDH0XjLlWO = null;
-                this.EyI0bHx3vB = true;
+                this.resourcesOccupied = null;
+                this.isOccupiedSourece = true;
             }
         }
         #endregion
@@ -343,19 +343,19 @@ namespace evverel
             {
                 // Grid and static event handlers are detached first. StaticEventManager is static
                 // and would otherwise keep this control alive.
-                RonxRLkynO.CellPainting -= StationGrid_CellPainting;
-                RonxRLkynO.DataBindingComplete -= StationGrid_DataBindingComplete;
-                RonxRLkynO.ColumnHeaderMouseClick -= StationGrid_ColumnHeaderMouseClick;
-                RonxRLkynO.CellContentClick -= StationGrid_CellContentClick;
-                RonxRLkynO.CellMouseEnter -= StationGrid_CellMouseEnter;
-                RonxRLkynO.CellMouseLeave -= StationGrid_CellMouseLeave;
-                RonxRLkynO.CellClick -= StationGrid_CellClick;
-                f9KxocBNaU.DataBindingComplete -= DetailGrid_DataBindingComplete;
-                StaticEventManager.OnStationDispatch -= OnStationDispatchChanged;
-                MaN0JZoERM = null;
-                if (disposing && Wp7xv8nCF1 != null)
+                dgvStatisticalReports.CellPainting -= dgvData_CellPainting;
+                dgvStatisticalReports.DataBindingComplete -= dgvData_DataBindingComplete;
+                dgvStatisticalReports.ColumnHeaderMouseClick -= dgvData_ColumnHeaderMouseClick;
+                dgvStatisticalReports.CellContentClick -= dgvData_CellDoubleClick;
+                dgvStatisticalReports.CellMouseEnter -= dgvData_CellMouseEnter;
+                dgvStatisticalReports.CellMouseLeave -= dgvData_CellMouseLeave;
+                dgvStatisticalReports.CellClick -= dgvData_CellClick;
+                dgvCurBudget.DataBindingComplete -= dgvCurBudget_DataBindingComplete;
+                StaticEventManager.OnStationDispatch -= StaticEventManager_OnStationDispatch;
+                isSwitchProcedureHandle = null;
+                if (disposing && components != null)
                 {
-                    Wp7xv8nCF1.Dispose();
+                    components.Dispose();
                 }
                 base.Dispose(disposing);
                 // The finalizer is suppressed, but only after base.Dispose has succeeded. An

@@ -20,7 +20,7 @@ namespace evverel
         /// Callback for the station cash report query. It rebuilds cashBudgetTable with one row per
         /// item in cashNames and one column per report key in dateDic, then binds the grid to it.
         /// It runs on both success and failure, so the query button and the loading indicator are
-        /// reset first and isOpenStationCarCash is reset at the end.
+        /// reset first and m_IsQuery is reset at the end.
         /// </summary>
         private void StationCashReportGetCompleted(bool isSuccess, CMessage msg,
             List<StationCashReportDTO> stationCashReportDTOList)
@@ -28,7 +28,7 @@ namespace evverel
             // Re-enable the query button whatever the outcome, so a failed or empty query does not
             // leave it disabled.
             btnQuery.Enabled = true;
-            gvcStationCashReportList.IsShowLoading = false;
+            dgvStatisticalReports.IsShowLoading = false;
             if (isSuccess)
             {
                 // A null or empty result leaves the old table in place and only hides the data
@@ -96,7 +96,7 @@ namespace evverel
                     
 
                     // The item column must be added first. Its position matches the grid's
-                    // Col_Project, and the date columns start after it.
+                    // NCStationName, and the date columns start after it.
                     cashBudgetTable.Columns.Add(new DataColumn(Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_项目, typeof(string)));
                     // Sort by summary date first so that the groups, and the columns built from
                     // them, come out in ascending date order.
@@ -536,7 +536,7 @@ namespace evverel
                         cashBudgetTable.Rows.Add(cashListdataRow);
                     }
 
-                    this.Col_Project.DataPropertyName = Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_项目;
+                    this.NCStationName.DataPropertyName = Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_项目;
                     this.Col_Budget.DataPropertyName = Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_预算;
 
                     // Grid columns 0 and 1 are taken as the item and budget columns, so date
@@ -545,8 +545,8 @@ namespace evverel
                     int j = 2;
                     foreach (string key in dateDic.Keys)
                     {
-                        this.gvcStationCashReportList.Columns[j].DataPropertyName = key;
-                        this.gvcStationCashReportList.Columns[j].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                        this.dgvStatisticalReports.Columns[j].DataPropertyName = key;
+                        this.dgvStatisticalReports.Columns[j].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
                         // Daily columns get a checkbox header so they can be selected, along with
                         // a grey background. Summary columns get a plain header and a yellow
@@ -559,25 +559,25 @@ namespace evverel
                             sdataGrid.Style.Font = FontManager.CommonFont;
                             sdataGrid.CheckPoint = new Point(10, 8);
                             sdataGrid.PerformChecked = false;
-                            this.gvcStationCashReportList.Columns[j].HeaderCell = sdataGrid;
-                            this.gvcStationCashReportList.Columns[j].HeaderCell.Value = key;
-                            this.gvcStationCashReportList.Columns[j].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                            this.gvcStationCashReportList.Columns[j].DefaultCellStyle.BackColor = Color.FromArgb(243, 243, 243);
+                            this.dgvStatisticalReports.Columns[j].HeaderCell = sdataGrid;
+                            this.dgvStatisticalReports.Columns[j].HeaderCell.Value = key;
+                            this.dgvStatisticalReports.Columns[j].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                            this.dgvStatisticalReports.Columns[j].DefaultCellStyle.BackColor = Color.FromArgb(243, 243, 243);
                         }
                         else
                         {
                             DataGridViewColumnHeaderCell sdataGrid = new DataGridViewColumnHeaderCell();
                             sdataGrid.Value = key;
-                            this.gvcStationCashReportList.Columns[j].HeaderCell = sdataGrid;
-                            this.gvcStationCashReportList.Columns[j].DefaultCellStyle.BackColor = Color.FromArgb(252, 252, 212);
+                            this.dgvStatisticalReports.Columns[j].HeaderCell = sdataGrid;
+                            this.dgvStatisticalReports.Columns[j].DefaultCellStyle.BackColor = Color.FromArgb(252, 252, 212);
                         }
 
                         j++;
                     }
 
-                    foreach (System.Windows.Forms.DataGridViewColumn column in this.gvcStationCashReportList.Columns)
+                    foreach (System.Windows.Forms.DataGridViewColumn column in this.dgvStatisticalReports.Columns)
                     {
-                        if (column.Index != this.Col_Project.Index && column.Index != this.Col_Remark.Index)
+                        if (column.Index != this.NCStationName.Index && column.Index != this.Col_Remark.Index)
                         {
                             // Every column other than item and remark is shown only if its header
                             // text is a current key. This hides leftover designed columns and also
@@ -588,14 +588,14 @@ namespace evverel
 
                     // Binding happens after the DataPropertyName mappings are set, so that the
                     // designed columns pick up the table's columns by name.
-                    this.gvcStationCashReportList.DataSource = this.cashBudgetTable;
+                    this.dgvStatisticalReports.DataSource = this.cashBudgetTable;
 
                 }
                 else
                 {
-                    foreach (System.Windows.Forms.DataGridViewColumn column in this.gvcStationCashReportList.Columns)
+                    foreach (System.Windows.Forms.DataGridViewColumn column in this.dgvStatisticalReports.Columns)
                     {
-                        if (column.Index != this.Col_Project.Index && column.Index != this.Col_Remark.Index)
+                        if (column.Index != this.NCStationName.Index && column.Index != this.Col_Remark.Index)
                         {
                             column.Visible = false;
                         }
@@ -608,7 +608,7 @@ namespace evverel
             }
 
             // Reset on every path, success or error.
-            isOpenStationCarCash = false;
+            m_IsQuery = false;
         }
     }
 }

@@ -150,13 +150,13 @@ namespace evverel
         /// </summary>
         private void onReportSearched(bool isSuccessful, CMessage msg, List<StationCashReportDTO> cashReportList)
         {
-            btnRefresh.Enabled = true;
+            btnQuery.Enabled = true;
             if (isSuccessful)
             {
                 // On success the loading panel is raised and the cash makeup view is rebuilt from
                 // the control's state.
                 panLoading.BringToFront();
-                buildStationCashMakeup();
+                QueryData();
                 return;
             }
 
@@ -183,7 +183,7 @@ namespace evverel
         /// Decides whether the current staff member may edit the bill. isOccupiedSourece stays true
         /// whenever another staff member holds it.
         /// </summary>
-        private void onResourcesOccupiedChecked(int resultCode, CMessage msg, ResourcesOccupiedDTO resourceOccupiedDTO)
+        private void OnGetResourcesOccupiedByPermissions(int resultCode, CMessage msg, ResourcesOccupiedDTO resourceOccupiedDTO)
         {
             switch (resultCode)
             {
@@ -199,7 +199,7 @@ namespace evverel
                     {
                         isOccupiedSourece = false;
                         labStaffName.Visible = false;
-                        ResourcesOccupiedDTO = resourceOccupiedDTO;
+                        resourcesOccupied = resourceOccupiedDTO;
                     }
                     else
                     {
@@ -207,10 +207,10 @@ namespace evverel
                         labStaffName.Visible = true;
 
                         labStaffName.Text = resourceOccupiedDTO.StaffName + "  正在使用此单据...";
-                        ResourcesOccupiedDTO = resourceOccupiedDTO;
+                        resourcesOccupied = resourceOccupiedDTO;
                     }
 
-                    buildStationCashMakeup();
+                    QueryData();
                     return;
                 // A 404 result is ignored: no message is shown and nothing is rebuilt.
                 case 404:
@@ -221,13 +221,13 @@ namespace evverel
                     isOccupiedSourece = true;
                     labStaffName.Visible = true;
                     labStaffName.Text = resourceOccupiedDTO.StaffName + "  正在使用此单据...";
-                    ResourcesOccupiedDTO = resourceOccupiedDTO;
+                    resourcesOccupied = resourceOccupiedDTO;
 
-                    buildStationCashMakeup();
+                    QueryData();
                     return;
                 default:
                     // Clears the loading flag so another load can start after the error is shown.
-                    isOnLoading = false;
+                    m_IsQuery = false;
                     DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, msg.ContactMsg);
                     break;
             }
@@ -300,23 +300,23 @@ namespace evverel
             public DateTime? startQueryTime;
             public DateTime? endQueryTime;
 
-            public void onProjectCashGroupQueried(bool isSuccessful, CMessage msg, List<string> customProjectList, List<string> customExpendList)
+            public void onProjectCashGroupQueried(bool isSuccessful, CMessage msg, List<string> dailyRevenueCustomNameLIst0, List<string> dailyExpenditureCustomNameList0)
             {
                 if (isSuccessful)
                 {
                     // The custom revenue and expenditure name lists are stored before the search
                     // starts, so the report build that follows sees them.
-                    owner.customProjectList = customProjectList;
-                    owner.customExpendList = customExpendList;
+                    owner.dailyRevenueCustomNameLIst0 = dailyRevenueCustomNameLIst0;
+                    owner.dailyExpenditureCustomNameList0 = dailyExpenditureCustomNameList0;
 
                     // Passes "Verify" only in verify mode; otherwise that argument stays null.
-                    owner.reportSearch(owner.reportSearchTarget, startQueryTime, endQueryTime, null, owner.isVerify ? "Verify" : null, null);
+                    owner.GetStationCashReportList(owner.stationId, startQueryTime, endQueryTime, null, owner.isVerify ? "Verify" : null, null);
                     return;
                 }
 
                 // On failure no report search is started, and the loading flag is cleared so the
                 // user can retry.
-                owner.isOnLoading = false;
+                owner.m_IsQuery = false;
                 DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, msg.ContactMsg);
             }
         }

@@ -4229,6 +4229,33 @@ namespace galdalor.Client.PublicResource.Properties
             }
         }
 
+        public static global::System.Drawing.Bitmap ico_AddCashBlue
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_AddCashBlue", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
+        public static global::System.Drawing.Bitmap ico_DeleteCashCustom
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_DeleteCashCustom", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
+        public static global::System.Drawing.Bitmap ico_CashTitleImg
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ico_CashTitleImg", resourceCulture);
+                return (global::System.Drawing.Bitmap) obj;
+            }
+        }
+
         public static global::System.Drawing.Bitmap ico_CheckGreen
         {
             get

@@ -122,6 +122,25 @@ namespace StubServer
         }
 
         /// <summary>
+        /// 删除网点 arg0 在 arg1–arg2 间名为 arg3、类型为 arg4 的自定义收支补录；没有这样的补录为404
+        /// </summary>
+        public int DeleteStationCashCustomProject(string arg0, DateTime? arg1, DateTime? arg2, string arg3, string arg4, out string info)
+        {
+            info = null;
+            lock (m_data)
+            {
+                int count = m_data.StationCashMakeups.RemoveAll(m => m.StationId == arg0 && m.MakeupProjectName == arg3 && m.MakeupType == arg4
+                    && m.ReportDate.HasValue && (!arg1.HasValue || m.ReportDate >= arg1) && (!arg2.HasValue || m.ReportDate <= arg2));
+                if (count == 0)
+                {
+                    return 404;
+                }
+                info = arg3;
+                return 200;
+            }
+        }
+
+        /// <summary>
         /// 补录的金额：补缴金额，或传票补录时填的那一项费用
         /// </summary>
         private static decimal? Amount(StationCashMakeupDTO m)

@@ -87,6 +87,8 @@ namespace ee56ControlLib
         public bool IsDescendingSorted { get; set; }
         /// <summary>数据行之间画分隔线</summary>
         public bool IsRowSeparate { get; set; }
+        /// <summary>不画行线的列（按列序号）</summary>
+        public List<int> ListUnSplitColumn { get; set; }
         /// <summary>简单样式：列头不自绘</summary>
         public bool IsShowAsSimpleStyle { get; set; }
         /// <summary>无数据时显示背景图片</summary>
@@ -161,7 +163,7 @@ namespace ee56ControlLib
             }
             e.Paint(e.CellBounds, DataGridViewPaintParts.All);
             Rectangle r = e.CellBounds;
-            if (this.IsRowSeparate && !this.GridViewLineColor.IsEmpty)
+            if (this.IsRowSeparate && !this.GridViewLineColor.IsEmpty && (this.ListUnSplitColumn == null || !this.ListUnSplitColumn.Contains(e.ColumnIndex)))
             {
                 using (Pen pen = new Pen(this.GridViewLineColor))
                 {

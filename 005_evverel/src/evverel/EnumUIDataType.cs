@@ -429,6 +429,9 @@ namespace evverel
         OCCUPIED_REMOVE,
         ModifyReconsignmentNoteForDeparture,
         AuditConsignmentNote,
-        GetConsignmentNoteListBySubmit
+        GetConsignmentNoteListBySubmit,
+        // #18 现金日报
+        GetStationCashReportList,
+        DeleteStationCashCustomProject
     }
 }

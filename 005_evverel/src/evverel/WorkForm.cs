@@ -37,6 +37,7 @@ namespace evverel
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_Reconsignment, () => new UCOutsourcingGoods() },
 
             // #18 现金日报
+            { EnumFunctionUIType.WorkCenter_FinancialManage_CashReport, () => new UCCashBudgetSolutionControl() },
 
             // #19 统计
 

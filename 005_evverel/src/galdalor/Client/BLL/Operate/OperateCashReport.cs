@@ -1,6 +1,8 @@
 namespace galdalor.Client.BLL.Operate
 {
+    using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Windows.Forms;
     using EvveRel.Application.MainBoundedContext.DTO;
     using evverel;
@@ -24,6 +26,30 @@ namespace galdalor.Client.BLL.Operate
         public event CheckStationDataListHandler OnCheckStationLoadingDataList;
 
         public event CheckStationDataListHandler OnCheckStationPickUpSettlementDataList;
+
+        public delegate void GetStationCashReportListHandler(bool isSuccess, CMessage msg, List<StationCashReportDTO> stationCashReportList);
+
+        public delegate void StationCashReportListHandler(bool result, List<StationCashReportDTO> stationCashReportList);
+
+        public delegate void StationCountHandler(int? count);
+
+        public delegate void StationCashReportIdListHandler(bool result, List<string> stationCashReportIdList);
+
+        public delegate void DeleteStationCashCustomProjectHandler(bool result, string info);
+
+        public event GetStationCashReportListHandler OnGetStationCashReportList;
+
+        public event StationCashReportListHandler OnGetStationCashCustomList;
+
+        public event StationCashReportListHandler OnGetStationCashDetailListForReport;
+
+        public event StationCountHandler OnGetStationDataCountForNotCheck;
+
+        public event StationCashReportIdListHandler OnGetStationCashReportListForNotSubmit;
+
+        public event DeleteStationCashCustomProjectHandler OnDeleteStationCashCustomProject;
+
+        public event CheckStationDataListHandler OnSubmitStationCashReportListForSummary;
 
         public OperateCashReport()
         {
@@ -60,11 +86,76 @@ namespace galdalor.Client.BLL.Operate
             this.Send(EnumUIDataType.CheckStationPickUpSettlementDataList, new object[] { checkStaffId ?? StaticDatas.StaffId, pickUpSettlementNoteList });
         }
 
+        /// <summary>
+        /// 网点一段时间的现金日报（每天一份，由当天的单据算出）；custom、orderList 由服务端忽略
+        /// </summary>
+        public void GetStationCashReportList(string stationId, DateTime? startQueryTime, DateTime? endQueryTime, List<string> stationCashReportIdList, string custom, Dictionary<string, string> orderList)
+        {
+            this.Send(EnumUIDataType.GetStationCashReportList, new object[] { stationId, startQueryTime, endQueryTime });
+        }
+
+        /// <summary>
+        /// 报表用的日报（同上，回调只带列表）
+        /// </summary>
+        public void GetStationCashCustomList(string stationId, DateTime? startQueryTime, DateTime? endQueryTime, string custom)
+        {
+            this.GetStationCashReportList(stationId, startQueryTime, endQueryTime, null, custom, null);
+        }
+
+        public void GetStationCashDetailListForReport(string stationId, DateTime? startQueryTime, DateTime? endQueryTime, Dictionary<string, string> orderList)
+        {
+            this.GetStationCashReportList(stationId, startQueryTime, endQueryTime, null, null, orderList);
+        }
+
+        /// <summary>
+        /// 当前网点这段时间未提交的日报（数、ID）
+        /// </summary>
+        public void GetStationDataCountForNotCheck(DateTime? startQueryTime, DateTime? endQueryTime)
+        {
+            this.GetStationCashReportList(StaticDatas.InputStationId, startQueryTime, endQueryTime, null, null, null);
+        }
+
+        public void GetStationCashReportListForNotSubmit(DateTime? startQueryTime, DateTime? endQueryTime, string stationId)
+        {
+            this.GetStationCashReportList(stationId, startQueryTime, endQueryTime, null, null, null);
+        }
+
+        /// <summary>
+        /// 删除这段时间里该名称、该类型的自定义收支项目
+        /// </summary>
+        public void DeleteStationCashCustomProject(DateTime? startQueryTime, DateTime? endQueryTime, string customProjectName, string makeupType)
+        {
+            this.Send(EnumUIDataType.DeleteStationCashCustomProject, new object[] { StaticDatas.InputStationId, startQueryTime, endQueryTime, customProjectName, makeupType });
+        }
+
+        /// <summary>
+        /// 提交（汇总）所选日报
+        /// </summary>
+        public void SubmitStationCashReportListForSummary(List<string> cashIdList, StaffDTO staffDTO, DateTime? startQueryTime, DateTime? endQueryTime)
+        {
+            this.Send(EnumUIDataType.SubmitStationCashReportList, new object[] { cashIdList, staffDTO });
+        }
+
         private void Send(EnumUIDataType type, object contactObj)
         {
             MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, type, this, contactObj));
         }
         #endregion
+
+        private void OnStationCashReportList(bool res, CMessage msg, List<StationCashReportDTO> list)
+        {
+            if (this.OnGetStationCashReportList != null)
+                this.OnGetStationCashReportList(res, msg, list);
+            if (this.OnGetStationCashCustomList != null)
+                this.OnGetStationCashCustomList(res, list);
+            if (this.OnGetStationCashDetailListForReport != null)
+                this.OnGetStationCashDetailListForReport(res, list);
+            List<string> notSubmitted = list == null ? null : list.Where(r => r.StationSubmitTime == null).Select(r => r.StationCashReportId).ToList();
+            if (this.OnGetStationDataCountForNotCheck != null)
+                this.OnGetStationDataCountForNotCheck(notSubmitted == null ? (int?)null : notSubmitted.Count);
+            if (this.OnGetStationCashReportListForNotSubmit != null)
+                this.OnGetStationCashReportListForNotSubmit(res, notSubmitted);
+        }
 
         public void HandleRecievedMsg(CMessage msg)
         {
@@ -86,6 +177,16 @@ namespace galdalor.Client.BLL.Operate
                     break;
                 case EnumUIDataType.CheckStationPickUpSettlementDataList:
                     handler = this.OnCheckStationPickUpSettlementDataList;
+                    break;
+                case EnumUIDataType.SubmitStationCashReportList:
+                    handler = this.OnSubmitStationCashReportListForSummary;
+                    break;
+                case EnumUIDataType.GetStationCashReportList:
+                    this.OnStationCashReportList(res, msg, msg.ContactObj as List<StationCashReportDTO>);
+                    break;
+                case EnumUIDataType.DeleteStationCashCustomProject:
+                    if (this.OnDeleteStationCashCustomProject != null)
+                        this.OnDeleteStationCashCustomProject(res, msg.ContactObj as string);
                     break;
             }
             if (handler != null)

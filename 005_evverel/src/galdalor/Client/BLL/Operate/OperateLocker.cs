@@ -17,6 +17,10 @@ namespace galdalor.Client.BLL.Operate
 
         public event GetUnlockedConsignmentNoteHandler OnGetUnlockedConsignmentNote;
 
+        public delegate void GetResourcesOccupiedByPermissionsHandler(int statusCode, CMessage msg, ResourcesOccupiedDTO resourcesOccupied);
+
+        public event GetResourcesOccupiedByPermissionsHandler OnGetResourcesOccupiedByPermissions;
+
         public OperateLocker()
         {
             base.CreateHandle();
@@ -46,6 +50,14 @@ namespace galdalor.Client.BLL.Operate
             this.Request(EnumUIDataType.UnLockNote, resourcesOccupiedId);
         }
 
+        /// <summary>
+        /// 按权限资源（编号）锁给本人：网点的该项资源同时只给一人使用
+        /// </summary>
+        public void GetResourcesOccupiedByPermissions(string resourceNumber)
+        {
+            this.Request(EnumUIDataType.GetResourcesOccupiedByPermissions, new object[] { StaticDatas.CompanyUserId, StaticDatas.InputStationId, resourceNumber, StaticDatas.InputStationName, StaticDatas.StaffId, StaticDatas.StaffName, (short)0 });
+        }
+
         private void Request(EnumUIDataType type, object contactObj)
         {
             MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, type, this, contactObj));
@@ -65,6 +77,10 @@ namespace galdalor.Client.BLL.Operate
                 case EnumUIDataType.GetUnlockedConsignmentNote:
                     if (this.OnGetUnlockedConsignmentNote != null)
                         this.OnGetUnlockedConsignmentNote(msg, userName, string.Empty, reply != null ? reply[2] as ConsignmentNoteDTO : null);
+                    break;
+                case EnumUIDataType.GetResourcesOccupiedByPermissions:
+                    if (this.OnGetResourcesOccupiedByPermissions != null)
+                        this.OnGetResourcesOccupiedByPermissions(msg.Resut, msg, msg.ContactObj as ResourcesOccupiedDTO);
                     break;
             }
             this.Dispose();
