@@ -436,7 +436,10 @@ namespace evverel
 							c.Value = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197290), cell.Value);
 							c.Style.BackColor = Color.White;
 							c.BorderStyle = BorderStyle.Fixed3D;
-							row.Cells[cell.ColumnIndex] = c;
+							// Mono's cell setter inserts instead of replacing, so the old cell is removed first.
+							int index = cell.ColumnIndex;
+							row.Cells.RemoveAt(index);
+							row.Cells.Insert(index, c);
 							// These cells open the other-expenses dialog on double click. They
 							// stay read-only so that the value changes only through that dialog.
 							c.ReadOnly = (c.ReadonlyStyle = true);
@@ -445,7 +448,9 @@ namespace evverel
 						{
 							DataGridViewTextBoxCell textCell = new DataGridViewTextBoxCell();
 							textCell.Value = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197300), cell.Value);
-							row.Cells[cell.ColumnIndex] = textCell;
+							int index = cell.ColumnIndex;
+							row.Cells.RemoveAt(index);
+							row.Cells.Insert(index, textCell);
 						}
 					}
 				}

@@ -11,7 +11,7 @@ namespace StubServer
     {
         /// <summary>
         /// 网点 arg0 从 arg1 到 arg2（到今天为止）每天的现金日报：已提交的照存，其余由当天的单据重算后存下；
-        /// 登账金额（…Check）取单据之和，当天的补录按项目名并入自定义收入、支出，结存随之增减
+        /// 登账金额（…Check）取单据之和，当天的补录按项目名列入自定义收入、支出，合计为其它收入、支出，结存随之增减
         /// </summary>
         public int GetStationCashReportList(string arg0, DateTime? arg1, DateTime? arg2, out List<StationCashReportDTO> stationCashReportList)
         {
@@ -50,7 +50,9 @@ namespace StubServer
                             .Select(g => new StationCashMakeupDTO { StationId = arg0, ReportDate = day, MakeupProjectName = g.Key, ExMemo = g.Key, MakeupType = g.First().MakeupType, MakeupAmount = g.Sum(m => m.MakeupAmount ?? 0) }).ToList();
                         r.StationCashMakeupCustomRevenueList = custom(false);
                         r.StationCashMakeupCustomExpenditureList = custom(true);
-                        r.CurrentBalance += r.StationCashMakeupCustomRevenueList.Sum(m => m.MakeupAmount.Value) - r.StationCashMakeupCustomExpenditureList.Sum(m => m.MakeupAmount.Value);
+                        r.OtherRevenueMakeup = r.StationCashMakeupCustomRevenueList.Sum(m => m.MakeupAmount.Value);
+                        r.OtherExpenditureMakeup = r.StationCashMakeupCustomExpenditureList.Sum(m => m.MakeupAmount.Value);
+                        r.CurrentBalance += r.OtherRevenueMakeup - r.OtherExpenditureMakeup;
                     }
                     stationCashReportList.Add(r);
                 }

@@ -184,5 +184,126 @@ namespace Evverel.Tests
                 Assert.Equal(DialogResult.Yes, form.DialogResult);
             }
         }
+
+        /// <summary>The first day of this month: the earliest report not yet submitted, the one the screen shows in its open column.</summary>
+        private static readonly DateTime Day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+
+        /// <summary>The cash report screen as WorkForm opens it, for a station of its own with two notes billed on Day.</summary>
+        private static Control OpenCashReport(Form host, string station)
+        {
+            SignIn();
+            StaticDatas.InputStationId = station;
+            lock (StubServer.Server.Data)
+            {
+                if (!StubServer.Server.Data.Stations.Any(s => s.StationId == station))
+                {
+                    StubServer.Server.Data.Stations.Add(new StationDTO { StationId = station, CompanyUserId = 1, StationName = station });
+                }
+            }
+            foreach (decimal spotPay in new[] { 100m, 50m })
+            {
+                Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = station + spotPay, StationId = station, SpotPay = spotPay, GoodsDeliveryWay = "1", InputTime = Day.AddHours(9) }, "1", 1, "", "", 0 }).Resut);
+            }
+            Control screen = WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_FinancialManage_CashReport]();
+            host.Controls.Add(screen);
+            host.Show();
+            WaitFor(() => Grid(screen).DataSource is System.Data.DataTable);
+            return screen;
+        }
+
+        private static XDataGridViewBase Grid(Control screen)
+        {
+            return (XDataGridViewBase)screen.Controls.Find("dgvStatisticalReports", true)[0];
+        }
+
+        /// <summary>The row of an item (its resource name) and the column of Day's report.</summary>
+        private static DataGridViewCell DayCell(Control screen, string item)
+        {
+            XDataGridViewBase grid = Grid(screen);
+            Dictionary<string, List<StationCashReportDTO>> days = Get<Dictionary<string, List<StationCashReportDTO>>>(screen, "dateDic");
+            string day = days.Where(d => d.Value[0].ReportDate == Day).Select(d => d.Key).FirstOrDefault();
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => item.Equals(r.Cells["NCStationName"].Value));
+            DataGridViewColumn column = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.DataPropertyName == day);
+            return day == null || row == null || column == null ? null : row.Cells[column.Index];
+        }
+
+        [Fact]
+        public void ScreenShowsTheDaysIncomeComputedFromItsNotes()
+        {
+            using (Form host = new Form { Size = new System.Drawing.Size(1250, 750) })
+            {
+                Control screen = OpenCashReport(host, "c18a");
+                Assert.Equal(string.Format("{0:N}", 150m), DayCell(screen, "UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日收入").Value);
+                StationCashReportDTO stored = StubServer.Server.Data.StationCashReports.Single(r => r.StationId == "c18a" && r.ReportDate == Day);
+                Assert.Equal(150m, stored.ConsignmentSpotPayCheck);
+                Assert.Equal(150m, stored.CurrentBalance);
+            }
+        }
+
+        [Fact]
+        public void OtherIncomeEnteredInItsCellIsStoredAndShown()
+        {
+            using (Form host = new Form { Size = new System.Drawing.Size(1250, 750) })
+            {
+                Control screen = OpenCashReport(host, "c18b");
+                DataGridViewCell cell = DayCell(screen, "UCCashBudgetSolutionControl_StationCashReportGetCompleted_其它收入");
+                Assert.IsType<DataGridViewTextBoxCellEditableExtent>(cell);
+                Timer fill = new Timer { Interval = 100 };
+                fill.Tick += delegate
+                {
+                    foreach (OtherExpensesForm form in Application.OpenForms.OfType<OtherExpensesForm>().ToList())
+                    {
+                        fill.Stop();
+                        Get<XTextBox>(form, "txtAmount").Text = "30";
+                        Click(form, "btnOK_Click");
+                    }
+                };
+                fill.Start();
+                screen.GetType().GetMethod("dgvData_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex) });
+                StationCashMakeupDTO makeup = StubServer.Server.Data.StationCashMakeups.Single(m => m.StationId == "c18b");
+                Assert.Equal(30m, makeup.MakeupAmount);
+                Assert.Equal(Day, makeup.ReportDate);
+                // the screen asks again: the day's other income and balance now hold the amount
+                Func<object> otherIncome = () => { DataGridViewCell shown = DayCell(screen, "UCCashBudgetSolutionControl_StationCashReportGetCompleted_其它收入"); return shown == null ? null : shown.Value; };
+                WaitFor(() => string.Format("{0:N}", 30m).Equals(otherIncome()));
+                Assert.Equal(string.Format("{0:N}", 30m), otherIncome());
+                Assert.Equal(180m, StubServer.Server.Data.StationCashReports.Single(r => r.StationId == "c18b" && r.ReportDate == Day).CurrentBalance);
+            }
+        }
+
+        [Fact]
+        public void SubmitSendsOnlyTheTickedDaysReports()
+        {
+            using (Form host = new Form { Size = new System.Drawing.Size(1250, 750) })
+            {
+                Control screen = OpenCashReport(host, "c18c");
+                Func<StationCashReportDTO> day = () => StubServer.Server.Data.StationCashReports.Single(r => r.StationId == "c18c" && r.ReportDate == Day);
+                // no day ticked: nothing is submitted
+                Click(screen, "rbtn_Submit_Click");
+                Assert.Null(day().StationSubmitTime);
+                DataGridViewCell cell = DayCell(screen, "UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日收入");
+                ((DataGridViewCheckboxHeaderCell)Grid(screen).Columns[cell.ColumnIndex].HeaderCell).Checked = true;
+                Click(screen, "rbtn_Submit_Click");
+                WaitFor(() => day().StationSubmitTime != null);
+                Assert.Equal("1001", day().StationStaffId);
+                Assert.Equal("2", day().DataSubmitState);
+            }
+        }
+
+        [Fact]
+        public void ReportListAndCustomProjectDeleteNeedAStationAndStoredMakeups()
+        {
+            Assert.Equal(404, Dispatch(EnumUIDataType.GetStationCashReportList, new object[] { "none", DateTime.Today, DateTime.Today }).Resut);
+            Assert.Equal(400, Dispatch(EnumUIDataType.GetStationCashReportList, new object[] { "10", DateTime.Today, DateTime.Today.AddDays(-1) }).Resut);
+            // days after today have no report yet
+            Assert.Single((List<StationCashReportDTO>)Dispatch(EnumUIDataType.GetStationCashReportList, new object[] { "11", DateTime.Today, DateTime.Today.AddDays(5) }).ContactObj);
+            string type = ((int)StateEnum.MakeupType.CustomExpenditure).ToString();
+            Assert.Equal(404, Dispatch(EnumUIDataType.DeleteStationCashCustomProject, new object[] { "11", null, null, "停车费", type }).Resut);
+            Dispatch(EnumUIDataType.AddStationCashMakeup, new StationCashMakeupDTO { CompanyUserId = 1, StationId = "11", ReportDate = DateTime.Today, MakeupType = type, MakeupProjectName = "停车费", MakeupAmount = 8m });
+            StationCashReportDTO report = ((List<StationCashReportDTO>)Dispatch(EnumUIDataType.GetStationCashReportList, new object[] { "11", DateTime.Today, DateTime.Today }).ContactObj)[0];
+            Assert.Equal(8m, report.StationCashMakeupCustomExpenditureList.Single(m => m.ExMemo == "停车费").MakeupAmount);
+            Assert.Equal(200, Dispatch(EnumUIDataType.DeleteStationCashCustomProject, new object[] { "11", DateTime.Today, DateTime.Today.AddDays(1), "停车费", type }).Resut);
+            Assert.DoesNotContain(StubServer.Server.Data.StationCashMakeups, m => m.StationId == "11" && m.MakeupProjectName == "停车费");
+        }
     }
 }
