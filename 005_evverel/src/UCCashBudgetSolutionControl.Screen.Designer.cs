@@ -145,7 +145,7 @@ namespace evverel
             // dgvStatisticalReports：行为收支项目，列为各日（第 2 列起），后为预算、备注
             // 
             this.NCStationName.Name = "NCStationName";
-            this.NCStationName.Width = 160;
+            this.NCStationName.Width = 440;
             this.ciHandState.Name = "ciHandState";
             this.ciHandState.Width = 24;
             this.dgvStatisticalReports.Columns.Add(this.NCStationName);

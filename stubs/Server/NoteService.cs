@@ -2066,7 +2066,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 网点提交现金日报：提交状态为已提交（"2"），记提交人
+        /// 网点提交现金日报：提交状态为已提交（"2"），记提交人；提交的日报汇入当天的汇总
         /// </summary>
         public int SubmitStationCashReportList(List<string> arg0, StaffDTO staffDTO)
         {
@@ -2079,6 +2079,7 @@ namespace StubServer
                     r.StationStaffId = staffDTO.StaffId;
                     r.StationStaffName = staffDTO.StaffName;
                     r.StationStaffPostName = staffDTO.StaffPostName;
+                    r.SummaryReportDate = r.ReportDate;
                 });
             }
         }

@@ -188,7 +188,7 @@ namespace Evverel.Tests
         /// <summary>The first day of this month: the earliest report not yet submitted, the one the screen shows in its open column.</summary>
         private static readonly DateTime Day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
 
-        /// <summary>The cash report screen as WorkForm opens it, for a station of its own with two notes billed on Day.</summary>
+        /// <summary>The cash report screen as WorkForm opens it, for a station of its own (of another company, so that the company's station list stays) with two notes billed on Day.</summary>
         private static Control OpenCashReport(Form host, string station)
         {
             SignIn();
@@ -197,7 +197,7 @@ namespace Evverel.Tests
             {
                 if (!StubServer.Server.Data.Stations.Any(s => s.StationId == station))
                 {
-                    StubServer.Server.Data.Stations.Add(new StationDTO { StationId = station, CompanyUserId = 1, StationName = station });
+                    StubServer.Server.Data.Stations.Add(new StationDTO { StationId = station, CompanyUserId = 18, StationName = station });
                 }
             }
             foreach (decimal spotPay in new[] { 100m, 50m })
@@ -287,6 +287,8 @@ namespace Evverel.Tests
                 WaitFor(() => day().StationSubmitTime != null);
                 Assert.Equal("1001", day().StationStaffId);
                 Assert.Equal("2", day().DataSubmitState);
+                // submitted, the day is summed up under its own date: the open column shows the next day
+                Assert.Equal(Day, day().SummaryReportDate);
             }
         }
 
