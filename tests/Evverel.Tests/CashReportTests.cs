@@ -287,8 +287,10 @@ namespace Evverel.Tests
                 WaitFor(() => day().StationSubmitTime != null);
                 Assert.Equal("1001", day().StationStaffId);
                 Assert.Equal("2", day().DataSubmitState);
-                // submitted, the day is summed up under its own date: the open column shows the next day
+                // submitted, the day is summed up under its own date: the screen asks again and shows it in a summary column
                 Assert.Equal(Day, day().SummaryReportDate);
+                WaitFor(() => Get<Dictionary<string, List<StationCashReportDTO>>>(screen, "dateDic").Any(d => d.Key.EndsWith("_汇总") && d.Value[0].ReportDate == Day));
+                Assert.Equal(string.Format("{0:N}", 150m), DayCell(screen, "UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日收入").Value);
             }
         }
 
