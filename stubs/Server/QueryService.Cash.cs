@@ -53,6 +53,8 @@ namespace StubServer
                         r.OtherRevenueMakeup = r.StationCashMakeupCustomRevenueList.Sum(m => m.MakeupAmount.Value);
                         r.OtherExpenditureMakeup = r.StationCashMakeupCustomExpenditureList.Sum(m => m.MakeupAmount.Value);
                         r.CurrentBalance += r.OtherRevenueMakeup - r.OtherExpenditureMakeup;
+                        // 明细报表的明细（加油枪读数等）网点没有记录
+                        r.StationCashReportDetails = r.StationCashReportDetails ?? new List<StationCashReportDetailDTO>();
                     }
                     stationCashReportList.Add(r);
                 }
