@@ -309,5 +309,26 @@ namespace Evverel.Tests
             Assert.Equal(200, Dispatch(EnumUIDataType.DeleteStationCashCustomProject, new object[] { "11", DateTime.Today, DateTime.Today.AddDays(1), "停车费", type }).Resut);
             Assert.DoesNotContain(StubServer.Server.Data.StationCashMakeups, m => m.StationId == "11" && m.MakeupProjectName == "停车费");
         }
+    
+
+        [Fact]
+        public void WhileAnotherStaffHoldsTheStationsCashReportNoAmountCanBeEntered()
+        {
+            Assert.Equal(200, Dispatch(EnumUIDataType.GetResourcesOccupiedByPermissions, new object[] { 1, "c18d", ((int)StateEnum.PermissionsResourceNumber.StationFinancialManagementCashReport).ToString(), "c18d", "2002", "李四", (short)0 }).Resut);
+            using (Form host = new Form { Size = new System.Drawing.Size(1250, 750) })
+            {
+                Control screen = OpenCashReport(host, "c18d");
+                WaitFor(() => Get<Label>(screen, "labStaffName").Visible);
+                Assert.StartsWith("李四", Get<Label>(screen, "labStaffName").Text);
+                int dialogs = 0;
+                Timer close = new Timer { Interval = 100 };
+                close.Tick += delegate { foreach (OtherExpensesForm form in Application.OpenForms.OfType<OtherExpensesForm>().ToList()) { dialogs++; form.Close(); } };
+                close.Start();
+                DataGridViewCell cell = DayCell(screen, "UCCashBudgetSolutionControl_StationCashReportGetCompleted_其它收入");
+                screen.GetType().GetMethod("dgvData_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex) });
+                close.Stop();
+                Assert.Equal(0, dialogs);
+            }
+        }
     }
 }
