@@ -309,7 +309,6 @@ namespace Evverel.Tests
             Assert.Equal(200, Dispatch(EnumUIDataType.DeleteStationCashCustomProject, new object[] { "11", DateTime.Today, DateTime.Today.AddDays(1), "停车费", type }).Resut);
             Assert.DoesNotContain(StubServer.Server.Data.StationCashMakeups, m => m.StationId == "11" && m.MakeupProjectName == "停车费");
         }
-    
 
         [Fact]
         public void WhileAnotherStaffHoldsTheStationsCashReportNoAmountCanBeEntered()
