@@ -88,19 +88,19 @@ namespace evverel
 
 			var operate = new OperateLocker();
 			// 锁给了谁：本人的可提交，他人的不可
-			operate.OnResourcesOccupied += (msg, dto) => ResourcesOccupied_Query_Callback(checkType, msg.Resut, msg, dto);
+			operate.OnGetResourcesOccupiedByPermissions += (code, msg, dto) => ResourcesOccupied_Query_Callback(checkType, code, msg, dto);
 			// Only the first occupied entry is kept; CloseLocker releases that one entry and no
 			// others.
-			operate.OnGetResourcesOccupiedByPermissions += delegate(List<ResourcesOccupiedDTO> list)
+			operate.OnGetResourcesOccupiedByPermissions += delegate(int code, CMessage msg, ResourcesOccupiedDTO occupied)
 																	{
-																		if (list != null && list.Count > 0)
+																		if (occupied != null)
 																		{
-																			resourcesOccupied = list[0];
+																			resourcesOccupied = occupied;
 																			dgvConclusion.ShowText = string.Format("", resourcesOccupied.ResourceName, resourcesOccupied.ResourceType, resourcesOccupied.ResourceId);
 																		}
 																		else
 																		{
-																			// Clearing the field on an empty or null list means
+																			// Clearing the field when no record comes back means
 																			// CloseLocker will not try to release anything.
 																			resourcesOccupied = null;
 																			// The label falls back to ALL when checkType is none

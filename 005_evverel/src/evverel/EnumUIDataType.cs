@@ -436,6 +436,9 @@ namespace evverel
         ModifyReconsignmentNoteForTransportOnlineRefuse,
         GetOnlineReconsignmentListForReceive,
         GetOnlineNoteInfo,
-        RefuseOnlineNoteForTransport
+        RefuseOnlineNoteForTransport,
+        // #18 现金日报
+        GetStationCashReportList,
+        DeleteStationCashCustomProject
     }
 }

@@ -41,6 +41,7 @@ namespace evverel
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_Reconsignment, () => new UCOutsourcingGoods() },
 
             // #18 现金日报
+            { EnumFunctionUIType.WorkCenter_FinancialManage_CashReport, () => new UCCashBudgetSolutionControl() },
 
             // #19 统计
             { EnumFunctionUIType.WorkCenter_FinancialManage_ManageStatistics, () => new UCDynamicControl(EvveRel.Application.MainBoundedContext.DTO.StateEnum.UCDynamicType.ReceiptsForMonth) },

@@ -23,17 +23,9 @@ namespace galdalor.Client.BLL.Operate
 
         public event GetUnlockedReconsignmentNoteHandler OnGetUnlockedReconsignmentNote;
 
-        public delegate void GetResourcesOccupiedByPermissionsHandler(List<ResourcesOccupiedDTO> list);
+        public delegate void GetResourcesOccupiedByPermissionsHandler(int statusCode, CMessage msg, ResourcesOccupiedDTO resourcesOccupied);
 
-        /// <summary>
-        /// 按权限资源锁定的回复：锁定记录（本人的，或他人锁着时他人的）
-        /// </summary>
         public event GetResourcesOccupiedByPermissionsHandler OnGetResourcesOccupiedByPermissions;
-
-        /// <summary>
-        /// 同上，带回复（200 锁给了本人，409 他人锁着）
-        /// </summary>
-        public event Action<CMessage, ResourcesOccupiedDTO> OnResourcesOccupied;
 
         public OperateLocker()
         {
@@ -105,11 +97,8 @@ namespace galdalor.Client.BLL.Operate
                         this.OnGetUnlockedReconsignmentNote(msg.Resut == 200, msg, userName, string.Empty, reply != null ? reply[2] as ReconsignmentNoteDTO : null);
                     break;
                 case EnumUIDataType.GetResourcesOccupiedByPermissions:
-                    ResourcesOccupiedDTO occupied = msg.ContactObj as ResourcesOccupiedDTO;
                     if (this.OnGetResourcesOccupiedByPermissions != null)
-                        this.OnGetResourcesOccupiedByPermissions(occupied == null ? new List<ResourcesOccupiedDTO>() : new List<ResourcesOccupiedDTO> { occupied });
-                    if (this.OnResourcesOccupied != null)
-                        this.OnResourcesOccupied(msg, occupied);
+                        this.OnGetResourcesOccupiedByPermissions(msg.Resut, msg, msg.ContactObj as ResourcesOccupiedDTO);
                     break;
             }
             this.Dispose();
