@@ -72,13 +72,20 @@ namespace Evverel.Tests
                 WaitFor(() => cars.Controls.Count == 1);
                 Assert.Equal("皖A10002", ((BatchLoadingDTO)cars.Controls[0].Tag).VehicleNumber);
                 Assert.NotNull(((LoadingNoteDTO)Dispatch(EnumUIDataType.GetLoadingNote, first.LoadingNoteId).ContactObj).ConfirmArrivalTime);
+
+                // the second tab: no outsourcing note is on its way to the station, the empty tip shows
+                Call(screen, "TabLabel_Click", Get<ClickChangedLabel>(screen, "secondTabLabel"), System.EventArgs.Empty);
+                Assert.Empty(cars.Controls);
+                Assert.True(Get<Label>(screen, "emptyTitleLabel").Visible);
             }
         }
 
         [Fact]
-        public void DeliveryPlatformListsTheCarsLeavingTheStationAndShowsANotesConsignments()
+        public void DeliveryPlatformListsTheCarsAndOutsourcingNotesLeavingTheStationAndShowsANotesConsignments()
         {
             LoadingNoteDTO leaving = Departed("IT3", "itC", "itD", "皖A10003");
+            OutsourcingNoteDTO outsourcing = new OutsourcingNoteDTO { CompanyUserId = 1, OutsourcingNoteNumber = "ITO1", StationId = "itC", CarrierPartnerName = "carrier IT", OutsourcingNoteState = ((int)StateEnum.OutsourcingNoteState.HasOutsourced).ToString() };
+            Assert.Equal(200, Dispatch(EnumUIDataType.AddOutsourcingNote, new object[] { outsourcing, 1 }).Resut);
             Departed("IT4", "itD", "itC", "皖A10004");
             using (Form host = new Form { Width = 1100, Height = 600 })
             {
@@ -93,10 +100,10 @@ namespace Evverel.Tests
                 Assert.Equal("IT3", Get<Label>(screen, "orderLabel").Text);
                 Assert.Single(Get<UCDGVList>(screen, "detailList").GetControls());
 
-                // the second tab: no outsourcing note is on its way, the empty tip shows
+                // the second tab: the outsourcing note sent off from the station
                 Call(screen, "TabLabel_Click", Get<ClickChangedLabel>(screen, "secondTabLabel"), System.EventArgs.Empty);
-                Assert.Empty(Get<FlowLayoutPanel>(screen, "groupFlowPanel").Controls);
-                Assert.True(Get<Label>(screen, "emptyTitleLabel").Visible);
+                Assert.Equal("carrier IT", ((BatchOutsourcingDTO)Get<FlowLayoutPanel>(screen, "groupFlowPanel").Controls.Cast<Control>().Single().Tag).CarrierPartnerName);
+                Assert.Equal("ITO1", Get<XDataGridViewBase>(screen, "taskGrid").Rows[0].Cells[Get<DataGridViewColumn>(screen, "linkColumn1").Index].Value);
             }
         }
     }
