@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using EE56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
-using EvveRel.ReportLib;
-using EvveRel.ReportViewerLib;
 
 namespace evverel
 {
@@ -25,7 +22,7 @@ namespace evverel
             // The note number is read once as text and is the key for matching the clicked row to
             // its settlement record further down. A null cell formats to an empty string and
             // matches no record.
-            string strNoteNumber = string.Format("白冕?皇㠰☱甠㿵皆閺⿸", dataGridView1.Rows[e.RowIndex].Cells[colNoteNumber.Index].Value);
+            string strNoteNumber = string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colNoteNumber.Index].Value);
 
             if (e.ColumnIndex == colNoteNumber.Index)//货单号
             {
@@ -34,24 +31,24 @@ namespace evverel
                 // dialog, and these checks are tried in a fixed order.
                 if (radioButton19.IsSelected || radioButton22.IsSelected)
                 {
-                    frm = new ConsignmentNoteForm(StaticDatas.CompanyUserId, string.Format("白冕?皇㠰☱甠㿵皆閺⿸", dataGridView1.Rows[e.RowIndex].Cells[colNoteNumber.Index].Value));
+                    frm = new ConsignmentNoteForm(StaticDatas.CompanyUserId, string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colNoteNumber.Index].Value));
                 }
                 else if (radioButton23.IsSelected)
                 {
                     // The third argument is true when the row has any reconsignment status value
                     // at all, whatever that value is.
-                    frm = new ConsignmentNoteForm(dataGridView1.Rows[e.RowIndex].Cells[colReconsignmentStatus.Index].Value != null, string.Format("白冕?皇㠰☱甠㿵皆閺⿸", dataGridView1.Rows[e.RowIndex].Cells[colNoteNumber.Index].Value), string.Format("白冕?皇㠰☱甠㿵皆閺⿸", dataGridView1.Rows[e.RowIndex].Cells[colReconsignmentNoteNumber.Index].Value));
+                    frm = new ConsignmentNoteForm(dataGridView1.Rows[e.RowIndex].Cells[colReconsignmentStatus.Index].Value != null, string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colNoteNumber.Index].Value), string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colReconsignmentNoteNumber.Index].Value));
                 }
                 else if (radioButton18.IsSelected)
                 {
-                    OutsoucingNoteDetailsForm frminsp = new OutsoucingNoteDetailsForm(string.Format("白冕?皇㠰☱甠㿵皆閺⿸", dataGridView1.Rows[e.RowIndex].Cells[colNoteNumber.Index].Value), StaticDatas.InputStationId, radioButton1.Checked);
+                    OutsoucingNoteDetailsForm frminsp = new OutsoucingNoteDetailsForm(string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colNoteNumber.Index].Value), StaticDatas.InputStationId, radioButton1.Checked);
                     frminsp.StartPosition = FormStartPosition.CenterParent;
                     frminsp.ShowDialog(this);
                     frminsp.Dispose();
                 }
                 else if (radioButton20.IsSelected)
                 {
-                    LoadingNoteDeliveryDetailsForm lfrm = new LoadingNoteDeliveryDetailsForm(string.Format("白冕?皇㠰☱甠㿵皆閺⿸", dataGridView1.Rows[e.RowIndex].Cells[colNoteNumber.Index].Value), StaticDatas.InputStationId, (decimal?)dataGridView1.Rows[e.RowIndex].Cells[colVehicleFee.Index].Value, true);
+                    LoadingNoteDeliveryDetailsForm lfrm = new LoadingNoteDeliveryDetailsForm(string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colNoteNumber.Index].Value), StaticDatas.InputStationId, (decimal?)dataGridView1.Rows[e.RowIndex].Cells[colVehicleFee.Index].Value, true);
                     lfrm.StartPosition = FormStartPosition.CenterParent;
                     lfrm.ShowDialog(this);
                     lfrm.Dispose();
@@ -71,7 +68,7 @@ namespace evverel
                         // The last argument is true unless the station type cell equals the
                         // numeric code of 外转 as a string. A cell holding an int rather than a
                         // string never matches that code.
-                        LoadingNoteDeliveryDetailsForm gfrm = new LoadingNoteDeliveryDetailsForm(string.Format("奡冖⿼瀓傮", dataGridView1.Rows[e.RowIndex].Cells[colNoteNumber.Index].Value), StaticDatas.InputStationId, !((int)StateEnum.NoteStationType.外转).ToString().Equals(dataGridView1.Rows[e.RowIndex].Cells[colStationType.Index].Value));
+                        LoadingNoteDeliveryDetailsForm gfrm = new LoadingNoteDeliveryDetailsForm(string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colNoteNumber.Index].Value), StaticDatas.InputStationId, !((int)StateEnum.NoteStationType.外转).ToString().Equals(dataGridView1.Rows[e.RowIndex].Cells[colStationType.Index].Value));
                         gfrm.StartPosition = FormStartPosition.CenterParent;
                         gfrm.ShowDialog(this);
                         gfrm.Dispose();
@@ -81,7 +78,7 @@ namespace evverel
                     {
                         // Here the flag is true only when the station type cell equals the string
                         // code of 外发, which is the opposite sense of the transfer case above.
-                        OutsoucingNoteDetailsForm ofrm = new OutsoucingNoteDetailsForm(string.Format("兒倡", dataGridView1.Rows[e.RowIndex].Cells[colNoteNumber.Index].Value), StaticDatas.InputStationId, ((int)StateEnum.NoteStationType.外发).ToString().Equals(dataGridView1.Rows[e.RowIndex].Cells[colStationType.Index].Value));
+                        OutsoucingNoteDetailsForm ofrm = new OutsoucingNoteDetailsForm(string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colNoteNumber.Index].Value), StaticDatas.InputStationId, ((int)StateEnum.NoteStationType.外发).ToString().Equals(dataGridView1.Rows[e.RowIndex].Cells[colStationType.Index].Value));
                         ofrm.StartPosition = FormStartPosition.CenterParent;
                         ofrm.ShowDialog(this);
                         ofrm.Dispose();
@@ -142,7 +139,7 @@ namespace evverel
                         {
                             // Reconsignment records are matched by the reconsignment note number,
                             // not by the row's main note number.
-                            string strReconNumber = string.Format("奡冖⿼瀓?陚兂", dataGridView1.Rows[e.RowIndex].Cells[colReconsignmentNoteNumber.Index].Value);
+                            string strReconNumber = string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colReconsignmentNoteNumber.Index].Value);
                             foreach (StationConcludeReconsignmentDTO dto in reconsignmentNoteList)
                             {
                                 if (dto.ReconsignmentNoteNumber.Equals(strReconNumber))
@@ -423,7 +420,7 @@ namespace evverel
                     // The handling note type decides which cash report item the payment is booked
                     // under. One type is booked as an outsourcing fee, and every other type as a
                     // loading fee.
-                    string handlingType = string.Format("奡冖⿼瀓侔兎", dataGridView1.Rows[e.RowIndex].Cells[colNoteType.Index].Value);
+                    string handlingType = string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colNoteType.Index].Value);
                     if (handlingType.Equals("出经"))
                     {
                         itemtype = DailyCashReportItemType.外发费用;
@@ -534,7 +531,7 @@ namespace evverel
                     statisticType = ((int)StateEnum.StatisticType.识码_提货费).ToString();
                     // Note the swapped argument order compared with the other breakdowns: the
                     // reconsignment number goes into the first note-number slot.
-                    noteNumber = string.Format("匁卨兖", dataGridView1.Rows[e.RowIndex].Cells[colReconsignmentNoteNumber.Index].Value);
+                    noteNumber = string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colReconsignmentNoteNumber.Index].Value);
                     frm = new DetailFeeForm(DetailFeeForm.EnumFeeDetailType.ReconsignmentPickUpFee, noteNumber, strNoteNumber, conclusionType, noteType, statisticType);
                 }
                 else if (e.ColumnIndex == colReconsignmentCollection.Index)//中转收款金额
@@ -542,7 +539,7 @@ namespace evverel
                     conclusionType = ((int)StateEnum.StationConcludeType.上二为中转货).ToString();
                     noteType = ((int)StateEnum.NoteNumberType.提货).ToString();
                     statisticType = ((int)StateEnum.StatisticType.其他_收款金额).ToString();
-                    noteNumber = string.Format("匁卨兖", dataGridView1.Rows[e.RowIndex].Cells[colReconsignmentNoteNumber.Index].Value);
+                    noteNumber = string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colReconsignmentNoteNumber.Index].Value);
                     frm = new DetailFeeForm(DetailFeeForm.EnumFeeDetailType.ReconsignmentCollectionPayment, noteNumber, strNoteNumber, conclusionType, noteType, statisticType);
                 }
                 else if (e.ColumnIndex == colReconsignmentCarrierFee.Index)//中转承运费
@@ -550,7 +547,7 @@ namespace evverel
                     conclusionType = ((int)StateEnum.StationConcludeType.上二为中转货).ToString();
                     noteType = ((int)StateEnum.NoteNumberType.提货).ToString();
                     statisticType = ((int)StateEnum.StatisticType.收支_代收货款).ToString();
-                    noteNumber = string.Format("匁卨兖", dataGridView1.Rows[e.RowIndex].Cells[colReconsignmentNoteNumber.Index].Value);
+                    noteNumber = string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colReconsignmentNoteNumber.Index].Value);
                     frm = new DetailFeeForm(DetailFeeForm.EnumFeeDetailType.ReconsignmentCarrierFee, noteNumber, strNoteNumber, conclusionType, noteType, statisticType);
                 }
                 else if (e.ColumnIndex == colVehicleFee.Index) //外发、装货结算费用
@@ -584,13 +581,13 @@ namespace evverel
                 {
                     if (radioButton17.IsSelected)
                     {
-                        string strZF = string.Format("奡冖⿼瀓健侻侢", dataGridView1.Rows[e.RowIndex].Cells[colNoteType.Index].Value);
+                        string strZF = string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colNoteType.Index].Value);
                         // The handling note type picks the kind of breakdown. One type is treated
                         // as a task-note vehicle settlement, and the rest as a handling fee on
                         // loading notes.
                         if (strZF.Equals("出待"))
                         {
-                            string cashResult = string.Format("奡冖⿼瀓後冸", dataGridView1.Rows[e.RowIndex].Cells[colStationType.Index].Value);
+                            string cashResult = string.Format("{0}", dataGridView1.Rows[e.RowIndex].Cells[colStationType.Index].Value);
                             // A station type equal to the 外转派送 code switches both the conclusion
                             // type and the statistic type to their transfer variants.
                             conclusionType = !cashResult.Equals( ((int)StateEnum.NoteStationType.外转派送).ToString()) ? ((int)StateEnum.StationConcludeType.任务单用车结算).ToString() : ((int)StateEnum.StationConcludeType.外转任务单用车结算).ToString();

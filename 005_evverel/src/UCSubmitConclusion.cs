@@ -4,11 +4,6 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using ee56ControlLib;
-using clientBLL;
-using clientCommunication;
-using clientEnviroment;
-using clientModel;
-using clientPublicResource;
 
 namespace evverel
 {

@@ -1913,7 +1913,17 @@ namespace StubServer
 
         public int AddStationConcludeConsignment(StationConcludeConsignmentDTO concludeConsignment)
         {
-            return Add(m_data.StationConcludeConsignments, concludeConsignment, c => { c.StationConcludeConsignmentId = NewId(); c.ConcludeTime = c.ConcludeTime ?? DateTime.Now; });
+            return Add(m_data.StationConcludeConsignments, concludeConsignment, c =>
+            {
+                c.StationConcludeConsignmentId = NewId();
+                c.ConcludeTime = c.ConcludeTime ?? DateTime.Now;
+                // 运单记下本网点的结算（发货岗或派送岗）
+                foreach (ConsignmentNoteDTO n in m_data.ConsignmentNotes.Where(n => n.CompanyUserId == c.CompanyUserId && n.ConsignmentNoteNumber == c.ConsignmentNoteNumber))
+                {
+                    if (c.StationConcludeType == ((int)StateEnum.StationConcludeType.ConsignmentDelivery).ToString()) n.ConcludeDeliveryId = c.StationConcludeConsignmentId;
+                    else n.ConcludeReceiveId = c.StationConcludeConsignmentId;
+                }
+            });
         }
 
         public int AddStationConcludeReconsignment(StationConcludeReconsignmentDTO stationConcludeReconsignmentDTO)

@@ -149,5 +149,137 @@ namespace Evverel.Tests
             Assert.Equal("LN-24", saved.NoteNumber);
             Assert.Equal(((int)StateEnum.MakeupType.LoadAndUnloadStation).ToString(), saved.MakeupType);
         }
+
+        /// <summary>Opens the conclusion screen as WorkForm does and waits for the first kind's rows.</summary>
+        private static Control OpenConclusionScreen(Form host)
+        {
+            Control screen = WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_FinancialManage_SubmitConclusion]();
+            host.Controls.Add(screen);
+            host.Show();
+            WaitFor(() => Field<XDataGridViewBase>(screen, "dgvList").Rows.Count > 0);
+            return screen;
+        }
+
+        /// <summary>Answers the first dialog of type T that opens with the given action.</summary>
+        private static Timer Answer<T>(Action<T> action) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (dialog != null && dialog.Visible)
+                {
+                    timer.Stop();
+                    action(dialog);
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static void StoreConsignment(string number, string station, decimal pickUpPay, decimal serviceCharge)
+        {
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.ConsignmentNotes.Add(new ConsignmentNoteDTO { ConsignmentNoteId = number, ConsignmentNoteNumber = number, CompanyUserId = 1, StationId = station, InputTime = DateTime.Now, PickUpPay = pickUpPay, DeliveryStationId = station, DeliveryTime = DateTime.Now, PayServiceCharge = serviceCharge });
+            }
+        }
+
+        [Fact]
+        public void SubmitConclusionListsTheMonthsConsignmentFeesAndConcludesANote()
+        {
+            SignIn("25");
+            StoreConsignment("SC-25-1", "25", 11, 0);
+            StoreConsignment("SC-25-2", "25", 22, 0);
+            StoreConsignment("SC-99-1", "99", 33, 0);
+            using (Form host = new Form { Size = new System.Drawing.Size(1250, 750) })
+            {
+                Control screen = OpenConclusionScreen(host);
+                XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvList");
+                DataGridViewColumn number = Field<DataGridViewColumn>(screen, "col07"), pickUp = Field<DataGridViewColumn>(screen, "col13"), conclusion = Field<DataGridViewColumn>(screen, "col64");
+                // the station's notes of the month, with their pick-up fees and the total under the grid
+                Assert.Equal(new[] { "SC-25-1", "SC-25-2" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[number.Index].Value).OrderBy(n => n));
+                Assert.Equal(33m, grid.Rows.Cast<DataGridViewRow>().Sum(r => (decimal)r.Cells[pickUp.Index].Value));
+                Assert.Contains("33", new[] { Field<Label>(screen, "lblSum1").Text, Field<Label>(screen, "lblSum2").Text, Field<Label>(screen, "lblSum3").Text, Field<Label>(screen, "lblSum4").Text, Field<Label>(screen, "lblSum5").Text });
+
+                int row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[number.Index].Value == "SC-25-1").Index;
+                Answer<ConclusionOfConsignmentForm>(form => typeof(ConclusionOfDeliveryFeeContrnsForm).GetMethod("btnSure_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
+                Call(screen, "dataGridView1_CellContentClick", grid, new DataGridViewCellEventArgs(conclusion.Index, row));
+                // once concluded, the row's conclusion cell is text: a second click opens nothing
+                Assert.IsType<DataGridViewTextBoxCell>(grid.Rows[row].Cells[conclusion.Index]);
+            }
+            StationConcludeConsignmentDTO stored = Assert.Single(StubServer.Server.Data.StationConcludeConsignments, c => c.ConsignmentNoteNumber == "SC-25-1");
+            Assert.Equal("25", stored.StationId);
+            Assert.Equal(11m, stored.ConsignmentPickUpPay);
+            Assert.Equal(stored.StationConcludeConsignmentId, StubServer.Server.Data.ConsignmentNotes.Single(n => n.ConsignmentNoteNumber == "SC-25-1").ConcludeReceiveId);
+
+            // on the next query the concluded note comes back with its conclusion time
+            using (Form host = new Form { Size = new System.Drawing.Size(1250, 750) })
+            {
+                Control screen = OpenConclusionScreen(host);
+                XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvList");
+                DataGridViewColumn number = Field<DataGridViewColumn>(screen, "col07"), conclusion = Field<DataGridViewColumn>(screen, "col64");
+                Assert.Equal(new[] { "SC-25-1" }, grid.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[conclusion.Index] is DataGridViewTextBoxCell).Select(r => (string)r.Cells[number.Index].Value));
+            }
+        }
+
+        [Fact]
+        public void DeliveryFeeTabConcludesTheDeliveredNotesServiceCharge()
+        {
+            SignIn("26");
+            StoreConsignment("SC-26-1", "26", 0, 8);
+            StoreConsignment("SC-26-2", "26", 0, 9);
+            using (Form host = new Form { Size = new System.Drawing.Size(1250, 750) })
+            {
+                Control screen = OpenConclusionScreen(host);
+                XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvList");
+                grid.Rows.Clear();
+                Field<ClickChangedLabel>(screen, "lblTab7").PerformClick();
+                WaitFor(() => grid.Rows.Count == 2);
+                DataGridViewColumn number = Field<DataGridViewColumn>(screen, "col07"), fee = Field<DataGridViewColumn>(screen, "col63"), conclusion = Field<DataGridViewColumn>(screen, "col64");
+                Assert.True(fee.Visible);
+                Assert.Equal(17m, grid.Rows.Cast<DataGridViewRow>().Sum(r => (decimal)r.Cells[fee.Index].Value));
+
+                int row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[number.Index].Value == "SC-26-2").Index;
+                Answer<ConclusionOfDeliveryFeeForm>(form => typeof(ConclusionOfDeliveryFeeContrnsForm).GetMethod("btnSure_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
+                Call(screen, "dataGridView1_CellContentClick", grid, new DataGridViewCellEventArgs(conclusion.Index, row));
+            }
+            StationConcludeConsignmentDTO stored = Assert.Single(StubServer.Server.Data.StationConcludeConsignments, c => c.ConsignmentNoteNumber == "SC-26-2");
+            Assert.Equal(((int)StateEnum.StationConcludeType.ConsignmentDelivery).ToString(), stored.StationConcludeType);
+            Assert.Equal(9m, stored.ServiceChargePaid);
+            Assert.Equal(stored.StationConcludeConsignmentId, StubServer.Server.Data.ConsignmentNotes.Single(n => n.ConsignmentNoteNumber == "SC-26-2").ConcludeDeliveryId);
+        }
+
+        [Fact]
+        public void CashSupplementStoresTheAmountAddsItToTheRowAndRefusesAnEmptyEntry()
+        {
+            SignIn("27");
+            StoreConsignment("SC-27-1", "27", 5, 0);
+            StoreConsignment("SC-27-2", "27", 6, 0);
+            int before = StubServer.Server.Data.StationAdjustments.Count;
+            using (Form host = new Form { Size = new System.Drawing.Size(1250, 750) })
+            {
+                Control screen = OpenConclusionScreen(host);
+                XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvList");
+                DataGridViewColumn number = Field<DataGridViewColumn>(screen, "col07"), supplement = Field<DataGridViewColumn>(screen, "col65"), supplementFee = Field<DataGridViewColumn>(screen, "col14");
+                int row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[number.Index].Value == "SC-27-1").Index;
+                bool refused = false;
+                Answer<CashSupplementOfNoteForm>(form =>
+                {
+                    // nothing typed: the dialog stays open and stores nothing
+                    Call(form, "btnSure_Click", null, EventArgs.Empty);
+                    refused = form.Visible && form.DialogResult == DialogResult.None;
+                    Field<XTextBox[]>(form, "txtFees")[0].Text = "12.5";
+                    Call(form, "btnSure_Click", null, EventArgs.Empty);
+                });
+                Call(screen, "dataGridView1_CellContentClick", grid, new DataGridViewCellEventArgs(supplement.Index, row));
+                Assert.True(refused);
+                Assert.Equal(12.5m, grid.Rows[row].Cells[supplementFee.Index].Value);
+            }
+            StationAdjustmentDataDTO stored = Assert.Single(StubServer.Server.Data.StationAdjustments.Skip(before));
+            Assert.Equal("SC-27-1", stored.NoteNumber);
+            Assert.Equal(12.5m, stored.AdjustmentAmount);
+            Assert.Equal("27", stored.StationId);
+        }
     }
 }

@@ -46,6 +46,9 @@ namespace evverel
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_ReceiveBillManage, () => new UCReceiveBillManage() },
             { EnumFunctionUIType.WorkCenter_FinaicalManage_ReceiptManage, () => new UCReconciliationStatement() },
 
+            // #21 提交结论
+            { EnumFunctionUIType.WorkCenter_FinancialManage_SubmitConclusion, () => new UCSubmitConclusion() },
+
         };
 
         public WorkForm()

@@ -1,0 +1,13 @@
+namespace evverel
+{
+    /// <summary>
+    /// Hidden-string accessor: returns the number it is given, as decimal text (DESIGN.md).
+    /// </summary>
+    public static class StringResources
+    {
+        public static string Get(int id)
+        {
+            return id.ToString();
+        }
+    }
+}
