@@ -367,6 +367,11 @@ namespace evverel
             foreach (DataGridViewRow row in this.dgvList.Rows.Cast<DataGridViewRow>().Where(r => r.Tag != null))
             {
                 row.Cells[this.colConclusion.Index] = new DataGridViewTextBoxCell { Value = ((DateTime)row.Tag).ToString("yyyy-MM-dd") };
+                // Mono 的单元格集合赋值是插入：去掉被挤到后面的原格
+                if (row.Cells.Count > this.dgvList.ColumnCount)
+                {
+                    row.Cells.RemoveAt(this.colConclusion.Index + 1);
+                }
             }
             Label[] sums = { this.lblSum1, this.lblSum2, this.lblSum3, this.lblSum4, this.lblSum5, this.lblSum6 };
             for (int i = 0; i < sums.Length; i++)

@@ -117,6 +117,7 @@ namespace StubServer
             data.Stations.AddRange(root.Elements("Station").Select(Fill<StationDTO>));
             data.Vehicles.AddRange(root.Elements("Vehicle").Select(Fill<VehicleDTO>));
             data.PickUpAppointmentNotes.AddRange(root.Elements("PickUpAppointmentNote").Select(Fill<PickUpAppointmentNoteDTO>));
+            data.ConsignmentNotes.AddRange(root.Elements("ConsignmentNote").Select(Fill<ConsignmentNoteDTO>));
             return data;
         }
 

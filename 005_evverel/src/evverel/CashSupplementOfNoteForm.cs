@@ -54,7 +54,7 @@ namespace evverel
             this.reportDate = reportDate;
             this.slots = slots;
             this.lblHeadline.Text = noteNumber;
-            int y = 20;
+            int y = 80;
             for (int i = 0; i < this.txtFees.Length; i++)
             {
                 this.txtFees[i].Name = "txtFee" + (i + 1);
@@ -62,7 +62,7 @@ namespace evverel
                 this.txtFees[i].Location = new Point(60, y);
                 this.txtFees[i].Size = new Size(200, 22);
                 this.panelContent.Controls.Add(this.txtFees[i]);
-                y += this.txtFees[i].Visible ? 28 : 0;
+                y += slots.Contains(i) ? 28 : 0;
             }
             this.btnSure.Location = new Point(120, y + 4);
             this.btnSure.Size = new Size(80, 28);
