@@ -227,7 +227,7 @@ namespace evverel
             int company = StaticDatas.CompanyUserId;
             string station = StaticDatas.InputStationId;
             int? year = this.calendarPicker.SelectDate.Year, month = this.calendarPicker.SelectDate.Month;
-            string departure = this.radioButton2.Checked ? "1" : null;
+            bool departure = this.radioButton2.Checked;
             EnumUIDataType type;
             object[] args;
             if (this.radioButton19.IsSelected || this.radioButton22.IsSelected)
@@ -243,12 +243,12 @@ namespace evverel
             else if (this.radioButton18.IsSelected)
             {
                 type = EnumUIDataType.GetStationConcludeOutsourcingList;
-                args = new object[] { company, station, year, month, null, null, null, S(departure != null ? StateEnum.StationConcludeType.OutsourcingDeparture : StateEnum.StationConcludeType.OutsourcingArrival) };
+                args = new object[] { company, station, year, month, null, null, null, S(departure ? StateEnum.StationConcludeType.OutsourcingDeparture : StateEnum.StationConcludeType.OutsourcingArrival) };
             }
             else if (this.radioButton20.IsSelected)
             {
                 type = EnumUIDataType.GetStationConcludeLoadingList;
-                args = new object[] { company, station, year, month, null, null, null, null, S(departure != null ? StateEnum.StationConcludeType.LoadingDeparture : StateEnum.StationConcludeType.LoadingArrival) };
+                args = new object[] { company, station, year, month, null, null, null, null, S(departure ? StateEnum.StationConcludeType.LoadingDeparture : StateEnum.StationConcludeType.LoadingArrival) };
             }
             else if (this.radioButton21.IsSelected)
             {
@@ -258,7 +258,7 @@ namespace evverel
             else
             {
                 type = EnumUIDataType.GetStationConcludeHandlingList;
-                args = new object[] { company, station, year, month, null, null, null, S(departure != null ? StateEnum.StationConcludeType.DepartureHandling : StateEnum.StationConcludeType.ArrivalHandling) };
+                args = new object[] { company, station, year, month, null, null, null, S(departure ? StateEnum.StationConcludeType.DepartureHandling : StateEnum.StationConcludeType.ArrivalHandling) };
             }
             this.dgvList.Rows.Clear();
             MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, type, this, args));
@@ -266,8 +266,13 @@ namespace evverel
 
         public void HandleRecievedMsg(CMessage msg)
         {
-            if (this.IsDisposed || msg.Resut != 200)
+            if (this.IsDisposed)
             {
+                return;
+            }
+            if (msg.Resut != 200)
+            {
+                DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut);
                 return;
             }
             switch (msg.BussinessType)

@@ -2726,11 +2726,21 @@ namespace StubServer
             string outsourcingType = departure && arrival ? null : S(departure ? StateEnum.StationConcludeType.OutsourcingDeparture : StateEnum.StationConcludeType.OutsourcingArrival);
             return ConcludeLoadingsOf(company, station, year, month, loadingType).Where(l => l.StationConcludeType != S(StateEnum.StationConcludeType.LoadingReconciliation) && (l.DepartureVehicleHandling > 0 || l.ArrivalVehicleHandling > 0)).Select(l => new StationConcludeHandlingDTO
             {
-                NoteId = l.StationConcludeLoadingId, NoteNumber = l.LoadingNoteNumber, NoteNumberType = S(StateEnum.NoteNumberType.LoadingNote), DataTime = l.StationConcludeType == S(StateEnum.StationConcludeType.LoadingDeparture) ? l.DepartureTime : l.ArrivalDate, StationConcludeLoadingDTO = l,
+                NoteId = l.StationConcludeLoadingId, NoteNumber = l.LoadingNoteNumber, NoteNumberType = S(StateEnum.NoteNumberType.LoadingNote), DataTime = l.StationConcludeType == S(StateEnum.StationConcludeType.LoadingDeparture) ? l.DepartureTime : l.ArrivalDate,
+                StationConcludeLoadingDTO = m_data.StationConcludeLoadings.LastOrDefault(c => c.StationId == station && c.LoadingNoteNumber == l.LoadingNoteNumber && c.StationConcludeType == HandlingTypeOf(l.StationConcludeType)) ?? l,
             }).Concat(ConcludeOutsourcingsOf(company, station, year, month, outsourcingType).Where(o => o.DepartureFreightHandling > 0 || o.ArrivalFreightHandling > 0).Select(o => new StationConcludeHandlingDTO
             {
-                NoteId = o.StationConcludeOutsourcingId, NoteNumber = o.OutsourcingNoteNumber, NoteNumberType = S(StateEnum.NoteNumberType.OutsourcingNote), DataTime = o.StationConcludeType == S(StateEnum.StationConcludeType.OutsourcingDeparture) ? o.DepartureTime : o.ArrivalDate, StationConcludeOutsourcingDTO = o,
+                NoteId = o.StationConcludeOutsourcingId, NoteNumber = o.OutsourcingNoteNumber, NoteNumberType = S(StateEnum.NoteNumberType.OutsourcingNote), DataTime = o.StationConcludeType == S(StateEnum.StationConcludeType.OutsourcingDeparture) ? o.DepartureTime : o.ArrivalDate,
+                StationConcludeOutsourcingDTO = m_data.StationConcludeOutsourcings.LastOrDefault(c => c.StationId == station && c.OutsourcingNoteNumber == o.OutsourcingNoteNumber && c.StationConcludeType == HandlingTypeOf(o.StationConcludeType)) ?? o,
             }));
+        }
+
+        /// <summary>
+        /// 发货（到货）结算对应的装卸车费结算类别：已结算的装卸车费代替算出的
+        /// </summary>
+        private static string HandlingTypeOf(string type)
+        {
+            return S(type == S(StateEnum.StationConcludeType.LoadingDeparture) || type == S(StateEnum.StationConcludeType.OutsourcingDeparture) ? StateEnum.StationConcludeType.DepartureHandling : StateEnum.StationConcludeType.ArrivalHandling);
         }
 
         private IEnumerable<StationConcludeConsignmentDTO> ConcludeConsignments(int company, string station, int? year, int? month, string number, string consignor, string consignee, string type)

@@ -281,5 +281,45 @@ namespace Evverel.Tests
             Assert.Equal(12.5m, stored.AdjustmentAmount);
             Assert.Equal("27", stored.StationId);
         }
+
+        [Fact]
+        public void HandlingFeesFollowTheDepartureOptionAndAreConcludedApartFromTheLoading()
+        {
+            SignIn("28");
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.LoadingNotes.Add(new LoadingNoteDTO { LoadingNoteId = "LH-28-1", LoadingNoteNumber = "LH-28-1", CompanyUserId = 1, StationId = "28", DepartureTime = DateTime.Now, DepartureHandlingFee = 12, ArrivalStationId = "29" });
+                StubServer.Server.Data.LoadingNotes.Add(new LoadingNoteDTO { LoadingNoteId = "LH-28-2", LoadingNoteNumber = "LH-28-2", CompanyUserId = 1, StationId = "29", ArrivalStationId = "28", ArrivalDate = DateTime.Now, ArrivalHandlingFee = 5 });
+            }
+            using (Form host = new Form { Size = new System.Drawing.Size(1250, 750) })
+            {
+                Control screen = WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_FinancialManage_SubmitConclusion]();
+                host.Controls.Add(screen);
+                host.Show();
+                XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvList");
+                DataGridViewColumn number = Field<DataGridViewColumn>(screen, "col07"), fee = Field<DataGridViewColumn>(screen, "col53"), conclusion = Field<DataGridViewColumn>(screen, "col64");
+                Func<string[]> rows = () => grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[number.Index].Value + "=" + r.Cells[fee.Index].Value).ToArray();
+                // the arrival option is the default: the handling fee of the note that arrived here
+                Field<ClickChangedLabel>(screen, "lblTab6").PerformClick();
+                WaitFor(() => rows().SequenceEqual(new[] { "LH-28-2=5" }));
+                Assert.Equal(new[] { "LH-28-2=5" }, rows());
+                Field<XRadioButton>(screen, "rdoOption2").Checked = true;
+                WaitFor(() => rows().SequenceEqual(new[] { "LH-28-1=12" }));
+                Assert.Equal(new[] { "LH-28-1=12" }, rows());
+
+                Answer<ConclusionOfHandlingFeeForm>(form => typeof(ConclusionOfDeliveryFeeContrnsForm).GetMethod("btnSure_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
+                Call(screen, "dataGridView1_CellContentClick", grid, new DataGridViewCellEventArgs(conclusion.Index, 0));
+                StationConcludeLoadingDTO stored = Assert.Single(StubServer.Server.Data.StationConcludeLoadings, c => c.LoadingNoteNumber == "LH-28-1");
+                Assert.Equal(((int)StateEnum.StationConcludeType.DepartureHandling).ToString(), stored.StationConcludeType);
+
+                // queried again, the handling fee shows concluded while the loading itself is still open
+                Field<XShadowButton>(screen, "btnQuery").PerformClick();
+                WaitFor(() => grid.Rows.Count == 1 && grid.Rows[0].Cells[conclusion.Index] is DataGridViewTextBoxCell);
+                Assert.IsType<DataGridViewTextBoxCell>(grid.Rows[0].Cells[conclusion.Index]);
+                Field<ClickChangedLabel>(screen, "lblTab4").PerformClick();
+                WaitFor(() => grid.Rows.Count == 1 && (string)grid.Rows[0].Cells[number.Index].Value == "LH-28-1");
+                Assert.IsType<DataGridViewImageCell>(grid.Rows[0].Cells[conclusion.Index]);
+            }
+        }
     }
 }
