@@ -321,5 +321,33 @@ namespace Evverel.Tests
                 Assert.IsType<DataGridViewImageCell>(grid.Rows[0].Cells[conclusion.Index]);
             }
         }
+
+        [Fact]
+        public void AFeeCellOpensTheNotesAdjustmentsOfThatStatisticOnly()
+        {
+            SignIn("30");
+            StoreConsignment("SC-30-1", "30", 5, 0);
+            string supplement = ((int)StateEnum.StatisticType.异常_异常处理补录运费).ToString(), pickUp = ((int)StateEnum.NoteNumberType.提货).ToString();
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.StationAdjustments.Add(new StationAdjustmentDataDTO { StationAdjustmentDataId = "AD-30-1", CompanyUserId = 1, StationId = "30", NoteNumber = "SC-30-1", NoteNumberType = pickUp, StatisticType = supplement, AdjustmentAmount = 4 });
+                StubServer.Server.Data.StationAdjustments.Add(new StationAdjustmentDataDTO { StationAdjustmentDataId = "AD-30-2", CompanyUserId = 1, StationId = "30", NoteNumber = "SC-30-1", NoteNumberType = pickUp, StatisticType = "other", AdjustmentAmount = 6 });
+            }
+            using (Form host = new Form { Size = new System.Drawing.Size(1250, 750) })
+            {
+                Control screen = OpenConclusionScreen(host);
+                XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvList");
+                List<StationAdjustmentDataDTO> shown = null;
+                Answer<DetailFeeForm>(form =>
+                {
+                    XDataGridViewBase fees = Field<XDataGridViewBase>(form, "dgvFee");
+                    WaitFor(() => fees.DataSource != null);
+                    shown = fees.DataSource as List<StationAdjustmentDataDTO>;
+                    form.Close();
+                });
+                Call(screen, "dataGridView1_CellContentClick", grid, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(screen, "col14").Index, 0));
+                Assert.Equal(new[] { "AD-30-1" }, shown.Select(a => a.StationAdjustmentDataId));
+            }
+        }
     }
 }
