@@ -280,6 +280,8 @@ namespace Evverel.Tests
             Assert.Equal("SC-27-1", stored.NoteNumber);
             Assert.Equal(12.5m, stored.AdjustmentAmount);
             Assert.Equal("27", stored.StationId);
+            // recorded under the statistic the supplement column's fee detail asks for
+            Assert.Equal(((int)StateEnum.StatisticType.异常_异常处理补录运费).ToString(), stored.StatisticType);
         }
 
         [Fact]

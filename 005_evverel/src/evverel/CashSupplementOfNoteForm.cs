@@ -84,12 +84,30 @@ namespace evverel
             return this.slots.Contains(slot) && decimal.TryParse(this.txtFees[slot].Text.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out fee) ? fee : (decimal?)null;
         }
 
+        /// <summary>
+        /// 该项补录记到的单号类型、统计项目：与提交结论界面的费用明细所查的相同（运输费四项及送货服务费、装货费用），其余不记
+        /// </summary>
+        private static string[] StatisticOf(DailyCashReportItemType itemType, int slot)
+        {
+            StateEnum.StatisticType[] freight = { StateEnum.StatisticType.异常_异常处理补录运费, StateEnum.StatisticType.其他_代收比, StateEnum.StatisticType.其他_收款金额, StateEnum.StatisticType.其他_代付比, StateEnum.StatisticType.送服_代理落地费 };
+            if (itemType == DailyCashReportItemType.运输费)
+            {
+                return new[] { ((int)StateEnum.NoteNumberType.提货).ToString(), ((int)freight[slot]).ToString() };
+            }
+            if (itemType == DailyCashReportItemType.装货费用 && slot == 0)
+            {
+                return new[] { ((int)StateEnum.NoteNumberType.零担装货).ToString(), ((int)StateEnum.StatisticType.其他_直派运费).ToString() };
+            }
+            return new string[2];
+        }
+
         private void btnSure_Click(object sender, EventArgs e)
         {
             List<StationAdjustmentDataDTO> list = Enumerable.Range(0, this.txtFees.Length).Where(i => this.Fee(i) > 0).Select(i => new StationAdjustmentDataDTO
             {
                 CompanyUserId = StaticDatas.CompanyUserId, StationId = StaticDatas.InputStationId, StationName = StaticDatas.InputStationName, StaffId = StaticDatas.StaffId, StaffName = StaticDatas.StaffName,
                 NoteNumber = this.noteNumber, ProjectName = this.itemType.ToString(), AdjustmentType = (i + 1).ToString(), AdjustmentAmount = this.Fee(i), ReportDate = this.reportDate,
+                NoteNumberType = StatisticOf(this.itemType, i)[0], StatisticType = StatisticOf(this.itemType, i)[1],
             }).ToList();
             if (list.Count == 0)
             {
