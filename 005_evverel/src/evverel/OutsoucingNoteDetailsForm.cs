@@ -8,14 +8,14 @@ using galdalor.Client.BLL.Operate;
 namespace evverel
 {
     /// <summary>
-    /// 外发单明细：按单号列出网点的外发单（承运商、运费、装卸费）
+    /// 外发单明细：按单号列出本公司的外发单（起止网点、承运商、运费）
     /// </summary>
     public class OutsoucingNoteDetailsForm : PopupFormBase
     {
         private readonly XDataGridViewBase dgvNote = new XDataGridViewBase();
 
         /// <summary>
-        /// isDeparture 为真时按起始网点查，否则按目的网点
+        /// 起止网点都列出（调用方所给网点与标志各处含义不一，不用来筛选）
         /// </summary>
         public OutsoucingNoteDetailsForm(string noteNumber, string stationId, bool isDeparture)
         {
@@ -36,7 +36,7 @@ namespace evverel
             {
                 OperateOutSourcingNote operate = new OperateOutSourcingNote();
                 operate.OnGetOutsourcingNoteListByNumber += (success, message, list) => this.dgvNote.DataSource = list ?? new List<OutsourcingNoteDTO>();
-                operate.GetOutsourcingNoteListByNumber(noteNumber, isDeparture ? stationId : null, isDeparture ? null : stationId, null);
+                operate.GetOutsourcingNoteListByNumber(noteNumber, null, null, null);
             };
         }
     }
