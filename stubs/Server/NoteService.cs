@@ -1928,22 +1928,57 @@ namespace StubServer
 
         public int AddStationConcludeReconsignment(StationConcludeReconsignmentDTO stationConcludeReconsignmentDTO)
         {
-            return Add(m_data.StationConcludeReconsignments, stationConcludeReconsignmentDTO, c => { c.StationConcludeReconsignmentId = NewId(); c.ConcludeTime = c.ConcludeTime ?? DateTime.Now; });
+            return Add(m_data.StationConcludeReconsignments, stationConcludeReconsignmentDTO, c =>
+            {
+                c.StationConcludeReconsignmentId = NewId();
+                c.ConcludeTime = c.ConcludeTime ?? DateTime.Now;
+                m_data.ReconsignmentNotes.Where(n => n.CompanyUserId == c.CompanyUserId && n.ReconsignmentNoteNumber == c.ReconsignmentNoteNumber).ToList().ForEach(n => n.ConcludeDepartureId = c.StationConcludeReconsignmentId);
+            });
         }
 
         public int AddStationConcludeOutsourcing(StationConcludeOutsourcingDTO concludeOutsourcing)
         {
-            return Add(m_data.StationConcludeOutsourcings, concludeOutsourcing, c => { c.StationConcludeOutsourcingId = NewId(); c.ConcludeTime = c.ConcludeTime ?? DateTime.Now; });
+            return Add(m_data.StationConcludeOutsourcings, concludeOutsourcing, c =>
+            {
+                c.StationConcludeOutsourcingId = NewId();
+                c.ConcludeTime = c.ConcludeTime ?? DateTime.Now;
+                foreach (OutsourcingNoteDTO n in m_data.OutsourcingNotes.Where(n => n.OutsourcingNoteNumber == c.OutsourcingNoteNumber && (n.StationId == c.StationId || n.ArrivalStationId == c.StationId)))
+                {
+                    MarkConcluded(c.StationConcludeType, c.StationConcludeOutsourcingId, v => n.ConcludeDepartureId = v, v => n.ConcludeArrivalId = v, v => n.ConcludeDepartureHandlingId = v, v => n.ConcludeArrivalHandlingId = v);
+                }
+            });
         }
 
         public int AddStationConcludeLoading(StationConcludeLoadingDTO concludeLoading)
         {
-            return Add(m_data.StationConcludeLoadings, concludeLoading, c => { c.StationConcludeLoadingId = NewId(); c.ConcludeTime = c.ConcludeTime ?? DateTime.Now; });
+            return Add(m_data.StationConcludeLoadings, concludeLoading, c =>
+            {
+                c.StationConcludeLoadingId = NewId();
+                c.ConcludeTime = c.ConcludeTime ?? DateTime.Now;
+                foreach (LoadingNoteDTO n in m_data.LoadingNotes.Where(n => n.CompanyUserId == c.CompanyUserId && n.LoadingNoteNumber == c.LoadingNoteNumber))
+                {
+                    MarkConcluded(c.StationConcludeType, c.StationConcludeLoadingId, v => n.ConcludeDepartureId = v, v => n.ConcludeArrivalId = v, v => n.ConcludeDepartureHandlingId = v, v => n.ConcludeArrivalHandlingId = v);
+                }
+            });
         }
 
         public int AddStationConcludePickUp(StationConcludePickUpDTO concludePickUp)
         {
             return Add(m_data.StationConcludePickUps, concludePickUp, c => { c.StationConcludePickUpId = NewId(); c.ConcludeTime = c.ConcludeTime ?? DateTime.Now; });
+        }
+
+        /// <summary>
+        /// 干线、外协单按结算类别记下本网点的结算：发货、到货或其装卸车费
+        /// </summary>
+        private static void MarkConcluded(string type, string id, Action<string> departure, Action<string> arrival, Action<string> departureHandling, Action<string> arrivalHandling)
+        {
+            Action<string> mark = type == S(StateEnum.StationConcludeType.LoadingDeparture) || type == S(StateEnum.StationConcludeType.OutsourcingDeparture) ? departure
+                : type == S(StateEnum.StationConcludeType.LoadingArrival) || type == S(StateEnum.StationConcludeType.OutsourcingArrival) ? arrival
+                : type == S(StateEnum.StationConcludeType.DepartureHandling) ? departureHandling : type == S(StateEnum.StationConcludeType.ArrivalHandling) ? arrivalHandling : null;
+            if (mark != null)
+            {
+                mark(id);
+            }
         }
 
         /// <summary>

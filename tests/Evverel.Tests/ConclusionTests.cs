@@ -313,6 +313,9 @@ namespace Evverel.Tests
                 Call(screen, "dataGridView1_CellContentClick", grid, new DataGridViewCellEventArgs(conclusion.Index, 0));
                 StationConcludeLoadingDTO stored = Assert.Single(StubServer.Server.Data.StationConcludeLoadings, c => c.LoadingNoteNumber == "LH-28-1");
                 Assert.Equal(((int)StateEnum.StationConcludeType.DepartureHandling).ToString(), stored.StationConcludeType);
+                LoadingNoteDTO note = StubServer.Server.Data.LoadingNotes.Single(n => n.LoadingNoteNumber == "LH-28-1");
+                Assert.Equal(stored.StationConcludeLoadingId, note.ConcludeDepartureHandlingId);
+                Assert.Null(note.ConcludeDepartureId);
 
                 // queried again, the handling fee shows concluded while the loading itself is still open
                 Field<XShadowButton>(screen, "btnQuery").PerformClick();
