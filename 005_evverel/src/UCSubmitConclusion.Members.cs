@@ -191,6 +191,15 @@ namespace evverel
         {
             InitializeComponent();
             this.dgvList.CellContentClick += new DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);
+            // 结算后结算格换成文字格；Mono 的单元格集合赋值是插入，画行前去掉被挤到后面的原格
+            this.dgvList.RowPrePaint += (s, e) =>
+            {
+                DataGridViewRow row = this.dgvList.Rows[e.RowIndex];
+                if (row.Cells.Count > this.dgvList.ColumnCount)
+                {
+                    row.Cells.RemoveAt(this.colConclusion.Index + 1);
+                }
+            };
             this.calendarPicker.SelectDate = StaticDatas.EnvironmentDateTime;
             this.Load += (s, e) => this.lblTab1.PerformClick();
         }
@@ -372,11 +381,6 @@ namespace evverel
             foreach (DataGridViewRow row in this.dgvList.Rows.Cast<DataGridViewRow>().Where(r => r.Tag != null))
             {
                 row.Cells[this.colConclusion.Index] = new DataGridViewTextBoxCell { Value = ((DateTime)row.Tag).ToString("yyyy-MM-dd") };
-                // Mono 的单元格集合赋值是插入：去掉被挤到后面的原格
-                if (row.Cells.Count > this.dgvList.ColumnCount)
-                {
-                    row.Cells.RemoveAt(this.colConclusion.Index + 1);
-                }
             }
             Label[] sums = { this.lblSum1, this.lblSum2, this.lblSum3, this.lblSum4, this.lblSum5, this.lblSum6 };
             for (int i = 0; i < sums.Length; i++)
