@@ -15,6 +15,9 @@ namespace Evverel.Tests
     {
         public ServerFixture()
         {
+            // The client's requests (MessageService) and the server's calls share this process's thread
+            // pool here; without spare threads a screen's burst of requests starves the server for seconds.
+            ThreadPool.SetMinThreads(32, 32);
             StubServer.Server.Start(8781, 8782);
             StaticDatas.EvveRelLog = log4net.LogManager.GetLogger(typeof(ServerFixture));
             StaticDatas.MainHost = StaticDatas.WebHost = "127.0.0.1";
