@@ -42,10 +42,11 @@ namespace Evverel.Tests
             screen.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, args);
         }
 
-        /// <summary>The screen shown in a window, as WorkForm shows it, with the day (month) chosen, once its grid holds rows rows.</summary>
+        /// <summary>The screen WorkForm makes for the function, shown in a window, with the day (month) chosen, once its grid holds rows rows.</summary>
         private static UCConsignmentNotes Open(EnumFunctionUIType function, Form host, string grid, int rows, DateTime day)
         {
-            UCConsignmentNotes screen = new UCConsignmentNotes(function) { Dock = DockStyle.Fill };
+            UCConsignmentNotes screen = (UCConsignmentNotes)WorkForm.contentUIs[function]();
+            screen.Dock = DockStyle.Fill;
             Get<ee56ControlLib.CalendarPicker>(screen, "date_ctrl").SelectDate = day;
             bool loaded = false;
             screen.OnLoadedCompelete += delegate { loaded = true; };
