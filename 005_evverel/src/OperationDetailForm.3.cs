@@ -155,7 +155,8 @@ namespace evverel
                         arrayString[1] == "1", 
                         arrayString[2] == "1", 
                         arrayString[3] == "1", 
-                        arrayString[4] == "1");
+                        arrayString[4] == "1", 
+                        0);
                 }
                 
                 // The total starts as null and is fed through the three fee cells in turn. The

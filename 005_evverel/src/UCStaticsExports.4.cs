@@ -73,7 +73,9 @@ namespace evverel
                         Decimal? decimalNullable = null;
                         foreach (DataGridViewRow row in dgvData.Rows)
                         {
-                            decimalNullable = SetControlStyle.CalculateToDecimal((Decimal?)row.Cells[column.Name].Value, decimalNullable);
+                            // 票数、件数的列存的是 int?、long?，按数值加（直接拆箱成 decimal? 会抛异常）
+                            object cellValue = row.Cells[column.Name].Value;
+                            decimalNullable = SetControlStyle.CalculateToDecimal(cellValue == null ? (Decimal?)null : Convert.ToDecimal(cellValue), decimalNullable);
                         }
                         label.Text = decimalNullable.ToString();
                     }
@@ -406,7 +408,7 @@ namespace evverel
                     {
                         // The sort reorders the DTO's own list in place, so callers holding the
                         // DTO see the new order.
-                        dto.LoadingNoteStationList.Sort((x, y) => x.DataTime.CompareTo(y.DataTime));
+                        dto.LoadingNoteStationList.Sort((x, y) => Nullable.Compare(x.DataTime, y.DataTime));
                         for (int i = 0; i < dto.LoadingNoteStationList.Count; i++)
                         {
                             LoadingNoteStationDTO stationDTO = dto.LoadingNoteStationList[i];

@@ -40,7 +40,7 @@ namespace StubServer
                     return 400;
                 }
                 List<string> idList = ids.Distinct().ToList();
-                consignmentList = m_data.ConsignmentNotes.Where(n => idList.Contains(n.ConsignmentNoteId)).Select(n => NoteService.Copy(n, new StatisticsConsignmentDTO())).ToList();
+                consignmentList = m_data.ConsignmentNotes.Where(n => idList.Contains(n.ConsignmentNoteId)).Select(n => NoteService.Copy(n, new StatisticsConsignmentDTO { CollectionServiceFee = n.ServiceCharge })).ToList();
                 return 200;
             }
         }

@@ -2101,6 +2101,9 @@ namespace StubServer
                 Func<DateTime?, bool> inRange = t => (arg2 == null || t >= arg2) && (arg3 == null || t <= arg3);
                 Func<string, bool> changed = isModify => arg4 == (int)StateEnum.ExportDataType.Change ? isModify == DataStore.Yes : arg4 != (int)StateEnum.ExportDataType.Original || isModify != DataStore.Yes;
                 consignmentNoteList = m_data.ConsignmentNotes.Where(n => n.CompanyUserId == arg0 && Is(n.StationId, arg1) && inRange(n.InputTime) && changed(n.IsModify) && Has(n.ConsignmentNoteNumber, arg5) && Match(n, arg6)).ToList();
+                // 运单按统计记录给出：开单时的一条（NoteState 1），已派送的另有派送时的一条（2）
+                consignmentNoteList = consignmentNoteList.Select(n => NoteService.Copy(n, new ConsignmentNoteDTO { NoteState = "1" }))
+                    .Concat(consignmentNoteList.Where(n => n.DeliveryTime != null).Select(n => NoteService.Copy(n, new ConsignmentNoteDTO { NoteState = "2" }))).ToList();
                 loadingNoteList = m_data.LoadingNotes.Where(l => l.CompanyUserId == arg0 && Is(l.StationId, arg1) && inRange(l.InputTime) && changed(l.IsModify) && Has(l.LoadingNoteNumber, arg5) && Match(l, arg7)).ToList();
                 outsourcingNoteList = m_data.OutsourcingNotes.Where(o => OfCompany(arg0, o.StationId) && Is(o.StationId, arg1) && inRange(o.InputTime) && changed(o.IsModify) && Has(o.OutsourcingNoteNumber, arg5) && Match(o, arg8)).ToList();
                 reconsignmentNoteList = m_data.ReconsignmentNotes.Where(r => r.CompanyUserId == arg0 && Is(r.StationId, arg1) && inRange(r.InputTime) && changed(r.IsModify) && Has(r.ReconsignmentNoteNumber, arg5) && Match(r, arg9)).ToList();

@@ -41,6 +41,7 @@ namespace evverel
             // #19 统计
 
             // #20 导出
+            { EnumFunctionUIType.WorkCenter_FinancialManage_ExportStatistics, () => new UCStaticsExports() },
 
             // #22 回单管理
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_ReceiveBillManage, () => new UCReceiveBillManage() },
