@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using ee56ControlLib;
@@ -466,8 +467,8 @@ namespace evverel
                 
                 List<DataGridViewColumn> listColumn = new List<DataGridViewColumn>();
                 // Columns are walked in display order, so the sheet matches what the user sees.
-                DataGridViewColumn dgvColumn = mdgvExport.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-                while (dgvColumn != null)
+                // Mono 的 GetFirstColumn、GetNextColumn 总是返回 null，所以按显示顺序取显示的列
+                foreach (DataGridViewColumn dgvColumn in mdgvExport.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex))
                 {
                     if (dgvColumn.Visible)
                     {
@@ -484,7 +485,6 @@ namespace evverel
                             }
                         }
                     }
-                    dgvColumn = mdgvExport.Columns.GetNextColumn(dgvColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
                 }
 
                 //表格标题

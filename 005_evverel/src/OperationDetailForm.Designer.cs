@@ -121,6 +121,7 @@ namespace evverel
                 this.VxAXCkBc8w = NewColumn("VxAXCkBc8w", null, "ReceiptTime", false),
                 this.WcKXbiTPgE = NewColumn("WcKXbiTPgE", null, "DeliveryTime", false),
                 this.ApGXn9cpX3 = NewColumn("ApGXn9cpX3", null, "LogisticsLabel", false) });
+            this.MfpXLHyYkb.DefaultCellStyle.NullValue = null;
             this.gv_Head.Columns.AddRange(new DataGridViewColumn[] {
                 this.Qkpy8jlqfK = new DataGridViewLinkColumn { Name = "Qkpy8jlqfK", HeaderText = "运单号", DataPropertyName = "ConsignmentNoteNumber" },
                 this.Shipping_type_name = NewColumn("Shipping_type_name", "提/送", null),
@@ -214,10 +215,10 @@ namespace evverel
             this.gv_Body.ColumnWidthChanged += new DataGridViewColumnEventHandler(this.grid_OperationDetail_ColumnWidthChanged);
             this.gv_Body.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(this.OperationDetailForm_DataBindingComplete);
             this.gv_Body.CellContentClick += new DataGridViewCellEventHandler(this.mdgvPendingStatistics_CellContentClick);
-            this.gv_Body.CellClick += new DataGridViewCellEventHandler(this.mdgvPendingStatistics_ColumnHeaderMouseClick2);
+            this.gv_Body.ColumnHeaderMouseClick += (sender, e) => this.mdgvPendingStatistics_ColumnHeaderMouseClick2(sender, new DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
             this.gv_Head.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(this.dataGridView1_BindingComplete);
             this.gv_Head.CellContentClick += new DataGridViewCellEventHandler(this.dgv1_CellContentClick);
-            this.gv_Head.CellClick += new DataGridViewCellEventHandler(this.dgv1_ColumnHeaderMouseClick2);
+            this.gv_Head.ColumnHeaderMouseClick += (sender, e) => this.dgv1_ColumnHeaderMouseClick2(sender, new DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
         }
 
         #endregion
@@ -301,6 +302,11 @@ namespace evverel
                                 arrStr[3] == "1" ? "√" : "",
                                 arrStr[4] == "1" ? "√" : ""),
                             -1, ExcelWriter.EnumStyle.NotStyle, "");
+                        }
+                        else
+                        {
+                            // 没有标签也要占一格，否则后面的列都左移一格
+                            xls.CreateCellString(null, -1, ExcelWriter.EnumStyle.NotStyle, "");
                         }
                     }
                     else

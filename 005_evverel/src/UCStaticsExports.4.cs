@@ -49,10 +49,10 @@ namespace evverel
             // the old labels instead of stacking new ones. Old labels are cleared before new ones
             // are built.
             DisposeManager.ClearChildControls(flowLayoutPanel);
-            DataGridViewColumn column = dgvData.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
             // Only visible columns are walked, and each label takes its column's width, so the
             // labels in the flow panel line up one to one with the on-screen columns.
-            while (column != null)
+            // Mono 的 GetFirstColumn、GetNextColumn 总是返回 null，所以按显示顺序取显示的列
+            foreach (DataGridViewColumn column in dgvData.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex))
             {
                 if (column.Visible)
                 {
@@ -118,10 +118,6 @@ namespace evverel
                         label.Text = ConstStation.Instance.StationName;
                     }
                     flowLayoutPanel.Controls.Add(label);
-
-                    // Advancing happens here, after the label is added, so every visible column
-                    // gets exactly one label in display order.
-                    column = dgvData.Columns.GetNextColumn(column, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
                 }
             }
             // The last row's selection back colour is set to white, so it shows no highlight when

@@ -87,7 +87,7 @@ namespace Evverel.Tests
                 Assert.Equal(new object[] { "OD2", "OD1" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["BeHyLLNBg0"].Value));
                 Assert.Equal(total.Index, grid.SortedColumnIndex);
 
-                // the export rows: the labels as ticks, then the fee
+                // the export rows (what the export label writes): the labels as ticks, then the fee
                 ExcelWriter writer = new ExcelWriter();
                 writer.CreateSheet("ODL1");
                 List<DataGridViewColumn> columns = new List<DataGridViewColumn> { grid.Columns["BeHyLLNBg0"], grid.Columns["MfpXLHyYkb"], grid.Columns["opeX58BIUO"] };
@@ -97,6 +97,8 @@ namespace Evverel.Tests
                 using (System.IO.FileStream stream = System.IO.File.OpenRead(file))
                 {
                     NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+                    // a note without labels keeps its fee under the fee's header
+                    Assert.Equal("2", sheet.GetRow(0).GetCell(2).ToString());
                     Assert.Equal("OD1", sheet.GetRow(1).GetCell(0).StringCellValue);
                     Assert.Equal("√√", sheet.GetRow(1).GetCell(1).StringCellValue);
                     Assert.Equal("5", sheet.GetRow(1).GetCell(2).ToString());
