@@ -87,6 +87,12 @@ namespace Evverel.Tests
                 Assert.Equal(new object[] { "OD2", "OD1" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["BeHyLLNBg0"].Value));
                 Assert.Equal(total.Index, grid.SortedColumnIndex);
 
+                // a click on the number's header orders by the number, the other way round, and the shown texts stay
+                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid,
+                    new object[] { new DataGridViewCellMouseEventArgs(grid.Columns["BeHyLLNBg0"].Index, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) });
+                Assert.Equal(new object[] { "OD1", "OD2" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["BeHyLLNBg0"].Value));
+                Assert.Equal("已开单", grid.Rows[1].Cells["GvuyhSlUsM"].Value);
+
                 // the export rows (what the export label writes): the labels as ticks, then the fee
                 ExcelWriter writer = new ExcelWriter();
                 writer.CreateSheet("ODL1");
@@ -98,10 +104,10 @@ namespace Evverel.Tests
                 {
                     NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
                     // a note without labels keeps its fee under the fee's header
-                    Assert.Equal("2", sheet.GetRow(0).GetCell(2).ToString());
-                    Assert.Equal("OD1", sheet.GetRow(1).GetCell(0).StringCellValue);
-                    Assert.Equal("√√", sheet.GetRow(1).GetCell(1).StringCellValue);
-                    Assert.Equal("5", sheet.GetRow(1).GetCell(2).ToString());
+                    Assert.Equal("OD1", sheet.GetRow(0).GetCell(0).StringCellValue);
+                    Assert.Equal("√√", sheet.GetRow(0).GetCell(1).StringCellValue);
+                    Assert.Equal("5", sheet.GetRow(0).GetCell(2).ToString());
+                    Assert.Equal("2", sheet.GetRow(1).GetCell(2).ToString());
                 }
                 System.IO.File.Delete(file);
             }

@@ -269,6 +269,19 @@ namespace ee56ControlLib
             }
         }
 
+        /// <summary>
+        /// 按列排序。Mono 给绑定的列表排序后不发 DataBindingComplete（.NET 会发），
+        /// 靠它填写的未绑定列就空了，所以在 Mono 下补发一次
+        /// </summary>
+        public override void Sort(DataGridViewColumn dataGridViewColumn, System.ComponentModel.ListSortDirection direction)
+        {
+            base.Sort(dataGridViewColumn, direction);
+            if (base.DataSource != null && Type.GetType("Mono.Runtime") != null)
+            {
+                this.OnDataBindingComplete(new DataGridViewBindingCompleteEventArgs(System.ComponentModel.ListChangedType.Reset));
+            }
+        }
+
         protected override void OnCellClick(DataGridViewCellEventArgs e)
         {
             base.OnCellClick(e);
