@@ -118,6 +118,33 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void PickUpVehicleDetailListsTheWaybillsOfItsSettlements()
+        {
+            ConsignmentNoteDTO note = StoredNote(new ConsignmentNoteDTO { ConsignmentNoteNumber = "PU1", GoodsDeliveryWay = ((int)StateEnum.GoodsDeliveryWay.PickUp).ToString() });
+            PickUpSettlementNoteDTO settlement = new PickUpSettlementNoteDTO { CompanyUserId = 1, StationId = "st44", VehicleNumber = "浙B0001",
+                PickUpSettlementTaskDetailList = new List<PickUpSettlementTaskDetailDTO> { new PickUpSettlementTaskDetailDTO { ConsignmentNoteId = note.ConsignmentNoteId, ConsignmentNoteNumber = "PU1" } } };
+            Assert.Equal(200, Dispatch(EnumUIDataType.AddPickUpSettlement, settlement).Resut);
+            StaticDatas.CompanyUserId = 1;
+            foreach (string vehicle in new[] { "浙B0002", "浙B0001" })
+            {
+                OperationDetailForm form = new OperationDetailForm(false, "st44", true, new StatisticsPickUpDTO { VehicleNumber = vehicle, DriverName = "D" });
+                form.Show();
+                try
+                {
+                    MergerDataGridView grid = Field<MergerDataGridView>(form, "gv_Head");
+                    WaitFor(() => !grid.IsShowLoading);
+                    Application.DoEvents();
+                    // only the vehicle's settlements count; a pick-up shows as such
+                    Assert.Equal(vehicle == "浙B0001" ? new object[] { "提" } : new object[0], grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Shipping_type_name"].Value));
+                }
+                finally
+                {
+                    form.Dispose();
+                }
+            }
+        }
+
+        [Fact]
         public void ExportStatisticsListsThePeriodsNotesAndWritesTheSavedColumns()
         {
             StaticDatas.CompanyUserId = 1;
