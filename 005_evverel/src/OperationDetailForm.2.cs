@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
@@ -388,7 +389,7 @@ namespace evverel
         private void UpdataDataGridScroll()
         {
             DataGridView grid = this.gv_Body.Visible ? this.gv_Body : this.gv_Head;
-            int width = grid.Columns.GetColumnsWidth(DataGridViewElementStates.Visible) + (grid.RowHeadersVisible ? grid.RowHeadersWidth : 0);
+            int width = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) + (grid.RowHeadersVisible ? grid.RowHeadersWidth : 0);
             this.hScroll.Maximum = Math.Max(width, 1);
             this.hScroll.LargeChange = Math.Max(grid.Width, 1);
             this.hScroll.Value = Math.Min(grid.HorizontalScrollingOffset, this.hScroll.Maximum);

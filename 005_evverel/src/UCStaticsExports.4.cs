@@ -34,7 +34,8 @@ namespace evverel
         private void CalculateHeader()
         {
             //设置flowLayoutPanel大小
-            int width = dgvData.Columns.GetColumnsWidth(DataGridViewElementStates.Visible);
+            // Mono 的 GetColumnsWidth(Visible) 总是 0（同 GetFirstColumn），所以自己加显示的列宽
+            int width = dgvData.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width);
             if (width < dgvData.Width)
             {
                 width = dgvData.Width;

@@ -23,6 +23,15 @@ namespace evverel
         private TextBox txtNumber;
         private XShadowButton btnQuery, btnExport;
         private Label lblResult;
+        /// <summary>表格与合计行（.2 用的名字）</summary>
+        private XDataGridViewBase vLySfxU5GMs;
+        private FlowLayoutPanel uIsScPcusCi;
+        /// <summary>
+        /// .2 按本站是发站还是到站填写的列：这里绑定的列表都不带它们的来源字段，所以不显示
+        /// </summary>
+        private DataGridViewTextBoxColumn B1VSc30cRLw, IPOScM5foON, aYjScRxWdgX, a7cScpqEXqp, dVRSdourFjX, fEoScVrhfeg, WZbSce4lQxN, D2tScCLZ8iJ, NrXScK7cyp0, VcpScySZ53K, uWpScxqYRux,
+            dwgSdT6ExJn, CL5ScnOT3Tq, tCNSdlC5qtP, MIBScNNPU1d, z0BScIkrWrs, smnScXSSM3r, QsISc5hd1ML, lplScBvVJ9P, za0ScfDPwbD, zu0ScgKR5Ty, PAoSc4bZwoA,
+            u1OScYWdeSy, WeISdrB7UtC, VnDScsvH06W, a9HSciSVklh, qEtSd5ZPkXK, vUiScdhdHvr, Xb7SccXAQoV, qTISdbLdrdJ, RPoScWyy41V, UjpSchoATOm;
 
         #endregion
 
@@ -68,6 +77,41 @@ namespace evverel
                 this.dGV_TextBox_HandlingFee = new DataGridViewTextBoxColumn { Name = "dGV_TextBox_HandlingFee", HeaderText = "交接费", DataPropertyName = "HandlingFee" },
                 this.dGV_TextBox_PayHandlingFee = new DataGridViewTextBoxColumn { Name = "dGV_TextBox_PayHandlingFee", HeaderText = "已付交接费", DataPropertyName = "PayHandlingFee" },
                 this.dGV_TextBox_OccurrencePayVehicleFee = new DataGridViewTextBoxColumn { Name = "dGV_TextBox_OccurrencePayVehicleFee", HeaderText = "经停站车费", DataPropertyName = "OccurrencePayVehicleFee" } });
+            this.dgvData.Columns.AddRange(new DataGridViewColumn[] {
+                this.B1VSc30cRLw = new DataGridViewTextBoxColumn { Name = "B1VSc30cRLw", Visible = false },
+                this.IPOScM5foON = new DataGridViewTextBoxColumn { Name = "IPOScM5foON", Visible = false },
+                this.aYjScRxWdgX = new DataGridViewTextBoxColumn { Name = "aYjScRxWdgX", Visible = false },
+                this.a7cScpqEXqp = new DataGridViewTextBoxColumn { Name = "a7cScpqEXqp", Visible = false },
+                this.dVRSdourFjX = new DataGridViewTextBoxColumn { Name = "dVRSdourFjX", Visible = false },
+                this.fEoScVrhfeg = new DataGridViewTextBoxColumn { Name = "fEoScVrhfeg", Visible = false },
+                this.WZbSce4lQxN = new DataGridViewTextBoxColumn { Name = "WZbSce4lQxN", Visible = false },
+                this.D2tScCLZ8iJ = new DataGridViewTextBoxColumn { Name = "D2tScCLZ8iJ", Visible = false },
+                this.NrXScK7cyp0 = new DataGridViewTextBoxColumn { Name = "NrXScK7cyp0", Visible = false },
+                this.VcpScySZ53K = new DataGridViewTextBoxColumn { Name = "VcpScySZ53K", Visible = false },
+                this.uWpScxqYRux = new DataGridViewTextBoxColumn { Name = "uWpScxqYRux", Visible = false },
+                this.dwgSdT6ExJn = new DataGridViewTextBoxColumn { Name = "dwgSdT6ExJn", Visible = false },
+                this.CL5ScnOT3Tq = new DataGridViewTextBoxColumn { Name = "CL5ScnOT3Tq", Visible = false },
+                this.tCNSdlC5qtP = new DataGridViewTextBoxColumn { Name = "tCNSdlC5qtP", Visible = false },
+                this.MIBScNNPU1d = new DataGridViewTextBoxColumn { Name = "MIBScNNPU1d", Visible = false },
+                this.z0BScIkrWrs = new DataGridViewTextBoxColumn { Name = "z0BScIkrWrs", Visible = false },
+                this.smnScXSSM3r = new DataGridViewTextBoxColumn { Name = "smnScXSSM3r", Visible = false },
+                this.QsISc5hd1ML = new DataGridViewTextBoxColumn { Name = "QsISc5hd1ML", Visible = false },
+                this.lplScBvVJ9P = new DataGridViewTextBoxColumn { Name = "lplScBvVJ9P", Visible = false },
+                this.za0ScfDPwbD = new DataGridViewTextBoxColumn { Name = "za0ScfDPwbD", Visible = false },
+                this.zu0ScgKR5Ty = new DataGridViewTextBoxColumn { Name = "zu0ScgKR5Ty", Visible = false },
+                this.PAoSc4bZwoA = new DataGridViewTextBoxColumn { Name = "PAoSc4bZwoA", Visible = false },
+                this.u1OScYWdeSy = new DataGridViewTextBoxColumn { Name = "u1OScYWdeSy", Visible = false },
+                this.WeISdrB7UtC = new DataGridViewTextBoxColumn { Name = "WeISdrB7UtC", Visible = false },
+                this.VnDScsvH06W = new DataGridViewTextBoxColumn { Name = "VnDScsvH06W", Visible = false },
+                this.a9HSciSVklh = new DataGridViewTextBoxColumn { Name = "a9HSciSVklh", Visible = false },
+                this.qEtSd5ZPkXK = new DataGridViewTextBoxColumn { Name = "qEtSd5ZPkXK", Visible = false },
+                this.vUiScdhdHvr = new DataGridViewTextBoxColumn { Name = "vUiScdhdHvr", Visible = false },
+                this.Xb7SccXAQoV = new DataGridViewTextBoxColumn { Name = "Xb7SccXAQoV", Visible = false },
+                this.qTISdbLdrdJ = new DataGridViewTextBoxColumn { Name = "qTISdbLdrdJ", Visible = false },
+                this.RPoScWyy41V = new DataGridViewTextBoxColumn { Name = "RPoScWyy41V", Visible = false },
+                this.UjpSchoATOm = new DataGridViewTextBoxColumn { Name = "UjpSchoATOm", Visible = false } });
+            this.vLySfxU5GMs = this.dgvData;
+            this.uIsScPcusCi = this.flowLayoutPanel;
             this.Controls.Add(this.dgvData);
             this.Controls.Add(this.pnlQuery);
             this.Name = "UCStaticsExports";
@@ -76,6 +120,9 @@ namespace evverel
             this.btnExport.Click += new EventHandler(this.btnExport_Click);
             this.cboNoteType.SelectedIndexChanged += new EventHandler(this.cboNoteType_SelectedIndexChanged);
             this.dgvData.DataBindingComplete += (sender, e) => this.CalculateHeader();
+            this.dgvData.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(this.dG_DataTableStatic_BindingComplete);
+            this.dgvData.Scroll += new ScrollEventHandler(this.dG_DataTableStatic_Scroll);
+            this.flowLayoutPanel.Paint += new PaintEventHandler(this.panel1_Paint);
         }
 
         #region 查询

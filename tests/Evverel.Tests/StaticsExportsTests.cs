@@ -193,6 +193,10 @@ namespace Evverel.Tests
                 ((ComboBox)screen.Controls.Find("cboNoteType", true)[0]).SelectedIndex = 1;
                 Assert.Equal("SEL1", Assert.Single((List<ExportLoadingNoteModel>)grid.DataSource).LoadingNoteNumber);
                 Assert.True(grid.Columns["dGV_TextBox_TotalVehicleFee"].Visible);
+                // the totals row under the grid sums the vehicle fee and follows the grid's sideways scroll
+                FlowLayoutPanel totals = Field<FlowLayoutPanel>(screen, "flowLayoutPanel");
+                Assert.Contains(totals.Controls.Cast<Control>(), c => c.Text == "300");
+                Assert.Equal(-grid.HorizontalScrollingOffset, totals.Left);
 
                 // a number no note has: nothing listed, nothing to export
                 ((ComboBox)screen.Controls.Find("cboNoteType", true)[0]).SelectedIndex = 0;

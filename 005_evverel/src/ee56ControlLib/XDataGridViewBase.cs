@@ -270,6 +270,22 @@ namespace ee56ControlLib
         }
 
         /// <summary>
+        /// 显示区域：不含显示着的横向滚动条（.NET 如此；Mono 的含滚动条，贴着底边放的控件会被它盖住）
+        /// </summary>
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                Rectangle rect = base.DisplayRectangle;
+                if (Type.GetType("Mono.Runtime") != null && base.HorizontalScrollBar.Visible)
+                {
+                    rect.Height -= base.HorizontalScrollBar.Height;
+                }
+                return rect;
+            }
+        }
+
+        /// <summary>
         /// 按列排序。Mono 给绑定的列表排序后不发 DataBindingComplete（.NET 会发），
         /// 靠它填写的未绑定列就空了，所以在 Mono 下补发一次
         /// </summary>
