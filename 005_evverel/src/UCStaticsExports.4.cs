@@ -34,7 +34,8 @@ namespace evverel
         private void CalculateHeader()
         {
             //设置flowLayoutPanel大小
-            int width = dgvData.Columns.GetColumnsWidth(DataGridViewElementStates.Visible);
+            // Mono 的 GetColumnsWidth(Visible) 总是 0（同 GetFirstColumn），所以自己加显示的列宽
+            int width = dgvData.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width);
             if (width < dgvData.Width)
             {
                 width = dgvData.Width;
@@ -49,10 +50,10 @@ namespace evverel
             // the old labels instead of stacking new ones. Old labels are cleared before new ones
             // are built.
             DisposeManager.ClearChildControls(flowLayoutPanel);
-            DataGridViewColumn column = dgvData.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
             // Only visible columns are walked, and each label takes its column's width, so the
             // labels in the flow panel line up one to one with the on-screen columns.
-            while (column != null)
+            // Mono 的 GetFirstColumn、GetNextColumn 总是返回 null，所以按显示顺序取显示的列
+            foreach (DataGridViewColumn column in dgvData.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex))
             {
                 if (column.Visible)
                 {
@@ -73,7 +74,9 @@ namespace evverel
                         Decimal? decimalNullable = null;
                         foreach (DataGridViewRow row in dgvData.Rows)
                         {
-                            decimalNullable = SetControlStyle.CalculateToDecimal((Decimal?)row.Cells[column.Name].Value, decimalNullable);
+                            // 票数、件数的列存的是 int?、long?，按数值加（直接拆箱成 decimal? 会抛异常）
+                            object cellValue = row.Cells[column.Name].Value;
+                            decimalNullable = SetControlStyle.CalculateToDecimal(cellValue == null ? (Decimal?)null : Convert.ToDecimal(cellValue), decimalNullable);
                         }
                         label.Text = decimalNullable.ToString();
                     }
@@ -116,10 +119,6 @@ namespace evverel
                         label.Text = ConstStation.Instance.StationName;
                     }
                     flowLayoutPanel.Controls.Add(label);
-
-                    // Advancing happens here, after the label is added, so every visible column
-                    // gets exactly one label in display order.
-                    column = dgvData.Columns.GetNextColumn(column, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
                 }
             }
             // The last row's selection back colour is set to white, so it shows no highlight when
@@ -406,7 +405,7 @@ namespace evverel
                     {
                         // The sort reorders the DTO's own list in place, so callers holding the
                         // DTO see the new order.
-                        dto.LoadingNoteStationList.Sort((x, y) => x.DataTime.CompareTo(y.DataTime));
+                        dto.LoadingNoteStationList.Sort((x, y) => Nullable.Compare(x.DataTime, y.DataTime));
                         for (int i = 0; i < dto.LoadingNoteStationList.Count; i++)
                         {
                             LoadingNoteStationDTO stationDTO = dto.LoadingNoteStationList[i];

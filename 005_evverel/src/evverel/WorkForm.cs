@@ -51,6 +51,7 @@ namespace evverel
             { EnumFunctionUIType.WorkCenter_FinancialManage_ArrivalStatistics, () => new UCDynamicControl(EvveRel.Application.MainBoundedContext.DTO.StateEnum.UCDynamicType.ArriverDelForDate) },
 
             // #20 导出
+            { EnumFunctionUIType.WorkCenter_FinancialManage_ExportStatistics, () => new UCStaticsExports() },
 
             // #22 回单管理
             { EnumFunctionUIType.WorkCenter_DeliveryPlatform_ReceiveBillManage, () => new UCReceiveBillManage() },
