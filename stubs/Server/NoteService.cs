@@ -1011,6 +1011,9 @@ namespace StubServer
         {
             LoadingNoteDetailDTO detail = Copy(note, new LoadingNoteDetailDTO { LoadingNoteDetailId = NewId(), LoadingNoteId = loading.LoadingNoteId, SplitNumber = split.SplitNumber, LoadingQuantity = split.Quantity, LoadingWeight = split.Weight, LoadingVolume = split.Volume, LoadingTime = DateTime.Now, DetailState = S(StateEnum.LoadingNoteDetailState.NotDelivery) });
             (loading.LoadingNoteDetailList = loading.LoadingNoteDetailList ?? new List<LoadingNoteDetailDTO>()).Add(detail);
+            // 查车新建的干线单没有到站：取所装第一票的到站（到站的在途按它列出）
+            loading.ArrivalStationName = loading.ArrivalStationId == null ? note.ArrivalStationName : loading.ArrivalStationName;
+            loading.ArrivalStationId = loading.ArrivalStationId ?? note.ArrivalStationId;
             Totals(loading);
             loading.LoadingNoteState = loading.LoadingNoteState == S(StateEnum.LoadingNoteState.NotLoading) ? S(StateEnum.LoadingNoteState.HasLoading) : loading.LoadingNoteState;
             return detail;

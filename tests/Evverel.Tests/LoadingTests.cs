@@ -152,7 +152,7 @@ namespace Evverel.Tests
         }
             private static void StationNote(string station, string number, int quantity)
         {
-            Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, StationId = station, ConsignmentNoteNumber = number, TotalQuantity = quantity, TotalWeight = 10 }, "1", 1, "", "", 0 }).Resut);
+            Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, StationId = station, ConsignmentNoteNumber = number, TotalQuantity = quantity, TotalWeight = 10, TotalFreightFee = quantity * 10 }, "1", 1, "", "", 0 }).Resut);
         }
 
         /// <summary>The loading screen as WorkForm opens it, at the station, with its stock listed and the car searched.</summary>
@@ -230,6 +230,30 @@ namespace Evverel.Tests
                 WaitFor(() => Get<XToolTip>(screen, "NmNcV129HeN") != null);
                 Assert.Equal("装车失败（400）", Get<XToolTip>(screen, "NmNcV129HeN").Text);
                 Assert.Equal(0, Get<XDataGridViewBase>(screen, "gridCtrlHaveLoading").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void DoubleClickedNoteGoesBackIntoStockAndTheCarsTotalsFollow()
+        {
+            StationNote("lc19", "LC4", 3);
+            StationNote("lc19", "LC5", 4);
+            using (Form host = new Form { Width = 1200, Height = 700 })
+            {
+                UCLoadingGoods screen = LoadingScreen(host, "lc19", 2, "皖A19001");
+                XDataGridViewBase pending = Get<XDataGridViewBase>(screen, "gridCtrlPendingLoading");
+                XDataGridViewBase loaded = Get<XDataGridViewBase>(screen, "gridCtrlHaveLoading");
+                pending.SelectAll();
+                DragOntoCar(screen);
+                WaitFor(() => loaded.Rows.Count == 2);
+                Assert.Equal("70", Get<Label>(screen, "lbl_PaymentToDwellingValue").Text);
+
+                int row = loaded.Rows.Cast<DataGridViewRow>().Single(r => ((LoadingNoteDetailDTO)r.DataBoundItem).ConsignmentNoteNumber == "LC4").Index;
+                Call(screen, "gridCtrlHaveLoading_CellDoubleClick", loaded, new DataGridViewCellEventArgs(0, row));
+                WaitFor(() => loaded.Rows.Count == 1 && pending.Rows.Count == 1);
+                Assert.Equal("LC4", ((ConsignmentNoteDTO)pending.Rows[0].DataBoundItem).ConsignmentNoteNumber);
+                Assert.Equal("4", Get<Label>(screen, "lb_ReceiveValue").Text);
+                Assert.Equal("40", Get<Label>(screen, "lbl_PaymentToDwellingValue").Text);
             }
         }
     }
