@@ -82,6 +82,9 @@ namespace evverel
                 // The row number is rewritten on every binding, so after a re-sort or a filter it
                 // still counts 1, 2, 3 in display order rather than following the data.
                 row.Cells[colIndex.Name].Value = row.Index + 1;
+                // Mono draws its error image for a cell without a value: the blank image is the value.
+                row.Cells[colCombineIcon.Name].Value = colCombineIcon.Image;
+                row.Cells[colPrintLabel.Name].Value = colPrintLabel.Image;
 
                 if (row.Cells[colCombineState.Name].Value != null)
                 {

@@ -279,6 +279,42 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void AnAppointmentDeletedAfterListingIsReportedOnItsLinkAndLeavesTheList()
+        {
+            NewAppointment("pa-9");
+            var host = new Form();
+            var screen = (UCNewOrderForDelivery)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_PickUp_ArrangeDelivery]();
+            host.Controls.Add(screen);
+            host.Show();
+            XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvAppointment");
+            Func<bool> listed = () => grid.Rows.Cast<DataGridViewRow>().Any(r => "Npa-9".Equals(r.Cells["colConsignmentNoteNumber"].Value));
+            WaitFor(listed);
+            int row = grid.Rows.Cast<DataGridViewRow>().Single(r => "Npa-9".Equals(r.Cells["colConsignmentNoteNumber"].Value)).Index;
+            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyPickUpAppointmentNoteForDelete, new object[] { "pa-9", 0 }).Resut);
+            string tip = null;
+            var close = new Timer { Interval = 50 };
+            close.Tick += delegate
+            {
+                foreach (OperateTipForm form in Application.OpenForms.OfType<OperateTipForm>().ToList())
+                {
+                    tip = Field<Label>(form, "lblHeadline").Text;
+                    form.DialogResult = DialogResult.OK;
+                }
+            };
+            close.Start();
+
+            screen.GetType().GetMethod("dgvAppointment_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(screen, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["colSelectCarrier"].Index, row) });
+            WaitFor(() => tip != null && !grid.IsShowLoading && !listed() && !StubServer.Server.Data.Locks.Any(l => l.ResourceId == "pa-9"));
+            close.Dispose();
+
+            Assert.Equal("预约单已被删除！", tip);
+            Assert.False(listed());
+            Assert.DoesNotContain(StubServer.Server.Data.Locks, l => l.ResourceId == "pa-9");
+            host.Dispose();
+        }
+
+        [Fact]
         public void SavingTheArrangementSchedulesTheNoteWithItsCarAndDriver()
         {
             PickUpAppointmentNoteDTO stored = NewAppointment("pa-3");
