@@ -384,6 +384,7 @@ namespace evverel
             this.Controls.Add(this.lblSearch);
             this.Controls.Add(this.dgvAppointment);
             this.Name = "UCNewOrderForDelivery";
+            this.Size = new System.Drawing.Size(1014, 440);
             this.Load += new System.EventHandler(this.UCNewOrderForDelivery_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvAppointment)).EndInit();
             this.ResumeLayout(false);
