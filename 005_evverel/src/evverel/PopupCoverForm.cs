@@ -61,6 +61,8 @@ namespace evverel
             this.m_Content.Location = this.m_ContentLocation.IsEmpty
                 ? new Point(base.Left + (base.Width - this.m_Content.Width) / 2, base.Top + (base.Height - this.m_Content.Height) / 2)
                 : new Point(base.Left + this.m_ContentLocation.X, base.Top + this.m_ContentLocation.Y);
+            // Under Mono without a window manager the main window ended above the shown content: it is raised once shown.
+            this.m_Content.Shown += delegate { this.m_Content.BringToFront(); };
             base.DialogResult = this.m_Content.ShowDialog(this);
             base.Close();
         }
