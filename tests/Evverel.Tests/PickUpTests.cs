@@ -246,6 +246,26 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void TheQuickSearchKeepsTheRowsWhoseNumberGoodsPackageOrQuantityHoldsTheText()
+        {
+            NewAppointment("pa-10").Quantity = 120;
+            NewAppointment("pa-11");
+            var host = new Form();
+            var screen = (UCNewOrderForDelivery)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_PickUp_ArrangeDelivery]();
+            host.Controls.Add(screen);
+            host.Show();
+            XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvAppointment");
+            WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => "Npa-11".Equals(r.Cells["colConsignmentNoteNumber"].Value)));
+            XTextBox search = Field<XTextBox>(screen, "txtSearch");
+
+            search.Text = "Gpa-11";
+            Assert.Equal(new object[] { "Npa-11" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colConsignmentNoteNumber"].Value));
+            search.Text = "12";
+            Assert.Equal(new object[] { "Npa-10" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colConsignmentNoteNumber"].Value));
+            host.Dispose();
+        }
+
+        [Fact]
         public void TheArrangeLinkOpensTheRowsAppointmentAndReleasesItsLockAfter()
         {
             NewAppointment("pa-8");
