@@ -564,7 +564,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 排班：存入排定的车辆等，状态已安排，排班方式为 arg2（StateEnum.SchedulingType）；给客户的短信存为一批未发送的短信记录
+        /// 排班：存入排定的车辆等，排班方式为 arg2（StateEnum.SchedulingType）；预约单的状态不变（派送站的新订单按排班时间认出已排的单，重开时可改、可重做）；给客户的短信存为一批未发送的短信记录
         /// </summary>
         public int SchedulingPickUpAppointmentNote(PickUpAppointmentNoteDTO pickUpAppointmentNoteDTO, List<SmsRecordDTO> smsRecordDTOList, int arg2)
         {
@@ -574,7 +574,7 @@ namespace StubServer
                 {
                     return 404;
                 }
-                pickUpAppointmentNoteDTO.PickUpAppointmentNoteState = S(StateEnum.PickUpAppointmentNoteState.HasArranged);
+                pickUpAppointmentNoteDTO.PickUpAppointmentNoteState = Appointment(pickUpAppointmentNoteDTO.PickUpAppointmentNoteId).PickUpAppointmentNoteState;
                 pickUpAppointmentNoteDTO.SchedulingTime = pickUpAppointmentNoteDTO.SchedulingTime ?? DateTime.Now;
                 pickUpAppointmentNoteDTO.SchedulingType = arg2.ToString();
                 if (smsRecordDTOList != null && smsRecordDTOList.Count > 0)

@@ -1395,13 +1395,13 @@ namespace StubServer
 
         /// <summary>
         /// 车辆的接货任务：arg0 公司用户ID，arg1 网点，arg2 车牌号，arg3 状态（不大于0不限）；
-        /// 待约合计为网点预约未接货的票数、重量、体积和关联运单的代收货款，planVehicle 为该车的计划接货车辆
+        /// 待约合计为网点预约未接货、未排班的票数、重量、体积和关联运单的代收货款，planVehicle 为该车的计划接货车辆
         /// </summary>
         public int GetPickUpAppointmentNoteListByVehicleNumber(int arg0, string arg1, string arg2, int arg3, out int? waitBookCount, out long? waitBookWeight, out decimal? waitBookVolume, out decimal? waitBookCollectionMoney, out PlanPickUpVehicleDTO planVehicle, out List<PickUpAppointmentNoteDTO> noteList)
         {
             lock (m_data)
             {
-                List<PickUpAppointmentNoteDTO> waiting = m_data.PickUpAppointmentNotes.Where(p => p.CompanyUserId == arg0 && p.StationId == arg1 && p.PickUpAppointmentNoteState == S(StateEnum.PickUpAppointmentNoteState.AppointmentNotPickUp)).ToList();
+                List<PickUpAppointmentNoteDTO> waiting = m_data.PickUpAppointmentNotes.Where(p => p.CompanyUserId == arg0 && p.StationId == arg1 && p.PickUpAppointmentNoteState == S(StateEnum.PickUpAppointmentNoteState.AppointmentNotPickUp) && p.SchedulingTime == null).ToList();
                 waitBookCount = waiting.Count;
                 waitBookWeight = (long?)waiting.Sum(p => p.Weight);
                 waitBookVolume = waiting.Sum(p => p.Volume);

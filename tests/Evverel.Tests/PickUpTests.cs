@@ -260,7 +260,7 @@ namespace Evverel.Tests
 
             search.Text = "Gpa-11";
             Assert.Equal(new object[] { "Npa-11" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colConsignmentNoteNumber"].Value));
-            search.Text = "12";
+            search.Text = "120";
             Assert.Equal(new object[] { "Npa-10" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colConsignmentNoteNumber"].Value));
             host.Dispose();
         }
@@ -357,7 +357,8 @@ namespace Evverel.Tests
 
             Assert.Equal(DialogResult.Yes, form.DialogResult);
             stored = StubServer.Server.Data.PickUpAppointmentNotes.Single(a => a.PickUpAppointmentNoteId == "pa-3");
-            Assert.Equal(((int)StateEnum.PickUpAppointmentNoteState.HasArranged).ToString(), stored.PickUpAppointmentNoteState);
+            Assert.Equal("1", stored.PickUpAppointmentNoteState);
+            Assert.NotNull(stored.SchedulingTime);
             Assert.Equal(((int)StateEnum.SchedulingType.Modify).ToString(), stored.SchedulingType);
             Assert.Equal("粤B10001", stored.VehicleNumber);
             Assert.Equal(77L, stored.VehicleId);
@@ -365,6 +366,50 @@ namespace Evverel.Tests
             Assert.Equal("13700000001", stored.DriverMobile);
             Assert.Equal(new DateTime(2014, 8, 10, 9, 30, 0), stored.PickUpAppointmentTime);
             form.Dispose();
+        }
+
+        [Fact]
+        public void RedoingAScheduledDeliveryTaskFromItsLinkTakesTheCarAndDriverOff()
+        {
+            PickUpAppointmentNoteDTO stored = NewAppointment("pa-12");
+            stored.PickUpAppointmentNoteType = ((int)StateEnum.PickUpAppointmentNoteType.DeliverNotice).ToString();
+            stored.SchedulingTime = new DateTime(2014, 8, 9, 17, 0, 0);
+            stored.VehicleNumber = "粤B10001";
+            stored.DriverName = "Liu";
+            var host = new Form();
+            var screen = (UCNewOrderForDelivery)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_PickUp_ArrangeDelivery]();
+            host.Controls.Add(screen);
+            host.Show();
+            XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvAppointment");
+            WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => "Npa-12".Equals(r.Cells["colConsignmentNoteNumber"].Value)));
+            int row = grid.Rows.Cast<DataGridViewRow>().Single(r => "Npa-12".Equals(r.Cells["colConsignmentNoteNumber"].Value)).Index;
+            string caption = null;
+            var answer = new Timer { Interval = 50 };
+            answer.Tick += delegate
+            {
+                foreach (OperateTipForm confirm in Application.OpenForms.OfType<OperateTipForm>().ToList())
+                    confirm.DialogResult = DialogResult.Yes;
+                foreach (PickUpArrangementForm form in Application.OpenForms.OfType<PickUpArrangementForm>().Where(f => caption == null).ToList())
+                {
+                    Button task = Field<Button>(form, "xybeiJxnwx");
+                    caption = task.Text;
+                    form.BeginInvoke((Action)task.PerformClick);
+                }
+            };
+            answer.Start();
+
+            screen.GetType().GetMethod("dgvAppointment_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(screen, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["colSelectCarrier"].Index, row) });
+            WaitFor(() => stored.SchedulingTime == null && !Application.OpenForms.OfType<PickUpArrangementForm>().Any() && !StubServer.Server.Data.Locks.Any(l => l.ResourceId == "pa-12"));
+            answer.Dispose();
+
+            Assert.Equal("完成送货", caption);
+            stored = StubServer.Server.Data.PickUpAppointmentNotes.Single(a => a.PickUpAppointmentNoteId == "pa-12");
+            Assert.Null(stored.SchedulingTime);
+            Assert.Null(stored.VehicleNumber);
+            Assert.Null(stored.DriverName);
+            Assert.DoesNotContain(StubServer.Server.Data.Locks, l => l.ResourceId == "pa-12");
+            host.Dispose();
         }
 
         [Fact]
