@@ -175,16 +175,11 @@ namespace evverel
             set { msaScCboOtherFee.ButtonSelectBorderColor = value; }
         }
 
-        /// <summary>输入框的文字颜色</summary>
+        /// <summary>其它费下拉的文字颜色（开单界面给的是按钮的白色，输入框的字不跟着变）</summary>
         public Color FontColor
         {
             get { return msaScCboOtherFee.FontColor; }
-            set
-            {
-                msaScCboOtherFee.FontColor = value;
-                foreach (Control control in InputControls())
-                    control.ForeColor = value;
-            }
+            set { msaScCboOtherFee.FontColor = value; }
         }
 
         /// <summary>输入框的边框颜色</summary>
