@@ -903,6 +903,7 @@ namespace evverel
             this.fYCcmndY0iv.Click += new System.EventHandler(this.buttonSingleBill_Click);
             this.btnPrintNote.MouseClick += new MouseEventHandler(this.printRemoteButton1_Click);
             this.btnPrintLabel.Click += new System.EventHandler(this.bantchProcess_Click);
+            this.OnycmkZ88eu.Click += new System.EventHandler(this.printLabelRuleSetting_Click);
             this.rbtnArrivalDelivery.CheckedChanged += new System.EventHandler(this.rbtnArrivalDelivery_CheckedChanged);
             this.rbtnArrivedAtTheMention.CheckedChanged += new System.EventHandler(this.rbtnArrivedAtTheMention_CheckedChanged);
             this.chbInvoice.CheckedChanged += new System.EventHandler(this.chbInvoice_CheckedChanged);
