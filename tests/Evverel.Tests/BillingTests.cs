@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
@@ -340,6 +341,49 @@ namespace Evverel.Tests
             ConsignmentNoteDTO modified = (ConsignmentNoteDTO)Dispatch(EnumUIDataType.GetConsignmentNoteById, saved.ConsignmentNoteId).ContactObj;
             Assert.Equal("新收货方" + tag, modified.ConsigneeName);
             Assert.Equal(number, modified.ConsignmentNoteNumber);
+            host.Dispose();
+        }
+
+        [Fact]
+        public void ThePrintSaveButtonRefusesAnEmptyConsigneeThenAsksAndSaves()
+        {
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.InputStationId = "10";
+            StaticDatas.InputStationName = "总站";
+            StaticDatas.StaffId = "1001";
+            UCBilling screen = (UCBilling)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_DirectDelivery]();
+            Form host = new Form { Width = 1100, Height = 700 };
+            host.Controls.Add(screen);
+            host.Show();
+            WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
+            string number = Field<Control>(screen, "WwdcH4cLVuV").Text;
+            GoodsListItem row = Field<GoodsListItem>(screen, "GngcHvpdHQC");
+            // the skin's white button colour leaves the goods boxes readable
+            Assert.NotEqual(System.Drawing.Color.White, Field<Control>(row, "QYtcL7Zo4Cg").ForeColor);
+            Field<Control>(screen, "OaEcHDwrRYx").Text = "托运方";
+            Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets").Text = "上海站";
+            Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets").Tag = "11";
+            Field<XRadioButton>(screen, "rbtnArrivalDelivery").Checked = true;
+            Type(row, "whGc6sB4qpH", "灯具");
+            Type(row, "QYtcL7Zo4Cg", "4");
+            int asked = 0;
+            Timer answer = new Timer { Interval = 50 };
+            answer.Tick += delegate { foreach (SaveConsignmentNoteForm f in Application.OpenForms.OfType<SaveConsignmentNoteForm>().ToList()) { asked++; f.DialogResult = DialogResult.Yes; } };
+            answer.Start();
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            Control printSave = Field<Control>(screen, "OnycmkZ88eu");
+            // no consignee: nothing is asked, nothing stored
+            click.Invoke(printSave, new object[] { EventArgs.Empty });
+            Assert.Equal(0, asked);
+            Assert.Null(Dispatch(EnumUIDataType.GetConsignmentNoteByConsignmentNoteNumberAndCompanyUserId, new object[] { number, 1 }).ContactObj);
+
+            Field<Control>(screen, "dVucHGvOaNI").Text = "收货方";
+            click.Invoke(printSave, new object[] { EventArgs.Empty });
+            CMessage found = null;
+            WaitFor(() => (found = Dispatch(EnumUIDataType.GetConsignmentNoteByConsignmentNoteNumberAndCompanyUserId, new object[] { number, 1 })).ContactObj != null);
+            answer.Dispose();
+            Assert.Equal(1, asked);
+            Assert.Equal(4, ((ConsignmentNoteDTO)found.ContactObj).TotalQuantity);
             host.Dispose();
         }
     }
