@@ -345,16 +345,19 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void ThePrintSaveButtonRefusesAnEmptyConsigneeThenAsksAndSaves()
+        public void ThePrintSaveButtonRefusesAnEmptyConsigneeThenAsksSavesAndCountsTheNote()
         {
             StaticDatas.CompanyUserId = 1;
             StaticDatas.InputStationId = "10";
             StaticDatas.InputStationName = "总站";
             StaticDatas.StaffId = "1001";
-            UCBilling screen = (UCBilling)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_DirectDelivery]();
-            Form host = new Form { Width = 1100, Height = 700 };
-            host.Controls.Add(screen);
-            host.Show();
+            object[] today = new object[] { "10", string.Empty, string.Empty, 1 };
+            int before = (int)Out(Dispatch(EnumUIDataType.GetConsignmentNoteListByTodayReceipt, today), 3);
+            // the screen as WorkForm shows it when its function is picked
+            WorkForm work = new WorkForm();
+            work.Show();
+            Field<ListBox>(work, "lstFunctions").SelectedItem = EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_DirectDelivery;
+            UCBilling screen = (UCBilling)Field<Control>(work, "pnlContent").Controls[0];
             WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
             string number = Field<Control>(screen, "WwdcH4cLVuV").Text;
             GoodsListItem row = Field<GoodsListItem>(screen, "GngcHvpdHQC");
@@ -384,7 +387,10 @@ namespace Evverel.Tests
             answer.Dispose();
             Assert.Equal(1, asked);
             Assert.Equal(4, ((ConsignmentNoteDTO)found.ContactObj).TotalQuantity);
-            host.Dispose();
+            // the main window counts today's notes again
+            WaitFor(() => work.TodayConsignmentNoteNumber == before + 1);
+            Assert.Equal(before + 1, work.TodayConsignmentNoteNumber);
+            work.Dispose();
         }
     }
 }
