@@ -345,6 +345,30 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void TheLabelButtonOffersALabelAPieceAndWithoutPrinterAsksToSetOneUp()
+        {
+            UCBilling screen = (UCBilling)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Transport]();
+            Form host = new Form { Width = 1100, Height = 700 };
+            host.Controls.Add(screen);
+            host.Show();
+            WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null);
+            Type(Field<GoodsListItem>(screen, "GngcHvpdHQC"), "QYtcL7Zo4Cg", "5");
+            int offered = 0;
+            bool printerAsked = false;
+            Timer answer = new Timer { Interval = 50 };
+            answer.Tick += delegate
+            {
+                foreach (PrintLabelNumForm f in Application.OpenForms.OfType<PrintLabelNumForm>().ToList()) { offered = f.PageNum; f.DialogResult = DialogResult.OK; }
+                foreach (PrintSetTipsForm f in Application.OpenForms.OfType<PrintSetTipsForm>().ToList()) { printerAsked = true; f.DialogResult = DialogResult.Cancel; }
+            };
+            answer.Start();
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Control>(screen, "btnPrintLabel"), new object[] { EventArgs.Empty });
+            answer.Dispose();
+            Assert.Equal(5, offered);
+            Assert.True(printerAsked);
+            host.Dispose();
+        }
+        [Fact]
         public void ThePrintSaveButtonRefusesAnEmptyConsigneeThenAsksSavesAndCountsTheNote()
         {
             StaticDatas.CompanyUserId = 1;
