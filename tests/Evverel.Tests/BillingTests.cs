@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
@@ -341,6 +342,79 @@ namespace Evverel.Tests
             Assert.Equal("新收货方" + tag, modified.ConsigneeName);
             Assert.Equal(number, modified.ConsignmentNoteNumber);
             host.Dispose();
+        }
+
+        [Fact]
+        public void TheLabelButtonOffersALabelAPieceAndWithoutPrinterAsksToSetOneUp()
+        {
+            UCBilling screen = (UCBilling)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Transport]();
+            Form host = new Form { Width = 1100, Height = 700 };
+            host.Controls.Add(screen);
+            host.Show();
+            WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null);
+            Type(Field<GoodsListItem>(screen, "GngcHvpdHQC"), "QYtcL7Zo4Cg", "5");
+            int offered = 0;
+            bool printerAsked = false;
+            Timer answer = new Timer { Interval = 50 };
+            answer.Tick += delegate
+            {
+                foreach (PrintLabelNumForm f in Application.OpenForms.OfType<PrintLabelNumForm>().ToList()) { offered = f.PageNum; f.DialogResult = DialogResult.OK; }
+                foreach (PrintSetTipsForm f in Application.OpenForms.OfType<PrintSetTipsForm>().ToList()) { printerAsked = true; f.DialogResult = DialogResult.Cancel; }
+            };
+            answer.Start();
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Control>(screen, "btnPrintLabel"), new object[] { EventArgs.Empty });
+            answer.Dispose();
+            Assert.Equal(5, offered);
+            Assert.True(printerAsked);
+            host.Dispose();
+        }
+        [Fact]
+        public void ThePrintSaveButtonRefusesAnEmptyConsigneeThenAsksSavesAndCountsTheNote()
+        {
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.InputStationId = "10";
+            StaticDatas.InputStationName = "总站";
+            StaticDatas.StaffId = "1001";
+            object[] today = new object[] { "10", string.Empty, string.Empty, 1 };
+            int before = (int)Out(Dispatch(EnumUIDataType.GetConsignmentNoteListByTodayReceipt, today), 3);
+            // the screen as WorkForm shows it when its function is picked
+            WorkForm work = new WorkForm();
+            work.Show();
+            Field<ListBox>(work, "lstFunctions").SelectedItem = EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_DirectDelivery;
+            UCBilling screen = (UCBilling)Field<Control>(work, "pnlContent").Controls[0];
+            WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
+            string number = Field<Control>(screen, "WwdcH4cLVuV").Text;
+            GoodsListItem row = Field<GoodsListItem>(screen, "GngcHvpdHQC");
+            // the skin's white button colour leaves the goods boxes readable
+            Assert.NotEqual(System.Drawing.Color.White, Field<Control>(row, "QYtcL7Zo4Cg").ForeColor);
+            Field<Control>(screen, "OaEcHDwrRYx").Text = "托运方";
+            Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets").Text = "上海站";
+            Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets").Tag = "11";
+            Field<XRadioButton>(screen, "rbtnArrivalDelivery").Checked = true;
+            Type(row, "whGc6sB4qpH", "灯具");
+            Type(row, "QYtcL7Zo4Cg", "4");
+            int asked = 0;
+            Timer answer = new Timer { Interval = 50 };
+            answer.Tick += delegate { foreach (SaveConsignmentNoteForm f in Application.OpenForms.OfType<SaveConsignmentNoteForm>().ToList()) { asked++; f.DialogResult = DialogResult.Yes; } };
+            answer.Start();
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            Control printSave = Field<Control>(screen, "OnycmkZ88eu");
+            // no consignee: nothing is asked, nothing stored
+            click.Invoke(printSave, new object[] { EventArgs.Empty });
+            Assert.Equal(0, asked);
+            Assert.Null(Dispatch(EnumUIDataType.GetConsignmentNoteByConsignmentNoteNumberAndCompanyUserId, new object[] { number, 1 }).ContactObj);
+
+            Field<Control>(screen, "dVucHGvOaNI").Text = "收货方";
+            click.Invoke(printSave, new object[] { EventArgs.Empty });
+            CMessage found = null;
+            WaitFor(() => (found = Dispatch(EnumUIDataType.GetConsignmentNoteByConsignmentNoteNumberAndCompanyUserId, new object[] { number, 1 })).ContactObj != null);
+            answer.Dispose();
+            Assert.Equal(1, asked);
+            Assert.Equal(4, ((ConsignmentNoteDTO)found.ContactObj).TotalQuantity);
+            // the main window counts today's notes again
+            WaitFor(() => work.TodayConsignmentNoteNumber == before + 1);
+            Assert.Equal(before + 1, work.TodayConsignmentNoteNumber);
+            work.Dispose();
         }
     }
 }
