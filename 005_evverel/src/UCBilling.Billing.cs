@@ -1047,7 +1047,8 @@ namespace evverel
                 {
                     Label label = new Label();
                     label.Text = dto.CooperationStationName;
-                    label.Tag = dto.CooperationStationId;
+                    // 合作商（其线路）随选中的站点带出：录入胶盘费时按它取线路
+                    label.Tag = dto;
                     label.Size = new Size(station.Width - 20, 20);
                     label.Font = FontManager.CommonFont;
                     clist.Add(label);

@@ -65,6 +65,8 @@ namespace ee56ControlLib
             host.Margin = Padding.Empty;
             host.Padding = Padding.Empty;
             host.AutoSize = false;
+            // 候选区贴在下拉的左上角（Mono 下默认居中会把它移出下拉）
+            host.ControlAlign = ContentAlignment.TopLeft;
             this.m_DropDown.Items.Add(host);
             this.m_DropDown.Closed += delegate
             {
@@ -217,6 +219,8 @@ namespace ee56ControlLib
             this.m_ScrollBar.Bounds = new Rectangle(size.Width - 11, 1, 10, size.Height - 2);
             this.m_List.Bounds = new Rectangle(1, 1, size.Width + 18, size.Height - 2);
             this.m_DropDown.Items[0].Size = size;
+            // 候选项用本框的字体（Mono 下拉的默认字体比一行候选项高，整行不画）
+            this.m_DropDown.Font = this.Font;
             this.m_DropDown.Show(this, this.DropDownLocation);
             this.textbox.Focus();
         }
