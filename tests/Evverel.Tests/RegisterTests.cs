@@ -221,6 +221,39 @@ namespace Evverel.Tests
             }
         }
         [Fact]
+        public void RegisteCenterModifiesTheManagersNameAndRefusesAnEmptyOne()
+        {
+            StaffDTO manager = StubServer.Server.Data.Staffs.Single(s => s.StaffId == "1001");
+            try
+            {
+                using (var host = new Form { Width = 1100, Height = 500 })
+                {
+                    var screen = OpenRegisteCenter(host);
+                    var grid = Field<XDataGridViewBase>(screen, "dgvRegisteInfo");
+                    var row = grid.Controls.OfType<UCBriefOperateRegistion>().Single(r => r.IsReadOnly);
+                    SaveRow(row);
+                    Assert.False(row.IsReadOnly);
+                    Field<TextBox>(row, "txtName").Text = "";
+                    SaveRow(row);
+                    Assert.Equal("请输入员工姓名", Field<Label>(row, "lblError").Text);
+
+                    Field<TextBox>(row, "txtName").Text = "张经理";
+                    SaveRow(row);
+                    WaitFor(() => ((List<StaffDTO>)grid.DataSource).Any(s => s.StaffId == "1001" && s.StaffName == "张经理"));
+                    Assert.DoesNotContain(row, grid.Controls.OfType<UCBriefOperateRegistion>());
+                }
+                Assert.Equal("张经理", StubServer.Server.Data.Staffs.Single(s => s.StaffId == "1001").StaffName);
+            }
+            finally
+            {
+                // The other tests sign in as this staff: the stored record is put back.
+                lock (StubServer.Server.Data)
+                {
+                    StubServer.Server.Data.Staffs[StubServer.Server.Data.Staffs.FindIndex(s => s.StaffId == "1001")] = manager;
+                }
+            }
+        }
+        [Fact]
         public void StationManagerAddsAStationAndRefusesANameTheCompanyHas()
         {
             string dbPath = DBOperatorLib.DBBase.DbPath;
