@@ -59,6 +59,8 @@ public class WarrantyPrintForm : PopupContentForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void btn_Close_Click(object sender, EventArgs e)
     {
+        // Mono ends a modal loop only on Close: a dialog only disposed keeps its owner disabled
+        this.Close();
         this.Dispose();
     }
 

@@ -30,6 +30,9 @@ namespace Evverel.Tests
             Form form = (Form)ManageForm.contentUIs[EnumFunctionUIType.Manager_FinancialCenter_LinePrice]();
             IntPtr handle = form.Handle;
             Label newPrice = Field<Label>(form, "lb_NewPrice");
+            // The dispatcher drops a reply to a form without a handle: the constructor's request may be
+            // answered before the handle above exists, so the first tab is asked again.
+            Handler(form, "lb_NewPrice_Click", EventArgs.Empty);
             WaitFor(() => newPrice.Enabled);
             Assert.True(newPrice.Enabled);
             Assert.False(Field<PictureBox>(form, "pic_Wait").Visible);
@@ -271,6 +274,57 @@ namespace Evverel.Tests
             }
         }
     
+        [Fact]
+        public void APolicyOfTheCentersPoliciesPagePrintsItsWarrantyAndEveryDialogEnds()
+        {
+            Dispatch(EnumUIDataType.AddPayOrder, new PayOrderDTO { CompanyUserId = 1, PaymentMode = (short)StateEnum.PaymentMode.Bank, OrderType = (short)StateEnum.OrderType.InsuranceRecharge, RechargeAmount = 1000 });
+            string number = (string)Out(Dispatch(EnumUIDataType.FreightInsurance_AddInPolicy, new object[] { new FreightInsurancePolicyDTO { CompanyUserId = 1, StationId = "10", ConsignmentNoteNumber = "INS-PRT1", Ins_name = "己公司", InputTime = DateTime.Now }, new PayOrderDTO { CompanyUserId = 1, PaymentAmount = 300 } }), 0);
+            StaticDatas.InputStationId = "10";
+            using (Form host = new Form())
+            {
+                Form screen = (Form)ManageForm.contentUIs[EnumFunctionUIType.Manager_FinancialCenter_Ansurance]();
+                host.Controls.Add(screen);
+                host.Show();
+                Handler(screen, "ButtonGuideSecond_Click", EventArgs.Empty);
+                UCCarrierLiabilityInsuranceTicket page = Field<UCCarrierLiabilityInsuranceTicket>(screen, "ucLiabilityInsuranceTicket");
+                DataGridView grid = Field<DataGridView>(page, "dgvPolicies");
+                WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => number.Equals(r.Cells[1].Value)));
+                int index = grid.Rows.Cast<DataGridViewRow>().Single(r => number.Equals(r.Cells[1].Value)).Index;
+
+                // The policy's view prints through the warranty form, whose print button ends that dialog.
+                int step = 0;
+                string shown = null;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    ResponsibleInsuranceBillForm bill = Application.OpenForms.OfType<ResponsibleInsuranceBillForm>().FirstOrDefault();
+                    WarrantyPrintForm warranty = Application.OpenForms.OfType<WarrantyPrintForm>().FirstOrDefault();
+                    if (step == 0 && bill != null && Field<Label>(bill, "lblPolicy").Text.Contains("INS-PRT1"))
+                    {
+                        step = 1;
+                        shown = Field<Label>(bill, "lblPolicy").Text;
+                        // Mono fires no tick while one runs: the print dialog is opened after this tick.
+                        bill.BeginInvoke((Action)delegate { Handler(bill, "btnPrint_Click", EventArgs.Empty); step = 3; });
+                    }
+                    else if (step == 1 && warranty != null)
+                    {
+                        step = 2;
+                        Field<ee56ControlLib.XShadowButton>(warranty, "btn_Print").PerformClick();
+                    }
+                    else if (step == 3 && bill != null)
+                    {
+                        timer.Stop();
+                        Handler(bill, "btnClose_Click", EventArgs.Empty);
+                    }
+                };
+                timer.Start();
+                page.GetType().GetMethod("dgvPolicies_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { grid, new DataGridViewCellEventArgs(1, index) });
+                Assert.Equal(3, step);
+                Assert.Contains("己公司", shown);
+                Assert.Empty(Application.OpenForms.OfType<WarrantyPrintForm>());
+            }
+        }
+
         [Fact]
         public void APremiumTheAccountCannotPayIsRefusedOnTheFormAndIssuesNoPolicy()
         {
