@@ -100,8 +100,10 @@ namespace evverel
             this.dataGridView.RowHeadersVisible = false;
             this.dataGridView.ColumnHeadersVisible = false;
             // The grid is made editable as a whole, but the fee column stays read-only: fees come
-            // only from the business layer.
+            // only from the business layer. The number column's designer ReadOnly is dropped too
+            // (.NET ignores it while the grid is read-only; Mono keeps it).
             this.dataGridView.ReadOnly = false;
+            Column1.ReadOnly = false;
             dataGridView.Columns[columnTrayFee.Name].ReadOnly = true;
             this.dataGridView.BorderStyle = BorderStyle.None;
             this.dataGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;

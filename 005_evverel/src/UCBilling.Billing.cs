@@ -910,6 +910,14 @@ namespace evverel
         }
 
         /// <summary>
+        /// 勾上合单：到站才能选
+        /// </summary>
+        private void chbCombineNote_CheckedChanged(object sender, EventArgs e)
+        {
+            ARStatus(chbCombineNote.Checked);
+        }
+
+        /// <summary>
         /// 代收货款能否填写
         /// </summary>
         private void MoCuStatus(bool enabled)
@@ -1135,9 +1143,17 @@ namespace evverel
         #region 合作承运商
 
         /// <summary>
+        /// 本站合作的承运商：先要运输的，CooperationCarrierCallback 收到后再要到达运输的（调用处给的 InvalidCoo 不是要的类型）
+        /// </summary>
+        private void InitStation(string invalidCooperationType)
+        {
+            jAccZv5Z4yj(StateEnum.CooperationType.Transport.GetHashCode().ToString());
+        }
+
+        /// <summary>
         /// 本站某一合作类型（运输、到达运输）的承运商，回复交给 CooperationCarrierCallback
         /// </summary>
-        private void InitStation(string cooperationType)
+        private void jAccZv5Z4yj(string cooperationType)
         {
             OperateOutSourcingNote operate = new OperateOutSourcingNote();
             operate.OnGetCooperationCarrierList += delegate(bool success, CMessage message, List<CompanyCarrierDTO> carriers)
@@ -1162,14 +1178,6 @@ namespace evverel
                 CooperationCarrierCallback(success, message, list, cooperationType);
             };
             operate.GetCooperationCarrierList(cooperationType, null);
-        }
-
-        /// <summary>
-        /// 运输承运商到了以后接着要到达运输的承运商
-        /// </summary>
-        private void jAccZv5Z4yj(string cooperationType)
-        {
-            InitStation(cooperationType);
         }
 
         #endregion

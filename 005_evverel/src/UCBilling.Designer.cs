@@ -693,7 +693,7 @@ namespace evverel
             this.panelPriv.Controls.Add(this.labSelfPickNumWarning);
             this.labTrayTotalFee.Name = "labTrayTotalFee";
             this.labTrayTotalFee.Location = new System.Drawing.Point(564, 290);
-            this.labTrayTotalFee.Size = new System.Drawing.Size(60, 22);
+            this.labTrayTotalFee.Size = new System.Drawing.Size(100, 22);
             this.panelPriv.Controls.Add(this.labTrayTotalFee);
             this.label1.Name = "label1";
             this.label1.Location = new System.Drawing.Point(676, 290);
@@ -907,6 +907,7 @@ namespace evverel
             this.rbtnArrivalDelivery.CheckedChanged += new System.EventHandler(this.rbtnArrivalDelivery_CheckedChanged);
             this.rbtnArrivedAtTheMention.CheckedChanged += new System.EventHandler(this.rbtnArrivedAtTheMention_CheckedChanged);
             this.chbInvoice.CheckedChanged += new System.EventHandler(this.chbInvoice_CheckedChanged);
+            this.chbCombineNote.CheckedChanged += new System.EventHandler(this.chbCombineNote_CheckedChanged);
             this.chbPaymentReceiptOfDelivery.CheckedChanged += new System.EventHandler(this.chbPaymentReceiptOfDelivery_CheckedChanged);
             this.cbSpotPayment.CheckedChanged += new System.EventHandler(this.Calculate);
             this.cbToPay.CheckedChanged += new System.EventHandler(this.Calculate);

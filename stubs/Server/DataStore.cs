@@ -99,7 +99,7 @@ namespace StubServer
 
         /// <summary>
         /// 读种子文件：根元素下 Maintain、ClientVersion、ServerVersion 的文本，Param 的 Key/Value，
-        /// 以及 CompanyUser、Staff、Station、Vehicle、PickUpAppointmentNote、ReconsignmentNote、ConsignmentRelation 元素（属性名即DTO的属性名）
+        /// 以及 CompanyUser、Staff、Station、Vehicle、PickUpAppointmentNote、ReconsignmentNote、ConsignmentRelation、Carrier（承运商）元素（属性名即DTO的属性名）
         /// </summary>
         public static DataStore Load(string path)
         {
@@ -119,6 +119,7 @@ namespace StubServer
             data.PickUpAppointmentNotes.AddRange(root.Elements("PickUpAppointmentNote").Select(Fill<PickUpAppointmentNoteDTO>));
             data.ReconsignmentNotes.AddRange(root.Elements("ReconsignmentNote").Select(Fill<ReconsignmentNoteDTO>));
             data.ConsignmentRelations.AddRange(root.Elements("ConsignmentRelation").Select(Fill<ConsignmentRelationDTO>));
+            data.Carriers.AddRange(root.Elements("Carrier").Select(Fill<CompanyCarrierDTO>));
             return data;
         }
 

@@ -416,5 +416,66 @@ namespace Evverel.Tests
             Assert.Equal(before + 1, work.TodayConsignmentNoteNumber);
             work.Dispose();
         }
+
+        [Fact]
+        public void TraysEnteredOnACombinedNoteAreChargedSavedWithItAndListedAsTrayUse()
+        {
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.InputStationId = "10";
+            StaticDatas.InputStationName = "总站";
+            StaticDatas.StaffId = "1001";
+            // station 10 is an experience station: its billing screen loads the combine-note carriers
+            StaticDatas.listStation = (List<StationDTO>)Dispatch(EnumUIDataType.GetStationList, 1).ContactObj;
+            UCBilling screen = (UCBilling)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Transport]();
+            Form host = new Form { Width = 1100, Height = 700 };
+            host.Controls.Add(screen);
+            host.Show();
+            WaitFor(() => Field<Control>(screen, "chbCombineNote").Enabled && Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
+            string number = Field<Control>(screen, "WwdcH4cLVuV").Text;
+            MethodInfo select = typeof(XTextBoxDropDownList).GetMethod("SelectItem", BindingFlags.Instance | BindingFlags.NonPublic);
+            Action<string, string> pick = (box, text) => { XTextBoxDropDownList list = Field<XTextBoxDropDownList>(screen, box); select.Invoke(list, new object[] { list.ControlList.First(c => c.Text == text) }); };
+            Field<XCheckBox>(screen, "chbCombineNote").Checked = true;
+            pick("xddlArrivalCompany", "宁波快运");
+            pick("xddlArrivalStation", "宁波站");
+            pick("xddlTransportCompany", "苏州联运");
+            Assert.Equal(new[] { "苏州站", "无锡站" }, Field<XTextBoxDropDownList>(screen, "xddlTransportStation").ControlList.Select(c => c.Text).ToArray());
+            pick("xddlTransportStation", "无锡站");
+
+            // the tray dialog: two numbers typed, OK; the server charges each tray the fee set for it (5)
+            bool sent = false;
+            Timer answer = new Timer { Interval = 50 };
+            answer.Tick += delegate
+            {
+                foreach (TrayUseDetailForm f in Application.OpenForms.OfType<TrayUseDetailForm>().Where(f => !sent).ToList())
+                {
+                    DataGridView grid = Field<DataGridView>(f, "dataGridView");
+                    grid.Rows[0].Cells[0].Value = "TT1";
+                    grid.Rows[1].Cells[0].Value = "TT2";
+                    sent = true;
+                    f.GetType().GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+                }
+                foreach (OperateTipForm f in Application.OpenForms.OfType<OperateTipForm>().ToList()) { f.DialogResult = DialogResult.Yes; }
+            };
+            answer.Start();
+            screen.GetType().GetMethod("printRemoteButton1_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, null });
+            Assert.Equal("总胶盘费：10", Field<Label>(screen, "labTrayTotalFee").Text);
+            Assert.Equal("TT1,TT2", Field<Control>(screen, "ddlTray").Text);
+
+            Field<Control>(screen, "OaEcHDwrRYx").Text = "托运方";
+            Field<Control>(screen, "dVucHGvOaNI").Text = "收货方";
+            Field<XRadioButton>(screen, "rbtnArrivalDelivery").Checked = true;
+            Type(Field<GoodsListItem>(screen, "GngcHvpdHQC"), "whGc6sB4qpH", "瓷器");
+            Type(Field<GoodsListItem>(screen, "GngcHvpdHQC"), "QYtcL7Zo4Cg", "2");
+            screen.GetType().GetMethod("buttonSingleBill_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+            WaitFor(() => Dispatch(EnumUIDataType.GetConsignmentNoteByConsignmentNoteNumberAndCompanyUserId, new object[] { number, 1 }).ContactObj != null);
+            answer.Dispose();
+            host.Dispose();
+            StaticDatas.listStation = null;
+
+            // what the tray use record screen asks for lists the note's trays
+            List<ConsignmentTrayUseRecordDTO> used = (List<ConsignmentTrayUseRecordDTO>)Dispatch(EnumUIDataType.GetConsignmentTrayUseRecord, new object[] { "10", DateTime.Today, DateTime.Today }).ContactObj;
+            Assert.Equal(new[] { "TT1", "TT2" }, used.Where(u => u.ConsignmentNoteNumber == number).Select(u => u.TrayNumber).ToArray());
+            Assert.All(used.Where(u => u.ConsignmentNoteNumber == number), u => Assert.Equal(5M, u.TrayUseFee));
+        }
     }
 }
