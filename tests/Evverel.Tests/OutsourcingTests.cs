@@ -133,7 +133,8 @@ namespace Evverel.Tests
             Form screen = OpenScreen("10");
             try
             {
-                WaitFor(() => List(screen).DataSource is List<OutsourcingNoteDTO>);
+                // the first reply: the station's outsourcing notes, none here (the list shows empty)
+                WaitFor(() => Field<List<OutsourcingNoteDTO>>(screen, "_outsourcingNoteList") != null);
                 Field<ClickChangedLabel>(screen, "rectType_RdbAll").PerformClick();
                 WaitFor(() => List(screen).DataSource is List<ReconsignmentNoteDTO>);
                 List<ReconsignmentNoteDTO> notes = Assert.IsType<List<ReconsignmentNoteDTO>>(List(screen).DataSource);
