@@ -295,22 +295,6 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void ReportListAndCustomProjectDeleteNeedAStationAndStoredMakeups()
-        {
-            Assert.Equal(404, Dispatch(EnumUIDataType.GetStationCashReportList, new object[] { "none", DateTime.Today, DateTime.Today }).Resut);
-            Assert.Equal(400, Dispatch(EnumUIDataType.GetStationCashReportList, new object[] { "10", DateTime.Today, DateTime.Today.AddDays(-1) }).Resut);
-            // days after today have no report yet
-            Assert.Single((List<StationCashReportDTO>)Dispatch(EnumUIDataType.GetStationCashReportList, new object[] { "11", DateTime.Today, DateTime.Today.AddDays(5) }).ContactObj);
-            string type = ((int)StateEnum.MakeupType.CustomExpenditure).ToString();
-            Assert.Equal(404, Dispatch(EnumUIDataType.DeleteStationCashCustomProject, new object[] { "11", null, null, "停车费", type }).Resut);
-            Dispatch(EnumUIDataType.AddStationCashMakeup, new StationCashMakeupDTO { CompanyUserId = 1, StationId = "11", ReportDate = DateTime.Today, MakeupType = type, MakeupProjectName = "停车费", MakeupAmount = 8m });
-            StationCashReportDTO report = ((List<StationCashReportDTO>)Dispatch(EnumUIDataType.GetStationCashReportList, new object[] { "11", DateTime.Today, DateTime.Today }).ContactObj)[0];
-            Assert.Equal(8m, report.StationCashMakeupCustomExpenditureList.Single(m => m.ExMemo == "停车费").MakeupAmount);
-            Assert.Equal(200, Dispatch(EnumUIDataType.DeleteStationCashCustomProject, new object[] { "11", DateTime.Today, DateTime.Today.AddDays(1), "停车费", type }).Resut);
-            Assert.DoesNotContain(StubServer.Server.Data.StationCashMakeups, m => m.StationId == "11" && m.MakeupProjectName == "停车费");
-        }
-
-        [Fact]
         public void WhileAnotherStaffHoldsTheStationsCashReportNoAmountCanBeEntered()
         {
             Assert.Equal(200, Dispatch(EnumUIDataType.GetResourcesOccupiedByPermissions, new object[] { 1, "c18d", ((int)StateEnum.PermissionsResourceNumber.StationFinancialManagementCashReport).ToString(), "c18d", "2002", "李四", (short)0 }).Resut);

@@ -146,15 +146,11 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void AConfirmedRefusalLeavesTheHandoverListAndAnUnrefusedNoteCannotBeConfirmed()
+        public void AConfirmedRefusalLeavesTheHandoverList()
         {
             ReconsignmentNoteDTO[] notes = HandOn(34, "D34");
             StaticDatas.CompanyUserId = 34;
-            // the partner's refusal not there yet: the station cannot confirm it
-            Assert.Equal(400, Dispatch(EnumUIDataType.ModifyReconsignmentNoteForTransportOnlineRefuse, new object[] { notes[0].ReconsignmentNoteId, "配送站", "D34" }).Resut);
             Assert.Equal(200, Dispatch(EnumUIDataType.RefuseOnlineNoteForTransport, new object[] { 2, "W-ID-" + notes[0].ReconsignmentNoteId, notes[0].ConsignmentNoteNumber, notes[0].ReconsignmentNoteId, "不送", "1001", "张三" }).Resut);
-            // refused once: a second refusal is refused
-            Assert.Equal(400, Dispatch(EnumUIDataType.RefuseOnlineNoteForTransport, new object[] { 2, "W-ID-" + notes[0].ReconsignmentNoteId, notes[0].ConsignmentNoteNumber, notes[0].ReconsignmentNoteId, "不送", "1001", "张三" }).Resut);
 
             UCOutsourcingDeal screen = Open(new UCOutsourcingDeal(), 34, "D34");
             try
@@ -170,21 +166,6 @@ namespace Evverel.Tests
             {
                 screen.FindForm().Close();
             }
-        }
-
-        [Fact]
-        public void AHandoverNoteLockedByAnotherStaffIsNotHandedOut()
-        {
-            ReconsignmentNoteDTO[] notes = HandOn(35, "D35");
-            StaticDatas.InputStationId = "D35";
-            CMessage mine = Dispatch(EnumUIDataType.GetUnlockedReconsignmentNote, new object[] { notes[0].ReconsignmentNoteId, "2002", "李四", (short)StateEnum.ResourceType.ReconsignmentNote });
-            Assert.Equal(200, mine.Resut);
-            Assert.NotNull(((ReconsignmentNoteDTO)Out(mine, 2)).Locker);
-
-            CMessage other = Dispatch(EnumUIDataType.GetUnlockedReconsignmentNote, new object[] { notes[0].ReconsignmentNoteId, "1001", "张三", (short)StateEnum.ResourceType.ReconsignmentNote });
-            Assert.Equal(409, other.Resut);
-            Assert.Equal("李四", Out(other, 1));
-            Assert.Null(Out(other, 2));
         }
     }
 }

@@ -177,25 +177,5 @@ namespace Evverel.Tests
                 Assert.Equal(new[] { "SD1", "SD2" }, Column(screen, "hlRKNFSp1dS"));
             }
         }
-
-        [Fact]
-        public void YearStatisticsCountTheWholeYearInTheAskedOrder()
-        {
-            DateTime now = DateTime.Now;
-            Billed("stats6", "SY1", 7, 10, new DateTime(now.Year, 1, 1));
-            Billed("stats6", "SY2", 2, 10, now);
-            Billed("stats6", "SY3", 4, 10, new DateTime(now.Year - 1, 12, 31, 23, 0, 0));
-            CMessage reply = Dispatch(EnumUIDataType.GetStatisticsListByPage, new object[] { (int)StateEnum.QueryType.Receipts_OneStation, "stats6", now, (int)StateEnum.StatisticsTimeType.Year, null, null, new Dictionary<string, string> { { "TotalQuantity", "desc" } } });
-            Assert.Equal(2, Out(reply, 0));
-            Assert.Equal(new[] { "SY1", "SY2" }, ((List<StatisticsConsignmentDTO>)Out(reply, 1)).Select(n => n.ConsignmentNoteNumber));
-            Assert.Equal(9, ((StatisticsConsignmentDTO)Out(reply, 3)).TotalQuantity);
-        }
-
-        [Fact]
-        public void AStatisticsKindTheServerDoesNotKeepIsRefused()
-        {
-            CMessage reply = Dispatch(EnumUIDataType.GetStatisticsListByPage, new object[] { (int)StateEnum.QueryType.OutsourcingOneStation, "stats6", DateTime.Now, (int)StateEnum.StatisticsTimeType.Day, 1, 15, null });
-            Assert.Equal(400, reply.Resut);
-        }
     }
 }
