@@ -20,6 +20,8 @@ namespace EvveRel.Application.MainBoundedContext.DTO
 		public string ArrivalLocation { get; set; }
 		public string GoodsDeliveryWay { get; set; }
 		public string LogisticsLabel { get; set; }
+		/// <summary>外发明细的标签：五位，每位为 1 时显示（保价、加急、开票、放货、密码）</summary>
+		public string StatusColor { get; set; }
 		/// <summary>
 		/// Fee, payment, weight and volume amounts use decimal, so sums of money keep exact cents
 		/// instead of picking up binary rounding error.

@@ -870,7 +870,7 @@ namespace EvveRel.Application.MainBoundedContext.DTO {
 			HasReceived = 7,//已回单
 			HasReturned = 8,//已返货
 			HasTerminated = 9,//已终止
-			Received = 10,
+			Received = HasOutsourced,// 承运商已接货：发车即交给承运商
 			Finished = 11,
 			InTransit = 12,
 			Dispatching = 13,

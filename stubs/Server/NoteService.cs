@@ -1266,7 +1266,7 @@ namespace StubServer
 
         private OutsourcingNoteDetailDTO OutsourcingDetail(OutsourcingNoteDTO outsourcing, ConsignmentNoteDTO note, ConsignmentNoteSplitRecordDTO split)
         {
-            OutsourcingNoteDetailDTO detail = Copy(note, new OutsourcingNoteDetailDTO { OutsourcingNoteDetailId = NewId(), OutsourcingNoteId = outsourcing.OutsourcingNoteId, SplitNumber = split.SplitNumber, OutsourcingQuantity = split.Quantity, OutsourcingWeight = split.Weight, OutsourcingVolume = split.Volume, LoadingTime = DateTime.Now });
+            OutsourcingNoteDetailDTO detail = Copy(note, new OutsourcingNoteDetailDTO { OutsourcingNoteDetailId = NewId(), OutsourcingNoteId = outsourcing.OutsourcingNoteId, SplitNumber = split.SplitNumber, OutsourcingQuantity = split.Quantity, OutsourcingWeight = split.Weight, OutsourcingVolume = split.Volume, LoadingTime = DateTime.Now, StatusColor = (note.LogisticsLabel ?? string.Empty).PadRight(5, '0') });
             (outsourcing.OutsourcingNoteDetailList = outsourcing.OutsourcingNoteDetailList ?? new List<OutsourcingNoteDetailDTO>()).Add(detail);
             Totals(outsourcing);
             outsourcing.OutsourcingNoteState = outsourcing.OutsourcingNoteState == S(StateEnum.OutsourcingNoteState.NotOutsourcing) ? S(StateEnum.OutsourcingNoteState.WaitOutsourcing) : outsourcing.OutsourcingNoteState;

@@ -31,7 +31,7 @@ namespace Evverel.Tests
                 OutsourcingNoteDetailList = new List<OutsourcingNoteDetailDTO>() };
             foreach (string consignmentNoteNumber in consignmentNoteNumbers)
             {
-                note.OutsourcingNoteDetailList.Add(new OutsourcingNoteDetailDTO { ConsignmentNoteNumber = consignmentNoteNumber });
+                note.OutsourcingNoteDetailList.Add(new OutsourcingNoteDetailDTO { ConsignmentNoteNumber = consignmentNoteNumber, StatusColor = "00000" });
             }
             Assert.Equal(200, Dispatch(EnumUIDataType.AddOutsourcingNote, new object[] { note, 1 }).Resut);
         }
@@ -114,6 +114,7 @@ namespace Evverel.Tests
                 Assert.Equal(2, details.Rows.Count);
                 Assert.Contains("OS-3", Field<Label>(screen, "lblOutsourcingNoteNumber").Text);
                 Assert.Contains("carrier C", Field<Label>(screen, "lblCarrierPartnerName").Text);
+                Assert.True(Field<Control>(screen, "tabPage1").Visible);
             }
             finally
             {
