@@ -134,7 +134,7 @@ namespace Evverel.Tests
             Form screen = OpenScreen("10");
             try
             {
-                WaitFor(() => List(screen).DataSource is List<OutsourcingNoteDTO>);
+                WaitFor(() => !Field<XDataGridViewBase>(screen, "dataGriView").IsShowLoading);
                 Field<ClickChangedLabel>(screen, "rectType_RdbAll").PerformClick();
                 WaitFor(() => List(screen).DataSource is List<ReconsignmentNoteDTO>);
                 List<ReconsignmentNoteDTO> notes = Assert.IsType<List<ReconsignmentNoteDTO>>(List(screen).DataSource);
