@@ -84,7 +84,7 @@ namespace Evverel.Tests
                 // a number no note has leaves the list empty
                 search.Text = "NO-SUCH";
                 Call(screen, "pictureBox2_Click", null, EventArgs.Empty);
-                WaitFor(() => List(screen).Rows.Count == 0);
+                WaitFor(() => !Field<XDataGridViewBase>(screen, "dataGriView").IsShowLoading);
                 Assert.Equal(0, List(screen).Rows.Count);
             }
             finally
