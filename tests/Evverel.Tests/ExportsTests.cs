@@ -126,6 +126,9 @@ namespace Evverel.Tests
 
             OperationMyLogForm form = new OperationMyLogForm();
             form.Show();
+            // The dispatcher drops a reply to a form without a handle: the constructor's request may be answered
+            // before Show made one, so the list is asked again as the constructor asks it.
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetStaffLogList, form, StaticDatas.StaffId));
             try
             {
                 XDataGridViewBase logs = Field<XDataGridViewBase>(form, "dgvLogs");
