@@ -22,11 +22,16 @@ namespace evverel
         }
 
         /// <summary>
-        /// 作废某种单据（processingType）；单号和提示可空
+        /// 作废某种单据（processingType）；单号和提示可空，空时用默认的标题和提示
         /// </summary>
         public NullifyOperationForm(ProcessingType processingType, string noteNumber, string tip)
             : this()
         {
+            this.lblHeadline.Text += noteNumber;
+            if (!string.IsNullOrEmpty(tip))
+            {
+                this.lblTip.Text = tip;
+            }
         }
 
         /// <summary>
