@@ -16,11 +16,6 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class BillingTests
     {
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
         /// <summary>A goods row as the billing screen makes it (InitGoodsControl).</summary>
         private static GoodsListItem NewRow()
         {

@@ -15,11 +15,6 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class CashReportTests
     {
-        private static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
         private static void Click(object owner, string handler)
         {
             owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
@@ -42,19 +37,19 @@ namespace Evverel.Tests
             int before = StubServer.Server.Data.StationCashMakeups.Count;
             using (OtherExpensesForm wrong = new OtherExpensesForm(false, "员工返利", "放出", day))
             {
-                Assert.False(Get<XShadowButton>(wrong, "btnOk").Enabled);
-                Get<XTextBox>(wrong, "txtAmount").Text = "12.345";
-                Assert.True(Get<XShadowButton>(wrong, "btnOk").Enabled);
+                Assert.False(Field<XShadowButton>(wrong, "btnOk").Enabled);
+                Field<XTextBox>(wrong, "txtAmount").Text = "12.345";
+                Assert.True(Field<XShadowButton>(wrong, "btnOk").Enabled);
                 Click(wrong, "btnOK_Click");
-                Get<XTextBox>(wrong, "txtAmount").Text = " ";
-                Assert.False(Get<XShadowButton>(wrong, "btnOk").Enabled);
+                Field<XTextBox>(wrong, "txtAmount").Text = " ";
+                Assert.False(Field<XShadowButton>(wrong, "btnOk").Enabled);
             }
             foreach (string amount in new[] { "120.50", "30" })
             {
                 using (OtherExpensesForm form = new OtherExpensesForm(false, "员工返利", amount == "30" ? "收入" : "放出", day))
                 {
-                    Get<XTextBox>(form, "txtAmount").Text = amount;
-                    Get<XTextBox>(form, "txtExpenseRemark").Text = "油费";
+                    Field<XTextBox>(form, "txtAmount").Text = amount;
+                    Field<XTextBox>(form, "txtExpenseRemark").Text = "油费";
                     Click(form, "btnOK_Click");
                     WaitFor(() => form.DialogResult == DialogResult.OK);
                     Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -161,12 +156,12 @@ namespace Evverel.Tests
                 int tips = 0;
                 closeTip.Tick += delegate { foreach (OperateTipForm tip in Application.OpenForms.OfType<OperateTipForm>().ToList()) { tips++; tip.Close(); } };
                 closeTip.Start();
-                Get<XTextBox>(form, "nameTextBox").Text = " 运费 ";
+                Field<XTextBox>(form, "nameTextBox").Text = " 运费 ";
                 Click(form, "OkButton_Click");
                 closeTip.Stop();
                 Assert.Equal(1, tips);
                 Assert.Equal(DialogResult.None, form.DialogResult);
-                Get<XTextBox>(form, "nameTextBox").Text = " 停车费 ";
+                Field<XTextBox>(form, "nameTextBox").Text = " 停车费 ";
                 Click(form, "OkButton_Click");
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal("停车费", form.CashCustomName);
@@ -220,7 +215,7 @@ namespace Evverel.Tests
         private static DataGridViewCell DayCell(Control screen, string item)
         {
             XDataGridViewBase grid = Grid(screen);
-            Dictionary<string, List<StationCashReportDTO>> days = Get<Dictionary<string, List<StationCashReportDTO>>>(screen, "dateDic");
+            Dictionary<string, List<StationCashReportDTO>> days = Field<Dictionary<string, List<StationCashReportDTO>>>(screen, "dateDic");
             string day = days.Where(d => d.Value[0].ReportDate == Day).Select(d => d.Key).FirstOrDefault();
             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => item.Equals(r.Cells["NCStationName"].Value));
             DataGridViewColumn column = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.DataPropertyName == day);
@@ -254,7 +249,7 @@ namespace Evverel.Tests
                     foreach (OtherExpensesForm form in Application.OpenForms.OfType<OtherExpensesForm>().ToList())
                     {
                         fill.Stop();
-                        Get<XTextBox>(form, "txtAmount").Text = "30";
+                        Field<XTextBox>(form, "txtAmount").Text = "30";
                         Click(form, "btnOK_Click");
                     }
                 };
@@ -289,7 +284,7 @@ namespace Evverel.Tests
                 Assert.Equal("2", day().DataSubmitState);
                 // submitted, the day is summed up under its own date: the screen asks again and shows it in a summary column
                 Assert.Equal(Day, day().SummaryReportDate);
-                WaitFor(() => Get<Dictionary<string, List<StationCashReportDTO>>>(screen, "dateDic").Any(d => d.Key.EndsWith("_汇总") && d.Value[0].ReportDate == Day));
+                WaitFor(() => Field<Dictionary<string, List<StationCashReportDTO>>>(screen, "dateDic").Any(d => d.Key.EndsWith("_汇总") && d.Value[0].ReportDate == Day));
                 Assert.Equal(string.Format("{0:N}", 150m), DayCell(screen, "UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日收入").Value);
             }
         }
@@ -301,8 +296,8 @@ namespace Evverel.Tests
             using (Form host = new Form { Size = new System.Drawing.Size(1250, 750) })
             {
                 Control screen = OpenCashReport(host, "c18d");
-                WaitFor(() => Get<Label>(screen, "labStaffName").Visible);
-                Assert.StartsWith("李四", Get<Label>(screen, "labStaffName").Text);
+                WaitFor(() => Field<Label>(screen, "labStaffName").Visible);
+                Assert.StartsWith("李四", Field<Label>(screen, "labStaffName").Text);
                 int dialogs = 0;
                 Timer close = new Timer { Interval = 100 };
                 close.Tick += delegate { foreach (OtherExpensesForm form in Application.OpenForms.OfType<OtherExpensesForm>().ToList()) { dialogs++; form.Close(); } };

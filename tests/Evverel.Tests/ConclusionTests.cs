@@ -15,16 +15,6 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class ConclusionTests
     {
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        private static void Call(object owner, string name, params object[] args)
-        {
-            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
-        }
-
         private static void SignIn(string station)
         {
             StaticDatas.CompanyUserId = 1;

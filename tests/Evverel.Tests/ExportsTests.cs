@@ -16,11 +16,6 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class ExportsTests
     {
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
         private static ConsignmentNoteDTO StoredNote(string number, string paymentTerm)
         {
             CMessage saved = Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = number, StationName = "S20", PaymentTerm = paymentTerm }, "1", 1, "", "", 0 });

@@ -14,16 +14,6 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class InTransitTests
     {
-        private static T Get<T>(object screen, string name)
-        {
-            return (T)typeof(UCInTransit).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
-        }
-
-        private static void Call(object screen, string name, params object[] args)
-        {
-            typeof(UCInTransit).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, args);
-        }
-
         /// <summary>A note stored at the start station, loaded onto a car's new loading note to the arrival station, and sent off.</summary>
         private static LoadingNoteDTO Departed(string number, string from, string to, string plate)
         {
@@ -44,8 +34,8 @@ namespace Evverel.Tests
             screen.Dock = DockStyle.Fill;
             host.Controls.Add(screen);
             host.Show();
-            WaitFor(() => Get<FlowLayoutPanel>(screen, "groupFlowPanel").Controls.Count == cars && Get<XColorPanel>(screen, "groupDetailPanel").Visible);
-            Assert.Equal(cars, Get<FlowLayoutPanel>(screen, "groupFlowPanel").Controls.Count);
+            WaitFor(() => Field<FlowLayoutPanel>(screen, "groupFlowPanel").Controls.Count == cars && Field<XColorPanel>(screen, "groupDetailPanel").Visible);
+            Assert.Equal(cars, Field<FlowLayoutPanel>(screen, "groupFlowPanel").Controls.Count);
             return screen;
         }
 
@@ -57,16 +47,16 @@ namespace Evverel.Tests
             using (Form host = new Form { Width = 1100, Height = 600 })
             {
                 UCInTransit screen = Screen(host, EnumFunctionUIType.WorkCenter_ArrivalPlatform_InTransit, "itB", 2);
-                FlowLayoutPanel cars = Get<FlowLayoutPanel>(screen, "groupFlowPanel");
-                XDataGridViewBase notes = Get<XDataGridViewBase>(screen, "taskGrid");
-                XShadowButton confirm = Get<XShadowButton>(screen, "processButton");
+                FlowLayoutPanel cars = Field<FlowLayoutPanel>(screen, "groupFlowPanel");
+                XDataGridViewBase notes = Field<XDataGridViewBase>(screen, "taskGrid");
+                XShadowButton confirm = Field<XShadowButton>(screen, "processButton");
                 ((TabItemButton)cars.Controls.Cast<Control>().Single(c => ((BatchLoadingDTO)c.Tag).VehicleNumber == "皖A10001")).PerformClick();
-                Assert.Equal(first.LoadingNoteNumber, notes.Rows.Cast<DataGridViewRow>().Single().Cells[Get<DataGridViewColumn>(screen, "linkColumn1").Index].Value);
+                Assert.Equal(first.LoadingNoteNumber, notes.Rows.Cast<DataGridViewRow>().Single().Cells[Field<DataGridViewColumn>(screen, "linkColumn1").Index].Value);
 
                 // nothing ticked: the confirm button stays off
                 Assert.False(confirm.Enabled);
 
-                Call(screen, "TaskGrid_CellContentClick", notes, new DataGridViewCellEventArgs(Get<DataGridViewColumn>(screen, "checkBoxColumn1").Index, 0));
+                Call(screen, "TaskGrid_CellContentClick", notes, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(screen, "checkBoxColumn1").Index, 0));
                 Assert.True(confirm.Enabled);
                 Call(screen, "ProcessButton_Click", confirm, System.EventArgs.Empty);
                 WaitFor(() => cars.Controls.Count == 1);
@@ -74,9 +64,9 @@ namespace Evverel.Tests
                 Assert.NotNull(((LoadingNoteDTO)Dispatch(EnumUIDataType.GetLoadingNote, first.LoadingNoteId).ContactObj).ConfirmArrivalTime);
 
                 // the second tab: no outsourcing note is on its way to the station, the empty tip shows
-                Call(screen, "TabLabel_Click", Get<ClickChangedLabel>(screen, "secondTabLabel"), System.EventArgs.Empty);
+                Call(screen, "TabLabel_Click", Field<ClickChangedLabel>(screen, "secondTabLabel"), System.EventArgs.Empty);
                 Assert.Empty(cars.Controls);
-                Assert.True(Get<Label>(screen, "emptyTitleLabel").Visible);
+                Assert.True(Field<Label>(screen, "emptyTitleLabel").Visible);
             }
         }
 
@@ -90,20 +80,20 @@ namespace Evverel.Tests
             using (Form host = new Form { Width = 1100, Height = 600 })
             {
                 UCInTransit screen = Screen(host, EnumFunctionUIType.WorkCenter_DeliveryPlatform_InTransit, "itC", 1);
-                Assert.Equal("皖A10003", ((BatchLoadingDTO)Get<FlowLayoutPanel>(screen, "groupFlowPanel").Controls[0].Tag).VehicleNumber);
+                Assert.Equal("皖A10003", ((BatchLoadingDTO)Field<FlowLayoutPanel>(screen, "groupFlowPanel").Controls[0].Tag).VehicleNumber);
                 // the delivery platform confirms no arrival
-                Assert.False(Get<XColorPanel>(screen, "bottomPanel").Visible);
+                Assert.False(Field<XColorPanel>(screen, "bottomPanel").Visible);
 
-                Call(screen, "TaskGrid_CellContentClick", null, new DataGridViewCellEventArgs(Get<DataGridViewColumn>(screen, "linkColumn1").Index, 0));
-                Assert.True(Get<XColorPanel>(screen, "taskDetailPanel").Visible);
-                Assert.Equal(leaving.LoadingNoteNumber, Get<Label>(screen, "detailLabel21").Text);
-                Assert.Equal("IT3", Get<Label>(screen, "orderLabel").Text);
-                Assert.Single(Get<UCDGVList>(screen, "detailList").GetControls());
+                Call(screen, "TaskGrid_CellContentClick", null, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(screen, "linkColumn1").Index, 0));
+                Assert.True(Field<XColorPanel>(screen, "taskDetailPanel").Visible);
+                Assert.Equal(leaving.LoadingNoteNumber, Field<Label>(screen, "detailLabel21").Text);
+                Assert.Equal("IT3", Field<Label>(screen, "orderLabel").Text);
+                Assert.Single(Field<UCDGVList>(screen, "detailList").GetControls());
 
                 // the second tab: the outsourcing note sent off from the station
-                Call(screen, "TabLabel_Click", Get<ClickChangedLabel>(screen, "secondTabLabel"), System.EventArgs.Empty);
-                Assert.Equal("carrier IT", ((BatchOutsourcingDTO)Get<FlowLayoutPanel>(screen, "groupFlowPanel").Controls.Cast<Control>().Single().Tag).CarrierPartnerName);
-                Assert.Equal("ITO1", Get<XDataGridViewBase>(screen, "taskGrid").Rows[0].Cells[Get<DataGridViewColumn>(screen, "linkColumn1").Index].Value);
+                Call(screen, "TabLabel_Click", Field<ClickChangedLabel>(screen, "secondTabLabel"), System.EventArgs.Empty);
+                Assert.Equal("carrier IT", ((BatchOutsourcingDTO)Field<FlowLayoutPanel>(screen, "groupFlowPanel").Controls.Cast<Control>().Single().Tag).CarrierPartnerName);
+                Assert.Equal("ITO1", Field<XDataGridViewBase>(screen, "taskGrid").Rows[0].Cells[Field<DataGridViewColumn>(screen, "linkColumn1").Index].Value);
             }
         }
     }

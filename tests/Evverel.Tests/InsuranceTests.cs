@@ -13,11 +13,6 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class InsuranceTests
     {
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
         private static void Handler(object owner, string name, EventArgs e)
         {
             owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { owner, e });

@@ -14,16 +14,6 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class LoadingTests
     {
-        private static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        private static void Call(object form, string name, params object[] args)
-        {
-            form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-        }
-
         private static string StoredNote(string consignmentNumber)
         {
             CMessage saved = Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = consignmentNumber, TotalQuantity = 5, TotalWeight = 10 }, "1", 1, "", "", 0 });
@@ -58,7 +48,7 @@ namespace Evverel.Tests
             StaticDatas.InputStationId = station;
             DeliveryPlanForm form = new DeliveryPlanForm();
             form.Show();
-            XDataGridViewBase groups = Get<XDataGridViewBase>(form, "dgvGroup");
+            XDataGridViewBase groups = Field<XDataGridViewBase>(form, "dgvGroup");
             WaitFor(() => groups.Rows.Count > 0);
             return form;
         }
@@ -70,7 +60,7 @@ namespace Evverel.Tests
             Departed("DP3", "st17");
             using (DeliveryPlanForm form = ShownPlan("st16"))
             {
-                XDataGridViewBase groups = Get<XDataGridViewBase>(form, "dgvGroup");
+                XDataGridViewBase groups = Field<XDataGridViewBase>(form, "dgvGroup");
                 List<DeliveryNoteDTO> rows = groups.Rows.Cast<DataGridViewRow>().Select(r => (DeliveryNoteDTO)r.DataBoundItem).ToList();
                 Assert.Equal(new[] { first, second }, rows.Where(r => r.Id != null).Select(r => r.Id).OrderBy(n => n));
                 Assert.Single(rows, r => r.Id == null);
@@ -78,15 +68,15 @@ namespace Evverel.Tests
                 Assert.Single(groups.Controls.OfType<Label>(), l => l.Text.EndsWith("T16020006282张单据):"));
 
                 // tick both cars: their lines come into the detail list
-                int del = Get<DataGridViewColumn>(form, "eepDel_Column").Index;
+                int del = Field<DataGridViewColumn>(form, "eepDel_Column").Index;
                 foreach (DataGridViewRow row in groups.Rows.Cast<DataGridViewRow>().Where(r => ((DeliveryNoteDTO)r.DataBoundItem).Id != null).ToList())
                     Call(form, "dgvGroup_CellContentClick", groups, new DataGridViewCellEventArgs(del, row.Index));
-                XDataGridViewBase details = Get<XDataGridViewBase>(form, "dgvDetail");
+                XDataGridViewBase details = Field<XDataGridViewBase>(form, "dgvDetail");
                 Assert.Equal(2, details.Rows.Count);
 
                 // untick the second line, register: only the ticked line stays
-                DataGridViewColumn tick = Get<DataGridViewColumn>(form, "eepAllSetColumn");
-                DataGridViewColumn number = Get<DataGridViewColumn>(form, "eepTranceLoadingNoteNumber_Column");
+                DataGridViewColumn tick = Field<DataGridViewColumn>(form, "eepAllSetColumn");
+                DataGridViewColumn number = Field<DataGridViewColumn>(form, "eepTranceLoadingNoteNumber_Column");
                 foreach (DataGridViewRow row in details.Rows)
                     row.Cells[tick.Index].Value = first.Equals(row.Cells[number.Index].Value);
                 Call(form, "btnDispatchRegister_Click", null, null);
@@ -101,7 +91,7 @@ namespace Evverel.Tests
             using (DeliveryPlanForm form = ShownPlan("st18"))
             {
                 Call(form, "btnAllRollback_Click", null, null);
-                XToolTip tip = Get<XToolTip>(form, "tipPanel");
+                XToolTip tip = Field<XToolTip>(form, "tipPanel");
                 Assert.NotNull(tip);
                 Assert.Equal("T1602000637", tip.Text);
             }
@@ -111,11 +101,11 @@ namespace Evverel.Tests
         {
             UnionTipsForm form = new UnionTipsForm(note);
             form.Show();
-            Get<XTextBox>(form, "xTextBox_Total").Text = fee;
+            Field<XTextBox>(form, "xTextBox_Total").Text = fee;
             Call(form, "xShadowButtonYES_Click", null, null);
-            Assert.True(Get<XColorPanel>(form, "panel_Modify").Visible);
+            Assert.True(Field<XColorPanel>(form, "panel_Modify").Visible);
             Call(form, "xShadowButtonYES_Click", null, null);
-            WaitFor(() => !Get<PictureBox>(form, "pbModify").Visible);
+            WaitFor(() => !Field<PictureBox>(form, "pbModify").Visible);
             return form;
         }
 
@@ -135,7 +125,7 @@ namespace Evverel.Tests
             using (UnionTipsForm form = Answered(new ReconsignmentNoteDTO { ReconsignmentNoteId = "none" }, "5"))
             {
                 Assert.NotEqual(DialogResult.Yes, form.DialogResult);
-                Assert.Equal("数据提交时发生错误！", Get<Label>(form, "lblTip").Text);
+                Assert.Equal("数据提交时发生错误！", Field<Label>(form, "lblTip").Text);
             }
         }
     
@@ -143,9 +133,9 @@ namespace Evverel.Tests
         public void PayItemTakesTheTypedFeesIntoItsLoadingNoteAndKeepsTheFeeForTextThatIsNoNumber()
         {
             LoadingGoodsPayItem item = new LoadingGoodsPayItem { LoadingNoteDTO = new LoadingNoteDTO { LoadingNoteNumber = "L1", DeparturePayVehicleFee = 100m, DepartureHandlingFee = 5m } };
-            Assert.Equal("100", Get<XTextBox>(item, "txtPayVehicleFee").Text);
-            Get<XTextBox>(item, "txtPayVehicleFee").Text = "120.5";
-            Get<XTextBox>(item, "txtHandlingFee").Text = "abc";
+            Assert.Equal("100", Field<XTextBox>(item, "txtPayVehicleFee").Text);
+            Field<XTextBox>(item, "txtPayVehicleFee").Text = "120.5";
+            Field<XTextBox>(item, "txtHandlingFee").Text = "abc";
             LoadingNoteDTO note = item.LoadingNoteDTO;
             Assert.Equal(120.5m, note.DeparturePayVehicleFee);
             Assert.Equal(5m, note.DepartureHandlingFee);
@@ -165,19 +155,19 @@ namespace Evverel.Tests
             screen.Dock = DockStyle.Fill;
             host.Controls.Add(screen);
             host.Show();
-            WaitFor(() => Get<XDataGridViewBase>(screen, "gridCtrlPendingLoading").Rows.Count == stock);
-            Get<SearchTextBoxDropDown>(screen, "tb_VehicleNumber").Text = plate;
+            WaitFor(() => Field<XDataGridViewBase>(screen, "gridCtrlPendingLoading").Rows.Count == stock);
+            Field<SearchTextBoxDropDown>(screen, "tb_VehicleNumber").Text = plate;
             Call(screen, "btnSearchVehicle_Click", null, System.EventArgs.Empty);
-            WaitFor(() => Get<LinkLabel>(screen, "VehicleNumberForTheTime").Text == plate);
-            Assert.Equal(plate, Get<LinkLabel>(screen, "VehicleNumberForTheTime").Text);
+            WaitFor(() => Field<LinkLabel>(screen, "VehicleNumberForTheTime").Text == plate);
+            Assert.Equal(plate, Field<LinkLabel>(screen, "VehicleNumberForTheTime").Text);
             return screen;
         }
 
         /// <summary>Drags the selected stock rows and lets go over the car's list.</summary>
         private static void DragOntoCar(UCLoadingGoods screen)
         {
-            XDataGridViewBase pending = Get<XDataGridViewBase>(screen, "gridCtrlPendingLoading");
-            System.Drawing.Point over = pending.PointToClient(Get<XDataGridViewBase>(screen, "gridCtrlHaveLoading").PointToScreen(new System.Drawing.Point(30, 30)));
+            XDataGridViewBase pending = Field<XDataGridViewBase>(screen, "gridCtrlPendingLoading");
+            System.Drawing.Point over = pending.PointToClient(Field<XDataGridViewBase>(screen, "gridCtrlHaveLoading").PointToScreen(new System.Drawing.Point(30, 30)));
             Call(screen, "gridCtrlPendingLoading_CellMouseDown", pending, new DataGridViewCellMouseEventArgs(0, 0, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
             Call(screen, "MoveVehicle_MouseMove", pending, new MouseEventArgs(MouseButtons.Left, 0, over.X, over.Y, 0));
             Call(screen, "MoveVehicle_MouseUp", pending, new MouseEventArgs(MouseButtons.Left, 1, over.X, over.Y, 0));
@@ -191,13 +181,13 @@ namespace Evverel.Tests
             using (Form host = new Form { Width = 1200, Height = 700 })
             {
                 UCLoadingGoods screen = LoadingScreen(host, "lc16", 2, "皖A16001");
-                XDataGridViewBase pending = Get<XDataGridViewBase>(screen, "gridCtrlPendingLoading");
-                XDataGridViewBase loaded = Get<XDataGridViewBase>(screen, "gridCtrlHaveLoading");
+                XDataGridViewBase pending = Field<XDataGridViewBase>(screen, "gridCtrlPendingLoading");
+                XDataGridViewBase loaded = Field<XDataGridViewBase>(screen, "gridCtrlHaveLoading");
 
                 // no plate typed: a tip, and no second loading note
-                Get<SearchTextBoxDropDown>(screen, "tb_VehicleNumber").Text = "";
+                Field<SearchTextBoxDropDown>(screen, "tb_VehicleNumber").Text = "";
                 Call(screen, "btnSearchVehicle_Click", null, System.EventArgs.Empty);
-                Assert.Equal("请输入车牌号", Get<XToolTip>(screen, "NmNcV129HeN").Text);
+                Assert.Equal("请输入车牌号", Field<XToolTip>(screen, "NmNcV129HeN").Text);
 
                 pending.SelectAll();
                 DragOntoCar(screen);
@@ -218,7 +208,7 @@ namespace Evverel.Tests
             using (Form host = new Form { Width = 1200, Height = 700 })
             {
                 UCLoadingGoods screen = LoadingScreen(host, "lc17", 1, "皖A17001");
-                XDataGridViewBase pending = Get<XDataGridViewBase>(screen, "gridCtrlPendingLoading");
+                XDataGridViewBase pending = Field<XDataGridViewBase>(screen, "gridCtrlPendingLoading");
 
                 // another client loads the note onto its own car first: nothing is left of it
                 LoadingNoteDTO other = NewLoading("lc18");
@@ -227,9 +217,9 @@ namespace Evverel.Tests
 
                 pending.SelectAll();
                 DragOntoCar(screen);
-                WaitFor(() => Get<XToolTip>(screen, "NmNcV129HeN") != null);
-                Assert.Equal("装车失败（400）", Get<XToolTip>(screen, "NmNcV129HeN").Text);
-                Assert.Equal(0, Get<XDataGridViewBase>(screen, "gridCtrlHaveLoading").Rows.Count);
+                WaitFor(() => Field<XToolTip>(screen, "NmNcV129HeN") != null);
+                Assert.Equal("装车失败（400）", Field<XToolTip>(screen, "NmNcV129HeN").Text);
+                Assert.Equal(0, Field<XDataGridViewBase>(screen, "gridCtrlHaveLoading").Rows.Count);
             }
         }
 
@@ -241,19 +231,19 @@ namespace Evverel.Tests
             using (Form host = new Form { Width = 1200, Height = 700 })
             {
                 UCLoadingGoods screen = LoadingScreen(host, "lc19", 2, "皖A19001");
-                XDataGridViewBase pending = Get<XDataGridViewBase>(screen, "gridCtrlPendingLoading");
-                XDataGridViewBase loaded = Get<XDataGridViewBase>(screen, "gridCtrlHaveLoading");
+                XDataGridViewBase pending = Field<XDataGridViewBase>(screen, "gridCtrlPendingLoading");
+                XDataGridViewBase loaded = Field<XDataGridViewBase>(screen, "gridCtrlHaveLoading");
                 pending.SelectAll();
                 DragOntoCar(screen);
                 WaitFor(() => loaded.Rows.Count == 2);
-                Assert.Equal("70", Get<Label>(screen, "lbl_PaymentToDwellingValue").Text);
+                Assert.Equal("70", Field<Label>(screen, "lbl_PaymentToDwellingValue").Text);
 
                 int row = loaded.Rows.Cast<DataGridViewRow>().Single(r => ((LoadingNoteDetailDTO)r.DataBoundItem).ConsignmentNoteNumber == "LC4").Index;
                 Call(screen, "gridCtrlHaveLoading_CellDoubleClick", loaded, new DataGridViewCellEventArgs(0, row));
                 WaitFor(() => loaded.Rows.Count == 1 && pending.Rows.Count == 1);
                 Assert.Equal("LC4", ((ConsignmentNoteDTO)pending.Rows[0].DataBoundItem).ConsignmentNoteNumber);
-                Assert.Equal("4", Get<Label>(screen, "lb_ReceiveValue").Text);
-                Assert.Equal("40", Get<Label>(screen, "lbl_PaymentToDwellingValue").Text);
+                Assert.Equal("4", Field<Label>(screen, "lb_ReceiveValue").Text);
+                Assert.Equal("40", Field<Label>(screen, "lbl_PaymentToDwellingValue").Text);
             }
         }
     }

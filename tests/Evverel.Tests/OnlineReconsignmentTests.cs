@@ -19,16 +19,6 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class OnlineReconsignmentTests
     {
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        private static void Call(object owner, string name, params object[] args)
-        {
-            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
-        }
-
         /// <summary>Two waybills the partner hands on to company for distribution from station, as the partner's reconsignment notes.</summary>
         private static ReconsignmentNoteDTO[] HandOn(int company, string station)
         {

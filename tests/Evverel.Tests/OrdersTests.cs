@@ -32,27 +32,17 @@ namespace Evverel.Tests
             return (ConsignmentNoteDTO)Out(reply, 1);
         }
 
-        private static T Get<T>(object screen, string name)
-        {
-            return (T)screen.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
-        }
-
-        private static void Call(object screen, string name, params object[] args)
-        {
-            screen.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, args);
-        }
-
         /// <summary>The screen WorkForm makes for the function, shown in a window, with the day (month) chosen, once its grid holds rows rows.</summary>
         private static UCConsignmentNotes Open(EnumFunctionUIType function, Form host, string grid, int rows, DateTime day)
         {
             UCConsignmentNotes screen = (UCConsignmentNotes)WorkForm.contentUIs[function]();
             screen.Dock = DockStyle.Fill;
-            Get<ee56ControlLib.CalendarPicker>(screen, "date_ctrl").SelectDate = day;
+            Field<ee56ControlLib.CalendarPicker>(screen, "date_ctrl").SelectDate = day;
             bool loaded = false;
             screen.OnLoadedCompelete += delegate { loaded = true; };
             host.Controls.Add(screen);
             host.Show();
-            WaitFor(() => loaded && Get<DataGridView>(screen, grid).Rows.Count == rows);
+            WaitFor(() => loaded && Field<DataGridView>(screen, grid).Rows.Count == rows);
             return screen;
         }
 
@@ -89,11 +79,11 @@ namespace Evverel.Tests
             using (Form host = new Form())
             {
                 UCConsignmentNotes screen = Open(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_TodayReceiving, host, "LAZwHsOLn52", 2, DateTime.Today);
-                DataGridView grid = Get<DataGridView>(screen, "LAZwHsOLn52");
+                DataGridView grid = Field<DataGridView>(screen, "LAZwHsOLn52");
                 Assert.Equal(new[] { "T14-A", "T14-B" }, Numbers(grid, "LLdwmcjsbDB"));
                 Assert.Equal("作废", grid.Rows[0].Cells["lHIwmGlMjjl"].Value);
 
-                Call(screen, "fillPanel_Click", Get<Control>(screen, "labWatiAcceptData"), EventArgs.Empty);
+                Call(screen, "fillPanel_Click", Field<Control>(screen, "labWatiAcceptData"), EventArgs.Empty);
                 Assert.Equal(new[] { "T14-B" }, Numbers(grid, "LLdwmcjsbDB"));
             }
         }
@@ -107,11 +97,11 @@ namespace Evverel.Tests
             using (Form host = new Form())
             {
                 UCConsignmentNotes screen = Open(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_HistoryReceiving, host, "kSAw74BTjsi", 2, day);
-                DataGridView grid = Get<DataGridView>(screen, "kSAw74BTjsi");
+                DataGridView grid = Field<DataGridView>(screen, "kSAw74BTjsi");
                 Assert.Equal(new[] { "H14-A", "H14-B" }, Numbers(grid, "dNbwHWkul6t"));
 
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["K2lwH7BskSJ"].Value == voided);
-                int column = Get<DataGridViewColumn>(screen, "iBWwHasIRpa").Index;
+                int column = Field<DataGridViewColumn>(screen, "iBWwHasIRpa").Index;
                 AnswerVoidDialog(false);
                 Call(screen, "dataGridView1_CellContentClick", grid, new DataGridViewCellEventArgs(column, row.Index));
                 Assert.Equal(2, grid.Rows.Count);
@@ -124,7 +114,7 @@ namespace Evverel.Tests
             using (Form host = new Form())
             {
                 UCConsignmentNotes screen = Open(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_VoidWayBill, host, "kSAw74BTjsi", 1, DateTime.Today);
-                DataGridView grid = Get<DataGridView>(screen, "kSAw74BTjsi");
+                DataGridView grid = Field<DataGridView>(screen, "kSAw74BTjsi");
                 Assert.Equal(new[] { "H14-B" }, Numbers(grid, "dNbwHWkul6t"));
                 Assert.Null(grid.Rows[0].Cells["iBWwHasIRpa"].Value);
             }
@@ -142,8 +132,8 @@ namespace Evverel.Tests
             using (Form host = new Form())
             {
                 UCConsignmentNotes screen = Open(EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_HistoryReceiving, host, "kSAw74BTjsi", 3, day);
-                Assert.Equal("共1条", Get<Label>(screen, "D6dw70QVbb0").Text);
-                Assert.Equal("3", Get<Label>(screen, "E6Yw7zqnUT2").Text);
+                Assert.Equal("共1条", Field<Label>(screen, "D6dw70QVbb0").Text);
+                Assert.Equal("3", Field<Label>(screen, "E6Yw7zqnUT2").Text);
             }
         }
 
@@ -157,7 +147,7 @@ namespace Evverel.Tests
                 form.Show();
                 Control print = form.Controls.Find("btnSetPrint", true)[0];
                 WaitFor(() => print.Enabled);
-                Dictionary<string, object> data = Get<Dictionary<string, object>>(form, "dictionary");
+                Dictionary<string, object> data = Field<Dictionary<string, object>>(form, "dictionary");
                 ImageModel info = ((List<ImageModel>)data["ImageModelCls"]).Single();
                 Assert.Equal("中山路2号", info.StationAddress);
                 Assert.Equal("示例物流", info.CompanyName);
@@ -236,9 +226,9 @@ namespace Evverel.Tests
             Assert.Equal(200, Dispatch(EnumUIDataType.ModifyConsignmentNoteNoCopy, note).Resut);
             ConsignmentNoteForm form;
             UCConsignmentChange screen = OpenChange("CHG14-1", out form);
-            Assert.Equal("李四", Get<TextBox>(screen, "JIHKL6cPBTR").Text);
-            Get<TextBox>(screen, "JIHKL6cPBTR").Text = "王五";
-            Get<TextBox>(screen, "XJ7KLLTsxi4").Text = "13900000002";
+            Assert.Equal("李四", Field<TextBox>(screen, "JIHKL6cPBTR").Text);
+            Field<TextBox>(screen, "JIHKL6cPBTR").Text = "王五";
+            Field<TextBox>(screen, "XJ7KLLTsxi4").Text = "13900000002";
             Func<string> said = AnswerTip();
             Call(screen, "_btn_preservation_Click", null, EventArgs.Empty);
             WaitFor(() => form.IsDisposed || !form.Visible);
@@ -267,15 +257,15 @@ namespace Evverel.Tests
             Assert.Equal(200, Dispatch(EnumUIDataType.ModifyConsignmentNoteNoCopy, note).Resut);
             ConsignmentNoteForm form;
             UCConsignmentChange screen = OpenChange("CHG14-4", out form);
-            ee56ControlLib.SearchTextBoxDropDown consignee = Get<ee56ControlLib.SearchTextBoxDropDown>(screen, "fRvKYvRNegR");
+            ee56ControlLib.SearchTextBoxDropDown consignee = Field<ee56ControlLib.SearchTextBoxDropDown>(screen, "fRvKYvRNegR");
             consignee.Text = "客户";
             WaitFor(() => consignee.ControlList != null && consignee.ControlList.Count > 0);
             CustomerInfoDropDownItemControl item = (CustomerInfoDropDownItemControl)consignee.ControlList.Single();
             // the user clicks the item in the list
             Call(consignee, "Item_Click", item, EventArgs.Empty);
             Assert.Equal("客户甲", consignee.Text);
-            Assert.Equal("赵一", Get<TextBox>(screen, "JIHKL6cPBTR").Text);
-            Assert.Equal("13700000009", Get<TextBox>(screen, "XJ7KLLTsxi4").Text);
+            Assert.Equal("赵一", Field<TextBox>(screen, "JIHKL6cPBTR").Text);
+            Assert.Equal("13700000009", Field<TextBox>(screen, "XJ7KLLTsxi4").Text);
             Func<string> said = AnswerTip();
             Call(screen, "_btn_preservation_Click", null, EventArgs.Empty);
             WaitFor(() => form.IsDisposed || !form.Visible);
@@ -296,9 +286,9 @@ namespace Evverel.Tests
             Assert.Equal(200, Dispatch(EnumUIDataType.ModifyConsignmentNoteNoCopy, note).Resut);
             ConsignmentNoteForm form;
             UCConsignmentChange screen = OpenChange("CHG14-5", out form);
-            Call(screen, "_tabItem_TabItemClick", Get<ee56ControlLib.TabItemButton>(screen, "_tabItemReturn"), EventArgs.Empty);
-            Assert.Equal("2", Get<TextBox>(screen, "IU3KhJFdDfJ").Text);
-            Get<TextBox>(screen, "AgtKhggyWmM").Text = "R-10";
+            Call(screen, "_tabItem_TabItemClick", Field<ee56ControlLib.TabItemButton>(screen, "_tabItemReturn"), EventArgs.Empty);
+            Assert.Equal("2", Field<TextBox>(screen, "IU3KhJFdDfJ").Text);
+            Field<TextBox>(screen, "AgtKhggyWmM").Text = "R-10";
             Func<string> said = AnswerTip();
             Call(screen, "_btn_preservation_Click", null, EventArgs.Empty);
             WaitFor(() => form.IsDisposed || !form.Visible);
@@ -321,11 +311,11 @@ namespace Evverel.Tests
             Call(screen, "_btn_preservation_Click", null, EventArgs.Empty);
             Assert.Equal("提示|运单没有修改", said());
             // the goods section: a shown row whose quantity is emptied is refused before anything is saved
-            Call(screen, "_tabItem_TabItemClick", Get<ee56ControlLib.TabItemButton>(screen, "_tabItemHand"), EventArgs.Empty);
-            Assert.Equal("布", Get<ee56ControlLib.SearchTextBoxDropDown>(screen, "IkMKYu7MIhw").Text);
+            Call(screen, "_tabItem_TabItemClick", Field<ee56ControlLib.TabItemButton>(screen, "_tabItemHand"), EventArgs.Empty);
+            Assert.Equal("布", Field<ee56ControlLib.SearchTextBoxDropDown>(screen, "IkMKYu7MIhw").Text);
             // the tab left keeps its whole name once its current-tab marker is taken off
-            Assert.Equal("收货人", Get<ee56ControlLib.TabItemButton>(screen, "_tabItemPlan").Text);
-            Get<ee56ControlLib.AlphaBlendTextBox>(screen, "u7bK6Y830gx").Text = string.Empty;
+            Assert.Equal("收货人", Field<ee56ControlLib.TabItemButton>(screen, "_tabItemPlan").Text);
+            Field<ee56ControlLib.AlphaBlendTextBox>(screen, "u7bK6Y830gx").Text = string.Empty;
             said = AnswerTip();
             Call(screen, "_btn_preservation_Click", null, EventArgs.Empty);
             Assert.Equal("列信息不能为空，请输入后继续添加！|", said());
@@ -348,16 +338,16 @@ namespace Evverel.Tests
                 UCAlterationOrderControl screen = new UCAlterationOrderControl(note);
                 host.Controls.Add(screen);
                 host.Show();
-                Assert.Equal("李四", Get<TextBox>(screen, "txtConsigneeName").Text);
-                Button save = Get<Button>(screen, "btnSave");
+                Assert.Equal("李四", Field<TextBox>(screen, "txtConsigneeName").Text);
+                Button save = Field<Button>(screen, "btnSave");
                 Assert.False(save.Enabled);
-                Get<TextBox>(screen, "txtConsigneeName").Text = "赵六";
+                Field<TextBox>(screen, "txtConsigneeName").Text = "赵六";
                 Assert.True(save.Enabled);
                 Func<string> said = AnswerTip();
                 save.PerformClick();
                 WaitFor(() => said() != null);
                 Assert.Equal("提示|运单修改已保存", said());
-                Assert.Equal(System.Drawing.Color.Red, Get<TextBox>(screen, "txtConsigneeName").ForeColor);
+                Assert.Equal(System.Drawing.Color.Red, Field<TextBox>(screen, "txtConsigneeName").ForeColor);
             }
             ConsignmentNoteDTO saved = (ConsignmentNoteDTO)Dispatch(EnumUIDataType.GetConsignmentNoteById, note.ConsignmentNoteId).ContactObj;
             Assert.Equal("赵六", saved.ConsigneeName);
@@ -373,7 +363,7 @@ namespace Evverel.Tests
             Saved("VIEW14-1", "1", DateTime.Now);
             using (ConsignmentNoteForm form = new ConsignmentNoteForm(true, "VIEW14-1"))
             {
-                DataGridView grid = Get<DataGridView>(form, "dgvNote");
+                DataGridView grid = Field<DataGridView>(form, "dgvNote");
                 WaitFor(() => grid.Rows.Count > 0);
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[0].Value == "ConsignmentNoteNumber" && (string)r.Cells[1].Value == "VIEW14-1");
             }

@@ -15,16 +15,6 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class OutsourcingTests
     {
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        private static void Call(object owner, string name, params object[] args)
-        {
-            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
-        }
-
         private static void AddOutsourcingNote(string station, string number, string carrier, params string[] consignmentNoteNumbers)
         {
             OutsourcingNoteDTO note = new OutsourcingNoteDTO { CompanyUserId = 1, OutsourcingNoteNumber = number, StationId = station, CarrierPartnerName = carrier, DepartureTime = DateTime.Now, OutsourcingNoteState = ((int)StateEnum.OutsourcingNoteState.Received).ToString(),

@@ -178,16 +178,6 @@ namespace Evverel.Tests
             return note;
         }
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        private static void Call(object owner, string method, object sender)
-        {
-            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { sender, EventArgs.Empty });
-        }
-
         /// <summary>Opens the arrangement as the screen does, for the stored note, and waits for the company's cars.</summary>
         private static PickUpArrangementForm Open(string id)
         {
@@ -346,7 +336,7 @@ namespace Evverel.Tests
             DBOperatorLib.DBBase.DbPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "t.db3");
             try
             {
-                Call(form, "SaveButton_Click", form);
+                Call(form, "SaveButton_Click", form, EventArgs.Empty);
                 WaitFor(() => form.DialogResult == DialogResult.Yes);
             }
             finally
@@ -419,10 +409,10 @@ namespace Evverel.Tests
             PickUpArrangementForm form = Open("pa-4");
             Field<XTextBoxDropDownList>(form, "dtxtVchDriver").Text = "Liu";
 
-            Call(form, "SaveButton_Click", form);
+            Call(form, "SaveButton_Click", form, EventArgs.Empty);
             Field<XTextBoxDropDownList>(form, "txtVchVehilceNumber").Text = "粤B10001";
             Field<XTextBoxDropDownList>(form, "dtxtVchDriver").Text = "";
-            Call(form, "NoticeOrSchedulingButton_Click", Field<Button>(form, "ljAerUT2AB"));
+            Call(form, "NoticeOrSchedulingButton_Click", Field<Button>(form, "ljAerUT2AB"), EventArgs.Empty);
             DateTime until = DateTime.Now.AddSeconds(1);
             while (DateTime.Now < until)
             {
@@ -445,7 +435,7 @@ namespace Evverel.Tests
             ChooseCarAndDriver(form);
             Timer answer = AnswerDialogs();
 
-            Call(form, "NoticeOrSchedulingButton_Click", Field<Button>(form, "ljAerUT2AB"));
+            Call(form, "NoticeOrSchedulingButton_Click", Field<Button>(form, "ljAerUT2AB"), EventArgs.Empty);
             WaitFor(() => form.DialogResult == DialogResult.Yes);
             answer.Dispose();
 

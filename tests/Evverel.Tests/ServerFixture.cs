@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using evverel;
@@ -66,6 +67,28 @@ namespace Evverel.Tests
         public static object Out(CMessage reply, int index)
         {
             return ((object[])reply.ContactObj)[index];
+        }
+
+        /// <summary>A field of the owner, private ones of its base classes included.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)Member(owner.GetType(), t => t.GetField(name, Members)).GetValue(owner);
+        }
+
+        /// <summary>Calls a method of the owner, private ones of its base classes included.</summary>
+        public static object Call(object owner, string name, params object[] args)
+        {
+            return Member(owner.GetType(), t => t.GetMethod(name, Members)).Invoke(owner, args);
+        }
+
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        private static M Member<M>(Type type, Func<Type, M> find) where M : class
+        {
+            M member = null;
+            for (; member == null && type != null; type = type.BaseType)
+                member = find(type);
+            return member;
         }
 
         public static void WaitFor(Func<bool> done)

@@ -27,16 +27,6 @@ namespace Evverel.Tests
             StaticDatas.StaffName = m_signedIn[3];
         }
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        private static void Call(object owner, string name, params object[] args)
-        {
-            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
-        }
-
         /// <summary>A company account (no station, no staff) of a company of its own, with two stations' notes of this month.</summary>
         private static void SignInCompany(int company)
         {

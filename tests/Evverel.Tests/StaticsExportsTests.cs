@@ -17,16 +17,6 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class StaticsExportsTests
     {
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        private static object Call(object owner, string name, params object[] args)
-        {
-            return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
-        }
-
         private static ConsignmentNoteDTO StoredNote(ConsignmentNoteDTO note)
         {
             note.CompanyUserId = 1;

@@ -52,16 +52,6 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class StatisticsScreenTests
     {
-        private static T Get<T>(object screen, string name)
-        {
-            return (T)typeof(UCDynamicControl).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
-        }
-
-        private static void Call(object screen, string method, params object[] args)
-        {
-            typeof(UCDynamicControl).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, args);
-        }
-
         private static void Billed(string station, string number, int quantity, decimal freight, DateTime input)
         {
             Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = number, StationId = station, ConsignmentState = "5", GoodsDeliveryWay = "2", LogisticsLabel = "10100", TotalQuantity = quantity, BasicFreightFee = freight, InputTime = input }, "1", 1, "", "", 0 }).Resut);
@@ -76,15 +66,15 @@ namespace Evverel.Tests
             UCDynamicControl screen = (UCDynamicControl)WorkForm.contentUIs[function]();
             host.Controls.Add(screen);
             host.Show();
-            DataGridView grid = Get<DataGridView>(screen, "YwbKAf0MAQk");
+            DataGridView grid = Field<DataGridView>(screen, "YwbKAf0MAQk");
             WaitFor(() => grid.Rows.Count == rows && !((ee56ControlLib.XDataGridViewBase)grid).IsShowLoading);
             return screen;
         }
 
         private static string[] Column(UCDynamicControl screen, string column)
         {
-            DataGridView grid = Get<DataGridView>(screen, "YwbKAf0MAQk");
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[Get<DataGridViewColumn>(screen, column).Index].Value)).ToArray();
+            DataGridView grid = Field<DataGridView>(screen, "YwbKAf0MAQk");
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[Field<DataGridViewColumn>(screen, column).Index].Value)).ToArray();
         }
 
         [Fact]
@@ -101,13 +91,13 @@ namespace Evverel.Tests
                 UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ReceiveStatistics, "stats0", 2);
                 Assert.Equal(new[] { "SR1", "SR2" }, Column(screen, "hlRKNFSp1dS"));
                 Assert.Equal(new[] { "3", "5" }, Column(screen, "FN4KN8GFV54"));
-                Get<ee56ControlLib.CalendarPicker>(screen, "qL6KASNRMwc").SelectDate = DateTime.Now.AddDays(-1);
+                Field<ee56ControlLib.CalendarPicker>(screen, "qL6KASNRMwc").SelectDate = DateTime.Now.AddDays(-1);
                 Call(screen, "qL6KASNRMwc_OnDateTimeSelected", null, EventArgs.Empty);
                 WaitFor(() => Column(screen, "hlRKNFSp1dS").SequenceEqual(new[] { "SR0" }));
                 Assert.Equal(new[] { "SR0" }, Column(screen, "hlRKNFSp1dS"));
                 // the other station's button: today's notes billed there
-                Get<ee56ControlLib.CalendarPicker>(screen, "qL6KASNRMwc").SelectDate = DateTime.Now;
-                Control stationButton = Get<Panel>(screen, "RggKAHZsMG4").Controls.Cast<Control>().Single(b => ((StationDTO)b.Tag).StationId == "stats1");
+                Field<ee56ControlLib.CalendarPicker>(screen, "qL6KASNRMwc").SelectDate = DateTime.Now;
+                Control stationButton = Field<Panel>(screen, "RggKAHZsMG4").Controls.Cast<Control>().Single(b => ((StationDTO)b.Tag).StationId == "stats1");
                 typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(stationButton, new object[] { EventArgs.Empty });
                 WaitFor(() => Column(screen, "hlRKNFSp1dS").SequenceEqual(new[] { "SR9" }));
                 Assert.Equal(new[] { "SR9" }, Column(screen, "hlRKNFSp1dS"));
@@ -129,11 +119,11 @@ namespace Evverel.Tests
                 Assert.Equal(new[] { "SL1", "SL2" }, Column(screen, "hlRKNFSp1dS"));
                 // margin = freight - intermediary fee - vehicle fee - handling fees
                 Assert.Equal(new[] { "65", "145" }, Column(screen, "mMIKpViOYXn"));
-                Assert.Equal("280", Get<Label>(screen, "mw0KrdUuMF4").Text);
-                Assert.Equal("210", Get<Label>(screen, "EPWKrDw6fgS").Text);
+                Assert.Equal("280", Field<Label>(screen, "mw0KrdUuMF4").Text);
+                Assert.Equal("210", Field<Label>(screen, "EPWKrDw6fgS").Text);
                 // a click on the freight header sorts the cars in hand, first descending
-                DataGridView grid = Get<DataGridView>(screen, "YwbKAf0MAQk");
-                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(Get<DataGridViewColumn>(screen, "cIBKNjrDG3j").Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                DataGridView grid = Field<DataGridView>(screen, "YwbKAf0MAQk");
+                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(Field<DataGridViewColumn>(screen, "cIBKNjrDG3j").Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
                 Assert.Equal(new[] { "SL2", "SL1" }, Column(screen, "hlRKNFSp1dS"));
             }
             using (Form host = new Form())
@@ -156,7 +146,7 @@ namespace Evverel.Tests
             using (Form host = new Form())
             {
                 UCDynamicControl screen = Shown(host, EnumFunctionUIType.WorkCenter_FinancialManage_ManageStatistics, "stats4", 15);
-                UCPagination pager = Get<UCPagination>(screen, "rYrKNw1EoYY");
+                UCPagination pager = Field<UCPagination>(screen, "rYrKNw1EoYY");
                 Assert.Equal(2, pager.TotalPage);
                 pager.CurrentPage = 2;
                 Call(screen, "Pagination_Clicked", pager, EventArgs.Empty);
