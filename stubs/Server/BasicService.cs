@@ -11,13 +11,6 @@ namespace StubServer
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
     public class BasicService : IBasicService
     {
-        private readonly DataStore m_data;
-
-        public BasicService(DataStore data)
-        {
-            m_data = data;
-        }
-
         public void Dispose()
         {
         }
@@ -28,18 +21,17 @@ namespace StubServer
 
         public string GetAppServerCurrentVersion()
         {
-            return m_data.ServerVersion;
+            throw new NotSupportedException();
         }
 
         public DateTime GetAppServerConcurrentTime()
         {
-            return DateTime.Now;
+            throw new NotSupportedException();
         }
 
         public int GetAppServerCurrentVersion(out string appServerCurrentVersion)
         {
-            appServerCurrentVersion = m_data.ServerVersion;
-            return 200;
+            throw new NotSupportedException();
         }
 
         public int GetAppServerConcurrentTime(out DateTime? appServerConcurrentTime)

@@ -26,11 +26,6 @@ namespace StubServer
         public string ClientVersion = string.Empty;
 
         /// <summary>
-        /// 服务器版本
-        /// </summary>
-        public string ServerVersion = string.Empty;
-
-        /// <summary>
         /// 系统参数（SystemInitialization 返回）
         /// </summary>
         public readonly Dictionary<string, string> InitParams = new Dictionary<string, string>();
@@ -98,7 +93,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 读种子文件：根元素下 Maintain、ClientVersion、ServerVersion 的文本，Param 的 Key/Value，
+        /// 读种子文件：根元素下 Maintain、ClientVersion 的文本，Param 的 Key/Value，
         /// 以及 CompanyUser、Staff、Station、Vehicle、PickUpAppointmentNote、ReconsignmentNote、ConsignmentRelation、Carrier（承运商）元素（属性名即DTO的属性名）
         /// </summary>
         public static DataStore Load(string path)
@@ -107,7 +102,6 @@ namespace StubServer
             DataStore data = new DataStore();
             data.MaintainNotice = (string)root.Element("Maintain") ?? string.Empty;
             data.ClientVersion = (string)root.Element("ClientVersion") ?? string.Empty;
-            data.ServerVersion = (string)root.Element("ServerVersion") ?? string.Empty;
             foreach (XElement e in root.Elements("Param"))
             {
                 data.InitParams[(string)e.Attribute("Key")] = (string)e.Attribute("Value");

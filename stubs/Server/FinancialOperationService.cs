@@ -658,20 +658,12 @@ namespace StubServer
         /// </summary>
         public int GetFreightInsurancePolicyList(string arg0, DateTime arg1, out List<FreightInsurancePolicyDTO> freightInsurancePolicyList)
         {
-            lock (m_data)
-            {
-                freightInsurancePolicyList = m_data.FreightInsurancePolicies.Where(p => p.StationId == arg0 && p.InputTime.HasValue && p.InputTime.Value.Date == arg1.Date).ToList();
-                return 200;
-            }
+            return this.GetPolicyList(m_data.FreightInsurancePolicies, arg0, arg1, out freightInsurancePolicyList);
         }
 
         public int GetFreightInsurancePolicy(string policyNumber, out FreightInsurancePolicyDTO freightInsurancePolicy)
         {
-            lock (m_data)
-            {
-                freightInsurancePolicy = m_data.FreightInsurancePolicies.FirstOrDefault(p => p.PolicyNumber == policyNumber);
-                return freightInsurancePolicy == null ? 404 : 200;
-            }
+            return this.GetPolicy(m_data.FreightInsurancePolicies, policyNumber, out freightInsurancePolicy);
         }
 
         /// <summary>
@@ -679,11 +671,7 @@ namespace StubServer
         /// </summary>
         public int GetFreightInsurancePrintCount(string policyNumber, out int printCount, out int printLimit)
         {
-            FreightInsurancePolicyDTO policy;
-            int result = this.GetFreightInsurancePolicy(policyNumber, out policy);
-            printCount = policy == null ? 0 : policy.PrintOriginalCount ?? 0;
-            printLimit = DataStore.PolicyPrintLimit;
-            return result;
+            return this.GetPrintCount(m_data.FreightInsurancePolicies, policyNumber, out printCount, out printLimit);
         }
 
         /// <summary>
@@ -691,27 +679,7 @@ namespace StubServer
         /// </summary>
         public int ModifyFreightInsurancePrintCount(string arg0, int arg1, int arg2)
         {
-            lock (m_data)
-            {
-                FreightInsurancePolicyDTO policy = m_data.FreightInsurancePolicies.FirstOrDefault(p => p.PolicyNumber == arg0);
-                if (policy == null)
-                {
-                    return 404;
-                }
-                if (arg1 != 1)
-                {
-                    policy.PrintDuplicateCount = (short)((policy.PrintDuplicateCount ?? 0) + arg2);
-                    policy.PrintDuplicateTime = DateTime.Now;
-                    return 200;
-                }
-                if ((policy.PrintOriginalCount ?? 0) + arg2 > DataStore.PolicyPrintLimit)
-                {
-                    return 400;
-                }
-                policy.PrintOriginalCount = (short)((policy.PrintOriginalCount ?? 0) + arg2);
-                policy.PrintOriginalTime = DateTime.Now;
-                return 200;
-            }
+            return this.ModifyPrintCount(m_data.FreightInsurancePolicies, arg0, arg1, arg2);
         }
 
         /// <summary>
@@ -742,29 +710,17 @@ namespace StubServer
         /// </summary>
         public int GetLiabilityInsurancePolicyList(string arg0, DateTime searchTime, out List<LiabilityInsurancePolicyDTO> liabilityInsurancePolicyList)
         {
-            lock (m_data)
-            {
-                liabilityInsurancePolicyList = m_data.LiabilityInsurancePolicies.Where(p => p.StationId == arg0 && p.InputTime.HasValue && p.InputTime.Value.Date == searchTime.Date).ToList();
-                return 200;
-            }
+            return this.GetPolicyList(m_data.LiabilityInsurancePolicies, arg0, searchTime, out liabilityInsurancePolicyList);
         }
 
         public int GetLiabilityInsurancePolicy(string policyNumber, out LiabilityInsurancePolicyDTO liabilityInsurancePolicy)
         {
-            lock (m_data)
-            {
-                liabilityInsurancePolicy = m_data.LiabilityInsurancePolicies.FirstOrDefault(p => p.PolicyNumber == policyNumber);
-                return liabilityInsurancePolicy == null ? 404 : 200;
-            }
+            return this.GetPolicy(m_data.LiabilityInsurancePolicies, policyNumber, out liabilityInsurancePolicy);
         }
 
         public int GetLiabilityInsurancePrintCount(string policyNumber, out int printCount, out int printLimit)
         {
-            LiabilityInsurancePolicyDTO policy;
-            int result = this.GetLiabilityInsurancePolicy(policyNumber, out policy);
-            printCount = policy == null ? 0 : policy.PrintOriginalCount ?? 0;
-            printLimit = DataStore.PolicyPrintLimit;
-            return result;
+            return this.GetPrintCount(m_data.LiabilityInsurancePolicies, policyNumber, out printCount, out printLimit);
         }
 
         /// <summary>
@@ -772,24 +728,59 @@ namespace StubServer
         /// </summary>
         public int ModifyLiabilityInsurancePrintCount(string arg0, int arg1, int arg2)
         {
+            return this.ModifyPrintCount(m_data.LiabilityInsurancePolicies, arg0, arg1, arg2);
+        }
+
+        // 以下 policies 为货运险或责任险的保单表：两种保单的网点、投保时间、保单号、打印次数和打印时间同名，经 dynamic 读写
+
+        private int GetPolicyList<T>(List<T> policies, string stationId, DateTime day, out List<T> policyList)
+        {
             lock (m_data)
             {
-                LiabilityInsurancePolicyDTO policy = m_data.LiabilityInsurancePolicies.FirstOrDefault(p => p.PolicyNumber == arg0);
-                if (policy == null)
+                policyList = policies.Where(p => ((dynamic)p).StationId == stationId && ((DateTime?)((dynamic)p).InputTime)?.Date == day.Date).ToList();
+                return 200;
+            }
+        }
+
+        private int GetPolicy<T>(List<T> policies, string policyNumber, out T policy) where T : class
+        {
+            lock (m_data)
+            {
+                policy = policies.FirstOrDefault(p => ((dynamic)p).PolicyNumber == policyNumber);
+                return policy == null ? 404 : 200;
+            }
+        }
+
+        private int GetPrintCount<T>(List<T> policies, string policyNumber, out int printCount, out int printLimit) where T : class
+        {
+            T policy;
+            int result = this.GetPolicy(policies, policyNumber, out policy);
+            printCount = policy == null ? 0 : ((short?)((dynamic)policy).PrintOriginalCount) ?? 0;
+            printLimit = DataStore.PolicyPrintLimit;
+            return result;
+        }
+
+        private int ModifyPrintCount<T>(List<T> policies, string policyNumber, int original, int copies) where T : class
+        {
+            lock (m_data)
+            {
+                T found;
+                if (this.GetPolicy(policies, policyNumber, out found) != 200)
                 {
                     return 404;
                 }
-                if (arg1 != 1)
+                dynamic policy = found;
+                if (original != 1)
                 {
-                    policy.PrintDuplicateCount = (short)((policy.PrintDuplicateCount ?? 0) + arg2);
+                    policy.PrintDuplicateCount = (short)(((short?)policy.PrintDuplicateCount ?? 0) + copies);
                     policy.PrintDuplicateTime = DateTime.Now;
                     return 200;
                 }
-                if ((policy.PrintOriginalCount ?? 0) + arg2 > DataStore.PolicyPrintLimit)
+                if (((short?)policy.PrintOriginalCount ?? 0) + copies > DataStore.PolicyPrintLimit)
                 {
                     return 400;
                 }
-                policy.PrintOriginalCount = (short)((policy.PrintOriginalCount ?? 0) + arg2);
+                policy.PrintOriginalCount = (short)(((short?)policy.PrintOriginalCount ?? 0) + copies);
                 policy.PrintOriginalTime = DateTime.Now;
                 return 200;
             }

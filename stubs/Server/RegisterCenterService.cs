@@ -57,8 +57,7 @@ namespace StubServer
 
         public int LoginByCompanyUser(string loginName, string password, out CompanyUserDTO companyUserDTO)
         {
-            string sessionId;
-            return this.LoginByCompanyUser(loginName, password, null, out companyUserDTO, out sessionId);
+            throw new NotSupportedException();
         }
 
         /// <summary>
@@ -91,8 +90,7 @@ namespace StubServer
 
         public int LoginByStaff(string loginName, string password, out StaffDTO staffDTO)
         {
-            string sessionId;
-            return this.LoginByStaff(loginName, password, null, out staffDTO, out sessionId);
+            throw new NotSupportedException();
         }
 
         /// <summary>
@@ -141,20 +139,17 @@ namespace StubServer
                 {
                     m_data.Sessions.Remove(clientSessionId);
                 }
-                return this.ForceUserLogout(eeId);
-            }
-        }
-
-        public int ForceUserLogout(int eeId)
-        {
-            lock (m_data)
-            {
                 foreach (string sessionId in m_data.Sessions.Where(s => s.Value == eeId).Select(s => s.Key).ToList())
                 {
                     m_data.Sessions.Remove(sessionId);
                 }
                 return 200;
             }
+        }
+
+        public int ForceUserLogout(int eeId)
+        {
+            throw new NotSupportedException();
         }
 
         public void Heartbeat()
@@ -185,18 +180,12 @@ namespace StubServer
 
         public List<StationDTO> GetStationList(int companyId)
         {
-            lock (m_data)
-            {
-                return m_data.Stations.Where(s => s.CompanyUserId == companyId).ToList();
-            }
+            throw new NotSupportedException();
         }
 
         public CompanyUserDTO GetCompanyUser(int companyUserId)
         {
-            lock (m_data)
-            {
-                return m_data.FindCompanyUser(companyUserId);
-            }
+            throw new NotSupportedException();
         }
 
         /// <summary>
@@ -410,50 +399,35 @@ namespace StubServer
 
         #region 注册、账号
 
-        /// <summary>
-        /// 员工登录（旧接口）：loginState 为登录的结果码，成功时返回员工
-        /// </summary>
         public StaffDTO LoginByStaff(string loginName, string password, out int loginState)
         {
-            StaffDTO staffDTO;
-            string sessionId;
-            loginState = this.LoginByStaff(loginName, password, null, out staffDTO, out sessionId);
-            return staffDTO;
+            throw new NotSupportedException();
         }
 
-        /// <summary>
-        /// 退出登录（不带会话ID）：不知道是谁，400
-        /// </summary>
         public int UserLogout()
         {
-            return 400;
+            throw new NotSupportedException();
+        }
+
+        public int SendEmail(string email)
+        {
+            throw new NotSupportedException();
         }
 
         /// <summary>
-        /// 给公司邮箱发邮件：本服务器不发信，只记发信时间；邮箱不属于任何公司404
+        /// 重发激活邮件：用户名和邮箱须对得上（否则404）；本服务器不发信，只记发信时间
         /// </summary>
-        public int SendEmail(string email)
+        public int RerequestActiveCompanyUser(string userName, string email)
         {
             lock (m_data)
             {
-                CompanyUserDTO companyUser = m_data.CompanyUsers.FirstOrDefault(c => c.Email == email);
+                CompanyUserDTO companyUser = m_data.CompanyUsers.FirstOrDefault(c => c.UserName == userName && c.Email == email);
                 if (companyUser == null)
                 {
                     return 404;
                 }
                 companyUser.MailTime = DateTime.Now;
                 return 200;
-            }
-        }
-
-        /// <summary>
-        /// 重发激活邮件：用户名和邮箱须对得上（否则404）
-        /// </summary>
-        public int RerequestActiveCompanyUser(string userName, string email)
-        {
-            lock (m_data)
-            {
-                return m_data.CompanyUsers.Any(c => c.UserName == userName && c.Email == email) ? this.SendEmail(email) : 404;
             }
         }
 
@@ -515,16 +489,7 @@ namespace StubServer
 
         public int ModifyCompanyName(int companyUserId, string newCompanyName)
         {
-            lock (m_data)
-            {
-                CompanyUserDTO companyUser = m_data.FindCompanyUser(companyUserId);
-                if (companyUser == null)
-                {
-                    return 404;
-                }
-                companyUser.CompanyName = newCompanyName;
-                return 200;
-            }
+            throw new NotSupportedException();
         }
 
         /// <summary>
@@ -558,71 +523,17 @@ namespace StubServer
 
         public int ModifyDailyStatisticalTime(int companyUserId, DateTime newDailyStatisticalTime)
         {
-            lock (m_data)
-            {
-                CompanyUserDTO companyUser = m_data.FindCompanyUser(companyUserId);
-                if (companyUser == null)
-                {
-                    return 404;
-                }
-                companyUser.DailyStatisticalTime = newDailyStatisticalTime;
-                return 200;
-            }
+            throw new NotSupportedException();
         }
 
-        /// <summary>
-        /// 本次和下次的每日统计时间：统计时刻为公司的每日统计时间的钟点（未设为零点），本次为现在或之前最近的一次
-        /// </summary>
         public int GetNowStatisticalTime(int companyUserId, out List<DateTime> dateTimeList)
         {
-            lock (m_data)
-            {
-                dateTimeList = null;
-                CompanyUserDTO companyUser = m_data.FindCompanyUser(companyUserId);
-                if (companyUser == null)
-                {
-                    return 404;
-                }
-                DateTime now = DateTime.Now;
-                DateTime current = now.Date + (companyUser.DailyStatisticalTime.HasValue ? companyUser.DailyStatisticalTime.Value.TimeOfDay : TimeSpan.Zero);
-                current = current > now ? current.AddDays(-1) : current;
-                dateTimeList = new List<DateTime> { current, current.AddDays(1) };
-                return 200;
-            }
+            throw new NotSupportedException();
         }
 
-        /// <summary>
-        /// 数据初始化：0 全部业务和登记数据，2、14 车辆和司机，3 客户，6 业务单据，8 登录记录；其他类型400
-        /// </summary>
         public int InitializeData(int companyUserId, int initializeType)
         {
-            lock (m_data)
-            {
-                if (m_data.FindCompanyUser(companyUserId) == null)
-                {
-                    return 404;
-                }
-                switch (initializeType)
-                {
-                    case 0:
-                    case 6:
-                        this.ClearData(companyUserId, initializeType == 0);
-                        return 200;
-                    case 2:
-                    case 14:
-                        m_data.Vehicles.RemoveAll(v => v.CompanyUserId == companyUserId);
-                        m_data.Drivers.RemoveAll(d => d.CompanyUserId == companyUserId);
-                        return 200;
-                    case 3:
-                        m_data.Customers.RemoveAll(c => c.CompanyUserId == companyUserId);
-                        return 200;
-                    case 8:
-                        m_data.StaffLogs.RemoveAll(l => m_data.Staffs.Any(s => s.CompanyUserId == companyUserId && s.StaffId == l.StaffId));
-                        return 200;
-                    default:
-                        return 400;
-                }
-            }
+            throw new NotSupportedException();
         }
 
         /// <summary>
@@ -681,48 +592,19 @@ namespace StubServer
 
         #region 注册中心初始化、编号
 
-        /// <summary>
-        /// 公司的员工（密码为加密后的）
-        /// </summary>
         public List<StaffDTO> InitializeRegistrationCenter(int companyUserId)
         {
-            lock (m_data)
-            {
-                return m_data.Staffs.Where(s => s.CompanyUserId == companyUserId).ToList();
-            }
+            throw new NotSupportedException();
         }
 
-        /// <summary>
-        /// 公司的员工和其所在网点（同查询服务的，按公司用户ID）
-        /// </summary>
         public List<StationStaffDTO> InitializeStationRegistrationCenter(int companyUserId)
         {
-            lock (m_data)
-            {
-                CompanyUserDTO companyUser = m_data.FindCompanyUser(companyUserId);
-                List<StationStaffDTO> stationStaffList = new List<StationStaffDTO>();
-                if (companyUser != null)
-                {
-                    new QueryService(m_data).InitializeStationRegistrationCenter(companyUser.CompanyEeid ?? 0, out stationStaffList);
-                }
-                return stationStaffList;
-            }
+            throw new NotSupportedException();
         }
 
-        /// <summary>
-        /// 取 intputInt 个连续的新编号，返回第一个
-        /// </summary>
         public int GetNumber(out int outputInt, int intputInt = 1)
         {
-            lock (m_data)
-            {
-                outputInt = m_data.NextId();
-                for (int i = 1; i < intputInt; i++)
-                {
-                    m_data.NextId();
-                }
-                return 200;
-            }
+            throw new NotSupportedException();
         }
 
         #endregion 注册中心初始化、编号

@@ -30,7 +30,7 @@ namespace StubServer
             ThreadPool.SetMinThreads(64, 64);
             Data = DataStore.Load(seedPath ?? Path.Combine(Path.GetDirectoryName(typeof(Server).Assembly.Location), "seed.xml"));
             Uri baseAddress = new Uri(string.Format("http://127.0.0.1:{0}/", port));
-            Host(new BasicService(Data), typeof(IBasicService), baseAddress);
+            Host(new BasicService(), typeof(IBasicService), baseAddress);
             Host(new RegisterCenterService(Data), typeof(IRegisterCenterService), baseAddress);
             Host(new QueryService(Data), typeof(IQueryService), baseAddress);
             Host(new NoteService(Data), typeof(INoteService), baseAddress);

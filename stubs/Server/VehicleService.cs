@@ -64,10 +64,7 @@ namespace StubServer
 
         public VehicleDTO GetVehicleById(decimal vehicleId)
         {
-            lock (m_data)
-            {
-                return m_data.Vehicles.FirstOrDefault(v => v.VehicleId == vehicleId);
-            }
+            throw new NotSupportedException();
         }
 
         /// <summary>
@@ -96,23 +93,14 @@ namespace StubServer
             return this.FillVehicleInfo(vehicleDTO);
         }
 
-        /// <summary>
-        /// 有（车辆ID或同公司车牌号）则修改，无则新增
-        /// </summary>
         public int AddOrModifyVehicle(VehicleDTO vehicleDTO)
         {
-            lock (m_data)
-            {
-                return this.FindVehicle(vehicleDTO) < 0 ? this.AddVehicle(vehicleDTO) : this.FillVehicleInfo(vehicleDTO);
-            }
+            throw new NotSupportedException();
         }
 
         public int DeleteVehicle(string vehicleId)
         {
-            lock (m_data)
-            {
-                return m_data.Vehicles.RemoveAll(v => v.VehicleId.ToString() == vehicleId) > 0 ? 200 : 404;
-            }
+            throw new NotSupportedException();
         }
 
         private int FindVehicle(VehicleDTO vehicleDTO)
@@ -179,7 +167,7 @@ namespace StubServer
         {
             lock (m_data)
             {
-                int result = this.AddOrModifyVehicle(vehicleDTO);
+                int result = this.FindVehicle(vehicleDTO) < 0 ? this.AddVehicle(vehicleDTO) : this.FillVehicleInfo(vehicleDTO);
                 if (result != 200 || planPickUpVehicleDTO == null)
                 {
                     return result;
@@ -232,80 +220,27 @@ namespace StubServer
 
         public int ModifyDriver(DriverDTO driverDTO)
         {
-            lock (m_data)
-            {
-                int index = m_data.Drivers.FindIndex(d => d.DriverId == driverDTO.DriverId);
-                if (index < 0)
-                {
-                    return 404;
-                }
-                driverDTO.LastModifyTime = DateTime.Now;
-                m_data.Drivers[index] = driverDTO;
-                return 200;
-            }
+            throw new NotSupportedException();
         }
 
         public int DeleteDriver(string driverId)
         {
-            lock (m_data)
-            {
-                return m_data.Drivers.RemoveAll(d => d.DriverId == driverId) > 0 ? 200 : 404;
-            }
+            throw new NotSupportedException();
         }
 
-        /// <summary>
-        /// 同意司机的合作申请：司机成为该网点的合作司机
-        /// </summary>
         public int AgreeApplyForPartner(int companyUserId, string stationId, string mobileUserId, string driverId)
         {
-            return this.SetPartnerState(companyUserId, stationId, mobileUserId, driverId, StateEnum.DriverMobileState.HasWorked);
+            throw new NotSupportedException();
         }
 
-        /// <summary>
-        /// 忽略司机的合作申请
-        /// </summary>
         public int IgnoreApplyForPartner(int companyUserId, string stationId, string mobileUserId, string driverId)
         {
-            return this.SetPartnerState(companyUserId, stationId, mobileUserId, driverId, StateEnum.DriverMobileState.HasIgnored);
+            throw new NotSupportedException();
         }
 
-        /// <summary>
-        /// 向移动端司机账户（mobileUserEeid）申请合作：司机待同意，记下手机号和申请的员工、网点
-        /// </summary>
         public int ApplyPartnerForApp(string driverId, string mobileNumber, string mobileUserEeid, StaffDTO staffDTO)
         {
-            lock (m_data)
-            {
-                int result = this.SetPartnerState(staffDTO.CompanyUserId, staffDTO.StationId, mobileUserEeid, driverId, StateEnum.DriverMobileState.WaitConsent);
-                if (result == 200)
-                {
-                    DriverDTO driver = m_data.Drivers.First(d => d.DriverId == driverId);
-                    int eeid;
-                    driver.UserEeid = int.TryParse(mobileUserEeid, out eeid) ? eeid : driver.UserEeid;
-                    driver.ContactPhone = mobileNumber ?? driver.ContactPhone;
-                    driver.StaffId = staffDTO.StaffId;
-                    driver.StaffName = staffDTO.StaffName;
-                }
-                return result;
-            }
-        }
-
-        private int SetPartnerState(int companyUserId, string stationId, string mobileUserId, string driverId, StateEnum.DriverMobileState state)
-        {
-            lock (m_data)
-            {
-                DriverDTO driver = m_data.Drivers.FirstOrDefault(d => d.DriverId == driverId && d.CompanyUserId == companyUserId);
-                if (driver == null)
-                {
-                    return 404;
-                }
-                StationDTO station = m_data.Stations.FirstOrDefault(s => s.StationId == stationId);
-                driver.StationId = stationId;
-                driver.StationName = station == null ? driver.StationName : station.StationName;
-                driver.MobileUserId = mobileUserId;
-                driver.MobileState = ((int)state).ToString();
-                return 200;
-            }
+            throw new NotSupportedException();
         }
 
         #endregion 司机
