@@ -295,17 +295,16 @@ namespace Evverel.Tests
             Form host = new Form { Width = 1100, Height = 700 };
             host.Controls.Add(screen);
             host.Show();
-            // once shown, the screen builds its goods row and asks for the next number
-            WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
+            // once shown, the screen builds its goods row and asks for the next number and the arrival stations
+            XTextBoxDropDownList outlets = Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets");
+            WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8 && outlets.ControlList != null);
             string number = Field<Control>(screen, "WwdcH4cLVuV").Text;
             Assert.True(number.Length >= 8);
 
             string tag = DateTime.Now.Ticks.ToString();
             Field<Control>(screen, "OaEcHDwrRYx").Text = "托运方" + tag;
             Field<Control>(screen, "dVucHGvOaNI").Text = "收货方" + tag;
-            XTextBoxDropDownList outlets = Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets");
-            outlets.Text = "上海站";
-            outlets.Tag = "11";
+            Call(outlets, "SelectItem", outlets.ControlList.First(c => c.Text == "南京站"));
             Field<XRadioButton>(screen, "rbtnArrivalDelivery").Checked = true;
             GoodsListItem row = Field<GoodsListItem>(screen, "GngcHvpdHQC");
             Type(row, "whGc6sB4qpH", "服装");
@@ -319,7 +318,7 @@ namespace Evverel.Tests
             ConsignmentNoteDTO saved = Assert.IsType<ConsignmentNoteDTO>(found.ContactObj);
             Assert.Equal("托运方" + tag, saved.ConsignorName);
             Assert.Equal("收货方" + tag, saved.ConsigneeName);
-            Assert.Equal("11", saved.ArrivalStationId);
+            Assert.Equal("12", saved.ArrivalStationId);
             Assert.Equal(3, saved.TotalQuantity);
             Assert.Equal("服装", saved.GoodsName);
             // after the save the screen is cleared for the next note
@@ -377,7 +376,7 @@ namespace Evverel.Tests
             work.Show();
             Field<ListBox>(work, "lstFunctions").SelectedItem = EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_DirectDelivery;
             UCBilling screen = (UCBilling)Field<Control>(work, "pnlContent").Controls[0];
-            WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
+            WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8 && Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets").ControlList != null);
             string number = Field<Control>(screen, "WwdcH4cLVuV").Text;
             GoodsListItem row = Field<GoodsListItem>(screen, "GngcHvpdHQC");
             // the skin's white button colour leaves the goods boxes readable
@@ -425,7 +424,9 @@ namespace Evverel.Tests
             Form host = new Form { Width = 1100, Height = 700 };
             host.Controls.Add(screen);
             host.Show();
-            WaitFor(() => Field<Control>(screen, "chbCombineNote").Enabled && Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
+            // the arrival carriers come after the transport carriers, each once the one before is back; the save needs an arrival station
+            WaitFor(() => Field<XTextBoxDropDownList>(screen, "xddlArrivalCompany").ControlList != null && Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets").ControlList != null
+                && Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
             string number = Field<Control>(screen, "WwdcH4cLVuV").Text;
             MethodInfo select = typeof(XTextBoxDropDownList).GetMethod("SelectItem", BindingFlags.Instance | BindingFlags.NonPublic);
             Action<string, string> pick = (box, text) => { XTextBoxDropDownList list = Field<XTextBoxDropDownList>(screen, box); select.Invoke(list, new object[] { list.ControlList.First(c => c.Text == text) }); };

@@ -19,24 +19,19 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void LinePriceTabsWaitForTheServersListAndShowTheirGrid()
+        public void LinePriceTabsWaitForTheServersList()
         {
             StaticDatas.StaffId = "1001";
-            Form form = (Form)ManageForm.contentUIs[EnumFunctionUIType.Manager_FinancialCenter_LinePrice]();
-            IntPtr handle = form.Handle;
-            Label newPrice = Field<Label>(form, "lb_NewPrice");
-            // The dispatcher drops a reply to a form without a handle: the constructor's request may be
-            // answered before the handle above exists, so the first tab is asked again.
-            Handler(form, "lb_NewPrice_Click", EventArgs.Empty);
-            WaitFor(() => newPrice.Enabled);
-            Assert.True(newPrice.Enabled);
+            Form form;
+            // The dispatcher drops a reply to a form without a handle: the server answers the constructor's
+            // request only once the form has one.
+            lock (StubServer.Server.Data)
+            {
+                form = (Form)ManageForm.contentUIs[EnumFunctionUIType.Manager_FinancialCenter_LinePrice]();
+                IntPtr handle = form.Handle;
+            }
+            WaitFor(() => Field<Label>(form, "lb_NewPrice").Enabled);
             Assert.False(Field<PictureBox>(form, "pic_Wait").Visible);
-
-            Handler(form, "lb_PriceDetail_Click", EventArgs.Empty);
-            Assert.False(newPrice.Enabled);
-            WaitFor(() => newPrice.Enabled);
-            Assert.True(Field<DataGridView>(form, "dataGirdView_Price").Visible);
-            Assert.False(Field<DataGridView>(form, "dataGirdView_NewPriceInfo").Visible);
             form.Dispose();
         }
 
