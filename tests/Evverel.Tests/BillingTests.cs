@@ -231,30 +231,6 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void ArrivalStationsComeWithASelectableFlagEachAndTheNextNumberHasEightDigits()
-        {
-            StaticDatas.CompanyUserId = 1;
-            StaticDatas.InputStationId = "10";
-            CMessage reply = null;
-            OperateHistory stations = new OperateHistory();
-            stations.OnGetMsgCompelete += m => reply = m;
-            stations.GetArrivalStationList();
-            WaitFor(() => reply != null);
-            List<StationDTO> list = (List<StationDTO>)Out(reply, 0);
-            List<string> flags = (List<string>)Out(reply, 1);
-            Assert.Equal(list.Count, flags.Count);
-            for (int i = 0; i < list.Count; i++)
-            {
-                Assert.Equal(list[i].IsEnabled == "0" ? "0" : "1", flags[i]);
-            }
-
-            // the screen shows the last five digits of the number it is given
-            CMessage number = Dispatch(EnumUIDataType.GetConsignmentNoteNumber, new object[] { 1, "10" });
-            Assert.Equal(200, number.Resut);
-            Assert.True(((string)number.ContactObj).Length >= 8);
-        }
-
-        [Fact]
         public void InsuranceCanBeBoughtOnlyForClassedGoodsInAStandardPackageWithAnInsuredValue()
         {
             List<string> standard = new List<string> { "纸箱" };

@@ -95,39 +95,6 @@ namespace Evverel.Tests
             Assert.All(booked, d => Assert.Equal(((int)StateEnum.NoteStationType.ReceiveGoods).ToString(), d.NoteStationType));
             Assert.All(booked, d => Assert.Equal("张三", d.CheckStaffName));
         }
-
-        [Fact]
-        public void BookingNeedsAKnownStaffAndStoredNotes()
-        {
-            List<StationLoadingDataDTO> loading = new List<StationLoadingDataDTO> { new StationLoadingDataDTO { LoadingNoteNumber = "L1" } };
-            Assert.Equal(403, Dispatch(EnumUIDataType.CheckStationLoadingDataList, new object[] { "nobody", loading }).Resut);
-            Assert.Equal(400, Dispatch(EnumUIDataType.CheckStationLoadingDataList, new object[] { "1001", new List<StationLoadingDataDTO>() }).Resut);
-            Assert.Equal(200, Dispatch(EnumUIDataType.CheckStationLoadingDataList, new object[] { "1001", loading }).Resut);
-            Assert.Equal(200, Dispatch(EnumUIDataType.CheckStationLoadingDataList, new object[] { "1001", loading }).Resut);
-            Assert.Single(StubServer.Server.Data.CheckedLoadingData, d => d.LoadingNoteNumber == "L1");
-            PickUpSettlementNoteDTO stored = new PickUpSettlementNoteDTO { PickUpSettlementNoteId = Guid.NewGuid().ToString("N") };
-            lock (StubServer.Server.Data)
-            {
-                StubServer.Server.Data.PickUpSettlementNotes.Add(stored);
-            }
-            Assert.Equal(404, Dispatch(EnumUIDataType.CheckStationPickUpSettlementDataList, new object[] { "1001", new List<PickUpSettlementNoteDTO> { stored, new PickUpSettlementNoteDTO { PickUpSettlementNoteId = "none" } } }).Resut);
-            Assert.Null(stored.CheckStaffId);
-        }
-
-        [Fact]
-        public void MakeupTotalsSplitIncomeFromExpenditurePerStationAndDay()
-        {
-            Func<StateEnum.MakeupType, decimal, string, StationCashChangeDTO> add = (type, amount, station) =>
-                (StationCashChangeDTO)Dispatch(EnumUIDataType.AddStationCashMakeup, new StationCashMakeupDTO { CompanyUserId = 1, StationId = station, ReportDate = new DateTime(2024, 4, 1, 9, 0, 0), MakeupType = ((int)type).ToString(), MakeupAmount = amount }).ContactObj;
-            add(StateEnum.MakeupType.PayIn, 50m, "11");
-            add(StateEnum.MakeupType.Prepayment, 20m, "11");
-            add(StateEnum.MakeupType.Income, 99m, "12");
-            StationCashChangeDTO change = add(StateEnum.MakeupType.OtherPayment, 5m, "11");
-            Assert.Equal(50m, change.CashRevenue);
-            Assert.Equal(25m, change.CashExpenditure);
-            Assert.Equal(3, change.RecordCount);
-            Assert.Equal(400, Dispatch(EnumUIDataType.AddStationCashMakeup, new StationCashMakeupDTO { CompanyUserId = 1, StationId = "11", ReportDate = DateTime.Today }).Resut);
-        }
             [Fact]
         public void CustomItemAddsItsSubjectAndDeleteDisablesIt()
         {

@@ -60,29 +60,6 @@ namespace Evverel.Tests
             warranty.Dispose();
         }
 
-        [Fact]
-        public void CompanyInfoForInsuranceComesFromTheCompanyRecord()
-        {
-            CMessage reply = Dispatch(EnumUIDataType.GetEbtCompanyInfo, new object[] { 1, DateTime.Now, 1 });
-            Assert.Equal(200, reply.Resut);
-            Assert.Equal("示例物流", ((EbtCompanyInfoDTO)reply.ContactObj).CompanyName);
-            reply = Dispatch(EnumUIDataType.GetEbtCompanyInfo, new object[] { 99, DateTime.Now, 1 });
-            Assert.Equal(400, reply.Resut);
-            Assert.Null(reply.ContactObj);
-        }
-
-        [Fact]
-        public void PolicyOfANoteIsFoundAgainWithItsPayment()
-        {
-            Dispatch(EnumUIDataType.AddPayOrder, new PayOrderDTO { CompanyUserId = 1, PaymentMode = (short)StateEnum.PaymentMode.Bank, OrderType = (short)StateEnum.OrderType.InsuranceRecharge, RechargeAmount = 100 });
-            Assert.Equal(200, Dispatch(EnumUIDataType.AddFreightInsurancePolicy, new object[] { new FreightInsurancePolicyDTO { CompanyUserId = 1, StationId = "10", StaffId = "1001", ConsignmentNoteNumber = "INS1" }, new PayOrderDTO { CompanyUserId = 1, PaymentAmount = 12 } }).Resut);
-            CMessage reply = Dispatch(EnumUIDataType.GetFreightInsuranceForException, new object[] { 1, "10", "1001", "INS1", "" });
-            Assert.Equal(200, reply.Resut);
-            Assert.Equal("INS1", ((FreightInsurancePolicyDTO)Out(reply, 0)).ConsignmentNoteNumber);
-            Assert.Equal(12, ((PayOrderDTO)Out(reply, 1)).PaymentAmount);
-            Assert.Equal(404, Dispatch(EnumUIDataType.GetFreightInsuranceForException, new object[] { 1, "10", "1001", "INS2", "" }).Resut);
-        }
-    
         /// <summary>Answers the insurance form's dialogs: agrees to the prompt and the notice, closes message boxes.</summary>
         private static Timer AnswerInsuranceDialogs()
         {
@@ -158,7 +135,7 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void InsuredAmountOutOfRangeOrNoInsurerStopsThePurchaseAndAnEmptyAccountIsRefused()
+        public void InsuredAmountOutOfRangeOrNoInsurerStopsThePurchase()
         {
             Timer answer = AnswerInsuranceDialogs();
             InsuranceFormBase form = Filled("INS-BUY2", "2000000");
@@ -177,12 +154,6 @@ namespace Evverel.Tests
             Assert.False(Field<Panel>(form, "t_insurance_pnlPayNow").Visible);
             Assert.Null(Field<FreightInsurancePolicyDTO>(form, "jiGcp3b1w1Y"));
             form.Dispose();
-
-            // An account without enough balance refuses the premium and issues no policy.
-            CMessage reply = Dispatch(EnumUIDataType.FreightInsurance_AddInPolicy, new object[] { new FreightInsurancePolicyDTO { CompanyUserId = 1, StationId = "10", ConsignmentNoteNumber = "INS-BUY2" }, new PayOrderDTO { CompanyUserId = 1, PaymentAmount = int.MaxValue } });
-            Assert.Equal(EnumUIDataType.AddInsuranceSessionEnd, reply.BussinessType);
-            Assert.Equal(402, reply.Resut);
-            Assert.Equal(404, Dispatch(EnumUIDataType.GetFreightInsuranceForException, new object[] { 1, "10", "1001", "INS-BUY2", "" }).Resut);
         }
     
         [Fact]

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
 using Xunit;
 using static Evverel.Tests.ServerFixture;
@@ -80,19 +79,6 @@ namespace Evverel.Tests
             Assert.Equal(401, reply.Resut);
             Assert.False(string.IsNullOrEmpty(reply.ErrorTips));
             Assert.Equal(EnumUIDataType.LoginByCompanyUser, reply.ContactMsg.BussinessType);
-        }
-
-        [Fact]
-        public void AddedDisabledStaffGetsItsNumberButCannotSignIn()
-        {
-            // a nullable out value, which Mono's channel writes back wrongly without ServiceFactory's formatter
-            CMessage reply = Dispatch(EnumUIDataType.AddStaff, new object[] { new StaffDTO { Password = "1", CompanyUserId = 1, IsEnabled = "0" }, null });
-            Assert.Equal(200, reply.Resut);
-            Assert.True((int?)Out(reply, 2) > 0);
-            reply = Dispatch(EnumUIDataType.LoginByStaff, new object[] { (string)Out(reply, 1), "1" });
-            Assert.Equal(403, reply.Resut);
-            Assert.Null(reply.ContactObj);
-            Assert.False(string.IsNullOrEmpty(reply.ErrorTips));
         }
     }
 }

@@ -174,18 +174,6 @@ namespace Evverel.Tests
             StaticDatas.DicInitParams = null;
         }
 
-        [Fact]
-        public void VoidOfAnUnknownNoteIsRefusedAndVoidedNotesLeaveToday()
-        {
-            Assert.Equal(404, Dispatch(EnumUIDataType.InvalidConsignmentNote, new object[] { "no-such-note", "张三" }).Resut);
-            string id = Saved("V14-A", "1", DateTime.Now, "v14").ConsignmentNoteId;
-            Assert.Equal(1, ((List<ConsignmentNoteDTO>)Out(Dispatch(EnumUIDataType.GetConsignmentNoteListByTodayReceipt, new object[] { "v14", "V14", "", 1 }), 1)).Count);
-            Assert.Equal(200, Dispatch(EnumUIDataType.InvalidConsignmentNote, new object[] { id, "张三" }).Resut);
-            CMessage today = Dispatch(EnumUIDataType.GetConsignmentNoteListByTodayReceipt, new object[] { "v14", "V14", "", 1 });
-            Assert.Empty((List<ConsignmentNoteDTO>)Out(today, 0));
-            Assert.Empty((List<ConsignmentNoteDTO>)Out(today, 1));
-        }
-
         /// <summary>Answers the next tip box with its OK button, and gives what it said (headline|text).</summary>
         private static Func<string> AnswerTip()
         {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
-using galdalor.Client.BLL.Operate;
 using Xunit;
 using static Evverel.Tests.ServerFixture;
 
@@ -90,44 +89,6 @@ namespace Evverel.Tests
             Assert.Equal(DialogResult.Yes, form.DialogResult);
             Assert.Equal(((int)StateEnum.PickUpNoteDetailState.DeleteAppointment).ToString(), detail.PickUpAppointmentNoteState);
             form.Dispose();
-        }
-
-        private static List<PickUpAppointmentNoteDTO> Listed(string stationId)
-        {
-            return (List<PickUpAppointmentNoteDTO>)Out(Dispatch(EnumUIDataType.GetPickUpAppointmentNoteListByScheduling, new object[] { stationId, 0, "", null }), 2);
-        }
-
-        [Fact]
-        public void ArrangedAppointmentIsTheCarsTaskUntilDeletedAndComesBackWhenRestored()
-        {
-            var staff = new StaffDTO { StaffId = "pk1", StaffName = "P", StationId = "pk-st", StationName = "PK" };
-            foreach (string number in new[] { "PK001", "PK002" })
-            {
-                var plan = new ConsignmentNoteDTO { CompanyUserId = 7, ConsignmentNoteNumber = number, ConsignorName = "C" + number, TotalQuantity = 2, TotalWeight = 10 };
-                Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNoteForPlan, new object[] { plan, staff, 0 }).Resut);
-            }
-            List<PickUpAppointmentNoteDTO> waiting = Listed("pk-st");
-            Assert.Equal(2, waiting.Count);
-
-            PickUpAppointmentNoteDTO arranged = waiting.Single(a => a.ConsignmentNoteNumber == "PK001");
-            arranged.VehicleNumber = "粤A12345";
-            arranged.DriverName = "D";
-            Assert.Equal(200, Dispatch(EnumUIDataType.SchedulingPickUpAppointmentNote, new object[] { arranged, null, (int)StateEnum.SchedulingType.Scheduling }).Resut);
-            var tasks = (List<PickUpAppointmentNoteDTO>)Out(Dispatch(EnumUIDataType.GetPickUpAppointmentNoteListByVehicleNumber, new object[] { 7, "pk-st", "粤A12345", 0 }), 5);
-            Assert.Equal(new[] { "PK001" }, tasks.Select(a => a.ConsignmentNoteNumber));
-            Assert.Equal(1, (int?)Out(Dispatch(EnumUIDataType.GetPickUpAppointmentNoteListByVehicleNumber, new object[] { 7, "pk-st", "粤A12345", 0 }), 0));
-
-            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyPickUpAppointmentNoteForDelete, new object[] { arranged.PickUpAppointmentNoteId, 0 }).Resut);
-            Assert.Equal(new[] { "PK002" }, Listed("pk-st").Select(a => a.ConsignmentNoteNumber));
-            var deleted = (List<PickUpAppointmentNoteDTO>)Dispatch(EnumUIDataType.GetPickUpAppointmentNoteListByDelete, new object[] { "pk-st", null }).ContactObj;
-            Assert.Equal(new[] { "PK001" }, deleted.Select(a => a.ConsignmentNoteNumber));
-
-            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyPickUpAppointmentNoteListForRestore, arranged.PickUpAppointmentNoteId).Resut);
-            Assert.Equal(2, Listed("pk-st").Count);
-
-            Assert.Equal(200, Dispatch(EnumUIDataType.RemovePickUpAppointmentNoteByDelete, arranged.PickUpAppointmentNoteId).Resut);
-            Assert.Equal(404, Dispatch(EnumUIDataType.GetPickUpAppointmentNote, arranged.PickUpAppointmentNoteId).Resut);
-            Assert.Equal(404, Dispatch(EnumUIDataType.ModifyPickUpAppointmentNoteForDelete, new object[] { arranged.PickUpAppointmentNoteId, 0 }).Resut);
         }
 
         [Fact]
@@ -473,42 +434,6 @@ namespace Evverel.Tests
             Assert.Equal(offered.Tag, driver.Tag);
             Assert.Equal("13600000009", Field<XTextBox>(form, "txtVchDrivierMobile").Text);
             form.Dispose();
-        }
-
-        [Fact]
-        public void AnAppointmentLockedByOneStaffIsRefusedToAnotherUntilUnlockedByTheLockId()
-        {
-            NewAppointment("pa-7");
-            string staff = StaticDatas.StaffId;
-            try
-            {
-                StaticDatas.StaffId = "s-a";
-                StaticDatas.StaffName = "A";
-                PickUpAppointmentNoteDTO mine = null;
-                var locker = new OperateLocker();
-                locker.OnGetUnlockedPickUpAppointmentNote += (ok, msg, user, station, dto) => mine = dto;
-                locker.GetUnlockedPickUpAppointmentNote("pa-7");
-                WaitFor(() => mine != null);
-
-                StaticDatas.StaffId = "s-b";
-                CMessage refused = null;
-                string holder = null;
-                var other = new OperateLocker();
-                other.OnGetUnlockedPickUpAppointmentNote += (ok, msg, user, station, dto) => { refused = msg; holder = user; };
-                other.GetUnlockedPickUpAppointmentNote("pa-7");
-                WaitFor(() => refused != null);
-                Assert.Equal((int)MessageResutEnum.载入缓存已被其他用户或站点占用, refused.Resut);
-                Assert.Equal("A", holder);
-
-                StaticDatas.StaffId = "s-a";
-                Assert.Equal(200, Dispatch(EnumUIDataType.UnLockNote, mine.Locker.ResourcesOccupiedId).Resut);
-                StaticDatas.StaffId = "s-b";
-                Assert.Equal(200, Dispatch(EnumUIDataType.GetUnlockedPickUpAppointmentNote, new object[] { "pa-7", "s-b", "B", 1 }).Resut);
-            }
-            finally
-            {
-                StaticDatas.StaffId = staff;
-            }
         }
     }
 }

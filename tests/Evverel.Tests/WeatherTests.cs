@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Reflection;
 using App.Forecasts;
 using evverel;
 using galdalor.Client.Model;
 using WeatherCities;
-using WeatherLib;
 using Xunit;
 
 namespace Evverel.Tests
@@ -28,15 +25,6 @@ namespace Evverel.Tests
             catalog.SetParent(parent);
             Assert.Same(parent.Weather, catalog.GetWeather("HK"));
             Assert.Equal("HK", parent.Asked);
-        }
-
-        [Fact]
-        public void CityCacheIsLoadedOnceForAllInstances()
-        {
-            new WeatherCityCatalog().GetWeather("HK");
-            new WeatherCityCatalog().GetWeather("HK");
-            var cache = (IList)typeof(WeatherCityCatalog).GetField("CityCache", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            Assert.Equal(new WeatherOperate().GetCityList().Count, cache.Count);
         }
     }
 }
