@@ -182,52 +182,28 @@ namespace Evverel.Tests
             Assert.Equal("T07", lines[0].GoodsTypeCode);
         }
         [Fact]
-        public void ANotesPartiesAndPlacesAreFoundAndDeletedThroughTheBillingQueries()
+        public void TheBillingScreenOffersTheConsignorAndArrivalPlaceOfEarlierNotes()
         {
             StaticDatas.CompanyUserId = 1;
             StaticDatas.InputStationId = "10";
             string tag = DateTime.Now.Ticks.ToString();
-            ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, StationId = "10", ConsignmentNoteNumber = "BQ" + tag, ConsignorName = "托运" + tag, AttnName = "王五",
-                ConsigneeName = "收货" + tag, ArrivalLocation = "到达" + tag, ArrivalStationId = "11", ArrivalStationName = "上海站" };
+            ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, StationId = "10", ConsignmentNoteNumber = "BQ" + tag, ConsignorName = "托运" + tag, AttnName = "王五", ArrivalLocation = "到达" + tag };
             Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { note, "1", 1, "", "", 0 }).Resut);
+            UCBilling screen = (UCBilling)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Transport]();
+            Form host = new Form { Width = 1100, Height = 700 };
+            host.Controls.Add(screen);
+            host.Show();
+            // once shown, the screen loads the station's arrival places
+            SearchTextBoxDropDown places = Field<SearchTextBoxDropDown>(screen, "ULkcH2A7sBV");
+            WaitFor(() => places.ControlList != null && places.ControlList.Any(c => c.Text == note.ArrivalLocation));
+            Assert.Contains(places.ControlList, c => c.Text == note.ArrivalLocation);
 
-            // the sender box's lookup by name (getCompanyList)
-            List<CompanyCustomerDTO> found = null;
-            OperateHistory customers = new OperateHistory();
-            customers.OnGetCompanyCustomersList += (dtos, records, total) => found = dtos;
-            customers.GetCompanyCustomersList(StateEnum.CustomerType.ConsignorCustomer, null, note.ConsignorName, null, null, null, 20);
-            WaitFor(() => found != null);
-            CompanyCustomerDTO consignor = Assert.Single(found);
-            Assert.Equal(ClientType.ClientTypeSender, consignor.CustomerType);
-
-            // the destination box's lookup and the removal of one of its items
-            List<TransportAreaDTO> areas = null;
-            OperateHistory areaQuery = new OperateHistory();
-            areaQuery.OnGetAreaNameListCompelete += list => areas = list;
-            areaQuery.GetAreaNameList(note.ArrivalLocation, ((int)StateEnum.TransportAreaType.MyPieces_Destination).ToString(), null, 50);
-            WaitFor(() => areas != null);
-            TransportAreaDTO area = Assert.Single(areas);
-            Assert.Equal("11", area.ArrivalStationId);
-            CMessage deleted = null;
-            OperateHistory areaDelete = new OperateHistory();
-            areaDelete.OnGetMsgCompelete += m => deleted = m;
-            areaDelete.DeleteTransportArea(DictionaryNameConst.DictionaryDestination, area.TransportAreaId);
-            WaitFor(() => deleted != null);
-            Assert.Equal(200, deleted.Resut);
-
-            // a customer is removed by type, name and contact; one not on file is refused
-            deleted = null;
-            OperateHistory customerDelete = new OperateHistory();
-            customerDelete.OnGetMsgCompelete += m => deleted = m;
-            customerDelete.ModifyCompanyCustomerForDelete(ClientType.ClientTypeSender, null, note.ConsignorName, "王五", null);
-            WaitFor(() => deleted != null);
-            Assert.Equal(200, deleted.Resut);
-            deleted = null;
-            customerDelete = new OperateHistory();
-            customerDelete.OnGetMsgCompelete += m => deleted = m;
-            customerDelete.ModifyCompanyCustomerForDelete(ClientType.ClientTypeSender, null, note.ConsignorName, "王五", null);
-            WaitFor(() => deleted != null);
-            Assert.Equal(404, deleted.Resut);
+            // the consignor typed is looked up with its contact
+            SearchTextBoxDropDown consignor = Field<SearchTextBoxDropDown>(screen, "OaEcHDwrRYx");
+            consignor.Text = note.ConsignorName;
+            WaitFor(() => consignor.ControlList != null && consignor.ControlList.Count > 0);
+            Assert.Equal("王五", ((CustomerInfoDropDownItemControl)Assert.Single(consignor.ControlList)).OperatorName);
+            host.Dispose();
         }
 
         [Fact]

@@ -174,7 +174,7 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void LoadingScreenPutsTheDraggedNotesOnTheSearchedCarsNewLoadingNote()
+        public void LoadingScreenPutsTheDraggedNotesOnTheSearchedCarsNewLoadingNoteAndADoubleClickedOneBack()
         {
             StationNote("lc16", "LC1", 3);
             StationNote("lc16", "LC2", 4);
@@ -198,6 +198,15 @@ namespace Evverel.Tests
                 Assert.Equal("皖A16001", note.VehicleNumber);
                 Assert.Equal(new[] { "LC1", "LC2" }, note.LoadingNoteDetailList.Select(d => d.ConsignmentNoteNumber).OrderBy(n => n));
                 Assert.Equal(7, note.TotalQuantity);
+                Assert.Equal("70", Field<Label>(screen, "lbl_PaymentToDwellingValue").Text);
+
+                // a double-clicked note goes back into stock and the car's totals follow
+                int row = loaded.Rows.Cast<DataGridViewRow>().Single(r => ((LoadingNoteDetailDTO)r.DataBoundItem).ConsignmentNoteNumber == "LC1").Index;
+                Call(screen, "gridCtrlHaveLoading_CellDoubleClick", loaded, new DataGridViewCellEventArgs(0, row));
+                WaitFor(() => loaded.Rows.Count == 1 && pending.Rows.Count == 1);
+                Assert.Equal("LC1", ((ConsignmentNoteDTO)pending.Rows[0].DataBoundItem).ConsignmentNoteNumber);
+                Assert.Equal("4", Field<Label>(screen, "lb_ReceiveValue").Text);
+                Assert.Equal("40", Field<Label>(screen, "lbl_PaymentToDwellingValue").Text);
             }
         }
 
@@ -220,30 +229,6 @@ namespace Evverel.Tests
                 WaitFor(() => Field<XToolTip>(screen, "NmNcV129HeN") != null);
                 Assert.Equal("装车失败（400）", Field<XToolTip>(screen, "NmNcV129HeN").Text);
                 Assert.Equal(0, Field<XDataGridViewBase>(screen, "gridCtrlHaveLoading").Rows.Count);
-            }
-        }
-
-        [Fact]
-        public void DoubleClickedNoteGoesBackIntoStockAndTheCarsTotalsFollow()
-        {
-            StationNote("lc19", "LC4", 3);
-            StationNote("lc19", "LC5", 4);
-            using (Form host = new Form { Width = 1200, Height = 700 })
-            {
-                UCLoadingGoods screen = LoadingScreen(host, "lc19", 2, "皖A19001");
-                XDataGridViewBase pending = Field<XDataGridViewBase>(screen, "gridCtrlPendingLoading");
-                XDataGridViewBase loaded = Field<XDataGridViewBase>(screen, "gridCtrlHaveLoading");
-                pending.SelectAll();
-                DragOntoCar(screen);
-                WaitFor(() => loaded.Rows.Count == 2);
-                Assert.Equal("70", Field<Label>(screen, "lbl_PaymentToDwellingValue").Text);
-
-                int row = loaded.Rows.Cast<DataGridViewRow>().Single(r => ((LoadingNoteDetailDTO)r.DataBoundItem).ConsignmentNoteNumber == "LC4").Index;
-                Call(screen, "gridCtrlHaveLoading_CellDoubleClick", loaded, new DataGridViewCellEventArgs(0, row));
-                WaitFor(() => loaded.Rows.Count == 1 && pending.Rows.Count == 1);
-                Assert.Equal("LC4", ((ConsignmentNoteDTO)pending.Rows[0].DataBoundItem).ConsignmentNoteNumber);
-                Assert.Equal("4", Field<Label>(screen, "lb_ReceiveValue").Text);
-                Assert.Equal("40", Field<Label>(screen, "lbl_PaymentToDwellingValue").Text);
             }
         }
     }
