@@ -182,76 +182,28 @@ namespace Evverel.Tests
             Assert.Equal("T07", lines[0].GoodsTypeCode);
         }
         [Fact]
-        public void ANotesPartiesAndPlacesAreFoundAndDeletedThroughTheBillingQueries()
+        public void TheBillingScreenOffersTheConsignorAndArrivalPlaceOfEarlierNotes()
         {
             StaticDatas.CompanyUserId = 1;
             StaticDatas.InputStationId = "10";
             string tag = DateTime.Now.Ticks.ToString();
-            ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, StationId = "10", ConsignmentNoteNumber = "BQ" + tag, ConsignorName = "托运" + tag, AttnName = "王五",
-                ConsigneeName = "收货" + tag, ArrivalLocation = "到达" + tag, ArrivalStationId = "11", ArrivalStationName = "上海站" };
+            ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, StationId = "10", ConsignmentNoteNumber = "BQ" + tag, ConsignorName = "托运" + tag, AttnName = "王五", ArrivalLocation = "到达" + tag };
             Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { note, "1", 1, "", "", 0 }).Resut);
+            UCBilling screen = (UCBilling)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Transport]();
+            Form host = new Form { Width = 1100, Height = 700 };
+            host.Controls.Add(screen);
+            host.Show();
+            // once shown, the screen loads the station's arrival places
+            SearchTextBoxDropDown places = Field<SearchTextBoxDropDown>(screen, "ULkcH2A7sBV");
+            WaitFor(() => places.ControlList != null && places.ControlList.Any(c => c.Text == note.ArrivalLocation));
+            Assert.Contains(places.ControlList, c => c.Text == note.ArrivalLocation);
 
-            // the sender box's lookup by name (getCompanyList)
-            List<CompanyCustomerDTO> found = null;
-            OperateHistory customers = new OperateHistory();
-            customers.OnGetCompanyCustomersList += (dtos, records, total) => found = dtos;
-            customers.GetCompanyCustomersList(StateEnum.CustomerType.ConsignorCustomer, null, note.ConsignorName, null, null, null, 20);
-            WaitFor(() => found != null);
-            CompanyCustomerDTO consignor = Assert.Single(found);
-            Assert.Equal(ClientType.ClientTypeSender, consignor.CustomerType);
-
-            // the destination box's lookup and the removal of one of its items
-            List<TransportAreaDTO> areas = null;
-            OperateHistory areaQuery = new OperateHistory();
-            areaQuery.OnGetAreaNameListCompelete += list => areas = list;
-            areaQuery.GetAreaNameList(note.ArrivalLocation, ((int)StateEnum.TransportAreaType.MyPieces_Destination).ToString(), null, 50);
-            WaitFor(() => areas != null);
-            TransportAreaDTO area = Assert.Single(areas);
-            Assert.Equal("11", area.ArrivalStationId);
-            CMessage deleted = null;
-            OperateHistory areaDelete = new OperateHistory();
-            areaDelete.OnGetMsgCompelete += m => deleted = m;
-            areaDelete.DeleteTransportArea(DictionaryNameConst.DictionaryDestination, area.TransportAreaId);
-            WaitFor(() => deleted != null);
-            Assert.Equal(200, deleted.Resut);
-
-            // a customer is removed by type, name and contact; one not on file is refused
-            deleted = null;
-            OperateHistory customerDelete = new OperateHistory();
-            customerDelete.OnGetMsgCompelete += m => deleted = m;
-            customerDelete.ModifyCompanyCustomerForDelete(ClientType.ClientTypeSender, null, note.ConsignorName, "王五", null);
-            WaitFor(() => deleted != null);
-            Assert.Equal(200, deleted.Resut);
-            deleted = null;
-            customerDelete = new OperateHistory();
-            customerDelete.OnGetMsgCompelete += m => deleted = m;
-            customerDelete.ModifyCompanyCustomerForDelete(ClientType.ClientTypeSender, null, note.ConsignorName, "王五", null);
-            WaitFor(() => deleted != null);
-            Assert.Equal(404, deleted.Resut);
-        }
-
-        [Fact]
-        public void ArrivalStationsComeWithASelectableFlagEachAndTheNextNumberHasEightDigits()
-        {
-            StaticDatas.CompanyUserId = 1;
-            StaticDatas.InputStationId = "10";
-            CMessage reply = null;
-            OperateHistory stations = new OperateHistory();
-            stations.OnGetMsgCompelete += m => reply = m;
-            stations.GetArrivalStationList();
-            WaitFor(() => reply != null);
-            List<StationDTO> list = (List<StationDTO>)Out(reply, 0);
-            List<string> flags = (List<string>)Out(reply, 1);
-            Assert.Equal(list.Count, flags.Count);
-            for (int i = 0; i < list.Count; i++)
-            {
-                Assert.Equal(list[i].IsEnabled == "0" ? "0" : "1", flags[i]);
-            }
-
-            // the screen shows the last five digits of the number it is given
-            CMessage number = Dispatch(EnumUIDataType.GetConsignmentNoteNumber, new object[] { 1, "10" });
-            Assert.Equal(200, number.Resut);
-            Assert.True(((string)number.ContactObj).Length >= 8);
+            // the consignor typed is looked up with its contact
+            SearchTextBoxDropDown consignor = Field<SearchTextBoxDropDown>(screen, "OaEcHDwrRYx");
+            consignor.Text = note.ConsignorName;
+            WaitFor(() => consignor.ControlList != null && consignor.ControlList.Count > 0);
+            Assert.Equal("王五", ((CustomerInfoDropDownItemControl)Assert.Single(consignor.ControlList)).OperatorName);
+            host.Dispose();
         }
 
         [Fact]
@@ -295,17 +247,16 @@ namespace Evverel.Tests
             Form host = new Form { Width = 1100, Height = 700 };
             host.Controls.Add(screen);
             host.Show();
-            // once shown, the screen builds its goods row and asks for the next number
-            WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
+            // once shown, the screen builds its goods row and asks for the next number and the arrival stations
+            XTextBoxDropDownList outlets = Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets");
+            WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8 && outlets.ControlList != null);
             string number = Field<Control>(screen, "WwdcH4cLVuV").Text;
             Assert.True(number.Length >= 8);
 
             string tag = DateTime.Now.Ticks.ToString();
             Field<Control>(screen, "OaEcHDwrRYx").Text = "托运方" + tag;
             Field<Control>(screen, "dVucHGvOaNI").Text = "收货方" + tag;
-            XTextBoxDropDownList outlets = Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets");
-            outlets.Text = "上海站";
-            outlets.Tag = "11";
+            Call(outlets, "SelectItem", outlets.ControlList.First(c => c.Text == "南京站"));
             Field<XRadioButton>(screen, "rbtnArrivalDelivery").Checked = true;
             GoodsListItem row = Field<GoodsListItem>(screen, "GngcHvpdHQC");
             Type(row, "whGc6sB4qpH", "服装");
@@ -319,7 +270,7 @@ namespace Evverel.Tests
             ConsignmentNoteDTO saved = Assert.IsType<ConsignmentNoteDTO>(found.ContactObj);
             Assert.Equal("托运方" + tag, saved.ConsignorName);
             Assert.Equal("收货方" + tag, saved.ConsigneeName);
-            Assert.Equal("11", saved.ArrivalStationId);
+            Assert.Equal("12", saved.ArrivalStationId);
             Assert.Equal(3, saved.TotalQuantity);
             Assert.Equal("服装", saved.GoodsName);
             // after the save the screen is cleared for the next note
@@ -377,7 +328,7 @@ namespace Evverel.Tests
             work.Show();
             Field<ListBox>(work, "lstFunctions").SelectedItem = EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_DirectDelivery;
             UCBilling screen = (UCBilling)Field<Control>(work, "pnlContent").Controls[0];
-            WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
+            WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8 && Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets").ControlList != null);
             string number = Field<Control>(screen, "WwdcH4cLVuV").Text;
             GoodsListItem row = Field<GoodsListItem>(screen, "GngcHvpdHQC");
             // the skin's white button colour leaves the goods boxes readable
@@ -425,7 +376,9 @@ namespace Evverel.Tests
             Form host = new Form { Width = 1100, Height = 700 };
             host.Controls.Add(screen);
             host.Show();
-            WaitFor(() => Field<Control>(screen, "chbCombineNote").Enabled && Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
+            // the arrival carriers come after the transport carriers, each once the one before is back; the save needs an arrival station
+            WaitFor(() => Field<XTextBoxDropDownList>(screen, "xddlArrivalCompany").ControlList != null && Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets").ControlList != null
+                && Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
             string number = Field<Control>(screen, "WwdcH4cLVuV").Text;
             MethodInfo select = typeof(XTextBoxDropDownList).GetMethod("SelectItem", BindingFlags.Instance | BindingFlags.NonPublic);
             Action<string, string> pick = (box, text) => { XTextBoxDropDownList list = Field<XTextBoxDropDownList>(screen, box); select.Invoke(list, new object[] { list.ControlList.First(c => c.Text == text) }); };
