@@ -2611,7 +2611,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 网点待结算的运单（网点为空：公司的各网点，如财务中心）：开单发货岗为该网点当期录入的，派送岗为当期派送的；已结算的（存下的结算记录）代替算出的
+        /// 网点待结算的运单（网点为空：公司的各网点，如财务中心）：开单发货岗为该网点当期录入的，派送岗为当期派送的；已结算的（存下的结算记录）代替算出的；补录运费加上该单存下的现金补录（异常处理补录运费）
         /// </summary>
         private IEnumerable<StationConcludeConsignmentDTO> ConcludeConsignmentsOf(int company, string station, int? year, int? month, string type)
         {
@@ -2628,7 +2628,7 @@ namespace StubServer
                             StationConcludeConsignmentId = n.ConsignmentNoteId, CompanyUserId = company, ConsignmentNoteNumber = n.ConsignmentNoteNumber, ConsignorName = n.ConsignorName, ConsigneeName = n.ConsigneeName, GoodsName = n.GoodsName, PackageName = n.PackageName,
                             TotalQuantity = n.TotalQuantity, TotalWeight = n.TotalWeight, TotalVolume = n.TotalVolume, ConsignmentInputTime = n.InputTime, ConsignmentSubmitTime = n.ConsignmentSubmitTime, InputStationId = n.StationId, InputStationName = n.StationName,
                             TerminateTime = n.TerminateTime, ArrivalStorageTime = n.ArrivalStorageTime, DeliveryTime = n.DeliveryTime, DeliveryStationId = n.DeliveryStationId, DeliveryStationName = n.DeliveryStationName, TotalConsignmentPayment = n.TotalPayment,
-                            ConsignmentSpotPay = n.SpotPay, ConsignmentPickUpPay = n.PickUpPay, ConsignmentSupplement = n.ConsignmentSupplement, IntermediaryFee = n.IntermediaryFee, IntermediaryFeePaid = n.IntermediaryFeePaid, CollectionGoodsPayment = n.CollectionGoodsPayment,
+                            ConsignmentSpotPay = n.SpotPay, ConsignmentPickUpPay = n.PickUpPay, ConsignmentSupplement = m_data.StationAdjustments.Where(a => Is(a.StationId, station) && a.NoteNumber == n.ConsignmentNoteNumber && a.StatisticType == S(StateEnum.StatisticType.异常_异常处理补录运费)).Aggregate(n.ConsignmentSupplement, (sum, a) => (sum ?? 0) + (a.AdjustmentAmount ?? 0)), IntermediaryFee = n.IntermediaryFee, IntermediaryFeePaid = n.IntermediaryFeePaid, CollectionGoodsPayment = n.CollectionGoodsPayment,
                             CollectionGoodsPaymentReceived = isReceive ? null : n.ArrivalCollectionGoodsPayment ?? n.CollectionGoodsPayment, CollectionGoodsPaymentReturn = n.CollectionGoodsPaymentReturn, StorageFee = n.StorageFee, StorageFeeReceived = n.PayStorageFee,
                             DeliveryCharge = n.DeliveryCharge, DeliveryChargeReceived = n.PayDeliveryCharge, StationId = station, StationName = isReceive ? n.StationName : n.DeliveryStationName, NoteStationType = t, StationConcludeType = t,
                             AdvanceCollectionGoodsPayment = n.AdvanceCollectionGoodsPayment, ServiceCharge = n.ServiceCharge, ServiceChargePaid = n.PayServiceCharge, TotalFreightInsurance = n.TotalFreightInsurance, TotalValueInsuredTransport = n.TotalValueInsuredTransport,

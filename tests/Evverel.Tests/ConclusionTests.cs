@@ -265,6 +265,12 @@ namespace Evverel.Tests
                 Call(screen, "dataGridView1_CellContentClick", grid, new DataGridViewCellEventArgs(supplement.Index, row));
                 Assert.True(refused);
                 Assert.Equal(12.5m, grid.Rows[row].Cells[supplementFee.Index].Value);
+
+                // asked for again, the list brings the stored supplement back on the note's row
+                grid.Rows.Clear();
+                Field<XShadowButton>(screen, "btnQuery").PerformClick();
+                WaitFor(() => grid.Rows.Count == 2);
+                Assert.Equal(12.5m, grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[number.Index].Value == "SC-27-1").Cells[supplementFee.Index].Value);
             }
             StationAdjustmentDataDTO stored = Assert.Single(StubServer.Server.Data.StationAdjustments.Skip(before));
             Assert.Equal("SC-27-1", stored.NoteNumber);
