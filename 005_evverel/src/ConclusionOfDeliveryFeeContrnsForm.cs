@@ -281,7 +281,7 @@ namespace evverel
                     this.StationConclude.Columns[2].DataPropertyName = TableColumnName.FromStationName;
                     this.StationConclude.Columns[3].DataPropertyName = TableColumnName.ToStationName;
                     this.StationConclude.Columns[4].DataPropertyName = TableColumnName.PieceQuantity;
-                    this.StationConclude.Columns[5].DataPropertyName = TableColumnName.Weight;
+                    // Column 5 (the designer's CollectionCharge) takes the total in dgv_DataBindingComplete: left unbound, it stays out of the notes.
                     this.StationConclude.Columns[6].DataPropertyName = TableColumnName.Volume;
                     this.StationConclude.Columns[7].DataPropertyName = TableColumnName.Freight;
                     this.StationConclude.Columns[8].DataPropertyName = TableColumnName.PickDeliveryFee;

@@ -100,6 +100,35 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void TheConfirmDialogShowsTheCheckedNotesFields()
+        {
+            SignInCompany(2105);
+            DateTime input = DateTime.Today;
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.ConsignmentNotes.Add(new ConsignmentNoteDTO { ConsignmentNoteId = "CN-2105-1", ConsignmentNoteNumber = "C2105A", CompanyUserId = 2105, StationId = "10", InputTime = input, ConsigneeName = "ConsigneeC", TotalQuantity = 3, TotalWeight = 42.5m });
+            }
+            UCSubmitConclusionContrns screen;
+            using (Form host = Open(EnumFunctionUIType.Manager_FinancialCenter_ConsignmentConcluded, out screen))
+            {
+                XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvConclusion");
+                WaitFor(() => grid.Rows.Count == 2 && !Field<bool>(screen, "stateFlag"));
+                CheckAll(screen);
+                object[] shown = null;
+                Timer read = OnDialog<ConclusionOfDeliveryFeeContrnsForm>(d =>
+                {
+                    DataGridViewRow row = Field<XDataGridViewBase>(d, "StationConclude").Rows[0];
+                    shown = new[] { row.Cells[1].Value, row.Cells[2].Value, row.Cells[4].Value, row.Cells[5].Value };
+                    d.Close();
+                });
+                Call(screen, "BtnSubmit_Click", null, EventArgs.Empty);
+                read.Stop();
+                // consignee, consignment date, pieces, weight
+                Assert.Equal(new object[] { "ConsigneeC", input, 3, 42.5m }, shown);
+            }
+        }
+
+        [Fact]
         public void CarTabConcludesTheDeparturesOfTheMonth()
         {
             SignInCompany(2102);

@@ -5,22 +5,22 @@ namespace galdalor.Client.Model.TableDTO
     /// </summary>
     public static class TableColumnName
     {
-        public const string CustomerName = "CustomerName";
-        public const string CustomerName2 = "CustomerName2";
-        public const string BillTime = "BillTime";
-        public const string BillQuantity = "BillQuantity";
-        public const string PieceQuantity = "PieceQuantity";
-        public const string Weight = "Weight";
-        public const string Volume = "Volume";
-        public const string Freight = "Freight";
-        public const string PickDeliveryFee = "PickDeliveryFee";
-        public const string InsuranceCharge = "InsuranceCharge";
-        public const string CollectionCharge = "CollectionCharge";
-        public const string FromStationName = "FromStationName";
-        public const string ToStationName = "ToStationName";
-        public const string CarrierName = "CarrierName";
+        public const string CustomerName = "ConsignorName";
+        public const string CustomerName2 = "ConsigneeName";
+        public const string BillTime = "ConsignmentInputTime";
+        public const string BillQuantity = "TotalVotes";
+        public const string PieceQuantity = "TotalQuantity";
+        public const string Weight = "TotalWeight";
+        public const string Volume = "TotalVolume";
+        public const string Freight = "TotalFreightFee";
+        public const string PickDeliveryFee = "PickUpPay";
+        public const string InsuranceCharge = "TotalFreightInsurance";
+        public const string CollectionCharge = "CollectionGoodsPayment";
+        public const string FromStationName = "DepartureStationName";
+        public const string ToStationName = "ArrivalStationName";
+        public const string CarrierName = "CarrierPartnerName";
         public const string ServiceCharge = "ServiceCharge";
-        public const string WindowFee = "WindowFee";
-        public const string HandlingCharges = "HandlingCharges";
+        public const string WindowFee = "StorageFee";
+        public const string HandlingCharges = "DeliveryCharge";
     }
 }
