@@ -236,6 +236,30 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void EachOpenDayHasItsOwnColumnWithItsOwnFigures()
+        {
+            using (Form host = new Form { Size = new System.Drawing.Size(1250, 750) })
+            {
+                Control screen = OpenCashReport(host, "c18e");
+                // two days of last month, neither submitted, each with a note of its own
+                DateTime first = Day.AddMonths(-1);
+                foreach (int day in new[] { 0, 1 })
+                {
+                    Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = "c18e-" + day, StationId = "c18e", SpotPay = 200m - 120m * day, GoodsDeliveryWay = "1", InputTime = first.AddDays(day).AddHours(9) }, "1", 1, "", "", 0 }).Resut);
+                }
+                object shown = Grid(screen).DataSource;
+                Field<CalendarPicker>(screen, "DtpStatisticalTime").SelectDate = first;
+                Click(screen, "btnSearch_Click");
+                WaitFor(() => Grid(screen).DataSource != shown);
+                Dictionary<string, List<StationCashReportDTO>> days = Field<Dictionary<string, List<StationCashReportDTO>>>(screen, "dateDic");
+                DataGridViewRow income = Grid(screen).Rows.Cast<DataGridViewRow>().Single(r => "UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日收入".Equals(r.Cells["NCStationName"].Value));
+                Func<DateTime, object> incomeOf = d => income.Cells[Grid(screen).Columns.Cast<DataGridViewColumn>().Single(c => c.Visible && c.DataPropertyName == days.Single(k => k.Value[0].ReportDate == d).Key).Index].Value;
+                Assert.Equal(string.Format("{0:N}", 200m), incomeOf(first));
+                Assert.Equal(string.Format("{0:N}", 80m), incomeOf(first.AddDays(1)));
+            }
+        }
+
+        [Fact]
         public void OtherIncomeEnteredInItsCellIsStoredAndShown()
         {
             using (Form host = new Form { Size = new System.Drawing.Size(1250, 750) })

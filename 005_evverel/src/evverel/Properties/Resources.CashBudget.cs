@@ -1,7 +1,7 @@
 namespace evverel.Properties
 {
     /// <summary>
-    /// 资金预算（站存资金收支）界面的文字资源。文字资源不在本仓库中：各项取其资源名（与编号的隐藏文字一样，界面显示键）
+    /// 资金预算（站存资金收支）界面的文字资源。文字资源不在本仓库中：各项取其资源名（与编号的隐藏文字一样，界面显示键）；带参数格式化的一项（日报）带其占位（月、日）
     /// </summary>
     internal static partial class Resources
     {
@@ -31,7 +31,7 @@ namespace evverel.Properties
         internal static string UCCashBudgetSolutionControl_StationCashReportGetCompleted_接收调拨 { get { return "UCCashBudgetSolutionControl_StationCashReportGetCompleted_接收调拨"; } }
         internal static string UCCashBudgetSolutionControl_StationCashReportGetCompleted_提货费 { get { return "UCCashBudgetSolutionControl_StationCashReportGetCompleted_提货费"; } }
         internal static string UCCashBudgetSolutionControl_StationCashReportGetCompleted_支出 { get { return "UCCashBudgetSolutionControl_StationCashReportGetCompleted_支出"; } }
-        internal static string UCCashBudgetSolutionControl_StationCashReportGetCompleted_日报 { get { return "UCCashBudgetSolutionControl_StationCashReportGetCompleted_日报"; } }
+        internal static string UCCashBudgetSolutionControl_StationCashReportGetCompleted_日报 { get { return "{0}月{1}日UCCashBudgetSolutionControl_StationCashReportGetCompleted_日报"; } }
         internal static string UCCashBudgetSolutionControl_StationCashReportGetCompleted_昨日结存 { get { return "UCCashBudgetSolutionControl_StationCashReportGetCompleted_昨日结存"; } }
         internal static string UCCashBudgetSolutionControl_StationCashReportGetCompleted_未扣运费 { get { return "UCCashBudgetSolutionControl_StationCashReportGetCompleted_未扣运费"; } }
         internal static string UCCashBudgetSolutionControl_StationCashReportGetCompleted_比落地票差50 { get { return "UCCashBudgetSolutionControl_StationCashReportGetCompleted_比落地票差50"; } }
