@@ -381,6 +381,8 @@ namespace evverel
                 jkTimerObj = new System.Windows.Forms.Timer();
                 jkTimerObj.Interval = 1000 * 120;
                 jkTimerObj.Tick += new EventHandler(jkTimerObj_Tick);
+                // 切换功能时 WorkForm 释放本界面而不关窗体：定时器随界面停止
+                this.Disposed += delegate { SetTimer(false); };
             }
 
             RefreshData(false);//加载数据
