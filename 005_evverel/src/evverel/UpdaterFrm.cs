@@ -19,7 +19,9 @@ namespace evverel
             this.StartPosition = FormStartPosition.CenterScreen;
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.ClientSize = new Size(360, 140);
-            Label lblVersion = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter, Text = StaticDatas.VersionId + " -> " + StaticDatas.ServerVersion };
+            Label lblVersion = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+            // 服务器版本由 IsThereNewVersion 取得（构造之后），显示时再取
+            this.Load += (s, e) => lblVersion.Text = StaticDatas.VersionId + " -> " + StaticDatas.ServerVersion;
             Button btnUpdate = new Button { Dock = DockStyle.Bottom, Height = 32, Text = "OK" };
             btnUpdate.Click += (s, e) =>
             {
