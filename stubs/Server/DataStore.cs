@@ -94,7 +94,7 @@ namespace StubServer
 
         /// <summary>
         /// 读种子文件：根元素下 Maintain、ClientVersion 的文本，Param 的 Key/Value，
-        /// 以及 CompanyUser、Staff、Station、Vehicle、PickUpAppointmentNote、ReconsignmentNote、ConsignmentRelation、Carrier（承运商）元素（属性名即DTO的属性名）
+        /// 以及 CompanyUser、Staff、Station、Vehicle、PickUpAppointmentNote、ReconsignmentNote、ConsignmentRelation、Carrier（承运商）、ConsignmentNote（内含 ConsignmentNoteDetail；无 InputTime 的以载入时为开单时间）元素（属性名即DTO的属性名）
         /// </summary>
         public static DataStore Load(string path)
         {
@@ -114,6 +114,13 @@ namespace StubServer
             data.ReconsignmentNotes.AddRange(root.Elements("ReconsignmentNote").Select(Fill<ReconsignmentNoteDTO>));
             data.ConsignmentRelations.AddRange(root.Elements("ConsignmentRelation").Select(Fill<ConsignmentRelationDTO>));
             data.Carriers.AddRange(root.Elements("Carrier").Select(Fill<CompanyCarrierDTO>));
+            foreach (XElement e in root.Elements("ConsignmentNote"))
+            {
+                ConsignmentNoteDTO note = Fill<ConsignmentNoteDTO>(e);
+                note.InputTime = note.InputTime ?? DateTime.Now;
+                note.ConsignmentNoteDetailList = e.Elements("ConsignmentNoteDetail").Select(Fill<ConsignmentNoteDetailDTO>).ToList();
+                data.ConsignmentNotes.Add(note);
+            }
             return data;
         }
 

@@ -372,16 +372,16 @@ namespace StubServer
         }
 
         /// <summary>
-        /// 按货名（arg0 含其文字）取货物分类：已开运单中的货名及其货物明细的类别码；arg2 为条数上限
+        /// 按货名（arg0 含其文字）取货物分类：已开运单中的货名及其货物明细的类别码与货运险费率；arg2 为条数上限
         /// </summary>
         public int GetGoodsClassifyByGoodsName(string arg0, string arg1, int arg2, out List<GoodsClassifyDTO> goodsClassifyList)
         {
             lock (m_data)
             {
                 goodsClassifyList = m_data.ConsignmentNotes.Where(n => n.CompanyUserId.ToString() == arg1)
-                    .SelectMany(n => (n.ConsignmentNoteDetailList ?? new List<ConsignmentNoteDetailDTO>()).Select(d => new { Name = d.GoodsName ?? n.GoodsName, d.GoodsTypeCode }))
+                    .SelectMany(n => (n.ConsignmentNoteDetailList ?? new List<ConsignmentNoteDetailDTO>()).Select(d => new { Name = d.GoodsName ?? n.GoodsName, d.GoodsTypeCode, d.FreightInsuranceRate }))
                     .Where(g => g.Name != null && g.Name.Contains(arg0 ?? string.Empty)).GroupBy(g => g.Name)
-                    .Select(g => new GoodsClassifyDTO { GoodsClassifyId = g.Key, GoodsName = g.Key, GoodsTypeCode = g.Select(x => x.GoodsTypeCode).FirstOrDefault(c => c != null) })
+                    .Select(g => new GoodsClassifyDTO { GoodsClassifyId = g.Key, GoodsName = g.Key, GoodsTypeCode = g.Select(x => x.GoodsTypeCode).FirstOrDefault(c => c != null), FreightInsuranceRate = g.Select(x => x.FreightInsuranceRate).FirstOrDefault(r => r != null) })
                     .Take(arg2 > 0 ? arg2 : int.MaxValue).ToList();
                 return 200;
             }

@@ -161,9 +161,6 @@ namespace Evverel.Tests
         {
             InsuranceFormBase unused = Filled("INS-SCR0", "1");
             unused.Dispose();
-            var details = new System.Collections.Generic.List<ConsignmentNoteDetailDTO> { new ConsignmentNoteDetailDTO { GoodsName = "冰箱", GoodsTypeCode = "G01", PackageName = "木箱", Quantity = 1, Weight = 80, DeclaredValue = 6000, FreightInsuranceRate = 0.003m } };
-            var saved = new ConsignmentNoteDTO { CompanyUserId = 1, StationId = "10", ConsignmentNoteNumber = "INS-SCR1", ConsignmentState = "5", InputTime = DateTime.Now, ConsignorName = "丙公司", AttnMobile = "13700000003", ConsigneeName = "丁公司", ConsignmentNoteDetailList = details };
-            Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { saved, "1", 1, "", "", 0 }).Resut);
 
             using (Form host = new Form())
             {
@@ -171,21 +168,21 @@ namespace Evverel.Tests
                 host.Controls.Add(screen);
                 host.Show();
                 DataGridView grid = Field<DataGridView>(screen, "dataGridViewInsurance");
-                WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => "INS-SCR1".Equals(r.Cells[1].Value)));
-                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => "INS-SCR1".Equals(r.Cells[1].Value));
+                WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => "S8001".Equals(r.Cells[1].Value)));
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => "S8001".Equals(r.Cells[1].Value));
                 Assert.Equal(6000m, row.Cells[9].Value);
                 Button submit = Field<ee56ControlLib.XShadowButton>(screen, "buttonSubmit");
 
                 // Nothing checked, or the insured's name left empty: the purchase cannot start.
                 grid.CurrentCell = row.Cells[1];
-                Assert.Equal("INS-SCR1", Field<Label>(screen, "labelValue1").Text);
-                Assert.Equal("丙公司", Field<ee56ControlLib.XTextBox>(screen, "textBoxName").Text);
+                Assert.Equal("S8001", Field<Label>(screen, "labelValue1").Text);
+                Assert.Equal("杭州电器厂", Field<ee56ControlLib.XTextBox>(screen, "textBoxName").Text);
                 Assert.False(submit.Enabled);
                 screen.GetType().GetMethod("DataGridViewInsurance_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { grid, new DataGridViewCellEventArgs(12, row.Index) });
                 Assert.Equal("1", Field<Label>(screen, "labelSummaryValue2").Text);
                 Field<ee56ControlLib.XTextBox>(screen, "textBoxName").Text = "";
                 Assert.False(submit.Enabled);
-                Field<ee56ControlLib.XTextBox>(screen, "textBoxName").Text = "丙公司";
+                Field<ee56ControlLib.XTextBox>(screen, "textBoxName").Text = "杭州电器厂";
                 Field<ee56ControlLib.XTextBox>(screen, "textBoxAmount").Text = "7000";
                 Assert.True(submit.Enabled);
 
@@ -203,7 +200,7 @@ namespace Evverel.Tests
                 };
                 timer.Start();
                 Handler(screen, "ButtonSubmit_Click", EventArgs.Empty);
-                Assert.Equal("INS-SCR1", openedFor);
+                Assert.Equal("S8001", openedFor);
                 Assert.Equal("7000", amount);
             }
         }
