@@ -389,7 +389,7 @@ namespace evverel
             CtEcHnGM0Qs = pPFcHCl4Fqm = null;
             if (GngcHvpdHQC != null)
             {
-                GngcHvpdHQC.ListConsignmentDetailDTO = new List<ConsignmentNoteDetailDTO>();
+                GngcHvpdHQC.ClearData();
             }
         }
 
