@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace ee56ControlLib
@@ -19,7 +20,7 @@ namespace ee56ControlLib
     /// 查询文本框：输入后由调用方填入 ControlList，下拉显示候选项；
     /// 点选一项后 ReturnControl 为该项，并触发 SetControlDataEventHandler。
     /// </summary>
-    public class SearchTextBoxDropDown : AlphaBlendTextBox
+    public class SearchTextBoxDropDown : AlphaBlendTextBox, IMessageFilter
     {
         private ToolStripDropDown m_DropDown;
         private Panel m_Container;
@@ -79,6 +80,7 @@ namespace ee56ControlLib
             this.SelectItemBackColor = Color.SkyBlue;
             this.AutoClose = true;
             this.IsDropDownAutoClose = true;
+            Application.AddMessageFilter(this);
             this.textbox.Click += delegate
             {
                 if (this.IsTextBoxClickShowDropdown)
@@ -222,6 +224,8 @@ namespace ee56ControlLib
             // 候选项用本框的字体（Mono 下拉的默认字体比一行候选项高，整行不画）
             this.m_DropDown.Font = this.Font;
             this.m_DropDown.Show(this, this.DropDownLocation);
+            // Mono 的 Show 让下拉截走全部按键（Application.KeyboardCapture）：按键交还本框，点在下拉外时由 PreFilterMessage 关下拉
+            typeof(ToolStrip).GetProperty("KeyboardActive", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this.m_DropDown, false);
             this.textbox.Focus();
         }
 
@@ -232,9 +236,22 @@ namespace ee56ControlLib
         {
             if (disposing)
             {
+                Application.RemoveMessageFilter(this);
                 this.m_DropDown.Dispose();
             }
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// 下拉开着时鼠标按在下拉之外：关下拉
+        /// </summary>
+        bool IMessageFilter.PreFilterMessage(ref Message m)
+        {
+            if (this.m_DropDown.Visible && (m.Msg == 0x0201 || m.Msg == 0x0204 || m.Msg == 0x0207) && !this.m_DropDown.Bounds.Contains(Control.MousePosition))
+            {
+                this.m_DropDown.Close(ToolStripDropDownCloseReason.AppClicked);
+            }
+            return false;
         }
 
         /// <summary>
