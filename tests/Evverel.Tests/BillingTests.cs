@@ -276,6 +276,7 @@ namespace Evverel.Tests
             // after the save the screen is cleared for the next note
             WaitFor(() => Field<Control>(screen, "WwdcH4cLVuV").Text != number);
             Assert.Equal(string.Empty, Field<Control>(screen, "OaEcHDwrRYx").Text);
+            Assert.Equal(new[] { "", "", "" }, new[] { "whGc6sB4qpH", "QYtcL7Zo4Cg", "rHMcLMuOlAF" }.Select(f => Field<Control>(row, f).Text).ToArray());
 
             // modify: the saved note read back into the screen, its consignee changed, saved again
             screen.GetType().GetMethod("GetBillByIDForModify", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { saved.ConsignmentNoteId });
@@ -287,34 +288,6 @@ namespace Evverel.Tests
             ConsignmentNoteDTO modified = (ConsignmentNoteDTO)Dispatch(EnumUIDataType.GetConsignmentNoteById, saved.ConsignmentNoteId).ContactObj;
             Assert.Equal("新收货方" + tag, modified.ConsigneeName);
             Assert.Equal(number, modified.ConsignmentNoteNumber);
-            host.Dispose();
-        }
-
-        [Fact]
-        public void AfterASaveTheNextNoteStartsWithAnEmptyGoodsRow()
-        {
-            StaticDatas.CompanyUserId = 1;
-            StaticDatas.InputStationId = "10";
-            StaticDatas.StaffId = "1001";
-            UCBilling screen = (UCBilling)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Transport]();
-            Form host = new Form { Width = 1100, Height = 700 };
-            host.Controls.Add(screen);
-            host.Show();
-            WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
-            string number = Field<Control>(screen, "WwdcH4cLVuV").Text;
-            Field<Control>(screen, "OaEcHDwrRYx").Text = "托运方";
-            Field<Control>(screen, "dVucHGvOaNI").Text = "收货方";
-            Field<Control>(screen, "cmbArrivalOutlets").Text = "上海站";
-            Field<Control>(screen, "cmbArrivalOutlets").Tag = "11";
-            Field<XRadioButton>(screen, "rbtnArrivalDelivery").Checked = true;
-            GoodsListItem row = Field<GoodsListItem>(screen, "GngcHvpdHQC");
-            Type(row, "whGc6sB4qpH", "服装");
-            Type(row, "QYtcL7Zo4Cg", "3");
-            Type(row, "rHMcLMuOlAF", "100");
-            Call(screen, "buttonSingleBill_Click", null, EventArgs.Empty);
-            WaitFor(() => Field<Control>(screen, "WwdcH4cLVuV").Text != number);
-            // the next note's goods, pieces and fee start empty
-            Assert.Equal(new[] { "", "", "" }, new[] { "whGc6sB4qpH", "QYtcL7Zo4Cg", "rHMcLMuOlAF" }.Select(f => Field<Control>(row, f).Text).ToArray());
             host.Dispose();
         }
 
