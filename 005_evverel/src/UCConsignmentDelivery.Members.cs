@@ -81,7 +81,8 @@ namespace evverel
             this.txtServiceFee.ReceivedFeeControl = this.txtServiceFeeReceived;
             this.pnlRecords.BringToFront();
             this.ClearConsignmentNote();
-            this.QueryWaitingNotes();
+            // 句柄建好后再查（Load）：Mono 下回复若早于句柄建成，列表会建在后台线程上，既不显示也点不动
+            this.Load += (s, e) => this.QueryWaitingNotes();
         }
         #endregion
 

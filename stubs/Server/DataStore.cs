@@ -94,7 +94,7 @@ namespace StubServer
 
         /// <summary>
         /// 读种子文件：根元素下 Maintain、ClientVersion 的文本，Param 的 Key/Value，
-        /// 以及 CompanyUser、Staff、Station、Vehicle、PickUpAppointmentNote、ReconsignmentNote、ConsignmentRelation、Carrier（承运商）元素（属性名即DTO的属性名）
+        /// 以及 CompanyUser、Staff、Station、Vehicle、PickUpAppointmentNote、ReconsignmentNote、ConsignmentRelation、Carrier（承运商）、LoadingNote（干线单，子元素 LoadingNoteDetail 为明细）、ConsignmentNote 元素（属性名即DTO的属性名）
         /// </summary>
         public static DataStore Load(string path)
         {
@@ -114,6 +114,13 @@ namespace StubServer
             data.ReconsignmentNotes.AddRange(root.Elements("ReconsignmentNote").Select(Fill<ReconsignmentNoteDTO>));
             data.ConsignmentRelations.AddRange(root.Elements("ConsignmentRelation").Select(Fill<ConsignmentRelationDTO>));
             data.Carriers.AddRange(root.Elements("Carrier").Select(Fill<CompanyCarrierDTO>));
+            data.LoadingNotes.AddRange(root.Elements("LoadingNote").Select(e =>
+            {
+                LoadingNoteDTO n = Fill<LoadingNoteDTO>(e);
+                n.LoadingNoteDetailList = e.Elements("LoadingNoteDetail").Select(Fill<LoadingNoteDetailDTO>).ToList();
+                return n;
+            }));
+            data.ConsignmentNotes.AddRange(root.Elements("ConsignmentNote").Select(Fill<ConsignmentNoteDTO>));
             return data;
         }
 

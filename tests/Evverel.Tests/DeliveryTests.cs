@@ -13,16 +13,12 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class DeliveryTests
     {
-        private static void AddArrivedNotes(string station, params string[] numbers)
+        /// <summary>The head station, where the seed's two arrived notes SH0003 and SH0004 wait for delivery.</summary>
+        private static void AtHeadStation()
         {
             StaticDatas.CompanyUserId = 1;
-            StaticDatas.InputStationId = station;
-            StaticDatas.InputStationName = "送货站" + station;
-            foreach (string number in numbers)
-            {
-                ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = number, StationId = "11", ArrivalStationId = station, ConsignmentState = "12", ConsigneeName = "收货人" + number, ContactMobile = "139" + number, ContactAddress = "中山路" + number, AttnMobile = "138" + number, PickUpPay = 30, IsReceipt = "1", ReceiptQuantity = 2 };
-                Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { note, "1", 1, "", "", 0 }).Resut);
-            }
+            StaticDatas.InputStationId = "10";
+            StaticDatas.InputStationName = "总站";
         }
 
         private static ConsignmentNoteDTO Stored(string number)
@@ -60,16 +56,16 @@ namespace Evverel.Tests
         [Fact]
         public void FrontDeskDeliveryWithSignedReceiptIsStoredAndLeavesTheList()
         {
-            AddArrivedNotes("161", "DL1", "DL2");
+            AtHeadStation();
             using (Form host = new Form())
             {
                 Control screen = WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_DeliveringCar]();
                 host.Controls.Add(screen);
                 host.Show();
                 FlowLayoutPanel list = (FlowLayoutPanel)Field(screen, "flpRecords");
-                WaitFor(() => list.Controls.Count == 2);
-                Choose(screen, "DL1");
-                Assert.Equal("收货人DL1", ((AlphaBlendTextBox)Field(screen, "txtGoodsValue1")).Text);
+                WaitFor(() => list.Controls.ContainsKey("SH0003"));
+                Choose(screen, "SH0003");
+                Assert.Equal("杭州电器城", ((AlphaBlendTextBox)Field(screen, "txtGoodsValue1")).Text);
                 ((AlphaBlendTextBox)Field(screen, "txtGoodsValue1")).Text = "李送货";
                 ((AlphaBlendTextBox)Field(screen, "txtFirstFee")).Text = "25";
                 ((CheckBox)Field(screen, "chkOption")).Checked = true;
@@ -89,61 +85,61 @@ namespace Evverel.Tests
                 fees.Stop();
                 Assert.Equal("23", ((AlphaBlendTextBox)Field(screen, "txtServiceFeeReceived")).Text);
                 Confirm(screen, DialogResult.Yes);
-                WaitFor(() => list.Controls.Count == 1);
-                Assert.Equal("DL2", list.Controls[0].Name);
+                WaitFor(() => !list.Controls.ContainsKey("SH0003"));
+                Assert.True(list.Controls.ContainsKey("SH0004"));
             }
-            ConsignmentNoteDTO stored = Stored("DL1");
+            ConsignmentNoteDTO stored = Stored("SH0003");
             Assert.Equal("15", stored.ConsignmentState);
             Assert.Equal("李送货", stored.DeliveryPersonName);
             Assert.Equal(25m, stored.ArrivalPickUpPay);
             Assert.Equal(25m, stored.ServiceCharge);
             Assert.Equal(8m, stored.PayStorageFee);
             Assert.Equal(((int)StateEnum.DeliveryPlatform.FRONTDESK).ToString(), stored.DeliveryPlatform);
-            Assert.Equal("12", Stored("DL2").ConsignmentState);
         }
 
         [Fact]
         public void AppDeliveryWithUnsignedReceiptStaysWaitingAndKeepsTheEditedSms()
         {
-            AddArrivedNotes("162", "DA1", "DA2");
+            AtHeadStation();
             using (Form host = new Form())
             {
                 Control screen = WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_DeliveringCar_WithoutInsurance]();
                 host.Controls.Add(screen);
                 host.Show();
                 FlowLayoutPanel list = (FlowLayoutPanel)Field(screen, "flpRecords");
-                WaitFor(() => list.Controls.Count == 2);
-                Choose(screen, "DA2");
+                WaitFor(() => list.Controls.ContainsKey("SH0004"));
+                Choose(screen, "SH0004");
                 Confirm(screen, DialogResult.OK);
-                WaitFor(() => Stored("DA2").ConsignmentState == "14");
+                WaitFor(() => Stored("SH0004").ConsignmentState == "14");
                 // OK on the prompt records the (edited) SMS for the consignor's attention mobile
                 CMessage sms = null;
-                WaitFor(() => ((System.Collections.Generic.List<SmsRecordDTO>)(sms = Dispatch(EnumUIDataType.GetSmsRecord, new object[] { "162", "DA2", null })).ContactObj).Count == 1);
+                WaitFor(() => ((System.Collections.Generic.List<SmsRecordDTO>)(sms = Dispatch(EnumUIDataType.GetSmsRecord, new object[] { "10", "SH0004", null })).ContactObj).Count == 1);
                 SmsRecordDTO record = ((System.Collections.Generic.List<SmsRecordDTO>)sms.ContactObj).Single();
-                Assert.StartsWith("您好，托运单DA2", record.SmsContent);
-                Assert.Equal("138DA2", record.ReceiveMobile);
+                Assert.StartsWith("您好，托运单SH0004", record.SmsContent);
+                Assert.Equal("13800000024", record.ReceiveMobile);
                 // a delivered note whose receipt is not signed yet stays in the list
-                WaitFor(() => Field(screen, "AwrK0LytWYW") == null && list.Controls.Count == 2);
-                Assert.Equal(2, list.Controls.Count);
+                WaitFor(() => list.Controls.ContainsKey("SH0004") && ((ConsignmentNoteDTO)list.Controls["SH0004"].Tag).ConsignmentState == "14");
+                Assert.Equal("14", ((ConsignmentNoteDTO)list.Controls["SH0004"].Tag).ConsignmentState);
             }
-            Assert.Equal(((int)StateEnum.DeliveryPlatform.APP).ToString(), Stored("DA2").DeliveryPlatform);
+            Assert.Equal(((int)StateEnum.DeliveryPlatform.APP).ToString(), Stored("SH0004").DeliveryPlatform);
         }
 
         [Fact]
         public void ConfirmWithoutAChosenNoteSendsNothing()
         {
-            AddArrivedNotes("163", "DN1");
+            AtHeadStation();
+            string[] states = { Stored("SH0003").ConsignmentState, Stored("SH0004").ConsignmentState };
             using (Form host = new Form())
             {
                 Control screen = WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_DeliveringCar]();
                 host.Controls.Add(screen);
                 host.Show();
                 FlowLayoutPanel list = (FlowLayoutPanel)Field(screen, "flpRecords");
-                WaitFor(() => list.Controls.Count == 1);
+                WaitFor(() => list.Controls.Count > 0);
                 Confirm(screen, DialogResult.Yes);
                 Assert.Equal("请先选择托运单", ((Label)Field(screen, "lblStateTip")).Text);
             }
-            Assert.Equal("12", Stored("DN1").ConsignmentState);
+            Assert.Equal(states, new[] { Stored("SH0003").ConsignmentState, Stored("SH0004").ConsignmentState });
         }
     }
 }

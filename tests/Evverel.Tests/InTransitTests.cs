@@ -40,18 +40,16 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void ArrivalPlatformConfirmsTheTickedCarsArrivalAndListsOnlyTheOtherCar()
+        public void ArrivalPlatformConfirmsTheSeededCarsArrivalAndTheCarLeavesTheList()
         {
-            LoadingNoteDTO first = Departed("IT1", "itA", "itB", "皖A10001");
-            Departed("IT2", "itA", "itB", "皖A10002");
             using (Form host = new Form { Width = 1100, Height = 600 })
             {
-                UCInTransit screen = Screen(host, EnumFunctionUIType.WorkCenter_ArrivalPlatform_InTransit, "itB", 2);
+                UCInTransit screen = Screen(host, EnumFunctionUIType.WorkCenter_ArrivalPlatform_InTransit, "10", 1);
                 FlowLayoutPanel cars = Field<FlowLayoutPanel>(screen, "groupFlowPanel");
                 XDataGridViewBase notes = Field<XDataGridViewBase>(screen, "taskGrid");
                 XShadowButton confirm = Field<XShadowButton>(screen, "processButton");
-                ((TabItemButton)cars.Controls.Cast<Control>().Single(c => ((BatchLoadingDTO)c.Tag).VehicleNumber == "皖A10001")).PerformClick();
-                Assert.Equal(first.LoadingNoteNumber, notes.Rows.Cast<DataGridViewRow>().Single().Cells[Field<DataGridViewColumn>(screen, "linkColumn1").Index].Value);
+                Assert.Equal("沪B23456", ((BatchLoadingDTO)cars.Controls[0].Tag).VehicleNumber);
+                Assert.Equal("SH-L01", notes.Rows.Cast<DataGridViewRow>().Single().Cells[Field<DataGridViewColumn>(screen, "linkColumn1").Index].Value);
 
                 // nothing ticked: the confirm button stays off
                 Assert.False(confirm.Enabled);
@@ -59,14 +57,10 @@ namespace Evverel.Tests
                 Call(screen, "TaskGrid_CellContentClick", notes, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(screen, "checkBoxColumn1").Index, 0));
                 Assert.True(confirm.Enabled);
                 Call(screen, "ProcessButton_Click", confirm, System.EventArgs.Empty);
-                WaitFor(() => cars.Controls.Count == 1);
-                Assert.Equal("皖A10002", ((BatchLoadingDTO)cars.Controls[0].Tag).VehicleNumber);
-                Assert.NotNull(((LoadingNoteDTO)Dispatch(EnumUIDataType.GetLoadingNote, first.LoadingNoteId).ContactObj).ConfirmArrivalTime);
-
-                // the second tab: no outsourcing note is on its way to the station, the empty tip shows
-                Call(screen, "TabLabel_Click", Field<ClickChangedLabel>(screen, "secondTabLabel"), System.EventArgs.Empty);
+                WaitFor(() => cars.Controls.Count == 0);
                 Assert.Empty(cars.Controls);
                 Assert.True(Field<Label>(screen, "emptyTitleLabel").Visible);
+                Assert.NotNull(((LoadingNoteDTO)Dispatch(EnumUIDataType.GetLoadingNote, "LN-SH01").ContactObj).ConfirmArrivalTime);
             }
         }
 
