@@ -264,7 +264,7 @@ namespace Evverel.Tests
             Type(row, "QYtcL7Zo4Cg", "3");
             Type(row, "rHMcLMuOlAF", "100");
 
-            screen.GetType().GetMethod("buttonSingleBill_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+            Call(screen, "buttonSingleBill_Click", null, EventArgs.Empty);
             CMessage found = null;
             WaitFor(() => (found = Dispatch(EnumUIDataType.GetConsignmentNoteByConsignmentNoteNumberAndCompanyUserId, new object[] { number, 1 })).ContactObj != null);
             ConsignmentNoteDTO saved = Assert.IsType<ConsignmentNoteDTO>(found.ContactObj);
@@ -283,7 +283,7 @@ namespace Evverel.Tests
             WaitFor(() => Field<Control>(screen, "WwdcH4cLVuV").Text == number);
             Assert.Equal("收货方" + tag, Field<Control>(screen, "dVucHGvOaNI").Text);
             Field<Control>(screen, "dVucHGvOaNI").Text = "新收货方" + tag;
-            screen.GetType().GetMethod("buttonSingleBill_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+            Call(screen, "buttonSingleBill_Click", null, EventArgs.Empty);
             WaitFor(() => ((ConsignmentNoteDTO)Dispatch(EnumUIDataType.GetConsignmentNoteById, saved.ConsignmentNoteId).ContactObj).ConsigneeName != saved.ConsigneeName);
             ConsignmentNoteDTO modified = (ConsignmentNoteDTO)Dispatch(EnumUIDataType.GetConsignmentNoteById, saved.ConsignmentNoteId).ContactObj;
             Assert.Equal("新收货方" + tag, modified.ConsigneeName);
@@ -401,7 +401,7 @@ namespace Evverel.Tests
                     grid.Rows[0].Cells[0].Value = "TT1";
                     grid.Rows[1].Cells[0].Value = "TT2";
                     sent = true;
-                    f.GetType().GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+                    Call(f, "btnOk_Click", null, EventArgs.Empty);
                 }
                 foreach (OperateTipForm f in Application.OpenForms.OfType<OperateTipForm>().ToList()) { f.DialogResult = DialogResult.Yes; }
             };
@@ -415,7 +415,7 @@ namespace Evverel.Tests
             Field<XRadioButton>(screen, "rbtnArrivalDelivery").Checked = true;
             Type(Field<GoodsListItem>(screen, "GngcHvpdHQC"), "whGc6sB4qpH", "瓷器");
             Type(Field<GoodsListItem>(screen, "GngcHvpdHQC"), "QYtcL7Zo4Cg", "2");
-            screen.GetType().GetMethod("buttonSingleBill_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+            Call(screen, "buttonSingleBill_Click", null, EventArgs.Empty);
             WaitFor(() => Dispatch(EnumUIDataType.GetConsignmentNoteByConsignmentNoteNumberAndCompanyUserId, new object[] { number, 1 }).ContactObj != null);
             answer.Dispose();
             host.Dispose();

@@ -15,11 +15,6 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class CashReportTests
     {
-        private static void Click(object owner, string handler)
-        {
-            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
-        }
-
         private static void SignIn()
         {
             StaticDatas.CompanyUserId = 1;
@@ -40,7 +35,7 @@ namespace Evverel.Tests
                 Assert.False(Field<XShadowButton>(wrong, "btnOk").Enabled);
                 Field<XTextBox>(wrong, "txtAmount").Text = "12.345";
                 Assert.True(Field<XShadowButton>(wrong, "btnOk").Enabled);
-                Click(wrong, "btnOK_Click");
+                Call(wrong, "btnOK_Click", null, EventArgs.Empty);
                 Field<XTextBox>(wrong, "txtAmount").Text = " ";
                 Assert.False(Field<XShadowButton>(wrong, "btnOk").Enabled);
             }
@@ -50,7 +45,7 @@ namespace Evverel.Tests
                 {
                     Field<XTextBox>(form, "txtAmount").Text = amount;
                     Field<XTextBox>(form, "txtExpenseRemark").Text = "油费";
-                    Click(form, "btnOK_Click");
+                    Call(form, "btnOK_Click", null, EventArgs.Empty);
                     WaitFor(() => form.DialogResult == DialogResult.OK);
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                 }
@@ -72,7 +67,7 @@ namespace Evverel.Tests
             }
             using (DailyCashReportCommonForm form = new DailyCashReportCommonForm(StateEnum.CheckType.PickUp, notes.Select(n => (object)new PickUpSettlementNoteDTO { PickUpSettlementNoteId = n.PickUpSettlementNoteId }).ToList()))
             {
-                Click(form, "btnConfirm_Click");
+                Call(form, "btnConfirm_Click", null, EventArgs.Empty);
                 WaitFor(() => form.DialogResult == DialogResult.OK);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             }
@@ -87,7 +82,7 @@ namespace Evverel.Tests
             List<object> rows = new[] { "C7", "C8" }.Select(n => (object)new StationConsignmentDataDTO { ConsignmentNoteNumber = n, CompanyUserId = 1, StationId = "10" }).ToList();
             using (DailyCashReportCommonForm form = new DailyCashReportCommonForm(StateEnum.CheckType.Read, rows))
             {
-                Click(form, "btnConfirm_Click");
+                Call(form, "btnConfirm_Click", null, EventArgs.Empty);
                 WaitFor(() => form.DialogResult == DialogResult.OK);
             }
             List<StationConsignmentDataDTO> booked = StubServer.Server.Data.CheckedConsignmentData.Where(d => d.ConsignmentNoteNumber == "C7" || d.ConsignmentNoteNumber == "C8").ToList();
@@ -103,13 +98,13 @@ namespace Evverel.Tests
             item.addItemEventHandler = () => added++;
             new Panel().Controls.Add(item);
             item.ItemName = "装卸费";
-            item.GetType().GetMethod("MouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { null, EventArgs.Empty });
+            Call(item, "MouseClick", null, EventArgs.Empty);
             Assert.Equal(1, added);
             Assert.Equal(ControlState.Save, item.CurrrentState);
             CashSubjectDTO subject = item.CashSubjectDTO;
             Assert.Equal("装卸费", subject.SubjectName);
             Assert.Equal("1", subject.IsEnabled);
-            Click(item, "DeleteCategory");
+            Call(item, "DeleteCategory", null, EventArgs.Empty);
             Assert.Equal("0", subject.IsEnabled);
             Assert.False(item.Visible);
         }
@@ -124,12 +119,12 @@ namespace Evverel.Tests
                 closeTip.Tick += delegate { foreach (OperateTipForm tip in Application.OpenForms.OfType<OperateTipForm>().ToList()) { tips++; tip.Close(); } };
                 closeTip.Start();
                 Field<XTextBox>(form, "nameTextBox").Text = " 运费 ";
-                Click(form, "OkButton_Click");
+                Call(form, "OkButton_Click", null, EventArgs.Empty);
                 closeTip.Stop();
                 Assert.Equal(1, tips);
                 Assert.Equal(DialogResult.None, form.DialogResult);
                 Field<XTextBox>(form, "nameTextBox").Text = " 停车费 ";
-                Click(form, "OkButton_Click");
+                Call(form, "OkButton_Click", null, EventArgs.Empty);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal("停车费", form.CashCustomName);
             }
@@ -140,9 +135,9 @@ namespace Evverel.Tests
         {
             using (ConfirmCashDailyReportForm form = new ConfirmCashDailyReportForm())
             {
-                Click(form, "btn_pwOk_Click");
+                Call(form, "btn_pwOk_Click", null, EventArgs.Empty);
                 Assert.Equal(DialogResult.None, form.DialogResult);
-                Click(form, "btn_pwOk_Click");
+                Call(form, "btn_pwOk_Click", null, EventArgs.Empty);
                 Assert.Equal(DialogResult.Yes, form.DialogResult);
             }
         }
@@ -216,7 +211,7 @@ namespace Evverel.Tests
                 }
                 object shown = Grid(screen).DataSource;
                 Field<CalendarPicker>(screen, "DtpStatisticalTime").SelectDate = first;
-                Click(screen, "btnSearch_Click");
+                Call(screen, "btnSearch_Click", null, EventArgs.Empty);
                 WaitFor(() => Grid(screen).DataSource != shown);
                 Dictionary<string, List<StationCashReportDTO>> days = Field<Dictionary<string, List<StationCashReportDTO>>>(screen, "dateDic");
                 DataGridViewRow income = Grid(screen).Rows.Cast<DataGridViewRow>().Single(r => "UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日收入".Equals(r.Cells["NCStationName"].Value));
@@ -241,7 +236,7 @@ namespace Evverel.Tests
                     {
                         fill.Stop();
                         Field<XTextBox>(form, "txtAmount").Text = "30";
-                        Click(form, "btnOK_Click");
+                        Call(form, "btnOK_Click", null, EventArgs.Empty);
                     }
                 };
                 fill.Start();
@@ -265,11 +260,11 @@ namespace Evverel.Tests
                 Control screen = OpenCashReport(host, "c18c");
                 Func<StationCashReportDTO> day = () => StubServer.Server.Data.StationCashReports.Single(r => r.StationId == "c18c" && r.ReportDate == Day);
                 // no day ticked: nothing is submitted
-                Click(screen, "rbtn_Submit_Click");
+                Call(screen, "rbtn_Submit_Click", null, EventArgs.Empty);
                 Assert.Null(day().StationSubmitTime);
                 DataGridViewCell cell = DayCell(screen, "UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日收入");
                 ((DataGridViewCheckboxHeaderCell)Grid(screen).Columns[cell.ColumnIndex].HeaderCell).Checked = true;
-                Click(screen, "rbtn_Submit_Click");
+                Call(screen, "rbtn_Submit_Click", null, EventArgs.Empty);
                 WaitFor(() => day().StationSubmitTime != null);
                 Assert.Equal("1001", day().StationStaffId);
                 Assert.Equal("2", day().DataSubmitState);

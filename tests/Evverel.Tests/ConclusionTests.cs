@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
@@ -193,7 +192,7 @@ namespace Evverel.Tests
                 Assert.Contains("33", new[] { Field<Label>(screen, "lblSum1").Text, Field<Label>(screen, "lblSum2").Text, Field<Label>(screen, "lblSum3").Text, Field<Label>(screen, "lblSum4").Text, Field<Label>(screen, "lblSum5").Text });
 
                 int row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[number.Index].Value == "SC-25-1").Index;
-                Answer<ConclusionOfConsignmentForm>(form => typeof(ConclusionOfDeliveryFeeContrnsForm).GetMethod("btnSure_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
+                Answer<ConclusionOfConsignmentForm>(form => Call(form, "btnSure_Click", null, EventArgs.Empty));
                 Call(screen, "dataGridView1_CellContentClick", grid, new DataGridViewCellEventArgs(conclusion.Index, row));
                 // once concluded, the row's conclusion cell is text: a second click opens nothing
                 Assert.IsType<DataGridViewTextBoxCell>(grid.Rows[row].Cells[conclusion.Index]);
@@ -231,7 +230,7 @@ namespace Evverel.Tests
                 Assert.Equal(17m, grid.Rows.Cast<DataGridViewRow>().Sum(r => (decimal)r.Cells[fee.Index].Value));
 
                 int row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[number.Index].Value == "SC-26-2").Index;
-                Answer<ConclusionOfDeliveryFeeForm>(form => typeof(ConclusionOfDeliveryFeeContrnsForm).GetMethod("btnSure_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
+                Answer<ConclusionOfDeliveryFeeForm>(form => Call(form, "btnSure_Click", null, EventArgs.Empty));
                 Call(screen, "dataGridView1_CellContentClick", grid, new DataGridViewCellEventArgs(conclusion.Index, row));
             }
             StationConcludeConsignmentDTO stored = Assert.Single(StubServer.Server.Data.StationConcludeConsignments, c => c.ConsignmentNoteNumber == "SC-26-2");
@@ -305,7 +304,7 @@ namespace Evverel.Tests
                 WaitFor(() => rows().SequenceEqual(new[] { "LH-28-1=12" }));
                 Assert.Equal(new[] { "LH-28-1=12" }, rows());
 
-                Answer<ConclusionOfHandlingFeeForm>(form => typeof(ConclusionOfDeliveryFeeContrnsForm).GetMethod("btnSure_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
+                Answer<ConclusionOfHandlingFeeForm>(form => Call(form, "btnSure_Click", null, EventArgs.Empty));
                 Call(screen, "dataGridView1_CellContentClick", grid, new DataGridViewCellEventArgs(conclusion.Index, 0));
                 StationConcludeLoadingDTO stored = Assert.Single(StubServer.Server.Data.StationConcludeLoadings, c => c.LoadingNoteNumber == "LH-28-1");
                 Assert.Equal(((int)StateEnum.StationConcludeType.DepartureHandling).ToString(), stored.StationConcludeType);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
@@ -131,13 +130,13 @@ namespace Evverel.Tests
                 Assert.Equal(new[] { "L1", "L2" }, ((List<StaffLogDTO>)logs.DataSource).Select(l => l.LogTitle));
                 Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), logs.Rows[0].Cells["colDate"].FormattedValue);
 
-                form.GetType().GetMethod("lnkWriteLog_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                Call(form, "lnkWriteLog_Click", null, EventArgs.Empty);
                 Field<XTextBox>(form, "txtLogTitle").Text = "L3";
                 // no content yet: the log cannot be saved
                 Assert.False(Field<XShadowButton>(form, "btnSave").Enabled);
                 Field<XTextBox>(form, "txtLogContent").Text = "today's work";
                 Assert.True(Field<XShadowButton>(form, "btnSave").Enabled);
-                form.GetType().GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                Call(form, "btnSave_Click", null, EventArgs.Empty);
                 WaitFor(() => !Field<XColorPanel>(form, "pnlWriteLog").Visible);
                 Assert.Equal("today's work", Assert.Single(((List<StaffLogDTO>)Dispatch(EnumUIDataType.GetStaffLogList, "log-staff").ContactObj).Where(l => l.LogTitle == "L3")).LogContent);
             }

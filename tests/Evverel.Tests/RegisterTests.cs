@@ -14,11 +14,6 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class RegisterTests
     {
-        private static void Click(object owner, string handler)
-        {
-            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
-        }
-
         private static void AddNoteWithTrays(string stationId, string number, params ConsignmentTrayDetailDTO[] trays)
         {
             var note = new ConsignmentNoteDTO { CompanyUserId = 1, StationId = stationId, ConsignmentNoteNumber = number, ConsignmentTrayDetailList = trays.ToList() };
@@ -46,7 +41,7 @@ namespace Evverel.Tests
                 choose("托盘一站");
                 Field<CalendarPicker>(screen, "cpStartDate").SelectDate = DateTime.Today;
                 Field<CalendarPicker>(screen, "cpEndDate").SelectDate = DateTime.Today;
-                Click(screen, "btnSearch_Click");
+                Call(screen, "btnSearch_Click", null, EventArgs.Empty);
                 Assert.False(button.Enabled);
                 WaitFor(() => button.Enabled);
                 Assert.Equal(new[] { "P1", "P2" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["columnOpertateTrayCode"].Value).ToArray());
@@ -54,7 +49,7 @@ namespace Evverel.Tests
 
                 // A station with no trays leaves the grid empty, not showing the last rows.
                 choose("托盘九站");
-                Click(screen, "btnSearch_Click");
+                Call(screen, "btnSearch_Click", null, EventArgs.Empty);
                 WaitFor(() => button.Enabled);
                 Assert.Equal(0, grid.RowCount);
             }
@@ -72,17 +67,17 @@ namespace Evverel.Tests
             {
                 form.Show();
                 var grid = Field<XDataGridViewBase>(form, "dataGridView");
-                Click(form, "pbCloudTrans_Click");
+                Call(form, "pbCloudTrans_Click", null, EventArgs.Empty);
                 grid.EndEdit();
                 grid.Rows[1].Cells[0].Value = "Q1";
 
                 // The same number twice stops the save before anything is sent.
-                Click(form, "btnOk_Click");
+                Call(form, "btnOk_Click", null, EventArgs.Empty);
                 Assert.True(Field<Control>(form, "btnOk").Enabled);
                 Assert.Equal(DialogResult.None, form.DialogResult);
 
                 grid.Rows[1].Cells[0].Value = "Q2";
-                Click(form, "btnOk_Click");
+                Call(form, "btnOk_Click", null, EventArgs.Empty);
                 WaitFor(() => form.TotalTrayUseFee != null);
                 Assert.Equal(13m, form.TotalTrayUseFee);
                 Assert.Equal(new[] { "1", "0" }, form.ConsignmentTrayDetailData.Select(t => t.IsPaymentFees).ToArray());
@@ -110,9 +105,9 @@ namespace Evverel.Tests
 
                 grid.ClearSelection();
                 grid.Rows[1].Selected = true;
-                Click(form, "xbtn_Change_Click");
+                Call(form, "xbtn_Change_Click", null, EventArgs.Empty);
                 Assert.Equal("电话：13800000001", Field<Label>(form, "xLbl_CarrierPhoneNum").Text);
-                Click(form, "xbtn_OK_Change_Click");
+                Call(form, "xbtn_OK_Change_Click", null, EventArgs.Empty);
                 WaitFor(() => form.DialogResult == DialogResult.OK);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             }
@@ -135,7 +130,7 @@ namespace Evverel.Tests
 
         private static void SaveRow(UCBriefBaseRegistionRow row)
         {
-            typeof(UCBriefBaseRegistionRow).GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(row, new object[] { null, EventArgs.Empty });
+            Call(row, "btnSave_Click", null, EventArgs.Empty);
         }
 
         [Fact]
@@ -148,7 +143,7 @@ namespace Evverel.Tests
                 int before = grid.RowCount;
                 Assert.True(before > 0);
 
-                Click(screen, "BtnAddStationStaffInfo_Click");
+                Call(screen, "BtnAddStationStaffInfo_Click", null, EventArgs.Empty);
                 var row = grid.Controls.OfType<UCBriefOutletsRegistion>().Single(r => !r.IsReadOnly);
                 SaveRow(row);
                 Assert.Equal("请输入员工姓名", Field<Label>(row, "lblError").Text);
@@ -195,7 +190,7 @@ namespace Evverel.Tests
                 var grid = Field<XDataGridViewBase>(screen, "dgvRegisteInfo");
                 var button = Field<Control>(screen, "btnAddStaffInfo");
 
-                Click(screen, "BtnAddStaffInfo_Click");
+                Call(screen, "BtnAddStaffInfo_Click", null, EventArgs.Empty);
                 Assert.False(button.Enabled);
                 var row = grid.Controls.OfType<UCBriefOperateRegistion>().Single(r => !r.IsReadOnly);
                 Field<TextBox>(row, "txtName").Text = "钱员工";
@@ -262,15 +257,15 @@ namespace Evverel.Tests
                 using (var form = new StationManagerNewForm())
                 {
                     form.Show();
-                    Click(form, "BtnAddStation_Click");
+                    Call(form, "BtnAddStation_Click", null, EventArgs.Empty);
                     var item = Field<XDataGridViewBase>(form, "dgvStation").Controls.OfType<UCStationItem>().Single();
                     Field<TextBox>(item, "txtName").Text = "总站";
-                    Click(item, "btnSave_Click");
+                    Call(item, "btnSave_Click", null, EventArgs.Empty);
                     Assert.Equal(count, StaticDatas.listStation.Count);
 
                     Field<TextBox>(item, "txtName").Text = "宁波站";
                     Field<TextBox>(item, "txtAddress").Text = "中山东路9号";
-                    Click(item, "btnSave_Click");
+                    Call(item, "btnSave_Click", null, EventArgs.Empty);
                     WaitFor(() => StaticDatas.listStation.Any(s => s.StationName == "宁波站"));
                 }
                 StationDTO added = StaticDatas.listStation.Single(s => s.StationName == "宁波站");
