@@ -25,6 +25,16 @@ namespace Evverel.Tests
             return row;
         }
 
+        /// <summary>The transport billing screen as WorkForm makes it, shown on a form of its own.</summary>
+        private static UCBilling ShownBilling(out Form host)
+        {
+            UCBilling screen = (UCBilling)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Transport]();
+            host = new Form { Width = 1100, Height = 700 };
+            host.Controls.Add(screen);
+            host.Show();
+            return screen;
+        }
+
         private static void Type(GoodsListItem row, string field, string text)
         {
             Field<Control>(row, field).Text = text;
@@ -189,10 +199,8 @@ namespace Evverel.Tests
             string tag = DateTime.Now.Ticks.ToString();
             ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, StationId = "10", ConsignmentNoteNumber = "BQ" + tag, ConsignorName = "托运" + tag, AttnName = "王五", ArrivalLocation = "到达" + tag };
             Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { note, "1", 1, "", "", 0 }).Resut);
-            UCBilling screen = (UCBilling)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Transport]();
-            Form host = new Form { Width = 1100, Height = 700 };
-            host.Controls.Add(screen);
-            host.Show();
+            Form host;
+            UCBilling screen = ShownBilling(out host);
             // once shown, the screen loads the station's arrival places
             SearchTextBoxDropDown places = Field<SearchTextBoxDropDown>(screen, "ULkcH2A7sBV");
             WaitFor(() => places.ControlList != null && places.ControlList.Any(c => c.Text == note.ArrivalLocation));
@@ -243,10 +251,8 @@ namespace Evverel.Tests
             StaticDatas.InputStationId = "10";
             StaticDatas.InputStationName = "总站";
             StaticDatas.StaffId = "1001";
-            UCBilling screen = (UCBilling)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Transport]();
-            Form host = new Form { Width = 1100, Height = 700 };
-            host.Controls.Add(screen);
-            host.Show();
+            Form host;
+            UCBilling screen = ShownBilling(out host);
             // once shown, the screen builds its goods row and asks for the next number and the arrival stations
             XTextBoxDropDownList outlets = Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets");
             WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8 && outlets.ControlList != null);
@@ -294,10 +300,8 @@ namespace Evverel.Tests
         [Fact]
         public void TheLabelButtonOffersALabelAPieceAndWithoutPrinterAsksToSetOneUp()
         {
-            UCBilling screen = (UCBilling)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Transport]();
-            Form host = new Form { Width = 1100, Height = 700 };
-            host.Controls.Add(screen);
-            host.Show();
+            Form host;
+            UCBilling screen = ShownBilling(out host);
             WaitFor(() => Field<GoodsListItem>(screen, "GngcHvpdHQC") != null);
             Type(Field<GoodsListItem>(screen, "GngcHvpdHQC"), "QYtcL7Zo4Cg", "5");
             int offered = 0;
@@ -373,10 +377,8 @@ namespace Evverel.Tests
             StaticDatas.StaffId = "1001";
             // station 10 is an experience station: its billing screen loads the combine-note carriers
             StaticDatas.listStation = (List<StationDTO>)Dispatch(EnumUIDataType.GetStationList, 1).ContactObj;
-            UCBilling screen = (UCBilling)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_ReceivingPlatform_Billing_Transport]();
-            Form host = new Form { Width = 1100, Height = 700 };
-            host.Controls.Add(screen);
-            host.Show();
+            Form host;
+            UCBilling screen = ShownBilling(out host);
             // the arrival carriers come after the transport carriers, each once the one before is back; the save needs an arrival station
             WaitFor(() => Field<XTextBoxDropDownList>(screen, "xddlArrivalCompany").ControlList != null && Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets").ControlList != null
                 && Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
