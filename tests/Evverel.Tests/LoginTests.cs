@@ -75,10 +75,28 @@ namespace Evverel.Tests
         [Fact]
         public void WrongPasswordIsRefusedWithATip()
         {
-            CMessage reply = Dispatch(EnumUIDataType.LoginByCompanyUser, new object[] { "demo", "wrong" });
-            Assert.Equal(401, reply.Resut);
-            Assert.False(string.IsNullOrEmpty(reply.ErrorTips));
-            Assert.Equal(EnumUIDataType.LoginByCompanyUser, reply.ContactMsg.BussinessType);
+            Form mainForm = StaticDatas.CurrentMainForm;
+            string caption = null, tip = null;
+            Timer answer = new Timer { Interval = 50 };
+            answer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                {
+                    caption = box.Text;
+                    tip = Field<string>(box, "msgbox_text");
+                    box.Close();
+                }
+            };
+            answer.Start();
+            using (LoginFormNew login = SignIn("1001", "wrong", false))
+            {
+                WaitFor(() => tip != null);
+                answer.Dispose();
+                Assert.Equal("LoginByStaff", caption);
+                Assert.Matches(@".+ \(401\)$", tip);
+                Assert.True(login.Visible && login.Controls["btnLogin"].Enabled);
+                Assert.Same(mainForm, StaticDatas.CurrentMainForm);
+            }
         }
     }
 }
