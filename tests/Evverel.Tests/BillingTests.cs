@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
@@ -116,7 +115,7 @@ namespace Evverel.Tests
             weight.Text = "1.234";
             weight.SelectionStart = 5;
             KeyPressEventArgs key = new KeyPressEventArgs('5');
-            row.GetType().GetMethod("WeightInput_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(row, new object[] { weight, key });
+            Call(row, "WeightInput_KeyPress", weight, key);
             Assert.True(key.Handled);
         }
 
@@ -285,7 +284,7 @@ namespace Evverel.Tests
             Assert.Equal(new[] { "", "", "" }, new[] { "whGc6sB4qpH", "QYtcL7Zo4Cg", "rHMcLMuOlAF" }.Select(f => Field<Control>(row, f).Text).ToArray());
 
             // modify: the saved note read back into the screen, its consignee changed, saved again
-            screen.GetType().GetMethod("GetBillByIDForModify", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { saved.ConsignmentNoteId });
+            Call(screen, "GetBillByIDForModify", saved.ConsignmentNoteId);
             WaitFor(() => Field<Control>(screen, "WwdcH4cLVuV").Text == number);
             Assert.Equal("收货方" + tag, Field<Control>(screen, "dVucHGvOaNI").Text);
             Field<Control>(screen, "dVucHGvOaNI").Text = "新收货方" + tag;
@@ -313,7 +312,7 @@ namespace Evverel.Tests
                 foreach (PrintSetTipsForm f in Application.OpenForms.OfType<PrintSetTipsForm>().ToList()) { printerAsked = true; f.DialogResult = DialogResult.Cancel; }
             };
             answer.Start();
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Control>(screen, "btnPrintLabel"), new object[] { EventArgs.Empty });
+            Call(Field<Control>(screen, "btnPrintLabel"), "OnClick", EventArgs.Empty);
             answer.Dispose();
             Assert.Equal(5, offered);
             Assert.True(printerAsked);
@@ -348,15 +347,14 @@ namespace Evverel.Tests
             Timer answer = new Timer { Interval = 50 };
             answer.Tick += delegate { foreach (SaveConsignmentNoteForm f in Application.OpenForms.OfType<SaveConsignmentNoteForm>().ToList()) { asked++; f.DialogResult = DialogResult.Yes; } };
             answer.Start();
-            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
             Control printSave = Field<Control>(screen, "OnycmkZ88eu");
             // no consignee: nothing is asked, nothing stored
-            click.Invoke(printSave, new object[] { EventArgs.Empty });
+            Call(printSave, "OnClick", EventArgs.Empty);
             Assert.Equal(0, asked);
             Assert.Null(Dispatch(EnumUIDataType.GetConsignmentNoteByConsignmentNoteNumberAndCompanyUserId, new object[] { number, 1 }).ContactObj);
 
             Field<Control>(screen, "dVucHGvOaNI").Text = "收货方";
-            click.Invoke(printSave, new object[] { EventArgs.Empty });
+            Call(printSave, "OnClick", EventArgs.Empty);
             CMessage found = null;
             WaitFor(() => (found = Dispatch(EnumUIDataType.GetConsignmentNoteByConsignmentNoteNumberAndCompanyUserId, new object[] { number, 1 })).ContactObj != null);
             answer.Dispose();
@@ -383,8 +381,7 @@ namespace Evverel.Tests
             WaitFor(() => Field<XTextBoxDropDownList>(screen, "xddlArrivalCompany").ControlList != null && Field<XTextBoxDropDownList>(screen, "cmbArrivalOutlets").ControlList != null
                 && Field<GoodsListItem>(screen, "GngcHvpdHQC") != null && Field<Control>(screen, "WwdcH4cLVuV").Text.Length >= 8);
             string number = Field<Control>(screen, "WwdcH4cLVuV").Text;
-            MethodInfo select = typeof(XTextBoxDropDownList).GetMethod("SelectItem", BindingFlags.Instance | BindingFlags.NonPublic);
-            Action<string, string> pick = (box, text) => { XTextBoxDropDownList list = Field<XTextBoxDropDownList>(screen, box); select.Invoke(list, new object[] { list.ControlList.First(c => c.Text == text) }); };
+            Action<string, string> pick = (box, text) => { XTextBoxDropDownList list = Field<XTextBoxDropDownList>(screen, box); Call(list, "SelectItem", list.ControlList.First(c => c.Text == text)); };
             Field<XCheckBox>(screen, "chbCombineNote").Checked = true;
             pick("xddlArrivalCompany", "宁波快运");
             pick("xddlArrivalStation", "宁波站");
@@ -408,7 +405,7 @@ namespace Evverel.Tests
                 foreach (OperateTipForm f in Application.OpenForms.OfType<OperateTipForm>().ToList()) { f.DialogResult = DialogResult.Yes; }
             };
             answer.Start();
-            screen.GetType().GetMethod("printRemoteButton1_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, null });
+            Call(screen, "printRemoteButton1_Click", null, null);
             Assert.Equal("总胶盘费：10", Field<Label>(screen, "labTrayTotalFee").Text);
             Assert.Equal("TT1,TT2", Field<Control>(screen, "ddlTray").Text);
 

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using ee56ControlLib;
@@ -26,16 +25,11 @@ namespace Evverel.Tests
             return (ConsignmentNoteDTO)Out(Dispatch(EnumUIDataType.GetUnlockedConsignmentNote, new object[] { number, "s1", "A", (short)4 }), 2);
         }
 
-        private static T Find<T>(Control screen, string name) where T : Control
-        {
-            return (T)screen.Controls.Find(name, true)[0];
-        }
-
         /// <summary>Clicks the note's line in the list of notes waiting for delivery.</summary>
         private static void Choose(Control screen, string number)
         {
-            LinkLabel item = Find<LinkLabel>(screen, number);
-            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { new LinkLabelLinkClickedEventArgs(item.Links[0]) });
+            LinkLabel item = (LinkLabel)screen.Controls.Find(number, true)[0];
+            Call(item, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(item.Links[0]));
         }
 
         /// <summary>Confirms, answering the SMS prompt with the given result.</summary>
@@ -44,13 +38,8 @@ namespace Evverel.Tests
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<SendMessageTipForm>().ToArray()) { f.DialogResult = answer; } };
             timer.Start();
-            ((Button)Field(screen, "btnConfirm")).PerformClick();
+            Field<Button>(screen, "btnConfirm").PerformClick();
             timer.Stop();
-        }
-
-        private static object Field(Control screen, string name)
-        {
-            return typeof(UCConsignmentDelivery).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
         }
 
         [Fact]
@@ -62,13 +51,13 @@ namespace Evverel.Tests
                 Control screen = WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_DeliveringCar]();
                 host.Controls.Add(screen);
                 host.Show();
-                FlowLayoutPanel list = (FlowLayoutPanel)Field(screen, "flpRecords");
+                FlowLayoutPanel list = Field<FlowLayoutPanel>(screen, "flpRecords");
                 WaitFor(() => list.Controls.ContainsKey("SH0003"));
                 Choose(screen, "SH0003");
-                Assert.Equal("杭州电器城", ((AlphaBlendTextBox)Field(screen, "txtGoodsValue1")).Text);
-                ((AlphaBlendTextBox)Field(screen, "txtGoodsValue1")).Text = "李送货";
-                ((AlphaBlendTextBox)Field(screen, "txtFirstFee")).Text = "25";
-                ((CheckBox)Field(screen, "chkOption")).Checked = true;
+                Assert.Equal("杭州电器城", Field<AlphaBlendTextBox>(screen, "txtGoodsValue1").Text);
+                Field<AlphaBlendTextBox>(screen, "txtGoodsValue1").Text = "李送货";
+                Field<AlphaBlendTextBox>(screen, "txtFirstFee").Text = "25";
+                Field<CheckBox>(screen, "chkOption").Checked = true;
                 // the service fee's drop-down: storage 10 (8 received) and delivery 15 (15 received)
                 Timer fees = new Timer { Interval = 50 };
                 fees.Tick += (s, e) =>
@@ -81,9 +70,9 @@ namespace Evverel.Tests
                     }
                 };
                 fees.Start();
-                ((ServiceFeeTextBoxDropdown)Field(screen, "txtServiceFee")).ShowFeeDetail();
+                Field<ServiceFeeTextBoxDropdown>(screen, "txtServiceFee").ShowFeeDetail();
                 fees.Stop();
-                Assert.Equal("23", ((AlphaBlendTextBox)Field(screen, "txtServiceFeeReceived")).Text);
+                Assert.Equal("23", Field<AlphaBlendTextBox>(screen, "txtServiceFeeReceived").Text);
                 Confirm(screen, DialogResult.Yes);
                 WaitFor(() => !list.Controls.ContainsKey("SH0003"));
                 Assert.True(list.Controls.ContainsKey("SH0004"));
@@ -106,7 +95,7 @@ namespace Evverel.Tests
                 Control screen = WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_DeliveringCar_WithoutInsurance]();
                 host.Controls.Add(screen);
                 host.Show();
-                FlowLayoutPanel list = (FlowLayoutPanel)Field(screen, "flpRecords");
+                FlowLayoutPanel list = Field<FlowLayoutPanel>(screen, "flpRecords");
                 WaitFor(() => list.Controls.ContainsKey("SH0004"));
                 Choose(screen, "SH0004");
                 Confirm(screen, DialogResult.OK);
@@ -134,10 +123,10 @@ namespace Evverel.Tests
                 Control screen = WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_DeliveringCar]();
                 host.Controls.Add(screen);
                 host.Show();
-                FlowLayoutPanel list = (FlowLayoutPanel)Field(screen, "flpRecords");
+                FlowLayoutPanel list = Field<FlowLayoutPanel>(screen, "flpRecords");
                 WaitFor(() => list.Controls.Count > 0);
                 Confirm(screen, DialogResult.Yes);
-                Assert.Equal("请先选择托运单", ((Label)Field(screen, "lblStateTip")).Text);
+                Assert.Equal("请先选择托运单", Field<Label>(screen, "lblStateTip").Text);
             }
             Assert.Equal(states, new[] { Stored("SH0003").ConsignmentState, Stored("SH0004").ConsignmentState });
         }

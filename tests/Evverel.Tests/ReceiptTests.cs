@@ -41,7 +41,7 @@ namespace Evverel.Tests
                 Assert.NotNull(Row(grid, "S8002"));
                 Assert.Equal("送货", Row(grid, "S8001").Cells["customerDisplayOther2"].Value);
                 // tick S8001 only, and answer the confirmation with Yes
-                typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["CheckSelect"].Index, Row(grid, "S8001").Index) });
+                Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(grid.Columns["CheckSelect"].Index, Row(grid, "S8001").Index));
                 Timer answer = new Timer { Interval = 50 };
                 answer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<WarehousingTipForm>().ToArray()) { f.DialogResult = DialogResult.Yes; } };
                 answer.Start();

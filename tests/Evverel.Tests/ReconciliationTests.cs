@@ -50,7 +50,7 @@ namespace Evverel.Tests
 
                 // the export writes the statement's visible columns, a line a row under the period's title
                 string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".xls");
-                screen.GetType().GetMethod("WriteStatement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { file });
+                Call(screen, "WriteStatement", file);
                 using (System.IO.FileStream stream = System.IO.File.OpenRead(file))
                 {
                     NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);

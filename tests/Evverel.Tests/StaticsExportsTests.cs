@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DBOperatorLib;
 using EvveRel.Application.MainBoundedContext.DTO;
@@ -78,8 +77,7 @@ namespace Evverel.Tests
                 Assert.Equal(total.Index, grid.SortedColumnIndex);
 
                 // a click on the number's header orders by the number, the other way round, and the shown texts stay
-                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid,
-                    new object[] { new DataGridViewCellMouseEventArgs(grid.Columns["BeHyLLNBg0"].Index, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) });
+                Call(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(grid.Columns["BeHyLLNBg0"].Index, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
                 Assert.Equal(new object[] { "OD1", "OD2" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["BeHyLLNBg0"].Value));
                 Assert.Equal("已开单", grid.Rows[1].Cells["GvuyhSlUsM"].Value);
 
