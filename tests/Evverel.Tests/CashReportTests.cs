@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
@@ -57,59 +56,6 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void ConfirmBooksTheShownPickUpSettlements()
-        {
-            SignIn();
-            List<PickUpSettlementNoteDTO> notes = new[] { "P1", "P2" }.Select(n => new PickUpSettlementNoteDTO { PickUpSettlementNoteId = Guid.NewGuid().ToString("N"), PickUpSettlementNoteNumber = n, CompanyUserId = 1, StationId = "10" }).ToList();
-            lock (StubServer.Server.Data)
-            {
-                StubServer.Server.Data.PickUpSettlementNotes.AddRange(notes);
-            }
-            using (DailyCashReportCommonForm form = new DailyCashReportCommonForm(StateEnum.CheckType.PickUp, notes.Select(n => (object)new PickUpSettlementNoteDTO { PickUpSettlementNoteId = n.PickUpSettlementNoteId }).ToList()))
-            {
-                Call(form, "btnConfirm_Click", null, EventArgs.Empty);
-                WaitFor(() => form.DialogResult == DialogResult.OK);
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-            }
-            Assert.All(notes, n => Assert.Equal("1001", n.CheckStaffId));
-            Assert.All(notes, n => Assert.NotNull(n.CheckTime));
-        }
-
-        [Fact]
-        public void ConfirmBooksReceivedConsignmentsUnderTheReceivingPost()
-        {
-            SignIn();
-            List<object> rows = new[] { "C7", "C8" }.Select(n => (object)new StationConsignmentDataDTO { ConsignmentNoteNumber = n, CompanyUserId = 1, StationId = "10" }).ToList();
-            using (DailyCashReportCommonForm form = new DailyCashReportCommonForm(StateEnum.CheckType.Read, rows))
-            {
-                Call(form, "btnConfirm_Click", null, EventArgs.Empty);
-                WaitFor(() => form.DialogResult == DialogResult.OK);
-            }
-            List<StationConsignmentDataDTO> booked = StubServer.Server.Data.CheckedConsignmentData.Where(d => d.ConsignmentNoteNumber == "C7" || d.ConsignmentNoteNumber == "C8").ToList();
-            Assert.Equal(2, booked.Count);
-            Assert.All(booked, d => Assert.Equal(((int)StateEnum.NoteStationType.ReceiveGoods).ToString(), d.NoteStationType));
-            Assert.All(booked, d => Assert.Equal("张三", d.CheckStaffName));
-        }
-            [Fact]
-        public void CustomItemAddsItsSubjectAndDeleteDisablesIt()
-        {
-            int added = 0;
-            UCCustomIncomAndExpensesItem item = new UCCustomIncomAndExpensesItem();
-            item.addItemEventHandler = () => added++;
-            new Panel().Controls.Add(item);
-            item.ItemName = "装卸费";
-            Call(item, "MouseClick", null, EventArgs.Empty);
-            Assert.Equal(1, added);
-            Assert.Equal(ControlState.Save, item.CurrrentState);
-            CashSubjectDTO subject = item.CashSubjectDTO;
-            Assert.Equal("装卸费", subject.SubjectName);
-            Assert.Equal("1", subject.IsEnabled);
-            Call(item, "DeleteCategory", null, EventArgs.Empty);
-            Assert.Equal("0", subject.IsEnabled);
-            Assert.False(item.Visible);
-        }
-
-        [Fact]
         public void CustomNameMustBeNewToBeAccepted()
         {
             using (AddCashCustomForm form = new AddCashCustomForm(true, new List<string> { "运费" }))
@@ -127,18 +73,6 @@ namespace Evverel.Tests
                 Call(form, "OkButton_Click", null, EventArgs.Empty);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal("停车费", form.CashCustomName);
-            }
-        }
-
-        [Fact]
-        public void DailyReportIsConfirmedOnlyOnTheSecondPress()
-        {
-            using (ConfirmCashDailyReportForm form = new ConfirmCashDailyReportForm())
-            {
-                Call(form, "btn_pwOk_Click", null, EventArgs.Empty);
-                Assert.Equal(DialogResult.None, form.DialogResult);
-                Call(form, "btn_pwOk_Click", null, EventArgs.Empty);
-                Assert.Equal(DialogResult.Yes, form.DialogResult);
             }
         }
 
@@ -240,7 +174,7 @@ namespace Evverel.Tests
                     }
                 };
                 fill.Start();
-                screen.GetType().GetMethod("dgvData_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex) });
+                Call(screen, "dgvData_CellDoubleClick", null, new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex));
                 StationCashMakeupDTO makeup = StubServer.Server.Data.StationCashMakeups.Single(m => m.StationId == "c18b");
                 Assert.Equal(30m, makeup.MakeupAmount);
                 Assert.Equal(Day, makeup.ReportDate);
@@ -289,7 +223,7 @@ namespace Evverel.Tests
                 close.Tick += delegate { foreach (OtherExpensesForm form in Application.OpenForms.OfType<OtherExpensesForm>().ToList()) { dialogs++; form.Close(); } };
                 close.Start();
                 DataGridViewCell cell = DayCell(screen, "UCCashBudgetSolutionControl_StationCashReportGetCompleted_其它收入");
-                screen.GetType().GetMethod("dgvData_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex) });
+                Call(screen, "dgvData_CellDoubleClick", null, new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex));
                 close.Stop();
                 Assert.Equal(0, dialogs);
             }

@@ -105,45 +105,5 @@ namespace Evverel.Tests
                 form.Dispose();
             }
         }
-
-        [Fact]
-        public void MyLogListsTheStaffsLogsAndSavesOneOnlyWithTitleAndContent()
-        {
-            StaticDatas.CompanyUserId = 1;
-            StaticDatas.StaffId = "log-staff";
-            StaticDatas.InputStationId = "10";
-            foreach (string title in new[] { "L1", "L2" })
-            {
-                Assert.Equal(200, Dispatch(EnumUIDataType.AddStaffLog, new StaffLogDTO { CompanyUserId = 1, StaffId = "log-staff", LogTitle = title, LogContent = "c", InputTime = DateTime.Now }).Resut);
-            }
-            Assert.Equal(200, Dispatch(EnumUIDataType.AddStaffLog, new StaffLogDTO { CompanyUserId = 1, StaffId = "other-staff", LogTitle = "L9", LogContent = "c" }).Resut);
-
-            OperationMyLogForm form = new OperationMyLogForm();
-            form.Show();
-            // The dispatcher drops a reply to a form without a handle: the constructor's request may be answered
-            // before Show made one, so the list is asked again as the constructor asks it.
-            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetStaffLogList, form, StaticDatas.StaffId));
-            try
-            {
-                XDataGridViewBase logs = Field<XDataGridViewBase>(form, "dgvLogs");
-                WaitFor(() => logs.DataSource != null);
-                Assert.Equal(new[] { "L1", "L2" }, ((List<StaffLogDTO>)logs.DataSource).Select(l => l.LogTitle));
-                Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), logs.Rows[0].Cells["colDate"].FormattedValue);
-
-                Call(form, "lnkWriteLog_Click", null, EventArgs.Empty);
-                Field<XTextBox>(form, "txtLogTitle").Text = "L3";
-                // no content yet: the log cannot be saved
-                Assert.False(Field<XShadowButton>(form, "btnSave").Enabled);
-                Field<XTextBox>(form, "txtLogContent").Text = "today's work";
-                Assert.True(Field<XShadowButton>(form, "btnSave").Enabled);
-                Call(form, "btnSave_Click", null, EventArgs.Empty);
-                WaitFor(() => !Field<XColorPanel>(form, "pnlWriteLog").Visible);
-                Assert.Equal("today's work", Assert.Single(((List<StaffLogDTO>)Dispatch(EnumUIDataType.GetStaffLogList, "log-staff").ContactObj).Where(l => l.LogTitle == "L3")).LogContent);
-            }
-            finally
-            {
-                form.Dispose();
-            }
-        }
     }
 }

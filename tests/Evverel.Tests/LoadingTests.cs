@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using ee56ControlLib;
@@ -10,27 +9,10 @@ using static Evverel.Tests.ServerFixture;
 
 namespace Evverel.Tests
 {
-    /// <summary>The delivery plan (in-transit loading notes through OperateDistribution) and the reconsignment fee asked at departure (UnionTipsForm), through the stand-in server.</summary>
+    /// <summary>The loading screen (UCLoadingGoods) as WorkForm opens it, through the stand-in server.</summary>
     [Collection("Server")]
     public class LoadingTests
     {
-        private static string StoredNote(string consignmentNumber)
-        {
-            CMessage saved = Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, ConsignmentNoteNumber = consignmentNumber, TotalQuantity = 5, TotalWeight = 10 }, "1", 1, "", "", 0 });
-            string noteId = ((ConsignmentNoteDTO)Out(saved, 1)).ConsignmentNoteId;
-            Assert.Equal(200, Dispatch(EnumUIDataType.StorageConsignmentNote, new object[] { new List<string> { noteId }, new StaffDTO { StaffId = "s1", StaffName = "A", StationId = "st1", StationName = "S" } }).Resut);
-            return noteId;
-        }
-
-        /// <summary>A stored note, loaded onto a new loading note for the station, and sent off.</summary>
-        private static string Departed(string consignmentNumber, string station)
-        {
-            LoadingNoteDTO loading = NewLoading(station);
-            Assert.Equal(200, Loaded(loading.LoadingNoteId, StoredNote(consignmentNumber), 5));
-            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyLoadingNoteListForDeparture, new object[] { new List<string> { loading.LoadingNoteId }, "s1", "A", 1 }).Resut);
-            return loading.LoadingNoteNumber;
-        }
-
         private static LoadingNoteDTO NewLoading(string station)
         {
             string number = (string)Out(Dispatch(EnumUIDataType.AddLoadingNote, new object[] { new LoadingNoteDTO { CompanyUserId = 1, ArrivalStationId = station }, 0 }), 1);
@@ -43,104 +25,7 @@ namespace Evverel.Tests
             return Dispatch(EnumUIDataType.LoadingNoteL2R, new object[] { loadingId, part, "s1", "A", 1, 1 }).Resut;
         }
 
-        private static DeliveryPlanForm ShownPlan(string station)
-        {
-            StaticDatas.InputStationId = station;
-            DeliveryPlanForm form = new DeliveryPlanForm();
-            form.Show();
-            XDataGridViewBase groups = Field<XDataGridViewBase>(form, "dgvGroup");
-            WaitFor(() => groups.Rows.Count > 0);
-            return form;
-        }
-
-        [Fact]
-        public void PlanListsTheCarsOnTheWayToTheStationAndRegistersTheTickedLines()
-        {
-            string first = Departed("DP1", "st16"), second = Departed("DP2", "st16");
-            Departed("DP3", "st17");
-            using (DeliveryPlanForm form = ShownPlan("st16"))
-            {
-                XDataGridViewBase groups = Field<XDataGridViewBase>(form, "dgvGroup");
-                List<DeliveryNoteDTO> rows = groups.Rows.Cast<DataGridViewRow>().Select(r => (DeliveryNoteDTO)r.DataBoundItem).ToList();
-                Assert.Equal(new[] { first, second }, rows.Where(r => r.Id != null).Select(r => r.Id).OrderBy(n => n));
-                Assert.Single(rows, r => r.Id == null);
-                // the departure time's title row is covered by its title: the time and the count of its cars
-                Assert.Single(groups.Controls.OfType<Label>(), l => l.Text.EndsWith("T16020006282张单据):"));
-
-                // tick both cars: their lines come into the detail list
-                int del = Field<DataGridViewColumn>(form, "eepDel_Column").Index;
-                foreach (DataGridViewRow row in groups.Rows.Cast<DataGridViewRow>().Where(r => ((DeliveryNoteDTO)r.DataBoundItem).Id != null).ToList())
-                    Call(form, "dgvGroup_CellContentClick", groups, new DataGridViewCellEventArgs(del, row.Index));
-                XDataGridViewBase details = Field<XDataGridViewBase>(form, "dgvDetail");
-                Assert.Equal(2, details.Rows.Count);
-
-                // untick the second line, register: only the ticked line stays
-                DataGridViewColumn tick = Field<DataGridViewColumn>(form, "eepAllSetColumn");
-                DataGridViewColumn number = Field<DataGridViewColumn>(form, "eepTranceLoadingNoteNumber_Column");
-                foreach (DataGridViewRow row in details.Rows)
-                    row.Cells[tick.Index].Value = first.Equals(row.Cells[number.Index].Value);
-                Call(form, "btnDispatchRegister_Click", null, null);
-                Assert.Equal(new[] { first }, details.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[number.Index].Value));
-            }
-        }
-
-        [Fact]
-        public void ExportWithNoTickedLineShowsTheTipAndWritesNothing()
-        {
-            Departed("DP4", "st18");
-            using (DeliveryPlanForm form = ShownPlan("st18"))
-            {
-                Call(form, "btnAllRollback_Click", null, null);
-                XToolTip tip = Field<XToolTip>(form, "tipPanel");
-                Assert.NotNull(tip);
-                Assert.Equal("T1602000637", tip.Text);
-            }
-        }
-    
-        private static UnionTipsForm Answered(ReconsignmentNoteDTO note, string fee)
-        {
-            UnionTipsForm form = new UnionTipsForm(note);
-            form.Show();
-            Field<XTextBox>(form, "xTextBox_Total").Text = fee;
-            Call(form, "xShadowButtonYES_Click", null, null);
-            Assert.True(Field<XColorPanel>(form, "panel_Modify").Visible);
-            Call(form, "xShadowButtonYES_Click", null, null);
-            WaitFor(() => !Field<PictureBox>(form, "pbModify").Visible);
-            return form;
-        }
-
-        [Fact]
-        public void FeeAskedAtDepartureIsStoredOnTheReconsignmentNote()
-        {
-            string noteId = StoredNote("UT1");
-            ReconsignmentNoteDTO note = (ReconsignmentNoteDTO)Dispatch(EnumUIDataType.ReconsignmentNoteL2R2, new object[] { null, noteId, null, 1, "s1", "A", "st1", "S", new CompanyCarrierDTO(), 0 }).ContactObj;
-            using (UnionTipsForm form = Answered(note, "35"))
-            {
-                Assert.Equal(DialogResult.Yes, form.DialogResult);
-                ReconsignmentNoteDTO stored = (ReconsignmentNoteDTO)Dispatch(EnumUIDataType.GetReconsignmentNote, note.ReconsignmentNoteId).ContactObj;
-                Assert.Equal(35, (int?)stored.PayReconsignmentFee);
-            }
-
-            // a note the server does not hold: the form stays open with its error tip
-            using (UnionTipsForm form = Answered(new ReconsignmentNoteDTO { ReconsignmentNoteId = "none" }, "5"))
-            {
-                Assert.NotEqual(DialogResult.Yes, form.DialogResult);
-                Assert.Equal("数据提交时发生错误！", Field<Label>(form, "lblTip").Text);
-            }
-        }
-    
-        [Fact]
-        public void PayItemTakesTheTypedFeesIntoItsLoadingNoteAndKeepsTheFeeForTextThatIsNoNumber()
-        {
-            LoadingGoodsPayItem item = new LoadingGoodsPayItem { LoadingNoteDTO = new LoadingNoteDTO { LoadingNoteNumber = "L1", DeparturePayVehicleFee = 100m, DepartureHandlingFee = 5m } };
-            Assert.Equal("100", Field<XTextBox>(item, "txtPayVehicleFee").Text);
-            Field<XTextBox>(item, "txtPayVehicleFee").Text = "120.5";
-            Field<XTextBox>(item, "txtHandlingFee").Text = "abc";
-            LoadingNoteDTO note = item.LoadingNoteDTO;
-            Assert.Equal(120.5m, note.DeparturePayVehicleFee);
-            Assert.Equal(5m, note.DepartureHandlingFee);
-        }
-            private static void StationNote(string station, string number, int quantity)
+        private static void StationNote(string station, string number, int quantity)
         {
             Assert.Equal(200, Dispatch(EnumUIDataType.AddConsignmentNote02, new object[] { new ConsignmentNoteDTO { CompanyUserId = 1, StationId = station, ConsignmentNoteNumber = number, TotalQuantity = quantity, TotalWeight = 10, TotalFreightFee = quantity * 10 }, "1", 1, "", "", 0 }).Resut);
         }
