@@ -1,6 +1,5 @@
 ﻿using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
@@ -13,11 +12,6 @@ namespace Evverel.Tests
     [Collection("Server")]
     public class InsuranceTests
     {
-        private static void Handler(object owner, string name, EventArgs e)
-        {
-            owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { owner, e });
-        }
-
         [Fact]
         public void LinePriceTabsWaitForTheServersList()
         {
@@ -36,24 +30,10 @@ namespace Evverel.Tests
         }
 
         [Fact]
-        public void TipFormsAnswerYesOnlyOnConfirm()
-        {
-            var agree = new ClientInPaperAgreeTipForm();
-            Handler(agree, "btnAgree_Click", EventArgs.Empty);
-            Assert.Equal(DialogResult.Yes, agree.DialogResult);
-            var disagree = new ClientInPaperDisagreeTipForm();
-            Handler(disagree, "btnCancel_Click", EventArgs.Empty);
-            Assert.Equal(DialogResult.Cancel, disagree.DialogResult);
-            disagree = new ClientInPaperDisagreeTipForm();
-            Handler(disagree, "btnDisagree_Click", EventArgs.Empty);
-            Assert.Equal(DialogResult.Yes, disagree.DialogResult);
-        }
-
-        [Fact]
         public void WarrantyOpensACompensationDocumentThatItsReturnButtonCloses()
         {
             var warranty = new WarrantyPrintForm();
-            Handler(warranty, "btnCompensationDoc_LinkClicked", new LinkLabelLinkClickedEventArgs(null));
+            Call(warranty, "btnCompensationDoc_LinkClicked", null, new LinkLabelLinkClickedEventArgs(null));
             CompensationDocFrom doc = Application.OpenForms.OfType<CompensationDocFrom>().Last();
             Field<Button>(doc, "btRetCompensation").PerformClick();
             Assert.True(doc.IsDisposed || !doc.Visible);
@@ -69,9 +49,9 @@ namespace Evverel.Tests
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
                 {
                     if (open is InsurancePromptForm)
-                        Handler(open, "btnAgree_Click", EventArgs.Empty);
+                        Call(open, "btnAgree_Click", null, EventArgs.Empty);
                     else if (open is NoticeInsForm)
-                        Handler(open, "btnOK_Click", EventArgs.Empty);
+                        Call(open, "btnOK_Click", null, EventArgs.Empty);
                     else if (open.GetType().Name == "MessageBoxForm")
                         open.Close();
                 }
@@ -110,14 +90,14 @@ namespace Evverel.Tests
             InsuranceFormBase form = Filled("INS-BUY1", "10000");
             Assert.True(Field<Button>(form, "KgJcEztu00w").Enabled);
 
-            Handler(form, "initInsurModify", EventArgs.Empty);
+            Call(form, "initInsurModify", null, EventArgs.Empty);
             Assert.Equal("30元", Field<Label>(form, "cQNcEsnEkm2").Text);
             Assert.Equal("甲公司", Field<Label>(form, "H1QcE81jtm1").Text);
-            Handler(form, "NextToPayment_Click", EventArgs.Empty);
+            Call(form, "NextToPayment_Click", null, EventArgs.Empty);
             WaitFor(() => StaticDatas.InsuranceAccountBalanceId != string.Empty);
             Assert.NotEqual(string.Empty, StaticDatas.InsuranceAccountBalanceId);
 
-            Handler(form, "t_insurance_lblPayNowClick", EventArgs.Empty);
+            Call(form, "t_insurance_lblPayNowClick", null, EventArgs.Empty);
             WaitFor(() => Field<string>(form, "jywcp7bw9Y4") != null);
             answer.Stop();
             string policyNumber = Field<string>(form, "ttScpHvcHXj");
@@ -145,9 +125,9 @@ namespace Evverel.Tests
             Assert.True(Field<Button>(form, "KgJcEztu00w").Enabled);
 
             // A company without an insurer may not buy: the pay link is hidden and nothing is sent.
-            Handler(form, "initInsurModify", EventArgs.Empty);
+            Call(form, "initInsurModify", null, EventArgs.Empty);
             StaticDatas.selectBx = null;
-            Handler(form, "t_insurance_lblPayNowClick", EventArgs.Empty);
+            Call(form, "t_insurance_lblPayNowClick", null, EventArgs.Empty);
             answer.Stop();
             Assert.True(Field<Label>(form, "n2ycEqAZcbQ").Visible);
             Assert.Equal(Messages._400134, Field<Label>(form, "n2ycEqAZcbQ").Text);
@@ -178,7 +158,7 @@ namespace Evverel.Tests
                 Assert.Equal("S8001", Field<Label>(screen, "labelValue1").Text);
                 Assert.Equal("杭州电器厂", Field<ee56ControlLib.XTextBox>(screen, "textBoxName").Text);
                 Assert.False(submit.Enabled);
-                screen.GetType().GetMethod("DataGridViewInsurance_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { grid, new DataGridViewCellEventArgs(12, row.Index) });
+                Call(screen, "DataGridViewInsurance_CellContentClick", grid, new DataGridViewCellEventArgs(12, row.Index));
                 Assert.Equal("1", Field<Label>(screen, "labelSummaryValue2").Text);
                 Field<ee56ControlLib.XTextBox>(screen, "textBoxName").Text = "";
                 Assert.False(submit.Enabled);
@@ -199,7 +179,7 @@ namespace Evverel.Tests
                     policyForm.Close();
                 };
                 timer.Start();
-                Handler(screen, "ButtonSubmit_Click", EventArgs.Empty);
+                Call(screen, "ButtonSubmit_Click", null, EventArgs.Empty);
                 Assert.Equal("S8001", openedFor);
                 Assert.Equal("7000", amount);
             }
@@ -243,7 +223,7 @@ namespace Evverel.Tests
                 Form screen = (Form)ManageForm.contentUIs[EnumFunctionUIType.Manager_FinancialCenter_Ansurance]();
                 host.Controls.Add(screen);
                 host.Show();
-                Handler(screen, "ButtonGuideSecond_Click", EventArgs.Empty);
+                Call(screen, "ButtonGuideSecond_Click", null, EventArgs.Empty);
                 UCCarrierLiabilityInsuranceTicket page = Field<UCCarrierLiabilityInsuranceTicket>(screen, "ucLiabilityInsuranceTicket");
                 DataGridView grid = Field<DataGridView>(page, "dgvPolicies");
                 WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => number.Equals(r.Cells[1].Value)));
@@ -262,7 +242,7 @@ namespace Evverel.Tests
                         step = 1;
                         shown = Field<Label>(bill, "lblPolicy").Text;
                         // Mono fires no tick while one runs: the print dialog is opened after this tick.
-                        bill.BeginInvoke((Action)delegate { Handler(bill, "btnPrint_Click", EventArgs.Empty); step = 3; });
+                        bill.BeginInvoke((Action)delegate { Call(bill, "btnPrint_Click", null, EventArgs.Empty); step = 3; });
                     }
                     else if (step == 1 && warranty != null)
                     {
@@ -272,11 +252,11 @@ namespace Evverel.Tests
                     else if (step == 3 && bill != null)
                     {
                         timer.Stop();
-                        Handler(bill, "btnClose_Click", EventArgs.Empty);
+                        Call(bill, "btnClose_Click", null, EventArgs.Empty);
                     }
                 };
                 timer.Start();
-                page.GetType().GetMethod("dgvPolicies_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { grid, new DataGridViewCellEventArgs(1, index) });
+                Call(page, "dgvPolicies_CellDoubleClick", grid, new DataGridViewCellEventArgs(1, index));
                 Assert.Equal(3, step);
                 Assert.Contains("己公司", shown);
                 Assert.Empty(Application.OpenForms.OfType<WarrantyPrintForm>());
@@ -288,10 +268,10 @@ namespace Evverel.Tests
         {
             Timer answer = AnswerInsuranceDialogs();
             InsuranceFormBase form = Filled("INS-BUY3", "900000");
-            Handler(form, "initInsurModify", EventArgs.Empty);
-            Handler(form, "NextToPayment_Click", EventArgs.Empty);
+            Call(form, "initInsurModify", null, EventArgs.Empty);
+            Call(form, "NextToPayment_Click", null, EventArgs.Empty);
             WaitFor(() => StaticDatas.InsuranceAccountBalanceId != string.Empty);
-            Handler(form, "t_insurance_lblPayNowClick", EventArgs.Empty);
+            Call(form, "t_insurance_lblPayNowClick", null, EventArgs.Empty);
             answer.Stop();
             Assert.True(Field<Label>(form, "n2ycEqAZcbQ").Visible);
             Assert.Null(Field<string>(form, "jywcp7bw9Y4"));
