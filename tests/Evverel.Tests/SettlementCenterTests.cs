@@ -69,9 +69,10 @@ namespace Evverel.Tests
         public void ConsignmentTabListsTheCompanysStationsAndConcludesTheCheckedNotes()
         {
             SignInCompany(2101);
+            DateTime input = DateTime.Today;
             lock (StubServer.Server.Data)
             {
-                StubServer.Server.Data.ConsignmentNotes.Add(new ConsignmentNoteDTO { ConsignmentNoteId = "CN-2101-1", ConsignmentNoteNumber = "C2101A", CompanyUserId = 2101, StationId = "10", StationName = "总站", InputTime = DateTime.Now, TotalPayment = 100 });
+                StubServer.Server.Data.ConsignmentNotes.Add(new ConsignmentNoteDTO { ConsignmentNoteId = "CN-2101-1", ConsignmentNoteNumber = "C2101A", CompanyUserId = 2101, StationId = "10", StationName = "总站", InputTime = input, TotalPayment = 100, ConsigneeName = "ConsigneeC", TotalQuantity = 3, TotalWeight = 42.5m });
                 StubServer.Server.Data.ConsignmentNotes.Add(new ConsignmentNoteDTO { ConsignmentNoteId = "CN-2101-2", ConsignmentNoteNumber = "C2101B", CompanyUserId = 2101, StationId = "11", StationName = "上海站", InputTime = DateTime.Now, TotalPayment = 250 });
             }
             UCSubmitConclusionContrns screen;
@@ -84,9 +85,17 @@ namespace Evverel.Tests
                 CheckAll(screen);
                 Assert.True(Field<XShadowButton>(screen, "btnSubmit").Enabled);
 
-                Timer confirm = OnDialog<ConclusionOfDeliveryFeeContrnsForm>(d => Call(d, "btnSure_Click", null, EventArgs.Empty));
+                object[] shown = null;
+                Timer confirm = OnDialog<ConclusionOfDeliveryFeeContrnsForm>(d =>
+                {
+                    DataGridViewRow row = Field<XDataGridViewBase>(d, "StationConclude").Rows[0];
+                    shown = new[] { row.Cells[1].Value, row.Cells[2].Value, row.Cells[4].Value, row.Cells[5].Value };
+                    Call(d, "btnSure_Click", null, EventArgs.Empty);
+                });
                 Call(screen, "BtnSubmit_Click", null, EventArgs.Empty);
                 confirm.Stop();
+                // the dialog showed the first note's consignee, consignment date, pieces and weight
+                Assert.Equal(new object[] { "ConsigneeC", input, 3, 42.5m }, shown);
                 StationConcludeConsignmentDTO[] saved = StubServer.Server.Data.StationConcludeConsignments.Where(c => c.ConsignmentNoteNumber.StartsWith("C2101")).ToArray();
                 Assert.Equal(new[] { "C2101A", "C2101B" }, saved.Select(c => c.ConsignmentNoteNumber).OrderBy(n => n));
                 Assert.All(saved, c => Assert.Equal("1", c.StationConcludeType));
@@ -99,32 +108,22 @@ namespace Evverel.Tests
             }
         }
 
-        [Fact]
-        public void TheConfirmDialogShowsTheCheckedNotesFields()
+        /// <summary>Opens the tab, sees its one record listed, ticks it with the header box and concludes it through the confirm dialog; the reloaded list shows it concluded.</summary>
+        private static void ConcludeTheListedRecord(EnumFunctionUIType tab, string number)
         {
-            SignInCompany(2105);
-            DateTime input = DateTime.Today;
-            lock (StubServer.Server.Data)
-            {
-                StubServer.Server.Data.ConsignmentNotes.Add(new ConsignmentNoteDTO { ConsignmentNoteId = "CN-2105-1", ConsignmentNoteNumber = "C2105A", CompanyUserId = 2105, StationId = "10", InputTime = input, ConsigneeName = "ConsigneeC", TotalQuantity = 3, TotalWeight = 42.5m });
-            }
             UCSubmitConclusionContrns screen;
-            using (Form host = Open(EnumFunctionUIType.Manager_FinancialCenter_ConsignmentConcluded, out screen))
+            using (Form host = Open(tab, out screen))
             {
                 XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvConclusion");
                 WaitFor(() => grid.Rows.Count == 2 && !Field<bool>(screen, "stateFlag"));
+                Assert.Equal(number, grid.Rows[0].Cells["column1"].Value);
                 CheckAll(screen);
-                object[] shown = null;
-                Timer read = OnDialog<ConclusionOfDeliveryFeeContrnsForm>(d =>
-                {
-                    DataGridViewRow row = Field<XDataGridViewBase>(d, "StationConclude").Rows[0];
-                    shown = new[] { row.Cells[1].Value, row.Cells[2].Value, row.Cells[4].Value, row.Cells[5].Value };
-                    d.Close();
-                });
+                Timer confirm = OnDialog<ConclusionOfDeliveryFeeContrnsForm>(d => Call(d, "btnSure_Click", null, EventArgs.Empty));
                 Call(screen, "BtnSubmit_Click", null, EventArgs.Empty);
-                read.Stop();
-                // consignee, consignment date, pieces, weight
-                Assert.Equal(new object[] { "ConsigneeC", input, 3, 42.5m }, shown);
+                confirm.Stop();
+                // reloaded: the record shows its conclusion time in place of its check box
+                WaitFor(() => grid.Rows.Count == 2 && !(grid.Rows[0].Cells["column16"] is DataGridViewDisableCheckBoxCell));
+                Assert.IsType<DateTime>(grid.Rows[0].Cells["column16"].Value);
             }
         }
 
@@ -137,20 +136,61 @@ namespace Evverel.Tests
                 StubServer.Server.Data.LoadingNotes.Add(new LoadingNoteDTO { LoadingNoteId = "LN-2102-1", LoadingNoteNumber = "L2102A", CompanyUserId = 2102, StationId = "10", DepartureTime = DateTime.Now, TotalVehicleFee = 300 });
                 StubServer.Server.Data.LoadingNotes.Add(new LoadingNoteDTO { LoadingNoteId = "LN-2102-2", LoadingNoteNumber = "L2102B", CompanyUserId = 2102, StationId = "11", DepartureTime = DateTime.Now.AddMonths(-2), TotalVehicleFee = 400 });
             }
-            UCSubmitConclusionContrns screen;
-            using (Form host = Open(EnumFunctionUIType.Manager_FinancialCenter_CarConcluded, out screen))
-            {
-                XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvConclusion");
-                WaitFor(() => grid.Rows.Count == 2 && !Field<bool>(screen, "stateFlag"));
-                Assert.Equal("L2102A", grid.Rows[0].Cells["column1"].Value);
-                CheckAll(screen);
-                Timer confirm = OnDialog<ConclusionOfDeliveryFeeContrnsForm>(d => Call(d, "btnSure_Click", null, EventArgs.Empty));
-                Call(screen, "BtnSubmit_Click", null, EventArgs.Empty);
-                confirm.Stop();
-            }
+            ConcludeTheListedRecord(EnumFunctionUIType.Manager_FinancialCenter_CarConcluded, "L2102A");
             StationConcludeLoadingDTO saved = Assert.Single(StubServer.Server.Data.StationConcludeLoadings, c => c.LoadingNoteNumber.StartsWith("L2102"));
             Assert.Equal("L2102A", saved.LoadingNoteNumber);
             Assert.Equal(300m, saved.TotalVehicleFee);
+        }
+
+        [Fact]
+        public void ReconsignmentTabConcludesTheReconsignmentsOfTheMonth()
+        {
+            SignInCompany(2106);
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.ReconsignmentNotes.Add(new ReconsignmentNoteDTO { ReconsignmentNoteId = "RN-2106-1", ReconsignmentNoteNumber = "R2106A", ConsignmentNoteNumber = "C2106A", CompanyUserId = 2106, StationId = "10", DepartureTime = DateTime.Now });
+            }
+            // the tab lists a reconsignment under its consignment note's number
+            ConcludeTheListedRecord(EnumFunctionUIType.Manager_FinancialCenter_ReConsignmentConcluded, "C2106A");
+            Assert.Single(StubServer.Server.Data.StationConcludeReconsignments, c => c.ReconsignmentNoteNumber == "R2106A");
+        }
+
+        [Fact]
+        public void OutsourcingTabConcludesTheOutsourcingsOfTheMonth()
+        {
+            SignInCompany(2107);
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.Stations.Add(new StationDTO { StationId = "2107", CompanyUserId = 2107, StationName = "2107" });
+                StubServer.Server.Data.OutsourcingNotes.Add(new OutsourcingNoteDTO { OutsourcingNoteId = "ON-2107-1", OutsourcingNoteNumber = "O2107A", StationId = "2107", DepartureTime = DateTime.Now });
+            }
+            ConcludeTheListedRecord(EnumFunctionUIType.Manager_FinancialCenter_OutsourcingConcluded, "O2107A");
+            Assert.Single(StubServer.Server.Data.StationConcludeOutsourcings, c => c.OutsourcingNoteNumber == "O2107A");
+        }
+
+        [Fact]
+        public void HandlingFeeTabConcludesTheNotesDeliveredInTheMonth()
+        {
+            SignInCompany(2108);
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.ConsignmentNotes.Add(new ConsignmentNoteDTO { ConsignmentNoteId = "CN-2108-1", ConsignmentNoteNumber = "C2108A", CompanyUserId = 2108, StationId = "11", InputTime = DateTime.Now.AddMonths(-1), DeliveryStationId = "10", DeliveryTime = DateTime.Now });
+            }
+            ConcludeTheListedRecord(EnumFunctionUIType.Manager_FinancialCenter_HandlingFeeConcluded, "C2108A");
+            // concluded as a delivery, not as the receipt the consignment tab concludes
+            Assert.Equal("2", Assert.Single(StubServer.Server.Data.StationConcludeConsignments, c => c.ConsignmentNoteNumber == "C2108A").StationConcludeType);
+        }
+
+        [Fact]
+        public void PickUpFeeTabConcludesTheSettlementsOfTheMonth()
+        {
+            SignInCompany(2109);
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.PickUpSettlementNotes.Add(new PickUpSettlementNoteDTO { PickUpSettlementNoteId = "PS-2109-1", PickUpSettlementNoteNumber = "P2109A", CompanyUserId = 2109, StationId = "10", SettlementTime = DateTime.Now });
+            }
+            ConcludeTheListedRecord(EnumFunctionUIType.Manager_FinancialCenter_PickUpFeeConcluded, "P2109A");
+            Assert.Single(StubServer.Server.Data.StationConcludePickUps, c => c.PickUpSettlementNoteNumber == "P2109A");
         }
 
         [Fact]
