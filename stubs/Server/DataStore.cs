@@ -94,7 +94,7 @@ namespace StubServer
 
         /// <summary>
         /// 读种子文件：根元素下 Maintain、ClientVersion 的文本，Param 的 Key/Value，
-        /// 以及 CompanyUser、Staff、Station、Vehicle、PickUpAppointmentNote、ReconsignmentNote、ConsignmentRelation、Carrier（承运商）、LoadingNote（干线单，子元素 LoadingNoteDetail 为明细）、ConsignmentNote（内含 ConsignmentNoteDetail；无 InputTime 的以载入时为开单时间）元素（属性名即DTO的属性名）
+        /// 以及 CompanyUser、Staff、Station、Vehicle、PickUpAppointmentNote、ReconsignmentNote、ConsignmentRelation、Carrier（承运商）、LoadingNote（干线单，子元素 LoadingNoteDetail 为明细；有发车人而无 DepartureTime 的以载入时为发车时间）、PickUpSettlementNote（接货结算单；无 SettlementTime 的以载入时为结算时间）、ConsignmentNote（内含 ConsignmentNoteDetail；无 InputTime 的以载入时为开单时间）元素（属性名即DTO的属性名）
         /// </summary>
         public static DataStore Load(string path)
         {
@@ -118,8 +118,11 @@ namespace StubServer
             {
                 LoadingNoteDTO n = Fill<LoadingNoteDTO>(e);
                 n.LoadingNoteDetailList = e.Elements("LoadingNoteDetail").Select(Fill<LoadingNoteDetailDTO>).ToList();
+                n.DepartureTime = n.DepartureTime ?? (n.DepartureStaffId == null ? (DateTime?)null : DateTime.Now);
                 return n;
             }));
+            data.PickUpSettlementNotes.AddRange(root.Elements("PickUpSettlementNote").Select(Fill<PickUpSettlementNoteDTO>));
+            data.PickUpSettlementNotes.ForEach(s => s.SettlementTime = s.SettlementTime ?? DateTime.Now);
             foreach (XElement e in root.Elements("ConsignmentNote"))
             {
                 ConsignmentNoteDTO note = Fill<ConsignmentNoteDTO>(e);
