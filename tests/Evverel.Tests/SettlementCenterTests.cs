@@ -108,22 +108,23 @@ namespace Evverel.Tests
             }
         }
 
-        /// <summary>Opens the tab, sees its one record listed, ticks it with the header box and concludes it through the confirm dialog; the reloaded list shows it concluded.</summary>
+        /// <summary>Opens the tab, sees the record listed, ticks the list with the header box and concludes it through the confirm dialog; the reloaded list shows the record concluded.</summary>
         private static void ConcludeTheListedRecord(EnumFunctionUIType tab, string number)
         {
             UCSubmitConclusionContrns screen;
             using (Form host = Open(tab, out screen))
             {
                 XDataGridViewBase grid = Field<XDataGridViewBase>(screen, "dgvConclusion");
-                WaitFor(() => grid.Rows.Count == 2 && !Field<bool>(screen, "stateFlag"));
-                Assert.Equal(number, grid.Rows[0].Cells["column1"].Value);
+                Func<DataGridViewCell> check = () => grid.Rows.Cast<DataGridViewRow>().Where(r => number.Equals(r.Cells["column1"].Value)).Select(r => r.Cells["column16"]).FirstOrDefault();
+                WaitFor(() => check() != null && !Field<bool>(screen, "stateFlag"));
+                Assert.IsType<DataGridViewDisableCheckBoxCell>(check());
                 CheckAll(screen);
                 Timer confirm = OnDialog<ConclusionOfDeliveryFeeContrnsForm>(d => Call(d, "btnSure_Click", null, EventArgs.Empty));
                 Call(screen, "BtnSubmit_Click", null, EventArgs.Empty);
                 confirm.Stop();
                 // reloaded: the record shows its conclusion time in place of its check box
-                WaitFor(() => grid.Rows.Count == 2 && !(grid.Rows[0].Cells["column16"] is DataGridViewDisableCheckBoxCell));
-                Assert.IsType<DateTime>(grid.Rows[0].Cells["column16"].Value);
+                WaitFor(() => check() != null && check().Value is DateTime);
+                Assert.IsType<DateTime>(check().Value);
             }
         }
 
@@ -184,13 +185,10 @@ namespace Evverel.Tests
         [Fact]
         public void PickUpFeeTabConcludesTheSettlementsOfTheMonth()
         {
-            SignInCompany(2109);
-            lock (StubServer.Server.Data)
-            {
-                StubServer.Server.Data.PickUpSettlementNotes.Add(new PickUpSettlementNoteDTO { PickUpSettlementNoteId = "PS-2109-1", PickUpSettlementNoteNumber = "P2109A", CompanyUserId = 2109, StationId = "10", SettlementTime = DateTime.Now });
-            }
-            ConcludeTheListedRecord(EnumFunctionUIType.Manager_FinancialCenter_PickUpFeeConcluded, "P2109A");
-            Assert.Single(StubServer.Server.Data.StationConcludePickUps, c => c.PickUpSettlementNoteNumber == "P2109A");
+            // the seed's settlement of the head station (company 1)
+            SignInCompany(1);
+            ConcludeTheListedRecord(EnumFunctionUIType.Manager_FinancialCenter_PickUpFeeConcluded, "ZZ-P01");
+            Assert.Single(StubServer.Server.Data.StationConcludePickUps, c => c.PickUpSettlementNoteNumber == "ZZ-P01");
         }
 
         [Fact]
