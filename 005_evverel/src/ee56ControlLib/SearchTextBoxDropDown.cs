@@ -80,7 +80,10 @@ namespace ee56ControlLib
             this.SelectItemBackColor = Color.SkyBlue;
             this.AutoClose = true;
             this.IsDropDownAutoClose = true;
-            Application.AddMessageFilter(this);
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                Application.AddMessageFilter(this);
+            }
             this.textbox.Click += delegate
             {
                 if (this.IsTextBoxClickShowDropdown)
@@ -225,7 +228,10 @@ namespace ee56ControlLib
             this.m_DropDown.Font = this.Font;
             this.m_DropDown.Show(this, this.DropDownLocation);
             // Mono 的 Show 让下拉截走全部按键（Application.KeyboardCapture）：按键交还本框，点在下拉外时由 PreFilterMessage 关下拉
-            typeof(ToolStrip).GetProperty("KeyboardActive", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this.m_DropDown, false);
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                typeof(ToolStrip).GetProperty("KeyboardActive", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this.m_DropDown, false);
+            }
             this.textbox.Focus();
         }
 
