@@ -207,7 +207,12 @@ namespace evverel
             if (empty || wrong)
             {
                 this.xToolTipInput.Text = empty ? "必填" : "保险金额须为大于0的数字";
+                this.xToolTipInput.Tag = input;
                 this.xToolTipInput.Show(input, 30, -this.xToolTipInput.Height);
+            }
+            else if (this.xToolTipInput.Tag == input)
+            {
+                this.xToolTipInput.Close();
             }
         }
 
