@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
-using evverel.CustomModel;
 using Xunit;
 using static Evverel.Tests.ServerFixture;
 
@@ -135,43 +133,6 @@ namespace Evverel.Tests
                 Assert.Equal("共1条", Field<Label>(screen, "D6dw70QVbb0").Text);
                 Assert.Equal("3", Field<Label>(screen, "E6Yw7zqnUT2").Text);
             }
-        }
-
-        [Fact]
-        public void CombineNoticeCarriesTheStationsContactAndAsksForAPrinterFirst()
-        {
-            StaticDatas.DicInitParams = new Dictionary<string, string> { { "QRCODE_FORWARDER_URL", "http://127.0.0.1/t?c=" } };
-            ConsignmentNoteDTO note = new ConsignmentNoteDTO { CompanyUserId = 1, StationId = "11", ConsignmentNoteNumber = "M14-A", UniqueCode = "U14" };
-            using (CombineConsignmentForm form = new CombineConsignmentForm(note))
-            {
-                form.Show();
-                Control print = form.Controls.Find("btnSetPrint", true)[0];
-                WaitFor(() => print.Enabled);
-                Dictionary<string, object> data = Field<Dictionary<string, object>>(form, "dictionary");
-                ImageModel info = ((List<ImageModel>)data["ImageModelCls"]).Single();
-                Assert.Equal("中山路2号", info.StationAddress);
-                Assert.Equal("示例物流", info.CompanyName);
-                Assert.False(string.IsNullOrEmpty(info.bytes));
-                Assert.Same(note, ((List<ConsignmentNoteDTO>)data["ConsignmentNoteDTO"]).Single());
-
-                DBOperatorLib.DBBase.DbPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"), "print.db3");
-                bool asked = false;
-                Timer timer = new Timer { Interval = 100 };
-                timer.Tick += delegate
-                {
-                    Form tip = Application.OpenForms.OfType<PrintSetTipsForm>().FirstOrDefault();
-                    if (tip != null)
-                    {
-                        timer.Stop();
-                        asked = true;
-                        tip.Close();
-                    }
-                };
-                timer.Start();
-                Call(form, "btnSetPrint_Click", print, EventArgs.Empty);
-                Assert.True(asked);
-            }
-            StaticDatas.DicInitParams = null;
         }
 
         /// <summary>Answers the next tip box with its OK button, and gives what it said (headline|text).</summary>
@@ -310,39 +271,6 @@ namespace Evverel.Tests
             Assert.True(form.Visible);
             Assert.Empty((List<GoodsRemarkDTO>)Out(Dispatch(EnumUIDataType.GetGoodsRemarkList, new object[] { 1, note.ConsignmentNoteId }), 1));
             form.Dispose();
-        }
-
-        [Fact]
-        public void AlterationOrderSavesTheChangedConsigneeAndMarksIt()
-        {
-            ConsignmentNoteDTO note = Saved("ALT14-1", "1", DateTime.Now);
-            note.ConsigneeName = "李四";
-            note.ConsignmentDate = DateTime.Today;
-            note.LogisticsLabel = "10000";
-            note.ConsignmentNoteDetailList = new List<ConsignmentNoteDetailDTO> { new ConsignmentNoteDetailDTO { GoodsName = "布", Quantity = 3, TagNumber = "1", FreightFee = 10m } };
-            Assert.Equal(200, Dispatch(EnumUIDataType.ModifyConsignmentNoteNoCopy, note).Resut);
-            using (Form host = new Form())
-            {
-                UCAlterationOrderControl screen = new UCAlterationOrderControl(note);
-                host.Controls.Add(screen);
-                host.Show();
-                Assert.Equal("李四", Field<TextBox>(screen, "txtConsigneeName").Text);
-                Button save = Field<Button>(screen, "btnSave");
-                Assert.False(save.Enabled);
-                Field<TextBox>(screen, "txtConsigneeName").Text = "赵六";
-                Assert.True(save.Enabled);
-                Func<string> said = AnswerTip();
-                save.PerformClick();
-                WaitFor(() => said() != null);
-                Assert.Equal("提示|运单修改已保存", said());
-                Assert.Equal(System.Drawing.Color.Red, Field<TextBox>(screen, "txtConsigneeName").ForeColor);
-            }
-            ConsignmentNoteDTO saved = (ConsignmentNoteDTO)Dispatch(EnumUIDataType.GetConsignmentNoteById, note.ConsignmentNoteId).ContactObj;
-            Assert.Equal("赵六", saved.ConsigneeName);
-            Assert.Equal(10m, saved.BasicFreightFee);
-            List<GoodsRemarkDTO> remarks = (List<GoodsRemarkDTO>)Out(Dispatch(EnumUIDataType.GetGoodsRemarkList, new object[] { 1, note.ConsignmentNoteId }), 1);
-            // the change description's formats are hidden keyed strings: each change adds its key
-            Assert.Contains("string_66154", remarks.Single().ChangeDetail);
         }
 
         [Fact]

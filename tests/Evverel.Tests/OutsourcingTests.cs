@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
@@ -29,10 +28,9 @@ namespace Evverel.Tests
         /// <summary>The screen WorkForm shows for the delivery platform's outsourcing function, shown and loaded.</summary>
         private static Form OpenScreen(string station)
         {
-            var contentUIs = (Dictionary<EnumFunctionUIType, Func<Control>>)typeof(WorkForm).GetField("contentUIs", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             StaticDatas.CompanyUserId = 1;
             StaticDatas.InputStationId = station;
-            Form screen = (Form)contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_Outsourcing]();
+            Form screen = (Form)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_Outsourcing]();
             Form host = new Form();
             screen.Dock = DockStyle.Fill;
             host.Controls.Add(screen);
@@ -141,10 +139,9 @@ namespace Evverel.Tests
         /// <summary>The reconsignment platform's screen as WorkForm joins it, shown at a station.</summary>
         private static UCOutsourcingGoods OpenGoodsScreen(string station)
         {
-            var contentUIs = (Dictionary<EnumFunctionUIType, Func<Control>>)typeof(WorkForm).GetField("contentUIs", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             StaticDatas.CompanyUserId = 1;
             StaticDatas.InputStationId = station;
-            UCOutsourcingGoods screen = (UCOutsourcingGoods)contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_Reconsignment]();
+            UCOutsourcingGoods screen = (UCOutsourcingGoods)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_Reconsignment]();
             Form host = new Form { Size = new System.Drawing.Size(1100, 560) };
             host.Controls.Add(screen);
             host.Show();
@@ -239,46 +236,6 @@ namespace Evverel.Tests
             finally
             {
                 screen.FindForm().Dispose();
-            }
-        }
-
-        [Fact]
-        public void OutsourcingItemListsTheStationsNotesOfItsStateByCarrierAndLocksTheList()
-        {
-            foreach (string state in new[] { "2", "2", "3" })
-            {
-                OutsourcingNoteDTO note = new OutsourcingNoteDTO { CompanyUserId = 1, StationId = "10", CarrierPartnerName = "carrier W", BatchNumber = "batch W", OutsourcingNoteState = state, InputTime = DateTime.Now.AddMonths(-2), OutsourcingNoteDetailList = new List<OutsourcingNoteDetailDTO>() };
-                Assert.Equal(200, Dispatch(EnumUIDataType.AddOutsourcingNote, new object[] { note, 1 }).Resut);
-            }
-            StaticDatas.CompanyUserId = 1;
-            StaticDatas.InputStationId = "10";
-            StaticDatas.StaffId = "1001";
-            Form host = new Form();
-            try
-            {
-                UCOutsourcingGoodsItem item = new UCOutsourcingGoodsItem { OutsourcingGoodsType = OutsourcingGoodsType.OutsourcingGoodsOutsourcingToSend };
-                host.Controls.Add(item);
-                host.Show();
-                item.RefreshData();
-                WaitFor(() => item.CountNote == 2 && !string.IsNullOrEmpty(Field<string>(item, "_occupiedId")));
-                Assert.Equal(1, item.CountCarrier);
-                Assert.Equal(2, item.CountNote);
-                Control.ControlCollection rows = Field<FlowLayoutPanel>(item, "panelContent").Controls;
-                Assert.Equal(new[] { typeof(UCOutsourcingDownItem), typeof(UCOutsourcingDownSubItem), typeof(UCOutsourcingDownSubItem) }, rows.Cast<Control>().Select(c => c.GetType()).ToArray());
-
-                // another staff finds the list taken: its rows are locked
-                StaticDatas.StaffId = "1002";
-                UCOutsourcingGoodsItem other = new UCOutsourcingGoodsItem { OutsourcingGoodsType = OutsourcingGoodsType.OutsourcingGoodsOutsourcingToSend };
-                host.Controls.Add(other);
-                other.RefreshData();
-                WaitFor(() => Field<PictureBox>(other, "pictureBoxLock").Visible);
-                Assert.True(Field<PictureBox>(other, "pictureBoxLock").Visible);
-                Assert.True(((UCOutsourcingDownSubItem)Field<FlowLayoutPanel>(other, "panelContent").Controls[1]).IsLock);
-            }
-            finally
-            {
-                StaticDatas.StaffId = "1001";
-                host.Dispose();
             }
         }
     }

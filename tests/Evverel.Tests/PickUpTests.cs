@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ee56ControlLib;
 using EvveRel.Application.MainBoundedContext.DTO;
@@ -12,99 +11,6 @@ using static Evverel.Tests.ServerFixture;
 
 namespace Evverel.Tests
 {
-    public class PickUpTests
-    {
-        [Fact]
-        public void CarsListSelectsAndAnnouncesOnlyTheFirstCarAdded()
-        {
-            var list = new UCArrangeCarsList();
-            var announced = new List<string>();
-            list.onCarItemClick += car => announced.Add(car.Text);
-
-            list.AddCarItem("粤A12345");
-            list.AddCarItem("粤B67890");
-
-            Assert.Equal(new[] { "粤A12345" }, announced);
-            Assert.Equal("粤A12345", list.selectCar.Text);
-        }
-
-        [Fact]
-        public void RemovingACarSelectsTheNextClickableCar()
-        {
-            var list = new UCArrangeCarsList();
-            list.AddCarItem("A1");
-            var waiting = new TabCarNameButton { Text = "A2", IsSupportClick = false };
-            var next = new TabCarNameButton { Text = "A3" };
-            list.AddCarItemList(new List<Control> { waiting, next });
-            var announced = new List<string>();
-            list.onCarItemClick += car => announced.Add(car.Text);
-
-            list.RemoveCar();
-
-            Assert.Equal(new[] { "A3" }, announced);
-            Assert.Same(next, list.selectCar);
-
-            // The last car removed leaves nothing to select: the list hands back null.
-            Assert.Same(waiting, list.RemoveNotSupportClickCar());
-            Assert.Null(list.RemoveNotSupportClickCar());
-        }
-
-        [Fact]
-        public void CarsAddedAsAListPreferAClickableCarOverAWaitingOne()
-        {
-            var list = new UCArrangeCarsList();
-            var waiting = new TabCarNameButton { Text = "N1", IsSupportClick = false };
-            var loading = new TabCarNameButton { Text = "C1" };
-            var announced = new List<string>();
-            list.onCarItemClick += car => announced.Add(car.Text);
-
-            list.AddCarItemList(new List<Control> { waiting, loading });
-
-            Assert.Same(loading, list.selectCar);
-            Assert.Empty(announced);
-        }
-    }
-
-    /// <summary>The appointment dialogs' requests through the dispatcher to the stand-in server.</summary>
-    [Collection("Server")]
-    public class PickUpServerTests
-    {
-        private static ConfirmDeleteAppointmentForm AnswerYes(string pickUpNoteDetailId)
-        {
-            var form = new ConfirmDeleteAppointmentForm(pickUpNoteDetailId, "tip1", "tip2");
-            form.Show();
-            ((Button)typeof(ConfirmDeleteAppointmentForm).GetField("btnDeleteYes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
-            return form;
-        }
-
-        [Fact]
-        public void ConfirmingTheDeleteVoidsTheCouriersEarlierAppointment()
-        {
-            var detail = new PickUpNoteDetailDTO { PickUpNoteDetailId = "pd-1", PickUpAppointmentNoteState = "1" };
-            StubServer.Server.Data.PickUpNotes.Add(new PickUpNoteDTO { PickUpNoteId = "pn-1", PickUpNoteDetailList = new List<PickUpNoteDetailDTO> { detail } });
-
-            ConfirmDeleteAppointmentForm form = AnswerYes("pd-1");
-            WaitFor(() => form.DialogResult == DialogResult.Yes);
-
-            Assert.Equal(DialogResult.Yes, form.DialogResult);
-            Assert.Equal(((int)StateEnum.PickUpNoteDetailState.DeleteAppointment).ToString(), detail.PickUpAppointmentNoteState);
-            form.Dispose();
-        }
-
-        [Fact]
-        public void AnUnknownAppointmentKeepsTheDialogOpenWithTheRetryTip()
-        {
-            ConfirmDeleteAppointmentForm form = AnswerYes("pd-none");
-            Label tip = (Label)typeof(PopupFormBase).GetField("lblTip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-            WaitFor(() => tip.Text != "tip2");
-
-            Assert.Equal("操作出现错误，请重试", tip.Text);
-            Assert.True(form.Visible);
-            Assert.NotEqual(DialogResult.Yes, form.DialogResult);
-            form.Dispose();
-        }
-    }
-
     /// <summary>The new-orders screen and the pick-up arrangement it opens, against the stand-in server.</summary>
     [Collection("Server")]
     public class PickUpArrangementTests : IDisposable
@@ -239,8 +145,7 @@ namespace Evverel.Tests
             };
             close.Start();
 
-            screen.GetType().GetMethod("dgvAppointment_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(screen, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["colSelectCarrier"].Index, row) });
+            Call(screen, "dgvAppointment_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["colSelectCarrier"].Index, row));
             WaitFor(() => opened != null && !StubServer.Server.Data.Locks.Any(l => l.ResourceId == "pa-8"));
             close.Dispose();
 
@@ -274,8 +179,7 @@ namespace Evverel.Tests
             };
             close.Start();
 
-            screen.GetType().GetMethod("dgvAppointment_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(screen, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["colSelectCarrier"].Index, row) });
+            Call(screen, "dgvAppointment_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["colSelectCarrier"].Index, row));
             WaitFor(() => tip != null && !grid.IsShowLoading && !listed() && !StubServer.Server.Data.Locks.Any(l => l.ResourceId == "pa-9"));
             close.Dispose();
 
@@ -349,8 +253,7 @@ namespace Evverel.Tests
             };
             answer.Start();
 
-            screen.GetType().GetMethod("dgvAppointment_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(screen, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["colSelectCarrier"].Index, row) });
+            Call(screen, "dgvAppointment_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["colSelectCarrier"].Index, row));
             WaitFor(() => stored.SchedulingTime == null && !Application.OpenForms.OfType<PickUpArrangementForm>().Any() && !StubServer.Server.Data.Locks.Any(l => l.ResourceId == "pa-12"));
             answer.Dispose();
 

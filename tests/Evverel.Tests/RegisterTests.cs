@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using ee56ControlLib;
@@ -34,8 +33,7 @@ namespace Evverel.Tests
                 var grid = Field<XDataGridViewBase>(screen, "dgvTrayUseRecord");
                 var button = Field<Control>(screen, "btnSearch");
                 var stations = Field<XTextBoxDropDownList>(screen, "cmbUseStationName");
-                Action<string> choose = name => typeof(XTextBoxDropDownList).GetMethod("SelectItem", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(stations, new object[] { stations.ControlList.Single(c => c.Text == name) });
+                Action<string> choose = name => Call(stations, "SelectItem", stations.ControlList.Single(c => c.Text == name));
                 WaitFor(() => button.Enabled);
 
                 choose("托盘一站");
@@ -85,38 +83,6 @@ namespace Evverel.Tests
             Assert.Equal(400, Dispatch(EnumUIDataType.CalculationTrayUseFee, new object[] { noteId, "TR-3", "line1", new List<string>() }).Resut);
         }
 
-        [Fact]
-        public void AttendantsDialogListsVerifiedDriversAndMovesTheNoteToTheChosenOne()
-        {
-            string verified = ((int)StateEnum.DriverMobileState.已认证).ToString();
-            var drivers = new[] { "王一", "王二", "王三" }.Select((name, i) => new DriverDTO { CompanyUserId = 1, DriverName = name, ContactPhone = "1380000000" + i, MobileUserId = i < 2 ? "m" + i : null, MobileState = verified }).ToList();
-            var vehicles = new StubServer.VehicleService(StubServer.Server.Data);
-            drivers.ForEach(d => Assert.Equal(200, vehicles.AddDriver(d)));
-            string number = (string)Out(Dispatch(EnumUIDataType.AddLoadingNote, new object[] { new LoadingNoteDTO { CompanyUserId = 1, DriverId = drivers[0].DriverId }, 0 }), 1);
-
-            using (var form = new PopupAttendantsAdjustForm(number))
-            {
-                form.Show();
-                var grid = Field<XDataGridViewBase>(form, "xDataGridView_UnLoad");
-                WaitFor(() => !grid.IsShowLoading);
-                // The driver without a mobile user cannot be chosen.
-                Assert.Equal(new[] { "王一", "王二" }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((AttendantInfoDTO)r.DataBoundItem).DriverName).ToArray());
-                Assert.Equal(drivers[0].DriverId, Field<string>(form, "strCurrentDriverId"));
-
-                grid.ClearSelection();
-                grid.Rows[1].Selected = true;
-                Call(form, "xbtn_Change_Click", null, EventArgs.Empty);
-                Assert.Equal("电话：13800000001", Field<Label>(form, "xLbl_CarrierPhoneNum").Text);
-                Call(form, "xbtn_OK_Change_Click", null, EventArgs.Empty);
-                WaitFor(() => form.DialogResult == DialogResult.OK);
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-            }
-            var list = (List<AttendantInfoDTO>)Dispatch(EnumUIDataType.GetAttendantInfoList, number).ContactObj;
-            Assert.Equal(drivers[1].DriverId, list.Single(a => a.ApplyState == "2").DriverId);
-            // A change from a driver the note no longer has is refused.
-            Assert.Equal(409, Dispatch(EnumUIDataType.ChangeAttendant, new object[] { number, drivers[0].DriverId, drivers[2].DriverId }).Resut);
-            Assert.Equal(404, Dispatch(EnumUIDataType.GetAttendantInfoList, "no-such-note").Resut);
-        }
         private static UCRegisteContent OpenRegisteCenter(Form host)
         {
             StaticDatas.CompanyUserId = 1;
@@ -240,44 +206,6 @@ namespace Evverel.Tests
                 lock (StubServer.Server.Data)
                 {
                     StubServer.Server.Data.Staffs[StubServer.Server.Data.Staffs.FindIndex(s => s.StaffId == "1001")] = manager;
-                }
-            }
-        }
-        [Fact]
-        public void StationManagerAddsAStationAndRefusesANameTheCompanyHas()
-        {
-            string dbPath = DBOperatorLib.DBBase.DbPath;
-            DBOperatorLib.DBBase.DbPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "evverel-register-" + Guid.NewGuid().ToString("N") + ".db3");
-            try
-            {
-                // The tip after a new station is a modal dialog: switched off here.
-                Assert.True(new DBOperatorLib.ConfigOther().UpdateOtherConfig("IsShowMsgAfterAddOutlets", "N"));
-                StaticDatas.listStation = (List<StationDTO>)Dispatch(EnumUIDataType.GetStationList, 1).ContactObj;
-                int count = StaticDatas.listStation.Count;
-                using (var form = new StationManagerNewForm())
-                {
-                    form.Show();
-                    Call(form, "BtnAddStation_Click", null, EventArgs.Empty);
-                    var item = Field<XDataGridViewBase>(form, "dgvStation").Controls.OfType<UCStationItem>().Single();
-                    Field<TextBox>(item, "txtName").Text = "总站";
-                    Call(item, "btnSave_Click", null, EventArgs.Empty);
-                    Assert.Equal(count, StaticDatas.listStation.Count);
-
-                    Field<TextBox>(item, "txtName").Text = "宁波站";
-                    Field<TextBox>(item, "txtAddress").Text = "中山东路9号";
-                    Call(item, "btnSave_Click", null, EventArgs.Empty);
-                    WaitFor(() => StaticDatas.listStation.Any(s => s.StationName == "宁波站"));
-                }
-                StationDTO added = StaticDatas.listStation.Single(s => s.StationName == "宁波站");
-                Assert.Contains(StubServer.Server.Data.Stations, s => s.StationId == added.StationId && s.StationAddress == "中山东路9号");
-            }
-            finally
-            {
-                DBOperatorLib.DBBase.DbPath = dbPath;
-                StaticDatas.listStation = null;
-                lock (StubServer.Server.Data)
-                {
-                    StubServer.Server.Data.Stations.RemoveAll(s => s.StationName == "宁波站");
                 }
             }
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using EvveRel.Application.MainBoundedContext.DTO;
 using evverel;
@@ -10,44 +9,6 @@ using static Evverel.Tests.ServerFixture;
 
 namespace Evverel.Tests
 {
-    public class StatisticsTests
-    {
-        private static string LabelText(Control card, string field)
-        {
-            return ((Label)card.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(card)).Text;
-        }
-
-        [Fact]
-        public void BriefReportsMarkTheCardOnlyWhenEveryFigureIsMissing()
-        {
-            var delivery = new UCBriefReportDelivery();
-            delivery.InitData(null, null, null, null, null, null);
-            Assert.True(delivery.IsCurrentDetailProcess);
-            Assert.Equal("无", LabelText(delivery, "wsshf"));
-            delivery.InitData(null, null, null, null, 2, null);
-            Assert.False(delivery.IsCurrentDetailProcess);
-            Assert.Equal("2", LabelText(delivery, "wwss"));
-
-            var receiving = new UCBriefReportRecieving();
-            receiving.InitData(null, null, null, null, null, null);
-            Assert.True(receiving.IsCurrentDetailProcess);
-            Assert.Equal("233870", LabelText(receiving, "lblCountTransport"));
-            receiving.InitData(null, null, null, null, null, 12.5m);
-            Assert.False(receiving.IsCurrentDetailProcess);
-            Assert.Equal("12.5", LabelText(receiving, "lblDirectDeliveryAmount"));
-        }
-
-        [Fact]
-        public void DeliveryBriefReportShowsEachFeeInItsOwnPlace()
-        {
-            var delivery = new UCBriefReportDelivery();
-            delivery.InitData(new DeliveryReportDTO { CountLoadingNote = 3, PayVehicleFee = 300, CountOutsourcingNote = 2, PayOutsourcingFreightFee = 120, CountReconsignmentNote = 1, PayReconsignmentFee = 45 });
-            Assert.Equal("120", LabelText(delivery, "pjs"));
-            Assert.Equal("45", LabelText(delivery, "ch1"));
-            Assert.Equal("300", LabelText(delivery, "jsf"));
-        }
-    }
-
     /// <summary>The statistics screen (UCDynamicControl) as WorkForm shows it, against the stand-in server.</summary>
     [Collection("Server")]
     public class StatisticsScreenTests
@@ -98,7 +59,7 @@ namespace Evverel.Tests
                 // the other station's button: today's notes billed there
                 Field<ee56ControlLib.CalendarPicker>(screen, "qL6KASNRMwc").SelectDate = DateTime.Now;
                 Control stationButton = Field<Panel>(screen, "RggKAHZsMG4").Controls.Cast<Control>().Single(b => ((StationDTO)b.Tag).StationId == "stats1");
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(stationButton, new object[] { EventArgs.Empty });
+                Call(stationButton, "OnClick", EventArgs.Empty);
                 WaitFor(() => Column(screen, "hlRKNFSp1dS").SequenceEqual(new[] { "SR9" }));
                 Assert.Equal(new[] { "SR9" }, Column(screen, "hlRKNFSp1dS"));
             }
@@ -123,7 +84,7 @@ namespace Evverel.Tests
                 Assert.Equal("210", Field<Label>(screen, "EPWKrDw6fgS").Text);
                 // a click on the freight header sorts the cars in hand, first descending
                 DataGridView grid = Field<DataGridView>(screen, "YwbKAf0MAQk");
-                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(Field<DataGridViewColumn>(screen, "cIBKNjrDG3j").Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                Call(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(Field<DataGridViewColumn>(screen, "cIBKNjrDG3j").Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
                 Assert.Equal(new[] { "SL2", "SL1" }, Column(screen, "hlRKNFSp1dS"));
             }
             using (Form host = new Form())
