@@ -94,7 +94,7 @@ namespace StubServer
 
         /// <summary>
         /// 读种子文件：根元素下 Maintain、ClientVersion 的文本，Param 的 Key/Value，
-        /// 以及 CompanyUser、Staff、Station、Vehicle、PickUpAppointmentNote、ReconsignmentNote、ConsignmentRelation、Carrier（承运商）、LoadingNote（干线单，子元素 LoadingNoteDetail 为明细；有发车人而无 DepartureTime 的以载入时为发车时间）、PickUpSettlementNote（接货结算单；无 SettlementTime 的以载入时为结算时间）、ConsignmentNote（内含 ConsignmentNoteDetail；无 InputTime 的以载入时为开单时间）元素（属性名即DTO的属性名）
+        /// 以及 CompanyUser、Staff、Station、Vehicle、PickUpAppointmentNote、Carrier（承运商）、LoadingNote（干线单，子元素 LoadingNoteDetail 为明细；有发车人而无 DepartureTime 的以载入时为发车时间）、PickUpSettlementNote（接货结算单；无 SettlementTime 的以载入时为结算时间）、ConsignmentNote（内含 ConsignmentNoteDetail；无 InputTime 的以载入时为开单时间）元素（属性名即DTO的属性名）
         /// </summary>
         public static DataStore Load(string path)
         {
@@ -111,8 +111,6 @@ namespace StubServer
             data.Stations.AddRange(root.Elements("Station").Select(Fill<StationDTO>));
             data.Vehicles.AddRange(root.Elements("Vehicle").Select(Fill<VehicleDTO>));
             data.PickUpAppointmentNotes.AddRange(root.Elements("PickUpAppointmentNote").Select(Fill<PickUpAppointmentNoteDTO>));
-            data.ReconsignmentNotes.AddRange(root.Elements("ReconsignmentNote").Select(Fill<ReconsignmentNoteDTO>));
-            data.ConsignmentRelations.AddRange(root.Elements("ConsignmentRelation").Select(Fill<ConsignmentRelationDTO>));
             data.Carriers.AddRange(root.Elements("Carrier").Select(Fill<CompanyCarrierDTO>));
             data.LoadingNotes.AddRange(root.Elements("LoadingNote").Select(e =>
             {
