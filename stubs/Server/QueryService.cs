@@ -2714,7 +2714,7 @@ namespace StubServer
             string t = S(StateEnum.StationConcludeType.PickUpSettlement);
             return m_data.PickUpSettlementNotes.Where(s => Is(t, type) && s.CompanyUserId == company && Is(s.StationId, station) && InMonth(s.SettlementTime, year, month)).Select(s => m_data.StationConcludePickUps.LastOrDefault(c => c.StationId == station && c.PickUpSettlementNoteNumber == s.PickUpSettlementNoteNumber) ?? new StationConcludePickUpDTO
             {
-                StationConcludePickUpId = s.PickUpSettlementNoteId, PickUpSettlementNoteNumber = s.PickUpSettlementNoteNumber, VehicleNumber = s.VehicleNumber, DriverName = s.DriverName, SettlementTime = s.SettlementTime, SettlementStationId = s.StationId,
+                StationConcludePickUpId = s.PickUpSettlementNoteId, CompanyUserId = s.CompanyUserId, PickUpSettlementNoteNumber = s.PickUpSettlementNoteNumber, VehicleNumber = s.VehicleNumber, DriverName = s.DriverName, SettlementTime = s.SettlementTime, SettlementStationId = s.StationId,
                 SettlementStationName = s.StationName, SettlementVehicleFee = s.SettlementVehicleFee, SettlementHandlingFee = s.SettlementHandlingFee, SettlementOtherFee = s.SettlementOtherFee, StationId = station, StationName = s.StationName,
                 NoteStationType = t, StationConcludeType = t, VehicleFee = s.VehicleFee, HandlingFee = s.HandlingFee, OtherFee = s.OtherFee, SettlementObjectName = s.SettlementObjectName, PickUpSettlementFeeDetailList = s.PickUpSettlementFeeDetailList,
             });
