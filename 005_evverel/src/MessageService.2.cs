@@ -4552,7 +4552,8 @@ namespace evverel
                         {
                             if (message.MsgControl != null && message.MsgControl is Control && (message.MsgControl as Control).IsHandleCreated && !(message.MsgControl as Control).Disposing && !(message.MsgControl as Control).IsDisposed)
                             {
-                                if (message.MsgControl is ISynchronizeInvoke && (message.MsgControl as ISynchronizeInvoke).InvokeRequired)
+                                // Mono 的 InvokeRequired 到控件的 CreateHandle 返回才为真（窗体的 Load 就在其中跑），回复会在线程池里改界面：Mono 下一律投递到窗口线程（Mono 的 Invoke 也看 InvokeRequired，故用 BeginInvoke）
+                                if (message.MsgControl is ISynchronizeInvoke && ((message.MsgControl as ISynchronizeInvoke).InvokeRequired || Type.GetType("Mono.Runtime") != null))
                                 {
                                     ISynchronizeInvoke invoker = message.MsgControl as ISynchronizeInvoke;
                                     MessageService.MessageHandler method = GetInstant().MessageProcess;
@@ -4560,7 +4561,7 @@ namespace evverel
                                     {
                                         message
                                     };
-                                    invoker.Invoke(method, invokeArgs);
+                                    invoker.EndInvoke(invoker.BeginInvoke(method, invokeArgs));
                                 }
                                 else
                                 {
