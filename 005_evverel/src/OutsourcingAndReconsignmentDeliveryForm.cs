@@ -58,18 +58,6 @@ namespace evverel
             searchtextbox.WaterMarkForeColor = ColorManager.WaterMarkForeColor;
             searchtextbox.IsDropDownAutoClose = true;
             searchtextbox.ContractForm = this.ParentForm;
-            searchtextbox.Location = new Point(768, 6);
-            searchtextbox.Size = new Size(130, 20);
-            this.tableLayoutPanel1.Controls.Add(searchtextbox);
-            searchtextbox.TextChanged += new EventHandler(searchtextbox_TextChanged);
-            searchtextbox.KeyPress += new KeyPressEventHandler(searchtextbox_KeyPress);
-            searchtextbox.SetControlDataEventHandler += searchtextbox_SetControlDataEventHandler;
-            this.myDyTextBoxList.TextChanged += new EventHandler(myDyTextBoxList_TextChanged);
-            this.dataGriView.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(total_DataBindingComplete);
-            this.tableLayoutDataGridView.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(tableLayoutDataGridView_DataBindingComplete);
-            this.tableLayoutDataGridView.Scroll += new ScrollEventHandler(tableLayoutDataGridView_Scroll);
-            this.Load += new EventHandler(DeliveryForm_Load);
-            this.Closed += new EventHandler(OutsourcingAndReconsignmentDeliveryForm_Closed);
 
             searchtextbox.Location = new Point(771, 7);
             searchtextbox.AutoClose = false;
