@@ -985,6 +985,8 @@ namespace evverel
             InitGoodsSkin(PublicResources.btn_listUp, PublicResources.btn_listDown, PublicResources.btn_manageThrumb, PublicResources.background_SearchLight,
                 PublicResources.comboBoxArrow, PublicResources.btn_directDeliveryAdd, PublicResources.btn_directDeliveryDelete, Color.FromArgb(240, 240, 240),
                 Color.Black, Color.White, Color.FromArgb(230, 230, 230), Color.FromArgb(200, 200, 200), Color.White, Color.FromArgb(210, 230, 250), Color.FromArgb(120, 170, 220));
+            InitControlColor(Color.Black, Color.FromArgb(200, 200, 200), Color.White, Color.FromArgb(230, 230, 230), Color.FromArgb(200, 200, 200),
+                Color.White, Color.FromArgb(210, 230, 250), Color.FromArgb(120, 170, 220), Color.FromArgb(210, 230, 250), Color.FromArgb(240, 240, 240));
             SetTextRegexRules();
             GetStationList();
             GetSendingCompanyNameList(true);

@@ -754,6 +754,13 @@ namespace evverel
             this.fYCcmndY0iv.Name = "fYCcmndY0iv";
             this.fYCcmndY0iv.Location = new System.Drawing.Point(4, 4);
             this.fYCcmndY0iv.Size = new System.Drawing.Size(100, 22);
+            this.fYCcmndY0iv.BorderColor = System.Drawing.Color.FromArgb(131, 204, 210);
+            this.fYCcmndY0iv.BottomColor = System.Drawing.Color.FromArgb(188, 226, 232);
+            this.fYCcmndY0iv.SelectBorderColor = System.Drawing.Color.FromArgb(155, 237, 243);
+            this.fYCcmndY0iv.SelectBottomColor = System.Drawing.Color.FromArgb(230, 248, 251);
+            this.fYCcmndY0iv.SelectTopColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.fYCcmndY0iv.Text = "保存";
+            this.fYCcmndY0iv.TopColor = System.Drawing.Color.FromArgb(255, 255, 255);
             this.xColorPanel2.Controls.Add(this.fYCcmndY0iv);
             this.OnycmkZ88eu.Name = "OnycmkZ88eu";
             this.OnycmkZ88eu.Location = new System.Drawing.Point(116, 4);
@@ -778,6 +785,13 @@ namespace evverel
             this.btnSave.Name = "btnSave";
             this.btnSave.Location = new System.Drawing.Point(676, 4);
             this.btnSave.Size = new System.Drawing.Size(66, 22);
+            this.btnSave.BorderColor = System.Drawing.Color.FromArgb(131, 204, 210);
+            this.btnSave.BottomColor = System.Drawing.Color.FromArgb(188, 226, 232);
+            this.btnSave.SelectBorderColor = System.Drawing.Color.FromArgb(155, 237, 243);
+            this.btnSave.SelectBottomColor = System.Drawing.Color.FromArgb(230, 248, 251);
+            this.btnSave.SelectTopColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.btnSave.Text = "保存";
+            this.btnSave.TopColor = System.Drawing.Color.FromArgb(255, 255, 255);
             this.xColorPanel2.Controls.Add(this.btnSave);
             this.btnSelectBigArea.Name = "btnSelectBigArea";
             this.btnSelectBigArea.Location = new System.Drawing.Point(788, 4);
