@@ -64,9 +64,9 @@ namespace WeatherCities
                         Match dataa = Regex.Match(strWeather, StringResolver.fOdTy5LPc4GuReMsDl.BMrEPEElY(79154));
 
                         // The second source's temperature is built from two captured groups
-                        // through a format string, so a missed match can still yield a non-blank
-                        // value and return here without falling through to the parent.
-                        weather.Temperatrue = string.Format(StringResolver.fOdTy5LPc4GuReMsDl.BMrEPEElY(79254), dataa.Groups[StringResolver.fOdTy5LPc4GuReMsDl.BMrEPEElY(79272)].Value, dataa.Groups[StringResolver.fOdTy5LPc4GuReMsDl.BMrEPEElY(79280)].Value);
+                        // through a format string; a missed match leaves it blank so the
+                        // parent is consulted.
+                        weather.Temperatrue = dataa.Success ? string.Format(StringResolver.fOdTy5LPc4GuReMsDl.BMrEPEElY(79254), dataa.Groups[StringResolver.fOdTy5LPc4GuReMsDl.BMrEPEElY(79272)].Value, dataa.Groups[StringResolver.fOdTy5LPc4GuReMsDl.BMrEPEElY(79280)].Value) : string.Empty;
                         weather.Phenomenon = Regex.Match(strWeather, StringResolver.fOdTy5LPc4GuReMsDl.BMrEPEElY(79288)).Groups[StringResolver.fOdTy5LPc4GuReMsDl.BMrEPEElY(79344)].Value;
                         weather.WindPower = Regex.Match(strWeather, StringResolver.fOdTy5LPc4GuReMsDl.BMrEPEElY(79352)).Groups[StringResolver.fOdTy5LPc4GuReMsDl.BMrEPEElY(79404)].Value + Regex.Match(strWeather, StringResolver.fOdTy5LPc4GuReMsDl.BMrEPEElY(79412)).Groups[StringResolver.fOdTy5LPc4GuReMsDl.BMrEPEElY(79460)].Value;
                         if (!string.IsNullOrWhiteSpace(weather.Temperatrue))
