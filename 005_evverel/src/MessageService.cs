@@ -40,12 +40,16 @@ namespace evverel
 
         public bool Start()
         {
-            if (threadStatus == EnumThreadStatus.thread_stopped)
+            lock (queueLock)
             {
-                this.startedEvent.Reset();
-                this.workerThread = new Thread(new ThreadStart(this.WorkerThreadProc));
-                workerThread.Start();
-                return true;
+                if (threadStatus == EnumThreadStatus.thread_stopped)
+                {
+                    this.startedEvent.Reset();
+                    this.workerThread = new Thread(new ThreadStart(this.WorkerThreadProc));
+                    workerThread.Start();
+                    startedEvent.WaitOne();
+                    return true;
+                }
             }
             return false;
         }

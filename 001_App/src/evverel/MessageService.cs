@@ -64,13 +64,17 @@ namespace evverel
         {
             // Returns false while running or stopping. The worker thread itself sets the status to
             // running.
-            if (thrStatus == EnumThreadStatus.thread_stopped)
+            lock (lockqueue)
             {
-                evtStartService.Reset();
-                //Threading for messsage processing
-                messageThread = new Thread(this.ThreadService);
-                messageThread.Start();
-                return true;
+                if (thrStatus == EnumThreadStatus.thread_stopped)
+                {
+                    evtStartService.Reset();
+                    //Threading for messsage processing
+                    messageThread = new Thread(this.ThreadService);
+                    messageThread.Start();
+                    evtStartService.WaitOne();
+                    return true;
+                }
             }
             return false;
         }
@@ -87,10 +91,14 @@ namespace evverel
             {
                 // Pending messages are dropped so the stop message is the next one the worker
                 // takes.
-                messageQueue.Clear();
-                CMessage msg = new CMessage(EnumMsgType.m_stopService);
-                messageQueue.Enqueue(msg);
-                semProductor.Release();
+                lock (lockqueue)
+                {
+                    messageQueue.Clear();
+                    while (semProductor.WaitOne(0)) { }
+                    CMessage msg = new CMessage(EnumMsgType.m_stopService);
+                    messageQueue.Enqueue(msg);
+                    semProductor.Release();
+                }
 
             }
             //等待线程s完全关闭
@@ -131,6 +139,7 @@ namespace evverel
             lock (lockqueue)
             {
                 messageQueue.Clear();
+                while (semProductor.WaitOne(0)) { }
                 // Reset under the lock, so the service can be started again afterwards.
                 thrStatus = EnumThreadStatus.thread_stopped;
             }
