@@ -743,9 +743,9 @@ namespace EvveRel.Application.MainBoundedContext.DTO
                     // currently empty.
                     if (freightInsuranceDeductionAmount2 < 1)
                     {
-                        // The number shown is the insured amount times the rate, rounded up. For
-                        // example, 200000 * 0.005 gives "1000", which is then written before "%".
-                        freightInsuranceDeductionAmountDesc = "投保额的" + (System.Math.Ceiling(insuredAmount * freightInsuranceDeductionAmount2)).ToString() + "%按比例免赔";
+                        // The number shown is the rate as a percentage. For example, 0.005 gives
+                        // "0.5", which is then written before "%".
+                        freightInsuranceDeductionAmountDesc = "投保额的" + (freightInsuranceDeductionAmount2 * 100).ToString("0.####") + "%按比例免赔";
                     }
                 }
             }
@@ -1151,17 +1151,17 @@ namespace EvveRel.Application.MainBoundedContext.DTO
                 }
                 if (freightInsuranceDeductionAmountHighLostRate > 0)
                 {
-                    // The maximum deductible here is an amount, such as 1000, yet it is printed
-                    // followed by "%". Editing this text changes what is shown to users.
-                    freightInsuranceDeductionAmountDesc = "每一保险事故免赱额为：标的发票金额的" + (System.Math.Ceiling(freightInsuranceDeductionMaxAmount))
-                        + " % ，或以下款项两者中较高者，" + "<br/>"
+                    // The maximum deductible here is an amount, such as 1000, and is printed as
+                    // an amount. Editing this text changes what is shown to users.
+                    freightInsuranceDeductionAmountDesc = "每一保险事故免赱额为：" + (System.Math.Ceiling(freightInsuranceDeductionMaxAmount))
+                        + " ，或以下款项两者中较高者，" + "<br/>"
                         + " 保险标的为超计算期范畴，每一事故中保险人应各自承担保险标的每一事故的" + (System.Math.Ceiling(freightInsuranceDeductionAmountHighLostRate * 100))
                         + "% 自负没有赔偿。具体执行情况如下：";
                 }
                 else
                 {
-                    freightInsuranceDeductionAmountDesc = "每一保险事故免赔额为：标的发票金额的"
-                                + (System.Math.Ceiling(freightInsuranceDeductionMaxAmount)) + "%。";
+                    freightInsuranceDeductionAmountDesc = "每一保险事故免赔额为："
+                                + (System.Math.Ceiling(freightInsuranceDeductionMaxAmount)) + "。";
                     freightInsuranceDeductionAmountHighLostRate = 0;
                 }
             }
