@@ -586,11 +586,15 @@ namespace evverel
         #region 站间走货审核委托实现
         private void BOnAddStationConcludeConsignmentList(bool IsSucceed, CMessage OutMsg)
         {
-            // On failure this callback neither closes the form nor shows a tip.
+            // On failure this callback leaves the form open and shows a tip.
             if (IsSucceed)
             {
                 this.DialogResult = DialogResult.Yes;
                 this.Close();
+            }
+            else
+            {
+                DataProcessing.ShowErrorTips(OutMsg.ErrorTips, OutMsg.BussinessType, OutMsg.Resut);
             }
         }
         #endregion
