@@ -586,9 +586,8 @@ namespace evverel
             {
                 if (this.dgvDetail.Rows[i].Cells[eepCarQuantity_Column.Name].Value != null)
                 {
-                    // A line with a car quantity but a null tick value throws here on the unboxing
-                    // cast.
-                    if ((bool)this.dgvDetail.Rows[i].Cells[eepAllSetColumn.Name].Value)
+                    // A null tick value counts as unticked.
+                    if (Convert.ToBoolean(this.dgvDetail.Rows[i].Cells[eepAllSetColumn.Name].Value))
                     {
                         Total++;
                         //总串货数量
@@ -603,7 +602,7 @@ namespace evverel
                         staticTotalMorecollectionreceipt = SetControlStyle.CalculateToDecimal(staticTotalMorecollectionreceipt, SetControlStyle.ConvertToDecimal("eepTotal_Column", this.Name, this.dgvDetail.Rows[i].Cells[eepTotal_Column.Name].Value));
 
                     }
-                    if (!(bool)this.dgvDetail.Rows[i].Cells[eepAllSetColumn.Name].Value)
+                    if (!Convert.ToBoolean(this.dgvDetail.Rows[i].Cells[eepAllSetColumn.Name].Value))
                     {
                         IsAllrow = true;
                     }
