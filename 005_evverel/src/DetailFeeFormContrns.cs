@@ -554,11 +554,11 @@ namespace evverel
                                     // is matched against the three integer strings.
                                     this.dgv.DataSource = stationOutsourcing.StationCashCheckList.Where(a => freightFee.Contains(a.StatisticType)).ToList();
                                 }
-                                else if (this.Types == "ServiceSupplement")//（212）
+                                else if (this.Types == "ServiceSupplement")//（210）
                                 {
                                     this.lblInfo0.Text = string.Format("外发单号:{0};开单总额:{1};金额:{2}", this.noteNumber, this.totalPayment, fee);
                                     this.lblExpense.Text = "礼仪服务费";
-                                    this.dgv.DataSource = stationOutsourcing.StationCashCheckList.Where(a => a.StatisticType == ((int)StateEnum.StatisticType.ReturnableFreightFee).ToString()).ToList();
+                                    this.dgv.DataSource = stationOutsourcing.StationCashCheckList.Where(a => a.StatisticType == ((int)StateEnum.StatisticType.PickUpServiceSupplement).ToString()).ToList();
                                 }
                                 else if (this.Types == "MakeupAmount")///补缴金额（209）
                                 {
