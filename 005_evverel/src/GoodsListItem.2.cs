@@ -141,7 +141,7 @@ namespace evverel
             model.OnGetGoodsNameClassificationList += new OperateInsurance.GetGoodsNameClassificationListHandler(operate_OnGetGoodsNameClassificationList);
             List<string> nameList = new List<string>();
             nameList.Add(tDKc6a36xcv.Text.Trim());
-            model.GetGoodsNameClassificationList(nameList, 1, ((int)StateEnum.InsuranceCompany.众安).ToString(), 40);
+            model.GetGoodsNameClassificationList(nameList, 1, ((int)StateEnum.InsuranceCompany.华农).ToString(), 40);
         }
 
         /// <summary>
