@@ -71,7 +71,7 @@ namespace evverel
             if (!newNames.Equals(oldNames))
                 FNxc6yo8d4p += GetCode("品名修改为：", newNames);
 
-            if (!newPackages.Equals(string.Format("[{0}]", oldPackages)))
+            if (!newPackages.Equals(oldPackages))
                 FNxc6yo8d4p += GetCode("包装修改为：", newPackages);
 
             if (!newQuantities.Equals(oldQuantities))
