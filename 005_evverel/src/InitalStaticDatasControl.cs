@@ -84,11 +84,12 @@ namespace evverel
 			try
 			{
 				// ModulePermission is a hex string, for example "1F" gives 31. On a bad string the
-				// error is logged, the previous permission value stays, and setup continues.
+				// error is logged, the permission value is cleared to 0, and setup continues.
 				StaticDatas.StaffModulePermission = Convert.ToInt32(staffDTO.ModulePermission, 16);
 			}
 			catch (Exception ex)
 			{
+				StaticDatas.StaffModulePermission = 0;
 				StaticDatas.EvveRelLog.ErrorFormat(YvVqsShqR0U30Bav6q.mI1DoFZUeLSe63CaWg.HEWmhlfouIi(177506), staffDTO.ModulePermission, ex);
 			}
 			StaticDatas.staffPostName = staffDTO.StaffPostName;
@@ -120,11 +121,14 @@ namespace evverel
 			switch (msg.BussinessType)
 			{
 			case EnumUIDataType.GetCompanyUser:
-				// A failed company-user lookup only shows tips and returns without raising the
-				// completion event.
+				// A failed company-user lookup raises the completion event as a failure (its handler
+				// shows the tip) and returns.
 				if (msg.Resut != 200)
 				{
-					DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, msg.ContactMsg);
+					if (this.initalStaticDatasedHandler != null)
+					{
+						this.initalStaticDatasedHandler(this, false, msg.BussinessType, msg.Resut);
+					}
 					return;
 				}
 				// A 200 reply without a CompanyUserDTO ends the chain as a failure.

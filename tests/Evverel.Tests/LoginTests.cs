@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using evverel;
+using EvveRel.Application.MainBoundedContext.DTO;
 using Xunit;
 using static Evverel.Tests.ServerFixture;
 
@@ -70,6 +71,35 @@ namespace Evverel.Tests
             ((CheckBox)login.Controls["chkCompanyUser"]).Checked = companyUser;
             ((Button)login.AcceptButton).PerformClick();
             return login;
+        }
+
+        [Fact]
+        public void AStaffOfAnUnknownCompanyEndsTheSetupAsAFailureWithoutTheOldPermissions()
+        {
+            int companyUserId = StaticDatas.CompanyUserId, staffEeId = StaticDatas.StaffEeId;
+            string staffId = StaticDatas.StaffId, staffName = StaticDatas.StaffName, stationId = StaticDatas.InputStationId, stationName = StaticDatas.InputStationName;
+            StaticDatas.StaffModulePermission = 0x7FFFFFFF;
+            bool? success = null;
+            int code = 0;
+            Timer answer = new Timer { Interval = 50 };
+            answer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                    box.Close();
+            };
+            answer.Start();
+            using (answer)
+            using (var init = new InitalStaticDatasControl())
+            {
+                init.OnInitalStaticDatased += (s, ok, type, error) => { success = ok; code = error; };
+                init.StartInit(new StaffDTO { StaffId = "9999", CompanyUserId = 999, StationId = "10", ModulePermission = "not hex" });
+                WaitFor(() => success != null);
+            }
+            StaticDatas.CompanyUserId = companyUserId; StaticDatas.StaffEeId = staffEeId; StaticDatas.StaffId = staffId;
+            StaticDatas.StaffName = staffName; StaticDatas.InputStationId = stationId; StaticDatas.InputStationName = stationName;
+            Assert.Equal(false, success);
+            Assert.Equal(404, code);
+            Assert.Equal(0, StaticDatas.StaffModulePermission);
         }
 
         [Fact]
