@@ -129,14 +129,6 @@ namespace evverel
                 c97clBONpeY.Text = NQhcpMyq00a;
                 pEqcPn4UpV7.setItems(new string[] { YWgcphg2NPL.ConsignorName, YWgcphg2NPL.ConsigneeName });
 
-                if (!pF7cpVAEPxH)
-                {
-                    // This reads sYScPZSkA58 and fvucErxENWY before the goods block and the
-                    // declared value below fill them in. So this text shows whatever those
-                    // controls held at this point.
-                    e4wcEH4YxQu.Text = string.Format("托运单号：{0}  货物价值:{1}元 +免赔金额:{2}元", WCTcEx7SPu0.Text, sYScPZSkA58.Text, fvucErxENWY.Text);
-                }
-
             }
 
 
@@ -228,6 +220,9 @@ namespace evverel
             // non-null.
             if (kWucpYQtkU3.DeclaredValue != null)
                 fvucErxENWY.Text = kWucpYQtkU3.DeclaredValue.Value.ToString();
+            // The summary is built after the declared value has been filled in.
+            if (YWgcphg2NPL != null && !pF7cpVAEPxH)
+                e4wcEH4YxQu.Text = string.Format("托运单号：{0}  货物价值:{1}元 +免赔金额:{2}元", WCTcEx7SPu0.Text, kWucpYQtkU3.DeclaredValue, fvucErxENWY.Text);
             RefreshActionTextView2(1);
         }
 
