@@ -91,7 +91,7 @@ namespace evverel.Launcher
                                 Application.Run(new ServerMaintainTipsFrm(text2));
                                 return;
                             }
-                            if ((statusCode == 404) && (DialogResult.Cancel == MessageBox.Show(StringDecoder.Decode(658006) + Environment.NewLine + StringDecoder.Decode(658032), StringDecoder.Decode(658076), MessageBoxButtons.RetryCancel, MessageBoxIcon.Exclamation)))
+                            if (DialogResult.Cancel == MessageBox.Show(StringDecoder.Decode(658006) + Environment.NewLine + StringDecoder.Decode(658032), StringDecoder.Decode(658076), MessageBoxButtons.RetryCancel, MessageBoxIcon.Exclamation))
                             {
                                 return;
                             }
