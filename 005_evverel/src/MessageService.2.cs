@@ -2439,7 +2439,7 @@ namespace evverel
                                 {
                                     List<StationConcludeLoadingDTO> concludeList = new List<StationConcludeLoadingDTO>();
                                     int totalPageCount = 0;
-                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetStationConcludeLoadingListByPage((int)args[0], (string)args[1], (int?)args[2], (int?)args[3], (string)args[4], (string)args[5], (string)args[6], args[7] as Dictionary<string, string>, (string)args[8], (int?)args[9], (int?)args[10], (int?)args[10], (int?)args[11], out concludeList, out totalPageCount);
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetStationConcludeLoadingListByPage((int)args[0], (string)args[1], (int?)args[2], (int?)args[3], (string)args[4], (string)args[5], (string)args[6], args[7] as Dictionary<string, string>, (string)args[8], (int?)args[9], (int?)args[10], (int?)args[11], (int?)args[12], out concludeList, out totalPageCount);
                                     reply.ContactObj = new object[3]
                                     {
                                         concludeList,
@@ -2455,7 +2455,7 @@ namespace evverel
                                 {
                                     List<StationConcludePickUpDTO> concludeList = new List<StationConcludePickUpDTO>();
                                     int totalPageCount = 0;
-                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetStationConcludePickUpListByPage((int)args[0], (string)args[1], (int?)args[2], (int?)args[3], (string)args[4], (string)args[5], (string)args[6], args[7] as Dictionary<string, string>, (string)args[8], (int?)args[9], (int?)args[10], (int?)args[10], (int?)args[11], out concludeList, out totalPageCount);
+                                    reply.Resut = ServiceFactory.GetQueryServiceInstance().GetStationConcludePickUpListByPage((int)args[0], (string)args[1], (int?)args[2], (int?)args[3], (string)args[4], (string)args[5], (string)args[6], args[7] as Dictionary<string, string>, (string)args[8], (int?)args[9], (int?)args[10], (int?)args[11], (int?)args[12], out concludeList, out totalPageCount);
                                     reply.ContactObj = new object[3]
                                     {
                                         concludeList,
@@ -3945,6 +3945,7 @@ namespace evverel
                                         try
                                         {
                                             weather = weatherOperate.GetWeather(cityCode);
+                                            reply.Resut = 200;
                                             reply.ContactObj = new object[2]
                                             {
                                                 weather,

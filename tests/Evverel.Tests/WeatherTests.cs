@@ -27,4 +27,17 @@ namespace Evverel.Tests
             Assert.Equal("HK", parent.Asked);
         }
     }
+
+    /// <summary>The weather request through MessageService's dispatcher.</summary>
+    [Collection("Server")]
+    public class WeatherDispatchTests
+    {
+        [Fact]
+        public void AnAnsweredWeatherRequestIsASuccess()
+        {
+            CMessage reply = ServerFixture.Dispatch(EnumUIDataType.Weather, "NoSuchCity");
+            Assert.Equal(200, reply.Resut);
+            Assert.IsType<Weather>(ServerFixture.Out(reply, 0));
+        }
+    }
 }
