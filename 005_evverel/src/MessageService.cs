@@ -66,6 +66,7 @@ namespace evverel
                 {
                     // Pending messages are dropped so the stop message is the next one the worker
                     // takes.
+                    while (queueSemaphore.WaitOne(0)) { }
                     messageQueue.Clear();
                     CMessage msg = new CMessage(EnumMsgType.m_stopService);
                     messageQueue.Enqueue(msg);
@@ -110,6 +111,7 @@ namespace evverel
             lock (queueLock)
             {
                 messageQueue.Clear();
+                while (queueSemaphore.WaitOne(0)) { }
                 threadStatus = EnumThreadStatus.thread_stopped;
             }
         }
