@@ -328,7 +328,7 @@ namespace evverel
                     List<StationReconsignmentDataDTO> tempStationReconsignmentDatasList = _objList as List<StationReconsignmentDataDTO>;
                     foreach (var item in tempStationReconsignmentDatasList)
                     {
-                        if (lbTitle.Text.Equals("应付运费"))
+                        if (lbTitle.Text.Equals("到货签收"))
                         {
                             // Only the departure record takes the first box. Every other record,
                             // whatever its station type, takes the second box.
@@ -337,14 +337,14 @@ namespace evverel
                             else
                                 item.ReconsignmentFeePaidCheck = SetControlStyle.ConvertToDecimal("刷新时转换(修改)应付运费", Name, txtFeeTwo.Text, 0);
                         }
-                        else if (lbTitle.Text.Equals("C端签收运费"))
+                        else if (lbTitle.Text.Equals("实际收取费用"))
                         {
                             if (item.NoteStationType == StateEnum.NoteStationType.DepartAfterCollection.GetHashCode().ToString()) //预计出发
                                 item.PickUpPayReceivedCheck = SetControlStyle.ConvertToDecimal("刷新时转换(修改)C端签收运费", Name, txtFeeOne.Text, 0);
                             else
                                 item.PickUpPayReceivedCheck = SetControlStyle.ConvertToDecimal("刷新时转换(修改)C端签收运费", Name, txtFeeTwo.Text, 0);
                         }
-                        else if (lbTitle.Text.Equals("代收货款"))
+                        else if (lbTitle.Text.Equals("收取转账货款"))
                         {
                             if (item.NoteStationType == StateEnum.NoteStationType.DepartAfterCollection.GetHashCode().ToString()) //预计出发
                                 item.CollectionGoodsPaymentCheck = SetControlStyle.ConvertToDecimal("刷新时转换(修改)预计派送应付运费", Name, txtFeeOne.Text, 0);
