@@ -103,7 +103,7 @@ namespace evverel
             this.lbl_ReceivableAccounts.Text = String.Format("应收款合计： {0:G4}", dto.TotalVehicleFee);
             if (isArrival)
             {
-                this.lbl_BelongStationName.Text = String.Format("到货提送费： {0:G4}", dto.ArrivalDate);
+                this.lbl_BelongStationName.Text = String.Format("到货提送费： {0}", dto.ArrivalDate);
                 this.lbl_BelongStationReceivables.Text = String.Format("到达提送费： {0:G4}", dto.ArrivalPayVehicleFee);
                 this.lbl_BelongStationReceivablesFee.Text = String.Format("到达送货费： {0:G4}", dto.ArrivalHandlingFee);
 
