@@ -410,12 +410,12 @@ namespace evverel
                 if (jL18epr1VL)
                 {
                     grandSummationColumn = string.Format("合计:{0} 只, 0票, {1}卡车, {2}张, 付款金额合计:{3} 元", INH8pmV5kp.Text, VnV8N11jFW.Text, cve8rXr0LV.Text, LaW8A9Fqs0.Text);
-                    summationColumn = string.Format("合计:{0} 只, {1}票, {2}卡车, 实收运费合计:{3} 元，其中不完整计费:{4} 单", M5L8VWOXX2.Text, Rmi8gEZ036.Text, e9b817Kjxe.Text);
+                    summationColumn = string.Format("合计:{0} 只, {1}票, {2}卡车, 实收运费合计:{3} 元，其中不完整计费:{4} 单", M5L8VWOXX2.Text, Rmi8gEZ036.Text, e9b817Kjxe.Text, qYB8nsLLyM.Text, VwW8jBssLk.Text);
                 }
                 else
                 {
                     grandSummationColumn = string.Format("合计:{0} 只, 0票, {1}卡车, {2}张, 付款金额合计:{3} 元", INH8pmV5kp.Text, VnV8N11jFW.Text, cve8rXr0LV.Text, LaW8A9Fqs0.Text);
-                    summationColumn = string.Format("合计:{0} 只, {1}票, {2}卡车, 实收运费合计:{3} 元，其中不完整计费:{4} 单，代收货款:{5} 元", M5L8VWOXX2.Text, Rmi8gEZ036.Text, e9b817Kjxe.Text, qYB8nsLLyM.Text, VwW8jBssLk.Text);
+                    summationColumn = string.Format("合计:{0} 只, {1}票, {2}卡车, 实收运费合计:{3} 元，其中不完整计费:{4} 单，代收货款:{5} 元", M5L8VWOXX2.Text, Rmi8gEZ036.Text, e9b817Kjxe.Text, qYB8nsLLyM.Text, VwW8jBssLk.Text, MCj871d3yI.Text);
                 }
             }
             else if (NoteType == EnumNoteType.SenderFee)
@@ -424,12 +424,12 @@ namespace evverel
                 if (jL18epr1VL)
                 {
                     grandSummationColumn = string.Format("合计:{0} 只, 0票, {1}卡车, {2}张, 付款金额合计:{3} 元", INH8pmV5kp.Text, VnV8N11jFW.Text, cve8rXr0LV.Text, LaW8A9Fqs0.Text);
-                    summationColumn = string.Format("合计:{0} 只, {1}票, {2}卡车, 实收运费合计:{3} 元，其中不完整计费:{4} 单", M5L8VWOXX2.Text, Rmi8gEZ036.Text, e9b817Kjxe.Text);
+                    summationColumn = string.Format("合计:{0} 只, {1}票, {2}卡车, 实收运费合计:{3} 元，其中不完整计费:{4} 单", M5L8VWOXX2.Text, Rmi8gEZ036.Text, e9b817Kjxe.Text, qYB8nsLLyM.Text, VwW8jBssLk.Text);
                 }
                 else
                 {
                     grandSummationColumn = string.Format("合计:{0} 只, 0票, {1}卡车, {2}张, 付款金额合计:{3} 元", INH8pmV5kp.Text, VnV8N11jFW.Text, cve8rXr0LV.Text, LaW8A9Fqs0.Text);
-                    summationColumn = string.Format("合计:{0} 只, {1}票, {2}卡车, 实收运费合计:{3} 元，其中不完整计费:{4} 单，代收货款:{5} 元", M5L8VWOXX2.Text, Rmi8gEZ036.Text, e9b817Kjxe.Text, qYB8nsLLyM.Text);
+                    summationColumn = string.Format("合计:{0} 只, {1}票, {2}卡车, 实收运费合计:{3} 元，其中不完整计费:{4} 单，代收货款:{5} 元", M5L8VWOXX2.Text, Rmi8gEZ036.Text, e9b817Kjxe.Text, qYB8nsLLyM.Text, VwW8jBssLk.Text, MCj871d3yI.Text);
                 }
             }
             else if (NoteType == EnumNoteType.RegistrationForm)
