@@ -862,7 +862,9 @@ namespace evverel
 
         private void btnWriteLogDetail_Click(object sender, EventArgs e)
         {
-            this.Close();
+            this.pnlLogDetail.Visible = false;
+            this.pnlLogList.Visible = true;
+            lnkWriteLog_Click(sender, e);
         }
 
 
@@ -928,12 +930,14 @@ namespace evverel
                         this.colDate.DefaultCellStyle.Format = "yyyy-MM-dd";
                         this.colNumber.DataPropertyName = "StaffLogId";
                         this.colTitle.DataPropertyName = "LogTitle";
-                        // The grid is bound to the full list, not one page of it, so right after
-                        // loading it shows every note; the paging links only narrow it to 11 rows
-                        // once they are clicked.
+                        // The grid shows the first page of 11 notes after loading; the paging
+                        // links move through the rest.
                         this.colContent.DataPropertyName = "LogContent"; 
                         this.colLogId.DataPropertyName = "StaffLogId";
-                        this.dgvLogs.DataSource = this.staffLogs;
+                        currentPage = 1;
+                        this.lnkNextPage.Enabled = true;
+                        this.lnkPrevPage.Enabled = true;
+                        this.dgvLogs.DataSource = this.staffLogs.GetRange(0, Math.Min(11, this.staffLogs.Count));
                        
                         //更新记事总页数
                         this.lblPageCount.Text = "共" + Math.Ceiling(this.staffLogs.Count / Convert.ToDouble(11)) + "页第";
@@ -949,10 +953,13 @@ namespace evverel
             {
                 if (msg.Resut == 200)
                 {
-                    // After a save succeeds the panel is hidden but its text boxes keep their
-                    // text, and the list is not requested again, so the new note does not show
-                    // until the form reloads it.
+                    // After a save succeeds the panel is hidden, its text boxes are cleared, and
+                    // the list is requested again so the new note shows.
                     this.pnlWriteLog.Visible = false;
+                    this.txtLogTitle.Text = "";
+                    this.txtLogContent.Text = "";
+                    CMessage listMsg = new CMessage(EnumMsgType.request, EnumUIDataType.GetStaffLogList, (IMessageControl)this, StaticDatas.StaffId);
+                    MessageService.GetInstant().PutMessage(listMsg);
                 }
                 else
                 {
@@ -1000,11 +1007,12 @@ namespace evverel
         private void lnkNextPage_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // The page count is worked out again from staffLogs each time, so it follows a
-            // reloaded list. Past the last page the link is disabled, and nothing in this form
-            // enables it again.
+            // reloaded list. Past the last page the link is disabled until a step back or a
+            // reload enables it again.
             if (currentPage < Math.Ceiling(staffLogs.Count / Convert.ToDouble(11)))
             {
                 currentPage++;
+                this.lnkPrevPage.Enabled = true;
                 currentPageLogs.Clear();
                 // Pages are 1-based. Example: page 3 starts at index (3 - 1) * 11 = 22, and the
                 // loop stops at index 32 or at the end of the list, whichever comes first.
@@ -1013,9 +1021,9 @@ namespace evverel
                 {
                     currentPageLogs.Add(staffLogs[i]);
                 }
-                // The same list instance is cleared and refilled, then bound again. Binding a new
-                // DataSource is what makes the grid read the new rows.
-                dgvLogs.DataSource = currentPageLogs;
+                // The same list instance is cleared and refilled, then a copy of it is bound.
+                // Binding a new DataSource is what makes the grid read the new rows.
+                dgvLogs.DataSource = new List<StaffLogDTO>(currentPageLogs);
             }
             else
             {
@@ -1026,11 +1034,12 @@ namespace evverel
         //上一页记事
         private void lnkPrevPage_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Page 1 is the floor. At that point the link disables itself, and only lnkNextPage
-            // and this handler change currentPage.
+            // Page 1 is the floor. At that point the link disables itself until a later page is
+            // reached or the list reloads.
             if (currentPage > 1)
             {
                 currentPage--;
+                this.lnkNextPage.Enabled = true;
                 currentPageLogs.Clear();
                 int start = (currentPage - 1) * 11;
                 for (int i = start; i < start + 11 && i < staffLogs.Count; i++)
@@ -1038,7 +1047,7 @@ namespace evverel
                     currentPageLogs.Add(staffLogs[i]);
                 }
 
-                dgvLogs.DataSource = currentPageLogs;
+                dgvLogs.DataSource = new List<StaffLogDTO>(currentPageLogs);
             }
             else
             {
