@@ -351,7 +351,7 @@ namespace evverel
             this.btnNewCancle.SelectTopColor = Color.FromArgb(255, 255, 255);
             this.btnNewCancle.Size = new Size(55, 20);
             this.btnNewCancle.TabIndex = 3;
-            this.btnNewCancle.Text = "确定";
+            this.btnNewCancle.Text = "取消";
             this.btnNewCancle.TopColor = Color.FromArgb(255, 255, 255);
             this.btnNewCancle.UseVisualStyleBackColor = true;
             this.btnNewCancle.Click += new EventHandler(this.btnCancel_Click);
