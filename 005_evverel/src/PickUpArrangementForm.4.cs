@@ -269,8 +269,8 @@ namespace evverel
         /// </summary>
         private void GetInsurancePrintForCPIC(bool isSuccessful, CMessage msg, LiabilityInsurancePolicyCPICDTO liabilityInsurancePolicyCPICDTO, PayOrderDTO payOrderDTO, PickUpAppointmentNoteDTO pickUpAppointmentNoteDto)
         {
-            // All three results must be present; if any is null or the call failed, the form is
-            // left as it was and no message is shown.
+            // All three results must be present; if any is null or the call failed, the processing
+            // indicator is closed and the form is left as it was; a failed call shows its error.
             if (isSuccessful && liabilityInsurancePolicyCPICDTO != null && payOrderDTO != null && pickUpAppointmentNoteDto != null)
             {
                 // The returned note replaces the form's copy, so later reads of dQVeQGQvob see the
@@ -284,9 +284,10 @@ namespace evverel
                 if (insuranceState == ((int)StateEnum.InsuranceState.Insured).ToString())
                 {
                     DataProcessing.CloseDataProcessing();
-                    // The result of this Yes/No dialog is never read, so the state change below
-                    // runs whichever button the user presses.
-                    new OperateTipForm(MultiLanguage.GetLanguageValue("ConfirmInsuranceInformationBeforePrint"), null, MultiLanguage.GetLanguageValue("Yes"), MultiLanguage.GetLanguageValue("No"), false).ShowDialog(this);
+                    // The state change below runs only when the user presses Yes on this dialog.
+                    DialogResult confirmResult = new OperateTipForm(MultiLanguage.GetLanguageValue("ConfirmInsuranceInformationBeforePrint"), null, MultiLanguage.GetLanguageValue("Yes"), MultiLanguage.GetLanguageValue("No"), false).ShowDialog(this);
+                    if (confirmResult != DialogResult.Yes && confirmResult != DialogResult.OK)
+                        return;
 
                     OperateInsurance operateInsurance = new OperateInsurance();
                     operateInsurance.OnModifyInsuranceState += (isModified, modifyMsg) =>
@@ -304,12 +305,20 @@ namespace evverel
                 else if (insuranceState == ((int)StateEnum.InsuranceState.Confirmed).ToString() || insuranceState == ((int)StateEnum.InsuranceState.Printed).ToString())
                 {
                     DataProcessing.CloseDataProcessing();
-                    new OperateTipForm(MultiLanguage.GetLanguageValue("InsuranceInformationAlreadyConfirmed"), null, MultiLanguage.GetLanguageValue("Yes"), MultiLanguage.GetLanguageValue("No"), false).ShowDialog(this);
+                    DialogResult printResult = new OperateTipForm(MultiLanguage.GetLanguageValue("InsuranceInformationAlreadyConfirmed"), null, MultiLanguage.GetLanguageValue("Yes"), MultiLanguage.GetLanguageValue("No"), false).ShowDialog(this);
+                    if (printResult != DialogResult.Yes && printResult != DialogResult.OK)
+                        return;
 
                     // A policy that is already Confirmed or Printed skips the state change and
                     // goes straight to D12ettXB3y with false instead of true.
                     this.D12ettXB3y(false, liabilityInsurancePolicyCPICDTO, payOrderDTO);
                 }
+            }
+            else
+            {
+                DataProcessing.CloseDataProcessing();
+                if (!isSuccessful)
+                    DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, (CMessage)null, this);
             }
         }
 
