@@ -91,12 +91,12 @@ namespace evverel
                 // A 1x1 bitmap replaces the null image, which an image column would otherwise draw
                 // as a missing-image icon.
                 row.Cells[col_ApplyImage.Name].Value = new Bitmap(1, 1);
-                if (string.Format("{0}", row.Cells[col_ApplyState.Name].Value)
-                    == ((int)StateEnum.DriverMobileState.已认证).ToString())
+                if (row.DataBoundItem is AttendantInfoDTO
+                    && ((AttendantInfoDTO)row.DataBoundItem).ApplyState == "2")
                 {
                     row.Cells[col_ApplyImage.Name].Value =
                         galdalor.Client.PublicResource.Properties.Resources.ico_SelectAttendants;
-                    // Each verified row overwrites this, so the last such row wins unless the load
+                    // Each bound row overwrites this, so the last such row wins unless the load
                     // callback sets it again afterwards.
                     strCurrentDriverId = string.Format("{0}", row.Cells[col_DriverId.Name].Value);
                 }
