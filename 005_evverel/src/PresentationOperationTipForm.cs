@@ -109,13 +109,12 @@ namespace evverel
             {
                 _IsShowNoShowFinancialTip = false;
                 this.InitNoSHowFinancialTip(_IsShowNoShowFinancialTip);
+                return;
             }
-            // On the first press the checkboxes were just set to checked, so both answers become
-            // Yes there. On the second press they take whatever the user left ticked.
+            // Only the second press reaches here; the answers take whatever the user left ticked.
             this._isCoimmitFinancial = this.checkBox2.Checked ? TipPool.Yes : TipPool.No;
             this._isCommitOpreation = this.checkBox1.Checked ? TipPool.Yes : TipPool.No;
-            // Setting DialogResult on the first press also closes a modally shown form at once,
-            // before the checkbox screen can be answered.
+            // DialogResult is set only on the second press, after the checkbox screen is answered.
             this.DialogResult = DialogResult.Yes;
         }
 
