@@ -369,14 +369,18 @@ namespace evverel
             try
             {
                 // A null list is left as it is; rows with an empty detail id are not compared by
-                // id.
+                // id and go after the others.
                 if (receiveReportDetailList != null) {
-                    int returnValue = 0;
                     receiveReportDetailList.Sort((x, y) =>
                     {
+                        int returnValue = 0;
                         if (!string.IsNullOrEmpty(x.ReceiveReportDetailId) && !string.IsNullOrEmpty(y.ReceiveReportDetailId))
                         {
                             returnValue = x.ReceiveReportDetailId.CompareTo(y.ReceiveReportDetailId);
+                        }
+                        else
+                        {
+                            returnValue = string.IsNullOrEmpty(x.ReceiveReportDetailId).CompareTo(string.IsNullOrEmpty(y.ReceiveReportDetailId));
                         }
                         return returnValue;
                     });
