@@ -285,6 +285,7 @@ namespace evverel
                                         this, data);
             // Saving is asynchronous; the form stays open until HandleRecievedMsg receives the
             // reply for this request.
+            this.BtnOK.Enabled = false;
             MessageService.GetInstant().PutMessage(msg);
         }
         #endregion
@@ -345,7 +346,10 @@ namespace evverel
                         this.Close();
                     }
                     else
+                    {
+                        this.BtnOK.Enabled = true;
                         DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, msg.ContactMsg);
+                    }
                     break;
             }
         }
