@@ -328,14 +328,15 @@ namespace evverel
             // The goods control supplies its own change text, which is added as it is.
             editDescribe = editDescribe + modelDescribeGoodsInfo.ModifyRemark;
 
-            // This loop fails when ConsignmentNoteDetailList is null, even though the unit loop
-            // above checks for null.
-            foreach (ConsignmentNoteDetailDTO detail in ConsignmentInfo.ConsignmentNoteDetailList)
-            {
-                quantity = SetControlStyle.CalculateToInt(detail.Quantity, quantity);
-                totalWeight = SetControlStyle.CalculateToDecimal(detail.Weight, totalWeight);
-                totalVolume = SetControlStyle.CalculateToDecimal(detail.Volume, totalVolume);
-            }
+            // This loop is skipped when ConsignmentNoteDetailList is null, as the unit loop
+            // above is.
+            if (ConsignmentInfo.ConsignmentNoteDetailList != null)
+                foreach (ConsignmentNoteDetailDTO detail in ConsignmentInfo.ConsignmentNoteDetailList)
+                {
+                    quantity = SetControlStyle.CalculateToInt(detail.Quantity, quantity);
+                    totalWeight = SetControlStyle.CalculateToDecimal(detail.Weight, totalWeight);
+                    totalVolume = SetControlStyle.CalculateToDecimal(detail.Volume, totalVolume);
+                }
             // Weights are entered in grams unless the unit is kilograms, and are then divided by
             // 1000. Example: 2500 entered in grams is stored as 2.5. The remaining weight, volume
             // and quantity are reset to the new totals.
@@ -343,21 +344,24 @@ namespace evverel
             ConsignmentInfo.RemainderVolume = ConsignmentInfo.TotalVolume = totalVolume;
             ConsignmentInfo.RemainderQuantity=ConsignmentInfo.TotalQuantity = quantity;
             // Only the first detail row supplies the fees, declared value and insured value, so
-            // the list must hold at least one row. Fees on other rows are not summed here.
-            ConsignmentInfo.BasicFreightFee = ConsignmentInfo.ConsignmentNoteDetailList[0].FreightFee;
-            ConsignmentInfo.PickUpFee = ConsignmentInfo.ConsignmentNoteDetailList[0].PickUpFee;
-            ConsignmentInfo.DeliveryFee = ConsignmentInfo.ConsignmentNoteDetailList[0].DeliveryFee;
-            ConsignmentInfo.OtherFee = ConsignmentInfo.ConsignmentNoteDetailList[0].TotalOtherFee;
-            ConsignmentInfo.TotalDeclaredValue = ConsignmentInfo.ConsignmentNoteDetailList[0].DeclaredValue;
-            ConsignmentInfo.TotalValueInsuredTransport = ConsignmentInfo.ConsignmentNoteDetailList[0].ValueInsuredTransport;
+            // a list that is present must hold at least one row. Fees on other rows are not summed here.
+            if (ConsignmentInfo.ConsignmentNoteDetailList != null)
+            {
+                ConsignmentInfo.BasicFreightFee = ConsignmentInfo.ConsignmentNoteDetailList[0].FreightFee;
+                ConsignmentInfo.PickUpFee = ConsignmentInfo.ConsignmentNoteDetailList[0].PickUpFee;
+                ConsignmentInfo.DeliveryFee = ConsignmentInfo.ConsignmentNoteDetailList[0].DeliveryFee;
+                ConsignmentInfo.OtherFee = ConsignmentInfo.ConsignmentNoteDetailList[0].TotalOtherFee;
+                ConsignmentInfo.TotalDeclaredValue = ConsignmentInfo.ConsignmentNoteDetailList[0].DeclaredValue;
+                ConsignmentInfo.TotalValueInsuredTransport = ConsignmentInfo.ConsignmentNoteDetailList[0].ValueInsuredTransport;
 
-            // The total freight fee is built from the freight, pick-up, delivery and other fees of
-            // the first row. CalculateToDecimal adds each value to the running total, starting
-            // from null.
-            totalFreightFee = SetControlStyle.CalculateToDecimal(ConsignmentInfo.ConsignmentNoteDetailList[0].FreightFee, totalFreightFee);
-            totalFreightFee = SetControlStyle.CalculateToDecimal(ConsignmentInfo.ConsignmentNoteDetailList[0].PickUpFee, totalFreightFee);
-            totalFreightFee = SetControlStyle.CalculateToDecimal(ConsignmentInfo.ConsignmentNoteDetailList[0].DeliveryFee, totalFreightFee);
-            totalFreightFee = SetControlStyle.CalculateToDecimal(ConsignmentInfo.ConsignmentNoteDetailList[0].TotalOtherFee, totalFreightFee);
+                // The total freight fee is built from the freight, pick-up, delivery and other fees of
+                // the first row. CalculateToDecimal adds each value to the running total, starting
+                // from null.
+                totalFreightFee = SetControlStyle.CalculateToDecimal(ConsignmentInfo.ConsignmentNoteDetailList[0].FreightFee, totalFreightFee);
+                totalFreightFee = SetControlStyle.CalculateToDecimal(ConsignmentInfo.ConsignmentNoteDetailList[0].PickUpFee, totalFreightFee);
+                totalFreightFee = SetControlStyle.CalculateToDecimal(ConsignmentInfo.ConsignmentNoteDetailList[0].DeliveryFee, totalFreightFee);
+                totalFreightFee = SetControlStyle.CalculateToDecimal(ConsignmentInfo.ConsignmentNoteDetailList[0].TotalOtherFee, totalFreightFee);
+            }
 
             ConsignmentInfo.TotalFreightFee = totalFreightFee;
             ConsignmentInfo.TotalPayment = SetControlStyle.ConvertToDecimal("string_66232",this.Name,this.txtTotalPayment.Text);
