@@ -258,8 +258,8 @@ namespace evverel
 
                     // When insurance is already bought on the first detail, the weight unit is
                     // locked and the list switches to its bought-insurance style.
-                    if (goodsListItem.ListConsignmentDetailDTO[0].FreightInsuranceFee != null &&
-                        goodsListItem.ListConsignmentDetailDTO[0].FreightInsuranceFee > 0)
+                    if (tm.ConsignmentNoteDetailList[0].FreightInsuranceFee != null &&
+                        tm.ConsignmentNoteDetailList[0].FreightInsuranceFee > 0)
                     {
                         isSuccesefulBuyIns = true;
                         this.cmbChargeWeightUnit.Enabled = false;
@@ -271,7 +271,8 @@ namespace evverel
                 // weight unit are refreshed even when the setup block above was skipped.
                 if (goodsListItem != null)
                 {
-                    tm.ConsignmentNoteDetailList.Sort((a, b) => a.TagNumber.CompareTo(b.TagNumber));
+                    if (tm.ConsignmentNoteDetailList != null)
+                        tm.ConsignmentNoteDetailList.Sort((a, b) => a.TagNumber.CompareTo(b.TagNumber));
                     // Whole-note split notes and subcontracted transport notes are both flagged as
                     // combined notes in the list.
                     if ((((int)StateEnum.CombineState.整单分解单).GetHashCode().ToString()).Equals(tm.CombineState) ||
@@ -282,7 +283,8 @@ namespace evverel
                     goodsListItem.ListConsignmentDetailDTO = tm.ConsignmentNoteDetailList;
                     goodsListItem.GoodsInsurance = tm.TotalFreightInsurance;
                     goodsListItem.TransportInsurance = tm.TotalValueInsuredTransport;
-                    this.cmbChargeWeightUnit.Text = tm.ConsignmentNoteDetailList[0].WeightUnit == (((int)StateEnum.WeightUnit.公斤).GetHashCode().ToString()) ? ApplicationResource.GetString("chargeWeighUnitKg") : ApplicationResource.GetString("chargeWeighUnitTon");
+                    if (tm.ConsignmentNoteDetailList != null && tm.ConsignmentNoteDetailList.Count > 0)
+                        this.cmbChargeWeightUnit.Text = tm.ConsignmentNoteDetailList[0].WeightUnit == (((int)StateEnum.WeightUnit.公斤).GetHashCode().ToString()) ? ApplicationResource.GetString("chargeWeighUnitKg") : ApplicationResource.GetString("chargeWeighUnitTon");
 
                     // Colours the detail fields that differ between the current and the new
                     // consignment detail lists.
@@ -332,7 +334,6 @@ namespace evverel
                 lblSwitchStatus.Visible = true;
                 //托运备注
                 txtConsignorRemarks.Text = tm.ConsignmentRemark;
-            }
 
             //代收货款
             chbCollectionPayment.Checked = tm.CollectionGoodsPayment.HasValue;
@@ -369,6 +370,7 @@ namespace evverel
             if ((tm.TotalFreightInsurance ?? 0) > 0)
             {
                 SetControlStypeInsTrue();
+            }
             }
 
             // Save state is worked out while isLoading is still true.
