@@ -219,6 +219,8 @@ namespace evverel
             bool removed = false;
             // The removed car's index becomes the index of the next car once it is gone, so the
             // search starts from the vehicle that followed it.
+            if (!flowLayoutPannel.Controls.Contains(selectCar))
+                return;
             int index = flowLayoutPannel.Controls.GetChildIndex(selectCar);
             flowLayoutPannel.Controls.Remove(selectCar);
 
