@@ -91,7 +91,9 @@ namespace evverel
                 if (gBKcHu9eEmo == EnumFunctionUIType.JuMaoPickUp)
                 {
                     tipString = string.Format("您本次开单选择货物的运输游戏币 {0}车牌{1} ，油箱金额 ￥{2} ,{3}请仔细核对该信息是否正确。", Environment.NewLine,
-                        StaticDatas.ExperienceIdentification && StaticDatas.HasDispatchStaff ? "车驾是" : "");
+                        StaticDatas.ExperienceIdentification && StaticDatas.HasDispatchStaff ? "车驾是" : ""
+                        , this.txtBillNumber.Text
+                        , DispatchTransport.ConsignorNameChange);
                 }
 
                 OperateTipNewForm tempform = new OperateTipNewForm("是否紧记信息", tipString, "是", "否", "", true);
