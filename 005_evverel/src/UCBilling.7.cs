@@ -107,11 +107,12 @@ namespace evverel
 
         /// <summary>
         /// Typing into any payment amount ticks its payment method, keeping the tick boxes in step
-        /// with the amounts. This also runs when Calculate clears a box on untick, and then ticks
-        /// the box again.
+        /// with the amounts. An emptied amount box, such as one cleared by Calculate on untick,
+        /// leaves its tick box as it is.
         /// </summary>
         private void txt_TextChanged(object sender, EventArgs e)
         {
+            if (sender is Control && string.IsNullOrEmpty((sender as Control).Text)) return;
             if (sender == qNxcmsrusGM)
             {
                 this.cbSpotPayment.Checked = true;
