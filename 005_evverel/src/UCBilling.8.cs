@@ -402,11 +402,12 @@ namespace evverel
                 {
                     QrCodeImgControl control = new QrCodeImgControl();
 
-                    // The QR code is drawn only when the second-label parameter exists. Its text
-                    // is the site-address parameter followed by the note's UniqueCode. Without the
-                    // parameter, the image bytes are left unset.
+                    // The QR code is drawn only when the second-label and site-address parameters
+                    // exist. Its text is the site-address parameter followed by the note's
+                    // UniqueCode. Without them, the image bytes are left unset.
                     if (StaticDatas.DicInitParams != null
-                        && StaticDatas.DicInitParams.ContainsKey(StateEnum.InitParam.二次标签参数.GetHashCode().ToString()))
+                        && StaticDatas.DicInitParams.ContainsKey(StateEnum.InitParam.二次标签参数.GetHashCode().ToString())
+                        && StaticDatas.DicInitParams.ContainsKey(StateEnum.InitParam.官网地址.GetHashCode().ToString()))
                     {
                         control.Size = new Size(100, 100);
 
