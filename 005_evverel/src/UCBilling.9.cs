@@ -539,9 +539,8 @@ namespace evverel
         /// <param name="a"></param>
         private void IsAudioCallBack(CMessage a)
         {
-            // The cast runs before the result is checked, so every reply must carry a bool in
-            // ContactObj. A null value or another type throws here.
-            bool ttTrue = (bool)a.ContactObj;
+            // A reply whose ContactObj is not a bool counts as a false answer.
+            bool ttTrue = a.ContactObj is bool && (bool)a.ContactObj;
 
             if (a.Resut == 200 && ttTrue != false)
             {
