@@ -352,7 +352,7 @@ namespace evverel
             // Both cargo-ready pickers start at the environment's current time.
             this.dtpCargoOkTime.SelectDate = this.dtpCargoOkTimeBottom.Value = StaticDatas.EnvironmentDateTime;
             this.dtpCargoOkTimeBottom.Format = DateTimePickerFormat.Custom;
-            this.dtpCargoOkTimeBottom.CustomFormat = "MM-dd hh:mm";
+            this.dtpCargoOkTimeBottom.CustomFormat = "MM-dd HH:mm";
             // Sent to back so controls laid over the panel stay visible.
             this.panelPriv.SendToBack();
 
