@@ -163,7 +163,7 @@ namespace evverel
             this.tlpData.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 47F));
             this.tlpData.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 41F));
             this.tlpData.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 10F));
-            this.tlpData.Controls.Add(this.lblCountOutsourcing, 0, 1);
+            this.tlpData.Controls.Add(this.lblCountOutsourcing, 1, 1);
             this.tlpData.Controls.Add(this.lblLoadingCaption, 0, 0);
             this.tlpData.Controls.Add(this.lblLoadingUnit, 4, 0);
             this.tlpData.Controls.Add(this.lblLoadingAmount, 3, 0);
