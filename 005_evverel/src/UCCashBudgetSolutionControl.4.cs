@@ -133,8 +133,8 @@ namespace evverel
                             #endregion
 
                             #region 计算金额 线上支付总额
-                            // A null payment field does not reset the running value. It keeps the
-                            // previous detail's amount, which is then added to the total again.
+                            // A null payment field counts as zero for this detail.
+                            aliPayAmount = 0; wechatAmount = 0; geTuanAmount = 0;
                             if (detail.AliPayAmount != null)
                             {
                                 // Convert.ToInt32 rounds fractional amounts to the nearest
