@@ -40,7 +40,7 @@ namespace evverel
                     // Row order is fixed here and decides the order of rows in the grid. Revenue
                     // items come first, then the revenue subtotal, expense items, the expense
                     // subtotal and the balance. The same subtotal label is added twice (once for
-                    // revenue, once for expense), so both rows match the same name checks below.
+                    // revenue, once for expense); only the revenue one gets a value below.
                     var cashNames = new List<string>
                     {
                         Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_昨日结存,
@@ -185,14 +185,12 @@ namespace evverel
                         var cashListdataRow = cashBudgetTable.NewRow();
                         cashListdataRow[Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_项目] = cashName;
 
-                        // The opening balance, subtotal, expense header and balance rows go
-                        // through this branch, so their date cells are left blank. The
-                        // balance-value branches further down are therefore never reached for
-                        // those names.
-                        if (cashName.Equals(Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_昨日结存) ||
-                            cashName.Equals(Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日小计) ||
-                            cashName.Equals(Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日支出) ||
-                            cashName.Equals(Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_结存))
+                        // The expense header and the expense-side subtotal (the last 今日小计 row;
+                        // the subtotal value branches below sum the revenue) go through this
+                        // branch, so their date cells are left blank.
+                        if (cashName.Equals(Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日支出) ||
+                            (cashName.Equals(Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日小计) &&
+                             cashBudgetTable.Rows.Count == cashNames.LastIndexOf(cashName)))
                         {
                             // The subtotal and expense rows show the "total" label in the budget
                             // column instead of a value.
@@ -209,6 +207,11 @@ namespace evverel
                         }
                         else
                         {
+                            if (cashName.Equals(Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日小计))
+                            {
+                                cashListdataRow[Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_预算] =
+                                Resources.UCCashBudgetSolutionControl_StationCashReportGetCompleted_合计;
+                            }
                             foreach (var key in dateDic.Keys)
                             {
                                 decimal? val;

@@ -125,6 +125,10 @@ namespace Evverel.Tests
             {
                 Control screen = OpenCashReport(host, "c18a");
                 Assert.Equal(string.Format("{0:N}", 150m), DayCell(screen, "UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日收入").Value);
+                // the opening balance, the revenue subtotal and the closing balance have their figures too
+                Assert.Equal(string.Format("{0:N}", 0m), DayCell(screen, "UCCashBudgetSolutionControl_StationCashReportGetCompleted_昨日结存").Value);
+                Assert.Equal(string.Format("{0:N}", 150m), DayCell(screen, "UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日小计").Value);
+                Assert.Equal(string.Format("{0:N}", 150m), DayCell(screen, "UCCashBudgetSolutionControl_StationCashReportGetCompleted_结存").Value);
                 StationCashReportDTO stored = StubServer.Server.Data.StationCashReports.Single(r => r.StationId == "c18a" && r.ReportDate == Day);
                 Assert.Equal(150m, stored.ConsignmentSpotPayCheck);
                 Assert.Equal(150m, stored.CurrentBalance);
