@@ -50,7 +50,7 @@ namespace evverel
                 {
                     // Every exception from the End call, including a server fault, is shown to the
                     // user as a plain message box.
-                    action(ar.IsCompleted, chl.EndGetStationCashReportIdList(ar), null, null,null);
+                    action(ar.IsCompleted, chl.EndGetStationCashReportIdList(ar), null, null, startQueryTime);
                 }
                 catch(Exception ex){
                     MessageBox.Show(ex.Message);
