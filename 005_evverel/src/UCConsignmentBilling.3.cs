@@ -366,9 +366,9 @@ namespace evverel
             {
                 try
                 {
-                    // Enter is sent again as a key press. Any failure is shown to the user instead
+                    // Enter is sent on as a Tab key press. Any failure is shown to the user instead
                     // of being thrown.
-                    SendKeys.Send("{enter}");
+                    SendKeys.Send("{tab}");
                 }
                 catch (Exception ex)
                 {
