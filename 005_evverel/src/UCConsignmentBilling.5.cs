@@ -74,7 +74,7 @@ namespace evverel
                             }
                             else
                             {
-                                ConsignmentNoteDTO.BusinessType = ((int)EnumBusinessType.Site).ToString();
+                                ConsignmentNoteDTO.BusinessType = ((int)EnumBusinessType.Arrival).ToString();
                             }
                         }
                         break;
@@ -632,9 +632,8 @@ namespace evverel
             if (!isPlanPickUpLocked)
             {
                 // Convert.ToDateTime throws a FormatException if the date and time boxes do not
-                // together form a parseable date. This happens even when the panel is hidden,
-                // because the parse comes before the visibility check.
-                DateTime selectDate = Convert.ToDateTime(this.txtUpdateDate.Text + " " + txtUpdateTime.Text);
+                // together form a parseable date. The boxes are parsed only while the panel is visible.
+                DateTime selectDate = pnlPlanPickUp.Visible ? Convert.ToDateTime(this.txtUpdateDate.Text + " " + txtUpdateTime.Text) : DateTime.MinValue;
 
 
                 // The pickup time is written only while the plan panel is visible. The contact
