@@ -141,10 +141,14 @@ namespace evverel
                         if (!this.cbNotSpecifiedDimension.IsRegexMatchs) { this.cbNotSpecifiedDimension.ShowErrorTip(); return; }
                         if (!this.txtPackingFee.IsRegexMatchs) { this.txtPackingFee.ShowErrorTip(); return; }
                         if (!this.txtGoodsCostNumber.IsRegexMatchs) { this.txtGoodsCostNumber.ShowErrorTip(); return; }
-                        // The goods tab saves and returns at once, so unlike the other tabs it
+                        // The goods tab saves, releases the lock here and returns at once, so it
                         // never reaches the unlock after the switch.
                         noteType = "G";
                         this.SaveNoteBelongs(noteType);
+                        if (this.consignmentNotesModel.Locker != null)
+                        {
+                            new OperateLocker().UnLockNote(this.consignmentNotesModel.Locker.ResourcesOccupiedId);
+                        }
                         return;
                     case "CostInformationbtn"://费用信息
                         if (!this.txtBasicFreight.IsRegexMatchs) { this.txtBasicFreight.ShowErrorTip(); return; }
@@ -226,10 +230,8 @@ namespace evverel
             decimal amountReductionFreight = 0;
             decimal amountFreight = 0;
 
-            // A blank fee box is written back as "0" before the sum, so Convert.ToDecimal never
-            // sees an empty string. This runs before the regex checks in the cost tab only after
-            // they pass. In the other tab these boxes are not checked, so non-numeric text here
-            // throws.
+            // A blank fee box is written back as "0" before the sum; a box that is not a number
+            // counts as 0.
             this.txtBasicFreight.Text = this.txtBasicFreight.Text.Trim() == "" ? "0" : this.txtBasicFreight.Text.Trim();
             this.txtShortHaulFreight.Text = this.txtShortHaulFreight.Text.Trim() == "" ? "0" : this.txtShortHaulFreight.Text.Trim();
             this.txtStickerFare.Text = this.txtStickerFare.Text.Trim() == "" ? "0" : this.txtStickerFare.Text.Trim();
@@ -237,7 +239,7 @@ namespace evverel
             this.txtServiceCharges.Text = this.txtServiceCharges.Text.Trim() == "" ? "0" : this.txtServiceCharges.Text.Trim();
 
             //运费总价 减去 优惠
-            amountFreight = Convert.ToDecimal(this.txtBasicFreight.Text) + Convert.ToDecimal(this.txtShortHaulFreight.Text) + Convert.ToDecimal(this.txtStickerFare.Text) + Convert.ToDecimal(this.txtCounterFee.Text) + Convert.ToDecimal(this.txtServiceCharges.Text);
+            amountFreight = SetControlStyle.ConvertToDecimal("txtBasicFreight", this.Name, this.txtBasicFreight.Text, 0m) + SetControlStyle.ConvertToDecimal("txtShortHaulFreight", this.Name, this.txtShortHaulFreight.Text, 0m) + SetControlStyle.ConvertToDecimal("txtStickerFare", this.Name, this.txtStickerFare.Text, 0m) + SetControlStyle.ConvertToDecimal("txtCounterFee", this.Name, this.txtCounterFee.Text, 0m) + SetControlStyle.ConvertToDecimal("txtServiceCharges", this.Name, this.txtServiceCharges.Text, 0m);
             // Each CalculateToDecimal call folds one more field into the running reduction, in the
             // order clearing date, cost, receipt, arrival. The running total is passed back in
             // each time, so dropping a line removes that field from the reduction.
