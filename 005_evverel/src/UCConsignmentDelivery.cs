@@ -124,8 +124,8 @@ namespace evverel
                             // A fresh DTO is sent, so fields not set here travel as their
                             // defaults.
                             var delivery = new ConsignmentNoteDeliveryDTO();
-                            delivery.ArrivalPickUpPay = SetControlStyle.ConvertToInt(Name + tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(959424), SMBKzyIYrNl.Name, SMBKzyIYrNl.Text);
-                            delivery.ArrivalCollectionGoodsPayment = SetControlStyle.ConvertToInt(Name + tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(959458), nSJKzqHBe5I.Name, nSJKzqHBe5I.Text);
+                            delivery.ArrivalPickUpPay = SetControlStyle.ConvertToDecimal(Name + tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(959424), SMBKzyIYrNl.Name, SMBKzyIYrNl.Text);
+                            delivery.ArrivalCollectionGoodsPayment = SetControlStyle.ConvertToDecimal(Name + tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(959458), nSJKzqHBe5I.Name, nSJKzqHBe5I.Text);
                             delivery.ServiceCharge = SetControlStyle.ConvertToDecimal(Name + tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(959492), DT8KzvwPKsw.Name, DT8KzvwPKsw.Text);
                             delivery.PayServiceCharge = SetControlStyle.ConvertToDecimal(Name + tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(959526), m64Kzo2BqVG.Name, m64Kzo2BqVG.Text);
                             delivery.StorageFee = DT8KzvwPKsw.StorageFee;

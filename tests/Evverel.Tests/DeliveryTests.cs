@@ -98,6 +98,9 @@ namespace Evverel.Tests
                 FlowLayoutPanel list = Field<FlowLayoutPanel>(screen, "flpRecords");
                 WaitFor(() => list.Controls.ContainsKey("SH0004"));
                 Choose(screen, "SH0004");
+                // the pick-up pay and collection payment keep their cents
+                Field<AlphaBlendTextBox>(screen, "txtFirstFee").Text = "12.5";
+                Field<AlphaBlendTextBox>(screen, "txtSecondFee").Text = "30.25";
                 Confirm(screen, DialogResult.OK);
                 WaitFor(() => Stored("SH0004").ConsignmentState == "14");
                 // OK on the prompt records the (edited) SMS for the consignor's attention mobile
@@ -111,6 +114,8 @@ namespace Evverel.Tests
                 Assert.Equal("14", ((ConsignmentNoteDTO)list.Controls["SH0004"].Tag).ConsignmentState);
             }
             Assert.Equal(((int)StateEnum.DeliveryPlatform.APP).ToString(), Stored("SH0004").DeliveryPlatform);
+            Assert.Equal(12.5m, Stored("SH0004").ArrivalPickUpPay);
+            Assert.Equal(30.25m, Stored("SH0004").ArrivalCollectionGoodsPayment);
         }
 
         [Fact]
