@@ -233,7 +233,7 @@ namespace evverel
 							checkCell.Value = "";
 							row.Cells[this.ad3wHZQSpiY.Name] = checkCell;
 						}
-						else if (row.Cells[this.KkZwH3Cn29i.Name].Value.ToString() == ((int)StateEnum.PlanConsignmentState.YHD).GetHashCode().ToString() && row.Cells[this.jSGwHHvYikJ.Name].Value.ToString().Substring(0, 1) == "Y")
+						else if (row.Cells[this.KkZwH3Cn29i.Name].Value.ToString() == ((int)StateEnum.PlanConsignmentState.YHD).GetHashCode().ToString() && row.Cells[this.jSGwHHvYikJ.Name].Value != null && row.Cells[this.jSGwHHvYikJ.Name].Value.ToString().Substring(0, 1) == "Y")
 						{
 							row.Cells[this.iBWwHasIRpa.Name].Value = "生成托运单";
 						}
@@ -287,7 +287,7 @@ namespace evverel
 									}
 								}
 							}
-							else if (row.Cells[this.gFxwHmfweiY.Name].Value.ToString() == ((int)StateEnum.ConsignmentState.DSCTZD).GetHashCode().ToString("00") && row.Cells[this.jSGwHHvYikJ.Name].Value.ToString().Substring(0, 1) == "Y")
+							else if (row.Cells[this.gFxwHmfweiY.Name].Value.ToString() == ((int)StateEnum.ConsignmentState.DSCTZD).GetHashCode().ToString("00") && row.Cells[this.jSGwHHvYikJ.Name].Value != null && row.Cells[this.jSGwHHvYikJ.Name].Value.ToString().Substring(0, 1) == "Y")
 							{
 								row.Cells[this.iBWwHasIRpa.Name].Value = "生成提转单";
 							}
