@@ -93,8 +93,8 @@ namespace evverel
    {
                         try
                         {
-            // The id is sent wrapped in parentheses, so a row id of 42 is passed on as "(42)".
-            string id = string.Format("({0})", LAZwHsOLn52.Rows[e.RowIndex].Cells[QrLwmumi8Dt.Name].Value);
+            // The id is sent as the row's id text, so a row id of 42 is passed on as "42".
+            string id = string.Format("{0}", LAZwHsOLn52.Rows[e.RowIndex].Cells[QrLwmumi8Dt.Name].Value);
 
                             if (string.IsNullOrWhiteSpace(id))
                             {
@@ -247,7 +247,7 @@ namespace evverel
          dr.Cells[HDWwm2m5nvL.Name].Value.ToString() == ((int)PlanConsignmentState.AuditLater).ToString() ||
                              dr.Cells[HDWwm2m5nvL.Name].Value.ToString() == ((int)PlanConsignmentState.AuditLaterModify).ToString())
                         {
-    DataGridViewTextBoxCell dgvtbcell = new DataGridViewTextBoxCell();
+    DataGridViewLinkCell dgvtbcell = new DataGridViewLinkCell();
                             dgvtbcell.Value = "作废";
                             dr.Cells[lHIwmGlMjjl.Name] = dgvtbcell;
                             DataGridViewTextBoxCell dgvtbcell1 = new DataGridViewTextBoxCell();
