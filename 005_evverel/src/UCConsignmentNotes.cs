@@ -262,7 +262,7 @@ namespace evverel
                             consignmentState = ((int)StateEnum.ConsignmentState.LoadConfirmed).ToString();
                             break;
                         case 7:
-                            consignmentState = ((int)StateEnum.ConsignmentState.LoadConfirmed).ToString();
+                            consignmentState = ((int)StateEnum.ConsignmentState.StorageCheckBill).ToString();
                             break;
                         case 8:
                             consignmentState = ((int)StateEnum.ConsignmentState.HasChecked).ToString();
@@ -287,8 +287,7 @@ namespace evverel
                     }
                     for (int i = 0; i < list.Count; i++)
                     {
-                        // A note is added once for each matching pass of the outer loop, so a
-                        // state that appears twice in the switch adds its notes twice.
+                        // Each state appears once in the switch, so a note is added at most once.
                         if (list[i].ConsignmentState == consignmentState)
                         {
                             returnlist.Add(list[i]);
