@@ -303,7 +303,7 @@ namespace evverel
             // The button stays disabled while the load runs, so a second click cannot reset the
             // counters mid-load.
             btnExport.Enabled = false;
-            LoadExportData(StatisticType.日结报表.GetHashCode().ToString("STATISTIC_TYPE_FORMAT"));
+            LoadExportData(StatisticType.日结报表.GetHashCode().ToString());
         }
 
         /// <summary>
