@@ -116,11 +116,9 @@ namespace evverel
                                     break;
                                 case CheckType.装车:
                                     this.mpsqNojL4IC.LoadingCount = stationCashChangeDto.RecordCount;
-                                    this.mpsqNojL4IC.LoadingExpenditureCheck = stationCashChangeDto.CashExpenditure;
-                                    // Both assignments in this branch write
-                                    // LoadingExpenditureCheck, so the check value is the one that
-                                    // remains and LoadingExpenditureCount is not updated by this
-                                    // dialog.
+                                    this.mpsqNojL4IC.LoadingExpenditureCount = stationCashChangeDto.CashExpenditure;
+                                    // The raw amount goes to LoadingExpenditureCount and the
+                                    // checked amount to LoadingExpenditureCheck.
                                     this.mpsqNojL4IC.LoadingExpenditureCheck = stationCashChangeDto.CashExpenditureCheck;
                                     break;
                                 case CheckType.委托运输:
