@@ -257,8 +257,8 @@ namespace evverel
                                 break;
                             }
                             // FindAll returns an empty list rather than null, so a row with a
-                            // source but no note would reach notes[0] and throw.
-                            if (source == null || notes == null)
+                            // source but no note is skipped here.
+                            if (source == null || notes == null || notes.Count == 0)
                                 break;
                             notes[0].CheckStaffId = StaticDatas.StaffId;
                             notes[0].CheckStaffName = StaticDatas.StaffName;
