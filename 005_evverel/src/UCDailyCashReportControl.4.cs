@@ -164,6 +164,7 @@ namespace evverel
                             this.MoveColumnTo(this.ye, this.colhandCashMoney);
                             this.colUserName.DataPropertyName = "userName";
                             this.creditCardMoney.DataPropertyName = "total";
+                            this.chke.DataPropertyName = "";
                             this.cjine.DataPropertyName = "";
                             this.ye.DataPropertyName = "storedValueAmount";
                             this.colSerialNumber.DataPropertyName = "thirdPartySerialNumber";
