@@ -148,9 +148,8 @@ namespace evverel
         private DataGridViewTextBoxCellEditableExtent AdddataGridViewEditableCell(object value, bool readonlyStyle)
         {
             DataGridViewTextBoxCellEditableExtent cell = new DataGridViewTextBoxCellEditableExtent();
-            // The stored text is the value in double quotes with a leading space; 12 becomes `
-            // "12"`.
-            cell.Value = string.Format(" \"{0}\"", value);
+            // The value is stored as given.
+            cell.Value = value;
             cell.ReadonlyStyle = readonlyStyle;
             cell.BorderStyle = BorderStyle.Fixed3D;
             return cell;
