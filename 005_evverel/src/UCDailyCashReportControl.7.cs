@@ -22,15 +22,18 @@ namespace evverel
         {
             try
             {
-                if (aYiKmyCWnls != null)
+                if (disposing && aYiKmyCWnls != null)
                 { aYiKmyCWnls.Dispose(); }
 
                 rADKmepRQKx = null;
 
-                this.q1kKHr5j2fg.DataBindingComplete -= new DataGridViewBindingCompleteEventHandler(this.AtkKHFHpTrR);
-                this.q1kKHr5j2fg.CellContentClick -= new DataGridViewCellEventHandler(this.RPaKHKV6Nub);
-                this.q1kKHr5j2fg.CellClick -= new DataGridViewCellEventHandler(this.PjCKHwXNpo7);
-                this.q1kKHr5j2fg.DataError -= new DataGridViewDataErrorEventHandler(this.x3jK7zKDnyV);
+                if (disposing)
+                {
+                    this.q1kKHr5j2fg.DataBindingComplete -= new DataGridViewBindingCompleteEventHandler(this.AtkKHFHpTrR);
+                    this.q1kKHr5j2fg.CellContentClick -= new DataGridViewCellEventHandler(this.RPaKHKV6Nub);
+                    this.q1kKHr5j2fg.CellClick -= new DataGridViewCellEventHandler(this.PjCKHwXNpo7);
+                    this.q1kKHr5j2fg.DataError -= new DataGridViewDataErrorEventHandler(this.x3jK7zKDnyV);
+                }
                 // The component container is only disposed on an explicit dispose, not from the
                 // finalizer path.
                 if (disposing && (UP9KHI12Alm != null))
@@ -50,7 +53,7 @@ namespace evverel
 
         ~UCDailyCashReportControl()
         {
-            Dispose(true);
+            Dispose(false);
         }
 
         #region 合计标签

@@ -645,13 +645,16 @@ namespace evverel
         {
             try
             {
-                // Clears host handlers so the host and this control no longer hold references to
-                // each other.
-                this.OnFillConsigmentByReconsignment = null;
-                DisposeManager.ClearChildControls(this.flowLayoutPanel1);
-                // The static event would otherwise keep this control alive and keep refreshing it
-                // after it is disposed.
-                StaticEventManager.OnStationDispatch -= StaticEventManager_OnSystemToday;
+                if (disposing)
+                {
+                    // Clears host handlers so the host and this control no longer hold references to
+                    // each other.
+                    this.OnFillConsigmentByReconsignment = null;
+                    DisposeManager.ClearChildControls(this.flowLayoutPanel1);
+                    // The static event would otherwise keep this control alive and keep refreshing it
+                    // after it is disposed.
+                    StaticEventManager.OnStationDispatch -= StaticEventManager_OnSystemToday;
+                }
                 if (disposing && (components != null))
                 {
                     components.Dispose();
@@ -671,7 +674,7 @@ namespace evverel
         /// </summary>
         ~UCOnlineReconsignment()
         {
-            Dispose(true);
+            Dispose(false);
         }
 
         #endregion

@@ -843,17 +843,20 @@ namespace evverel
         {
             try
             {
-                // Events are detached first so that subscribers don't keep this control alive.
-                this.OnRefreshCount = null;
-                this.OnReturnAndEditing = null;
-                this.Paint -= this.UCOutsourcingGoodsItem_Paint;
-                // Child rows are cleared through DisposeManager before the base dispose runs.
-                DisposeManager.ClearChildControls(this.panelContent);
-
-                if (this._xtToolTip != null)
+                if (disposing)
                 {
-                    this._xtToolTip.Dispose();
-                    this._xtToolTip = null;
+                    // Events are detached first so that subscribers don't keep this control alive.
+                    this.OnRefreshCount = null;
+                    this.OnReturnAndEditing = null;
+                    this.Paint -= this.UCOutsourcingGoodsItem_Paint;
+                    // Child rows are cleared through DisposeManager before the base dispose runs.
+                    DisposeManager.ClearChildControls(this.panelContent);
+
+                    if (this._xtToolTip != null)
+                    {
+                        this._xtToolTip.Dispose();
+                        this._xtToolTip = null;
+                    }
                 }
 
                 if (disposing && (this.components != null))
@@ -871,7 +874,7 @@ namespace evverel
 
         ~UCOutsourcingGoodsItem()
         {
-            Dispose(true);
+            Dispose(false);
         }
     }
 }

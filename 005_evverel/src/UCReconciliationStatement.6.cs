@@ -397,47 +397,50 @@ namespace evverel
             {
                 // This inner try keeps a failure while unhooking events or clearing child controls
                 // from stopping the disposal of components and the base class below.
-                try
+                if (disposing)
                 {
-                    // Event handlers are removed before child controls are cleared, so no paint,
-                    // binding or scroll handler runs against controls being torn down.
-                    pnlFooter.Paint -= PnlFooter_Paint;
-                    this.Paint -= UCReconciliationStatement_Paint;
-                    pnlQuery.Paint -= PnlQuery_Paint;
-                    this.Load -= UCReconciliationStatement_Load;
-                    dtpBegin.OnDateTimeSelected -= DateTime_Selected;
-                    dtpEnd.OnDateTimeSelected -= DateTime_Selected;
-                    dgvStatement.DataBindingComplete -= DgvStatement_DataBindingComplete;
-                    dgvStatement.Scroll -= DgvStatement_Scroll;
-                    dgvStatement.CellContentClick -= DgvStatement_CellContentClick;
-                    dgvStatement.Resize -= DgvStatement_Resize;
-                    dgvSummary.DataBindingComplete -= DgvSummary_DataBindingComplete;
-                    StaticEventManager.OnFormActivate -= StaticEventManager_FormActivate;
-                    // Child controls are cleared only while the panel is neither disposing nor
-                    // disposed.
-                    if (pnlQuery != null && !pnlQuery.Disposing && !pnlQuery.IsDisposed)
+                    try
                     {
-                        DisposeManager.ClearChildControls(pnlQuery);
+                        // Event handlers are removed before child controls are cleared, so no paint,
+                        // binding or scroll handler runs against controls being torn down.
+                        pnlFooter.Paint -= PnlFooter_Paint;
+                        this.Paint -= UCReconciliationStatement_Paint;
+                        pnlQuery.Paint -= PnlQuery_Paint;
+                        this.Load -= UCReconciliationStatement_Load;
+                        dtpBegin.OnDateTimeSelected -= DateTime_Selected;
+                        dtpEnd.OnDateTimeSelected -= DateTime_Selected;
+                        dgvStatement.DataBindingComplete -= DgvStatement_DataBindingComplete;
+                        dgvStatement.Scroll -= DgvStatement_Scroll;
+                        dgvStatement.CellContentClick -= DgvStatement_CellContentClick;
+                        dgvStatement.Resize -= DgvStatement_Resize;
+                        dgvSummary.DataBindingComplete -= DgvSummary_DataBindingComplete;
+                        StaticEventManager.OnFormActivate -= StaticEventManager_FormActivate;
+                        // Child controls are cleared only while the panel is neither disposing nor
+                        // disposed.
+                        if (pnlQuery != null && !pnlQuery.Disposing && !pnlQuery.IsDisposed)
+                        {
+                            DisposeManager.ClearChildControls(pnlQuery);
+                        }
+                        if (pnlFooter != null)
+                        {
+                            DisposeManager.ClearChildControls(pnlFooter);
+                            // The main panel is set to null after Dispose, so a repeated call skips
+                            // this block.
+                            pnlFooter.Dispose();
+                            pnlFooter = null;
+                        }
+                        if (ucReconciliationStatementSettings != null)
+                        {
+                            ucReconciliationStatementSettings.Dispose();
+                            // The settings control is set to null after disposal, so a second Dispose
+                            // does not touch it again.
+                            ucReconciliationStatementSettings = null;
+                        }
                     }
-                    if (pnlFooter != null)
+                    catch (Exception ex)
                     {
-                        DisposeManager.ClearChildControls(pnlFooter);
-                        // The main panel is set to null after Dispose, so a repeated call skips
-                        // this block.
-                        pnlFooter.Dispose();
-                        pnlFooter = null;
+                        StaticDatas.EvveRelLog.ErrorFormat("{0}", ex);
                     }
-                    if (ucReconciliationStatementSettings != null)
-                    {
-                        ucReconciliationStatementSettings.Dispose();
-                        // The settings control is set to null after disposal, so a second Dispose
-                        // does not touch it again.
-                        ucReconciliationStatementSettings = null;
-                    }
-                }
-                catch (Exception ex)
-                {
-                    StaticDatas.EvveRelLog.ErrorFormat("{0}", ex);
                 }
                 if (disposing && components != null)
                 {
@@ -456,7 +459,7 @@ namespace evverel
 
         ~UCReconciliationStatement()
         {
-            Dispose(true);
+            Dispose(false);
         }
     }
 }

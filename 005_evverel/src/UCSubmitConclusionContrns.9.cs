@@ -387,27 +387,30 @@ namespace evverel
             try
             {
                 //注销事件
-                try
+                if (disposing)
                 {
-                    // Handlers on the search box are removed before it is disposed, and the field
-                    // is set to null, so a second Dispose call skips this block.
-                    if (this.searchTextBoxDropDown != null)
+                    try
                     {
-                        searchTextBoxDropDown.TextChanged -= new EventHandler(SearchBox_TextChanged);
-                        searchTextBoxDropDown.KeyPress -= new KeyPressEventHandler(SearchBox_KeyPress);
-                        searchTextBoxDropDown.SetControlDataEventHandler -= new SetControlDataDelegate(SearchBox_SetControlData);
-                        searchTextBoxDropDown.textbox.KeyUp -= new KeyEventHandler(SearchTextBox_KeyUp);
-                        searchTextBoxDropDown.Dispose();
-                        searchTextBoxDropDown = null;
+                        // Handlers on the search box are removed before it is disposed, and the field
+                        // is set to null, so a second Dispose call skips this block.
+                        if (this.searchTextBoxDropDown != null)
+                        {
+                            searchTextBoxDropDown.TextChanged -= new EventHandler(SearchBox_TextChanged);
+                            searchTextBoxDropDown.KeyPress -= new KeyPressEventHandler(SearchBox_KeyPress);
+                            searchTextBoxDropDown.SetControlDataEventHandler -= new SetControlDataDelegate(SearchBox_SetControlData);
+                            searchTextBoxDropDown.textbox.KeyUp -= new KeyEventHandler(SearchTextBox_KeyUp);
+                            searchTextBoxDropDown.Dispose();
+                            searchTextBoxDropDown = null;
+                        }
+                        ddlSearchType.TextChanged -= new EventHandler(ddlSearchType_SelectedIndexChanged);
+                        dgvConclusion.Resize -= new EventHandler(Grid_Resize);
                     }
-                    ddlSearchType.TextChanged -= new EventHandler(ddlSearchType_SelectedIndexChanged);
-                    dgvConclusion.Resize -= new EventHandler(Grid_Resize);
-                }
-                catch (Exception ex)
-                {
-                    // Unhooking has its own try so that a failure here still lets the remaining
-                    // disposal and base.Dispose run.
-                    StaticDatas.EvveRelLog.ErrorFormat("Operation.Dispose: 资源释放失败!", ex);
+                    catch (Exception ex)
+                    {
+                        // Unhooking has its own try so that a failure here still lets the remaining
+                        // disposal and base.Dispose run.
+                        StaticDatas.EvveRelLog.ErrorFormat("Operation.Dispose: 资源释放失败!", ex);
+                    }
                 }
                 if (disposing && this.components != null)
                 {
@@ -429,7 +432,7 @@ namespace evverel
         /// </summary>
         ~UCSubmitConclusionContrns()
         {
-            this.Dispose(true);
+            this.Dispose(false);
         }
 
         #endregion
