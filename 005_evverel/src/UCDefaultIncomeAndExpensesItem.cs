@@ -145,7 +145,7 @@ namespace evverel
             toolTip.BorderColor = Color.FromArgb(154, 226, 232);
             // cashSubjectDto must be set before hovering; unlike the click handler, there is no
             // null check here.
-            toolTip.Text = cashSubjectDto.IsEnabled == "Y" ? "提示：添加为辅助收支项目" : "提示：移出辅助收支项目";
+            toolTip.Text = cashSubjectDto.IsEnabled == "Y" ? "提示：移出辅助收支项目" : "提示：添加为辅助收支项目";
             toolTip.Direction = XToolTip.DisPalyDirection.Left;
             // Placed above and to the left of the icon, with an overlap of half the icon's width.
             toolTip.Show(picOperate, picOperate.Location.X - toolTip.Width - picOperate.Width/2, picOperate.Location.Y-toolTip.Height);
