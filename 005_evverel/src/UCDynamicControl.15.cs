@@ -417,6 +417,10 @@ namespace evverel
                                 tmpStr[3] == "1" ? "火" : "",
                                 tmpStr[4] == "1" ? "其" : ""), -1, ExcelWriter.EnumStyle.None, "");
                         }
+                        else
+                        {
+                            exportExcelWriter.CreateCellString(null, -1, ExcelWriter.EnumStyle.None, "");
+                        }
                     }
                     else
                     {
