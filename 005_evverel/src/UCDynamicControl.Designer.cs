@@ -151,7 +151,8 @@ namespace evverel
                                 row.Cells[receiptColumn.Name].Value = ToMonthAndDay(value);
                                 int DayValue = DateTime.DaysInMonth(value.Year, value.Month);
                                 row.Cells[dayAvgColumn.Name].Value = Math.Round(Convert.ToDecimal((int?)row.Cells[countColumn.Name].Value) / DayValue, 4);
-                                int DayValue2 = (int?)row.Cells[ctrUnitColumn.Name].Value ?? 0;
+                                int DayValue2;
+                                int.TryParse(string.Format("{0}", row.Cells[ctrUnitColumn.Name].Value), out DayValue2);
                                 row.Cells[countControlUnitColumn.Name].Value = Math.Round(Convert.ToDecimal((decimal)DayValue2 / DayValue), 4);
 
                             }
