@@ -250,7 +250,7 @@ namespace evverel
             this.UA0KAjh0KV6 = rYrKNw1EoYY.CurrentPage;
             // Only header clicks (row -1) re-sort the list. Clicks on data cells fall through and
             // do nothing.
-            if (e.RowIndex == -1)
+            if (e.RowIndex == -1 && e.ColumnIndex != -1)
             {
                 Dictionary<string, string> tempDic = new Dictionary<string, string>();
                 string strSortName = string.Empty;
