@@ -17,8 +17,8 @@ namespace evverel
         /// </summary>
         private void ReleaseBatchFromUser()
         {
-            // Does nothing when no batch is reserved. After any release the map is replaced with a
-            // new empty dictionary, so a second call releases nothing again.
+            // Does nothing when no batch is reserved. After a release the released batches are
+            // removed from the map, so a second call does not release them again.
             if (this.batchNumerToResourcesOccupiedId != null && batchNumerToResourcesOccupiedId.Count > 0)
             {
                 // With a control shown, only that control's batch is released when it has one.
@@ -37,12 +37,12 @@ namespace evverel
 
                     if (!string.IsNullOrWhiteSpace(batchNumber) && this.batchNumerToResourcesOccupiedId.ContainsKey(batchNumber))
                     {
-                        // Only this batch is released, but the whole map is cleared afterwards, so
-                        // any other reserved batches are no longer tracked here.
+                        // Only this batch is released and removed from the map; any other reserved
+                        // batches stay tracked here.
                         this.ObjectCalled(batchNumerToResourcesOccupiedId[batchNumber].ResourcesOccupiedId);
 
-                        // 批次释放调用后，清除字典
-                        this.batchNumerToResourcesOccupiedId = new Dictionary<string, ResourcesOccupiedDTO>();
+                        // 批次释放调用后，从字典中移除该批次
+                        this.batchNumerToResourcesOccupiedId.Remove(batchNumber);
                         return;
                     }
 

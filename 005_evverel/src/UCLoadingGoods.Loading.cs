@@ -132,9 +132,6 @@ namespace evverel
                         this.cbo_StationName.setItems(vehicles.Select(v => v.VehicleNumber).Distinct().ToList());
                     }
                     break;
-                case EnumUIDataType.UnLockNote:
-                    this.batchNumerToResourcesOccupiedId = new Dictionary<string, ResourcesOccupiedDTO>();
-                    break;
             }
             if (!success && msg.Resut != 400)
             {
