@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Linq;
 using System.Windows.Forms;
 using galdalor.Client.BLL.Operate;
 using galdalor.Client.PublicResource.Properties;
@@ -155,10 +156,10 @@ namespace evverel
             if (IsDisplayOrder)
             {
                 // The unit comes from the first order alone, so every row shares one header.
-                // Indexing [0] requires at least one order in cohKk0ZrJ9o.
-                if (cohKk0ZrJ9o[0].Unit != StateEnum.WeightUnit.吨.ToString())
+                // With no orders, the ton header is used.
+                if (cohKk0ZrJ9o != null && cohKk0ZrJ9o.Any() && cohKk0ZrJ9o[0].Unit != StateEnum.WeightUnit.吨.ToString())
                 {
-                    jHLKkMT327Y.HeaderText = "重量(" + StateEnum.WeightUnit.千克.ToString() + ")";
+                    jHLKkMT327Y.HeaderText = "重量(" + StateEnum.WeightUnit.吨.ToString() + ")";
                     foreach (DataGridViewRow row in this.tkiKkUtxcTh.Rows)
                     {
                         if (row.Cells[E5GKk7jgL7c.Name].Value != null)
