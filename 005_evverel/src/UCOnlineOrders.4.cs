@@ -280,9 +280,8 @@ namespace evverel
                     }
                     OtherFeeDetailDTO returnFee = new OtherFeeDetailDTO();
                     returnFee.FeeName = "返货上楼";
-                    // The total starts at 0, not null. In C#, adding a null SubTotal to a nullable
-                    // decimal makes the sum null, and the HasValue check then drops the whole
-                    // return fee. Example: 20 + null = null, not 20.
+                    // The total starts at 0, not null. A null SubTotal is added as 0, so it does not
+                    // turn the sum null and drop the whole return fee. Example: 20 + null counts as 20.
                     decimal? returnTotal = 0;
                     //返货上楼费用
                     foreach (var item in ServicesOrderDTOList.Where(p => p.Servicecode == 3002))
@@ -293,7 +292,7 @@ namespace evverel
                         dr9[1] = string.Format("{0}", temp) + blankSpace + (item.Quantity ?? 0) + "数量";
                         dr9[2] = (item.SubTotal ?? 0) + "      (元)";
                         detailTable.Rows.Add(dr9);
-                        returnTotal += item.SubTotal;
+                        returnTotal += item.SubTotal ?? 0;
                     }
                     returnFee.Amount = returnTotal;
                     if (returnTotal.HasValue && returnTotal != 0)
