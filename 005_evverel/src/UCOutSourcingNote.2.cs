@@ -171,8 +171,8 @@ namespace evverel
 
                             this.mZBc5kCJQe2.Text = string.Format("联系方式[{0}]", this.l5KcBZirZ6p.ContactMobile);
 
-                            // The pick-up address caption is filled from ContactPhone.
-                            this.CK1c5q2OrVP.Text = string.Format("提货地址[{0}]", this.l5KcBZirZ6p.ContactPhone);
+                            // The pick-up address caption is filled from ContactAddress.
+                            this.CK1c5q2OrVP.Text = string.Format("提货地址[{0}]", this.l5KcBZirZ6p.ContactAddress);
 
                             // The date picker both starts at and cannot go below the environment's
                             // current time, so a sign-off date in the past cannot be picked.
