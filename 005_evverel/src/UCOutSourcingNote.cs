@@ -53,10 +53,9 @@ namespace evverel
                     }
                     else if (item.Text.Contains("(当前)"))
                     {
-                        // Cuts the text starting one character before the last "(当前", so the
-                        // marker and the character in front of it are both dropped from tabs that
-                        // are no longer selected.
-                        item.Text = item.Text.Remove(item.Text.LastIndexOf("(当前") - 1);
+                        // Cuts the text starting at the last "(当前", so only the marker is
+                        // dropped from tabs that are no longer selected.
+                        item.Text = item.Text.Remove(item.Text.LastIndexOf("(当前"));
                     }
                 }
             }
