@@ -433,6 +433,7 @@ namespace evverel
         {
             // The handler unsubscribes itself first, so one subscription leads to exactly one run.
             global::System.Windows.Forms.Application.Idle -= UCOutsoucingOnLine_Idle;
+            if (null == CZEFKnPsk67) return;
             sKcFKPksYCT = true;
             GetPickUpConsignmentNote(CZEFKnPsk67.ConsignmentNoteId);
         }
