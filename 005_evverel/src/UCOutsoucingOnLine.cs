@@ -373,16 +373,16 @@ namespace evverel
                     // The freight is sent only when the entry matches the numeric pattern set in
                     // the constructor. A non-matching entry makes the click do nothing, with no
                     // message.
-                    if (txtGoodsValue.IsRegexMatchs)
+                    if (txtARFreight.IsRegexMatchs)
                     {
-                        // Transport orders read the charged freight from txtGoodsValue, and 0m is
+                        // Transport orders read the charged freight from txtARFreight, and 0m is
                         // passed as the fallback value for the conversion.
-                        this.DoTransportOverPrintHandler(currPickUpReconsignmentDto.TransportReconsignmentNoteId, SetControlStyle.ConvertToDecimal("实际到站运费", this.Name, this.txtGoodsValue.Text, 0m), currTransportReconsignmentNoteDto.StationName, currTransportReconsignmentNoteDto.StationId);
+                        this.DoTransportOverPrintHandler(currPickUpReconsignmentDto.TransportReconsignmentNoteId, SetControlStyle.ConvertToDecimal("实际到站运费", this.Name, this.txtARFreight.Text, 0m), currTransportReconsignmentNoteDto.StationName, currTransportReconsignmentNoteDto.StationId);
                     }
                 }
                 else if (currdistributionReconsignmentNoteDto != null && txtARFreight.IsRegexMatchs)
                 {
-                    // Logistics orders read the charged freight from txtARFreight instead.
+                    // Logistics orders also read the charged freight from txtARFreight.
                     this.DoDistributionOverPrintHandler(currPickUpReconsignmentDto.DistributeReconsignmentNoteId, SetControlStyle.ConvertToDecimal("实际到站运费", this.Name, this.txtARFreight.Text, 0m), currdistributionReconsignmentNoteDto.StationName, currdistributionReconsignmentNoteDto.StationId);
                 }
             }
