@@ -375,7 +375,7 @@ namespace evverel
                             { str_balanceNoteId = dto.Locker.ResourcesOccupiedId; }
                             // The refusal path shows its own prompt and changes the state only on
                             // Yes. The lock taken above is released in modifyReconsignmentNote's
-                            // callback.
+                            // callback, or at once when the prompt is declined.
                             if (isConfirmRefuse)
                             {
                                 //确认拒绝 不检查 不锁定
@@ -385,6 +385,11 @@ namespace evverel
                                 {
                                     //更改物流接单状态
                                     modifyReconsignmentNote(pickUpReconsignmentDto.TransportReconsignmentNoteId, pickUpReconsignmentDto.StationId, pickUpReconsignmentDto.StationName);
+                                }
+                                else
+                                {
+                                    //收回锁定命令
+                                    UnLockNote();
                                 }
                             }
                             else
