@@ -135,8 +135,7 @@ namespace evverel
       this.colLowerCore.DataPropertyName = "LowerCore";
       this.colOutRetailPaymentFee.DataPropertyName = "OutRetailPaymentFee";
       this.colOutUpperAuditedFee.DataPropertyName = "OutUpperAuditedFee";
-      // colAvailableAmount, colElectronicFeeAvailableAmount and colNonElectronicFeeAvailableAmount
-      // all bind to "AvailableAmount". Renaming that property changes all three columns at once.
+      // colAvailableAmount binds to the shared "AvailableAmount" property.
       this.colAvailableAmount.DataPropertyName = "AvailableAmount";
       this.colRefundReceivablesFee.DataPropertyName = "RefundReceivablesFee";
       this.colRefundActualPaymentFee.DataPropertyName = "RefundActualPaymentFee";
@@ -186,13 +185,12 @@ namespace evverel
       this.colBankPaymentAvailableAmount.DataPropertyName = "BankPaymentAvailableAmount";
       this.colElectronicFeeAmount.DataPropertyName = "ElectronicFeeAmount";
       this.colElectronicFeeChargeFee.DataPropertyName = "ElectronicFeeChargeFee";
-      // This binds to the shared "AvailableAmount" property, not to an ElectronicFee-prefixed
-      // property like the two columns before it.
-      this.colElectronicFeeAvailableAmount.DataPropertyName = "AvailableAmount";
+      // This binds to an ElectronicFee-prefixed property like the two columns before it.
+      this.colElectronicFeeAvailableAmount.DataPropertyName = "ElectronicFeeAvailableAmount";
       this.colNonElectronicFeeAmount.DataPropertyName = "NonElectronicFeeAmount";
       this.colNonElectronicFeeChargeFee.DataPropertyName = "NonElectronicFeeChargeFee";
-      // This uses the same shared "AvailableAmount" binding as the electronic fee column above.
-      this.colNonElectronicFeeAvailableAmount.DataPropertyName = "AvailableAmount";
+      // This uses its own NonElectronicFee-prefixed binding, like the electronic fee column above.
+      this.colNonElectronicFeeAvailableAmount.DataPropertyName = "NonElectronicFeeAvailableAmount";
       this.colDeliveryChargeFee.DataPropertyName = "DeliveryChargeFee";
       this.colDeliveryAmount.DataPropertyName = "DeliveryAmount";
       this.colDeliveryClearingAmount.DataPropertyName = "DeliveryClearingAmount";
