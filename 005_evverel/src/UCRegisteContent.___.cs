@@ -211,8 +211,11 @@ namespace evverel
                 if (this.dgvLeft.Rows[e.RowIndex].Cells["ColManager"].ColumnIndex == e.ColumnIndex)
                 {
                     StationStaffDTO stationStaffDTO = this.stationStaffDtoList.Find((StationStaffDTO m) => m.StationID == e.RowIndex + 1);
-                    // If no StationID matches, stationStaffDTO is null and the SetItem call below
-                    // throws.
+                    // If no StationID matches, the click is ignored.
+                    if (stationStaffDTO == null)
+                    {
+                        return;
+                    }
                     UCBriefOutletsRegistion uCBriefOutletsRegistion = new UCBriefOutletsRegistion(stationStaffDTO);
                     uCBriefOutletsRegistion.IsReadOnly = true;
                     uCBriefOutletsRegistion.HasSave = true;
@@ -221,7 +224,7 @@ namespace evverel
                     uCBriefOutletsRegistion.Location = new Point(1, cellDisplayRectangle.Top);
                     uCBriefOutletsRegistion.Tag = e.RowIndex;
                     // "0" in ModifyTag means the password was changed. The bound-data path below
-                    // sets this flag the other way round.
+                    // sets this flag the same way.
                     uCBriefOutletsRegistion.HadModifyPas = "0".Equals(this.dgvLeft.Rows[e.RowIndex].Cells["ModifyTag"].Value);
                     uCBriefOutletsRegistion.RowIndex = e.RowIndex + 1;
                     // The "nm_" plus station name is how OnRowDataBindingComplete finds this
@@ -438,9 +441,9 @@ namespace evverel
                     {
                         if ("已建".Equals(dataGridViewRow.Cells["UserActived"].Value))
                         {
-                            // This always looks up StationID 1, so every new editor built here is
-                            // seeded from that one station's record.
-                            StationStaffDTO stationStaffDTO = this.stationStaffDtoList.Find((StationStaffDTO m) => m.StationID == 1);
+                            // The station is looked up by StationID equal to the row index plus
+                            // one, as in the click path.
+                            StationStaffDTO stationStaffDTO = this.stationStaffDtoList.Find((StationStaffDTO m) => m.StationID == dataGridViewRow.Index + 1);
                             Rectangle cellDisplayRectangle = this.dgvLeft.GetCellDisplayRectangle(dataGridViewRow.Cells["ColErrorShow1"].ColumnIndex, dataGridViewRow.Index, false);
                             dataGridViewRow.Cells["ColManager"].Value = "修改";
                             // An editor from an earlier bind is reused, by name, instead of
@@ -468,9 +471,8 @@ namespace evverel
                                 uCBriefOutletsRegistion.OnChangeRowHeight += new UCBriefBaseRegistionRow.ChangeRowHeightHandle(this.ChangeRowHeight);
                                 uCBriefOutletsRegistion.OnModifyStationChanged += new UCBriefOutletsRegistion.ModifyDataChangedEventHandler(this.OnModifyStationChanged);
                                 this.dgvLeft.Controls.Add(uCBriefOutletsRegistion);
-                                // Here a non-"0" ModifyTag sets HadModifyPas, the opposite of the
-                                // click path.
-                                uCBriefOutletsRegistion.HadModifyPas = !"0".Equals(dataGridViewRow.Cells["ModifyTag"].Value);
+                                // Here a "0" ModifyTag sets HadModifyPas, as in the click path.
+                                uCBriefOutletsRegistion.HadModifyPas = "0".Equals(dataGridViewRow.Cells["ModifyTag"].Value);
                                 // Rows outside the viewport get hidden editors, which the scroll
                                 // relocation shows once they come into view.
                                 if (cellDisplayRectangle.Height <= 0)
