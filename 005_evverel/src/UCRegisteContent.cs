@@ -22,12 +22,11 @@ namespace evverel
             Bitmap hasPwdImage = CreateCellImage(new Rectangle(new Point(0, 0), new Size(64, 23)));
             foreach (DataGridViewRow row in dgvRegisteInfo.Rows)
             {
-                // While firstTimeLoaded is set, the row whose index equals the last index of the
-                // station grid is skipped and the flag is cleared. The index comes from
-                // dgvStationStaffInfo, not from this grid.
+                // While firstTimeLoaded is set, the last row of this grid is skipped and the flag
+                // is cleared.
                 if (firstTimeLoaded)
                 {
-                    if (row.Index == dgvStationStaffInfo.Rows.Count - 1)
+                    if (row.Index == dgvRegisteInfo.Rows.Count - 1)
                     {
                         firstTimeLoaded = false;
                         continue;
@@ -78,9 +77,8 @@ namespace evverel
                 else if (string.Format("{0}", row.Cells[ColPositionType.Name].Value) == StaffPositionType.StaffManagePosition)
                 {
                     row.Cells[ColPositionTypeMarket.Name].Value = "管理员";
-                    // The match is on PositionType, so every manager row finds the same first
-                    // manager DTO in staffDtoList, not the DTO for its own row.
-                    StaffDTO staffDto = staffDtoList.Find(p => row.Cells[ColPositionType.Name].Value.Equals(p.PositionType));
+                    // Each manager row uses the DTO bound to its own row.
+                    StaffDTO staffDto = row.DataBoundItem as StaffDTO;
                     if (staffDto != null)
                     {
                         UCBriefOperateRegistion section = new UCBriefOperateRegistion(staffDto);
@@ -445,8 +443,8 @@ namespace evverel
 
         private void ModifyStationStaffCompleted(OperateRegisteStaff sender, bool isSuccessful, CMessage msg)
         {
-            // Failures are silently ignored here. The error tip only appears when a success
-            // carries an unexpected ContactObj type.
+            // Failures show the error tip, which also appears when a success carries an
+            // unexpected ContactObj type.
             if (isSuccessful)
             {
                 if (msg.ContactObj.GetType() == typeof(UCBriefOutletsRegistion))
@@ -463,6 +461,10 @@ namespace evverel
                 {
                     DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, msg.ContactMsg);
                 }
+            }
+            else
+            {
+                DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, msg.ContactMsg);
             }
         }
 

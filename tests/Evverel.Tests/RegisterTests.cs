@@ -177,6 +177,34 @@ namespace Evverel.Tests
             }
         }
         [Fact]
+        public void RegisteCenterGivesEachManagerRowItsOwnStaff()
+        {
+            StaffDTO manager = StubServer.Server.Data.Staffs.Single(s => s.StaffId == "1001");
+            lock (StubServer.Server.Data)
+            {
+                StubServer.Server.Data.Staffs.Add(new StaffDTO { StaffId = "1009", CompanyUserId = 1, StaffEeid = 109, StaffName = "李经理", StaffPostName = "副站长",
+                    Password = manager.Password, PositionType = StaffPositionType.StaffManagePosition, StationId = "10", IsEnabled = "1" });
+            }
+            try
+            {
+                using (var host = new Form { Width = 1100, Height = 500 })
+                {
+                    var screen = OpenRegisteCenter(host);
+                    var panels = Field<XDataGridViewBase>(screen, "dgvRegisteInfo").Controls.OfType<UCBriefOperateRegistion>().ToList();
+                    Assert.Equal(new[] { "brief101", "brief109" }, panels.Select(p => p.Name).OrderBy(n => n).ToArray());
+                    Assert.All(panels, p => Assert.Equal("brief" + p.Staff.StaffEeid, p.Name));
+                }
+            }
+            finally
+            {
+                lock (StubServer.Server.Data)
+                {
+                    StubServer.Server.Data.Staffs.RemoveAll(s => s.StaffId == "1009");
+                }
+            }
+        }
+
+        [Fact]
         public void RegisteCenterModifiesTheManagersNameAndRefusesAnEmptyOne()
         {
             StaffDTO manager = StubServer.Server.Data.Staffs.Single(s => s.StaffId == "1001");
