@@ -162,7 +162,7 @@ namespace evverel
                             // An entry-state record with no separate delivery record is used as
                             // both sides. Its "Change" columns then repeat the entry values.
                             inputDTO = dto;
-                            deliveryDTO = dto;
+                            deliveryDTO = consignmentNoteDTOList.Find(t => t.ConsignmentNoteNumber.Equals(dto.ConsignmentNoteNumber) && ConstConsignmentNote.NoteState.DeliveryState.Equals(t.NoteState)) ?? dto;
                         }
                         else if (ConstConsignmentNote.NoteState.ReturnState.Equals(dto.NoteState))
                         {

@@ -155,6 +155,13 @@ namespace Evverel.Tests
                 Assert.Null(rows[0].DeliveryTime);
                 Assert.NotNull(rows[1].DeliveryTime);
                 Assert.True(export.Enabled);
+                // an entry record listed before its delivery record: the change columns are the delivery record's
+                List<ConsignmentNoteDTO> pair = new List<ConsignmentNoteDTO> {
+                    new ConsignmentNoteDTO { ConsignmentNoteNumber = "SE9", NoteState = ConstConsignmentNote.NoteState.InputState, BasicFreightFee = 100 },
+                    new ConsignmentNoteDTO { ConsignmentNoteNumber = "SE9", NoteState = ConstConsignmentNote.NoteState.DeliveryState, BasicFreightFee = 120, DeliveryTime = DateTime.Today } };
+                ExportConsignmentNoteModel model = Assert.Single((List<ExportConsignmentNoteModel>)Call(screen, "ToExportConsignmentNoteModelList", pair, null, null));
+                Assert.Equal(100m, model.BasicFreightFee);
+                Assert.Equal(120m, model.BasicFreightFeeChange);
 
                 // the saved export style of the local settings picks the columns and their order
                 int exportId;
