@@ -319,15 +319,15 @@ namespace evverel
 				}
 				else
 				{
-					// When the check fails here, the reload goes to page 1 instead of the selected
-					// page, unlike the first, back and next handlers, which reload the requested
+					// When the check fails here, the selected page is queried again, as in the
+					// first, back and next handlers, which reload the requested
 					// page.
-					this.QueryPageData(1);
+					this.QueryPageData(pageIndex);
 				}
 			}
 			else
 			{
-				this.QueryPageData(1);
+				this.QueryPageData(pageIndex);
 			}
 		}
 		/// <summary>
