@@ -201,10 +201,9 @@ namespace evverel
                                 ActualValue3.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
                                 dr.Cells[ActualValue.Name] = ActualValue3;
                                 ActualValue3.ReadOnly = true;
-                                // Here the copy goes through Convert.ToDecimal, while the Check
-                                // branch uses ConvertToDecimal with a fallback of 0. The same
-                                // source value can therefore throw in this mode only.
-                                ActualValue3.Value = string.Format("{0}", Convert.ToDecimal(dataGridView1.Rows[i - 1].Cells[hiddenDanger.Name].Value));
+                                // Here the copy goes through ConvertToDecimal with a fallback of
+                                // 0, as in the Check branch.
+                                ActualValue3.Value = SetControlStyle.ConvertToDecimal(FontManager.Farmat5, this.Name, dataGridView1.Rows[i - 1].Cells[hiddenDanger.Name].Value, 0);
 
                                 DataGridViewTextBoxCellEditableExtent psttMethod3 = new DataGridViewTextBoxCellEditableExtent();
                                 psttMethod3.Style.Font = FontManager.CommonFont;
