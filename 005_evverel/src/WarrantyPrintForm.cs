@@ -231,6 +231,7 @@ public class WarrantyPrintForm : PopupContentForm
         this.btn_Print.TopColor = Color.FromArgb(255, 255, 255);
         this.btn_Print.UseVisualStyleBackColor = true;
         this.btn_Print.Click += new EventHandler(this.btn_Close_Click);
+        this.btn_Close.Click += new EventHandler(this.btn_Close_Click);
 
         this.btn_Close.BorderColor = Color.FromArgb(255, 128, 0);
         this.btn_Close.BottomColor = Color.FromArgb(234, 93, 14);
@@ -302,6 +303,7 @@ public class WarrantyPrintForm : PopupContentForm
         this.lblCloseBtn.SizeMode = PictureBoxSizeMode.AutoSize;
         this.lblCloseBtn.TabIndex = 6;
         this.lblCloseBtn.TabStop = false;
+        this.lblCloseBtn.Click += new EventHandler(this.lblCloseBtn_Click);
 
         // 主窗体设置
         this.AutoScaleDimensions = new SizeF(6F, 12F);
