@@ -145,7 +145,7 @@ namespace WeatherLib
                     //多日天气预报开始位置
                     int start = pageSource.IndexOf("<div class=\"conMidtab\">");
                     //多日天气预报结束位置
-                    int end = pageSource.IndexOf("<div ");
+                    int end = pageSource.IndexOf("<div ", start + 1);
                     //截取多日天气预报出来
                     string multidaysWeather = pageSource.Substring(start, end - start + 5);
 
@@ -167,7 +167,7 @@ namespace WeatherLib
                     // The same WebClient fetches both icons.
                     WebClient wc = new WebClient();
                     Stream st = wc.OpenRead(multidaysWeather.Substring(imageStart1, imageEnd1));
-                    weather.ImageHrefStart = Image.FromStream(st);
+                    using (Image img = Image.FromStream(st)) { weather.ImageHrefStart = new Bitmap(img); }
                     st.Dispose();
 
                     //获取下半夜的图片
@@ -176,7 +176,7 @@ namespace WeatherLib
                     // link.
                     int imageEnd2 = multidaysWeather.IndexOf("width=38 border=0></a></td>") - imageStart2 - 4;
                     st = wc.OpenRead(multidaysWeather.Substring(imageStart2, imageEnd2));
-                    weather.ImageHrefEnd = Image.FromStream(st);
+                    using (Image img = Image.FromStream(st)) { weather.ImageHrefEnd = new Bitmap(img); }
                     st.Dispose();
 
                     //获取天气现象
@@ -227,13 +227,17 @@ namespace WeatherLib
                 request.Timeout = 5000;
                 // Asks caches along the way to fetch a fresh page rather than a stored copy.
                 request.Headers.Set("Pragma", "no-cache");
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                Stream streamReceive = response.GetResponseStream();
-                // The page is decoded as GB2312. Another encoding would garble the Chinese text
-                // that the parsing searches around.
-                Encoding encoding = Encoding.GetEncoding("gb2312");
-                StreamReader streamReader = new StreamReader(streamReceive, encoding);
-                html = streamReader.ReadToEnd();
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (Stream streamReceive = response.GetResponseStream())
+                {
+                    // The page is decoded as GB2312. Another encoding would garble the Chinese text
+                    // that the parsing searches around.
+                    Encoding encoding = Encoding.GetEncoding("gb2312");
+                    using (StreamReader streamReader = new StreamReader(streamReceive, encoding))
+                    {
+                        html = streamReader.ReadToEnd();
+                    }
+                }
             }
             catch
             {
