@@ -65,7 +65,7 @@ public class XSpecialTextBox : XTextBox
 	private void XSpecialTextBox_Paint(object sender, PaintEventArgs e)
 	{
 		// With BorderColor Empty, no border is drawn.
-		if (base.BorderColor != Color.Empty)
+		if (base.Visible && base.BorderColor != Color.Empty)
 		{
 			Rectangle bounds = base.Bounds;
 			bounds.Inflate(1, 1);
