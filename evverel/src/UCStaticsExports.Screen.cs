@@ -23,11 +23,11 @@ namespace evverel
         private TextBox txtNumber;
         private XShadowButton btnQuery, btnExport;
         private Label lblResult;
-        /// <summary>表格与合计行（.2 用的名字）</summary>
+        /// <summary>表格与合计行（.GridEvents 用的名字）</summary>
         private XDataGridViewBase vLySfxU5GMs;
         private FlowLayoutPanel uIsScPcusCi;
         /// <summary>
-        /// .2 按本站是发站还是到站填写的列：这里绑定的列表都不带它们的来源字段，所以不显示
+        /// .GridEvents 按本站是发站还是到站填写的列：这里绑定的列表都不带它们的来源字段，所以不显示
         /// </summary>
         private DataGridViewTextBoxColumn B1VSc30cRLw, IPOScM5foON, aYjScRxWdgX, a7cScpqEXqp, dVRSdourFjX, fEoScVrhfeg, WZbSce4lQxN, D2tScCLZ8iJ, NrXScK7cyp0, VcpScySZ53K, uWpScxqYRux,
             dwgSdT6ExJn, CL5ScnOT3Tq, tCNSdlC5qtP, MIBScNNPU1d, z0BScIkrWrs, smnScXSSM3r, QsISc5hd1ML, lplScBvVJ9P, za0ScfDPwbD, zu0ScgKR5Ty, PAoSc4bZwoA,
