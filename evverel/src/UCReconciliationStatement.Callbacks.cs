@@ -13,11 +13,11 @@ namespace evverel
     {
         private void EventFormMouseDown(object a, EventArgs b)
         {
-            // Hide only when the click lands outside both dgvSummary and UM0wU9AsEN2, including
+            // Hide only when the click lands outside both dgvSummary and pnlDetailPopup, including
             // any child of dgvSummary. Otherwise clicking inside the popup would close it.
-            if (UM0wU9AsEN2.Visible && !dgvSummary.Equals(a) && !UM0wU9AsEN2.Equals(a) && !dgvSummary.Contains(a as Control))
+            if (pnlDetailPopup.Visible && !dgvSummary.Equals(a) && !pnlDetailPopup.Equals(a) && !dgvSummary.Contains(a as Control))
             {
-                UM0wU9AsEN2.Visible = false;
+                pnlDetailPopup.Visible = false;
             }
         }
 

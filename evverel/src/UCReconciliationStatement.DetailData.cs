@@ -26,8 +26,8 @@ namespace evverel
         {
             // The inputs are stored before the null check, so a null list is also recorded in
             // these fields.
-            this.nR9wdo7MgE7 = list;
-            this.IrVwdJpyiD4 = reconsignmentNoteDTOList;
+            this.consignmentNoteList = list;
+            this.reconsignmentNoteList = reconsignmentNoteDTOList;
             this.checkDataDTOList = checkDataDTOList;
 
             if (list != null)
@@ -427,7 +427,7 @@ namespace evverel
         /// <param name="checkDataDTOList">对账子单集合。</param>
         private void CreateReconsignmentReconciliationData(List<ReconsignmentInfoDTO> list, List<CheckDataDTO> checkDataDTOList)
         {
-            cEJwd6Stcan = list;
+            reconsignmentInfoList = list;
             this.checkDataDTOList = checkDataDTOList;
 
             if (list != null)
@@ -581,7 +581,7 @@ namespace evverel
         /// <param name="checkDataDTOList">对账子单集合。</param>
         private void CreateLoadingReconciliationData(List<LoadingNoteDTO> list, List<CheckDataDTO> checkDataDTOList)
         {
-            this.Tt3wdhrBoKY = list;
+            this.loadingNoteList = list;
             this.checkDataDTOList = checkDataDTOList;
 
             if (list != null)

@@ -25,13 +25,13 @@ namespace evverel
         /// <summary>合计区（代码中创建，置于对账表内）</summary>
         private FlowLayoutPanel pnlFooter;
         /// <summary>上次查询的运单</summary>
-        private List<ConsignmentNoteDTO> nR9wdo7MgE7;
+        private List<ConsignmentNoteDTO> consignmentNoteList;
         /// <summary>上次查询的配转单</summary>
-        private List<ReconsignmentNoteDTO> IrVwdJpyiD4;
+        private List<ReconsignmentNoteDTO> reconsignmentNoteList;
         /// <summary>上次查询的配转信息</summary>
-        private List<ReconsignmentInfoDTO> cEJwd6Stcan;
+        private List<ReconsignmentInfoDTO> reconsignmentInfoList;
         /// <summary>上次查询的干线单</summary>
-        private List<LoadingNoteDTO> Tt3wdhrBoKY;
+        private List<LoadingNoteDTO> loadingNoteList;
         /// <summary>上次查询的外协单</summary>
         private List<OutsourcingNoteDTO> outsourcingNoteList;
         /// <summary>上次查询的接货结算单</summary>
@@ -39,11 +39,11 @@ namespace evverel
         /// <summary>上次查询的对账子单</summary>
         private List<CheckDataDTO> checkDataDTOList;
         /// <summary>当前选中的对账单模板按钮</summary>
-        private TabItemButton BoqwdQTkYa4;
+        private TabItemButton selectedTemplateButton;
         /// <summary>自定义对账单设置</summary>
         private UCReconciliationStatementSettings ucReconciliationStatementSettings;
         /// <summary>添加模板按钮</summary>
-        private ImageButton r2VwdRU4Hyx;
+        private ImageButton btnAddTemplate;
         /// <summary>明细查询：是否已结账、所点列、单号、统计类型</summary>
         private string isConcludeData;
         private int columnIndex;
@@ -56,7 +56,7 @@ namespace evverel
         /// <summary>
         /// 按当前对账单类型向服务器查询（起止日期、对账对象）
         /// </summary>
-        private void iMLwGfIbalp()
+        private void QueryStatementData()
         {
             switch (this.exportRecordType)
             {
@@ -84,7 +84,7 @@ namespace evverel
         /// <summary>
         /// 显示列改变后：合计栏与可见列同宽，贴在表格底部
         /// </summary>
-        private void MZqwG3f9IqL()
+        private void AlignFooter()
         {
             int width = 0;
             foreach (DataGridViewColumn column in this.VisibleColumns())
@@ -125,7 +125,7 @@ namespace evverel
         /// <summary>
         /// 导出Excel：选文件后写出
         /// </summary>
-        private void dagwGWFqkSN()
+        private void ExportToExcel()
         {
             using (SaveFileDialog saveFileDialog = new SaveFileDialog())
             {
@@ -270,7 +270,7 @@ namespace evverel
         {
             this.txtSite.DropDownClose();
             this.txtCategory.DropDownClose();
-            this.UM0wU9AsEN2.Visible = false;
+            this.pnlDetailPopup.Visible = false;
         }
         #endregion
     }

@@ -23,17 +23,17 @@ namespace evverel
             this.btnExport = new ee56ControlLib.XShadowButton();
             this.scbLoadingProgress = new System.Windows.Forms.Label();
             this.dgvStatement = new ee56ControlLib.XDataGridViewBase();
-            this.UM0wU9AsEN2 = new ee56ControlLib.XColorPanel();
+            this.pnlDetailPopup = new ee56ControlLib.XColorPanel();
             this.dgvSummary = new ee56ControlLib.XDataGridViewBase();
-            this.OHFwdN0Qeka = new ee56ControlLib.TabItemButton();
-            this.OcgwdpPxcFx = new ee56ControlLib.TabItemButton();
-            this.dHjwdEFpAH5 = new ee56ControlLib.TabItemButton();
-            this.a3TwdPrt7le = new ee56ControlLib.TabItemButton();
-            this.IENwdltADvU = new ee56ControlLib.TabItemButton();
-            this.pnhwdaPacBI = new ee56ControlLib.TabItemButton();
-            this.avjwd0xxCoe = new System.Windows.Forms.Label();
-            this.sKHwdOyK7L0 = new System.Windows.Forms.Label();
-            this.hauwdSZafhF = new System.Windows.Forms.Label();
+            this.tabBtnConsignmentNote = new ee56ControlLib.TabItemButton();
+            this.tabBtnReturnNote = new ee56ControlLib.TabItemButton();
+            this.tabBtnCheckStatement = new ee56ControlLib.TabItemButton();
+            this.tabBtnReturnDetail = new ee56ControlLib.TabItemButton();
+            this.tabBtnDeliveryNote = new ee56ControlLib.TabItemButton();
+            this.tabBtnOutsourcingNote = new ee56ControlLib.TabItemButton();
+            this.lblDateCaption = new System.Windows.Forms.Label();
+            this.lblSiteCaption = new System.Windows.Forms.Label();
+            this.lblCategoryCaption = new System.Windows.Forms.Label();
             this.colSiteCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colSiteName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colStatementDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -169,13 +169,13 @@ namespace evverel
             this.colWilAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colWilAvailableAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colWilChargeFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.CApwUGWrFnV = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.QZcwvXGpRXu = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.GjPwvyQQMCk = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colRowNumber = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colNoteNumberSource = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colNoteDataType = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.WmqwUdC0X9t = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.R6Zwvbf1XGf = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.rOGwveu02SO = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.nD6wUUfRlrT = new System.Windows.Forms.DataGridViewLinkColumn();
+            this.colNoteNumberLink = new System.Windows.Forms.DataGridViewLinkColumn();
             this.f6Jw2B0MKn5 = new System.Windows.Forms.DataGridViewLinkColumn();
             this.jL6w2DsVNiE = new System.Windows.Forms.DataGridViewLinkColumn();
             this.c63w25bThrw = new System.Windows.Forms.DataGridViewLinkColumn();
@@ -241,46 +241,46 @@ namespace evverel
             this.pnlTitle.Name = "pnlTitle";
             this.Controls.Add(this.pnlTitle);
             this.pnlTitle.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.OHFwdN0Qeka.Location = new System.Drawing.Point(0, 0);
-            this.OHFwdN0Qeka.Size = new System.Drawing.Size(100, 30);
-            this.OHFwdN0Qeka.Name = "OHFwdN0Qeka";
-            this.OHFwdN0Qeka.Text = "托运单";
-            this.pnlTitle.Controls.Add(this.OHFwdN0Qeka);
-            this.OHFwdN0Qeka.Click += new System.EventHandler(this.ChangeTab);
-            this.OcgwdpPxcFx.Location = new System.Drawing.Point(100, 0);
-            this.OcgwdpPxcFx.Size = new System.Drawing.Size(100, 30);
-            this.OcgwdpPxcFx.Name = "OcgwdpPxcFx";
-            this.OcgwdpPxcFx.Text = "退货单";
-            this.pnlTitle.Controls.Add(this.OcgwdpPxcFx);
-            this.OcgwdpPxcFx.Click += new System.EventHandler(this.ChangeTab);
-            this.dHjwdEFpAH5.Location = new System.Drawing.Point(200, 0);
-            this.dHjwdEFpAH5.Size = new System.Drawing.Size(100, 30);
-            this.dHjwdEFpAH5.Name = "dHjwdEFpAH5";
-            this.dHjwdEFpAH5.Text = "验货对账单";
-            this.pnlTitle.Controls.Add(this.dHjwdEFpAH5);
-            this.dHjwdEFpAH5.Click += new System.EventHandler(this.ChangeTab);
-            this.a3TwdPrt7le.Location = new System.Drawing.Point(300, 0);
-            this.a3TwdPrt7le.Size = new System.Drawing.Size(100, 30);
-            this.a3TwdPrt7le.Name = "a3TwdPrt7le";
-            this.a3TwdPrt7le.Text = "退货明细";
-            this.pnlTitle.Controls.Add(this.a3TwdPrt7le);
-            this.a3TwdPrt7le.Click += new System.EventHandler(this.ChangeTab);
-            this.IENwdltADvU.Location = new System.Drawing.Point(400, 0);
-            this.IENwdltADvU.Size = new System.Drawing.Size(100, 30);
-            this.IENwdltADvU.Name = "IENwdltADvU";
-            this.IENwdltADvU.Text = "配送单";
-            this.pnlTitle.Controls.Add(this.IENwdltADvU);
-            this.IENwdltADvU.Click += new System.EventHandler(this.ChangeTab);
-            this.pnhwdaPacBI.Location = new System.Drawing.Point(500, 0);
-            this.pnhwdaPacBI.Size = new System.Drawing.Size(100, 30);
-            this.pnhwdaPacBI.Name = "pnhwdaPacBI";
-            this.pnhwdaPacBI.Text = "外发单";
-            this.pnlTitle.Controls.Add(this.pnhwdaPacBI);
-            this.pnhwdaPacBI.Click += new System.EventHandler(this.ChangeTab);
-            this.avjwd0xxCoe.Location = new System.Drawing.Point(0, 40);
-            this.avjwd0xxCoe.Size = new System.Drawing.Size(70, 24);
-            this.avjwd0xxCoe.Name = "avjwd0xxCoe";
-            this.pnlTitle.Controls.Add(this.avjwd0xxCoe);
+            this.tabBtnConsignmentNote.Location = new System.Drawing.Point(0, 0);
+            this.tabBtnConsignmentNote.Size = new System.Drawing.Size(100, 30);
+            this.tabBtnConsignmentNote.Name = "OHFwdN0Qeka";
+            this.tabBtnConsignmentNote.Text = "托运单";
+            this.pnlTitle.Controls.Add(this.tabBtnConsignmentNote);
+            this.tabBtnConsignmentNote.Click += new System.EventHandler(this.ChangeTab);
+            this.tabBtnReturnNote.Location = new System.Drawing.Point(100, 0);
+            this.tabBtnReturnNote.Size = new System.Drawing.Size(100, 30);
+            this.tabBtnReturnNote.Name = "OcgwdpPxcFx";
+            this.tabBtnReturnNote.Text = "退货单";
+            this.pnlTitle.Controls.Add(this.tabBtnReturnNote);
+            this.tabBtnReturnNote.Click += new System.EventHandler(this.ChangeTab);
+            this.tabBtnCheckStatement.Location = new System.Drawing.Point(200, 0);
+            this.tabBtnCheckStatement.Size = new System.Drawing.Size(100, 30);
+            this.tabBtnCheckStatement.Name = "dHjwdEFpAH5";
+            this.tabBtnCheckStatement.Text = "验货对账单";
+            this.pnlTitle.Controls.Add(this.tabBtnCheckStatement);
+            this.tabBtnCheckStatement.Click += new System.EventHandler(this.ChangeTab);
+            this.tabBtnReturnDetail.Location = new System.Drawing.Point(300, 0);
+            this.tabBtnReturnDetail.Size = new System.Drawing.Size(100, 30);
+            this.tabBtnReturnDetail.Name = "a3TwdPrt7le";
+            this.tabBtnReturnDetail.Text = "退货明细";
+            this.pnlTitle.Controls.Add(this.tabBtnReturnDetail);
+            this.tabBtnReturnDetail.Click += new System.EventHandler(this.ChangeTab);
+            this.tabBtnDeliveryNote.Location = new System.Drawing.Point(400, 0);
+            this.tabBtnDeliveryNote.Size = new System.Drawing.Size(100, 30);
+            this.tabBtnDeliveryNote.Name = "IENwdltADvU";
+            this.tabBtnDeliveryNote.Text = "配送单";
+            this.pnlTitle.Controls.Add(this.tabBtnDeliveryNote);
+            this.tabBtnDeliveryNote.Click += new System.EventHandler(this.ChangeTab);
+            this.tabBtnOutsourcingNote.Location = new System.Drawing.Point(500, 0);
+            this.tabBtnOutsourcingNote.Size = new System.Drawing.Size(100, 30);
+            this.tabBtnOutsourcingNote.Name = "pnhwdaPacBI";
+            this.tabBtnOutsourcingNote.Text = "外发单";
+            this.pnlTitle.Controls.Add(this.tabBtnOutsourcingNote);
+            this.tabBtnOutsourcingNote.Click += new System.EventHandler(this.ChangeTab);
+            this.lblDateCaption.Location = new System.Drawing.Point(0, 40);
+            this.lblDateCaption.Size = new System.Drawing.Size(70, 24);
+            this.lblDateCaption.Name = "avjwd0xxCoe";
+            this.pnlTitle.Controls.Add(this.lblDateCaption);
             this.dtpBegin.Location = new System.Drawing.Point(70, 38);
             this.dtpBegin.Size = new System.Drawing.Size(110, 26);
             this.dtpBegin.Name = "dtpBegin";
@@ -289,20 +289,20 @@ namespace evverel
             this.dtpEnd.Size = new System.Drawing.Size(110, 26);
             this.dtpEnd.Name = "dtpEnd";
             this.pnlTitle.Controls.Add(this.dtpEnd);
-            this.sKHwdOyK7L0.Location = new System.Drawing.Point(300, 40);
-            this.sKHwdOyK7L0.Size = new System.Drawing.Size(70, 24);
-            this.sKHwdOyK7L0.Name = "sKHwdOyK7L0";
-            this.pnlTitle.Controls.Add(this.sKHwdOyK7L0);
+            this.lblSiteCaption.Location = new System.Drawing.Point(300, 40);
+            this.lblSiteCaption.Size = new System.Drawing.Size(70, 24);
+            this.lblSiteCaption.Name = "sKHwdOyK7L0";
+            this.pnlTitle.Controls.Add(this.lblSiteCaption);
             this.txtSite.Location = new System.Drawing.Point(370, 38);
             this.txtSite.Size = new System.Drawing.Size(141, 26);
             this.txtSite.Name = "txtSite";
             this.txtSite.ReadOnly = false;
             this.txtSite.IsAutoShowByText = true;
             this.pnlTitle.Controls.Add(this.txtSite);
-            this.hauwdSZafhF.Location = new System.Drawing.Point(520, 40);
-            this.hauwdSZafhF.Size = new System.Drawing.Size(70, 24);
-            this.hauwdSZafhF.Name = "hauwdSZafhF";
-            this.pnlTitle.Controls.Add(this.hauwdSZafhF);
+            this.lblCategoryCaption.Location = new System.Drawing.Point(520, 40);
+            this.lblCategoryCaption.Size = new System.Drawing.Size(70, 24);
+            this.lblCategoryCaption.Name = "hauwdSZafhF";
+            this.pnlTitle.Controls.Add(this.lblCategoryCaption);
             this.txtCategory.Location = new System.Drawing.Point(590, 38);
             this.txtCategory.Size = new System.Drawing.Size(141, 26);
             this.txtCategory.Name = "txtCategory";
@@ -349,9 +349,9 @@ namespace evverel
             this.dgvStatement.AllowUserToAddRows = false;
             this.dgvStatement.ReadOnly = true;
             this.dgvStatement.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.GjPwvyQQMCk,
-            this.QZcwvXGpRXu,
-            this.nD6wUUfRlrT,
+            this.colNoteDataType,
+            this.colNoteNumberSource,
+            this.colNoteNumberLink,
             this.colSiteCode,
             this.colSiteName,
             this.colStatementDate,
@@ -487,7 +487,7 @@ namespace evverel
             this.colWilAmount,
             this.colWilAvailableAmount,
             this.colWilChargeFee,
-            this.CApwUGWrFnV,
+            this.colRowNumber,
             this.WmqwUdC0X9t,
             this.R6Zwvbf1XGf,
             this.rOGwveu02SO,
@@ -688,14 +688,14 @@ namespace evverel
             this.colWilAmount.Name = "colWilAmount";
             this.colWilAvailableAmount.Name = "colWilAvailableAmount";
             this.colWilChargeFee.Name = "colWilChargeFee";
-            this.CApwUGWrFnV.Name = "CApwUGWrFnV";
-            this.QZcwvXGpRXu.Name = "QZcwvXGpRXu";
-            this.GjPwvyQQMCk.Name = "GjPwvyQQMCk";
-            this.GjPwvyQQMCk.DataPropertyName = "NoteDataType";
+            this.colRowNumber.Name = "CApwUGWrFnV";
+            this.colNoteNumberSource.Name = "QZcwvXGpRXu";
+            this.colNoteDataType.Name = "GjPwvyQQMCk";
+            this.colNoteDataType.DataPropertyName = "NoteDataType";
             this.WmqwUdC0X9t.Name = "WmqwUdC0X9t";
             this.R6Zwvbf1XGf.Name = "R6Zwvbf1XGf";
             this.rOGwveu02SO.Name = "rOGwveu02SO";
-            this.nD6wUUfRlrT.Name = "nD6wUUfRlrT";
+            this.colNoteNumberLink.Name = "nD6wUUfRlrT";
             this.f6Jw2B0MKn5.Name = "f6Jw2B0MKn5";
             this.jL6w2DsVNiE.Name = "jL6w2DsVNiE";
             this.c63w25bThrw.Name = "c63w25bThrw";
@@ -787,12 +787,12 @@ namespace evverel
             this.LABEL配送网点.HeaderText = "配送网点";
             this.LABEL接收单位.Name = "LABEL接收单位";
             this.LABEL接收单位.HeaderText = "接收单位";
-            // UM0wU9AsEN2: the detail popup over the statement grid
-            this.UM0wU9AsEN2.Location = new System.Drawing.Point(300, 300);
-            this.UM0wU9AsEN2.Size = new System.Drawing.Size(500, 200);
-            this.UM0wU9AsEN2.Name = "UM0wU9AsEN2";
-            this.Controls.Add(this.UM0wU9AsEN2);
-            this.UM0wU9AsEN2.Visible = false;
+            // pnlDetailPopup: the detail popup over the statement grid
+            this.pnlDetailPopup.Location = new System.Drawing.Point(300, 300);
+            this.pnlDetailPopup.Size = new System.Drawing.Size(500, 200);
+            this.pnlDetailPopup.Name = "UM0wU9AsEN2";
+            this.Controls.Add(this.pnlDetailPopup);
+            this.pnlDetailPopup.Visible = false;
             this.dgvSummary.AllowUserToAddRows = false;
             this.dgvSummary.ReadOnly = true;
             this.dgvSummary.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -800,7 +800,7 @@ namespace evverel
             this.hGdwU5SS9a1.Name = "hGdwU5SS9a1";
             this.zarwUDDMr4g.Name = "zarwUDDMr4g";
             this.dgvSummary.Name = "dgvSummary";
-            this.UM0wU9AsEN2.Controls.Add(this.dgvSummary);
+            this.pnlDetailPopup.Controls.Add(this.dgvSummary);
             this.lblTotal.Location = new System.Drawing.Point(0, 0);
             this.lblTotal.Size = new System.Drawing.Size(300, 20);
             this.lblTotal.Name = "lblTotal";
@@ -830,17 +830,17 @@ namespace evverel
         private ee56ControlLib.XShadowButton btnExport;
         private System.Windows.Forms.Label scbLoadingProgress;
         private ee56ControlLib.XDataGridViewBase dgvStatement;
-        private ee56ControlLib.XColorPanel UM0wU9AsEN2;
+        private ee56ControlLib.XColorPanel pnlDetailPopup;
         private ee56ControlLib.XDataGridViewBase dgvSummary;
-        private ee56ControlLib.TabItemButton OHFwdN0Qeka;
-        private ee56ControlLib.TabItemButton OcgwdpPxcFx;
-        private ee56ControlLib.TabItemButton dHjwdEFpAH5;
-        private ee56ControlLib.TabItemButton a3TwdPrt7le;
-        private ee56ControlLib.TabItemButton IENwdltADvU;
-        private ee56ControlLib.TabItemButton pnhwdaPacBI;
-        private System.Windows.Forms.Label avjwd0xxCoe;
-        private System.Windows.Forms.Label sKHwdOyK7L0;
-        private System.Windows.Forms.Label hauwdSZafhF;
+        private ee56ControlLib.TabItemButton tabBtnConsignmentNote;
+        private ee56ControlLib.TabItemButton tabBtnReturnNote;
+        private ee56ControlLib.TabItemButton tabBtnCheckStatement;
+        private ee56ControlLib.TabItemButton tabBtnReturnDetail;
+        private ee56ControlLib.TabItemButton tabBtnDeliveryNote;
+        private ee56ControlLib.TabItemButton tabBtnOutsourcingNote;
+        private System.Windows.Forms.Label lblDateCaption;
+        private System.Windows.Forms.Label lblSiteCaption;
+        private System.Windows.Forms.Label lblCategoryCaption;
         private System.Windows.Forms.DataGridViewTextBoxColumn colSiteCode;
         private System.Windows.Forms.DataGridViewTextBoxColumn colSiteName;
         private System.Windows.Forms.DataGridViewTextBoxColumn colStatementDate;
@@ -976,13 +976,13 @@ namespace evverel
         private System.Windows.Forms.DataGridViewTextBoxColumn colWilAmount;
         private System.Windows.Forms.DataGridViewTextBoxColumn colWilAvailableAmount;
         private System.Windows.Forms.DataGridViewTextBoxColumn colWilChargeFee;
-        private System.Windows.Forms.DataGridViewTextBoxColumn CApwUGWrFnV;
-        private System.Windows.Forms.DataGridViewTextBoxColumn QZcwvXGpRXu;
-        private System.Windows.Forms.DataGridViewTextBoxColumn GjPwvyQQMCk;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colRowNumber;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colNoteNumberSource;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colNoteDataType;
         private System.Windows.Forms.DataGridViewTextBoxColumn WmqwUdC0X9t;
         private System.Windows.Forms.DataGridViewTextBoxColumn R6Zwvbf1XGf;
         private System.Windows.Forms.DataGridViewTextBoxColumn rOGwveu02SO;
-        private System.Windows.Forms.DataGridViewLinkColumn nD6wUUfRlrT;
+        private System.Windows.Forms.DataGridViewLinkColumn colNoteNumberLink;
         private System.Windows.Forms.DataGridViewLinkColumn f6Jw2B0MKn5;
         private System.Windows.Forms.DataGridViewLinkColumn jL6w2DsVNiE;
         private System.Windows.Forms.DataGridViewLinkColumn c63w25bThrw;

@@ -22,7 +22,7 @@ namespace evverel
 			GlobalMouseManager.GetInstance().OnMouseClickPerform += EventFormMouseDown;
 			// The click is performed after the mouse hook is attached, so the first load runs with
 			// click handling in place.
-			OHFwdN0Qeka.PerformClick();
+			tabBtnConsignmentNote.PerformClick();
 			StaticEventManager.OnStationDispatch += RefreshDataOnStartionChanged;
 		}
 
@@ -42,9 +42,9 @@ namespace evverel
 		{
 			if (isClickOnStation)
 			{
-				if (UM0wU9AsEN2.Visible)
+				if (pnlDetailPopup.Visible)
 				{
-					UM0wU9AsEN2.Visible = false;
+					pnlDetailPopup.Visible = false;
 				}
 				txtCategory.DropDownClose();
 				txtSite.DropDownClose();
@@ -127,20 +127,20 @@ namespace evverel
 				// these rows copy the id into the note column and receive a running number. For
 				// 1971 rows this happens only while chkStatistics is unchecked, so numbering stays
 				// consecutive over the rows that are numbered.
-				if ($"{1971.TR()}".Equals(row.Cells[GjPwvyQQMCk.Name].Value))
+				if ($"{1971.TR()}".Equals(row.Cells[colNoteDataType.Name].Value))
 				{
 					row.Cells[WmqwUdC0X9t.Name].Value = "1";
 					if (!chkStatistics.Checked)
 					{
-						row.Cells[nD6wUUfRlrT.Name].Value = row.Cells[QZcwvXGpRXu.Name].Value;
-						row.Cells[CApwUGWrFnV.Name].Value = index++;
+						row.Cells[colNoteNumberLink.Name].Value = row.Cells[colNoteNumberSource.Name].Value;
+						row.Cells[colRowNumber.Name].Value = index++;
 					}
 				}
-				else if ($"{1973.TR()}".Equals(row.Cells[GjPwvyQQMCk.Name].Value))
+				else if ($"{1973.TR()}".Equals(row.Cells[colNoteDataType.Name].Value))
 				{
 					row.Cells[WmqwUdC0X9t.Name].Value = "3";
-					row.Cells[nD6wUUfRlrT.Name].Value = row.Cells[QZcwvXGpRXu.Name].Value;
-					row.Cells[CApwUGWrFnV.Name].Value = index++;
+					row.Cells[colNoteNumberLink.Name].Value = row.Cells[colNoteNumberSource.Name].Value;
+					row.Cells[colRowNumber.Name].Value = index++;
 				}
 				else
 				{
@@ -166,9 +166,9 @@ namespace evverel
 				#region 单据点击
 				// A click on the note number column opens that note's form, chosen by exportRecordType.
 				// The three transport fee types open nothing.
-				if (e.ColumnIndex == nD6wUUfRlrT.Index)
+				if (e.ColumnIndex == colNoteNumberLink.Index)
 				{
-					url = $"page=Legion&action=loadBillInfo&Id={dgvStatement.Rows[e.RowIndex].Cells[nD6wUUfRlrT.Name].Value}";
+					url = $"page=Legion&action=loadBillInfo&Id={dgvStatement.Rows[e.RowIndex].Cells[colNoteNumberLink.Name].Value}";
 					popupForm = null;
 					switch (this.exportRecordType)
 					{
@@ -191,9 +191,9 @@ namespace evverel
 							break;
 						case EnumExportRecordType.ReceiveStationConfirmationNote:
 						case EnumExportRecordType.SendStationConfirmationNote:
-							// The last ExportNoteForm flag is false only when BoqwdQTkYa4.Tag
+							// The last ExportNoteForm flag is false only when selectedTemplateButton.Tag
 							// holds a StaticExportCfg.
-							if (this.BoqwdQTkYa4 != null && BoqwdQTkYa4.Tag != null && BoqwdQTkYa4.Tag is StaticExportCfg)
+							if (this.selectedTemplateButton != null && selectedTemplateButton.Tag != null && selectedTemplateButton.Tag is StaticExportCfg)
 							{
 								popupForm = new ExportNoteForm(url, exportRecordType == EnumExportRecordType.SendStationConfirmationNote, false);
 							}
@@ -222,7 +222,7 @@ namespace evverel
 						ltType.Add(((int)StateEnum.StatisticType.已装货).GetHashCode().ToString());
 						// For rows whose type column holds the 1971 text, the completed status is
 						// also counted under this column.
-						if ($"{1971.TR()}".Equals(dgvStatement.Rows[e.RowIndex].Cells[GjPwvyQQMCk.Name].Value))
+						if ($"{1971.TR()}".Equals(dgvStatement.Rows[e.RowIndex].Cells[colNoteDataType.Name].Value))
 						{
 							ltType.Add(((int)StateEnum.StatisticType.已完成).GetHashCode().ToString());
 						}
@@ -319,10 +319,10 @@ namespace evverel
 					// leave ltType empty and open nothing.
 					if (ltType.Count > 0)
 					{
-						url = $"legion?EP=Reconciliation&Id={dgvStatement.Rows[e.RowIndex].Cells[QZcwvXGpRXu.Name].Value}";
+						url = $"legion?EP=Reconciliation&Id={dgvStatement.Rows[e.RowIndex].Cells[colNoteNumberSource.Name].Value}";
 						// This compares against the literal "承运", while DataBindingComplete
 						// matches the same cell against translated texts.
-						string strReconciliationObjectType = "承运" == $"{dgvStatement.Rows[e.RowIndex].Cells[GjPwvyQQMCk.Name].Value}" ? $"{2071.TR()}" : $"{2077.TR()}";
+						string strReconciliationObjectType = "承运" == $"{dgvStatement.Rows[e.RowIndex].Cells[colNoteDataType.Name].Value}" ? $"{2071.TR()}" : $"{2077.TR()}";
 						var stationConcludeType = StateEnum.StationConcludeType.发货场;
 						string expireDays = string.Empty;
 						switch (this.exportRecordType)
@@ -365,30 +365,30 @@ namespace evverel
 						// right-aligned to the cell's right side; otherwise it starts at the
 						// cell's left. Cell coordinates are grid-relative, so dgvStatement.Left is
 						// added to place it in this control.
-						if (cellRec.Left + this.UM0wU9AsEN2.Width + dgvStatement.Left > Width - 5)
+						if (cellRec.Left + this.pnlDetailPopup.Width + dgvStatement.Left > Width - 5)
 						{
-							UM0wU9AsEN2.Left = cellRec.Right - this.UM0wU9AsEN2.Width + dgvStatement.Left;
+							pnlDetailPopup.Left = cellRec.Right - this.pnlDetailPopup.Width + dgvStatement.Left;
 						}
 						else
 						{
-							UM0wU9AsEN2.Left = cellRec.Left + dgvStatement.Left;
+							pnlDetailPopup.Left = cellRec.Left + dgvStatement.Left;
 						}
 						// The same rule applies vertically: the panel opens above the cell when
 						// there is no room below. For example, with Height 600, grid Top 40, cell
 						// Bottom 500 and panel Height 120, 500+120+40 > 595, so Top becomes
 						// cellTop-120+40.
-						if (cellRec.Bottom + this.UM0wU9AsEN2.Height + dgvStatement.Top > Height - 5)
+						if (cellRec.Bottom + this.pnlDetailPopup.Height + dgvStatement.Top > Height - 5)
 						{
-							UM0wU9AsEN2.Top = cellRec.Top - this.UM0wU9AsEN2.Height + dgvStatement.Top;
+							pnlDetailPopup.Top = cellRec.Top - this.pnlDetailPopup.Height + dgvStatement.Top;
 						}
 						else
 						{
-							UM0wU9AsEN2.Top = cellRec.Bottom + dgvStatement.Top;
+							pnlDetailPopup.Top = cellRec.Bottom + dgvStatement.Top;
 						}
 						// The position is set before the panel is shown and brought to front, so
 						// it never appears at its previous spot over the grid.
-						UM0wU9AsEN2.Visible = true;
-						UM0wU9AsEN2.BringToFront();
+						pnlDetailPopup.Visible = true;
+						pnlDetailPopup.BringToFront();
 						ConsignmentCommission(url, expireDays, ltType, stationConcludeType, null, strReconciliationObjectType, e.ColumnIndex);
 					}
 				}

@@ -16,7 +16,7 @@ namespace evverel
         private void ChangeTab(object sender, EventArgs e)
         {
             //隐藏
-            UM0wU9AsEN2.Visible = false;
+            pnlDetailPopup.Visible = false;
             txtCategory.DropDownClose();
             txtSite.DropDownClose();
 
@@ -31,11 +31,11 @@ namespace evverel
             dgvStatement.DataSource = new List<object>();//清空上一个Tab数据
             // Query conditions from the previous tab are cleared so they are not reused with a
             // different statement type.
-            nR9wdo7MgE7 = null;
-            IrVwdJpyiD4 = null;
+            consignmentNoteList = null;
+            reconsignmentNoteList = null;
             checkDataDTOList = null;
-            cEJwd6Stcan = null;
-            Tt3wdhrBoKY = null;
+            reconsignmentInfoList = null;
+            loadingNoteList = null;
             outsourcingNoteList = null;
             pickUpSettlementList = null;
             //日期与制单人恢复
@@ -44,94 +44,94 @@ namespace evverel
             txtSite.SetItems(null);
             txtCategory.Text = txtSite.Text = string.Empty;
 
-            if (OHFwdN0Qeka.Equals(sender))//托运单
+            if (tabBtnConsignmentNote.Equals(sender))//托运单
             {
                 //类型变换
                 exportRecordType = EnumExportRecordType.托运单;
 
-                nD6wUUfRlrT.HeaderText = "托运单号";
-                QZcwvXGpRXu.DataPropertyName = "ConsignmentNoteNumber";
+                colNoteNumberLink.HeaderText = "托运单号";
+                colNoteNumberSource.DataPropertyName = "ConsignmentNoteNumber";
 
                 SetDropDownVisible(true);
 
-                this.avjwd0xxCoe.Text = "托运日期";
-                this.sKHwdOyK7L0.Text = "同步快递平台";
-                this.hauwdSZafhF.Text = "运单类型";
+                this.lblDateCaption.Text = "托运日期";
+                this.lblSiteCaption.Text = "同步快递平台";
+                this.lblCategoryCaption.Text = "运单类型";
                 this.txtCategory.SetItems(new List<string>() { " 告知单", " 运单", " 扩展单", "电子面单(隐单号)", "电子面单(明单号)", "无单号运单", " 退货单" });
             }
             //退货单
-            else if (OcgwdpPxcFx.Equals(sender))
+            else if (tabBtnReturnNote.Equals(sender))
             {
                 //类型变换
                 exportRecordType = EnumExportRecordType.退货单;
 
-                nD6wUUfRlrT.HeaderText = "退货单号";
-                QZcwvXGpRXu.DataPropertyName = "ReconsignmentNoteNumber";
+                colNoteNumberLink.HeaderText = "退货单号";
+                colNoteNumberSource.DataPropertyName = "ReconsignmentNoteNumber";
 
                 SetDropDownVisible(true);
-                this.avjwd0xxCoe.Text = "退货日期";
-                this.sKHwdOyK7L0.Text = "接收单位";
-                this.hauwdSZafhF.Text = "退货类型";
+                this.lblDateCaption.Text = "退货日期";
+                this.lblSiteCaption.Text = "接收单位";
+                this.lblCategoryCaption.Text = "退货类型";
                 this.txtCategory.SetItems(new List<string>() { "正常退货", "VIP退货", "拦截退货", "内单退货", "预约退货", "普通退货", "揽件退" });
 
                 ModifyMatchList(EvveRel.Application.MainBoundedContext.DTO.StateEnum.ReconciliationObject.下级网点, EvveRel.Application.MainBoundedContext.DTO.StateEnum.ReconciliationNoteType.退货单);
             }
             //验货对账单
-            else if (dHjwdEFpAH5.Equals(sender))
+            else if (tabBtnCheckStatement.Equals(sender))
             {
                 //类型变换
                 exportRecordType = EnumExportRecordType.验货对账单;
 
-                nD6wUUfRlrT.HeaderText = "验货单号";
-                QZcwvXGpRXu.DataPropertyName = "CheckDataNumber";
+                colNoteNumberLink.HeaderText = "验货单号";
+                colNoteNumberSource.DataPropertyName = "CheckDataNumber";
 
-                avjwd0xxCoe.Text = "验货日期";
+                lblDateCaption.Text = "验货日期";
 
                 SetDropDownVisible(false);
-                this.sKHwdOyK7L0.Text = "发货单位";
+                this.lblSiteCaption.Text = "发货单位";
             }
             //退货明细
-            else if (a3TwdPrt7le.Equals(sender))
+            else if (tabBtnReturnDetail.Equals(sender))
             {
                 //类型变换
                 exportRecordType = EnumExportRecordType.退货明细;
 
-                nD6wUUfRlrT.HeaderText = "退件单号";
-                QZcwvXGpRXu.DataPropertyName = "ReconsignmentInfoNumber";
+                colNoteNumberLink.HeaderText = "退件单号";
+                colNoteNumberSource.DataPropertyName = "ReconsignmentInfoNumber";
 
-                this.avjwd0xxCoe.Text = string.Empty;
+                this.lblDateCaption.Text = string.Empty;
 
                 SetDropDownVisible(true);
 
                 this.txtCategory.SetItems(null);
-                this.sKHwdOyK7L0.Text = "接收单位";
-                this.hauwdSZafhF.Text = "退件快递";
+                this.lblSiteCaption.Text = "接收单位";
+                this.lblCategoryCaption.Text = "退件快递";
             }
             //配送单
-            else if (IENwdltADvU.Equals(sender))
+            else if (tabBtnDeliveryNote.Equals(sender))
             {
                 //类型变换
                 exportRecordType = EnumExportRecordType.配送单;
 
-                nD6wUUfRlrT.HeaderText = "配送单号";
-                QZcwvXGpRXu.DataPropertyName = "LoadingForDistributionNoteNumber";
+                colNoteNumberLink.HeaderText = "配送单号";
+                colNoteNumberSource.DataPropertyName = "LoadingForDistributionNoteNumber";
 
-                this.avjwd0xxCoe.Text = string.Empty;
+                this.lblDateCaption.Text = string.Empty;
                 SetDropDownVisible(false);
-                this.sKHwdOyK7L0.Text = "配送快递员";
+                this.lblSiteCaption.Text = "配送快递员";
             }
             //外发单
-            else if (pnhwdaPacBI.Equals(sender))
+            else if (tabBtnOutsourcingNote.Equals(sender))
             {
                 //类型变换
                 exportRecordType = EnumExportRecordType.外发单;
 
-                nD6wUUfRlrT.HeaderText = "外发单号";
-                QZcwvXGpRXu.DataPropertyName = "OutsourcingNoteNumber";
+                colNoteNumberLink.HeaderText = "外发单号";
+                colNoteNumberSource.DataPropertyName = "OutsourcingNoteNumber";
 
-                this.avjwd0xxCoe.Text = string.Empty;
+                this.lblDateCaption.Text = string.Empty;
                 SetDropDownVisible(false);
-                this.sKHwdOyK7L0.Text = "配送快递员";
+                this.lblSiteCaption.Text = "配送快递员";
             }
             // The template buttons are rebuilt for the new type before the saved options are
             // loaded, so the columns shown match the new tab.
@@ -139,7 +139,7 @@ namespace evverel
             // false means load: this restores the two saved options for the new type.
             SaveOrLoadUserChoice(false);//记忆用户选择快递单
 
-            iMLwGfIbalp();
+            QueryStatementData();
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace evverel
         /// </summary>
         private void dgvData_ColumnHeaderMouseClick(object sender, EventArgs e)
         {
-            MZqwG3f9IqL();
+            AlignFooter();
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace evverel
             TabItemButton btnSender = sender as TabItemButton;
             if (btnSender != null)
             {
-                BoqwdQTkYa4 = btnSender;
+                selectedTemplateButton = btnSender;
 
                 //全部隐藏
                 for (int i = 3; i < dgvStatement.ColumnCount; i++)
@@ -226,7 +226,7 @@ namespace evverel
                         dgvStatement.Columns[string.Format("LABEL{0}", columnName)].DisplayIndex = j + 3;
                     }
                 }
-                MZqwG3f9IqL();
+                AlignFooter();
             }
         }
 
@@ -273,7 +273,7 @@ namespace evverel
         /// </summary>
         private void bExportRecord_Click(object sender, EventArgs e)
         {
-            iMLwGfIbalp();
+            QueryStatementData();
         }
 
         /// <summary>
@@ -292,22 +292,22 @@ namespace evverel
                 {
                     case EnumExportRecordType.托运单:
                         {
-                            CreateConsignmentReconciliationData(nR9wdo7MgE7, IrVwdJpyiD4, checkDataDTOList);
+                            CreateConsignmentReconciliationData(consignmentNoteList, reconsignmentNoteList, checkDataDTOList);
                             break;
                         }
                     case EnumExportRecordType.退货单:
                         {
-                            CreateConsignmentReconciliationData(nR9wdo7MgE7, IrVwdJpyiD4, checkDataDTOList);
+                            CreateConsignmentReconciliationData(consignmentNoteList, reconsignmentNoteList, checkDataDTOList);
                             break;
                         }
                     case EnumExportRecordType.退货明细:
                         {
-                            CreateLoadingReconciliationData(Tt3wdhrBoKY, checkDataDTOList);
+                            CreateLoadingReconciliationData(loadingNoteList, checkDataDTOList);
                             break;
                         }
                     case EnumExportRecordType.验货对账单:
                         {
-                            CreateReconsignmentReconciliationData(cEJwd6Stcan, checkDataDTOList);
+                            CreateReconsignmentReconciliationData(reconsignmentInfoList, checkDataDTOList);
                             break;
                         }
                     case EnumExportRecordType.配送单:
@@ -344,7 +344,7 @@ namespace evverel
         /// </summary>
         private void btnExcel_Click(object sender, EventArgs e)
         {
-            dagwGWFqkSN();
+            ExportToExcel();
         }
 
         /// <summary>
@@ -408,7 +408,7 @@ namespace evverel
                     else
                         dgvC.Visible = false;
                 }
-                MZqwG3f9IqL();
+                AlignFooter();
             }
                 //否则就是相应的对账单
             else
@@ -461,22 +461,22 @@ namespace evverel
                 }
 
                 // The add button is created once and reused on every refresh.
-                if (r2VwdRU4Hyx == null)
+                if (btnAddTemplate == null)
                 {
-                    r2VwdRU4Hyx = new ImageButton();
-                    r2VwdRU4Hyx.Size = new Size(20, 20);
-                    r2VwdRU4Hyx.Margin = new Padding(3, 8, 3, 3);
-                    r2VwdRU4Hyx.Cursor = Cursors.Hand;
-                    r2VwdRU4Hyx.IsFireClick = false;
-                    r2VwdRU4Hyx.Image = r2VwdRU4Hyx.ImgOrignal = global::galdalor.Client.PublicResource.Properties.Resources.btn_add_gray;
-                    r2VwdRU4Hyx.ImgMouseon = global::galdalor.Client.PublicResource.Properties.Resources.btn_add_green;
+                    btnAddTemplate = new ImageButton();
+                    btnAddTemplate.Size = new Size(20, 20);
+                    btnAddTemplate.Margin = new Padding(3, 8, 3, 3);
+                    btnAddTemplate.Cursor = Cursors.Hand;
+                    btnAddTemplate.IsFireClick = false;
+                    btnAddTemplate.Image = btnAddTemplate.ImgOrignal = global::galdalor.Client.PublicResource.Properties.Resources.btn_add_gray;
+                    btnAddTemplate.ImgMouseon = global::galdalor.Client.PublicResource.Properties.Resources.btn_add_green;
 
-                    r2VwdRU4Hyx.Click += bReconcilationStatementSetting_Click;
+                    btnAddTemplate.Click += bReconcilationStatementSetting_Click;
 
                     //最后一个是添加按钮
-                    pnlQuery.Controls.Add(r2VwdRU4Hyx);
+                    pnlQuery.Controls.Add(btnAddTemplate);
                 }
-                r2VwdRU4Hyx.Visible = true;
+                btnAddTemplate.Visible = true;
                 //选中
                 if (selectCtrl != null)
                     selectCtrl.PerformClick();
@@ -506,8 +506,8 @@ namespace evverel
 
             // Keeps the add button as the last child, so new template buttons always appear before
             // it.
-            if (r2VwdRU4Hyx != null)
-                this.pnlQuery.Controls.SetChildIndex(r2VwdRU4Hyx, pnlQuery.Controls.Count - 1);
+            if (btnAddTemplate != null)
+                this.pnlQuery.Controls.SetChildIndex(btnAddTemplate, pnlQuery.Controls.Count - 1);
         }
 
         /// <summary>
@@ -517,7 +517,7 @@ namespace evverel
         {
             if (bShow)
             {
-                hauwdSZafhF.Visible = txtCategory.Visible = true;
+                lblCategoryCaption.Visible = txtCategory.Visible = true;
                 // The option field width and query button position differ depending on whether the
                 // type dropdown is shown.
                 txtSite.Width = 141;
@@ -525,7 +525,7 @@ namespace evverel
             }
             else
             {
-                hauwdSZafhF.Visible = txtCategory.Visible = false;
+                lblCategoryCaption.Visible = txtCategory.Visible = false;
                 txtSite.Width = 200;
                 btnQuery.Left = 680;
             }
