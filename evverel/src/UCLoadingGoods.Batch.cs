@@ -23,7 +23,7 @@ namespace evverel
         /// </summary>
         private void ResetLoadingState()
         {
-            this.iqkcVlxDYIV = false;
+            this.isEmptyTipShown = false;
             this.ClearSelectedData();
         }
 
@@ -90,7 +90,7 @@ namespace evverel
 
         private void btnQuery_Click(object sender, EventArgs e)
         {
-            this.QueryBatchLoading(this.qrycV9U9U2y, 1, this.lIqcVor7M0O);
+            this.QueryBatchLoading(this.batchQuery, 1, this.batchSort);
         }
 
         /// <summary>
@@ -118,10 +118,10 @@ namespace evverel
         /// </summary>
         private void SearchBatch(string vehicleNumber)
         {
-            Dictionary<string, string> query = new Dictionary<string, string>(this.qrycV9U9U2y);
+            Dictionary<string, string> query = new Dictionary<string, string>(this.batchQuery);
             query["VehicleNumber"] = vehicleNumber.Trim();
             this.lastVehicleNumber = vehicleNumber.Trim();
-            this.QueryBatchLoading(query, 1, this.lIqcVor7M0O);
+            this.QueryBatchLoading(query, 1, this.batchSort);
         }
 
         /// <summary>

@@ -39,9 +39,9 @@ namespace evverel
             this.mSScAEa9okL = new System.Windows.Forms.Label();
             this.UHvcAjTLJ3S = new System.Windows.Forms.Label();
             this.frCcAyS2AKy = new System.Windows.Forms.Label();
-            this.LswcVG3TJC7 = new ee56ControlLib.XTextBox();
-            this.oUscVdlscKl = new ee56ControlLib.XTextBox();
-            this.jC5cVU0q4KA = new ee56ControlLib.XTextBox();
+            this.txtVehicleNumber = new ee56ControlLib.XTextBox();
+            this.txtDriverName = new ee56ControlLib.XTextBox();
+            this.txtDriverMobile = new ee56ControlLib.XTextBox();
             this.splitContainer2 = new System.Windows.Forms.SplitContainer();
             this.gridCtrlPendingLoading = new ee56ControlLib.XDataGridViewBase();
             this.pl_Statistics = new System.Windows.Forms.FlowLayoutPanel();
@@ -162,7 +162,7 @@ namespace evverel
             this.tb_PageSize.Name = "tb_PageSize";
             this.tb_PageSize.Visible = false;
             // pl_LhTool：零担（Lh）权限的站点、作业与装车票号
-            this.pl_LhTool.Controls.AddRange(new Control[] { this.cbo_StationName, this.pb_LcConfiguration, this.frCcAyS2AKy, this.UWjcAATOmTb, this.gGLcrruhtdd, this.cUdcAXsSyx2, this.mSScAEa9okL, this.UHvcAjTLJ3S, this.rapcACdAJGR, this.EL6cAVgUoMt, this.VZZcVfDEcPT, this.yJqcAtFNEow, this.gPKcAamsS2q, this.oZJcAM0RMfy, this.a4acAwkXoTN, this.sCRcA8Tsnoq, this.LswcVG3TJC7, this.oUscVdlscKl, this.jC5cVU0q4KA, this.tb_PageSize });
+            this.pl_LhTool.Controls.AddRange(new Control[] { this.cbo_StationName, this.pb_LcConfiguration, this.frCcAyS2AKy, this.UWjcAATOmTb, this.gGLcrruhtdd, this.cUdcAXsSyx2, this.mSScAEa9okL, this.UHvcAjTLJ3S, this.rapcACdAJGR, this.EL6cAVgUoMt, this.VZZcVfDEcPT, this.yJqcAtFNEow, this.gPKcAamsS2q, this.oZJcAM0RMfy, this.a4acAwkXoTN, this.sCRcA8Tsnoq, this.txtVehicleNumber, this.txtDriverName, this.txtDriverMobile, this.tb_PageSize });
             this.pl_LhTool.Dock = System.Windows.Forms.DockStyle.Top;
             this.pl_LhTool.Name = "pl_LhTool";
             this.pl_LhTool.Size = new System.Drawing.Size(1000, 30);
@@ -175,7 +175,7 @@ namespace evverel
             {
                 item.Size = new System.Drawing.Size(60, 24);
             }
-            foreach (Control item in new Control[] { this.sCRcA8Tsnoq, this.LswcVG3TJC7, this.oUscVdlscKl, this.jC5cVU0q4KA })
+            foreach (Control item in new Control[] { this.sCRcA8Tsnoq, this.txtVehicleNumber, this.txtDriverName, this.txtDriverMobile })
             {
                 item.Size = new System.Drawing.Size(90, 22);
             }
@@ -467,9 +467,9 @@ namespace evverel
         private System.Windows.Forms.Label mSScAEa9okL;
         private System.Windows.Forms.Label UHvcAjTLJ3S;
         private System.Windows.Forms.Label frCcAyS2AKy;
-        private ee56ControlLib.XTextBox LswcVG3TJC7;
-        private ee56ControlLib.XTextBox oUscVdlscKl;
-        private ee56ControlLib.XTextBox jC5cVU0q4KA;
+        private ee56ControlLib.XTextBox txtVehicleNumber;
+        private ee56ControlLib.XTextBox txtDriverName;
+        private ee56ControlLib.XTextBox txtDriverMobile;
         private System.Windows.Forms.SplitContainer splitContainer2;
         private ee56ControlLib.XDataGridViewBase gridCtrlPendingLoading;
         private System.Windows.Forms.FlowLayoutPanel pl_Statistics;

@@ -78,7 +78,7 @@ namespace evverel
 
             // True only when the resolved key is a line already loaded on this screen; the out
             // value is still filled for the caller when false is returned.
-            return this.uyMcVBe3B7q.ContainsKey(arriveStationId);
+            return this.batchByArrivalStation.ContainsKey(arriveStationId);
         }
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace evverel
         private void Laber_GotFocus(string labelText)
         {
             // The label is remembered even if no row matches it yet.
-            this.QJ4cVkgs4VP.Add(labelText);
+            this.focusedStationLabels.Add(labelText);
 
             foreach (DataGridViewRow row in dgvOutbound.Rows)
             {
@@ -247,7 +247,7 @@ namespace evverel
                 // holding a non-string value never matches.
                 if (labelText.Equals(row.Cells[colRequisition.Name].Value))
                 {
-                    row.DefaultCellStyle.ForeColor = row.DefaultCellStyle.SelectionForeColor = this.r8DcVqyqaJG;
+                    row.DefaultCellStyle.ForeColor = row.DefaultCellStyle.SelectionForeColor = this.focusedStationRowColor;
                     break;
                 }
             }
@@ -339,9 +339,9 @@ namespace evverel
                 FCC_LineTransportDTO lineTransport = null;
                 // The line transport is looked up only for users with this permission; it stays
                 // null when none matches.
-                if (StaticDatas.IsLhPermission && this.gcvcVyhDfN6 != null)
+                if (StaticDatas.IsLhPermission && this.lineTransportList != null)
                 {
-                    lineTransport = this.gcvcVyhDfN6.Find(line => line.LineTransportId == batchLoadingNoteDto.LineTransportId);
+                    lineTransport = this.lineTransportList.Find(line => line.LineTransportId == batchLoadingNoteDto.LineTransportId);
                 }
 
                 EditLoadingNoteForm frm = new EditLoadingNoteForm(true, isEdit, batchLoadingNoteDto, loadingTableCode,
@@ -360,9 +360,9 @@ namespace evverel
                 // driver and mobile boxes refilled from the batch data.
                 if (!StaticDatas.IsLhPermission)
                 {
-                    this.LswcVG3TJC7.Text = batchLoadingNoteDto.VehicleNumber;
-                    this.oUscVdlscKl.Text = batchLoadingNoteDto.DriverName;
-                    this.jC5cVU0q4KA.Text = batchLoadingNoteDto.DriverMobile;
+                    this.txtVehicleNumber.Text = batchLoadingNoteDto.VehicleNumber;
+                    this.txtDriverName.Text = batchLoadingNoteDto.DriverName;
+                    this.txtDriverMobile.Text = batchLoadingNoteDto.DriverMobile;
                 }
             }
         }
@@ -435,21 +435,21 @@ namespace evverel
                 {
                     OneClickLoadingForm frm = new OneClickLoadingForm(EnumLoadingGoodsType.LoadingGoods,
                         this.currentStation.StationId, this.currentStation.StationName, loadingNoteId,
-                        this.batchDictionary[this.showLoadingGoodsControl], !this.iqkcVlxDYIV);
+                        this.batchDictionary[this.showLoadingGoodsControl], !this.isEmptyTipShown);
                     frm.ShowDialog(this);
                     // Yes, not OK, signals that loading happened; state is reset, the first page
                     // is queried again, and the work button is clicked again to reselect it.
                     if (frm.DialogResult == DialogResult.Yes)
                     {
                         ResetLoadingState();
-                        QueryBatchLoading(this.qrycV9U9U2y, 1, this.lIqcVor7M0O);
+                        QueryBatchLoading(this.batchQuery, 1, this.batchSort);
                         this.showLoadingGoodsControl.PerformClick();
                         return;
                     }
                 }
-                else if (!this.iqkcVlxDYIV)
+                else if (!this.isEmptyTipShown)
                 {
-                    this.iqkcVlxDYIV = true;
+                    this.isEmptyTipShown = true;
                     this.CheckEmptyTip();
                 }
             }

@@ -60,20 +60,20 @@ namespace evverel
         private readonly List<EnumUIDataType> inFlight = new List<EnumUIDataType>();
 
         /// <summary>线路（零担）</summary>
-        private List<FCC_LineTransportDTO> gcvcVyhDfN6;
+        private List<FCC_LineTransportDTO> lineTransportList;
         /// <summary>一键装车找不到干线单时已提示过</summary>
-        private bool iqkcVlxDYIV;
+        private bool isEmptyTipShown;
         /// <summary>批次查询条件</summary>
-        private Dictionary<string, string> qrycV9U9U2y = new Dictionary<string, string>();
+        private Dictionary<string, string> batchQuery = new Dictionary<string, string>();
         /// <summary>批次查询的排序（列名*方向）</summary>
-        private string lIqcVor7M0O = string.Empty;
+        private string batchSort = string.Empty;
         /// <summary>取得焦点的到站标签</summary>
-        private List<string> QJ4cVkgs4VP = new List<string>();
+        private List<string> focusedStationLabels = new List<string>();
         /// <summary>到站标签取得焦点时该到站行的颜色</summary>
-        private Color r8DcVqyqaJG = Color.FromArgb(0, 151, 146);
+        private Color focusedStationRowColor = Color.FromArgb(0, 151, 146);
         private XToolTip NmNcV129HeN;
         /// <summary>本界面已载入的线路（到站编号对应批次）</summary>
-        private Dictionary<string, BatchLoadingDTO> uyMcVBe3B7q = new Dictionary<string, BatchLoadingDTO>();
+        private Dictionary<string, BatchLoadingDTO> batchByArrivalStation = new Dictionary<string, BatchLoadingDTO>();
 
         #endregion
 
@@ -223,8 +223,8 @@ namespace evverel
         /// </summary>
         private void QueryBatchLoading(Dictionary<string, string> query, int page, string sort)
         {
-            this.qrycV9U9U2y = query ?? new Dictionary<string, string>();
-            this.lIqcVor7M0O = sort ?? string.Empty;
+            this.batchQuery = query ?? new Dictionary<string, string>();
+            this.batchSort = sort ?? string.Empty;
             this.upPagination.CurrentPage = Math.Max(page, 1);
             this.QueryVehicles();
         }
@@ -274,7 +274,7 @@ namespace evverel
             }
             this.batchDictionary.Clear();
             this.vehicleConsignments.Clear();
-            this.uyMcVBe3B7q.Clear();
+            this.batchByArrivalStation.Clear();
             this.showLoadingGoodsControl = null;
             TabCarNameButton select = null;
             foreach (BatchLoadingDTO batch in batches)
@@ -291,7 +291,7 @@ namespace evverel
                 {
                     if (!string.IsNullOrEmpty(note.ArrivalStationId))
                     {
-                        this.uyMcVBe3B7q[note.ArrivalStationId] = batch;
+                        this.batchByArrivalStation[note.ArrivalStationId] = batch;
                     }
                 }
                 if (select == null || batch.VehicleNumber == selected)
