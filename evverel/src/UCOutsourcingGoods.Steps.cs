@@ -42,21 +42,21 @@ namespace evverel
         private XToolTip helpToolTip = new XToolTip();
 
         /// <summary>追单（中转单）列表的行</summary>
-        private List<ReconsignmentNoteModel> B1f1K1MXqA;
+        private List<ReconsignmentNoteModel> reconsignmentNoteModels;
         /// <summary>待委托的外包单</summary>
-        private List<OutsourcingNoteDTO> GHu1FjkaEg;
+        private List<OutsourcingNoteDTO> outsourcingNoteList;
         /// <summary>按承运人分批的待委托外包单（左边承运人列表）</summary>
-        private List<BatchOutsourcingDTO> Dws1dNxp8l;
+        private List<BatchOutsourcingDTO> batchOutsourcingList;
         /// <summary>追单的中转单</summary>
-        private List<ReconsignmentNoteDTO> LGw1stI1Jf;
+        private List<ReconsignmentNoteDTO> reconsignmentNoteList;
         /// <summary>待委托单数（页签上显示）</summary>
-        private int WFLnpFCO79;
+        private int outsourcingNoteCount;
         /// <summary>追单处理点的是哪一步</summary>
-        private ClickState sQ31BIpq7g;
+        private ClickState pendingClickState;
         /// <summary>追单处理的请求未回</summary>
-        private bool kN3nC2Nbhm;
+        private bool isModifyPending;
         /// <summary>左边选中的承运人数</summary>
-        private int LXt1Doof5e;
+        private int selectedCarrierCount;
         /// <summary>追单处理中那一行的车牌号（行的标识）</summary>
         private string pendingTaxiNumber;
 
@@ -444,15 +444,15 @@ namespace evverel
         private void InitLeftData()
         {
             this.flpChatList.Controls.Clear();
-            foreach (BatchOutsourcingDTO batch in this.Dws1dNxp8l ?? new List<BatchOutsourcingDTO>())
+            foreach (BatchOutsourcingDTO batch in this.batchOutsourcingList ?? new List<BatchOutsourcingDTO>())
             {
                 UCStationNameControl item = new UCStationNameControl { CarrierPersonName = batch.CarrierPartnerName };
-                item.CountTicket = (this.GHu1FjkaEg ?? new List<OutsourcingNoteDTO>()).FindAll(n => n.CarrierPartnerName == batch.CarrierPartnerName).Count;
+                item.CountTicket = (this.outsourcingNoteList ?? new List<OutsourcingNoteDTO>()).FindAll(n => n.CarrierPartnerName == batch.CarrierPartnerName).Count;
                 item.ReverseSelectEvent += this.UCOutsourcingGoods_ReverseSelectEvent;
                 item.UnselectedEvent += this.UCOutsourcingGoods_UnselectedEvent;
                 this.flpChatList.Controls.Add(item);
             }
-            this.pnlColorHint.Visible = this.LXt1Doof5e > 0;
+            this.pnlColorHint.Visible = this.selectedCarrierCount > 0;
         }
 
         /// <summary>
@@ -483,9 +483,9 @@ namespace evverel
 
         private void ModifyReconsignmentState(string reconsignmentNoteId, StateEnum.ReconsignmentNoteState state, string carrierTaxiNumber, ClickState clickState)
         {
-            this.kN3nC2Nbhm = true;
+            this.isModifyPending = true;
             this.pendingTaxiNumber = carrierTaxiNumber;
-            this.sQ31BIpq7g = clickState;
+            this.pendingClickState = clickState;
             Dictionary<string, object> fields = new Dictionary<string, object>();
             fields.Add("ReconsignmentNoteState", ((int)state).ToString());
             this.SendRequest(EnumUIDataType.BatchModifyReconsignmentNoteList, new object[] { new List<string> { reconsignmentNoteId }, fields });
@@ -595,10 +595,10 @@ namespace evverel
                     }
                     break;
                 case EnumUIDataType.BatchModifyReconsignmentNoteList:
-                    this.kN3nC2Nbhm = false;
+                    this.isModifyPending = false;
                     if (msg.Resut == 200)
                     {
-                        this.ReSetReconsignmentNote(this.pendingTaxiNumber, this.sQ31BIpq7g);
+                        this.ReSetReconsignmentNote(this.pendingTaxiNumber, this.pendingClickState);
                     }
                     break;
                 case EnumUIDataType.GetOutsourcingNoteListByMonth:

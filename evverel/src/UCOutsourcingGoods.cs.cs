@@ -35,10 +35,10 @@ namespace evverel
             }
 
 
-            if (lblTab3.IsSelected && B1f1K1MXqA != null)
+            if (lblTab3.IsSelected && reconsignmentNoteModels != null)
             {
                 List<ReconsignmentNoteModel> searchList = new List<ReconsignmentNoteModel>();
-                foreach (ReconsignmentNoteModel model in B1f1K1MXqA)
+                foreach (ReconsignmentNoteModel model in reconsignmentNoteModels)
                 {
                     // 模糊匹配条件(编号/货物名称/总件数/装卸地点)
                     if (string.Format("{0}", 
@@ -54,10 +54,10 @@ namespace evverel
                 dgvChatSummary.DataSource = searchList;
             }
 
-            else if (lblTab1.IsSelected && GHu1FjkaEg != null)
+            else if (lblTab1.IsSelected && outsourcingNoteList != null)
             {
                 List<OutsourcingNoteDTO> searchList = new List<OutsourcingNoteDTO>();
-                foreach (OutsourcingNoteDTO tempDto in GHu1FjkaEg)
+                foreach (OutsourcingNoteDTO tempDto in outsourcingNoteList)
                 {
                     // 模糊匹配条件(委外单编号)
                     if (string.Format("{0}", tempDto.OutsourcingNoteNumber).Contains(strSearchParam))
@@ -80,11 +80,11 @@ namespace evverel
             picChatSend.Visible = false;
             if (lblTab3.IsSelected)
             {
-                dgvChatSummary.DataSource = B1f1K1MXqA;
+                dgvChatSummary.DataSource = reconsignmentNoteModels;
             }
             else if (lblTab1.IsSelected)
             {
-                dgvChatDetail.DataSource = GHu1FjkaEg;
+                dgvChatDetail.DataSource = outsourcingNoteList;
             }
         }
 
@@ -98,7 +98,7 @@ namespace evverel
             if (e.RowIndex != -1 && e.ColumnIndex != -1)
             {
                 // 当前行委外单获取
-                OutsourcingNoteDTO dto = GHu1FjkaEg.Find(
+                OutsourcingNoteDTO dto = outsourcingNoteList.Find(
                     delegate(OutsourcingNoteDTO outsourcingNoteDTO)
                     {
                         // The row is matched by reference against the bound item, so this only
@@ -129,13 +129,13 @@ namespace evverel
                         // The list, the per-partner count and the tab counter are all decremented
                         // together. Skipping any one of them leaves the tab total and the partner
                         // badges out of step with the rows.
-                        GHu1FjkaEg.Remove(dto);
+                        outsourcingNoteList.Remove(dto);
 
-                        if (GHu1FjkaEg.Count <= 0)
+                        if (outsourcingNoteList.Count <= 0)
                         {
                             dgvChatDetail.DataSource = new object();
                             // 列表没数据时，删除左边委托面板内容
-                            Dws1dNxp8l.Remove(Dws1dNxp8l.Find((delegate(BatchOutsourcingDTO o)
+                            batchOutsourcingList.Remove(batchOutsourcingList.Find((delegate(BatchOutsourcingDTO o)
                             {
                                 // When the list empties, the left-panel batch is matched on the
                                 // note's own outsourcing number against BatchNumber,
@@ -170,12 +170,12 @@ namespace evverel
                             // after Remove.
                             dgvChatDetail.DataSource = new object();
                             // 重绑数据源
-                            dgvChatDetail.DataSource = GHu1FjkaEg;
+                            dgvChatDetail.DataSource = outsourcingNoteList;
                         }
                         // Example: with 5 open notes, closing one shows 4 in the tab caption. The
                         // counter is not clamped, so repeated handling could drive it below zero.
-                        WFLnpFCO79--;
-                        lblTab1.Text = string.Format(StringHelper.Get(AppResource.UCOutsourcingGoods_Over_039), WFLnpFCO79);
+                        outsourcingNoteCount--;
+                        lblTab1.Text = string.Format(StringHelper.Get(AppResource.UCOutsourcingGoods_Over_039), outsourcingNoteCount);
                     }
                 }
                 // 追单委托
@@ -196,14 +196,14 @@ namespace evverel
                         // from the row's colChat13 cell.
                         UploadInstructsMessage(dgvChatDetail.Rows[e.RowIndex].Cells[colChat13.Name].Value.ToString());
                         // 一条数据都没有后，关闭页面
-                        GHu1FjkaEg.Remove(dto);
-                        if (GHu1FjkaEg.Count <= 0)
+                        outsourcingNoteList.Remove(dto);
+                        if (outsourcingNoteList.Count <= 0)
                         {
                             dgvChatDetail.DataSource = new object();
                             // 去掉左边树列表数据，然后重新绑定
-                            if (Dws1dNxp8l != null && dto.CarrierPartnerName != null)
+                            if (batchOutsourcingList != null && dto.CarrierPartnerName != null)
                             {
-                                Dws1dNxp8l.Remove(Dws1dNxp8l.Find((delegate(BatchOutsourcingDTO o)
+                                batchOutsourcingList.Remove(batchOutsourcingList.Find((delegate(BatchOutsourcingDTO o)
                                 {
                                     return o.BatchNumber == dto.BatchNumber;
                                 })));
@@ -225,11 +225,11 @@ namespace evverel
 
                             dgvChatDetail.DataSource = new object();
                             // 重绑数据源
-                            dgvChatDetail.DataSource = GHu1FjkaEg;
+                            dgvChatDetail.DataSource = outsourcingNoteList;
                         }
 
-                        WFLnpFCO79--;
-                        lblTab1.Text = string.Format(StringHelper.Get(AppResource.UCOutsourcingGoods_Over_039), WFLnpFCO79);
+                        outsourcingNoteCount--;
+                        lblTab1.Text = string.Format(StringHelper.Get(AppResource.UCOutsourcingGoods_Over_039), outsourcingNoteCount);
                     }
                 }
             }
@@ -293,12 +293,12 @@ namespace evverel
         /// <param name="cellDBClickArgs"></param>
         private void SalesCargoDispose(XDataGridViewBase dataGirdView, DataGridViewCellEventArgs cellDBClickArgs)
         {
-            // Both handlers do nothing while kN3nC2Nbhm is set.
-            if (!kN3nC2Nbhm)
+            // Both handlers do nothing while isModifyPending is set.
+            if (!isModifyPending)
             {
                 // This is set before any branch runs, so the state stays ClickReturn even when no
                 // branch matches.
-                sQ31BIpq7g = ClickState.ClickReturn;
+                pendingClickState = ClickState.ClickReturn;
                 // 追单状态
                 string reconsignmentState = string.Format("{0}",
                     dataGirdView.Rows[cellDBClickArgs.RowIndex].Cells[colSummary05.Name].Value);
@@ -322,9 +322,9 @@ namespace evverel
                     SaleCargoCallBack(reconsignmentNoteId, consignmentState, carrierTaxiNumber);
                 }
                 else if (reconsignmentState.Equals(((int)ReconsignmentNoteState.AbnormalSign).GetHashCode().ToString())
-                    && LGw1stI1Jf != null)
+                    && reconsignmentNoteList != null)
                 {
-                    ReconsignmentNoteDTO dto = LGw1stI1Jf.Find(
+                    ReconsignmentNoteDTO dto = reconsignmentNoteList.Find(
                         delegate(ReconsignmentNoteDTO noteDTO)
                         {
                             return string.Format("{0}", noteDTO.ReconsignmentNoteId) == reconsignmentNoteId;
@@ -339,8 +339,8 @@ namespace evverel
                         //退单处理
                         if (ter.DialogResult == DialogResult.OK)
                         {
-                            sQ31BIpq7g = ClickState.ClickReturn;
-                            ReSetReconsignmentNote(carrierTaxiNumber, sQ31BIpq7g); 
+                            pendingClickState = ClickState.ClickReturn;
+                            ReSetReconsignmentNote(carrierTaxiNumber, pendingClickState); 
                             
                         }
                         ter.Dispose();
@@ -356,7 +356,7 @@ namespace evverel
         /// <param name="cellDBClickArgs"></param>
         private void ReconsignmentCargoDispose(XDataGridViewBase dataGirdView, DataGridViewCellEventArgs cellDBClickArgs)
         {
-            if (!kN3nC2Nbhm)
+            if (!isModifyPending)
             {
                 // Any exception in this block, including a null from Find on line 402, is
                 // swallowed silently, and the grid is left as it was.
@@ -380,9 +380,9 @@ namespace evverel
                     if (reconsignmentState.Equals(((int)ReconsignmentNoteState.AttachOrderState).GetHashCode().ToString())
                         || reconsignmentState.Equals(((int)ReconsignmentNoteState.InDelivery).GetHashCode().ToString()))
                     {
-                        if (LGw1stI1Jf != null)
+                        if (reconsignmentNoteList != null)
                         {
-                            ReconsignmentNoteDTO dto = LGw1stI1Jf.Find(
+                            ReconsignmentNoteDTO dto = reconsignmentNoteList.Find(
                                 delegate(ReconsignmentNoteDTO noteDTO)
                                 {
                                     return string.Format("{0}", noteDTO.ReconsignmentNoteId) == reconsignmentNoteId;
@@ -403,16 +403,16 @@ namespace evverel
                                     // is dropped from this partner's list.
                                     if (carrierName.Equals(dto.CarrierPartnerName))
                                     {
-                                        sQ31BIpq7g = ClickState.ClickLeaveStorange;
-                                        ReSetReconsignmentNote(carrierTaxiNumber, sQ31BIpq7g);
+                                        pendingClickState = ClickState.ClickLeaveStorange;
+                                        ReSetReconsignmentNote(carrierTaxiNumber, pendingClickState);
                                     }
                                     else
                                     {
-                                        B1f1K1MXqA.Remove(B1f1K1MXqA.Find(
+                                        reconsignmentNoteModels.Remove(reconsignmentNoteModels.Find(
                                             delegate(ReconsignmentNoteModel tempModel) { return tempModel.ConsignmentNoteNumber == consignmentNumber; }));
                                         lblTab3.PerformClick();
                                         this.dgvChatSummary.DataSource = new object();
-                                        this.dgvChatSummary.DataSource = B1f1K1MXqA;
+                                        this.dgvChatSummary.DataSource = reconsignmentNoteModels;
                                     }
                                 }
                                 leaveForm.Dispose();
@@ -431,19 +431,19 @@ namespace evverel
                         {
                             carrierName = form.CarrierPersonName;
                             // 承运人匹配
-                            if (carrierName.Equals(B1f1K1MXqA.Find(
+                            if (carrierName.Equals(reconsignmentNoteModels.Find(
                                 delegate(ReconsignmentNoteModel tempModel) { return tempModel.ConsignmentNoteNumber == consignmentNumber; }).CarrirePersonName))
                             {
-                                sQ31BIpq7g = ClickState.ClickNoDeal;
-                                ReSetReconsignmentNote(carrierTaxiNumber, sQ31BIpq7g);
+                                pendingClickState = ClickState.ClickNoDeal;
+                                ReSetReconsignmentNote(carrierTaxiNumber, pendingClickState);
                             }
                             else
                             {
-                                B1f1K1MXqA.Remove(B1f1K1MXqA.Find(
+                                reconsignmentNoteModels.Remove(reconsignmentNoteModels.Find(
                                     delegate(ReconsignmentNoteModel tempModel) { return tempModel.ConsignmentNoteNumber == consignmentNumber; }));
 
                                 this.dgvChatSummary.DataSource = new object();
-                                this.dgvChatSummary.DataSource = B1f1K1MXqA;
+                                this.dgvChatSummary.DataSource = reconsignmentNoteModels;
                                 lblTab3.PerformClick();
                             }
                         }
@@ -456,13 +456,13 @@ namespace evverel
                         form.Dispose();
                         if (form.DialogResult == DialogResult.OK || form.DialogResult == DialogResult.Yes)
                         {
-                            sQ31BIpq7g = ClickState.ClickHasDeal;
-                            ReSetReconsignmentNote(carrierTaxiNumber, sQ31BIpq7g);
+                            pendingClickState = ClickState.ClickHasDeal;
+                            ReSetReconsignmentNote(carrierTaxiNumber, pendingClickState);
                         }
                         else if (form.DialogResult == DialogResult.Abort)
                         {
-                            sQ31BIpq7g = ClickState.ClickReturn;
-                            ReSetReconsignmentNote(carrierTaxiNumber, sQ31BIpq7g);
+                            pendingClickState = ClickState.ClickReturn;
+                            ReSetReconsignmentNote(carrierTaxiNumber, pendingClickState);
                         }
                     }
                 }
@@ -478,12 +478,12 @@ namespace evverel
         /// <param name="taxiNumber"></param>
         private void ReSetReconsignmentNote(string taxiNumber, ClickState clickState)
         {
-            if (this.lblTab3.IsSelected && B1f1K1MXqA != null)
+            if (this.lblTab3.IsSelected && reconsignmentNoteModels != null)
             {
                 // The row is found by vehicle number, not note id, so the first row with that
                 // vehicle number is the one changed. If there is no match, the ClickNoDeal and
                 // ClickLeaveStorange cases throw a NullReferenceException on the null row.
-                var reconsignmentNote = B1f1K1MXqA.Find(
+                var reconsignmentNote = reconsignmentNoteModels.Find(
                 delegate(ReconsignmentNoteModel tempModel) { return tempModel.CarrierTaxiNumber == taxiNumber; });
 
                 switch (clickState)
@@ -495,9 +495,9 @@ namespace evverel
                     case ClickState.ClickHasDeal://已处理
                         // With a single row left, nulling the list makes the tab click reload it
                         // instead of reusing the cached copy.
-                        if (B1f1K1MXqA.Count == 1)//只有一条数据时，刷新追单面板
+                        if (reconsignmentNoteModels.Count == 1)//只有一条数据时，刷新追单面板
                         {
-                            B1f1K1MXqA = null;
+                            reconsignmentNoteModels = null;
                         }
                         lblTab3.PerformClick();
                         break;
@@ -509,7 +509,7 @@ namespace evverel
                         // filter affects it.
                         if (dgvChatSummary.Rows.Count == 1)//只有一条数据时，刷新追单面板
                         {
-                            B1f1K1MXqA = null;
+                            reconsignmentNoteModels = null;
                         }
                         lblTab3.PerformClick();
                         break;
@@ -518,7 +518,7 @@ namespace evverel
                 // 重新绑定追单数据
                 this.dgvChatSummary.DataSource = new object();
                 // This may bind null when the cases above cleared the list.
-                this.dgvChatSummary.DataSource = B1f1K1MXqA;
+                this.dgvChatSummary.DataSource = reconsignmentNoteModels;
             }
         }
 
@@ -592,8 +592,8 @@ namespace evverel
         void UCOutsourcingGoods_ReverseSelectEvent(object sender, EventArgs e)
         {
             // 绘制样式
-            LXt1Doof5e += 1;
-            // LXt1Doof5e counts how many station pop-ups are selected. Select adds one, unselect
+            selectedCarrierCount += 1;
+            // selectedCarrierCount counts how many station pop-ups are selected. Select adds one, unselect
             // removes one, and the tree is redrawn each time, so the two events must stay paired.
             InitLeftData();
         }
@@ -606,7 +606,7 @@ namespace evverel
         void UCOutsourcingGoods_UnselectedEvent(object sender, EventArgs e)
         {
             // 绘制样式
-            LXt1Doof5e -= 1;
+            selectedCarrierCount -= 1;
             InitLeftData();
         }
 
