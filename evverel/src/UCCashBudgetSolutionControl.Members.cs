@@ -36,7 +36,7 @@ namespace evverel
         private List<string> dailyRevenueCustomNameLIst0;
         private List<string> dailyExpenditureCustomNameList0;
         /// <summary>未提交的日报ID</summary>
-        private List<string> qDR0CdUHDe;
+        private List<string> notSubmittedReportIds;
 
         /// <summary>
         /// 表头已勾选的各日（非汇总列）日报ID

@@ -149,12 +149,12 @@ namespace evverel
 			}
 			// If the header popup is showing, leaving a cell only hides it and skips the check for
 			// the other popup.
-			if (xpex17EqQc.Visible)
+			if (pnlHeaderTip.Visible)
 			{
-				xpex17EqQc.Visible = false;
+				pnlHeaderTip.Visible = false;
 				return;
 			}
-			if (ls9xCo1jA6.Visible && this.m_CurRowRec != Rectangle.Empty)
+			if (lblRowTip.Visible && this.m_CurRowRec != Rectangle.Empty)
 			{
 				Point clientPoint = PointToClient(Control.MousePosition);
 				// The pointer is converted to this control's coordinates before the test. The
@@ -162,7 +162,7 @@ namespace evverel
 				// at this control's origin.
 				if (!this.m_CurRowRec.Contains(clientPoint))
 				{
-					ls9xCo1jA6.Visible = false;
+					lblRowTip.Visible = false;
 				}
 			}
 		}
@@ -302,8 +302,8 @@ namespace evverel
 					if (isSuccessClick2)
 					{
 						this.m_CurRowRec = dgvStatisticalReports.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
-						ls9xCo1jA6.Visible = true;
-						ls9xCo1jA6.Location = new Point(this.m_CurRowRec.Left + this.m_CurRowRec.Width, this.m_CurRowRec.Y + 3);
+						lblRowTip.Visible = true;
+						lblRowTip.Location = new Point(this.m_CurRowRec.Left + this.m_CurRowRec.Width, this.m_CurRowRec.Y + 3);
 						return;
 					}
 					string tradeCode = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(197146), dgvStatisticalReports.Rows[e.RowIndex].Cells[this.Col_Budget.Name].Value);
@@ -328,7 +328,7 @@ namespace evverel
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		private void dgvData_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
-			if (dgvStatisticalReports.Columns[e.ColumnIndex].HeaderCell.GetType() != typeof(DataGridViewCheckboxHeaderCell) || xpex17EqQc.Visible)
+			if (dgvStatisticalReports.Columns[e.ColumnIndex].HeaderCell.GetType() != typeof(DataGridViewCheckboxHeaderCell) || pnlHeaderTip.Visible)
 			{
 				return;
 			}
@@ -344,25 +344,25 @@ namespace evverel
 				if (!StaticDatas.isTestVersions)
 				{
 					rectangle = dgvStatisticalReports.GetColumnDisplayRectangle(e.ColumnIndex, false);
-					if (!xpex17EqQc.Visible)
+					if (!pnlHeaderTip.Visible)
 					{
-						xpex17EqQc.Visible = true;
+						pnlHeaderTip.Visible = true;
 						hearder.Checked = false;
 						// The popup opens toward the side with more room. A column past the grid's
 						// midpoint gets it on its left, shifted 214 pixels.
 						if (rectangle.Left > dgvStatisticalReports.Width / 2)
 						{
-							xpex17EqQc.ShowDirection = ChatPanel.Direction.Right;
-							xpex17EqQc.Location = new Point(rectangle.X - 214, dgvStatisticalReports.Top);
-							this.YpJxg8KRiI.Location = new Point(8, 7);
+							pnlHeaderTip.ShowDirection = ChatPanel.Direction.Right;
+							pnlHeaderTip.Location = new Point(rectangle.X - 214, dgvStatisticalReports.Top);
+							this.lblHeaderTip.Location = new Point(8, 7);
 						}
 						else
 						{
-							xpex17EqQc.ShowDirection = ChatPanel.Direction.Left;
-							xpex17EqQc.Location = new Point(rectangle.X + rectangle.Width - 10, dgvStatisticalReports.Top);
-							this.YpJxg8KRiI.Location = new Point(21, 7);
+							pnlHeaderTip.ShowDirection = ChatPanel.Direction.Left;
+							pnlHeaderTip.Location = new Point(rectangle.X + rectangle.Width - 10, dgvStatisticalReports.Top);
+							this.lblHeaderTip.Location = new Point(21, 7);
 						}
-						xpex17EqQc.BringToFront();
+						pnlHeaderTip.BringToFront();
 						return;
 					}
 				}

@@ -270,7 +270,7 @@ namespace evverel
                 {
                     if (result)
                     {
-                        this.qDR0CdUHDe = objList;
+                        this.notSubmittedReportIds = objList;
                     }
                 }
                 catch (Exception ex)
@@ -280,7 +280,7 @@ namespace evverel
             };
             // This is cleared before the request, so a failed request (result false) leaves it
             // null instead of holding stale ids.
-            this.qDR0CdUHDe = null;
+            this.notSubmittedReportIds = null;
             operateCashReport.GetStationCashReportListForNotSubmit(startQueryTime, endQueryTime, orgId);
         }
 

@@ -43,10 +43,10 @@ namespace evverel
         private System.Windows.Forms.DataGridViewTextBoxColumn STotalMoney;
         private System.Windows.Forms.DataGridViewTextBoxColumn STAverageMoney;
         /// <summary>今日列表头旁的提示框及其中的文字</summary>
-        private ee56ControlLib.ChatPanel xpex17EqQc;
-        private System.Windows.Forms.Label YpJxg8KRiI;
+        private ee56ControlLib.ChatPanel pnlHeaderTip;
+        private System.Windows.Forms.Label lblHeaderTip;
         /// <summary>自定义项目有金额时不能删除的提示</summary>
-        private System.Windows.Forms.Label ls9xCo1jA6;
+        private System.Windows.Forms.Label lblRowTip;
         private Microsoft.Reporting.WinForms.ReportViewer rptViewrCashBudgetSolution;
 
         private void InitializeComponent()
@@ -87,9 +87,9 @@ namespace evverel
             this.STimesDetail = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.STotalMoney = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.STAverageMoney = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.xpex17EqQc = new ee56ControlLib.ChatPanel(this.components);
-            this.YpJxg8KRiI = new System.Windows.Forms.Label();
-            this.ls9xCo1jA6 = new System.Windows.Forms.Label();
+            this.pnlHeaderTip = new ee56ControlLib.ChatPanel(this.components);
+            this.lblHeaderTip = new System.Windows.Forms.Label();
+            this.lblRowTip = new System.Windows.Forms.Label();
             this.rptViewrCashBudgetSolution = new Microsoft.Reporting.WinForms.ReportViewer();
             ((System.ComponentModel.ISupportInitialize)(this.dgvStatisticalReports)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvCurBudget)).BeginInit();
@@ -176,22 +176,22 @@ namespace evverel
             this.dgvCurBudget.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.Project, this.MemberCount, this.MemberWorkload, this.STimes, this.STimesDetail, this.STotalMoney, this.STAverageMoney });
             this.dgvCurBudget.Name = "dgvCurBudget";
             this.dgvCurBudget.Visible = false;
-            this.xpex17EqQc.Controls.Add(this.YpJxg8KRiI);
-            this.xpex17EqQc.Name = "xpex17EqQc";
-            this.xpex17EqQc.Size = new System.Drawing.Size(224, 40);
-            this.xpex17EqQc.Visible = false;
-            this.YpJxg8KRiI.AutoSize = true;
-            this.YpJxg8KRiI.Name = "YpJxg8KRiI";
-            this.ls9xCo1jA6.AutoSize = true;
-            this.ls9xCo1jA6.Name = "ls9xCo1jA6";
-            this.ls9xCo1jA6.Visible = false;
+            this.pnlHeaderTip.Controls.Add(this.lblHeaderTip);
+            this.pnlHeaderTip.Name = "xpex17EqQc";
+            this.pnlHeaderTip.Size = new System.Drawing.Size(224, 40);
+            this.pnlHeaderTip.Visible = false;
+            this.lblHeaderTip.AutoSize = true;
+            this.lblHeaderTip.Name = "YpJxg8KRiI";
+            this.lblRowTip.AutoSize = true;
+            this.lblRowTip.Name = "ls9xCo1jA6";
+            this.lblRowTip.Visible = false;
             this.rptViewrCashBudgetSolution.Name = "rptViewrCashBudgetSolution";
             this.rptViewrCashBudgetSolution.Visible = false;
             // 
             // UCCashBudgetSolutionControl
             // 
-            this.Controls.Add(this.xpex17EqQc);
-            this.Controls.Add(this.ls9xCo1jA6);
+            this.Controls.Add(this.pnlHeaderTip);
+            this.Controls.Add(this.lblRowTip);
             this.Controls.Add(this.dgvStatisticalReports);
             this.Controls.Add(this.pnlQuery);
             this.Name = "UCCashBudgetSolutionControl";
