@@ -8,7 +8,7 @@ namespace WeatherCities
         /// <summary>
         /// 加载城市缓存：第一次调用时从城市列表填入，以后各实例共用
         /// </summary>
-        private static void XemshBrAl()
+        private static void LoadCityCache()
         {
             // Requests run in parallel on the thread pool, so the first fill is done under a lock.
             lock (CityCache)

@@ -29,7 +29,7 @@ namespace WeatherCities
         public override Weather GetWeather(string c)
         {
             string strCityName = c;
-            XemshBrAl();
+            LoadCityCache();
             var weather = new Weather();
 
             // Matching is exact and case-sensitive on the city name; a missing city or blank
