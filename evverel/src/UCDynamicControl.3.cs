@@ -28,12 +28,12 @@ namespace evverel
                 // that call ReportPrint(null) clear it first, so it stays true only for the
                 // branches that run a real query.
                 cJUKAkWLhny = true;
-                switch (HZnKAoHFHby)
+                switch (m_StatisticsType)
                 {
-                    // For every query, a null xTQKA6W0Lu0 means no single station is selected (the
+                    // For every query, a null m_SelectedStation means no single station is selected (the
                     // whole jurisdiction), so null is passed as the station id.
                     case UCDynamicType.ReceiptsForDate:
-                        PrintPage(QueryType.站站交接班, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Date, UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        PrintPage(QueryType.站站交接班, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Date, m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.CarForDate:
                         // For this type no per-day query is made. ReportPrint(null) is called with
@@ -42,44 +42,44 @@ namespace evverel
                         ReportPrint(null);
                         break;
                     case UCDynamicType.OutSourcingForDate:
-                        PrintPageOut(QueryType.站外包合同, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Date, UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        PrintPageOut(QueryType.站外包合同, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Date, m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.TransportForDate:
                         cJUKAkWLhny = false;
                         ReportPrint(null);
                         break;
                     case UCDynamicType.TakeDelForDate:
-                        ReportQueryArchive(QueryType.一户一档, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Date, UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        ReportQueryArchive(QueryType.一户一档, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Date, m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.ArriverDelForDate:
                         cJUKAkWLhny = false;
                         ReportPrint(null);
                         break;
                     case UCDynamicType.DeliveryForDate:
-                        PrintPage(QueryType.客户资料, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Date, UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        PrintPage(QueryType.客户资料, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Date, m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.ReceiptsForMonth:
-                        PrintPage(QueryType.站站交接班, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Month, UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        PrintPage(QueryType.站站交接班, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Month, m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.CarForMonth:
                         // Car, transport and switch statistics are queried only by month. Their
                         // day and year branches go to ReportPrint(null).
-                        ReportQueryStation(QueryType.站用车, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Month, UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        ReportQueryStation(QueryType.站用车, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Month, m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.OutSourcingForMonth:
-                        PrintPageOut(QueryType.站外包合同, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Month, UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        PrintPageOut(QueryType.站外包合同, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Month, m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.TransportForMonth:
-                        ReportQueryConfig(QueryType.站空配置, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Month, UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        ReportQueryConfig(QueryType.站空配置, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Month, m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.TakeDelForMonth:
-                        ReportQueryArchive(QueryType.一户一档, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Month, UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        ReportQueryArchive(QueryType.一户一档, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Month, m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.ArriverDelForMonth:
-                        ReportQuerySwitch(QueryType.一户一闸, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Month, UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        ReportQuerySwitch(QueryType.一户一闸, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Month, m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.DeliveryForMonth:
-                        PrintPage(QueryType.客户资料, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Month, UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        PrintPage(QueryType.客户资料, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Month, m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     // None of the year types runs a query. Every year branch clears the flag and
                     // calls ReportPrint(null).
@@ -128,23 +128,23 @@ namespace evverel
             // the whole jurisdiction and takes its caption from its own Text.
             if (result.Tag != null)
             {
-                xTQKA6W0Lu0 = result.Tag as StationDTO;
+                m_SelectedStation = result.Tag as StationDTO;
                 // If Tag holds something other than a StationDTO, the selection is still cleared
                 // but neither the labels nor the flag change.
-                if (xTQKA6W0Lu0 != null)
+                if (m_SelectedStation != null)
                 {
                     tDxKA1bncd7 = false;
-                    io8KAMZQ9hc.Text = xTQKA6W0Lu0.StationName;
-                    CX7KrwMme1x.Text = xTQKA6W0Lu0.StationName;
+                    io8KAMZQ9hc.Text = m_SelectedStation.StationName;
+                    CX7KrwMme1x.Text = m_SelectedStation.StationName;
                     // The page count is rebuilt for the chosen station only when W2KKAQFQm0u is
                     // set.
                     if (W2KKAQFQm0u)
-                        InitPageCount(xTQKA6W0Lu0.StationId);
+                        InitPageCount(m_SelectedStation.StationId);
                 }
             }
             else
             {
-                xTQKA6W0Lu0 = null;
+                m_SelectedStation = null;
                 io8KAMZQ9hc.Text = (sender as TabItemButton).Text;
                 CX7KrwMme1x.Text = (sender as TabItemButton).Text;
                 tDxKA1bncd7 = true;
@@ -178,7 +178,7 @@ namespace evverel
                                 {
                                     WLxKAxG54Jk.OnItemClicked();
                                     tabButton6.OnItemClick();
-                                    HZnKAoHFHby = UCDynamicType.ReceiptsForDate;//交接班item  
+                                    m_StatisticsType = UCDynamicType.ReceiptsForDate;//交接班item  
                                 }
                             }
                         }
@@ -195,8 +195,8 @@ namespace evverel
             Hh5KAVpQdRZ = true;
             // The collection is cleared before reloading, so page 1 is rebuilt from scratch for
             // the new selection.
-            TDUKAnN2948.Clear();
-            InitPageData(1, true, axPKAg8RQqS[HZnKAoHFHby]);
+            m_PageRecords.Clear();
+            InitPageData(1, true, m_SortOrders[m_StatisticsType]);
         }
 
         /// <summary>
@@ -222,15 +222,15 @@ namespace evverel
                 maxPageNum = (int)Math.Ceiling(StaticDatas.listStation.Count / 10.0);
             }
 
-            // j3LKAhFn8Yv is the 1-based current page. Moving forward enables the Previous button,
+            // m_StationPage is the 1-based current page. Moving forward enables the Previous button,
             // and the Next button is disabled once the last page is reached.
-            if (j3LKAhFn8Yv < maxPageNum)
+            if (m_StationPage < maxPageNum)
             {
 
                 lYGKAl7Jbeg.Enabled = true;
-                j3LKAhFn8Yv++;
-                ReloadPanel(j3LKAhFn8Yv);
-                if (j3LKAhFn8Yv == maxPageNum)
+                m_StationPage++;
+                ReloadPanel(m_StationPage);
+                if (m_StationPage == maxPageNum)
                 {
                     kNYKAPbS6Mk.Enabled = false;
                 }
@@ -252,12 +252,12 @@ namespace evverel
         {
 
             // The page never drops below 1. Moving back re-enables the Next button.
-            if (j3LKAhFn8Yv > 1)
+            if (m_StationPage > 1)
             {
                 kNYKAPbS6Mk.Enabled = true;
-                j3LKAhFn8Yv--;
-                ReloadPanel(j3LKAhFn8Yv);
-                if (j3LKAhFn8Yv <= 1)
+                m_StationPage--;
+                ReloadPanel(m_StationPage);
+                if (m_StationPage <= 1)
                 {
                     lYGKAl7Jbeg.Enabled = false;
                 }
@@ -282,7 +282,7 @@ namespace evverel
         {
             // These category handlers reload the given page for the current type without clearing
             // the collection (the false argument).
-            InitPageData(pageNum, false, axPKAg8RQqS[HZnKAoHFHby]);
+            InitPageData(pageNum, false, m_SortOrders[m_StatisticsType]);
         }
         /// <summary>
         /// 按月_交接班
@@ -292,7 +292,7 @@ namespace evverel
         /// <param name="pageNum"></param>
         void monthButtonHand_Click(Control control, object data, int pageNum)
         {
-            InitPageData(pageNum, false, axPKAg8RQqS[HZnKAoHFHby]);
+            InitPageData(pageNum, false, m_SortOrders[m_StatisticsType]);
         }
         /// <summary>
         /// 按年_交接班
@@ -302,12 +302,12 @@ namespace evverel
         /// <param name="pageNum"></param>
         void yearButtonHand_Click(Control control, object data, int pageNum)
         {
-            InitPageData(pageNum, false, axPKAg8RQqS[HZnKAoHFHby]);
+            InitPageData(pageNum, false, m_SortOrders[m_StatisticsType]);
         }
         void allStation01_Click(Control control, object data, int pageNum)
         {
             // This handler ignores pageNum and always reloads page 1.
-            InitPageData(1, false, axPKAg8RQqS[HZnKAoHFHby]);
+            InitPageData(1, false, m_SortOrders[m_StatisticsType]);
         }
 
         #endregion

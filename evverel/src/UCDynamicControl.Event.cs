@@ -22,7 +22,7 @@ namespace evverel
             // the header refresh.
             if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll)
             {
-                DR5KVRslt0d();
+                UpdateSummaryLabels();
 
                 // When the pointer is outside the grid, the scroll did not come from the mouse.
                 // The new position is then moved one step, from 0 up to 1 and from any other value
@@ -47,7 +47,7 @@ namespace evverel
         /// </summary>
         private void DataGridViewColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
-            DR5KVRslt0d();
+            UpdateSummaryLabels();
         }
 
         #region SecondeDataGridView /二级列表事件
@@ -59,7 +59,7 @@ namespace evverel
         {
             if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll)
             {
-                DR5KVRslt0d();
+                UpdateSummaryLabels();
 
                 // This is the same one-step adjustment as for the main grid, but it checks the
                 // pointer against the second-level grid.
@@ -83,7 +83,7 @@ namespace evverel
         /// </summary>
         private void SecondeDataGridView_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
-            DR5KVRslt0d();
+            UpdateSummaryLabels();
 
         }
 
@@ -111,7 +111,7 @@ namespace evverel
                     rect.Offset(V2RKAOKuyv3.Left + Lv6KAWxFfV0.Left, V2RKAOKuyv3.Top + Lv6KAWxFfV0.Top);
                     // Car, outsourcing and transport views open nothing from these columns.
                     // Receipt-type views pass Rectangle.Empty instead of the cell position.
-                    switch (this.HZnKAoHFHby)
+                    switch (this.m_StatisticsType)
                     {
                         case UCDynamicType.DepartCar:
                             break;
@@ -189,9 +189,9 @@ namespace evverel
         private void UCDataGridView_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
         {
             //记住选中的分页
-            this.UA0KAjh0KV6 = this.rYrKNw1EoYY.CurrentPage;
+            this.m_CurrentPage = this.rYrKNw1EoYY.CurrentPage;
             // The page is recorded before the bounds check, so entering a header also updates
-            // UA0KAjh0KV6.
+            // m_CurrentPage.
             if (e.RowIndex != -1 && e.ColumnIndex != -1)
             {
                 if (e.ColumnIndex == hlRKNFSp1dS.Index)
@@ -201,7 +201,7 @@ namespace evverel
                     // This uses the same coordinate shift as in the second-level grid, but with
                     // the main grid's position.
                     rect.Offset(YwbKAf0MAQk.Left + Lv6KAWxFfV0.Left, YwbKAf0MAQk.Top + Lv6KAWxFfV0.Top);
-                    switch (this.HZnKAoHFHby)
+                    switch (this.m_StatisticsType)
                     {
                         case UCDynamicType.OneReceipt:
                         case UCDynamicType.OneOutSourcing:
@@ -247,7 +247,7 @@ namespace evverel
                 return;
             }
             //记住选中的分页
-            this.UA0KAjh0KV6 = rYrKNw1EoYY.CurrentPage;
+            this.m_CurrentPage = rYrKNw1EoYY.CurrentPage;
             // Only header clicks (row -1) re-sort the list. Clicks on data cells fall through and
             // do nothing.
             if (e.RowIndex == -1 && e.ColumnIndex != -1)
@@ -261,11 +261,11 @@ namespace evverel
                 {
                     V2RKAOKuyv3.SortedColumnIndex = e.ColumnIndex;
                     tempDic = new Dictionary<string, string>();
-                    // axPKAg8RQqS must already hold an entry for the current view type, or this
+                    // m_SortOrders must already hold an entry for the current view type, or this
                     // lookup throws KeyNotFoundException.
-                    if (axPKAg8RQqS[HZnKAoHFHby].ContainsKey(jDRKPFUK7SC.DataPropertyName))
+                    if (m_SortOrders[m_StatisticsType].ContainsKey(jDRKPFUK7SC.DataPropertyName))
                     {
-                        tempDic.Add(jDRKPFUK7SC.DataPropertyName, axPKAg8RQqS[HZnKAoHFHby][jDRKPFUK7SC.DataPropertyName] == "ܱۚדۜ\"\"ܺۼذܰ" ? "ܱۚדۜ\"\")" : "ܱۚדۜ\"\"");
+                        tempDic.Add(jDRKPFUK7SC.DataPropertyName, m_SortOrders[m_StatisticsType][jDRKPFUK7SC.DataPropertyName] == "ܱۚדۜ\"\"ܺۼذܰ" ? "ܱۚדۜ\"\")" : "ܱۚדۜ\"\"");
                     }
                     else
                     {
@@ -276,30 +276,30 @@ namespace evverel
                     // dictionary holding just one key. Each view therefore remembers only the
                     // column sorted last, and the old direction is lost when a different column is
                     // clicked.
-                    axPKAg8RQqS.Remove(HZnKAoHFHby);
-                    axPKAg8RQqS.Add(HZnKAoHFHby, tempDic);
+                    m_SortOrders.Remove(m_StatisticsType);
+                    m_SortOrders.Add(m_StatisticsType, tempDic);
                     // The grid's descending flag is derived from the stored value after the
                     // replacement. It overrides the false set just above in the first-click
                     // branch.
-                    V2RKAOKuyv3.IsDescendingSorted = axPKAg8RQqS[HZnKAoHFHby][jDRKPFUK7SC.DataPropertyName] == "̾ݐވڛ᷵ݍު̹٘؟̿کۻܽ۠ݑə˛Ǜǜ˯Ȇ̿";
+                    V2RKAOKuyv3.IsDescendingSorted = m_SortOrders[m_StatisticsType][jDRKPFUK7SC.DataPropertyName] == "̾ݐވڛ᷵ݍު̹٘؟̿کۻܽ۠ݑə˛Ǜǜ˯Ȇ̿";
                 }
                 //到付单排序
                 else if (e.ColumnIndex == IN4KEIEjaLt.Index)
                 {
                     V2RKAOKuyv3.SortedColumnIndex = e.ColumnIndex;
                     tempDic = new Dictionary<string, string>();
-                    if (axPKAg8RQqS[HZnKAoHFHby].ContainsKey(lesKE8e6qyD.DataPropertyName))
+                    if (m_SortOrders[m_StatisticsType].ContainsKey(lesKE8e6qyD.DataPropertyName))
                     {
-                        tempDic.Add(lesKE8e6qyD.DataPropertyName, axPKAg8RQqS[HZnKAoHFHby][lesKE8e6qyD.DataPropertyName] == "İܲה۞ߩߢމܷܴ" ? "ۚڱדۜ\"\"ܺۼذܰ" : "ܱۚדۜ\"\"");
+                        tempDic.Add(lesKE8e6qyD.DataPropertyName, m_SortOrders[m_StatisticsType][lesKE8e6qyD.DataPropertyName] == "İܲה۞ߩߢމܷܴ" ? "ۚڱדۜ\"\"ܺۼذܰ" : "ܱۚדۜ\"\"");
                     }
                     else
                     {
                         tempDic.Add(lesKE8e6qyD.DataPropertyName, "۞ڳڲ۟۽رޚޅ");
                         V2RKAOKuyv3.IsDescendingSorted = false;
                     }
-                    axPKAg8RQqS.Remove(HZnKAoHFHby);
-                    axPKAg8RQqS.Add(HZnKAoHFHby, tempDic);
-                    V2RKAOKuyv3.IsDescendingSorted = axPKAg8RQqS[HZnKAoHFHby][lesKE8e6qyD.DataPropertyName] == "̾ݐވڛ᷵ݍު̹ٴܰޗ۽۰ߕߢ۫";
+                    m_SortOrders.Remove(m_StatisticsType);
+                    m_SortOrders.Add(m_StatisticsType, tempDic);
+                    V2RKAOKuyv3.IsDescendingSorted = m_SortOrders[m_StatisticsType][lesKE8e6qyD.DataPropertyName] == "̾ݐވڛ᷵ݍު̹ٴܰޗ۽۰ߕߢ۫";
                 }
                 //理论到货时间排序
                 else if (e.ColumnIndex == nJVKEQLQGQD.Index || e.ColumnIndex == gTkKEVhvKmq.Index)
@@ -311,58 +311,58 @@ namespace evverel
                     // and the sort restarts at the first-click value.
                     strSortName = string.Format("С;8𸵳翸濜ۼמڱ۾ާݳܽܯۤ᱃@̾ՍșٮâתϖšfǨͩ", dHNKPTah0Oq.DataPropertyName, PwqKP9BYbXd.DataPropertyName);
                     tempDic = new Dictionary<string, string>();
-                    if (axPKAg8RQqS[HZnKAoHFHby].ContainsKey(strSortName))
+                    if (m_SortOrders[m_StatisticsType].ContainsKey(strSortName))
                     {
-                        tempDic.Add(strSortName, axPKAg8RQqS[HZnKAoHFHby][strSortName] == "ݪӷדۜ\"\"ܺۼذܰ" ? "ƺϗǨǺɴ͸ĒӍ" : "ܱۚדۜ\"\"");
+                        tempDic.Add(strSortName, m_SortOrders[m_StatisticsType][strSortName] == "ݪӷדۜ\"\"ܺۼذܰ" ? "ƺϗǨǺɴ͸ĒӍ" : "ܱۚדۜ\"\"");
                     }
                     else
                     {
                         tempDic.Add(strSortName, "۞ڳڲ۟۽رޚޅ");
                         V2RKAOKuyv3.IsDescendingSorted = false;
                     }
-                    axPKAg8RQqS.Remove(HZnKAoHFHby);
-                    axPKAg8RQqS.Add(HZnKAoHFHby, tempDic);
-                    V2RKAOKuyv3.IsDescendingSorted = axPKAg8RQqS[HZnKAoHFHby][strSortName] == "ݪӷדۜ\"\")";
+                    m_SortOrders.Remove(m_StatisticsType);
+                    m_SortOrders.Add(m_StatisticsType, tempDic);
+                    V2RKAOKuyv3.IsDescendingSorted = m_SortOrders[m_StatisticsType][strSortName] == "ݪӷדۜ\"\")";
                 }
                 //提货排序
                 else if (e.ColumnIndex == uY9KEJrua01.Index)
                 {
                     V2RKAOKuyv3.SortedColumnIndex = e.ColumnIndex;
                     tempDic = new Dictionary<string, string>();
-                    if (axPKAg8RQqS[HZnKAoHFHby].ContainsKey(PkmKELo4JGm.DataPropertyName))
+                    if (m_SortOrders[m_StatisticsType].ContainsKey(PkmKELo4JGm.DataPropertyName))
                     {
-                        tempDic.Add(PkmKELo4JGm.DataPropertyName, axPKAg8RQqS[HZnKAoHFHby][PkmKELo4JGm.DataPropertyName] == "ۚڲדۜ\"\"ܺۼذܰ" ? "ܱۚדۜ\"\")" : "ܱۚדۜ\"\"");
+                        tempDic.Add(PkmKELo4JGm.DataPropertyName, m_SortOrders[m_StatisticsType][PkmKELo4JGm.DataPropertyName] == "ۚڲדۜ\"\"ܺۼذܰ" ? "ܱۚדۜ\"\")" : "ܱۚדۜ\"\"");
                         // In this branch the descending flag is read from the old stored value,
                         // before the dictionary is replaced. It is not recomputed afterwards.
-                        V2RKAOKuyv3.IsDescendingSorted = axPKAg8RQqS[HZnKAoHFHby][PkmKELo4JGm.DataPropertyName] == "Ί͔Ȋ̢ଡ଼ఈ";
+                        V2RKAOKuyv3.IsDescendingSorted = m_SortOrders[m_StatisticsType][PkmKELo4JGm.DataPropertyName] == "Ί͔Ȋ̢ଡ଼ఈ";
                     }
                     else
                     {
                         tempDic.Add(PkmKELo4JGm.DataPropertyName, "۞ڳڲ۟۽رޚޅ");
                         V2RKAOKuyv3.IsDescendingSorted = false;
                     }
-                    axPKAg8RQqS.Remove(HZnKAoHFHby);
-                    axPKAg8RQqS.Add(HZnKAoHFHby, tempDic);
+                    m_SortOrders.Remove(m_StatisticsType);
+                    m_SortOrders.Add(m_StatisticsType, tempDic);
                 }
                 //实际到货排序
                 else if (e.ColumnIndex == KBPKEuvAe53.Index)
                 {
                     V2RKAOKuyv3.SortedColumnIndex = e.ColumnIndex;
                     tempDic = new Dictionary<string, string>();
-                    if (axPKAg8RQqS[HZnKAoHFHby].ContainsKey(BOhKPsRtoOa.DataPropertyName))
+                    if (m_SortOrders[m_StatisticsType].ContainsKey(BOhKPsRtoOa.DataPropertyName))
                     {
-                        tempDic.Add(BOhKPsRtoOa.DataPropertyName, axPKAg8RQqS[HZnKAoHFHby][BOhKPsRtoOa.DataPropertyName] == "ܱۚדۜ\"\")" ? "ۚѱדۜ\"\"\"" : "ܱۚדۜ\"\"");
+                        tempDic.Add(BOhKPsRtoOa.DataPropertyName, m_SortOrders[m_StatisticsType][BOhKPsRtoOa.DataPropertyName] == "ܱۚדۜ\"\")" ? "ۚѱדۜ\"\"\"" : "ܱۚדۜ\"\"");
                         // As with the waybill column, the flag here reflects the value stored
                         // before this click.
-                        V2RKAOKuyv3.IsDescendingSorted = axPKAg8RQqS[HZnKAoHFHby][BOhKPsRtoOa.DataPropertyName] == "͞ʠܱۚדۜ\"\")";
+                        V2RKAOKuyv3.IsDescendingSorted = m_SortOrders[m_StatisticsType][BOhKPsRtoOa.DataPropertyName] == "͞ʠܱۚדۜ\"\")";
                     }
                     else
                     {
                         tempDic.Add(BOhKPsRtoOa.DataPropertyName, "۞ڳڲ۟۽رޚޅ");
                         V2RKAOKuyv3.IsDescendingSorted = false;
                     }
-                    axPKAg8RQqS.Remove(HZnKAoHFHby);
-                    axPKAg8RQqS.Add(HZnKAoHFHby, tempDic);
+                    m_SortOrders.Remove(m_StatisticsType);
+                    m_SortOrders.Add(m_StatisticsType, tempDic);
                 }
                 //这些列不排序
                 else if (e.ColumnIndex == AJ9KECbIrlU.Index || e.ColumnIndex == PIFKEhRXt4w.Index || e.ColumnIndex == nqJKEABE73C.Index || e.ColumnIndex == Ak1KENFPov0.Index || e.ColumnIndex == DOSKEpX4GjE.Index || e.ColumnIndex == vy2KEPvKyXm.Index || e.ColumnIndex == augKpZ8EL12.Index)
@@ -377,29 +377,29 @@ namespace evverel
                     V2RKAOKuyv3.SortedColumnIndex = e.ColumnIndex;
                     tempDic = new Dictionary<string, string>();
                     //如果动态列表头列表中已经存在此排序字段,就使用和该字段排序的反向排序
-                    if (axPKAg8RQqS[HZnKAoHFHby].Keys.Contains(columnText.DataPropertyName))
+                    if (m_SortOrders[m_StatisticsType].Keys.Contains(columnText.DataPropertyName))
                     {
-                        tempDic.Add(columnText.DataPropertyName, axPKAg8RQqS[HZnKAoHFHby][columnText.DataPropertyName] == "Ќ͎̍ɲВٴܰޗ۽۰ߕߢ۫" ? "ܱۚדۜ\"\")" : "ۚڲדۜ\"\"ܺۼذܰ");
+                        tempDic.Add(columnText.DataPropertyName, m_SortOrders[m_StatisticsType][columnText.DataPropertyName] == "Ќ͎̍ɲВٴܰޗ۽۰ߕߢ۫" ? "ܱۚדۜ\"\")" : "ۚڲדۜ\"\"ܺۼذܰ");
 
-                        axPKAg8RQqS.Remove(HZnKAoHFHby);
-                        axPKAg8RQqS.Add(HZnKAoHFHby, tempDic);
+                        m_SortOrders.Remove(m_StatisticsType);
+                        m_SortOrders.Add(m_StatisticsType, tempDic);
 
-                        V2RKAOKuyv3.IsDescendingSorted = axPKAg8RQqS[HZnKAoHFHby][columnText.DataPropertyName] == "͞ʠܱۚדۜ\"\"ܺۼץߞߞٴ";
+                        V2RKAOKuyv3.IsDescendingSorted = m_SortOrders[m_StatisticsType][columnText.DataPropertyName] == "͞ʠܱۚדۜ\"\"ܺۼץߞߞٴ";
                     }
                     else
                     {
                         // On the first click of a column the grid shows ascending, and the
                         // starting sort value is stored for the view.
                         V2RKAOKuyv3.IsDescendingSorted = false;
-                        axPKAg8RQqS.Remove(HZnKAoHFHby);
+                        m_SortOrders.Remove(m_StatisticsType);
                         tempDic.Add(columnText.DataPropertyName, "۞ڳڲ۟۽رޚޅ");
-                        axPKAg8RQqS.Add(HZnKAoHFHby, tempDic);
+                        m_SortOrders.Add(m_StatisticsType, tempDic);
                     }
                 }
                 // The list is cleared before reloading so rows from the old order are not mixed
                 // with the reloaded rows.
-                this.TDUKAnN2948.Clear();
-                switch (this.HZnKAoHFHby)
+                this.m_PageRecords.Clear();
+                switch (this.m_StatisticsType)
                 {
                     //调用改变二级列表排序方法
                     case UCDynamicType.Car:
@@ -408,34 +408,34 @@ namespace evverel
                         break;
                     case UCDynamicType.TakePlan:
                         // Each reload passes the page remembered above and the current view's sort
-                        // dictionary. When xTQKA6W0Lu0 is null, the station id passed is null.
-                        this.fNJKViPnQR1(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询待提货清单, this.xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        // dictionary. When m_SelectedStation is null, the station id passed is null.
+                        this.RequestPickUpList(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询待提货清单, this.m_SelectedStation == null ? null : m_SelectedStation.StationId, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.TwoReceipt:
-                        this.eFWKVmfYcH7(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询待接货清单, this.xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        this.RequestReceiptList(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询待接货清单, this.m_SelectedStation == null ? null : m_SelectedStation.StationId, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.OneTransfer:
-                        this.eFWKVmfYcH7(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询待已接货本站货物倒运清单, this.xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        this.RequestReceiptList(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询待已接货本站货物倒运清单, this.m_SelectedStation == null ? null : m_SelectedStation.StationId, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.OneArrive:
-                        this.eFWKVmfYcH7(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询待已接货到达清单, this.xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        this.RequestReceiptList(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询待已接货到达清单, this.m_SelectedStation == null ? null : m_SelectedStation.StationId, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.TwoTransfer:
-                        this.eFWKVmfYcH7(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询已接货本站货物倒运清单, this.xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        this.RequestReceiptList(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询已接货本站货物倒运清单, this.m_SelectedStation == null ? null : m_SelectedStation.StationId, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.TwoArrive:
-                        this.eFWKVmfYcH7(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询已接货到达清单, this.xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        this.RequestReceiptList(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询已接货到达清单, this.m_SelectedStation == null ? null : m_SelectedStation.StationId, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.TakeTheir:
-                        this.eFWKVmfYcH7(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询待签收导货清单, this.xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        this.RequestReceiptList(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询待签收导货清单, this.m_SelectedStation == null ? null : m_SelectedStation.StationId, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.TakeDelForDate:
                         // The date-report views also pass the selected date and a monthly
                         // statistics type.
-                        this.dSFKV05FFsK(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询提到货日报表, this.xTQKA6W0Lu0 == null ? null :xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.月统计, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        this.RequestTakeDelStatistics(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询提到货日报表, this.m_SelectedStation == null ? null :m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.月统计, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     case UCDynamicType.DeliveryForDate:
-                        this.eMTKV4UIon0(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询本部署点短废货物日报表, this.xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.月统计, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        this.RequestReceiptStatistics(EvveRel.Application.MainBoundedContext.DTO.StateEnum.QueryType.查询本部署点短废货物日报表, this.m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.月统计, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
                         break;
                     default:
                         break;

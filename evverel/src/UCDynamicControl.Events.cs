@@ -15,34 +15,34 @@ namespace evverel
 
             // The page is read before any query is re-run, so a header click keeps the user on the
             // same page instead of jumping back to the first.
-            this.UA0KAjh0KV6 = rYrKNw1EoYY.CurrentPage;
+            this.m_CurrentPage = rYrKNw1EoYY.CurrentPage;
             if (e.RowIndex == -1)
             {
                 // For these view types, sorting happens in memory on the list already cached under
                 // key 1, and no new query is sent. The date-based car and arrival views only take
                 // this path while WLxKAxG54Jk is selected; otherwise they fall through to the
                 // server-side sort below.
-                if (this.HZnKAoHFHby == UCDynamicType.Car || this.HZnKAoHFHby == UCDynamicType.DepartCar
-                    || ((this.HZnKAoHFHby == UCDynamicType.CarForDate || this.HZnKAoHFHby == UCDynamicType.ArriverDelForDate) && this.WLxKAxG54Jk.IsSelected))
+                if (this.m_StatisticsType == UCDynamicType.Car || this.m_StatisticsType == UCDynamicType.DepartCar
+                    || ((this.m_StatisticsType == UCDynamicType.CarForDate || this.m_StatisticsType == UCDynamicType.ArriverDelForDate) && this.WLxKAxG54Jk.IsSelected))
                 {
                     // Clicks on the pfAKNKV8mfL column are ignored. Nothing happens until the
                     // cache holds an entry under key 1.
-                    if (e.ColumnIndex != pfAKNKV8mfL.Index && TDUKAnN2948 != null && TDUKAnN2948.ContainsKey(1))
+                    if (e.ColumnIndex != pfAKNKV8mfL.Index && m_PageRecords != null && m_PageRecords.ContainsKey(1))
                     {
-                        if (TDUKAnN2948[1] is List<StatisticsLoadingDTO>)
+                        if (m_PageRecords[1] is List<StatisticsLoadingDTO>)
                         {
                             this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
                             // The direction flips on every click, even when a different column is
                             // clicked, so the first click on a new column keeps the opposite of
                             // the previous direction.
                             this.YwbKAf0MAQk.IsDescendingSorted = !this.YwbKAf0MAQk.IsDescendingSorted;
-                            ShowListWithExecuted(TDUKAnN2948[1] as List<StatisticsLoadingDTO>);
+                            ShowListWithExecuted(m_PageRecords[1] as List<StatisticsLoadingDTO>);
                         }
-                        else if (TDUKAnN2948[1] is List<StatisticsArrivalDTO>)
+                        else if (m_PageRecords[1] is List<StatisticsArrivalDTO>)
                         {
                             YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
                             YwbKAf0MAQk.IsDescendingSorted = !YwbKAf0MAQk.IsDescendingSorted;
-                            ShowListWithWaitExecution(TDUKAnN2948[1] as List<StatisticsArrivalDTO>);
+                            ShowListWithWaitExecution(m_PageRecords[1] as List<StatisticsArrivalDTO>);
                         }
                     }
                     return;
@@ -57,13 +57,13 @@ namespace evverel
                 {
                     this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
                     sortOrders = new Dictionary<string, string>();
-                    // The indexer requires axPKAg8RQqS to already hold an entry for the current
+                    // The indexer requires m_SortOrders to already hold an entry for the current
                     // view type; a missing type throws KeyNotFoundException here.
-                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey(F6OKpAUIM2w.DataPropertyName))
+                    if (this.m_SortOrders[m_StatisticsType].ContainsKey(F6OKpAUIM2w.DataPropertyName))
                     {
                         // A stored "desc" becomes "asc", and anything else becomes "desc". The
                         // first click on a column therefore always sorts descending.
-                        sortOrders.Add(F6OKpAUIM2w.DataPropertyName, this.axPKAg8RQqS[HZnKAoHFHby][F6OKpAUIM2w.DataPropertyName] == "desc" ? "asc" : "desc");
+                        sortOrders.Add(F6OKpAUIM2w.DataPropertyName, this.m_SortOrders[m_StatisticsType][F6OKpAUIM2w.DataPropertyName] == "desc" ? "asc" : "desc");
                     }
                     else
                     {
@@ -72,43 +72,43 @@ namespace evverel
                     }
                     // Remove on a missing key is a no-op, so Remove followed by Add acts as an
                     // overwrite and never throws on a duplicate key.
-                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
-                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
-                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][F6OKpAUIM2w.DataPropertyName] == "asc");
+                    this.m_SortOrders.Remove(m_StatisticsType);
+                    this.m_SortOrders.Add(m_StatisticsType, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.m_SortOrders[m_StatisticsType][F6OKpAUIM2w.DataPropertyName] == "asc");
                 }
                 else if (e.ColumnIndex == Jn8KN9odr45.Index)
                 {
                     this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
                     sortOrders = new Dictionary<string, string>();
-                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey(VKpKprIibxg.DataPropertyName))
+                    if (this.m_SortOrders[m_StatisticsType].ContainsKey(VKpKprIibxg.DataPropertyName))
                     {
-                        sortOrders.Add(VKpKprIibxg.DataPropertyName, this.axPKAg8RQqS[HZnKAoHFHby][VKpKprIibxg.DataPropertyName] == "desc" ? "asc" : "desc");
+                        sortOrders.Add(VKpKprIibxg.DataPropertyName, this.m_SortOrders[m_StatisticsType][VKpKprIibxg.DataPropertyName] == "desc" ? "asc" : "desc");
                     }
                     else
                     {
                         sortOrders.Add(VKpKprIibxg.DataPropertyName, "desc");
                         this.YwbKAf0MAQk.IsDescendingSorted = false;
                     }
-                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
-                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
-                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][VKpKprIibxg.DataPropertyName] == "asc");
+                    this.m_SortOrders.Remove(m_StatisticsType);
+                    this.m_SortOrders.Add(m_StatisticsType, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.m_SortOrders[m_StatisticsType][VKpKprIibxg.DataPropertyName] == "asc");
                 }
                 else if (e.ColumnIndex == UHdKNdZvc0b.Index)
                 {
                     this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
                     sortOrders = new Dictionary<string, string>();
-                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey(dHRKpNJ30LD.DataPropertyName))
+                    if (this.m_SortOrders[m_StatisticsType].ContainsKey(dHRKpNJ30LD.DataPropertyName))
                     {
-                        sortOrders.Add(dHRKpNJ30LD.DataPropertyName, this.axPKAg8RQqS[HZnKAoHFHby][dHRKpNJ30LD.DataPropertyName] == "desc" ? "asc" : "desc");
+                        sortOrders.Add(dHRKpNJ30LD.DataPropertyName, this.m_SortOrders[m_StatisticsType][dHRKpNJ30LD.DataPropertyName] == "desc" ? "asc" : "desc");
                     }
                     else
                     {
                         sortOrders.Add(dHRKpNJ30LD.DataPropertyName, "desc");
                         this.YwbKAf0MAQk.IsDescendingSorted = false;
                     }
-                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
-                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
-                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][dHRKpNJ30LD.DataPropertyName] == "asc");
+                    this.m_SortOrders.Remove(m_StatisticsType);
+                    this.m_SortOrders.Add(m_StatisticsType, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.m_SortOrders[m_StatisticsType][dHRKpNJ30LD.DataPropertyName] == "asc");
                 }
                 else if (e.ColumnIndex == pfAKNKV8mfL.Index)
                 {
@@ -123,18 +123,18 @@ namespace evverel
                     // null and 10 the key evaluates to ABS(5+0-10) = 5.
                     sortExpression = string.Format("ABS(ifnull({0},0)+ifnull({1},0)-ifnull({2},0))", kAMKNMowOvi.DataPropertyName, XqUKNZb3OxH.DataPropertyName, RnxKN7ONRlJ.DataPropertyName);
                     sortOrders = new Dictionary<string, string>();
-                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey(sortExpression))
+                    if (this.m_SortOrders[m_StatisticsType].ContainsKey(sortExpression))
                     {
-                        sortOrders.Add(sortExpression, this.axPKAg8RQqS[HZnKAoHFHby][sortExpression] == "desc" ? "asc" : "desc");
+                        sortOrders.Add(sortExpression, this.m_SortOrders[m_StatisticsType][sortExpression] == "desc" ? "asc" : "desc");
                     }
                     else
                     {
                         sortOrders.Add(sortExpression, "desc");
                         this.YwbKAf0MAQk.IsDescendingSorted = false;
                     }
-                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
-                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
-                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][sortExpression] == "asc");
+                    this.m_SortOrders.Remove(m_StatisticsType);
+                    this.m_SortOrders.Add(m_StatisticsType, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.m_SortOrders[m_StatisticsType][sortExpression] == "asc");
                 }
                 else if (e.ColumnIndex == PERKp9p0ElY.Index)
                 {
@@ -143,12 +143,12 @@ namespace evverel
                     // Toggling happens only when all four count keys are present. If any one is
                     // missing, all four reset to "desc" together, so they always move in the same
                     // direction.
-                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey("TotalCount") && this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey("EmptyCarHaulCount") && this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey("TrainHaulCount") && this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey("MotorcycleCount"))
+                    if (this.m_SortOrders[m_StatisticsType].ContainsKey("TotalCount") && this.m_SortOrders[m_StatisticsType].ContainsKey("EmptyCarHaulCount") && this.m_SortOrders[m_StatisticsType].ContainsKey("TrainHaulCount") && this.m_SortOrders[m_StatisticsType].ContainsKey("MotorcycleCount"))
                     {
-                        sortOrders.Add("TotalCount", this.axPKAg8RQqS[HZnKAoHFHby]["TotalCount"] == "desc" ? "asc" : "desc");
-                        sortOrders.Add("EmptyCarHaulCount", this.axPKAg8RQqS[HZnKAoHFHby]["EmptyCarHaulCount"] == "desc" ? "asc" : "desc");
-                        sortOrders.Add("TrainHaulCount", this.axPKAg8RQqS[HZnKAoHFHby]["TrainHaulCount"] == "desc" ? "asc" : "desc");
-                        sortOrders.Add("MotorcycleCount", this.axPKAg8RQqS[HZnKAoHFHby]["MotorcycleCount"] == "desc" ? "asc" : "desc");
+                        sortOrders.Add("TotalCount", this.m_SortOrders[m_StatisticsType]["TotalCount"] == "desc" ? "asc" : "desc");
+                        sortOrders.Add("EmptyCarHaulCount", this.m_SortOrders[m_StatisticsType]["EmptyCarHaulCount"] == "desc" ? "asc" : "desc");
+                        sortOrders.Add("TrainHaulCount", this.m_SortOrders[m_StatisticsType]["TrainHaulCount"] == "desc" ? "asc" : "desc");
+                        sortOrders.Add("MotorcycleCount", this.m_SortOrders[m_StatisticsType]["MotorcycleCount"] == "desc" ? "asc" : "desc");
                     }
                     else
                     {
@@ -158,26 +158,26 @@ namespace evverel
                         sortOrders.Add("MotorcycleCount", "desc");
                         this.YwbKAf0MAQk.IsDescendingSorted = false;
                     }
-                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
-                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
-                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby]["TotalCount"] != "asc");
+                    this.m_SortOrders.Remove(m_StatisticsType);
+                    this.m_SortOrders.Add(m_StatisticsType, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.m_SortOrders[m_StatisticsType]["TotalCount"] != "asc");
                 }
                 else if (e.ColumnIndex == BK4KpGCUHBw.Index)
                 {
                     this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
                     sortOrders = new Dictionary<string, string>();
-                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey(EdfKpdK40b0.DataPropertyName))
+                    if (this.m_SortOrders[m_StatisticsType].ContainsKey(EdfKpdK40b0.DataPropertyName))
                     {
-                        sortOrders.Add(EdfKpdK40b0.DataPropertyName, this.axPKAg8RQqS[HZnKAoHFHby][EdfKpdK40b0.DataPropertyName] == "desc" ? "asc" : "desc");
+                        sortOrders.Add(EdfKpdK40b0.DataPropertyName, this.m_SortOrders[m_StatisticsType][EdfKpdK40b0.DataPropertyName] == "desc" ? "asc" : "desc");
                     }
                     else
                     {
                         sortOrders.Add(EdfKpdK40b0.DataPropertyName, "desc");
                         this.YwbKAf0MAQk.IsDescendingSorted = false;
                     }
-                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
-                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
-                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][EdfKpdK40b0.DataPropertyName] == "asc");
+                    this.m_SortOrders.Remove(m_StatisticsType);
+                    this.m_SortOrders.Add(m_StatisticsType, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.m_SortOrders[m_StatisticsType][EdfKpdK40b0.DataPropertyName] == "asc");
                 }
                 else if (e.ColumnIndex == p2kKp6JiuJ3.Index)
                 {
@@ -186,18 +186,18 @@ namespace evverel
                     // null the key evaluates to ABS(10-0) = 10.
                     sortExpression = string.Format("ABS({0}-ifnull({1},0))", cIBKNjrDG3j.DataPropertyName, qxVKNmM8PXZ.DataPropertyName);
                     sortOrders = new Dictionary<string, string>();
-                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey(sortExpression))
+                    if (this.m_SortOrders[m_StatisticsType].ContainsKey(sortExpression))
                     {
-                        sortOrders.Add(sortExpression, this.axPKAg8RQqS[HZnKAoHFHby][sortExpression] == "desc" ? "asc" : "desc");
+                        sortOrders.Add(sortExpression, this.m_SortOrders[m_StatisticsType][sortExpression] == "desc" ? "asc" : "desc");
                     }
                     else
                     {
                         sortOrders.Add(sortExpression, "desc");
                         this.YwbKAf0MAQk.IsDescendingSorted = false;
                     }
-                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
-                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
-                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][sortExpression] == "asc");
+                    this.m_SortOrders.Remove(m_StatisticsType);
+                    this.m_SortOrders.Add(m_StatisticsType, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.m_SortOrders[m_StatisticsType][sortExpression] == "asc");
                 }
                 else if (e.ColumnIndex == mMIKpViOYXn.Index)
                 {
@@ -206,18 +206,18 @@ namespace evverel
                     // 5, null, 3, 2 gives ABS(20-5-0-3-2) = 10.
                     sortExpression = string.Format("ABS({0}-ifnull({1},0)-ifnull({2},0)-ifnull({3},0)-ifnull({4},0))", cIBKNjrDG3j.DataPropertyName, qxVKNmM8PXZ.DataPropertyName, BEYKphBxYmA.DataPropertyName, r0EKpCh83WY.DataPropertyName, vFoKp1qnPDO.DataPropertyName);
                     sortOrders = new Dictionary<string, string>();
-                    if (this.axPKAg8RQqS[HZnKAoHFHby].ContainsKey(sortExpression))
+                    if (this.m_SortOrders[m_StatisticsType].ContainsKey(sortExpression))
                     {
-                        sortOrders.Add(sortExpression, this.axPKAg8RQqS[HZnKAoHFHby][sortExpression] == "desc" ? "asc" : "desc");
+                        sortOrders.Add(sortExpression, this.m_SortOrders[m_StatisticsType][sortExpression] == "desc" ? "asc" : "desc");
                     }
                     else
                     {
                         sortOrders.Add(sortExpression, "desc");
                         this.YwbKAf0MAQk.IsDescendingSorted = false;
                     }
-                    this.axPKAg8RQqS.Remove(HZnKAoHFHby);
-                    this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
-                    this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][sortExpression] == "asc");
+                    this.m_SortOrders.Remove(m_StatisticsType);
+                    this.m_SortOrders.Add(m_StatisticsType, sortOrders);
+                    this.YwbKAf0MAQk.IsDescendingSorted = (this.m_SortOrders[m_StatisticsType][sortExpression] == "asc");
                 }
                 else
                 {
@@ -231,79 +231,79 @@ namespace evverel
                     {
                         propertyName = "BelongToStation";
                     }
-                    if (this.axPKAg8RQqS[HZnKAoHFHby].Keys.Contains(propertyName))
+                    if (this.m_SortOrders[m_StatisticsType].Keys.Contains(propertyName))
                     {
-                        sortOrders.Add(propertyName, this.axPKAg8RQqS[HZnKAoHFHby][propertyName] == "desc" ? "asc" : "desc");
-                        this.axPKAg8RQqS.Remove(HZnKAoHFHby);
-                        this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
-                        this.YwbKAf0MAQk.IsDescendingSorted = (this.axPKAg8RQqS[HZnKAoHFHby][propertyName] == "asc");
+                        sortOrders.Add(propertyName, this.m_SortOrders[m_StatisticsType][propertyName] == "desc" ? "asc" : "desc");
+                        this.m_SortOrders.Remove(m_StatisticsType);
+                        this.m_SortOrders.Add(m_StatisticsType, sortOrders);
+                        this.YwbKAf0MAQk.IsDescendingSorted = (this.m_SortOrders[m_StatisticsType][propertyName] == "asc");
                     }
                     else
                     {
-                        this.axPKAg8RQqS.Remove(HZnKAoHFHby);
+                        this.m_SortOrders.Remove(m_StatisticsType);
                         sortOrders.Add(propertyName, "desc");
-                        this.axPKAg8RQqS.Add(HZnKAoHFHby, sortOrders);
+                        this.m_SortOrders.Add(m_StatisticsType, sortOrders);
                         this.YwbKAf0MAQk.IsDescendingSorted = false;
                     }
                 }
                 // The cached lists are cleared before the re-query, so the in-memory sort path
                 // cannot act on rows loaded under the old order.
-                this.TDUKAnN2948.Clear();
+                this.m_PageRecords.Clear();
                 // For a view type with no case here, the cache is still cleared but nothing is
                 // reloaded.
-                switch (HZnKAoHFHby)
+                switch (m_StatisticsType)
                 {
                     case UCDynamicType.OneReceipt:
                         // When no station is selected, a null station id is passed to the query.
-                        eFWKVmfYcH7(QueryType.Receipts_OneStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        RequestReceiptList(QueryType.Receipts_OneStation, m_SelectedStation == null ? null : m_SelectedStation.StationId, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
 
                         break;
                     case UCDynamicType.DepartCar:
-                        rKVKV3vu7gX(QueryType.CarDepartById, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        RequestCarList(QueryType.CarDepartById, m_SelectedStation == null ? null : m_SelectedStation.StationId, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
 
                         break;
                     case UCDynamicType.OneOutSourcing:
-                        jpnKVWMVhJL(QueryType.OutsourcingOneStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        RequestOutsourcingList(QueryType.OutsourcingOneStation, m_SelectedStation == null ? null : m_SelectedStation.StationId, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
 
                         break;
                     case UCDynamicType.OneTransportSourcing:
-                        c9WKVf5Fpm6(QueryType.TransportOneStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        RequestTransportList(QueryType.TransportOneStation, m_SelectedStation == null ? null : m_SelectedStation.StationId, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
 
                         break;
                     case UCDynamicType.Car:
-                        rKVKV3vu7gX(QueryType.CarShowById, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        RequestCarList(QueryType.CarShowById, m_SelectedStation == null ? null : m_SelectedStation.StationId, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
 
                         break;
                     case UCDynamicType.TwoOutSourcing:
-                        jpnKVWMVhJL(QueryType.OutsourcingTwoStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        RequestOutsourcingList(QueryType.OutsourcingTwoStation, m_SelectedStation == null ? null : m_SelectedStation.StationId, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
 
                         break;
                     case UCDynamicType.TwoTransportSourcing:
-                        c9WKVf5Fpm6(QueryType.TransportTwoStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        RequestTransportList(QueryType.TransportTwoStation, m_SelectedStation == null ? null : m_SelectedStation.StationId, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
 
                         break;
                     case UCDynamicType.ReceiptsForDate:
                         // Date views query a single day taken from qL6KASNRMwc.SelectDate, using
                         // the page and sort map captured above.
-                        eMTKV4UIon0(QueryType.Receipts_OneStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        RequestReceiptStatistics(QueryType.Receipts_OneStation, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
 
                         break;
                     case UCDynamicType.CarForDate:
-                        rNSKVOst80m(QueryType.CarShowById, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        RequestCarStatistics(QueryType.CarShowById, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
 
                         break;
                     case UCDynamicType.OutSourcingForDate:
-                        aNUKVSkxXU4(QueryType.OutsourcingOneStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        RequestOutsourcingStatistics(QueryType.OutsourcingOneStation, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
 
                         break;
                     case UCDynamicType.TransportForDate:
-                        REjKVx1i3F9(QueryType.TransportOneStation, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        RequestTransportStatistics(QueryType.TransportOneStation, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
 
                         break;
                     case UCDynamicType.ArriverDelForDate:
                         // This view uses the same loader as CarForDate and differs only in the
                         // query type.
-                        rNSKVOst80m(QueryType.ArriverDelByDate, xTQKA6W0Lu0 == null ? null : xTQKA6W0Lu0.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.UA0KAjh0KV6, axPKAg8RQqS[HZnKAoHFHby]);
+                        RequestCarStatistics(QueryType.ArriverDelByDate, m_SelectedStation == null ? null : m_SelectedStation.StationId, qL6KASNRMwc.SelectDate, StatisticsTimeType.Day, this.m_CurrentPage, m_SortOrders[m_StatisticsType]);
 
                         break;
                 }
@@ -322,7 +322,7 @@ namespace evverel
                 {
                     // The flag is set to true for this column and to false for the other explained
                     // column, so it records which explanation is currently showing.
-                    this.hYKKAAgdwwG = true;
+                    this.m_IsPlanDifferenceTip = true;
                     this.a4pKrx9sP8e.Text = "    实际提取数大于计划数：";
                     // The size and label offset are set on every hover because the two
                     // explanations have different heights and widths.
@@ -340,7 +340,7 @@ namespace evverel
                 }
                 if (e.ColumnIndex == IEUKNacybKF.Index)
                 {
-                    this.hYKKAAgdwwG = false;
+                    this.m_IsPlanDifferenceTip = false;
                     this.a4pKrx9sP8e.Text = "    100%=全部转序/计划转序...";
                     this.OBCKrSX1E8e.Height = 34;
                     this.OBCKrSX1E8e.Width = 211;
@@ -372,13 +372,13 @@ namespace evverel
         {
             // These view types are not paged, so the pager is hidden for them. A new view type
             // shows the pager unless it is added to this list.
-            if (this.HZnKAoHFHby == UCDynamicType.Car ||
-                this.HZnKAoHFHby == UCDynamicType.DepartCar || 
-                this.HZnKAoHFHby == UCDynamicType.CarForDate ||
-                this.HZnKAoHFHby == UCDynamicType.ArriverDelForDate ||
-                this.HZnKAoHFHby == UCDynamicType.TransportForDate ||
-                this.HZnKAoHFHby == UCDynamicType.OneTransportSourcing ||
-                this.HZnKAoHFHby == UCDynamicType.TwoTransportSourcing
+            if (this.m_StatisticsType == UCDynamicType.Car ||
+                this.m_StatisticsType == UCDynamicType.DepartCar || 
+                this.m_StatisticsType == UCDynamicType.CarForDate ||
+                this.m_StatisticsType == UCDynamicType.ArriverDelForDate ||
+                this.m_StatisticsType == UCDynamicType.TransportForDate ||
+                this.m_StatisticsType == UCDynamicType.OneTransportSourcing ||
+                this.m_StatisticsType == UCDynamicType.TwoTransportSourcing
                 )
             {
                 this.rYrKNw1EoYY.Visible = false;

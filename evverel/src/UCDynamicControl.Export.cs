@@ -26,7 +26,7 @@ namespace evverel
             string titleHeader1 = null;
             string titleHeader2 = null;
 
-            switch (HZnKAoHFHby)
+            switch (m_StatisticsType)
             {
                 case UCDynamicType.ReceiptsForDate:
                     bUserX = false;
@@ -141,7 +141,7 @@ namespace evverel
             // set. The date part is year only, year and month, or the full day, depending on which
             // selector is active.
             string strMergeUcHeaderText = string.Format("{0}  {1} {2} {3}",
-                xTQKA6W0Lu0 == null ? "场站" : xTQKA6W0Lu0.StationName,
+                m_SelectedStation == null ? "场站" : m_SelectedStation.StationName,
                 titleHeader1, titleHeader2,
                 (H07KAzD8G9r.IsSelected ?
                         qL6KASNRMwc.SelectDate.ToString("yyyy") :
@@ -203,7 +203,7 @@ namespace evverel
 
                 ExportRows(exportExcelWriter, listColumn, srcUC);
 
-                lt3KABG6pw4(exportExcelWriter, listColumn, this.YwbKAf0MAQk == srcUC);
+                ExportTotalsRow(exportExcelWriter, listColumn, this.YwbKAf0MAQk == srcUC);
 
                 exportExcelWriter.Save(saveFileDialog.FileName);
 

@@ -22,31 +22,31 @@ namespace evverel
         /// <summary>
         /// 当前统计类型
         /// </summary>
-        private UCDynamicType HZnKAoHFHby;
+        private UCDynamicType m_StatisticsType;
         /// <summary>
         /// 各统计类型的排序：列属性（或表达式）→ asc/desc
         /// </summary>
-        private Dictionary<UCDynamicType, Dictionary<string, string>> axPKAg8RQqS = new Dictionary<UCDynamicType, Dictionary<string, string>>();
+        private Dictionary<UCDynamicType, Dictionary<string, string>> m_SortOrders = new Dictionary<UCDynamicType, Dictionary<string, string>>();
         /// <summary>
         /// 所选网点（null 为全部）
         /// </summary>
-        private StationDTO xTQKA6W0Lu0;
+        private StationDTO m_SelectedStation;
         /// <summary>
         /// 当前页
         /// </summary>
-        private int UA0KAjh0KV6 = 1;
+        private int m_CurrentPage = 1;
         /// <summary>
         /// 已查到的页：页码 → 该页记录
         /// </summary>
-        private Dictionary<int, object> TDUKAnN2948 = new Dictionary<int, object>();
+        private Dictionary<int, object> m_PageRecords = new Dictionary<int, object>();
         /// <summary>
         /// 列头提示是否为计划与实际之差的说明
         /// </summary>
-        private bool hYKKAAgdwwG;
+        private bool m_IsPlanDifferenceTip;
         /// <summary>
         /// 网点按钮的当前页（每页 10 个）
         /// </summary>
-        private int j3LKAhFn8Yv = 1;
+        private int m_StationPage = 1;
         /// <summary>
         /// 表格显示的是干线记录（否则开单记录）
         /// </summary>
@@ -61,11 +61,11 @@ namespace evverel
             this.InitializeComponent();
             foreach (UCDynamicType item in Enum.GetValues(typeof(UCDynamicType)))
             {
-                this.axPKAg8RQqS[item] = new Dictionary<string, string>();
+                this.m_SortOrders[item] = new Dictionary<string, string>();
             }
-            this.HZnKAoHFHby = type;
-            this.xTQKA6W0Lu0 = new StationDTO { StationId = StaticDatas.InputStationId, StationName = StaticDatas.InputStationName };
-            this.io8KAMZQ9hc.Text = this.CX7KrwMme1x.Text = this.xTQKA6W0Lu0.StationName;
+            this.m_StatisticsType = type;
+            this.m_SelectedStation = new StationDTO { StationId = StaticDatas.InputStationId, StationName = StaticDatas.InputStationName };
+            this.io8KAMZQ9hc.Text = this.CX7KrwMme1x.Text = this.m_SelectedStation.StationName;
             this.qL6KASNRMwc.SelectDate = StaticDatas.EnvironmentDateTime;
             this.V2RKAOKuyv3.Visible = false;
             this.YwbKAf0MAQk.AutoGenerateColumns = false;
@@ -81,7 +81,7 @@ namespace evverel
             this.ReloadPanel(1);
             base.Load += delegate
             {
-                string name = this.HZnKAoHFHby.ToString();
+                string name = this.m_StatisticsType.ToString();
                 (name.EndsWith("ForYear") ? this.H07KAzD8G9r : name.EndsWith("ForMonth") ? this.I8MKA0vb34e : this.WLxKAxG54Jk).OnItemClicked();
             };
         }
@@ -136,7 +136,7 @@ namespace evverel
         {
             foreach (DataGridViewRow row in this.YwbKAf0MAQk.Rows)
             {
-                row.Cells[this.pfAKNKV8mfL.Index].Value = (this.rYrKNw1EoYY.Visible ? (this.UA0KAjh0KV6 - 1) * StatisticsPageSize : 0) + row.Index + 1;
+                row.Cells[this.pfAKNKV8mfL.Index].Value = (this.rYrKNw1EoYY.Visible ? (this.m_CurrentPage - 1) * StatisticsPageSize : 0) + row.Index + 1;
                 StatisticsConsignmentDTO note = row.DataBoundItem as StatisticsConsignmentDTO;
                 StatisticsLoadingDTO car = row.DataBoundItem as StatisticsLoadingDTO;
                 if (note != null)
@@ -152,13 +152,13 @@ namespace evverel
                     row.Cells[this.mMIKpViOYXn.Index].Value = netFreight - car.TotalVehicleFee.GetValueOrDefault(0) - car.DepartureHandlingFee.GetValueOrDefault(0) - car.ArrivalHandlingFee.GetValueOrDefault(0);
                 }
             }
-            this.DR5KVRslt0d();
+            this.UpdateSummaryLabels();
         }
 
         /// <summary>
         /// 合计标签移到各自的列下
         /// </summary>
-        private void DR5KVRslt0d()
+        private void UpdateSummaryLabels()
         {
             if (this.m_IsLoadingView)
             {
@@ -173,7 +173,7 @@ namespace evverel
         /// <summary>
         /// 导出的合计行：数值列各自相加
         /// </summary>
-        private void lt3KABG6pw4(ExcelWriter exportExcelWriter, List<DataGridViewColumn> listColumn, bool isMainGrid)
+        private void ExportTotalsRow(ExcelWriter exportExcelWriter, List<DataGridViewColumn> listColumn, bool isMainGrid)
         {
             XDataGridViewBase grid = isMainGrid ? this.YwbKAf0MAQk : this.V2RKAOKuyv3;
             exportExcelWriter.CreateRow();
@@ -198,30 +198,30 @@ namespace evverel
         /// </summary>
         private void QueryStatistics(int pageIndex)
         {
-            string station = this.xTQKA6W0Lu0 == null ? null : this.xTQKA6W0Lu0.StationId;
-            string name = this.HZnKAoHFHby.ToString();
+            string station = this.m_SelectedStation == null ? null : this.m_SelectedStation.StationId;
+            string name = this.m_StatisticsType.ToString();
             StatisticsTimeType timeType = name.EndsWith("ForYear") ? StatisticsTimeType.Year : name.EndsWith("ForMonth") ? StatisticsTimeType.Month : StatisticsTimeType.Day;
-            Dictionary<string, string> orderList = this.axPKAg8RQqS[this.HZnKAoHFHby];
-            this.TDUKAnN2948.Clear();
+            Dictionary<string, string> orderList = this.m_SortOrders[this.m_StatisticsType];
+            this.m_PageRecords.Clear();
             if (name.StartsWith("Receipts"))
             {
-                this.eMTKV4UIon0(QueryType.Receipts_OneStation, station, this.qL6KASNRMwc.SelectDate, timeType, pageIndex, orderList);
+                this.RequestReceiptStatistics(QueryType.Receipts_OneStation, station, this.qL6KASNRMwc.SelectDate, timeType, pageIndex, orderList);
             }
             else if (name.StartsWith("CarFor"))
             {
-                this.rNSKVOst80m(QueryType.CarShowById, station, this.qL6KASNRMwc.SelectDate, timeType, pageIndex, orderList);
+                this.RequestCarStatistics(QueryType.CarShowById, station, this.qL6KASNRMwc.SelectDate, timeType, pageIndex, orderList);
             }
             else if (name.StartsWith("ArriverDel"))
             {
-                this.rNSKVOst80m(QueryType.ArriverDelByDate, station, this.qL6KASNRMwc.SelectDate, timeType, pageIndex, orderList);
+                this.RequestCarStatistics(QueryType.ArriverDelByDate, station, this.qL6KASNRMwc.SelectDate, timeType, pageIndex, orderList);
             }
-            else if (this.HZnKAoHFHby == UCDynamicType.DepartCar || this.HZnKAoHFHby == UCDynamicType.Car)
+            else if (this.m_StatisticsType == UCDynamicType.DepartCar || this.m_StatisticsType == UCDynamicType.Car)
             {
-                this.rKVKV3vu7gX(QueryType.CarDepartById, station, pageIndex, orderList);
+                this.RequestCarList(QueryType.CarDepartById, station, pageIndex, orderList);
             }
             else
             {
-                this.eFWKVmfYcH7(QueryType.Receipts_OneStation, station, pageIndex, orderList);
+                this.RequestReceiptList(QueryType.Receipts_OneStation, station, pageIndex, orderList);
             }
         }
 
@@ -231,68 +231,68 @@ namespace evverel
         private void RequestStatistics(QueryType queryType, string stationId, DateTime? date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
         {
             this.UpdatePagerVisibility();
-            this.UA0KAjh0KV6 = pageIndex;
+            this.m_CurrentPage = pageIndex;
             this.YwbKAf0MAQk.IsShowLoading = true;
             object[] args = { (int)queryType, stationId, date, (int)timeType, (int?)pageIndex, this.rYrKNw1EoYY.Visible ? (int?)StatisticsPageSize : null, orderList };
             MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.GetStatisticsListByPage, this, args));
         }
 
         /// <summary>开单（不限日期）</summary>
-        private void eFWKVmfYcH7(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
+        private void RequestReceiptList(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
         {
             this.RequestStatistics(queryType, stationId, null, StatisticsTimeType.Day, pageIndex, orderList);
         }
 
         /// <summary>发车（不限日期）</summary>
-        private void rKVKV3vu7gX(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
+        private void RequestCarList(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
         {
             this.RequestStatistics(queryType, stationId, null, StatisticsTimeType.Day, pageIndex, orderList);
         }
 
         /// <summary>外协（不限日期）</summary>
-        private void jpnKVWMVhJL(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
+        private void RequestOutsourcingList(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
         {
             this.RequestStatistics(queryType, stationId, null, StatisticsTimeType.Day, pageIndex, orderList);
         }
 
         /// <summary>配转（不限日期）</summary>
-        private void c9WKVf5Fpm6(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
+        private void RequestTransportList(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
         {
             this.RequestStatistics(queryType, stationId, null, StatisticsTimeType.Day, pageIndex, orderList);
         }
 
         /// <summary>提货清单（不限日期）</summary>
-        private void fNJKViPnQR1(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
+        private void RequestPickUpList(QueryType queryType, string stationId, int pageIndex, Dictionary<string, string> orderList)
         {
             this.RequestStatistics(queryType, stationId, null, StatisticsTimeType.Day, pageIndex, orderList);
         }
 
         /// <summary>开单统计</summary>
-        private void eMTKV4UIon0(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
+        private void RequestReceiptStatistics(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
         {
             this.RequestStatistics(queryType, stationId, date, timeType, pageIndex, orderList);
         }
 
         /// <summary>干线（发车、到车）统计</summary>
-        private void rNSKVOst80m(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
+        private void RequestCarStatistics(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
         {
             this.RequestStatistics(queryType, stationId, date, timeType, pageIndex, orderList);
         }
 
         /// <summary>外协统计</summary>
-        private void aNUKVSkxXU4(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
+        private void RequestOutsourcingStatistics(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
         {
             this.RequestStatistics(queryType, stationId, date, timeType, pageIndex, orderList);
         }
 
         /// <summary>配转统计</summary>
-        private void REjKVx1i3F9(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
+        private void RequestTransportStatistics(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
         {
             this.RequestStatistics(queryType, stationId, date, timeType, pageIndex, orderList);
         }
 
         /// <summary>提到货统计</summary>
-        private void dSFKV05FFsK(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
+        private void RequestTakeDelStatistics(QueryType queryType, string stationId, DateTime date, StatisticsTimeType timeType, int pageIndex, Dictionary<string, string> orderList)
         {
             this.RequestStatistics(queryType, stationId, date, timeType, pageIndex, orderList);
         }
@@ -314,11 +314,11 @@ namespace evverel
                 return;
             }
             this.rYrKNw1EoYY.TotalPage = ((int)result[0] + StatisticsPageSize - 1) / StatisticsPageSize;
-            this.rYrKNw1EoYY.CurrentPage = this.UA0KAjh0KV6;
+            this.rYrKNw1EoYY.CurrentPage = this.m_CurrentPage;
             if (result[1] != null)
             {
                 List<StatisticsConsignmentDTO> notes = (List<StatisticsConsignmentDTO>)result[1];
-                this.TDUKAnN2948[this.UA0KAjh0KV6] = notes;
+                this.m_PageRecords[this.m_CurrentPage] = notes;
                 this.ShowStatisticsColumns(false);
                 this.YwbKAf0MAQk.DataSource = notes;
                 this.ShowConsignmentStatistics(true, msg, (StatisticsConsignmentDTO)result[3]);
@@ -326,7 +326,7 @@ namespace evverel
             else
             {
                 List<StatisticsLoadingDTO> cars = (List<StatisticsLoadingDTO>)result[2] ?? new List<StatisticsLoadingDTO>();
-                this.TDUKAnN2948[this.rYrKNw1EoYY.Visible ? this.UA0KAjh0KV6 : 1] = cars;
+                this.m_PageRecords[this.rYrKNw1EoYY.Visible ? this.m_CurrentPage : 1] = cars;
                 this.ShowStatisticsColumns(true);
                 this.ShowListWithExecuted(cars);
                 this.ShowLoadingStatistics(true, msg, (StatisticsLoadingDTO)result[4]);
@@ -375,7 +375,7 @@ namespace evverel
         {
             Form popupForm = null;
             object pageContent;
-            this.TDUKAnN2948.TryGetValue(this.rYrKNw1EoYY.Visible ? this.UA0KAjh0KV6 : 1, out pageContent);
+            this.m_PageRecords.TryGetValue(this.rYrKNw1EoYY.Visible ? this.m_CurrentPage : 1, out pageContent);
             if (noteType == EnumNoteType.接货单 && pageContent is List<StatisticsConsignmentDTO>)
             {
                 popupForm = new ConsignmentNoteForm(true, noteNumber);
@@ -386,7 +386,7 @@ namespace evverel
                 StatisticsLoadingDTO car = ((List<StatisticsLoadingDTO>)pageContent).Find(c => c.LoadingNoteNumber == loadingNumber);
                 if (car != null)
                 {
-                    popupForm = new OperationDetailForm(false, this.xTQKA6W0Lu0 == null ? null : this.xTQKA6W0Lu0.StationId, noteType == EnumNoteType.到付单, noteNumber, car);
+                    popupForm = new OperationDetailForm(false, this.m_SelectedStation == null ? null : this.m_SelectedStation.StationId, noteType == EnumNoteType.到付单, noteNumber, car);
                 }
             }
             if (popupForm == null)
@@ -414,12 +414,12 @@ namespace evverel
         /// </summary>
         private void SwitchStatisticsPeriod(string period, EnumCalendarPickerType pickerType)
         {
-            string name = this.HZnKAoHFHby.ToString();
+            string name = this.m_StatisticsType.ToString();
             int cut = name.IndexOf("For");
             UCDynamicType type;
             if (cut > 0 && Enum.TryParse(name.Substring(0, cut) + period, out type))
             {
-                this.HZnKAoHFHby = type;
+                this.m_StatisticsType = type;
             }
             this.qL6KASNRMwc.CalendarPickerType = pickerType;
             this.QueryStatistics(1);
@@ -458,7 +458,7 @@ namespace evverel
         /// <summary>重查当前页</summary>
         private void SY2KAE3fylI_Click(object sender, EventArgs e)
         {
-            this.QueryStatistics(this.UA0KAjh0KV6);
+            this.QueryStatistics(this.m_CurrentPage);
         }
 
         /// <summary>导出表格</summary>
@@ -485,13 +485,13 @@ namespace evverel
         /// <summary>网点下一页</summary>
         private void kNYKAPbS6Mk_Click(object sender, EventArgs e)
         {
-            this.ReloadPanel(this.j3LKAhFn8Yv + 1);
+            this.ReloadPanel(this.m_StationPage + 1);
         }
 
         /// <summary>网点上一页</summary>
         private void lYGKAl7Jbeg_Click(object sender, EventArgs e)
         {
-            this.ReloadPanel(this.j3LKAhFn8Yv - 1);
+            this.ReloadPanel(this.m_StationPage - 1);
         }
 
         /// <summary>
@@ -499,19 +499,19 @@ namespace evverel
         /// </summary>
         private void ReloadPanel(int pageIndex)
         {
-            List<StationDTO> stations = StaticDatas.listStation ?? new List<StationDTO> { this.xTQKA6W0Lu0 };
+            List<StationDTO> stations = StaticDatas.listStation ?? new List<StationDTO> { this.m_SelectedStation };
             int pages = Math.Max(1, (stations.Count + 9) / 10);
-            this.j3LKAhFn8Yv = Math.Min(Math.Max(pageIndex, 1), pages);
-            this.lYGKAl7Jbeg.Enabled = this.j3LKAhFn8Yv > 1;
-            this.kNYKAPbS6Mk.Enabled = this.j3LKAhFn8Yv < pages;
+            this.m_StationPage = Math.Min(Math.Max(pageIndex, 1), pages);
+            this.lYGKAl7Jbeg.Enabled = this.m_StationPage > 1;
+            this.kNYKAPbS6Mk.Enabled = this.m_StationPage < pages;
             this.RggKAHZsMG4.Controls.Clear();
-            foreach (StationDTO station in stations.Skip((this.j3LKAhFn8Yv - 1) * 10).Take(10))
+            foreach (StationDTO station in stations.Skip((this.m_StationPage - 1) * 10).Take(10))
             {
                 TabItemButton button = new TabItemButton { Text = station.StationName, Tag = station, Width = this.RggKAHZsMG4.Width - 4, Height = 30, Top = this.RggKAHZsMG4.Controls.Count * 32 };
                 button.Click += delegate(object sender, EventArgs e)
                 {
-                    this.xTQKA6W0Lu0 = (StationDTO)((Control)sender).Tag;
-                    this.io8KAMZQ9hc.Text = this.CX7KrwMme1x.Text = this.xTQKA6W0Lu0.StationName;
+                    this.m_SelectedStation = (StationDTO)((Control)sender).Tag;
+                    this.io8KAMZQ9hc.Text = this.CX7KrwMme1x.Text = this.m_SelectedStation.StationName;
                     this.QueryStatistics(1);
                 };
                 this.RggKAHZsMG4.Controls.Add(button);

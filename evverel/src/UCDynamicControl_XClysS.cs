@@ -9,7 +9,7 @@ namespace evverel
         private void RefreshVisibleGrid()
         {
             // Runs before either refresh, so the grid redraws with the prepared state.
-            DR5KVRslt0d();
+            UpdateSummaryLabels();
             // Only one of the two grids is refreshed; when YwbKAf0MAQk is hidden, V2RKAOKuyv3 is
             // taken to be the one on screen.
             if (YwbKAf0MAQk.Visible)
