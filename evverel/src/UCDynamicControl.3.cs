@@ -134,8 +134,8 @@ namespace evverel
                 if (m_SelectedStation != null)
                 {
                     tDxKA1bncd7 = false;
-                    io8KAMZQ9hc.Text = m_SelectedStation.StationName;
-                    CX7KrwMme1x.Text = m_SelectedStation.StationName;
+                    lblStationName.Text = m_SelectedStation.StationName;
+                    lblStationToggle.Text = m_SelectedStation.StationName;
                     // The page count is rebuilt for the chosen station only when W2KKAQFQm0u is
                     // set.
                     if (W2KKAQFQm0u)
@@ -145,8 +145,8 @@ namespace evverel
             else
             {
                 m_SelectedStation = null;
-                io8KAMZQ9hc.Text = (sender as TabItemButton).Text;
-                CX7KrwMme1x.Text = (sender as TabItemButton).Text;
+                lblStationName.Text = (sender as TabItemButton).Text;
+                lblStationToggle.Text = (sender as TabItemButton).Text;
                 tDxKA1bncd7 = true;
             }
 
@@ -176,7 +176,7 @@ namespace evverel
                                 i.Visible = false;
                                 if (tabButton6 != null)
                                 {
-                                    WLxKAxG54Jk.OnItemClicked();
+                                    lblByDate.OnItemClicked();
                                     tabButton6.OnItemClick();
                                     m_StatisticsType = UCDynamicType.ReceiptsForDate;//交接班item  
                                 }
@@ -227,17 +227,17 @@ namespace evverel
             if (m_StationPage < maxPageNum)
             {
 
-                lYGKAl7Jbeg.Enabled = true;
+                btnPreviousStations.Enabled = true;
                 m_StationPage++;
                 ReloadPanel(m_StationPage);
                 if (m_StationPage == maxPageNum)
                 {
-                    kNYKAPbS6Mk.Enabled = false;
+                    btnNextStations.Enabled = false;
                 }
             }
             else
             {
-                kNYKAPbS6Mk.Enabled = false;
+                btnNextStations.Enabled = false;
             }
 
 
@@ -254,17 +254,17 @@ namespace evverel
             // The page never drops below 1. Moving back re-enables the Next button.
             if (m_StationPage > 1)
             {
-                kNYKAPbS6Mk.Enabled = true;
+                btnNextStations.Enabled = true;
                 m_StationPage--;
                 ReloadPanel(m_StationPage);
                 if (m_StationPage <= 1)
                 {
-                    lYGKAl7Jbeg.Enabled = false;
+                    btnPreviousStations.Enabled = false;
                 }
             }
             else
             {
-                lYGKAl7Jbeg.Enabled = false;
+                btnPreviousStations.Enabled = false;
             }
 
         }

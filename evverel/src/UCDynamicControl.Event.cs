@@ -63,7 +63,7 @@ namespace evverel
 
                 // This is the same one-step adjustment as for the main grid, but it checks the
                 // pointer against the second-level grid.
-                if (!V2RKAOKuyv3.ClientRectangle.Contains(V2RKAOKuyv3.PointToClient(MousePosition)))
+                if (!dgvSecondLevel.ClientRectangle.Contains(dgvSecondLevel.PointToClient(MousePosition)))
                 {
                     if (e.NewValue == 0)
                     {
@@ -103,12 +103,12 @@ namespace evverel
                 //回执单
                 if (e.ColumnIndex == BjRKpm0J7qu.Index || e.ColumnIndex == OVEKE9pGS69.Index || e.ColumnIndex == OeRKp7bh6X4.Index)
                 {
-                    string text = string.Format("חTX9־ּٛܫټܺٙٛט٦ػ׼אןؤY", V2RKAOKuyv3.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-                    Rectangle rect = V2RKAOKuyv3.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+                    string text = string.Format("חTX9־ּٛܫټܺٙٛט٦ػ׼אןؤY", dgvSecondLevel.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                    Rectangle rect = dgvSecondLevel.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
                     // This converts the cell rectangle from grid coordinates by adding the grid's
-                    // offset and Lv6KAWxFfV0's offset. For example, a cell at (10,20) in a grid at
-                    // (5,5) inside Lv6KAWxFfV0 at (100,50) becomes (115,75).
-                    rect.Offset(V2RKAOKuyv3.Left + Lv6KAWxFfV0.Left, V2RKAOKuyv3.Top + Lv6KAWxFfV0.Top);
+                    // offset and pnlGrids's offset. For example, a cell at (10,20) in a grid at
+                    // (5,5) inside pnlGrids at (100,50) becomes (115,75).
+                    rect.Offset(dgvSecondLevel.Left + pnlGrids.Left, dgvSecondLevel.Top + pnlGrids.Top);
                     // Car, outsourcing and transport views open nothing from these columns.
                     // Receipt-type views pass Rectangle.Empty instead of the cell position.
                     switch (this.m_StatisticsType)
@@ -152,9 +152,9 @@ namespace evverel
                 {
                     // The date jump applies only while one of these two items is selected. Clicks
                     // in any other view do nothing.
-                    if (this.I8MKA0vb34e.IsSelected || this.H07KAzD8G9r.IsSelected)
+                    if (this.lblByMonth.IsSelected || this.lblByYear.IsSelected)
                     {
-                        string text = string.Format("חTX9־·ٛט٦ػ׼אןؤY", V2RKAOKuyv3.Rows[e.RowIndex].Cells[PkmKELo4JGm.Name].Value);
+                        string text = string.Format("חTX9־·ٛט٦ػ׼אןؤY", dgvSecondLevel.Rows[e.RowIndex].Cells[PkmKELo4JGm.Name].Value);
                         DateTime dateText = DateTime.Now;
                         // If the cell text is not a valid date, nothing changes. The DateTime.Now
                         // seed is overwritten by TryParse in both outcomes.
@@ -163,15 +163,15 @@ namespace evverel
                             // The date must be set before PerformClick, so the view opened by the
                             // click uses the new date.
                             this.qL6KASNRMwc.SelectDate = dateText;
-                            // The click moves to the other view: from H07KAzD8G9r to I8MKA0vb34e,
-                            // and otherwise to WLxKAxG54Jk.
-                            if (this.H07KAzD8G9r.IsSelected)
+                            // The click moves to the other view: from lblByYear to lblByMonth,
+                            // and otherwise to lblByDate.
+                            if (this.lblByYear.IsSelected)
                             {
-                                this.I8MKA0vb34e.PerformClick();
+                                this.lblByMonth.PerformClick();
                             }
                             else
                             {
-                                this.WLxKAxG54Jk.PerformClick();
+                                this.lblByDate.PerformClick();
                             }
                         }
                     }
@@ -200,7 +200,7 @@ namespace evverel
                     Rectangle rect = YwbKAf0MAQk.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
                     // This uses the same coordinate shift as in the second-level grid, but with
                     // the main grid's position.
-                    rect.Offset(YwbKAf0MAQk.Left + Lv6KAWxFfV0.Left, YwbKAf0MAQk.Top + Lv6KAWxFfV0.Top);
+                    rect.Offset(YwbKAf0MAQk.Left + pnlGrids.Left, YwbKAf0MAQk.Top + pnlGrids.Top);
                     switch (this.m_StatisticsType)
                     {
                         case UCDynamicType.OneReceipt:
@@ -242,7 +242,7 @@ namespace evverel
         {
             // Sorting is turned off while either of these items is selected. In that case even the
             // remembered page stays unchanged.
-            if (this.I8MKA0vb34e.IsSelected  || this.H07KAzD8G9r.IsSelected)
+            if (this.lblByMonth.IsSelected  || this.lblByYear.IsSelected)
             {
                 return;
             }
@@ -254,12 +254,12 @@ namespace evverel
             {
                 Dictionary<string, string> tempDic = new Dictionary<string, string>();
                 string strSortName = string.Empty;
-                // The column is taken from V2RKAOKuyv3 whichever grid raised the event.
+                // The column is taken from dgvSecondLevel whichever grid raised the event.
                 // e.ColumnIndex must be a valid index there, or the indexer throws.
-                DataGridViewColumn columnText = V2RKAOKuyv3.Columns[e.ColumnIndex];
+                DataGridViewColumn columnText = dgvSecondLevel.Columns[e.ColumnIndex];
                 if (e.ColumnIndex == g60KEs0LFeA.Index)
                 {
-                    V2RKAOKuyv3.SortedColumnIndex = e.ColumnIndex;
+                    dgvSecondLevel.SortedColumnIndex = e.ColumnIndex;
                     tempDic = new Dictionary<string, string>();
                     // m_SortOrders must already hold an entry for the current view type, or this
                     // lookup throws KeyNotFoundException.
@@ -270,7 +270,7 @@ namespace evverel
                     else
                     {
                         tempDic.Add(jDRKPFUK7SC.DataPropertyName, "۞ڳڲ۟۽رޚޅ");
-                        V2RKAOKuyv3.IsDescendingSorted = false;
+                        dgvSecondLevel.IsDescendingSorted = false;
                     }
                     // Remove then Add replaces the entry for the current view with a new
                     // dictionary holding just one key. Each view therefore remembers only the
@@ -281,12 +281,12 @@ namespace evverel
                     // The grid's descending flag is derived from the stored value after the
                     // replacement. It overrides the false set just above in the first-click
                     // branch.
-                    V2RKAOKuyv3.IsDescendingSorted = m_SortOrders[m_StatisticsType][jDRKPFUK7SC.DataPropertyName] == "̾ݐވڛ᷵ݍު̹٘؟̿کۻܽ۠ݑə˛Ǜǜ˯Ȇ̿";
+                    dgvSecondLevel.IsDescendingSorted = m_SortOrders[m_StatisticsType][jDRKPFUK7SC.DataPropertyName] == "̾ݐވڛ᷵ݍު̹٘؟̿کۻܽ۠ݑə˛Ǜǜ˯Ȇ̿";
                 }
                 //到付单排序
                 else if (e.ColumnIndex == IN4KEIEjaLt.Index)
                 {
-                    V2RKAOKuyv3.SortedColumnIndex = e.ColumnIndex;
+                    dgvSecondLevel.SortedColumnIndex = e.ColumnIndex;
                     tempDic = new Dictionary<string, string>();
                     if (m_SortOrders[m_StatisticsType].ContainsKey(lesKE8e6qyD.DataPropertyName))
                     {
@@ -295,18 +295,18 @@ namespace evverel
                     else
                     {
                         tempDic.Add(lesKE8e6qyD.DataPropertyName, "۞ڳڲ۟۽رޚޅ");
-                        V2RKAOKuyv3.IsDescendingSorted = false;
+                        dgvSecondLevel.IsDescendingSorted = false;
                     }
                     m_SortOrders.Remove(m_StatisticsType);
                     m_SortOrders.Add(m_StatisticsType, tempDic);
-                    V2RKAOKuyv3.IsDescendingSorted = m_SortOrders[m_StatisticsType][lesKE8e6qyD.DataPropertyName] == "̾ݐވڛ᷵ݍު̹ٴܰޗ۽۰ߕߢ۫";
+                    dgvSecondLevel.IsDescendingSorted = m_SortOrders[m_StatisticsType][lesKE8e6qyD.DataPropertyName] == "̾ݐވڛ᷵ݍު̹ٴܰޗ۽۰ߕߢ۫";
                 }
                 //理论到货时间排序
                 else if (e.ColumnIndex == nJVKEQLQGQD.Index || e.ColumnIndex == gTkKEVhvKmq.Index)
                 {
                     // The two time columns share one sort key built from two property names.
                     // Clicking either column toggles the same state.
-                    V2RKAOKuyv3.SortedColumnIndex = e.ColumnIndex;
+                    dgvSecondLevel.SortedColumnIndex = e.ColumnIndex;
                     // strSortName must be built the same way on every click, or ContainsKey misses
                     // and the sort restarts at the first-click value.
                     strSortName = string.Format("С;8𸵳翸濜ۼמڱ۾ާݳܽܯۤ᱃@̾ՍșٮâתϖšfǨͩ", dHNKPTah0Oq.DataPropertyName, PwqKP9BYbXd.DataPropertyName);
@@ -318,28 +318,28 @@ namespace evverel
                     else
                     {
                         tempDic.Add(strSortName, "۞ڳڲ۟۽رޚޅ");
-                        V2RKAOKuyv3.IsDescendingSorted = false;
+                        dgvSecondLevel.IsDescendingSorted = false;
                     }
                     m_SortOrders.Remove(m_StatisticsType);
                     m_SortOrders.Add(m_StatisticsType, tempDic);
-                    V2RKAOKuyv3.IsDescendingSorted = m_SortOrders[m_StatisticsType][strSortName] == "ݪӷדۜ\"\")";
+                    dgvSecondLevel.IsDescendingSorted = m_SortOrders[m_StatisticsType][strSortName] == "ݪӷדۜ\"\")";
                 }
                 //提货排序
                 else if (e.ColumnIndex == uY9KEJrua01.Index)
                 {
-                    V2RKAOKuyv3.SortedColumnIndex = e.ColumnIndex;
+                    dgvSecondLevel.SortedColumnIndex = e.ColumnIndex;
                     tempDic = new Dictionary<string, string>();
                     if (m_SortOrders[m_StatisticsType].ContainsKey(PkmKELo4JGm.DataPropertyName))
                     {
                         tempDic.Add(PkmKELo4JGm.DataPropertyName, m_SortOrders[m_StatisticsType][PkmKELo4JGm.DataPropertyName] == "ۚڲדۜ\"\"ܺۼذܰ" ? "ܱۚדۜ\"\")" : "ܱۚדۜ\"\"");
                         // In this branch the descending flag is read from the old stored value,
                         // before the dictionary is replaced. It is not recomputed afterwards.
-                        V2RKAOKuyv3.IsDescendingSorted = m_SortOrders[m_StatisticsType][PkmKELo4JGm.DataPropertyName] == "Ί͔Ȋ̢ଡ଼ఈ";
+                        dgvSecondLevel.IsDescendingSorted = m_SortOrders[m_StatisticsType][PkmKELo4JGm.DataPropertyName] == "Ί͔Ȋ̢ଡ଼ఈ";
                     }
                     else
                     {
                         tempDic.Add(PkmKELo4JGm.DataPropertyName, "۞ڳڲ۟۽رޚޅ");
-                        V2RKAOKuyv3.IsDescendingSorted = false;
+                        dgvSecondLevel.IsDescendingSorted = false;
                     }
                     m_SortOrders.Remove(m_StatisticsType);
                     m_SortOrders.Add(m_StatisticsType, tempDic);
@@ -347,19 +347,19 @@ namespace evverel
                 //实际到货排序
                 else if (e.ColumnIndex == KBPKEuvAe53.Index)
                 {
-                    V2RKAOKuyv3.SortedColumnIndex = e.ColumnIndex;
+                    dgvSecondLevel.SortedColumnIndex = e.ColumnIndex;
                     tempDic = new Dictionary<string, string>();
                     if (m_SortOrders[m_StatisticsType].ContainsKey(BOhKPsRtoOa.DataPropertyName))
                     {
                         tempDic.Add(BOhKPsRtoOa.DataPropertyName, m_SortOrders[m_StatisticsType][BOhKPsRtoOa.DataPropertyName] == "ܱۚדۜ\"\")" ? "ۚѱדۜ\"\"\"" : "ܱۚדۜ\"\"");
                         // As with the waybill column, the flag here reflects the value stored
                         // before this click.
-                        V2RKAOKuyv3.IsDescendingSorted = m_SortOrders[m_StatisticsType][BOhKPsRtoOa.DataPropertyName] == "͞ʠܱۚדۜ\"\")";
+                        dgvSecondLevel.IsDescendingSorted = m_SortOrders[m_StatisticsType][BOhKPsRtoOa.DataPropertyName] == "͞ʠܱۚדۜ\"\")";
                     }
                     else
                     {
                         tempDic.Add(BOhKPsRtoOa.DataPropertyName, "۞ڳڲ۟۽رޚޅ");
-                        V2RKAOKuyv3.IsDescendingSorted = false;
+                        dgvSecondLevel.IsDescendingSorted = false;
                     }
                     m_SortOrders.Remove(m_StatisticsType);
                     m_SortOrders.Add(m_StatisticsType, tempDic);
@@ -374,7 +374,7 @@ namespace evverel
                 else
                 {
                     //可能是动态列的排序字段
-                    V2RKAOKuyv3.SortedColumnIndex = e.ColumnIndex;
+                    dgvSecondLevel.SortedColumnIndex = e.ColumnIndex;
                     tempDic = new Dictionary<string, string>();
                     //如果动态列表头列表中已经存在此排序字段,就使用和该字段排序的反向排序
                     if (m_SortOrders[m_StatisticsType].Keys.Contains(columnText.DataPropertyName))
@@ -384,13 +384,13 @@ namespace evverel
                         m_SortOrders.Remove(m_StatisticsType);
                         m_SortOrders.Add(m_StatisticsType, tempDic);
 
-                        V2RKAOKuyv3.IsDescendingSorted = m_SortOrders[m_StatisticsType][columnText.DataPropertyName] == "͞ʠܱۚדۜ\"\"ܺۼץߞߞٴ";
+                        dgvSecondLevel.IsDescendingSorted = m_SortOrders[m_StatisticsType][columnText.DataPropertyName] == "͞ʠܱۚדۜ\"\"ܺۼץߞߞٴ";
                     }
                     else
                     {
                         // On the first click of a column the grid shows ascending, and the
                         // starting sort value is stored for the view.
-                        V2RKAOKuyv3.IsDescendingSorted = false;
+                        dgvSecondLevel.IsDescendingSorted = false;
                         m_SortOrders.Remove(m_StatisticsType);
                         tempDic.Add(columnText.DataPropertyName, "۞ڳڲ۟۽رޚޅ");
                         m_SortOrders.Add(m_StatisticsType, tempDic);

@@ -20,10 +20,10 @@ namespace evverel
             {
                 // For these view types, sorting happens in memory on the list already cached under
                 // key 1, and no new query is sent. The date-based car and arrival views only take
-                // this path while WLxKAxG54Jk is selected; otherwise they fall through to the
+                // this path while lblByDate is selected; otherwise they fall through to the
                 // server-side sort below.
                 if (this.m_StatisticsType == UCDynamicType.Car || this.m_StatisticsType == UCDynamicType.DepartCar
-                    || ((this.m_StatisticsType == UCDynamicType.CarForDate || this.m_StatisticsType == UCDynamicType.ArriverDelForDate) && this.WLxKAxG54Jk.IsSelected))
+                    || ((this.m_StatisticsType == UCDynamicType.CarForDate || this.m_StatisticsType == UCDynamicType.ArriverDelForDate) && this.lblByDate.IsSelected))
                 {
                     // Clicks on the pfAKNKV8mfL column are ignored. Nothing happens until the
                     // cache holds an entry under key 1.
@@ -323,35 +323,35 @@ namespace evverel
                     // The flag is set to true for this column and to false for the other explained
                     // column, so it records which explanation is currently showing.
                     this.m_IsPlanDifferenceTip = true;
-                    this.a4pKrx9sP8e.Text = "    实际提取数大于计划数：";
+                    this.lblHeaderTipTitle.Text = "    实际提取数大于计划数：";
                     // The size and label offset are set on every hover because the two
                     // explanations have different heights and widths.
-                    this.OBCKrSX1E8e.Height = 56;
-                    this.OBCKrSX1E8e.Width = 180;
-                    this.aQ0Kr0dUw5H.Left = 56;
-                    this.aQ0Kr0dUw5H.Text = "能到账-收货单数";
-                    this.iHRKrzuTWCD.Text = "     计划提取数-实际提取数";
+                    this.pnlHeaderTip.Height = 56;
+                    this.pnlHeaderTip.Width = 180;
+                    this.lblHeaderTipText.Left = 56;
+                    this.lblHeaderTipText.Text = "能到账-收货单数";
+                    this.lblHeaderTipLine2.Text = "     计划提取数-实际提取数";
                     Rectangle columnRect = YwbKAf0MAQk.GetColumnDisplayRectangle(gRMKNCdbVvo.Index, false);
                     // The box is placed to the left of the cursor, offset by its own width and
                     // RggKAHZsMG4's width. Vertically it sits just below the top of the hovered
                     // header.
-                    OBCKrSX1E8e.Location = new Point(mousePoint.X - OBCKrSX1E8e.Width - RggKAHZsMG4.Width + 13, columnRect.Top + 42 + 8);
-                    this.OBCKrSX1E8e.Visible = true;
+                    pnlHeaderTip.Location = new Point(mousePoint.X - pnlHeaderTip.Width - RggKAHZsMG4.Width + 13, columnRect.Top + 42 + 8);
+                    this.pnlHeaderTip.Visible = true;
                 }
                 if (e.ColumnIndex == IEUKNacybKF.Index)
                 {
                     this.m_IsPlanDifferenceTip = false;
-                    this.a4pKrx9sP8e.Text = "    100%=全部转序/计划转序...";
-                    this.OBCKrSX1E8e.Height = 34;
-                    this.OBCKrSX1E8e.Width = 211;
-                    this.aQ0Kr0dUw5H.Left = 36;
-                    this.aQ0Kr0dUw5H.Text = "全部转序/计划转序...";
+                    this.lblHeaderTipTitle.Text = "    100%=全部转序/计划转序...";
+                    this.pnlHeaderTip.Height = 34;
+                    this.pnlHeaderTip.Width = 211;
+                    this.lblHeaderTipText.Left = 36;
+                    this.lblHeaderTipText.Text = "全部转序/计划转序...";
                     // This explanation has only one line, so the third label is emptied to avoid
                     // showing text left over from the other column.
-                    this.iHRKrzuTWCD.Text = "";
+                    this.lblHeaderTipLine2.Text = "";
                     Rectangle columnRect = YwbKAf0MAQk.GetColumnDisplayRectangle(IEUKNacybKF.Index, false);
-                    OBCKrSX1E8e.Location = new Point(mousePoint.X - OBCKrSX1E8e.Width - RggKAHZsMG4.Width + 13, columnRect.Top + 42 + 8);
-                    this.OBCKrSX1E8e.Visible = true;
+                    pnlHeaderTip.Location = new Point(mousePoint.X - pnlHeaderTip.Width - RggKAHZsMG4.Width + 13, columnRect.Top + 42 + 8);
+                    this.pnlHeaderTip.Visible = true;
                 }
             }
 
@@ -362,7 +362,7 @@ namespace evverel
 
             // Leaving any cell, header or body, hides the box, so it never stays visible after the
             // cursor moves on.
-            this.OBCKrSX1E8e.Visible = false;
+            this.pnlHeaderTip.Visible = false;
         }
 
         /// <summary>

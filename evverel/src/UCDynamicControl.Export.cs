@@ -143,9 +143,9 @@ namespace evverel
             string strMergeUcHeaderText = string.Format("{0}  {1} {2} {3}",
                 m_SelectedStation == null ? "场站" : m_SelectedStation.StationName,
                 titleHeader1, titleHeader2,
-                (H07KAzD8G9r.IsSelected ?
+                (lblByYear.IsSelected ?
                         qL6KASNRMwc.SelectDate.ToString("yyyy") :
-                        (I8MKA0vb34e.IsSelected ?
+                        (lblByMonth.IsSelected ?
                                 qL6KASNRMwc.SelectDate.ToString("yyyy年MM月") :
                                 qL6KASNRMwc.SelectDate.ToString("yyyy年MM月dd日") 
                         )
@@ -161,7 +161,7 @@ namespace evverel
             {
                 // bUserX picks which grid is exported and also decides between the single-row and
                 // the two-row header layout.
-                XDataGridViewBase srcUC = bUserX ? V2RKAOKuyv3 : (XDataGridViewBase)YwbKAf0MAQk;
+                XDataGridViewBase srcUC = bUserX ? dgvSecondLevel : (XDataGridViewBase)YwbKAf0MAQk;
                 object oldDataSource = srcUC.DataSource;
                 if (o != null)
                 {

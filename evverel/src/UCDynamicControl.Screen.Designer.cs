@@ -7,35 +7,35 @@ namespace evverel {
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
 			this.ER3Krijw8qn = new System.Windows.Forms.Label();
-			this.VpUKANpk4m5 = new ee56ControlLib.XColorPanel();
+			this.pnlLeftBar = new ee56ControlLib.XColorPanel();
 			this.B22KA4o2Lg0 = new System.Windows.Forms.Label();
-			this.CX7KrwMme1x = new ee56ControlLib.ClickChangedLabel();
+			this.lblStationToggle = new ee56ControlLib.ClickChangedLabel();
 			this.VK2KA3WX7tc = new ee56ControlLib.ImageButton();
 			this.RggKAHZsMG4 = new System.Windows.Forms.Panel();
 			this.miBKAmeTAXe = new System.Windows.Forms.Panel();
 			this.EkOKrtQcIbj = new System.Windows.Forms.FlowLayoutPanel();
-			this.SY2KAE3fylI = new ee56ControlLib.ImageButton();
-			this.kNYKAPbS6Mk = new ee56ControlLib.ImageButton();
-			this.lYGKAl7Jbeg = new ee56ControlLib.ImageButton();
-			this.K6OKApcx3sa = new ee56ControlLib.XColorPanel();
-			this.WLxKAxG54Jk = new ee56ControlLib.ClickChangedLabel();
-			this.I8MKA0vb34e = new ee56ControlLib.ClickChangedLabel();
-			this.H07KAzD8G9r = new ee56ControlLib.ClickChangedLabel();
+			this.btnRefresh = new ee56ControlLib.ImageButton();
+			this.btnNextStations = new ee56ControlLib.ImageButton();
+			this.btnPreviousStations = new ee56ControlLib.ImageButton();
+			this.pnlQueryBar = new ee56ControlLib.XColorPanel();
+			this.lblByDate = new ee56ControlLib.ClickChangedLabel();
+			this.lblByMonth = new ee56ControlLib.ClickChangedLabel();
+			this.lblByYear = new ee56ControlLib.ClickChangedLabel();
 			this.qL6KASNRMwc = new ee56ControlLib.CalendarPicker();
 			this.SKpKAZFQlEN = new System.Windows.Forms.Label();
 			this.MlVKA7Nc3Vv = new ee56ControlLib.ImageButton();
-			this.io8KAMZQ9hc = new System.Windows.Forms.Label();
+			this.lblStationName = new System.Windows.Forms.Label();
 			this.mm0KAaZV1hU = new ee56ControlLib.ImageButton();
-			this.Lv6KAWxFfV0 = new ee56ControlLib.XColorPanel();
-			this.AEEKNtBMkY7 = new System.Windows.Forms.FlowLayoutPanel();
+			this.pnlGrids = new ee56ControlLib.XColorPanel();
+			this.flpPager = new System.Windows.Forms.FlowLayoutPanel();
 			this.rYrKNw1EoYY = new global::evverel.UCPagination();
-			this.rpQKNcgSGJP = new ee56ControlLib.XShadowButton();
-			this.OBCKrSX1E8e = new ee56ControlLib.XColorPanel();
-			this.aQ0Kr0dUw5H = new System.Windows.Forms.Label();
-			this.a4pKrx9sP8e = new System.Windows.Forms.Label();
-			this.iHRKrzuTWCD = new System.Windows.Forms.Label();
+			this.btnExport = new ee56ControlLib.XShadowButton();
+			this.pnlHeaderTip = new ee56ControlLib.XColorPanel();
+			this.lblHeaderTipText = new System.Windows.Forms.Label();
+			this.lblHeaderTipTitle = new System.Windows.Forms.Label();
+			this.lblHeaderTipLine2 = new System.Windows.Forms.Label();
 			this.oowKr4ACJCn = new ee56ControlLib.DataGiridViewVScrollBar();
-			this.BHYKrcY1Frw = new ee56ControlLib.XColorPanel();
+			this.pnlSummary = new ee56ControlLib.XColorPanel();
 			this.hYlKpM99sCU = new System.Windows.Forms.Label();
 			this.IHFKrKpfwqM = new System.Windows.Forms.Label();
 			this.aV1KrF3wrwI = new System.Windows.Forms.Label();
@@ -90,7 +90,7 @@ namespace evverel {
 			this.VDcKrMZ7ukQ = new System.Windows.Forms.Label();
 			this.euDKrZnlCfq = new System.Windows.Forms.Label();
 			this.wjYKr7YPqUP = new System.Windows.Forms.Label();
-			this.V2RKAOKuyv3 = new ee56ControlLib.XDataGridViewBase();
+			this.dgvSecondLevel = new ee56ControlLib.XDataGridViewBase();
 			this.augKpZ8EL12 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.OeRKp7bh6X4 = new System.Windows.Forms.DataGridViewLinkColumn();
 			this.iGyKpHZ7F8N = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -282,20 +282,20 @@ namespace evverel {
 			this.l16KpPwmZPb = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.C0KKplmFsdn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.upbKpa1h08C = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.VpUKANpk4m5.SuspendLayout();
+			this.pnlLeftBar.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize) (this.VK2KA3WX7tc)).BeginInit();
 			this.miBKAmeTAXe.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize) (this.SY2KAE3fylI)).BeginInit();
-			((System.ComponentModel.ISupportInitialize) (this.kNYKAPbS6Mk)).BeginInit();
-			((System.ComponentModel.ISupportInitialize) (this.lYGKAl7Jbeg)).BeginInit();
-			this.K6OKApcx3sa.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize) (this.btnRefresh)).BeginInit();
+			((System.ComponentModel.ISupportInitialize) (this.btnNextStations)).BeginInit();
+			((System.ComponentModel.ISupportInitialize) (this.btnPreviousStations)).BeginInit();
+			this.pnlQueryBar.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize) (this.MlVKA7Nc3Vv)).BeginInit();
 			((System.ComponentModel.ISupportInitialize) (this.mm0KAaZV1hU)).BeginInit();
-			this.Lv6KAWxFfV0.SuspendLayout();
-			this.AEEKNtBMkY7.SuspendLayout();
-			this.OBCKrSX1E8e.SuspendLayout();
-			this.BHYKrcY1Frw.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize) (this.V2RKAOKuyv3)).BeginInit();
+			this.pnlGrids.SuspendLayout();
+			this.flpPager.SuspendLayout();
+			this.pnlHeaderTip.SuspendLayout();
+			this.pnlSummary.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize) (this.dgvSecondLevel)).BeginInit();
 			((System.ComponentModel.ISupportInitialize) (this.YwbKAf0MAQk)).BeginInit();
 			this.SuspendLayout();
 			this.ER3Krijw8qn.AutoSize = true;
@@ -305,32 +305,32 @@ namespace evverel {
 			this.ER3Krijw8qn.TabIndex = 12;
 			this.ER3Krijw8qn.Text = "暂无相关检查记录，请选择其他记录";
 			this.ER3Krijw8qn.Visible = false;
-			this.VpUKANpk4m5.Anchor =
+			this.pnlLeftBar.Anchor =
 				(System.Windows.Forms.AnchorStyles)
 				((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
 				 | System.Windows.Forms.AnchorStyles.Left);
-			this.VpUKANpk4m5.Angle = 90;
-			this.VpUKANpk4m5.BackColor = System.Drawing.Color.White;
-			this.VpUKANpk4m5.BelowColor = System.Drawing.Color.Empty;
-			this.VpUKANpk4m5.BorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (25)))), ((int) (((byte) (125)))),
+			this.pnlLeftBar.Angle = 90;
+			this.pnlLeftBar.BackColor = System.Drawing.Color.White;
+			this.pnlLeftBar.BelowColor = System.Drawing.Color.Empty;
+			this.pnlLeftBar.BorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (25)))), ((int) (((byte) (125)))),
 			                                                             ((int) (((byte) (175)))));
-			this.VpUKANpk4m5.Controls.Add(this.B22KA4o2Lg0);
-			this.VpUKANpk4m5.Controls.Add(this.CX7KrwMme1x);
-			this.VpUKANpk4m5.Controls.Add(this.VK2KA3WX7tc);
-			this.VpUKANpk4m5.Controls.Add(this.RggKAHZsMG4);
-			this.VpUKANpk4m5.Controls.Add(this.miBKAmeTAXe);
-			this.VpUKANpk4m5.Controls.Add(this.SY2KAE3fylI);
-			this.VpUKANpk4m5.Controls.Add(this.kNYKAPbS6Mk);
-			this.VpUKANpk4m5.Controls.Add(this.lYGKAl7Jbeg);
-			this.VpUKANpk4m5.isMouseWheelEnabled = true;
-			this.VpUKANpk4m5.IsTopBorderDraw = true;
-			this.VpUKANpk4m5.Location = new System.Drawing.Point(2, 3);
-			this.VpUKANpk4m5.Name = "VpUKANpk4m5";
-			this.VpUKANpk4m5.Radius = 0;
-			this.VpUKANpk4m5.Size = new System.Drawing.Size(130, 416);
-			this.VpUKANpk4m5.TabIndex = 0;
-			this.VpUKANpk4m5.TopColor = System.Drawing.Color.Empty;
-			this.VpUKANpk4m5.Paint += new System.Windows.Forms.PaintEventHandler(this.VpUKANpk4m5_Paint);
+			this.pnlLeftBar.Controls.Add(this.B22KA4o2Lg0);
+			this.pnlLeftBar.Controls.Add(this.lblStationToggle);
+			this.pnlLeftBar.Controls.Add(this.VK2KA3WX7tc);
+			this.pnlLeftBar.Controls.Add(this.RggKAHZsMG4);
+			this.pnlLeftBar.Controls.Add(this.miBKAmeTAXe);
+			this.pnlLeftBar.Controls.Add(this.btnRefresh);
+			this.pnlLeftBar.Controls.Add(this.btnNextStations);
+			this.pnlLeftBar.Controls.Add(this.btnPreviousStations);
+			this.pnlLeftBar.isMouseWheelEnabled = true;
+			this.pnlLeftBar.IsTopBorderDraw = true;
+			this.pnlLeftBar.Location = new System.Drawing.Point(2, 3);
+			this.pnlLeftBar.Name = "VpUKANpk4m5";
+			this.pnlLeftBar.Radius = 0;
+			this.pnlLeftBar.Size = new System.Drawing.Size(130, 416);
+			this.pnlLeftBar.TabIndex = 0;
+			this.pnlLeftBar.TopColor = System.Drawing.Color.Empty;
+			this.pnlLeftBar.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlLeftBar_Paint);
 			this.B22KA4o2Lg0.Anchor =
 				(System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
 			this.B22KA4o2Lg0.AutoSize = true;
@@ -344,30 +344,30 @@ namespace evverel {
 			this.B22KA4o2Lg0.TabIndex = 7;
 			this.B22KA4o2Lg0.Text = "展开";
 			this.B22KA4o2Lg0.Visible = false;
-			this.CX7KrwMme1x.Anchor =
+			this.lblStationToggle.Anchor =
 				(System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-			this.CX7KrwMme1x.AutoSize = true;
-			this.CX7KrwMme1x.BackColor = System.Drawing.Color.Transparent;
-			this.CX7KrwMme1x.BackgroundColorClicked = System.Drawing.Color.Transparent;
-			this.CX7KrwMme1x.BackgroundColorUnClick = System.Drawing.Color.Transparent;
-			this.CX7KrwMme1x.BorderColor = System.Drawing.Color.Empty;
-			this.CX7KrwMme1x.Font = new System.Drawing.Font("宋体", 8.25F, System.Drawing.FontStyle.Regular,
+			this.lblStationToggle.AutoSize = true;
+			this.lblStationToggle.BackColor = System.Drawing.Color.Transparent;
+			this.lblStationToggle.BackgroundColorClicked = System.Drawing.Color.Transparent;
+			this.lblStationToggle.BackgroundColorUnClick = System.Drawing.Color.Transparent;
+			this.lblStationToggle.BorderColor = System.Drawing.Color.Empty;
+			this.lblStationToggle.Font = new System.Drawing.Font("宋体", 8.25F, System.Drawing.FontStyle.Regular,
 			                                                System.Drawing.GraphicsUnit.Point, ((byte) (134)));
-			this.CX7KrwMme1x.ForeColor = System.Drawing.Color.Coral;
-			this.CX7KrwMme1x.ForeColorClicked = System.Drawing.Color.Coral;
-			this.CX7KrwMme1x.ForeColorUnClick = System.Drawing.Color.Coral;
-			this.CX7KrwMme1x.IsPerformClick = true;
-			this.CX7KrwMme1x.IsSelectBoldChange = false;
-			this.CX7KrwMme1x.IsSelectDispalyLine = false;
-			this.CX7KrwMme1x.LeftLineColor = System.Drawing.Color.Empty;
-			this.CX7KrwMme1x.Location = new System.Drawing.Point(24, 9);
-			this.CX7KrwMme1x.Name = "CX7KrwMme1x";
-			this.CX7KrwMme1x.RightLineColor = System.Drawing.Color.Empty;
-			this.CX7KrwMme1x.Size = new System.Drawing.Size(52, 16);
-			this.CX7KrwMme1x.TabIndex = 8;
-			this.CX7KrwMme1x.Text = "收拢标签";
-			this.CX7KrwMme1x.Visible = false;
-			this.CX7KrwMme1x.Click += new System.EventHandler(this.CX7KrwMme1x_Click);
+			this.lblStationToggle.ForeColor = System.Drawing.Color.Coral;
+			this.lblStationToggle.ForeColorClicked = System.Drawing.Color.Coral;
+			this.lblStationToggle.ForeColorUnClick = System.Drawing.Color.Coral;
+			this.lblStationToggle.IsPerformClick = true;
+			this.lblStationToggle.IsSelectBoldChange = false;
+			this.lblStationToggle.IsSelectDispalyLine = false;
+			this.lblStationToggle.LeftLineColor = System.Drawing.Color.Empty;
+			this.lblStationToggle.Location = new System.Drawing.Point(24, 9);
+			this.lblStationToggle.Name = "CX7KrwMme1x";
+			this.lblStationToggle.RightLineColor = System.Drawing.Color.Empty;
+			this.lblStationToggle.Size = new System.Drawing.Size(52, 16);
+			this.lblStationToggle.TabIndex = 8;
+			this.lblStationToggle.Text = "收拢标签";
+			this.lblStationToggle.Visible = false;
+			this.lblStationToggle.Click += new System.EventHandler(this.lblStationToggle_Click);
 			this.VK2KA3WX7tc.Anchor =
 				(System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
 			this.VK2KA3WX7tc.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -404,130 +404,130 @@ namespace evverel {
 			this.EkOKrtQcIbj.Size = new System.Drawing.Size(103, 355);
 			this.EkOKrtQcIbj.TabIndex = 0;
 			this.EkOKrtQcIbj.WrapContents = false;
-			this.SY2KAE3fylI.Anchor =
+			this.btnRefresh.Anchor =
 				(System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-			this.SY2KAE3fylI.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.SY2KAE3fylI.ImgMouseon = null;
-			this.SY2KAE3fylI.ImgOrignal = null;
-			this.SY2KAE3fylI.IsAutoSwitchImage = true;
-			this.SY2KAE3fylI.IsFireClick = true;
-			this.SY2KAE3fylI.Location = new System.Drawing.Point(35, 4);
-			this.SY2KAE3fylI.Name = "SY2KAE3fylI";
-			this.SY2KAE3fylI.Size = new System.Drawing.Size(60, 24);
-			this.SY2KAE3fylI.TabIndex = 0;
-			this.SY2KAE3fylI.TabStop = false;
-			this.SY2KAE3fylI.Visible = false;
-			this.SY2KAE3fylI.Click += new System.EventHandler(this.SY2KAE3fylI_Click);
-			this.kNYKAPbS6Mk.Anchor =
+			this.btnRefresh.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.btnRefresh.ImgMouseon = null;
+			this.btnRefresh.ImgOrignal = null;
+			this.btnRefresh.IsAutoSwitchImage = true;
+			this.btnRefresh.IsFireClick = true;
+			this.btnRefresh.Location = new System.Drawing.Point(35, 4);
+			this.btnRefresh.Name = "SY2KAE3fylI";
+			this.btnRefresh.Size = new System.Drawing.Size(60, 24);
+			this.btnRefresh.TabIndex = 0;
+			this.btnRefresh.TabStop = false;
+			this.btnRefresh.Visible = false;
+			this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
+			this.btnNextStations.Anchor =
 				(System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-			this.kNYKAPbS6Mk.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.kNYKAPbS6Mk.ImgMouseon = null;
-			this.kNYKAPbS6Mk.ImgOrignal = null;
-			this.kNYKAPbS6Mk.IsAutoSwitchImage = true;
-			this.kNYKAPbS6Mk.IsFireClick = true;
-			this.kNYKAPbS6Mk.Location = new System.Drawing.Point(-52, 6);
-			this.kNYKAPbS6Mk.Name = "kNYKAPbS6Mk";
-			this.kNYKAPbS6Mk.Size = new System.Drawing.Size(18, 18);
-			this.kNYKAPbS6Mk.TabIndex = 0;
-			this.kNYKAPbS6Mk.TabStop = false;
-			this.kNYKAPbS6Mk.Click += new System.EventHandler(this.kNYKAPbS6Mk_Click);
-			this.lYGKAl7Jbeg.Anchor =
+			this.btnNextStations.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.btnNextStations.ImgMouseon = null;
+			this.btnNextStations.ImgOrignal = null;
+			this.btnNextStations.IsAutoSwitchImage = true;
+			this.btnNextStations.IsFireClick = true;
+			this.btnNextStations.Location = new System.Drawing.Point(-52, 6);
+			this.btnNextStations.Name = "kNYKAPbS6Mk";
+			this.btnNextStations.Size = new System.Drawing.Size(18, 18);
+			this.btnNextStations.TabIndex = 0;
+			this.btnNextStations.TabStop = false;
+			this.btnNextStations.Click += new System.EventHandler(this.btnNextStations_Click);
+			this.btnPreviousStations.Anchor =
 				(System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-			this.lYGKAl7Jbeg.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.lYGKAl7Jbeg.ImgMouseon = null;
-			this.lYGKAl7Jbeg.ImgOrignal = null;
-			this.lYGKAl7Jbeg.IsAutoSwitchImage = true;
-			this.lYGKAl7Jbeg.IsFireClick = true;
-			this.lYGKAl7Jbeg.Location = new System.Drawing.Point(-89, 6);
-			this.lYGKAl7Jbeg.Name = "lYGKAl7Jbeg";
-			this.lYGKAl7Jbeg.Size = new System.Drawing.Size(18, 18);
-			this.lYGKAl7Jbeg.TabIndex = 0;
-			this.lYGKAl7Jbeg.TabStop = false;
-			this.lYGKAl7Jbeg.Click += new System.EventHandler(this.lYGKAl7Jbeg_Click);
-			this.K6OKApcx3sa.Anchor =
+			this.btnPreviousStations.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.btnPreviousStations.ImgMouseon = null;
+			this.btnPreviousStations.ImgOrignal = null;
+			this.btnPreviousStations.IsAutoSwitchImage = true;
+			this.btnPreviousStations.IsFireClick = true;
+			this.btnPreviousStations.Location = new System.Drawing.Point(-89, 6);
+			this.btnPreviousStations.Name = "lYGKAl7Jbeg";
+			this.btnPreviousStations.Size = new System.Drawing.Size(18, 18);
+			this.btnPreviousStations.TabIndex = 0;
+			this.btnPreviousStations.TabStop = false;
+			this.btnPreviousStations.Click += new System.EventHandler(this.btnPreviousStations_Click);
+			this.pnlQueryBar.Anchor =
 				(System.Windows.Forms.AnchorStyles)
 				((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
 				   | System.Windows.Forms.AnchorStyles.Right)));
-			this.K6OKApcx3sa.Angle = 90;
-			this.K6OKApcx3sa.BelowColor = System.Drawing.Color.Empty;
-			this.K6OKApcx3sa.BorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (29)))), ((int) (((byte) (125)))),
+			this.pnlQueryBar.Angle = 90;
+			this.pnlQueryBar.BelowColor = System.Drawing.Color.Empty;
+			this.pnlQueryBar.BorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (29)))), ((int) (((byte) (125)))),
 			                                                             ((int) (((byte) (186)))));
-			this.K6OKApcx3sa.Controls.Add(this.WLxKAxG54Jk);
-			this.K6OKApcx3sa.Controls.Add(this.I8MKA0vb34e);
-			this.K6OKApcx3sa.Controls.Add(this.H07KAzD8G9r);
-			this.K6OKApcx3sa.Controls.Add(this.qL6KASNRMwc);
-			this.K6OKApcx3sa.Controls.Add(this.SKpKAZFQlEN);
-			this.K6OKApcx3sa.Controls.Add(this.MlVKA7Nc3Vv);
-			this.K6OKApcx3sa.Controls.Add(this.io8KAMZQ9hc);
-			this.K6OKApcx3sa.Controls.Add(this.mm0KAaZV1hU);
-			this.K6OKApcx3sa.isMouseWheelEnabled = true;
-			this.K6OKApcx3sa.IsTopBorderDraw = true;
-			this.K6OKApcx3sa.Location = new System.Drawing.Point(136, 3);
-			this.K6OKApcx3sa.Name = "K6OKApcx3sa";
-			this.K6OKApcx3sa.Radius = 0;
-			this.K6OKApcx3sa.Size = new System.Drawing.Size(875, 27);
-			this.K6OKApcx3sa.TabIndex = 1;
-			this.K6OKApcx3sa.TopColor = System.Drawing.Color.Empty;
-			this.WLxKAxG54Jk.AutoSize = true;
-			this.WLxKAxG54Jk.BackgroundColorClicked = System.Drawing.Color.Empty;
-			this.WLxKAxG54Jk.BackgroundColorUnClick = System.Drawing.Color.Empty;
-			this.WLxKAxG54Jk.BorderColor = System.Drawing.Color.Empty;
-			this.WLxKAxG54Jk.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.WLxKAxG54Jk.ForeColor = System.Drawing.Color.Black;
-			this.WLxKAxG54Jk.ForeColorClicked = System.Drawing.Color.FromArgb(((int) (((byte) (236)))), ((int) (((byte) (82)))),
+			this.pnlQueryBar.Controls.Add(this.lblByDate);
+			this.pnlQueryBar.Controls.Add(this.lblByMonth);
+			this.pnlQueryBar.Controls.Add(this.lblByYear);
+			this.pnlQueryBar.Controls.Add(this.qL6KASNRMwc);
+			this.pnlQueryBar.Controls.Add(this.SKpKAZFQlEN);
+			this.pnlQueryBar.Controls.Add(this.MlVKA7Nc3Vv);
+			this.pnlQueryBar.Controls.Add(this.lblStationName);
+			this.pnlQueryBar.Controls.Add(this.mm0KAaZV1hU);
+			this.pnlQueryBar.isMouseWheelEnabled = true;
+			this.pnlQueryBar.IsTopBorderDraw = true;
+			this.pnlQueryBar.Location = new System.Drawing.Point(136, 3);
+			this.pnlQueryBar.Name = "K6OKApcx3sa";
+			this.pnlQueryBar.Radius = 0;
+			this.pnlQueryBar.Size = new System.Drawing.Size(875, 27);
+			this.pnlQueryBar.TabIndex = 1;
+			this.pnlQueryBar.TopColor = System.Drawing.Color.Empty;
+			this.lblByDate.AutoSize = true;
+			this.lblByDate.BackgroundColorClicked = System.Drawing.Color.Empty;
+			this.lblByDate.BackgroundColorUnClick = System.Drawing.Color.Empty;
+			this.lblByDate.BorderColor = System.Drawing.Color.Empty;
+			this.lblByDate.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.lblByDate.ForeColor = System.Drawing.Color.Black;
+			this.lblByDate.ForeColorClicked = System.Drawing.Color.FromArgb(((int) (((byte) (236)))), ((int) (((byte) (82)))),
 			                                                                  ((int) (((byte) (48)))));
-			this.WLxKAxG54Jk.ForeColorUnClick = System.Drawing.Color.Black;
-			this.WLxKAxG54Jk.IsPerformClick = true;
-			this.WLxKAxG54Jk.IsSelectBoldChange = false;
-			this.WLxKAxG54Jk.IsSelectDispalyLine = true;
-			this.WLxKAxG54Jk.LeftLineColor = System.Drawing.Color.Empty;
-			this.WLxKAxG54Jk.Location = new System.Drawing.Point(96, 7);
-			this.WLxKAxG54Jk.Name = "WLxKAxG54Jk";
-			this.WLxKAxG54Jk.RightLineColor = System.Drawing.Color.Empty;
-			this.WLxKAxG54Jk.Size = new System.Drawing.Size(41, 16);
-			this.WLxKAxG54Jk.TabIndex = 6;
-			this.WLxKAxG54Jk.Text = "统计图";
-			this.WLxKAxG54Jk.Click += new System.EventHandler(this.WLxKAxG54Jk_Click);
-			this.I8MKA0vb34e.AutoSize = true;
-			this.I8MKA0vb34e.BackgroundColorClicked = System.Drawing.Color.Empty;
-			this.I8MKA0vb34e.BackgroundColorUnClick = System.Drawing.Color.Empty;
-			this.I8MKA0vb34e.BorderColor = System.Drawing.Color.Empty;
-			this.I8MKA0vb34e.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.I8MKA0vb34e.ForeColor = System.Drawing.Color.Black;
-			this.I8MKA0vb34e.ForeColorClicked = System.Drawing.Color.FromArgb(((int) (((byte) (236)))), ((int) (((byte) (82)))),
+			this.lblByDate.ForeColorUnClick = System.Drawing.Color.Black;
+			this.lblByDate.IsPerformClick = true;
+			this.lblByDate.IsSelectBoldChange = false;
+			this.lblByDate.IsSelectDispalyLine = true;
+			this.lblByDate.LeftLineColor = System.Drawing.Color.Empty;
+			this.lblByDate.Location = new System.Drawing.Point(96, 7);
+			this.lblByDate.Name = "WLxKAxG54Jk";
+			this.lblByDate.RightLineColor = System.Drawing.Color.Empty;
+			this.lblByDate.Size = new System.Drawing.Size(41, 16);
+			this.lblByDate.TabIndex = 6;
+			this.lblByDate.Text = "统计图";
+			this.lblByDate.Click += new System.EventHandler(this.lblByDate_Click);
+			this.lblByMonth.AutoSize = true;
+			this.lblByMonth.BackgroundColorClicked = System.Drawing.Color.Empty;
+			this.lblByMonth.BackgroundColorUnClick = System.Drawing.Color.Empty;
+			this.lblByMonth.BorderColor = System.Drawing.Color.Empty;
+			this.lblByMonth.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.lblByMonth.ForeColor = System.Drawing.Color.Black;
+			this.lblByMonth.ForeColorClicked = System.Drawing.Color.FromArgb(((int) (((byte) (236)))), ((int) (((byte) (82)))),
 			                                                                  ((int) (((byte) (48)))));
-			this.I8MKA0vb34e.ForeColorUnClick = System.Drawing.Color.Black;
-			this.I8MKA0vb34e.IsPerformClick = true;
-			this.I8MKA0vb34e.IsSelectBoldChange = false;
-			this.I8MKA0vb34e.IsSelectDispalyLine = true;
-			this.I8MKA0vb34e.LeftLineColor = System.Drawing.Color.Empty;
-			this.I8MKA0vb34e.Location = new System.Drawing.Point(51, 7);
-			this.I8MKA0vb34e.Name = "I8MKA0vb34e";
-			this.I8MKA0vb34e.RightLineColor = System.Drawing.Color.Empty;
-			this.I8MKA0vb34e.Size = new System.Drawing.Size(41, 16);
-			this.I8MKA0vb34e.TabIndex = 6;
-			this.I8MKA0vb34e.Text = "列表式";
-			this.I8MKA0vb34e.Click += new System.EventHandler(this.I8MKA0vb34e_Click);
-			this.H07KAzD8G9r.AutoSize = true;
-			this.H07KAzD8G9r.BackgroundColorClicked = System.Drawing.Color.Empty;
-			this.H07KAzD8G9r.BackgroundColorUnClick = System.Drawing.Color.Empty;
-			this.H07KAzD8G9r.BorderColor = System.Drawing.Color.Empty;
-			this.H07KAzD8G9r.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.H07KAzD8G9r.ForeColor = System.Drawing.Color.Black;
-			this.H07KAzD8G9r.ForeColorClicked = System.Drawing.Color.FromArgb(((int) (((byte) (236)))), ((int) (((byte) (82)))),
+			this.lblByMonth.ForeColorUnClick = System.Drawing.Color.Black;
+			this.lblByMonth.IsPerformClick = true;
+			this.lblByMonth.IsSelectBoldChange = false;
+			this.lblByMonth.IsSelectDispalyLine = true;
+			this.lblByMonth.LeftLineColor = System.Drawing.Color.Empty;
+			this.lblByMonth.Location = new System.Drawing.Point(51, 7);
+			this.lblByMonth.Name = "I8MKA0vb34e";
+			this.lblByMonth.RightLineColor = System.Drawing.Color.Empty;
+			this.lblByMonth.Size = new System.Drawing.Size(41, 16);
+			this.lblByMonth.TabIndex = 6;
+			this.lblByMonth.Text = "列表式";
+			this.lblByMonth.Click += new System.EventHandler(this.lblByMonth_Click);
+			this.lblByYear.AutoSize = true;
+			this.lblByYear.BackgroundColorClicked = System.Drawing.Color.Empty;
+			this.lblByYear.BackgroundColorUnClick = System.Drawing.Color.Empty;
+			this.lblByYear.BorderColor = System.Drawing.Color.Empty;
+			this.lblByYear.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.lblByYear.ForeColor = System.Drawing.Color.Black;
+			this.lblByYear.ForeColorClicked = System.Drawing.Color.FromArgb(((int) (((byte) (236)))), ((int) (((byte) (82)))),
 			                                                                  ((int) (((byte) (48)))));
-			this.H07KAzD8G9r.ForeColorUnClick = System.Drawing.Color.Black;
-			this.H07KAzD8G9r.IsPerformClick = true;
-			this.H07KAzD8G9r.IsSelectBoldChange = false;
-			this.H07KAzD8G9r.IsSelectDispalyLine = true;
-			this.H07KAzD8G9r.LeftLineColor = System.Drawing.Color.Empty;
-			this.H07KAzD8G9r.Location = new System.Drawing.Point(5, 7);
-			this.H07KAzD8G9r.Name = "H07KAzD8G9r";
-			this.H07KAzD8G9r.RightLineColor = System.Drawing.Color.Empty;
-			this.H07KAzD8G9r.Size = new System.Drawing.Size(41, 16);
-			this.H07KAzD8G9r.TabIndex = 6;
-			this.H07KAzD8G9r.Text = "图文式";
-			this.H07KAzD8G9r.Click += new System.EventHandler(this.H07KAzD8G9r_Click);
+			this.lblByYear.ForeColorUnClick = System.Drawing.Color.Black;
+			this.lblByYear.IsPerformClick = true;
+			this.lblByYear.IsSelectBoldChange = false;
+			this.lblByYear.IsSelectDispalyLine = true;
+			this.lblByYear.LeftLineColor = System.Drawing.Color.Empty;
+			this.lblByYear.Location = new System.Drawing.Point(5, 7);
+			this.lblByYear.Name = "H07KAzD8G9r";
+			this.lblByYear.RightLineColor = System.Drawing.Color.Empty;
+			this.lblByYear.Size = new System.Drawing.Size(41, 16);
+			this.lblByYear.TabIndex = 6;
+			this.lblByYear.Text = "图文式";
+			this.lblByYear.Click += new System.EventHandler(this.lblByYear_Click);
 			this.qL6KASNRMwc.BackColor = System.Drawing.Color.Transparent;
 			this.qL6KASNRMwc.BoldDateList = null;
 			this.qL6KASNRMwc.BorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (220)))), ((int) (((byte) (220)))),
@@ -577,12 +577,12 @@ namespace evverel {
 			this.MlVKA7Nc3Vv.Size = new System.Drawing.Size(10, 10);
 			this.MlVKA7Nc3Vv.TabIndex = 0;
 			this.MlVKA7Nc3Vv.TabStop = false;
-			this.io8KAMZQ9hc.AutoSize = true;
-			this.io8KAMZQ9hc.Location = new System.Drawing.Point(354, 7);
-			this.io8KAMZQ9hc.Name = "io8KAMZQ9hc";
-			this.io8KAMZQ9hc.Size = new System.Drawing.Size(52, 16);
-			this.io8KAMZQ9hc.TabIndex = 4;
-			this.io8KAMZQ9hc.Text = "上次检查";
+			this.lblStationName.AutoSize = true;
+			this.lblStationName.Location = new System.Drawing.Point(354, 7);
+			this.lblStationName.Name = "io8KAMZQ9hc";
+			this.lblStationName.Size = new System.Drawing.Size(52, 16);
+			this.lblStationName.TabIndex = 4;
+			this.lblStationName.Text = "上次检查";
 			this.mm0KAaZV1hU.ImgMouseon = null;
 			this.mm0KAaZV1hU.ImgOrignal = null;
 			this.mm0KAaZV1hU.IsAutoSwitchImage = true;
@@ -592,36 +592,36 @@ namespace evverel {
 			this.mm0KAaZV1hU.Size = new System.Drawing.Size(14, 18);
 			this.mm0KAaZV1hU.TabIndex = 0;
 			this.mm0KAaZV1hU.TabStop = false;
-			this.Lv6KAWxFfV0.Anchor =
+			this.pnlGrids.Anchor =
 				(System.Windows.Forms.AnchorStyles)
 				((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
 				   | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
-			this.Lv6KAWxFfV0.Angle = 90;
-			this.Lv6KAWxFfV0.BelowColor = System.Drawing.Color.Empty;
-			this.Lv6KAWxFfV0.BorderColor = System.Drawing.Color.White;
-			this.Lv6KAWxFfV0.Controls.Add(this.AEEKNtBMkY7);
-			this.Lv6KAWxFfV0.Controls.Add(this.rpQKNcgSGJP);
-			this.Lv6KAWxFfV0.Controls.Add(this.OBCKrSX1E8e);
-			this.Lv6KAWxFfV0.Controls.Add(this.oowKr4ACJCn);
-			this.Lv6KAWxFfV0.Controls.Add(this.BHYKrcY1Frw);
-			this.Lv6KAWxFfV0.Controls.Add(this.V2RKAOKuyv3);
-			this.Lv6KAWxFfV0.Controls.Add(this.YwbKAf0MAQk);
-			this.Lv6KAWxFfV0.isMouseWheelEnabled = true;
-			this.Lv6KAWxFfV0.IsTopBorderDraw = true;
-			this.Lv6KAWxFfV0.Location = new System.Drawing.Point(137, 30);
-			this.Lv6KAWxFfV0.Name = "Lv6KAWxFfV0";
-			this.Lv6KAWxFfV0.Radius = 0;
-			this.Lv6KAWxFfV0.Size = new System.Drawing.Size(873, 389);
-			this.Lv6KAWxFfV0.TabIndex = 2;
-			this.Lv6KAWxFfV0.TopColor = System.Drawing.Color.Empty;
-			this.AEEKNtBMkY7.Anchor =
+			this.pnlGrids.Angle = 90;
+			this.pnlGrids.BelowColor = System.Drawing.Color.Empty;
+			this.pnlGrids.BorderColor = System.Drawing.Color.White;
+			this.pnlGrids.Controls.Add(this.flpPager);
+			this.pnlGrids.Controls.Add(this.btnExport);
+			this.pnlGrids.Controls.Add(this.pnlHeaderTip);
+			this.pnlGrids.Controls.Add(this.oowKr4ACJCn);
+			this.pnlGrids.Controls.Add(this.pnlSummary);
+			this.pnlGrids.Controls.Add(this.dgvSecondLevel);
+			this.pnlGrids.Controls.Add(this.YwbKAf0MAQk);
+			this.pnlGrids.isMouseWheelEnabled = true;
+			this.pnlGrids.IsTopBorderDraw = true;
+			this.pnlGrids.Location = new System.Drawing.Point(137, 30);
+			this.pnlGrids.Name = "Lv6KAWxFfV0";
+			this.pnlGrids.Radius = 0;
+			this.pnlGrids.Size = new System.Drawing.Size(873, 389);
+			this.pnlGrids.TabIndex = 2;
+			this.pnlGrids.TopColor = System.Drawing.Color.Empty;
+			this.flpPager.Anchor =
 				(System.Windows.Forms.AnchorStyles)
 				((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
-			this.AEEKNtBMkY7.Controls.Add(this.rYrKNw1EoYY);
-			this.AEEKNtBMkY7.Location = new System.Drawing.Point(358, 362);
-			this.AEEKNtBMkY7.Name = "AEEKNtBMkY7";
-			this.AEEKNtBMkY7.Size = new System.Drawing.Size(437, 21);
-			this.AEEKNtBMkY7.TabIndex = 15;
+			this.flpPager.Controls.Add(this.rYrKNw1EoYY);
+			this.flpPager.Location = new System.Drawing.Point(358, 362);
+			this.flpPager.Name = "AEEKNtBMkY7";
+			this.flpPager.Size = new System.Drawing.Size(437, 21);
+			this.flpPager.TabIndex = 15;
 			this.rYrKNw1EoYY.Anchor =
 				(System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
 			this.rYrKNw1EoYY.CurrentPage = 1;
@@ -634,73 +634,73 @@ namespace evverel {
 			this.rYrKNw1EoYY.Size = new System.Drawing.Size(487, 24);
 			this.rYrKNw1EoYY.TabIndex = 1;
 			this.rYrKNw1EoYY.TotalPage = 1;
-			this.rpQKNcgSGJP.Anchor =
+			this.btnExport.Anchor =
 				(System.Windows.Forms.AnchorStyles)
 				((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
-			this.rpQKNcgSGJP.BackColor = System.Drawing.SystemColors.ControlLight;
-			this.rpQKNcgSGJP.BorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (131)))), ((int) (((byte) (204)))),
+			this.btnExport.BackColor = System.Drawing.SystemColors.ControlLight;
+			this.btnExport.BorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (131)))), ((int) (((byte) (204)))),
 			                                                             ((int) (((byte) (210)))));
-			this.rpQKNcgSGJP.BottomColor = System.Drawing.Color.FromArgb(((int) (((byte) (188)))), ((int) (((byte) (226)))),
+			this.btnExport.BottomColor = System.Drawing.Color.FromArgb(((int) (((byte) (188)))), ((int) (((byte) (226)))),
 			                                                             ((int) (((byte) (232)))));
-			this.rpQKNcgSGJP.ButtonImage = null;
-			this.rpQKNcgSGJP.EnableBorderColor = System.Drawing.Color.Empty;
-			this.rpQKNcgSGJP.EnabledBottomColor = System.Drawing.Color.Empty;
-			this.rpQKNcgSGJP.EnabledTopColor = System.Drawing.Color.Empty;
-			this.rpQKNcgSGJP.IsAllBtnEnabled = true;
-			this.rpQKNcgSGJP.IsRightAngle = true;
-			this.rpQKNcgSGJP.LeftOrRight = false;
-			this.rpQKNcgSGJP.Location = new System.Drawing.Point(800, 367);
-			this.rpQKNcgSGJP.Name = "rpQKNcgSGJP";
-			this.rpQKNcgSGJP.SelectBorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (155)))), ((int) (((byte) (237)))),
+			this.btnExport.ButtonImage = null;
+			this.btnExport.EnableBorderColor = System.Drawing.Color.Empty;
+			this.btnExport.EnabledBottomColor = System.Drawing.Color.Empty;
+			this.btnExport.EnabledTopColor = System.Drawing.Color.Empty;
+			this.btnExport.IsAllBtnEnabled = true;
+			this.btnExport.IsRightAngle = true;
+			this.btnExport.LeftOrRight = false;
+			this.btnExport.Location = new System.Drawing.Point(800, 367);
+			this.btnExport.Name = "rpQKNcgSGJP";
+			this.btnExport.SelectBorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (155)))), ((int) (((byte) (237)))),
 			                                                                   ((int) (((byte) (243)))));
-			this.rpQKNcgSGJP.SelectBottomColor = System.Drawing.Color.FromArgb(((int) (((byte) (230)))), ((int) (((byte) (248)))),
+			this.btnExport.SelectBottomColor = System.Drawing.Color.FromArgb(((int) (((byte) (230)))), ((int) (((byte) (248)))),
 			                                                                   ((int) (((byte) (251)))));
-			this.rpQKNcgSGJP.SelectFontColor = System.Drawing.Color.Empty;
-			this.rpQKNcgSGJP.SelectTopColor = System.Drawing.Color.FromArgb(((int) (((byte) (255)))), ((int) (((byte) (255)))),
+			this.btnExport.SelectFontColor = System.Drawing.Color.Empty;
+			this.btnExport.SelectTopColor = System.Drawing.Color.FromArgb(((int) (((byte) (255)))), ((int) (((byte) (255)))),
 			                                                                ((int) (((byte) (255)))));
-			this.rpQKNcgSGJP.Size = new System.Drawing.Size(70, 19);
-			this.rpQKNcgSGJP.TabIndex = 15;
-			this.rpQKNcgSGJP.Text = "跳";
-			this.rpQKNcgSGJP.TopColor = System.Drawing.Color.FromArgb(((int) (((byte) (255)))), ((int) (((byte) (255)))),
+			this.btnExport.Size = new System.Drawing.Size(70, 19);
+			this.btnExport.TabIndex = 15;
+			this.btnExport.Text = "跳";
+			this.btnExport.TopColor = System.Drawing.Color.FromArgb(((int) (((byte) (255)))), ((int) (((byte) (255)))),
 			                                                          ((int) (((byte) (255)))));
-			this.rpQKNcgSGJP.UseVisualStyleBackColor = false;
-			this.rpQKNcgSGJP.Click += new System.EventHandler(this.rpQKNcgSGJP_Click);
-			this.OBCKrSX1E8e.Angle = 90;
-			this.OBCKrSX1E8e.BelowColor = System.Drawing.Color.Empty;
-			this.OBCKrSX1E8e.BorderColor = System.Drawing.Color.Silver;
-			this.OBCKrSX1E8e.Controls.Add(this.aQ0Kr0dUw5H);
-			this.OBCKrSX1E8e.Controls.Add(this.a4pKrx9sP8e);
-			this.OBCKrSX1E8e.Controls.Add(this.iHRKrzuTWCD);
-			this.OBCKrSX1E8e.isMouseWheelEnabled = true;
-			this.OBCKrSX1E8e.IsTopBorderDraw = true;
-			this.OBCKrSX1E8e.Location = new System.Drawing.Point(345, 239);
-			this.OBCKrSX1E8e.Name = "OBCKrSX1E8e";
-			this.OBCKrSX1E8e.Radius = 0;
-			this.OBCKrSX1E8e.Size = new System.Drawing.Size(222, 56);
-			this.OBCKrSX1E8e.TabIndex = 14;
-			this.OBCKrSX1E8e.TopColor = System.Drawing.Color.Empty;
-			this.OBCKrSX1E8e.Visible = false;
-			this.aQ0Kr0dUw5H.AutoSize = true;
-			this.aQ0Kr0dUw5H.BackColor = System.Drawing.Color.Transparent;
-			this.aQ0Kr0dUw5H.Location = new System.Drawing.Point(57, 11);
-			this.aQ0Kr0dUw5H.Name = "aQ0Kr0dUw5H";
-			this.aQ0Kr0dUw5H.Size = new System.Drawing.Size(167, 16);
-			this.aQ0Kr0dUw5H.TabIndex = 1;
-			this.aQ0Kr0dUw5H.Text = "此检查无法进行对比分析";
-			this.a4pKrx9sP8e.AutoSize = true;
-			this.a4pKrx9sP8e.BackColor = System.Drawing.Color.Transparent;
-			this.a4pKrx9sP8e.ForeColor = System.Drawing.Color.Red;
-			this.a4pKrx9sP8e.Location = new System.Drawing.Point(10, 11);
-			this.a4pKrx9sP8e.Name = "a4pKrx9sP8e";
-			this.a4pKrx9sP8e.Size = new System.Drawing.Size(52, 16);
-			this.a4pKrx9sP8e.TabIndex = 0;
-			this.a4pKrx9sP8e.Text = "★提示：";
-			this.iHRKrzuTWCD.AutoSize = true;
-			this.iHRKrzuTWCD.Location = new System.Drawing.Point(10, 30);
-			this.iHRKrzuTWCD.Name = "iHRKrzuTWCD";
-			this.iHRKrzuTWCD.Size = new System.Drawing.Size(52, 16);
-			this.iHRKrzuTWCD.TabIndex = 1;
-			this.iHRKrzuTWCD.Text = "1.备注";
+			this.btnExport.UseVisualStyleBackColor = false;
+			this.btnExport.Click += new System.EventHandler(this.btnExport_Click);
+			this.pnlHeaderTip.Angle = 90;
+			this.pnlHeaderTip.BelowColor = System.Drawing.Color.Empty;
+			this.pnlHeaderTip.BorderColor = System.Drawing.Color.Silver;
+			this.pnlHeaderTip.Controls.Add(this.lblHeaderTipText);
+			this.pnlHeaderTip.Controls.Add(this.lblHeaderTipTitle);
+			this.pnlHeaderTip.Controls.Add(this.lblHeaderTipLine2);
+			this.pnlHeaderTip.isMouseWheelEnabled = true;
+			this.pnlHeaderTip.IsTopBorderDraw = true;
+			this.pnlHeaderTip.Location = new System.Drawing.Point(345, 239);
+			this.pnlHeaderTip.Name = "OBCKrSX1E8e";
+			this.pnlHeaderTip.Radius = 0;
+			this.pnlHeaderTip.Size = new System.Drawing.Size(222, 56);
+			this.pnlHeaderTip.TabIndex = 14;
+			this.pnlHeaderTip.TopColor = System.Drawing.Color.Empty;
+			this.pnlHeaderTip.Visible = false;
+			this.lblHeaderTipText.AutoSize = true;
+			this.lblHeaderTipText.BackColor = System.Drawing.Color.Transparent;
+			this.lblHeaderTipText.Location = new System.Drawing.Point(57, 11);
+			this.lblHeaderTipText.Name = "aQ0Kr0dUw5H";
+			this.lblHeaderTipText.Size = new System.Drawing.Size(167, 16);
+			this.lblHeaderTipText.TabIndex = 1;
+			this.lblHeaderTipText.Text = "此检查无法进行对比分析";
+			this.lblHeaderTipTitle.AutoSize = true;
+			this.lblHeaderTipTitle.BackColor = System.Drawing.Color.Transparent;
+			this.lblHeaderTipTitle.ForeColor = System.Drawing.Color.Red;
+			this.lblHeaderTipTitle.Location = new System.Drawing.Point(10, 11);
+			this.lblHeaderTipTitle.Name = "a4pKrx9sP8e";
+			this.lblHeaderTipTitle.Size = new System.Drawing.Size(52, 16);
+			this.lblHeaderTipTitle.TabIndex = 0;
+			this.lblHeaderTipTitle.Text = "★提示：";
+			this.lblHeaderTipLine2.AutoSize = true;
+			this.lblHeaderTipLine2.Location = new System.Drawing.Point(10, 30);
+			this.lblHeaderTipLine2.Name = "iHRKrzuTWCD";
+			this.lblHeaderTipLine2.Size = new System.Drawing.Size(52, 16);
+			this.lblHeaderTipLine2.TabIndex = 1;
+			this.lblHeaderTipLine2.Text = "1.备注";
 			this.oowKr4ACJCn.Anchor =
 				(System.Windows.Forms.AnchorStyles)
 				((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
@@ -713,76 +713,76 @@ namespace evverel {
 			this.oowKr4ACJCn.Name = "oowKr4ACJCn";
 			this.oowKr4ACJCn.Size = new System.Drawing.Size(17, 294);
 			this.oowKr4ACJCn.TabIndex = 13;
-			this.BHYKrcY1Frw.Anchor =
+			this.pnlSummary.Anchor =
 				(System.Windows.Forms.AnchorStyles)
 				((((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
 				   | System.Windows.Forms.AnchorStyles.Right)));
-			this.BHYKrcY1Frw.Angle = 90;
-			this.BHYKrcY1Frw.BelowColor = System.Drawing.Color.Empty;
-			this.BHYKrcY1Frw.BorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (25)))), ((int) (((byte) (125)))),
+			this.pnlSummary.Angle = 90;
+			this.pnlSummary.BelowColor = System.Drawing.Color.Empty;
+			this.pnlSummary.BorderColor = System.Drawing.Color.FromArgb(((int) (((byte) (25)))), ((int) (((byte) (125)))),
 			                                                             ((int) (((byte) (175)))));
-			this.BHYKrcY1Frw.Controls.Add(this.hYlKpM99sCU);
-			this.BHYKrcY1Frw.Controls.Add(this.IHFKrKpfwqM);
-			this.BHYKrcY1Frw.Controls.Add(this.aV1KrF3wrwI);
-			this.BHYKrcY1Frw.Controls.Add(this.mp1KrT9qi6Q);
-			this.BHYKrcY1Frw.Controls.Add(this.toYKr93OwJt);
-			this.BHYKrcY1Frw.Controls.Add(this.cnLKrsvj51c);
-			this.BHYKrcY1Frw.Controls.Add(this.VTfKrBu7rAS);
-			this.BHYKrcY1Frw.Controls.Add(this.EPWKrDw6fgS);
-			this.BHYKrcY1Frw.Controls.Add(this.E6bKr5FABls);
-			this.BHYKrcY1Frw.Controls.Add(this.MfxKrGvkRHR);
-			this.BHYKrcY1Frw.Controls.Add(this.mw0KrdUuMF4);
-			this.BHYKrcY1Frw.Controls.Add(this.MePKrU3XKRg);
-			this.BHYKrcY1Frw.Controls.Add(this.HQyKr2S9XBQ);
-			this.BHYKrcY1Frw.Controls.Add(this.iMpKrvEBGEk);
-			this.BHYKrcY1Frw.Controls.Add(this.I2XKrusAXNl);
-			this.BHYKrcY1Frw.Controls.Add(this.nkHKrIsGmog);
-			this.BHYKrcY1Frw.Controls.Add(this.av2Kr8OoM6I);
-			this.BHYKrcY1Frw.Controls.Add(this.PcTKryT19My);
-			this.BHYKrcY1Frw.Controls.Add(this.GRqKrXX6cfN);
-			this.BHYKrcY1Frw.Controls.Add(this.EmHKrbHN7Rs);
-			this.BHYKrcY1Frw.Controls.Add(this.KKiKrewxJTW);
-			this.BHYKrcY1Frw.Controls.Add(this.RElKrq1cdnS);
-			this.BHYKrcY1Frw.Controls.Add(this.g8fKrkOVJvb);
-			this.BHYKrcY1Frw.Controls.Add(this.MAMKrRdU7Bj);
-			this.BHYKrcY1Frw.Controls.Add(this.Gy3KrQV6bMc);
-			this.BHYKrcY1Frw.Controls.Add(this.UdHKroXkgPI);
-			this.BHYKrcY1Frw.Controls.Add(this.rEuKrJxsFWH);
-			this.BHYKrcY1Frw.Controls.Add(this.BKwKrL8y6LC);
-			this.BHYKrcY1Frw.Controls.Add(this.OwiKr617uP9);
-			this.BHYKrcY1Frw.Controls.Add(this.mTFKrh2TiQU);
-			this.BHYKrcY1Frw.Controls.Add(this.yFyKrmefxlI);
-			this.BHYKrcY1Frw.Controls.Add(this.MrBKr3Tqww7);
-			this.BHYKrcY1Frw.Controls.Add(this.lfSKrWBY51x);
-			this.BHYKrcY1Frw.Controls.Add(this.p1PKrf8ZHrq);
-			this.BHYKrcY1Frw.Controls.Add(this.uf9KrHRw3vJ);
-			this.BHYKrcY1Frw.Controls.Add(this.R15KrY52JN3);
-			this.BHYKrcY1Frw.Controls.Add(this.zhAKrCnbLOS);
-			this.BHYKrcY1Frw.Controls.Add(this.m4NKrjNTFaj);
-			this.BHYKrcY1Frw.Controls.Add(this.FVmKrnFp2Y9);
-			this.BHYKrcY1Frw.Controls.Add(this.FelKr142ky4);
-			this.BHYKrcY1Frw.Controls.Add(this.AvTKrgk6eUA);
-			this.BHYKrcY1Frw.Controls.Add(this.SJkKrOTwyQx);
-			this.BHYKrcY1Frw.Controls.Add(this.fV5KrVQb1GK);
-			this.BHYKrcY1Frw.Controls.Add(this.S38KrAEdGhs);
-			this.BHYKrcY1Frw.Controls.Add(this.D8LKrr1ssy2);
-			this.BHYKrcY1Frw.Controls.Add(this.FwdKrNu4GGR);
-			this.BHYKrcY1Frw.Controls.Add(this.A6mKrpgLvHv);
-			this.BHYKrcY1Frw.Controls.Add(this.G9UKrE7h1Nl);
-			this.BHYKrcY1Frw.Controls.Add(this.ONtKrPpY4aS);
-			this.BHYKrcY1Frw.Controls.Add(this.PbsKrlENB3o);
-			this.BHYKrcY1Frw.Controls.Add(this.QBqKraY4jFE);
-			this.BHYKrcY1Frw.Controls.Add(this.VDcKrMZ7ukQ);
-			this.BHYKrcY1Frw.Controls.Add(this.euDKrZnlCfq);
-			this.BHYKrcY1Frw.Controls.Add(this.wjYKr7YPqUP);
-			this.BHYKrcY1Frw.isMouseWheelEnabled = true;
-			this.BHYKrcY1Frw.IsTopBorderDraw = true;
-			this.BHYKrcY1Frw.Location = new System.Drawing.Point(-3, 335);
-			this.BHYKrcY1Frw.Name = "BHYKrcY1Frw";
-			this.BHYKrcY1Frw.Radius = 0;
-			this.BHYKrcY1Frw.Size = new System.Drawing.Size(882, 27);
-			this.BHYKrcY1Frw.TabIndex = 11;
-			this.BHYKrcY1Frw.TopColor = System.Drawing.Color.Empty;
+			this.pnlSummary.Controls.Add(this.hYlKpM99sCU);
+			this.pnlSummary.Controls.Add(this.IHFKrKpfwqM);
+			this.pnlSummary.Controls.Add(this.aV1KrF3wrwI);
+			this.pnlSummary.Controls.Add(this.mp1KrT9qi6Q);
+			this.pnlSummary.Controls.Add(this.toYKr93OwJt);
+			this.pnlSummary.Controls.Add(this.cnLKrsvj51c);
+			this.pnlSummary.Controls.Add(this.VTfKrBu7rAS);
+			this.pnlSummary.Controls.Add(this.EPWKrDw6fgS);
+			this.pnlSummary.Controls.Add(this.E6bKr5FABls);
+			this.pnlSummary.Controls.Add(this.MfxKrGvkRHR);
+			this.pnlSummary.Controls.Add(this.mw0KrdUuMF4);
+			this.pnlSummary.Controls.Add(this.MePKrU3XKRg);
+			this.pnlSummary.Controls.Add(this.HQyKr2S9XBQ);
+			this.pnlSummary.Controls.Add(this.iMpKrvEBGEk);
+			this.pnlSummary.Controls.Add(this.I2XKrusAXNl);
+			this.pnlSummary.Controls.Add(this.nkHKrIsGmog);
+			this.pnlSummary.Controls.Add(this.av2Kr8OoM6I);
+			this.pnlSummary.Controls.Add(this.PcTKryT19My);
+			this.pnlSummary.Controls.Add(this.GRqKrXX6cfN);
+			this.pnlSummary.Controls.Add(this.EmHKrbHN7Rs);
+			this.pnlSummary.Controls.Add(this.KKiKrewxJTW);
+			this.pnlSummary.Controls.Add(this.RElKrq1cdnS);
+			this.pnlSummary.Controls.Add(this.g8fKrkOVJvb);
+			this.pnlSummary.Controls.Add(this.MAMKrRdU7Bj);
+			this.pnlSummary.Controls.Add(this.Gy3KrQV6bMc);
+			this.pnlSummary.Controls.Add(this.UdHKroXkgPI);
+			this.pnlSummary.Controls.Add(this.rEuKrJxsFWH);
+			this.pnlSummary.Controls.Add(this.BKwKrL8y6LC);
+			this.pnlSummary.Controls.Add(this.OwiKr617uP9);
+			this.pnlSummary.Controls.Add(this.mTFKrh2TiQU);
+			this.pnlSummary.Controls.Add(this.yFyKrmefxlI);
+			this.pnlSummary.Controls.Add(this.MrBKr3Tqww7);
+			this.pnlSummary.Controls.Add(this.lfSKrWBY51x);
+			this.pnlSummary.Controls.Add(this.p1PKrf8ZHrq);
+			this.pnlSummary.Controls.Add(this.uf9KrHRw3vJ);
+			this.pnlSummary.Controls.Add(this.R15KrY52JN3);
+			this.pnlSummary.Controls.Add(this.zhAKrCnbLOS);
+			this.pnlSummary.Controls.Add(this.m4NKrjNTFaj);
+			this.pnlSummary.Controls.Add(this.FVmKrnFp2Y9);
+			this.pnlSummary.Controls.Add(this.FelKr142ky4);
+			this.pnlSummary.Controls.Add(this.AvTKrgk6eUA);
+			this.pnlSummary.Controls.Add(this.SJkKrOTwyQx);
+			this.pnlSummary.Controls.Add(this.fV5KrVQb1GK);
+			this.pnlSummary.Controls.Add(this.S38KrAEdGhs);
+			this.pnlSummary.Controls.Add(this.D8LKrr1ssy2);
+			this.pnlSummary.Controls.Add(this.FwdKrNu4GGR);
+			this.pnlSummary.Controls.Add(this.A6mKrpgLvHv);
+			this.pnlSummary.Controls.Add(this.G9UKrE7h1Nl);
+			this.pnlSummary.Controls.Add(this.ONtKrPpY4aS);
+			this.pnlSummary.Controls.Add(this.PbsKrlENB3o);
+			this.pnlSummary.Controls.Add(this.QBqKraY4jFE);
+			this.pnlSummary.Controls.Add(this.VDcKrMZ7ukQ);
+			this.pnlSummary.Controls.Add(this.euDKrZnlCfq);
+			this.pnlSummary.Controls.Add(this.wjYKr7YPqUP);
+			this.pnlSummary.isMouseWheelEnabled = true;
+			this.pnlSummary.IsTopBorderDraw = true;
+			this.pnlSummary.Location = new System.Drawing.Point(-3, 335);
+			this.pnlSummary.Name = "BHYKrcY1Frw";
+			this.pnlSummary.Radius = 0;
+			this.pnlSummary.Size = new System.Drawing.Size(882, 27);
+			this.pnlSummary.TabIndex = 11;
+			this.pnlSummary.TopColor = System.Drawing.Color.Empty;
 			this.hYlKpM99sCU.Location = new System.Drawing.Point(796, 6);
 			this.hYlKpM99sCU.Name = "hYlKpM99sCU";
 			this.hYlKpM99sCU.Size = new System.Drawing.Size(14, 16);
@@ -1108,22 +1108,22 @@ namespace evverel {
 			this.wjYKr7YPqUP.TabIndex = 0;
 			this.wjYKr7YPqUP.Text = "1时间";
 			this.wjYKr7YPqUP.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.V2RKAOKuyv3.AllowUserToAddRows = false;
-			this.V2RKAOKuyv3.AllowUserToDeleteRows = false;
-			this.V2RKAOKuyv3.AllowUserToResizeRows = false;
-			this.V2RKAOKuyv3.Anchor =
+			this.dgvSecondLevel.AllowUserToAddRows = false;
+			this.dgvSecondLevel.AllowUserToDeleteRows = false;
+			this.dgvSecondLevel.AllowUserToResizeRows = false;
+			this.dgvSecondLevel.Anchor =
 				(System.Windows.Forms.AnchorStyles)
 				(((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
 				    | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-			this.V2RKAOKuyv3.BackgroundColor = System.Drawing.Color.White;
-			this.V2RKAOKuyv3.CellBackColor = System.Drawing.Color.FromArgb(((int) (((byte) (254)))), ((int) (((byte) (248)))),
+			this.dgvSecondLevel.BackgroundColor = System.Drawing.Color.White;
+			this.dgvSecondLevel.CellBackColor = System.Drawing.Color.FromArgb(((int) (((byte) (254)))), ((int) (((byte) (248)))),
 			                                                               ((int) (((byte) (188)))));
-			this.V2RKAOKuyv3.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
-			this.V2RKAOKuyv3.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
-			this.V2RKAOKuyv3.ColumnHeaderBottomLineColor = System.Drawing.Color.FromArgb(((int) (((byte) (13)))), ((int) (((byte) (126)))),
+			this.dgvSecondLevel.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
+			this.dgvSecondLevel.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+			this.dgvSecondLevel.ColumnHeaderBottomLineColor = System.Drawing.Color.FromArgb(((int) (((byte) (13)))), ((int) (((byte) (126)))),
 			                                                                             ((int) (((byte) (196)))));
-			this.V2RKAOKuyv3.ColumnHeaderColor = System.Drawing.Color.White;
-			this.V2RKAOKuyv3.ColumnHeaderHoverColor = System.Drawing.Color.Empty;
+			this.dgvSecondLevel.ColumnHeaderColor = System.Drawing.Color.White;
+			this.dgvSecondLevel.ColumnHeaderHoverColor = System.Drawing.Color.Empty;
 			dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 			dataGridViewCellStyle1.BackColor =
 				System.Drawing.SystemColors.Control;
@@ -1137,10 +1137,10 @@ namespace evverel {
 			dataGridViewCellStyle1.SelectionForeColor =
 				System.Drawing.SystemColors.HighlightText;
 			dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-			this.V2RKAOKuyv3.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-			this.V2RKAOKuyv3.ColumnHeadersHeightSizeMode =
+			this.dgvSecondLevel.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+			this.dgvSecondLevel.ColumnHeadersHeightSizeMode =
 				System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			this.V2RKAOKuyv3.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[]
+			this.dgvSecondLevel.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[]
 			                                  {
 			                                  	this.augKpZ8EL12,
 			                                  	this.OeRKp7bh6X4,
@@ -1227,7 +1227,7 @@ namespace evverel {
 			                                  	this.PwqKP9BYbXd,
 			                                  	this.BOhKPsRtoOa
 			                                  });
-			this.V2RKAOKuyv3.ColumnSplitLineColor = System.Drawing.Color.Empty;
+			this.dgvSecondLevel.ColumnSplitLineColor = System.Drawing.Color.Empty;
 			dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 			dataGridViewCellStyle2.BackColor =
 				System.Drawing.SystemColors.Window;
@@ -1240,33 +1240,33 @@ namespace evverel {
 				System.Drawing.Color.FromArgb(((int) (((byte) (235)))), ((int) (((byte) (241)))), ((int) (((byte) (218)))));
 			dataGridViewCellStyle2.SelectionForeColor = System.Drawing.Color.Black;
 			dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-			this.V2RKAOKuyv3.DefaultCellStyle = dataGridViewCellStyle2;
-			this.V2RKAOKuyv3.EnableHeadersVisualStyles = false;
-			this.V2RKAOKuyv3.GridViewLineColor = System.Drawing.Color.Empty;
-			this.V2RKAOKuyv3.GroupRowColor = System.Drawing.Color.LightGray;
-			this.V2RKAOKuyv3.IsDescendingSorted = false;
-			this.V2RKAOKuyv3.IsDisplayBackgroundImage = false;
-			this.V2RKAOKuyv3.IsRowSeparate = false;
-			this.V2RKAOKuyv3.IsSelectFullRow = false;
-			this.V2RKAOKuyv3.IsShowAsSimpleStyle = false;
-			this.V2RKAOKuyv3.IsShowEmptyTip = true;
-			this.V2RKAOKuyv3.IsShowLoading = false;
-			this.V2RKAOKuyv3.ListGroupRow = null;
-			this.V2RKAOKuyv3.Location = new System.Drawing.Point(2, 0);
-			this.V2RKAOKuyv3.Name = "V2RKAOKuyv3";
-			this.V2RKAOKuyv3.ReadOnly = true;
-			this.V2RKAOKuyv3.RowHeadersVisible = false;
-			this.V2RKAOKuyv3.RowTemplate.Height = 23;
-			this.V2RKAOKuyv3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
-			this.V2RKAOKuyv3.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-			this.V2RKAOKuyv3.SelectionRowsBackColor = System.Drawing.Color.FromArgb(((int) (((byte) (235)))), ((int) (((byte) (241)))),
+			this.dgvSecondLevel.DefaultCellStyle = dataGridViewCellStyle2;
+			this.dgvSecondLevel.EnableHeadersVisualStyles = false;
+			this.dgvSecondLevel.GridViewLineColor = System.Drawing.Color.Empty;
+			this.dgvSecondLevel.GroupRowColor = System.Drawing.Color.LightGray;
+			this.dgvSecondLevel.IsDescendingSorted = false;
+			this.dgvSecondLevel.IsDisplayBackgroundImage = false;
+			this.dgvSecondLevel.IsRowSeparate = false;
+			this.dgvSecondLevel.IsSelectFullRow = false;
+			this.dgvSecondLevel.IsShowAsSimpleStyle = false;
+			this.dgvSecondLevel.IsShowEmptyTip = true;
+			this.dgvSecondLevel.IsShowLoading = false;
+			this.dgvSecondLevel.ListGroupRow = null;
+			this.dgvSecondLevel.Location = new System.Drawing.Point(2, 0);
+			this.dgvSecondLevel.Name = "V2RKAOKuyv3";
+			this.dgvSecondLevel.ReadOnly = true;
+			this.dgvSecondLevel.RowHeadersVisible = false;
+			this.dgvSecondLevel.RowTemplate.Height = 23;
+			this.dgvSecondLevel.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
+			this.dgvSecondLevel.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+			this.dgvSecondLevel.SelectionRowsBackColor = System.Drawing.Color.FromArgb(((int) (((byte) (235)))), ((int) (((byte) (241)))),
 			                                                                        ((int) (((byte) (218)))));
-			this.V2RKAOKuyv3.Size = new System.Drawing.Size(869, 335);
-			this.V2RKAOKuyv3.SortedColumnIndex = -1;
-			this.V2RKAOKuyv3.TabIndex = 8;
-			this.V2RKAOKuyv3.ColumnWidthChanged +=
+			this.dgvSecondLevel.Size = new System.Drawing.Size(869, 335);
+			this.dgvSecondLevel.SortedColumnIndex = -1;
+			this.dgvSecondLevel.TabIndex = 8;
+			this.dgvSecondLevel.ColumnWidthChanged +=
 				new System.Windows.Forms.DataGridViewColumnEventHandler(this.SecondeDataGridView_ColumnWidthChanged);
-			this.V2RKAOKuyv3.Scroll += new System.Windows.Forms.ScrollEventHandler(this.SecondeDataGridView_Scroll);
+			this.dgvSecondLevel.Scroll += new System.Windows.Forms.ScrollEventHandler(this.SecondeDataGridView_Scroll);
 			this.augKpZ8EL12.FillWeight = 40F;
 			this.augKpZ8EL12.HeaderText = "序号";
 			this.augKpZ8EL12.MinimumWidth = 40;
@@ -2385,64 +2385,64 @@ namespace evverel {
 			this.upbKpa1h08C.ReadOnly = true;
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.Controls.Add(this.ER3Krijw8qn);
-			this.Controls.Add(this.VpUKANpk4m5);
-			this.Controls.Add(this.K6OKApcx3sa);
-			this.Controls.Add(this.Lv6KAWxFfV0);
+			this.Controls.Add(this.pnlLeftBar);
+			this.Controls.Add(this.pnlQueryBar);
+			this.Controls.Add(this.pnlGrids);
 			this.Name = "UCDynamicControl";
 			this.Size = new System.Drawing.Size(1014, 420);
-			this.VpUKANpk4m5.ResumeLayout(false);
-			this.VpUKANpk4m5.PerformLayout();
+			this.pnlLeftBar.ResumeLayout(false);
+			this.pnlLeftBar.PerformLayout();
 			((System.ComponentModel.ISupportInitialize) (this.VK2KA3WX7tc)).EndInit();
 			this.miBKAmeTAXe.ResumeLayout(false);
-			((System.ComponentModel.ISupportInitialize) (this.SY2KAE3fylI)).EndInit();
-			((System.ComponentModel.ISupportInitialize) (this.kNYKAPbS6Mk)).EndInit();
-			((System.ComponentModel.ISupportInitialize) (this.lYGKAl7Jbeg)).EndInit();
-			this.K6OKApcx3sa.ResumeLayout(false);
-			this.K6OKApcx3sa.PerformLayout();
+			((System.ComponentModel.ISupportInitialize) (this.btnRefresh)).EndInit();
+			((System.ComponentModel.ISupportInitialize) (this.btnNextStations)).EndInit();
+			((System.ComponentModel.ISupportInitialize) (this.btnPreviousStations)).EndInit();
+			this.pnlQueryBar.ResumeLayout(false);
+			this.pnlQueryBar.PerformLayout();
 			((System.ComponentModel.ISupportInitialize) (this.MlVKA7Nc3Vv)).EndInit();
 			((System.ComponentModel.ISupportInitialize) (this.mm0KAaZV1hU)).EndInit();
-			this.Lv6KAWxFfV0.ResumeLayout(false);
-			this.AEEKNtBMkY7.ResumeLayout(false);
-			this.OBCKrSX1E8e.ResumeLayout(false);
-			this.OBCKrSX1E8e.PerformLayout();
-			this.BHYKrcY1Frw.ResumeLayout(false);
-			this.BHYKrcY1Frw.PerformLayout();
-			((System.ComponentModel.ISupportInitialize) (this.V2RKAOKuyv3)).EndInit();
+			this.pnlGrids.ResumeLayout(false);
+			this.flpPager.ResumeLayout(false);
+			this.pnlHeaderTip.ResumeLayout(false);
+			this.pnlHeaderTip.PerformLayout();
+			this.pnlSummary.ResumeLayout(false);
+			this.pnlSummary.PerformLayout();
+			((System.ComponentModel.ISupportInitialize) (this.dgvSecondLevel)).EndInit();
 			((System.ComponentModel.ISupportInitialize) (this.YwbKAf0MAQk)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}
 
 		private System.Windows.Forms.Label ER3Krijw8qn;
-		private ee56ControlLib.XColorPanel VpUKANpk4m5;
+		private ee56ControlLib.XColorPanel pnlLeftBar;
 		private System.Windows.Forms.Label B22KA4o2Lg0;
-		private ee56ControlLib.ClickChangedLabel CX7KrwMme1x;
+		private ee56ControlLib.ClickChangedLabel lblStationToggle;
 		private ee56ControlLib.ImageButton VK2KA3WX7tc;
 		private System.Windows.Forms.Panel RggKAHZsMG4;
 		private System.Windows.Forms.Panel miBKAmeTAXe;
 		private System.Windows.Forms.FlowLayoutPanel EkOKrtQcIbj;
-		private ee56ControlLib.ImageButton SY2KAE3fylI;
-		private ee56ControlLib.ImageButton kNYKAPbS6Mk;
-		private ee56ControlLib.ImageButton lYGKAl7Jbeg;
-		private ee56ControlLib.XColorPanel K6OKApcx3sa;
-		private ee56ControlLib.ClickChangedLabel WLxKAxG54Jk;
-		private ee56ControlLib.ClickChangedLabel I8MKA0vb34e;
-		private ee56ControlLib.ClickChangedLabel H07KAzD8G9r;
+		private ee56ControlLib.ImageButton btnRefresh;
+		private ee56ControlLib.ImageButton btnNextStations;
+		private ee56ControlLib.ImageButton btnPreviousStations;
+		private ee56ControlLib.XColorPanel pnlQueryBar;
+		private ee56ControlLib.ClickChangedLabel lblByDate;
+		private ee56ControlLib.ClickChangedLabel lblByMonth;
+		private ee56ControlLib.ClickChangedLabel lblByYear;
 		private ee56ControlLib.CalendarPicker qL6KASNRMwc;
 		private System.Windows.Forms.Label SKpKAZFQlEN;
 		private ee56ControlLib.ImageButton MlVKA7Nc3Vv;
-		private System.Windows.Forms.Label io8KAMZQ9hc;
+		private System.Windows.Forms.Label lblStationName;
 		private ee56ControlLib.ImageButton mm0KAaZV1hU;
-		private ee56ControlLib.XColorPanel Lv6KAWxFfV0;
-		private System.Windows.Forms.FlowLayoutPanel AEEKNtBMkY7;
+		private ee56ControlLib.XColorPanel pnlGrids;
+		private System.Windows.Forms.FlowLayoutPanel flpPager;
 		private global::evverel.UCPagination rYrKNw1EoYY;
-		private ee56ControlLib.XShadowButton rpQKNcgSGJP;
-		private ee56ControlLib.XColorPanel OBCKrSX1E8e;
-		private System.Windows.Forms.Label aQ0Kr0dUw5H;
-		private System.Windows.Forms.Label a4pKrx9sP8e;
-		private System.Windows.Forms.Label iHRKrzuTWCD;
+		private ee56ControlLib.XShadowButton btnExport;
+		private ee56ControlLib.XColorPanel pnlHeaderTip;
+		private System.Windows.Forms.Label lblHeaderTipText;
+		private System.Windows.Forms.Label lblHeaderTipTitle;
+		private System.Windows.Forms.Label lblHeaderTipLine2;
 		private ee56ControlLib.DataGiridViewVScrollBar oowKr4ACJCn;
-		private ee56ControlLib.XColorPanel BHYKrcY1Frw;
+		private ee56ControlLib.XColorPanel pnlSummary;
 		private System.Windows.Forms.Label hYlKpM99sCU;
 		private System.Windows.Forms.Label IHFKrKpfwqM;
 		private System.Windows.Forms.Label aV1KrF3wrwI;
@@ -2497,7 +2497,7 @@ namespace evverel {
 		private System.Windows.Forms.Label VDcKrMZ7ukQ;
 		private System.Windows.Forms.Label euDKrZnlCfq;
 		private System.Windows.Forms.Label wjYKr7YPqUP;
-		private ee56ControlLib.XDataGridViewBase V2RKAOKuyv3;
+		private ee56ControlLib.XDataGridViewBase dgvSecondLevel;
 		private System.Windows.Forms.DataGridViewTextBoxColumn augKpZ8EL12;
 		private System.Windows.Forms.DataGridViewLinkColumn OeRKp7bh6X4;
 		private System.Windows.Forms.DataGridViewTextBoxColumn iGyKpHZ7F8N;

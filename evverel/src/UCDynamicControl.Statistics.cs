@@ -65,9 +65,9 @@ namespace evverel
             }
             this.m_StatisticsType = type;
             this.m_SelectedStation = new StationDTO { StationId = StaticDatas.InputStationId, StationName = StaticDatas.InputStationName };
-            this.io8KAMZQ9hc.Text = this.CX7KrwMme1x.Text = this.m_SelectedStation.StationName;
+            this.lblStationName.Text = this.lblStationToggle.Text = this.m_SelectedStation.StationName;
             this.qL6KASNRMwc.SelectDate = StaticDatas.EnvironmentDateTime;
-            this.V2RKAOKuyv3.Visible = false;
+            this.dgvSecondLevel.Visible = false;
             this.YwbKAf0MAQk.AutoGenerateColumns = false;
             this.YwbKAf0MAQk.ColNameDictionary = new Dictionary<string, List<string>>();
             this.YwbKAf0MAQk.ColumnHeaderMouseClick += delegate(object sender, DataGridViewCellMouseEventArgs e) { this.Grid_HeaderCellClick(sender, new DataGridViewCellEventArgs(e.ColumnIndex, -1)); };
@@ -82,7 +82,7 @@ namespace evverel
             base.Load += delegate
             {
                 string name = this.m_StatisticsType.ToString();
-                (name.EndsWith("ForYear") ? this.H07KAzD8G9r : name.EndsWith("ForMonth") ? this.I8MKA0vb34e : this.WLxKAxG54Jk).OnItemClicked();
+                (name.EndsWith("ForYear") ? this.lblByYear : name.EndsWith("ForMonth") ? this.lblByMonth : this.lblByDate).OnItemClicked();
             };
         }
 
@@ -175,7 +175,7 @@ namespace evverel
         /// </summary>
         private void ExportTotalsRow(ExcelWriter exportExcelWriter, List<DataGridViewColumn> listColumn, bool isMainGrid)
         {
-            XDataGridViewBase grid = isMainGrid ? this.YwbKAf0MAQk : this.V2RKAOKuyv3;
+            XDataGridViewBase grid = isMainGrid ? this.YwbKAf0MAQk : this.dgvSecondLevel;
             exportExcelWriter.CreateRow();
             foreach (DataGridViewColumn column in listColumn)
             {
@@ -426,19 +426,19 @@ namespace evverel
         }
 
         /// <summary>按日</summary>
-        private void WLxKAxG54Jk_Click(object sender, EventArgs e)
+        private void lblByDate_Click(object sender, EventArgs e)
         {
             this.SwitchStatisticsPeriod("ForDate", EnumCalendarPickerType.Date);
         }
 
         /// <summary>按月</summary>
-        private void I8MKA0vb34e_Click(object sender, EventArgs e)
+        private void lblByMonth_Click(object sender, EventArgs e)
         {
             this.SwitchStatisticsPeriod("ForMonth", EnumCalendarPickerType.Month);
         }
 
         /// <summary>按年</summary>
-        private void H07KAzD8G9r_Click(object sender, EventArgs e)
+        private void lblByYear_Click(object sender, EventArgs e)
         {
             this.SwitchStatisticsPeriod("ForYear", EnumCalendarPickerType.Month);
         }
@@ -456,40 +456,40 @@ namespace evverel
         }
 
         /// <summary>重查当前页</summary>
-        private void SY2KAE3fylI_Click(object sender, EventArgs e)
+        private void btnRefresh_Click(object sender, EventArgs e)
         {
             this.QueryStatistics(this.m_CurrentPage);
         }
 
         /// <summary>导出表格</summary>
-        private void rpQKNcgSGJP_Click(object sender, EventArgs e)
+        private void btnExport_Click(object sender, EventArgs e)
         {
             this.ExportExcel(null);
         }
 
         /// <summary>收拢或展开网点列表</summary>
-        private void CX7KrwMme1x_Click(object sender, EventArgs e)
+        private void lblStationToggle_Click(object sender, EventArgs e)
         {
             this.RggKAHZsMG4.Visible = !this.RggKAHZsMG4.Visible;
         }
 
         /// <summary>左栏右侧画一条边线</summary>
-        private void VpUKANpk4m5_Paint(object sender, PaintEventArgs e)
+        private void pnlLeftBar_Paint(object sender, PaintEventArgs e)
         {
-            using (Pen pen = new Pen(this.VpUKANpk4m5.BorderColor))
+            using (Pen pen = new Pen(this.pnlLeftBar.BorderColor))
             {
-                e.Graphics.DrawLine(pen, this.VpUKANpk4m5.Width - 1, 0, this.VpUKANpk4m5.Width - 1, this.VpUKANpk4m5.Height);
+                e.Graphics.DrawLine(pen, this.pnlLeftBar.Width - 1, 0, this.pnlLeftBar.Width - 1, this.pnlLeftBar.Height);
             }
         }
 
         /// <summary>网点下一页</summary>
-        private void kNYKAPbS6Mk_Click(object sender, EventArgs e)
+        private void btnNextStations_Click(object sender, EventArgs e)
         {
             this.ReloadPanel(this.m_StationPage + 1);
         }
 
         /// <summary>网点上一页</summary>
-        private void lYGKAl7Jbeg_Click(object sender, EventArgs e)
+        private void btnPreviousStations_Click(object sender, EventArgs e)
         {
             this.ReloadPanel(this.m_StationPage - 1);
         }
@@ -502,8 +502,8 @@ namespace evverel
             List<StationDTO> stations = StaticDatas.listStation ?? new List<StationDTO> { this.m_SelectedStation };
             int pages = Math.Max(1, (stations.Count + 9) / 10);
             this.m_StationPage = Math.Min(Math.Max(pageIndex, 1), pages);
-            this.lYGKAl7Jbeg.Enabled = this.m_StationPage > 1;
-            this.kNYKAPbS6Mk.Enabled = this.m_StationPage < pages;
+            this.btnPreviousStations.Enabled = this.m_StationPage > 1;
+            this.btnNextStations.Enabled = this.m_StationPage < pages;
             this.RggKAHZsMG4.Controls.Clear();
             foreach (StationDTO station in stations.Skip((this.m_StationPage - 1) * 10).Take(10))
             {
@@ -511,7 +511,7 @@ namespace evverel
                 button.Click += delegate(object sender, EventArgs e)
                 {
                     this.m_SelectedStation = (StationDTO)((Control)sender).Tag;
-                    this.io8KAMZQ9hc.Text = this.CX7KrwMme1x.Text = this.m_SelectedStation.StationName;
+                    this.lblStationName.Text = this.lblStationToggle.Text = this.m_SelectedStation.StationName;
                     this.QueryStatistics(1);
                 };
                 this.RggKAHZsMG4.Controls.Add(button);

@@ -32,7 +32,7 @@ namespace evverel
 			}
 			else
 			{
-				rect = V2RKAOKuyv3.GetColumnDisplayRectangle(column.Index, false);
+				rect = dgvSecondLevel.GetColumnDisplayRectangle(column.Index, false);
 			}
 			// With cutOverflow false the rectangle is the whole column, so rect.Width normally
 			// equals column.Width and the label starts 3 pixels right of the column's left edge.

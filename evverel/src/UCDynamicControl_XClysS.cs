@@ -10,7 +10,7 @@ namespace evverel
         {
             // Runs before either refresh, so the grid redraws with the prepared state.
             UpdateSummaryLabels();
-            // Only one of the two grids is refreshed; when YwbKAf0MAQk is hidden, V2RKAOKuyv3 is
+            // Only one of the two grids is refreshed; when YwbKAf0MAQk is hidden, dgvSecondLevel is
             // taken to be the one on screen.
             if (YwbKAf0MAQk.Visible)
             {
@@ -18,7 +18,7 @@ namespace evverel
             }
             else
             {
-                V2RKAOKuyv3.Refresh();
+                dgvSecondLevel.Refresh();
             }
         }
     }
