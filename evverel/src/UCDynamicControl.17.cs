@@ -13,7 +13,7 @@ namespace evverel
         private void BindBusinessDataForAllotment(bool result, CMessage msg, StatisticsReconsignmentDTO dtoReconsignment)
         {
             // Fills the panel with load-consignment statistics when the query succeeded. Otherwise
-            // it shows the error tips carried in msg. The mTFKrh2TiQU label is filled only here,
+            // it shows the error tips carried in msg. The lblCheckTotal label is filled only here,
             // so the other two binders never change it.
             if (result)
             {
@@ -23,61 +23,61 @@ namespace evverel
                 if (dtoReconsignment != null)
                 {
                     // 总数量
-                    euDKrZnlCfq.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_03"), dtoReconsignment.TotalQuantity ?? 0);
+                    lblTotalQuantity.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_03"), dtoReconsignment.TotalQuantity ?? 0);
                     // 总重量
-                    VDcKrMZ7ukQ.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_07"), dtoReconsignment.TotalWeight ?? 0);
+                    lblTotalWeight.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_07"), dtoReconsignment.TotalWeight ?? 0);
                     // 总体积
-                    QBqKraY4jFE.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_05"), dtoReconsignment.TotalVolume ?? 0);
+                    lblTotalVolume.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_05"), dtoReconsignment.TotalVolume ?? 0);
                     // 总声明价值
-                    PbsKrlENB3o.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_02"), dtoReconsignment.TotalDeclaredValue ?? 0);
+                    lblTotalDeclaredValue.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_02"), dtoReconsignment.TotalDeclaredValue ?? 0);
                     // 总储值付款
-                    ONtKrPpY4aS.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_53"), dtoReconsignment.TotalPayment ?? 0);
+                    lblTotalPayment.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_53"), dtoReconsignment.TotalPayment ?? 0);
                     // 基本运费
-                    G9UKrE7h1Nl.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_40"), dtoReconsignment.BasicFreightFee ?? 0);
+                    lblBasicFreightFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_40"), dtoReconsignment.BasicFreightFee ?? 0);
                     // 提货费
-                    A6mKrpgLvHv.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_41"), dtoReconsignment.PickUpFee ?? 0);
+                    lblPickUpFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_41"), dtoReconsignment.PickUpFee ?? 0);
                     // 送货费
-                    FwdKrNu4GGR.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_17"), dtoReconsignment.DeliveryFee ?? 0);
+                    lblDeliveryFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_17"), dtoReconsignment.DeliveryFee ?? 0);
                     // 其他费用
-                    D8LKrr1ssy2.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_38"), dtoReconsignment.OtherFee ?? 0);
+                    lblOtherFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_38"), dtoReconsignment.OtherFee ?? 0);
                     // 总货物保险
-                    S38KrAEdGhs.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_54"), dtoReconsignment.TotalFreightInsurance ?? 0);
+                    lblTotalFreightInsurance.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_54"), dtoReconsignment.TotalFreightInsurance ?? 0);
                     // 总货物保值运输
-                    fV5KrVQb1GK.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_55"), dtoReconsignment.TotalValueInsuredTransport ?? 0);
+                    lblTotalValueInsuredTransport.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_55"), dtoReconsignment.TotalValueInsuredTransport ?? 0);
                     // 手续费
-                    AvTKrgk6eUA.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_46"), dtoReconsignment.PayServiceCharge ?? 0);
+                    lblPayServiceCharge.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_46"), dtoReconsignment.PayServiceCharge ?? 0);
                     // 现金支付
-                    FelKr142ky4.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_30"), dtoReconsignment.SpotPay ?? 0);
+                    lblSpotPay.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_30"), dtoReconsignment.SpotPay ?? 0);
                     // 提送货站返款
-                    FVmKrnFp2Y9.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_45"), dtoReconsignment.PickUpPay ?? 0);
+                    lblPickUpPay.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_45"), dtoReconsignment.PickUpPay ?? 0);
                     // 接货返款
-                    m4NKrjNTFaj.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_26"), dtoReconsignment.GetReceiptPay ?? 0);
+                    lblGetReceiptPay.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_26"), dtoReconsignment.GetReceiptPay ?? 0);
                     // 月结费用
-                    zhAKrCnbLOS.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_48"), dtoReconsignment.MonthlyStatement ?? 0);
+                    lblMonthlyStatement.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_48"), dtoReconsignment.MonthlyStatement ?? 0);
                     // 欠款费用
-                    R15KrY52JN3.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_16"), dtoReconsignment.DebtPay ?? 0);
+                    lblDebtPay.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_16"), dtoReconsignment.DebtPay ?? 0);
                     // 现金支付支票
-                    OwiKr617uP9.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_50"), dtoReconsignment.SpotPayCheck ?? 0);
+                    lblSpotPayCheck.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_50"), dtoReconsignment.SpotPayCheck ?? 0);
                     // 提送货站返款支票
-                    BKwKrL8y6LC.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_42"), dtoReconsignment.PickUpPayCheck ?? 0);
+                    lblPickUpPayCheck.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_42"), dtoReconsignment.PickUpPayCheck ?? 0);
                     // 支付补充支票
-                    rEuKrJxsFWH.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_39"), dtoReconsignment.SupplementCheck ?? 0);
+                    lblSupplementCheck.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_39"), dtoReconsignment.SupplementCheck ?? 0);
                     // 支出合计
-                    mTFKrh2TiQU.Text = ((dtoReconsignment.SpotPayCheck ?? 0) + (dtoReconsignment.PickUpPayCheck ?? 0) + (dtoReconsignment.SupplementCheck ?? 0)).ToString();
+                    lblCheckTotal.Text = ((dtoReconsignment.SpotPayCheck ?? 0) + (dtoReconsignment.PickUpPayCheck ?? 0) + (dtoReconsignment.SupplementCheck ?? 0)).ToString();
                     // 服务费支付支票
-                    UdHKroXkgPI.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_47"), dtoReconsignment.ServiceChargeCheck ?? 0);
+                    lblServiceChargeCheck.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_47"), dtoReconsignment.ServiceChargeCheck ?? 0);
                     // 中转费收款
-                    Gy3KrQV6bMc.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_44"), dtoReconsignment.IntermediaryFee ?? 0);
+                    lblIntermediaryFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_44"), dtoReconsignment.IntermediaryFee ?? 0);
                     // 中转费付款
-                    MAMKrRdU7Bj.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_43"), dtoReconsignment.IntermediaryFeePaid ?? 0);
+                    lblIntermediaryFeePaidCheck.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_43"), dtoReconsignment.IntermediaryFeePaid ?? 0);
                     // 提货代收
-                    g8fKrkOVJvb.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_24"), dtoReconsignment.CollectionGoodsPayment ?? 0);
+                    lblCollectionGoodsPayment.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_24"), dtoReconsignment.CollectionGoodsPayment ?? 0);
                     // 预留提货代收
-                    RElKrq1cdnS.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_37"), dtoReconsignment.AdvanceCollectionGoodsPayment ?? 0);
+                    lblAdvanceCollectionGoodsPayment.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_37"), dtoReconsignment.AdvanceCollectionGoodsPayment ?? 0);
                     // 提货代收支票
-                    KKiKrewxJTW.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_21"), dtoReconsignment.CollectionGoodsPaymentCheck ?? 0);
+                    lblCollectionGoodsPaymentCheck.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_21"), dtoReconsignment.CollectionGoodsPaymentCheck ?? 0);
                     // 回总返货款
-                    EmHKrbHN7Rs.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_09"), dtoReconsignment.ReturnGoodsPaymentCheck ?? 0);
+                    lblReturnGoodsPaymentCheck.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_09"), dtoReconsignment.ReturnGoodsPaymentCheck ?? 0);
                     // 配载成本
                     cnLKrsvj51c.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_36"), dtoReconsignment.TotalReconsignmentFee ?? 0);
                     // 配载成本支票
@@ -110,33 +110,33 @@ namespace evverel
                 if (dtoOutsourcing != null)
                 {
                     // 总票数
-                    iMpKrvEBGEk.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_28"), dtoOutsourcing.TotalVotes ?? 0);
+                    lblTotalVotes.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_28"), dtoOutsourcing.TotalVotes ?? 0);
                     // 总数量
-                    euDKrZnlCfq.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_04"), dtoOutsourcing.TotalQuantity ?? 0);
+                    lblTotalQuantity.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_04"), dtoOutsourcing.TotalQuantity ?? 0);
                     // 总重量
-                    VDcKrMZ7ukQ.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_08"), dtoOutsourcing.TotalWeight ?? 0);
+                    lblTotalWeight.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_08"), dtoOutsourcing.TotalWeight ?? 0);
                     // 总体积
-                    QBqKraY4jFE.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_06"), dtoOutsourcing.TotalVolume ?? 0);
+                    lblTotalVolume.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_06"), dtoOutsourcing.TotalVolume ?? 0);
                     // 提送货站返款
-                    FVmKrnFp2Y9.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_45"), dtoOutsourcing.PickUpPay ?? 0);
+                    lblPickUpPay.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_45"), dtoOutsourcing.PickUpPay ?? 0);
                     // 提货代收
-                    g8fKrkOVJvb.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_24"), dtoOutsourcing.CollectionGoodsPayment ?? 0);
+                    lblCollectionGoodsPayment.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_24"), dtoOutsourcing.CollectionGoodsPayment ?? 0);
                     // 公司运费
                     mw0KrdUuMF4.Text = ((dtoOutsourcing.BasicFreightFee ?? 0) - (dtoOutsourcing.IntermediaryFee ?? 0)).ToString(); // 运费统计时去掉中转费
                     // 外发运费
-                    E6bKr5FABls.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_22"), dtoOutsourcing.OutsourcingFreightFee ?? 0);
+                    lblTotalVehicleFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_22"), dtoOutsourcing.OutsourcingFreightFee ?? 0);
                     // 发出站支付运费
-                    VTfKrBu7rAS.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_18"), dtoOutsourcing.DeparturePayFreightFee ?? 0);
+                    lblDeparturePayVehicleFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_18"), dtoOutsourcing.DeparturePayFreightFee ?? 0);
                     // 发出站手续费
-                    MePKrU3XKRg.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_20"), dtoOutsourcing.DepartureHandlingFee ?? 0);
+                    lblDepartureHandlingFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_20"), dtoOutsourcing.DepartureHandlingFee ?? 0);
                     // 发出站支付手续费
-                    mp1KrT9qi6Q.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_19"), dtoOutsourcing.DeparturePayHandlingFee ?? 0);
+                    lblDeparturePayHandlingFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_19"), dtoOutsourcing.DeparturePayHandlingFee ?? 0);
                     // 到达站支付运费
-                    MfxKrGvkRHR.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_11"), dtoOutsourcing.ArrivalPayFreightFee ?? 0);
+                    lblArrivalPayVehicleFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_11"), dtoOutsourcing.ArrivalPayFreightFee ?? 0);
                     // 到达站手续费
-                    aV1KrF3wrwI.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_12"), dtoOutsourcing.ArrivalHandlingFee ?? 0);
+                    lblArrivalHandlingFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_12"), dtoOutsourcing.ArrivalHandlingFee ?? 0);
                     // 到达站支付手续费
-                    IHFKrKpfwqM.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_10"), dtoOutsourcing.ArrivalPayHandlingFee ?? 0);
+                    lblArrivalPayHandlingFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_10"), dtoOutsourcing.ArrivalPayHandlingFee ?? 0);
                     // 运费利润
                     EPWKrDw6fgS.Text = ((dtoOutsourcing.BasicFreightFee ?? 0) - (dtoOutsourcing.IntermediaryFee ?? 0) - (dtoOutsourcing.OutsourcingFreightFee ?? 0) - (dtoOutsourcing.DepartureHandlingFee ?? 0) - (dtoOutsourcing.ArrivalHandlingFee ?? 0)).ToString(); // 运费统计时去掉中转费
                 }
@@ -155,7 +155,7 @@ namespace evverel
         {
             // Fills the panel with pickup and delivery statistics. The quantity, weight and volume
             // labels use the same message keys (_04, _06, _08) as the outsourcing binder, not the
-            // _03, _05 and _07 keys the allotment binder uses. Label A6mKrpgLvHv uses key _25
+            // _03, _05 and _07 keys the allotment binder uses. Label lblPickUpFee uses key _25
             // here, while the allotment binder uses _41 for the same label.
             if (result)
             {
@@ -164,29 +164,29 @@ namespace evverel
                 if (dtoPickUp != null)
                 {
                     // 总票数
-                    iMpKrvEBGEk.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_28"), dtoPickUp.TotalVotes ?? 0);
+                    lblTotalVotes.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_28"), dtoPickUp.TotalVotes ?? 0);
                     // 总数量
-                    euDKrZnlCfq.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_04"), dtoPickUp.TotalQuantity ?? 0);
+                    lblTotalQuantity.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_04"), dtoPickUp.TotalQuantity ?? 0);
                     // 总重量
-                    VDcKrMZ7ukQ.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_08"), dtoPickUp.TotalWeight ?? 0);
+                    lblTotalWeight.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_08"), dtoPickUp.TotalWeight ?? 0);
                     // 总体积
-                    QBqKraY4jFE.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_06"), dtoPickUp.TotalVolume ?? 0);
+                    lblTotalVolume.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_06"), dtoPickUp.TotalVolume ?? 0);
                     // 提送货费
-                    A6mKrpgLvHv.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_25"), dtoPickUp.PickUpFee ?? 0);
+                    lblPickUpFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_25"), dtoPickUp.PickUpFee ?? 0);
                     // 送货费
-                    FwdKrNu4GGR.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_17"), dtoPickUp.DeliveryFee ?? 0);
+                    lblDeliveryFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_17"), dtoPickUp.DeliveryFee ?? 0);
                     // 提送车费
                     GRqKrXX6cfN.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_29"), dtoPickUp.SettlementVehicleFee ?? 0);
                     // 提送车费支票
-                    PcTKryT19My.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_31"), dtoPickUp.SettlementVehicleFeeCheck ?? 0);
+                    lblSettlementVehicleFeeCheck.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_31"), dtoPickUp.SettlementVehicleFeeCheck ?? 0);
                     // 提送站手续费
                     av2Kr8OoM6I.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_35"), dtoPickUp.SettlementHandlingFee ?? 0);
                     // 提送站手续费支票
-                    nkHKrIsGmog.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_32"), dtoPickUp.SettlementHandlingFeeCheck ?? 0);
+                    lblSettlementHandlingFeeCheck.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_32"), dtoPickUp.SettlementHandlingFeeCheck ?? 0);
                     // 其他费用
-                    D8LKrr1ssy2.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_38"), dtoPickUp.SettlementOtherFee ?? 0);
+                    lblOtherFee.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_38"), dtoPickUp.SettlementOtherFee ?? 0);
                     // 其他费用支票
-                    I2XKrusAXNl.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_51"), dtoPickUp.SettlementOtherFeeCheck ?? 0);
+                    lblSettlementOtherFeeCheck.Text = string.Format(ClientApp.getMsg("exUCDynamicControl_51"), dtoPickUp.SettlementOtherFeeCheck ?? 0);
                 }
             }
             else

@@ -28,63 +28,63 @@ namespace evverel
                 if (statisticsInfo != null)
                 {
                     //统计
-                    this.iMpKrvEBGEk.Text = string.Format("{0:N0}", statisticsInfo.StatisticsTimeRecordCount ?? 0);
+                    this.lblTotalVotes.Text = string.Format("{0:N0}", statisticsInfo.StatisticsTimeRecordCount ?? 0);
                     // 总件数
-                    this.euDKrZnlCfq.Text = string.Format("{0:N0}", statisticsInfo.TotalQuantity ?? 0);
+                    this.lblTotalQuantity.Text = string.Format("{0:N0}", statisticsInfo.TotalQuantity ?? 0);
                     // 总重量
-                    this.VDcKrMZ7ukQ.Text = string.Format("{0:N2}", statisticsInfo.TotalWeight ?? 0);
+                    this.lblTotalWeight.Text = string.Format("{0:N2}", statisticsInfo.TotalWeight ?? 0);
                     // 总体积
-                    this.QBqKraY4jFE.Text = string.Format("{0:N2}", statisticsInfo.TotalVolume ?? 0);
+                    this.lblTotalVolume.Text = string.Format("{0:N2}", statisticsInfo.TotalVolume ?? 0);
                     // 总声明价值
-                    this.PbsKrlENB3o.Text = string.Format("{0:N2}", statisticsInfo.TotalDeclaredValue ?? 0);
+                    this.lblTotalDeclaredValue.Text = string.Format("{0:N2}", statisticsInfo.TotalDeclaredValue ?? 0);
                     // 总付款
-                    this.ONtKrPpY4aS.Text = string.Format("{0:N2}", statisticsInfo.TotalPayment ?? 0);
+                    this.lblTotalPayment.Text = string.Format("{0:N2}", statisticsInfo.TotalPayment ?? 0);
                     // 主运费
-                    this.G9UKrE7h1Nl.Text = string.Format("{0:N2}", statisticsInfo.BasicFreightFee ?? 0);
+                    this.lblBasicFreightFee.Text = string.Format("{0:N2}", statisticsInfo.BasicFreightFee ?? 0);
                     // 接货费
-                    this.A6mKrpgLvHv.Text = string.Format("{0:N2}", statisticsInfo.PickUpFee ?? 0);
+                    this.lblPickUpFee.Text = string.Format("{0:N2}", statisticsInfo.PickUpFee ?? 0);
                     // 送货费
-                    this.FwdKrNu4GGR.Text = string.Format("{0:N2}", statisticsInfo.DeliveryFee ?? 0);
+                    this.lblDeliveryFee.Text = string.Format("{0:N2}", statisticsInfo.DeliveryFee ?? 0);
                     // 其它费
-                    this.D8LKrr1ssy2.Text = string.Format("{0:N2}", statisticsInfo.OtherFee ?? 0);
+                    this.lblOtherFee.Text = string.Format("{0:N2}", statisticsInfo.OtherFee ?? 0);
                     // 货物保费
-                    this.S38KrAEdGhs.Text = string.Format("{0:N2}", statisticsInfo.TotalFreightInsurance ?? 0);
+                    this.lblTotalFreightInsurance.Text = string.Format("{0:N2}", statisticsInfo.TotalFreightInsurance ?? 0);
                     // 超值托运费
-                    this.fV5KrVQb1GK.Text = string.Format("{0:N2}", statisticsInfo.TotalValueInsuredTransport ?? 0);
+                    this.lblTotalValueInsuredTransport.Text = string.Format("{0:N2}", statisticsInfo.TotalValueInsuredTransport ?? 0);
                     // 刷卡费
-                    this.AvTKrgk6eUA.Text = string.Format("{0:N2}", statisticsInfo.PayServiceCharge ?? 0);
+                    this.lblPayServiceCharge.Text = string.Format("{0:N2}", statisticsInfo.PayServiceCharge ?? 0);
                     // 现金
-                    this.FelKr142ky4.Text = string.Format("{0:N2}", statisticsInfo.SpotPay ?? 0);
+                    this.lblSpotPay.Text = string.Format("{0:N2}", statisticsInfo.SpotPay ?? 0);
                     // 接货回单付款
-                    this.FVmKrnFp2Y9.Text = string.Format("{0:N2}", statisticsInfo.PickUpPay ?? 0);
+                    this.lblPickUpPay.Text = string.Format("{0:N2}", statisticsInfo.PickUpPay ?? 0);
                     // 派货回单付款
-                    this.m4NKrjNTFaj.Text = string.Format("{0:N2}", statisticsInfo.GetReceiptPay ?? 0);
+                    this.lblGetReceiptPay.Text = string.Format("{0:N2}", statisticsInfo.GetReceiptPay ?? 0);
                     // 月结
-                    this.zhAKrCnbLOS.Text = string.Format("{0:N2}", statisticsInfo.MonthlyStatement ?? 0);
+                    this.lblMonthlyStatement.Text = string.Format("{0:N2}", statisticsInfo.MonthlyStatement ?? 0);
                     // 欠款
-                    this.R15KrY52JN3.Text = string.Format("{0:N2}", statisticsInfo.DebtPay ?? 0);
+                    this.lblDebtPay.Text = string.Format("{0:N2}", statisticsInfo.DebtPay ?? 0);
                     // 现金
-                    this.OwiKr617uP9.Text = string.Format("{0:N2}", statisticsInfo.SpotPayCheck ?? 0);
+                    this.lblSpotPayCheck.Text = string.Format("{0:N2}", statisticsInfo.SpotPayCheck ?? 0);
                     // 接货回单付款
-                    this.BKwKrL8y6LC.Text = string.Format("{0:N2}", statisticsInfo.PickUpPayCheck ?? 0);
+                    this.lblPickUpPayCheck.Text = string.Format("{0:N2}", statisticsInfo.PickUpPayCheck ?? 0);
                     // 补单付款
-                    this.rEuKrJxsFWH.Text = string.Format("{0:N2}", statisticsInfo.SupplementCheck ?? 0);
+                    this.lblSupplementCheck.Text = string.Format("{0:N2}", statisticsInfo.SupplementCheck ?? 0);
                     // 合计
-                    this.mTFKrh2TiQU.Text = ((statisticsInfo.SpotPayCheck ?? 0) + (statisticsInfo.PickUpPayCheck ?? 0) + (statisticsInfo.SupplementCheck ?? 0)).ToString();
+                    this.lblCheckTotal.Text = ((statisticsInfo.SpotPayCheck ?? 0) + (statisticsInfo.PickUpPayCheck ?? 0) + (statisticsInfo.SupplementCheck ?? 0)).ToString();
                     // 刷卡费
-                    this.UdHKroXkgPI.Text = string.Format("{0:N2}", statisticsInfo.ServiceChargeCheck ?? 0);
+                    this.lblServiceChargeCheck.Text = string.Format("{0:N2}", statisticsInfo.ServiceChargeCheck ?? 0);
                     // 中转费
-                    this.Gy3KrQV6bMc.Text = string.Format("{0:N2}", statisticsInfo.IntermediaryFee ?? 0);
+                    this.lblIntermediaryFee.Text = string.Format("{0:N2}", statisticsInfo.IntermediaryFee ?? 0);
                     // 中转费已付
-                    this.MAMKrRdU7Bj.Text = string.Format("{0:N2}", statisticsInfo.IntermediaryFeePaid ?? 0);
+                    this.lblIntermediaryFeePaidCheck.Text = string.Format("{0:N2}", statisticsInfo.IntermediaryFeePaid ?? 0);
                     // 代收货款
-                    this.g8fKrkOVJvb.Text = string.Format("{0:N2}", statisticsInfo.CollectionGoodsPayment ?? 0);
+                    this.lblCollectionGoodsPayment.Text = string.Format("{0:N2}", statisticsInfo.CollectionGoodsPayment ?? 0);
                     // 垫支/业务款
-                    this.RElKrq1cdnS.Text = string.Format("{0:N2}", statisticsInfo.AdvanceCollectionGoodsPayment ?? 0);
+                    this.lblAdvanceCollectionGoodsPayment.Text = string.Format("{0:N2}", statisticsInfo.AdvanceCollectionGoodsPayment ?? 0);
                     // 代收货款
-                    this.KKiKrewxJTW.Text = string.Format("{0:N2}", statisticsInfo.CollectionGoodsPaymentCheck ?? 0);
+                    this.lblCollectionGoodsPaymentCheck.Text = string.Format("{0:N2}", statisticsInfo.CollectionGoodsPaymentCheck ?? 0);
                     // 退货款
-                    this.EmHKrbHN7Rs.Text = string.Format("{0:N2}", statisticsInfo.ReturnGoodsPaymentCheck ?? 0);
+                    this.lblReturnGoodsPaymentCheck.Text = string.Format("{0:N2}", statisticsInfo.ReturnGoodsPaymentCheck ?? 0);
                     // 运费合计
                     this.cnLKrsvj51c.Text = string.Format("{0:N2}", statisticsInfo.TotalReconsignmentFee ?? 0);
                     // 合计
@@ -120,35 +120,35 @@ namespace evverel
                 if (statisticsInfo != null)
                 {
                     // 总票数
-                    this.iMpKrvEBGEk.Text = string.Format("{0:N0}", statisticsInfo.TotalVotes ?? 0);
+                    this.lblTotalVotes.Text = string.Format("{0:N0}", statisticsInfo.TotalVotes ?? 0);
                     // 总件数
-                    this.euDKrZnlCfq.Text = string.Format("{0:N0}", statisticsInfo.TotalQuantity ?? 0);
+                    this.lblTotalQuantity.Text = string.Format("{0:N0}", statisticsInfo.TotalQuantity ?? 0);
                     // 总重量
-                    this.VDcKrMZ7ukQ.Text = string.Format("{0:N2}", statisticsInfo.TotalWeight ?? 0);
+                    this.lblTotalWeight.Text = string.Format("{0:N2}", statisticsInfo.TotalWeight ?? 0);
                     // 总体积
-                    this.QBqKraY4jFE.Text = string.Format("{0:N2}", statisticsInfo.TotalVolume ?? 0);
+                    this.lblTotalVolume.Text = string.Format("{0:N2}", statisticsInfo.TotalVolume ?? 0);
                     // 接货回单付款
-                    this.FVmKrnFp2Y9.Text = string.Format("{0:N2}", statisticsInfo.PickUpPay ?? 0);
+                    this.lblPickUpPay.Text = string.Format("{0:N2}", statisticsInfo.PickUpPay ?? 0);
                     // 代收货款
-                    this.g8fKrkOVJvb.Text = string.Format("{0:N2}", statisticsInfo.CollectionGoodsPayment ?? 0);
+                    this.lblCollectionGoodsPayment.Text = string.Format("{0:N2}", statisticsInfo.CollectionGoodsPayment ?? 0);
                     // 外发运费
                     this.cnLKrsvj51c.Text = string.Format("{0:N2}", statisticsInfo.OutsourcingFreightFee ?? 0);
                     // 公司承运费
                     this.mw0KrdUuMF4.Text = ((statisticsInfo.BasicFreightFee ?? 0) - (statisticsInfo.IntermediaryFee ?? 0)).ToString();
                     // 收入-运费
-                    this.E6bKr5FABls.Text = string.Format("{0:N2}", statisticsInfo.OutsourcingFreightFee ?? 0);
+                    this.lblTotalVehicleFee.Text = string.Format("{0:N2}", statisticsInfo.OutsourcingFreightFee ?? 0);
                     // 支出-运费
-                    this.VTfKrBu7rAS.Text = string.Format("{0:N2}", statisticsInfo.DeparturePayFreightFee ?? 0);
+                    this.lblDeparturePayVehicleFee.Text = string.Format("{0:N2}", statisticsInfo.DeparturePayFreightFee ?? 0);
                     // 支出-装卸费
-                    this.MePKrU3XKRg.Text = string.Format("{0:N2}", statisticsInfo.DepartureHandlingFee ?? 0);
+                    this.lblDepartureHandlingFee.Text = string.Format("{0:N2}", statisticsInfo.DepartureHandlingFee ?? 0);
                     // 支出-垫支费
-                    this.mp1KrT9qi6Q.Text = string.Format("{0:N2}", statisticsInfo.DeparturePayHandlingFee ?? 0);
+                    this.lblDeparturePayHandlingFee.Text = string.Format("{0:N2}", statisticsInfo.DeparturePayHandlingFee ?? 0);
                     // 到货付运费
-                    this.MfxKrGvkRHR.Text = string.Format("{0:N2}", statisticsInfo.ArrivalPayFreightFee ?? 0);
+                    this.lblArrivalPayVehicleFee.Text = string.Format("{0:N2}", statisticsInfo.ArrivalPayFreightFee ?? 0);
                     // 到货付装卸费
-                    this.aV1KrF3wrwI.Text = string.Format("{0:N2}", statisticsInfo.ArrivalHandlingFee ?? 0);
+                    this.lblArrivalHandlingFee.Text = string.Format("{0:N2}", statisticsInfo.ArrivalHandlingFee ?? 0);
                     // 到货付垫支费
-                    this.IHFKrKpfwqM.Text = string.Format("{0:N2}", statisticsInfo.ArrivalPayHandlingFee ?? 0);
+                    this.lblArrivalPayHandlingFee.Text = string.Format("{0:N2}", statisticsInfo.ArrivalPayHandlingFee ?? 0);
                     // 公司实结
                     this.EPWKrDw6fgS.Text = (((statisticsInfo.BasicFreightFee ?? 0) - (statisticsInfo.IntermediaryFee ?? 0)) - (statisticsInfo.OutsourcingFreightFee ?? 0) - (statisticsInfo.DepartureHandlingFee ?? 0) - (statisticsInfo.ArrivalHandlingFee ?? 0)).ToString();
                 }
@@ -176,29 +176,29 @@ namespace evverel
                 if (statisticsInfo != null)
                 {
                     // 统计
-                    this.iMpKrvEBGEk.Text = string.Format("{0:N0}", statisticsInfo.TotalVotes ?? 0);
+                    this.lblTotalVotes.Text = string.Format("{0:N0}", statisticsInfo.TotalVotes ?? 0);
                     // 总件数
-                    this.euDKrZnlCfq.Text = string.Format("{0:N0}", statisticsInfo.TotalQuantity ?? 0);
+                    this.lblTotalQuantity.Text = string.Format("{0:N0}", statisticsInfo.TotalQuantity ?? 0);
                     // 总重量
-                    this.VDcKrMZ7ukQ.Text = string.Format("{0:N2}", statisticsInfo.TotalWeight ?? 0);
+                    this.lblTotalWeight.Text = string.Format("{0:N2}", statisticsInfo.TotalWeight ?? 0);
                     // 总体积
-                    this.QBqKraY4jFE.Text = string.Format("{0:N2}", statisticsInfo.TotalVolume ?? 0);
+                    this.lblTotalVolume.Text = string.Format("{0:N2}", statisticsInfo.TotalVolume ?? 0);
                     // 提货费
-                    this.A6mKrpgLvHv.Text = string.Format("{0:N2}", statisticsInfo.PickUpFee ?? 0);
+                    this.lblPickUpFee.Text = string.Format("{0:N2}", statisticsInfo.PickUpFee ?? 0);
                     // 送货费
-                    this.FwdKrNu4GGR.Text = string.Format("{0:N2}", statisticsInfo.DeliveryFee ?? 0);
+                    this.lblDeliveryFee.Text = string.Format("{0:N2}", statisticsInfo.DeliveryFee ?? 0);
                     // 车费
                     this.GRqKrXX6cfN.Text = string.Format("{0:N2}", statisticsInfo.VehicleFee ?? 0);
                     ///结算车费
-                    this.PcTKryT19My.Text = string.Format("{0:N2}", statisticsInfo.SettlementVehicleFeeCheck ?? 0);
+                    this.lblSettlementVehicleFeeCheck.Text = string.Format("{0:N2}", statisticsInfo.SettlementVehicleFeeCheck ?? 0);
                     // 装卸费
                     this.av2Kr8OoM6I.Text = string.Format("{0:N2}", statisticsInfo.HandlingFee ?? 0);
                     ///结算装卸费
-                    this.nkHKrIsGmog.Text = string.Format("{0:N2}", statisticsInfo.SettlementHandlingFeeCheck ?? 0);
+                    this.lblSettlementHandlingFeeCheck.Text = string.Format("{0:N2}", statisticsInfo.SettlementHandlingFeeCheck ?? 0);
                     // 其它费
-                    this.D8LKrr1ssy2.Text = string.Format("{0:N2}", statisticsInfo.OtherFee ?? 0);
+                    this.lblOtherFee.Text = string.Format("{0:N2}", statisticsInfo.OtherFee ?? 0);
                     ///结算其它费
-                    this.I2XKrusAXNl.Text = string.Format("{0:N2}", statisticsInfo.SettlementOtherFeeCheck ?? 0);
+                    this.lblSettlementOtherFeeCheck.Text = string.Format("{0:N2}", statisticsInfo.SettlementOtherFeeCheck ?? 0);
                 }
             }
             else
@@ -224,23 +224,23 @@ namespace evverel
                 if (statisticsInfo != null)
                 {
                     // 统计
-                    this.iMpKrvEBGEk.Text = string.Format("{0:N0}", statisticsInfo.TotalVotes ?? 0);
+                    this.lblTotalVotes.Text = string.Format("{0:N0}", statisticsInfo.TotalVotes ?? 0);
                     // 总重量
-                    this.VDcKrMZ7ukQ.Text = string.Format("{0:N2}", statisticsInfo.TotalWeight ?? 0);
+                    this.lblTotalWeight.Text = string.Format("{0:N2}", statisticsInfo.TotalWeight ?? 0);
                     // 总体积
-                    this.QBqKraY4jFE.Text = string.Format("{0:N2}", statisticsInfo.TotalVolume ?? 0);
+                    this.lblTotalVolume.Text = string.Format("{0:N2}", statisticsInfo.TotalVolume ?? 0);
                     // 接货回单付款
-                    this.FVmKrnFp2Y9.Text = string.Format("{0:N2}", statisticsInfo.PickUpPay ?? 0);
+                    this.lblPickUpPay.Text = string.Format("{0:N2}", statisticsInfo.PickUpPay ?? 0);
                     // 代收货款
-                    this.g8fKrkOVJvb.Text = string.Format("{0:N2}", statisticsInfo.CollectionGoodsPayment ?? 0);
+                    this.lblCollectionGoodsPayment.Text = string.Format("{0:N2}", statisticsInfo.CollectionGoodsPayment ?? 0);
                     // 运费
-                    this.E6bKr5FABls.Text = string.Format("{0:N2}", statisticsInfo.TotalFreightFee ?? 0);
+                    this.lblTotalVehicleFee.Text = string.Format("{0:N2}", statisticsInfo.TotalFreightFee ?? 0);
                     // 到货付运费
-                    this.MfxKrGvkRHR.Text = string.Format("{0:N2}", statisticsInfo.ArrivalPayFreightFee ?? 0);
+                    this.lblArrivalPayVehicleFee.Text = string.Format("{0:N2}", statisticsInfo.ArrivalPayFreightFee ?? 0);
                     // 到货付装卸费
-                    this.aV1KrF3wrwI.Text = string.Format("{0:N2}", statisticsInfo.ArrivalHandlingFee ?? 0);
+                    this.lblArrivalHandlingFee.Text = string.Format("{0:N2}", statisticsInfo.ArrivalHandlingFee ?? 0);
                     // 到货付垫支费
-                    this.IHFKrKpfwqM.Text = string.Format("{0:N2}", statisticsInfo.ArrivalPayHandlingFee ?? 0);
+                    this.lblArrivalPayHandlingFee.Text = string.Format("{0:N2}", statisticsInfo.ArrivalPayHandlingFee ?? 0);
                 }
             }
             else

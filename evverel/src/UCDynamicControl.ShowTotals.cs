@@ -24,45 +24,45 @@ namespace evverel
                     // Each field falls back to 0 when the DTO leaves it unset, so a label shows 0
                     // rather than being blank. The format string for each label comes from the
                     // resource lookup by its number.
-                    euDKrZnlCfq.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765856), result.TotalQuantity.GetValueOrDefault(0));
-                    VDcKrMZ7ukQ.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765866), result.TotalWeight.GetValueOrDefault(0));
-                    QBqKraY4jFE.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765876), result.TotalVolume.GetValueOrDefault(0));
+                    lblTotalQuantity.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765856), result.TotalQuantity.GetValueOrDefault(0));
+                    lblTotalWeight.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765866), result.TotalWeight.GetValueOrDefault(0));
+                    lblTotalVolume.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765876), result.TotalVolume.GetValueOrDefault(0));
                     // TotalDeclaredValue goes into the format as it is, with no GetValueOrDefault.
                     // If it is nullable and has no value, string.Format prints an empty slot
                     // instead of 0.
-                    PbsKrlENB3o.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765886), result.TotalDeclaredValue);
-                    ONtKrPpY4aS.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765896), result.TotalPayment.GetValueOrDefault(0));
-                    G9UKrE7h1Nl.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765906), result.BasicFreightFee.GetValueOrDefault(0));
-                    A6mKrpgLvHv.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765916), result.PickUpFee.GetValueOrDefault(0));
-                    FwdKrNu4GGR.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765926), result.DeliveryFee.GetValueOrDefault(0));
-                    D8LKrr1ssy2.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765936), result.OtherFee.GetValueOrDefault(0));
-                    S38KrAEdGhs.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765946), result.TotalFreightInsurance.GetValueOrDefault(0));
-                    fV5KrVQb1GK.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765956), result.TotalValueInsuredTransport.GetValueOrDefault(0));
-                    AvTKrgk6eUA.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765966), result.PayServiceCharge.GetValueOrDefault(0));
-                    FelKr142ky4.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765976), result.SpotPay.GetValueOrDefault(0));
-                    FVmKrnFp2Y9.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765986), result.PickUpPay.GetValueOrDefault(0));
-                    m4NKrjNTFaj.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765996), result.GetReceiptPay.GetValueOrDefault(0));
-                    zhAKrCnbLOS.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766006), result.MonthlyStatement.GetValueOrDefault(0));
-                    R15KrY52JN3.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766016), result.DebtPay.GetValueOrDefault(0));
-                    OwiKr617uP9.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766026), result.SpotPayCheck.GetValueOrDefault(0));
-                    BKwKrL8y6LC.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766036), result.PickUpPayCheck.GetValueOrDefault(0));
-                    rEuKrJxsFWH.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766046), result.SupplementCheck.GetValueOrDefault(0));
+                    lblTotalDeclaredValue.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765886), result.TotalDeclaredValue);
+                    lblTotalPayment.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765896), result.TotalPayment.GetValueOrDefault(0));
+                    lblBasicFreightFee.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765906), result.BasicFreightFee.GetValueOrDefault(0));
+                    lblPickUpFee.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765916), result.PickUpFee.GetValueOrDefault(0));
+                    lblDeliveryFee.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765926), result.DeliveryFee.GetValueOrDefault(0));
+                    lblOtherFee.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765936), result.OtherFee.GetValueOrDefault(0));
+                    lblTotalFreightInsurance.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765946), result.TotalFreightInsurance.GetValueOrDefault(0));
+                    lblTotalValueInsuredTransport.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765956), result.TotalValueInsuredTransport.GetValueOrDefault(0));
+                    lblPayServiceCharge.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765966), result.PayServiceCharge.GetValueOrDefault(0));
+                    lblSpotPay.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765976), result.SpotPay.GetValueOrDefault(0));
+                    lblPickUpPay.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765986), result.PickUpPay.GetValueOrDefault(0));
+                    lblGetReceiptPay.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(765996), result.GetReceiptPay.GetValueOrDefault(0));
+                    lblMonthlyStatement.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766006), result.MonthlyStatement.GetValueOrDefault(0));
+                    lblDebtPay.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766016), result.DebtPay.GetValueOrDefault(0));
+                    lblSpotPayCheck.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766026), result.SpotPayCheck.GetValueOrDefault(0));
+                    lblPickUpPayCheck.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766036), result.PickUpPayCheck.GetValueOrDefault(0));
+                    lblSupplementCheck.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766046), result.SupplementCheck.GetValueOrDefault(0));
                     // This total is the sum of the three check amounts shown just above it, each
                     // counting as 0 when missing. For example, 200 + 50 + 10 gives 260. Change it
                     // together with those three lines.
-                    mTFKrh2TiQU.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766056), result.SpotPayCheck.GetValueOrDefault(0) + result.PickUpPayCheck.GetValueOrDefault(0) + result.SupplementCheck.GetValueOrDefault(0));
-                    UdHKroXkgPI.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766066), result.ServiceChargeCheck.GetValueOrDefault(0));
-                    Gy3KrQV6bMc.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766076), result.IntermediaryFee.GetValueOrDefault(0));
-                    MAMKrRdU7Bj.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766086), result.IntermediaryFeePaidCheck.GetValueOrDefault(0));
-                    g8fKrkOVJvb.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766096), result.CollectionGoodsPayment.GetValueOrDefault(0));
-                    RElKrq1cdnS.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766106), result.AdvanceCollectionGoodsPayment.GetValueOrDefault(0));
-                    KKiKrewxJTW.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766116), result.CollectionGoodsPaymentCheck.GetValueOrDefault(0));
-                    EmHKrbHN7Rs.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766126), result.ReturnGoodsPaymentCheck.GetValueOrDefault(0));
+                    lblCheckTotal.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766056), result.SpotPayCheck.GetValueOrDefault(0) + result.PickUpPayCheck.GetValueOrDefault(0) + result.SupplementCheck.GetValueOrDefault(0));
+                    lblServiceChargeCheck.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766066), result.ServiceChargeCheck.GetValueOrDefault(0));
+                    lblIntermediaryFee.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766076), result.IntermediaryFee.GetValueOrDefault(0));
+                    lblIntermediaryFeePaidCheck.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766086), result.IntermediaryFeePaidCheck.GetValueOrDefault(0));
+                    lblCollectionGoodsPayment.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766096), result.CollectionGoodsPayment.GetValueOrDefault(0));
+                    lblAdvanceCollectionGoodsPayment.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766106), result.AdvanceCollectionGoodsPayment.GetValueOrDefault(0));
+                    lblCollectionGoodsPaymentCheck.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766116), result.CollectionGoodsPaymentCheck.GetValueOrDefault(0));
+                    lblReturnGoodsPaymentCheck.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766126), result.ReturnGoodsPaymentCheck.GetValueOrDefault(0));
                     // Net freight is the basic freight fee minus the intermediary fee, with a
                     // missing field counted as 0. The loading view works it out the same way for
                     // the same label.
                     mw0KrdUuMF4.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766136), result.BasicFreightFee.GetValueOrDefault(0) - result.IntermediaryFee.GetValueOrDefault(0));
-                    SJkKrOTwyQx.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766146), result.ServiceCharge.GetValueOrDefault(0));
+                    lblServiceCharge.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766146), result.ServiceCharge.GetValueOrDefault(0));
                 }
             }
             else
@@ -83,15 +83,15 @@ namespace evverel
                 // When the call succeeds but returns null, the labels keep their previous values.
                 if (result != null)
                 {
-                    iMpKrvEBGEk.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766156), result.TotalVotes.GetValueOrDefault(0));
+                    lblTotalVotes.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766156), result.TotalVotes.GetValueOrDefault(0));
                     // The loading view reuses several labels from the shipment view: quantity,
                     // weight, volume, pick-up pay, collection and net freight. Whichever statistic
                     // ran last decides what those labels show.
-                    euDKrZnlCfq.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766166), result.TotalQuantity.GetValueOrDefault(0));
-                    VDcKrMZ7ukQ.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766176), result.TotalWeight.GetValueOrDefault(0));
-                    QBqKraY4jFE.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766186), result.TotalVolume.GetValueOrDefault(0));
-                    FVmKrnFp2Y9.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766196), result.PickUpPay.GetValueOrDefault(0));
-                    g8fKrkOVJvb.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766206), result.CollectionGoodsPayment.GetValueOrDefault(0));
+                    lblTotalQuantity.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766166), result.TotalQuantity.GetValueOrDefault(0));
+                    lblTotalWeight.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766176), result.TotalWeight.GetValueOrDefault(0));
+                    lblTotalVolume.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766186), result.TotalVolume.GetValueOrDefault(0));
+                    lblPickUpPay.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766196), result.PickUpPay.GetValueOrDefault(0));
+                    lblCollectionGoodsPayment.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766206), result.CollectionGoodsPayment.GetValueOrDefault(0));
                     // Net freight is the basic freight fee minus the intermediary fee, with a
                     // missing field counted as 0. For example, 1000 - 100 gives 900. It can go
                     // negative when the intermediary fee is larger.
@@ -100,13 +100,13 @@ namespace evverel
                     // culture and no format string. Every other label in both methods goes through
                     // string.Format.
                     mw0KrdUuMF4.Text = netFreight.ToString();
-                    E6bKr5FABls.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766216), result.TotalVehicleFee.GetValueOrDefault(0));
-                    VTfKrBu7rAS.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766226), result.DeparturePayVehicleFee.GetValueOrDefault(0));
-                    MePKrU3XKRg.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766236), result.DepartureHandlingFee.GetValueOrDefault(0));
-                    mp1KrT9qi6Q.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766246), result.DeparturePayHandlingFee.GetValueOrDefault(0));
-                    MfxKrGvkRHR.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766256), result.ArrivalPayVehicleFee.GetValueOrDefault(0));
-                    aV1KrF3wrwI.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766266), result.ArrivalHandlingFee.GetValueOrDefault(0));
-                    IHFKrKpfwqM.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766276), result.ArrivalPayHandlingFee.GetValueOrDefault(0));
+                    lblTotalVehicleFee.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766216), result.TotalVehicleFee.GetValueOrDefault(0));
+                    lblDeparturePayVehicleFee.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766226), result.DeparturePayVehicleFee.GetValueOrDefault(0));
+                    lblDepartureHandlingFee.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766236), result.DepartureHandlingFee.GetValueOrDefault(0));
+                    lblDeparturePayHandlingFee.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766246), result.DeparturePayHandlingFee.GetValueOrDefault(0));
+                    lblArrivalPayVehicleFee.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766256), result.ArrivalPayVehicleFee.GetValueOrDefault(0));
+                    lblArrivalHandlingFee.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766266), result.ArrivalHandlingFee.GetValueOrDefault(0));
+                    lblArrivalPayHandlingFee.Text = string.Format(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(766276), result.ArrivalPayHandlingFee.GetValueOrDefault(0));
                     // Margin starts from the same net freight as above, then takes away the total
                     // vehicle fee and the departure and arrival handling fees. For example, 1000 -
                     // 100 - 300 - 50 - 40 gives 510. A missing field counts as 0. The

@@ -52,145 +52,145 @@ namespace evverel
 		{
 			// A label is hidden while its column is scrolled off or not shown, and its position is
 			// left unchanged. The position is refreshed only while the column is displayed.
-			euDKrZnlCfq.Visible = FN4KN8GFV54.Displayed;
+			lblTotalQuantity.Visible = FN4KN8GFV54.Displayed;
 			if (FN4KN8GFV54.Displayed)
 			{
-				PositionLabelUnderColumn(euDKrZnlCfq, FN4KN8GFV54, false);
+				PositionLabelUnderColumn(lblTotalQuantity, FN4KN8GFV54, false);
 			}
-			VDcKrMZ7ukQ.Visible = uKNKNy0iBg8.Displayed;
+			lblTotalWeight.Visible = uKNKNy0iBg8.Displayed;
 			if (uKNKNy0iBg8.Displayed)
 			{
-				PositionLabelUnderColumn(VDcKrMZ7ukQ, uKNKNy0iBg8, false);
+				PositionLabelUnderColumn(lblTotalWeight, uKNKNy0iBg8, false);
 			}
-			QBqKraY4jFE.Visible = AXvKNX02vMB.Displayed;
+			lblTotalVolume.Visible = AXvKNX02vMB.Displayed;
 			if (AXvKNX02vMB.Displayed)
 			{
-				PositionLabelUnderColumn(QBqKraY4jFE, AXvKNX02vMB, false);
+				PositionLabelUnderColumn(lblTotalVolume, AXvKNX02vMB, false);
 			}
-			PbsKrlENB3o.Visible = R8GKNeU0WxC.Displayed;
+			lblTotalDeclaredValue.Visible = R8GKNeU0WxC.Displayed;
 			if (R8GKNeU0WxC.Displayed)
 			{
-				PositionLabelUnderColumn(PbsKrlENB3o, R8GKNeU0WxC, false);
+				PositionLabelUnderColumn(lblTotalDeclaredValue, R8GKNeU0WxC, false);
 			}
-			ONtKrPpY4aS.Visible = gRMKNCdbVvo.Displayed;
+			lblTotalPayment.Visible = gRMKNCdbVvo.Displayed;
 			if (gRMKNCdbVvo.Displayed)
 			{
-				PositionLabelUnderColumn(ONtKrPpY4aS, gRMKNCdbVvo, false);
+				PositionLabelUnderColumn(lblTotalPayment, gRMKNCdbVvo, false);
 			}
-			G9UKrE7h1Nl.Visible = cIBKNjrDG3j.Displayed;
+			lblBasicFreightFee.Visible = cIBKNjrDG3j.Displayed;
 			if (cIBKNjrDG3j.Displayed)
 			{
-				PositionLabelUnderColumn(G9UKrE7h1Nl, cIBKNjrDG3j, false);
+				PositionLabelUnderColumn(lblBasicFreightFee, cIBKNjrDG3j, false);
 			}
-			A6mKrpgLvHv.Visible = AUhKNniqr2g.Displayed;
+			lblPickUpFee.Visible = AUhKNniqr2g.Displayed;
 			if (AUhKNniqr2g.Displayed)
 			{
-				PositionLabelUnderColumn(A6mKrpgLvHv, AUhKNniqr2g, false);
+				PositionLabelUnderColumn(lblPickUpFee, AUhKNniqr2g, false);
 			}
-			FwdKrNu4GGR.Visible = oERKN110OEk.Displayed;
+			lblDeliveryFee.Visible = oERKN110OEk.Displayed;
 			if (oERKN110OEk.Displayed)
 			{
-				PositionLabelUnderColumn(FwdKrNu4GGR, oERKN110OEk, false);
+				PositionLabelUnderColumn(lblDeliveryFee, oERKN110OEk, false);
 			}
-			D8LKrr1ssy2.Visible = Hj7KNgjFk35.Displayed;
+			lblOtherFee.Visible = Hj7KNgjFk35.Displayed;
 			if (Hj7KNgjFk35.Displayed)
 			{
-				PositionLabelUnderColumn(D8LKrr1ssy2, Hj7KNgjFk35, false);
+				PositionLabelUnderColumn(lblOtherFee, Hj7KNgjFk35, false);
 			}
-			S38KrAEdGhs.Visible = E1iKNVu0w4V.Displayed;
+			lblTotalFreightInsurance.Visible = E1iKNVu0w4V.Displayed;
 			if (E1iKNVu0w4V.Displayed)
 			{
-				PositionLabelUnderColumn(S38KrAEdGhs, E1iKNVu0w4V, false);
+				PositionLabelUnderColumn(lblTotalFreightInsurance, E1iKNVu0w4V, false);
 			}
-			fV5KrVQb1GK.Visible = KpOKNAkhTfR.Displayed;
+			lblTotalValueInsuredTransport.Visible = KpOKNAkhTfR.Displayed;
 			if (KpOKNAkhTfR.Displayed)
 			{
-				PositionLabelUnderColumn(fV5KrVQb1GK, KpOKNAkhTfR, false);
+				PositionLabelUnderColumn(lblTotalValueInsuredTransport, KpOKNAkhTfR, false);
 			}
-			AvTKrgk6eUA.Visible = vFpKNrf4f4p.Displayed;
+			lblPayServiceCharge.Visible = vFpKNrf4f4p.Displayed;
 			if (vFpKNrf4f4p.Displayed)
 			{
-				PositionLabelUnderColumn(AvTKrgk6eUA, vFpKNrf4f4p, false);
+				PositionLabelUnderColumn(lblPayServiceCharge, vFpKNrf4f4p, false);
 			}
-			FelKr142ky4.Visible = q0bKNNqu4c7.Displayed;
+			lblSpotPay.Visible = q0bKNNqu4c7.Displayed;
 			if (q0bKNNqu4c7.Displayed)
 			{
-				PositionLabelUnderColumn(FelKr142ky4, q0bKNNqu4c7, false);
+				PositionLabelUnderColumn(lblSpotPay, q0bKNNqu4c7, false);
 			}
-			FVmKrnFp2Y9.Visible = Uv8KNp4N5xv.Displayed;
+			lblPickUpPay.Visible = Uv8KNp4N5xv.Displayed;
 			if (Uv8KNp4N5xv.Displayed)
 			{
-				PositionLabelUnderColumn(FVmKrnFp2Y9, Uv8KNp4N5xv, false);
+				PositionLabelUnderColumn(lblPickUpPay, Uv8KNp4N5xv, false);
 			}
-			m4NKrjNTFaj.Visible = SgkKNEAIEwZ.Displayed;
+			lblGetReceiptPay.Visible = SgkKNEAIEwZ.Displayed;
 			if (SgkKNEAIEwZ.Displayed)
 			{
-				PositionLabelUnderColumn(m4NKrjNTFaj, SgkKNEAIEwZ, false);
+				PositionLabelUnderColumn(lblGetReceiptPay, SgkKNEAIEwZ, false);
 			}
-			zhAKrCnbLOS.Visible = hktKNPaqyq9.Displayed;
+			lblMonthlyStatement.Visible = hktKNPaqyq9.Displayed;
 			if (hktKNPaqyq9.Displayed)
 			{
-				PositionLabelUnderColumn(zhAKrCnbLOS, hktKNPaqyq9, false);
+				PositionLabelUnderColumn(lblMonthlyStatement, hktKNPaqyq9, false);
 			}
-			R15KrY52JN3.Visible = Q57KNl7u4eM.Displayed;
+			lblDebtPay.Visible = Q57KNl7u4eM.Displayed;
 			if (Q57KNl7u4eM.Displayed)
 			{
-				PositionLabelUnderColumn(R15KrY52JN3, Q57KNl7u4eM, false);
+				PositionLabelUnderColumn(lblDebtPay, Q57KNl7u4eM, false);
 			}
-			mTFKrh2TiQU.Visible = IEUKNacybKF.Displayed;
+			lblCheckTotal.Visible = IEUKNacybKF.Displayed;
 			if (IEUKNacybKF.Displayed)
 			{
-				PositionLabelUnderColumn(mTFKrh2TiQU, IEUKNacybKF, false);
+				PositionLabelUnderColumn(lblCheckTotal, IEUKNacybKF, false);
 			}
-			OwiKr617uP9.Visible = kAMKNMowOvi.Displayed;
+			lblSpotPayCheck.Visible = kAMKNMowOvi.Displayed;
 			if (kAMKNMowOvi.Displayed)
 			{
-				PositionLabelUnderColumn(OwiKr617uP9, kAMKNMowOvi, false);
+				PositionLabelUnderColumn(lblSpotPayCheck, kAMKNMowOvi, false);
 			}
-			BKwKrL8y6LC.Visible = XqUKNZb3OxH.Displayed;
+			lblPickUpPayCheck.Visible = XqUKNZb3OxH.Displayed;
 			if (XqUKNZb3OxH.Displayed)
 			{
-				PositionLabelUnderColumn(BKwKrL8y6LC, XqUKNZb3OxH, false);
+				PositionLabelUnderColumn(lblPickUpPayCheck, XqUKNZb3OxH, false);
 			}
-			rEuKrJxsFWH.Visible = RnxKN7ONRlJ.Displayed;
+			lblSupplementCheck.Visible = RnxKN7ONRlJ.Displayed;
 			if (RnxKN7ONRlJ.Displayed)
 			{
-				PositionLabelUnderColumn(rEuKrJxsFWH, RnxKN7ONRlJ, false);
+				PositionLabelUnderColumn(lblSupplementCheck, RnxKN7ONRlJ, false);
 			}
-			UdHKroXkgPI.Visible = kyDKNHY93eA.Displayed;
+			lblServiceChargeCheck.Visible = kyDKNHY93eA.Displayed;
 			if (kyDKNHY93eA.Displayed)
 			{
-				PositionLabelUnderColumn(UdHKroXkgPI, kyDKNHY93eA, false);
+				PositionLabelUnderColumn(lblServiceChargeCheck, kyDKNHY93eA, false);
 			}
-			Gy3KrQV6bMc.Visible = qxVKNmM8PXZ.Displayed;
+			lblIntermediaryFee.Visible = qxVKNmM8PXZ.Displayed;
 			if (qxVKNmM8PXZ.Displayed)
 			{
-				PositionLabelUnderColumn(Gy3KrQV6bMc, qxVKNmM8PXZ, false);
+				PositionLabelUnderColumn(lblIntermediaryFee, qxVKNmM8PXZ, false);
 			}
-			MAMKrRdU7Bj.Visible = EF4KN3XMLFW.Displayed;
+			lblIntermediaryFeePaidCheck.Visible = EF4KN3XMLFW.Displayed;
 			if (EF4KN3XMLFW.Displayed)
 			{
-				PositionLabelUnderColumn(MAMKrRdU7Bj, EF4KN3XMLFW, false);
+				PositionLabelUnderColumn(lblIntermediaryFeePaidCheck, EF4KN3XMLFW, false);
 			}
-			g8fKrkOVJvb.Visible = vr6KNWFg1t5.Displayed;
+			lblCollectionGoodsPayment.Visible = vr6KNWFg1t5.Displayed;
 			if (vr6KNWFg1t5.Displayed)
 			{
-				PositionLabelUnderColumn(g8fKrkOVJvb, vr6KNWFg1t5, false);
+				PositionLabelUnderColumn(lblCollectionGoodsPayment, vr6KNWFg1t5, false);
 			}
-			RElKrq1cdnS.Visible = QLjKNffY7bw.Displayed;
+			lblAdvanceCollectionGoodsPayment.Visible = QLjKNffY7bw.Displayed;
 			if (QLjKNffY7bw.Displayed)
 			{
-				PositionLabelUnderColumn(RElKrq1cdnS, QLjKNffY7bw, false);
+				PositionLabelUnderColumn(lblAdvanceCollectionGoodsPayment, QLjKNffY7bw, false);
 			}
-			KKiKrewxJTW.Visible = HUoKNir2s5i.Displayed;
+			lblCollectionGoodsPaymentCheck.Visible = HUoKNir2s5i.Displayed;
 			if (HUoKNir2s5i.Displayed)
 			{
-				PositionLabelUnderColumn(KKiKrewxJTW, HUoKNir2s5i, false);
+				PositionLabelUnderColumn(lblCollectionGoodsPaymentCheck, HUoKNir2s5i, false);
 			}
-			EmHKrbHN7Rs.Visible = R73KN4b55qY.Displayed;
+			lblReturnGoodsPaymentCheck.Visible = R73KN4b55qY.Displayed;
 			if (R73KN4b55qY.Displayed)
 			{
-				PositionLabelUnderColumn(EmHKrbHN7Rs, R73KN4b55qY, false);
+				PositionLabelUnderColumn(lblReturnGoodsPaymentCheck, R73KN4b55qY, false);
 			}
 			// When skipExtraColumns is true, these three labels keep their previous visibility and
 			// position rather than being hidden. Callers that set this flag must already have
@@ -217,83 +217,83 @@ namespace evverel
 		
 		/// <summary>
 		/// Second column layout of the main grid. It reuses several labels from the main layout,
-		/// such as euDKrZnlCfq, VDcKrMZ7ukQ and g8fKrkOVJvb, under different columns. Labels used
+		/// such as lblTotalQuantity, lblTotalWeight and lblCollectionGoodsPayment, under different columns. Labels used
 		/// only by the main layout are not hidden here.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)] 
 		private void UpdateAlternateSummaryLabels()
 		{
-			// iMpKrvEBGEk is shared with the detail layout. Its position depends on which of the
+			// lblTotalVotes is shared with the detail layout. Its position depends on which of the
 			// two updates ran last.
-			iMpKrvEBGEk.Visible = yCqKpq3vrQl.Displayed;
+			lblTotalVotes.Visible = yCqKpq3vrQl.Displayed;
 			if (yCqKpq3vrQl.Displayed)
 			{
-				PositionLabelUnderColumn(iMpKrvEBGEk, yCqKpq3vrQl, false);
+				PositionLabelUnderColumn(lblTotalVotes, yCqKpq3vrQl, false);
 			}
-			euDKrZnlCfq.Visible = kXNKpkl7nZw.Displayed;
+			lblTotalQuantity.Visible = kXNKpkl7nZw.Displayed;
 			if (kXNKpkl7nZw.Displayed)
 			{
-				PositionLabelUnderColumn(euDKrZnlCfq, kXNKpkl7nZw, false);
+				PositionLabelUnderColumn(lblTotalQuantity, kXNKpkl7nZw, false);
 			}
-			VDcKrMZ7ukQ.Visible = dM7KpRHEc2J.Displayed;
+			lblTotalWeight.Visible = dM7KpRHEc2J.Displayed;
 			if (dM7KpRHEc2J.Displayed)
 			{
-				PositionLabelUnderColumn(VDcKrMZ7ukQ, dM7KpRHEc2J, false);
+				PositionLabelUnderColumn(lblTotalWeight, dM7KpRHEc2J, false);
 			}
-			QBqKraY4jFE.Visible = gXIKpQ6jkdZ.Displayed;
+			lblTotalVolume.Visible = gXIKpQ6jkdZ.Displayed;
 			if (gXIKpQ6jkdZ.Displayed)
 			{
-				PositionLabelUnderColumn(QBqKraY4jFE, gXIKpQ6jkdZ, false);
+				PositionLabelUnderColumn(lblTotalVolume, gXIKpQ6jkdZ, false);
 			}
-			FVmKrnFp2Y9.Visible = xwbKpJHIff4.Displayed;
+			lblPickUpPay.Visible = xwbKpJHIff4.Displayed;
 			if (xwbKpJHIff4.Displayed)
 			{
-				PositionLabelUnderColumn(FVmKrnFp2Y9, xwbKpJHIff4, false);
+				PositionLabelUnderColumn(lblPickUpPay, xwbKpJHIff4, false);
 			}
-			g8fKrkOVJvb.Visible = agcKpLPbacW.Displayed;
+			lblCollectionGoodsPayment.Visible = agcKpLPbacW.Displayed;
 			if (agcKpLPbacW.Displayed)
 			{
-				PositionLabelUnderColumn(g8fKrkOVJvb, agcKpLPbacW, false);
+				PositionLabelUnderColumn(lblCollectionGoodsPayment, agcKpLPbacW, false);
 			}
 			mw0KrdUuMF4.Visible = p2kKp6JiuJ3.Displayed;
 			if (p2kKp6JiuJ3.Displayed)
 			{
 				PositionLabelUnderColumn(mw0KrdUuMF4, p2kKp6JiuJ3, false);
 			}
-			E6bKr5FABls.Visible = BEYKphBxYmA.Displayed;
+			lblTotalVehicleFee.Visible = BEYKphBxYmA.Displayed;
 			if (BEYKphBxYmA.Displayed)
 			{
-				PositionLabelUnderColumn(E6bKr5FABls, BEYKphBxYmA, false);
+				PositionLabelUnderColumn(lblTotalVehicleFee, BEYKphBxYmA, false);
 			}
-			VTfKrBu7rAS.Visible = cInKpYMReT4.Displayed;
+			lblDeparturePayVehicleFee.Visible = cInKpYMReT4.Displayed;
 			if (cInKpYMReT4.Displayed)
 			{
-				PositionLabelUnderColumn(VTfKrBu7rAS, cInKpYMReT4, false);
+				PositionLabelUnderColumn(lblDeparturePayVehicleFee, cInKpYMReT4, false);
 			}
-			MePKrU3XKRg.Visible = r0EKpCh83WY.Displayed;
+			lblDepartureHandlingFee.Visible = r0EKpCh83WY.Displayed;
 			if (r0EKpCh83WY.Displayed)
 			{
-				PositionLabelUnderColumn(MePKrU3XKRg, r0EKpCh83WY, false);
+				PositionLabelUnderColumn(lblDepartureHandlingFee, r0EKpCh83WY, false);
 			}
-			mp1KrT9qi6Q.Visible = IhRKpjvRYtg.Displayed;
+			lblDeparturePayHandlingFee.Visible = IhRKpjvRYtg.Displayed;
 			if (IhRKpjvRYtg.Displayed)
 			{
-				PositionLabelUnderColumn(mp1KrT9qi6Q, IhRKpjvRYtg, false);
+				PositionLabelUnderColumn(lblDeparturePayHandlingFee, IhRKpjvRYtg, false);
 			}
-			MfxKrGvkRHR.Visible = zYvKpnUd9Af.Displayed;
+			lblArrivalPayVehicleFee.Visible = zYvKpnUd9Af.Displayed;
 			if (zYvKpnUd9Af.Displayed)
 			{
-				PositionLabelUnderColumn(MfxKrGvkRHR, zYvKpnUd9Af, false);
+				PositionLabelUnderColumn(lblArrivalPayVehicleFee, zYvKpnUd9Af, false);
 			}
-			aV1KrF3wrwI.Visible = vFoKp1qnPDO.Displayed;
+			lblArrivalHandlingFee.Visible = vFoKp1qnPDO.Displayed;
 			if (vFoKp1qnPDO.Displayed)
 			{
-				PositionLabelUnderColumn(aV1KrF3wrwI, vFoKp1qnPDO, false);
+				PositionLabelUnderColumn(lblArrivalHandlingFee, vFoKp1qnPDO, false);
 			}
-			IHFKrKpfwqM.Visible = qXpKpgADcXv.Displayed;
+			lblArrivalPayHandlingFee.Visible = qXpKpgADcXv.Displayed;
 			if (qXpKpgADcXv.Displayed)
 			{
-				PositionLabelUnderColumn(IHFKrKpfwqM, qXpKpgADcXv, false);
+				PositionLabelUnderColumn(lblArrivalPayHandlingFee, qXpKpgADcXv, false);
 			}
 			EPWKrDw6fgS.Visible = mMIKpViOYXn.Displayed;
 			if (mMIKpViOYXn.Displayed)
@@ -312,30 +312,30 @@ namespace evverel
 		{
 			// Visibility follows the detail grid's column. A label that was visible under a
 			// main-grid column is hidden once its detail column is not displayed.
-			iMpKrvEBGEk.Visible = fmEKEYjRs3j.Displayed;
+			lblTotalVotes.Visible = fmEKEYjRs3j.Displayed;
 			if (fmEKEYjRs3j.Displayed)
 			{
-				PositionLabelUnderColumn(iMpKrvEBGEk, fmEKEYjRs3j, true);
+				PositionLabelUnderColumn(lblTotalVotes, fmEKEYjRs3j, true);
 			}
-			VDcKrMZ7ukQ.Visible = zQSKEjGtlhY.Displayed;
+			lblTotalWeight.Visible = zQSKEjGtlhY.Displayed;
 			if (zQSKEjGtlhY.Displayed)
 			{
-				PositionLabelUnderColumn(VDcKrMZ7ukQ, zQSKEjGtlhY, true);
+				PositionLabelUnderColumn(lblTotalWeight, zQSKEjGtlhY, true);
 			}
-			QBqKraY4jFE.Visible = KbnKEnjg0Sp.Displayed;
+			lblTotalVolume.Visible = KbnKEnjg0Sp.Displayed;
 			if (KbnKEnjg0Sp.Displayed)
 			{
-				PositionLabelUnderColumn(QBqKraY4jFE, KbnKEnjg0Sp, true);
+				PositionLabelUnderColumn(lblTotalVolume, KbnKEnjg0Sp, true);
 			}
-			FVmKrnFp2Y9.Visible = W1uKE1c3eEZ.Displayed;
+			lblPickUpPay.Visible = W1uKE1c3eEZ.Displayed;
 			if (W1uKE1c3eEZ.Displayed)
 			{
-				PositionLabelUnderColumn(FVmKrnFp2Y9, W1uKE1c3eEZ, true);
+				PositionLabelUnderColumn(lblPickUpPay, W1uKE1c3eEZ, true);
 			}
-			g8fKrkOVJvb.Visible = jWRKEg6t8E3.Displayed;
+			lblCollectionGoodsPayment.Visible = jWRKEg6t8E3.Displayed;
 			if (jWRKEg6t8E3.Displayed)
 			{
-				PositionLabelUnderColumn(g8fKrkOVJvb, jWRKEg6t8E3, true);
+				PositionLabelUnderColumn(lblCollectionGoodsPayment, jWRKEg6t8E3, true);
 			}
 			mw0KrdUuMF4.Visible = gTkKEVhvKmq.Displayed;
 			if (gTkKEVhvKmq.Displayed)
