@@ -24,23 +24,23 @@ namespace evverel
             this.LUIKpImama1.DataPropertyName = "QualityGuaranteePayPlan";
             this.vhLKp8D1r8B.DataPropertyName = "QualityGuaranteeItPayPlan";
             this.m3SKpysj0rU.DataPropertyName = "QualityGuaranteeBTime";
-            this.yCqKpq3vrQl.DataPropertyName = "QualityGuaranteeETime";
-            this.kXNKpkl7nZw.DataPropertyName = "ScheduleCheckProportion";
-            this.dM7KpRHEc2J.DataPropertyName = "PaySchPercent";
-            this.gXIKpQ6jkdZ.DataPropertyName = "OverdueNoPayAmt";
-            this.xwbKpJHIff4.DataPropertyName = "PaySchInvoiceAmt";
-            this.agcKpLPbacW.DataPropertyName = "PayActInvoiceAmt";
+            this.colLoadingTotalVotes.DataPropertyName = "QualityGuaranteeETime";
+            this.colLoadingTotalQuantity.DataPropertyName = "ScheduleCheckProportion";
+            this.colLoadingTotalWeight.DataPropertyName = "PaySchPercent";
+            this.colLoadingTotalVolume.DataPropertyName = "OverdueNoPayAmt";
+            this.colLoadingPickUpPay.DataPropertyName = "PaySchInvoiceAmt";
+            this.colLoadingCollectionGoodsPayment.DataPropertyName = "PayActInvoiceAmt";
             // These two bind to the ready-made display text, not to the stored code, so no
             // conversion step is needed for them.
             this.cIBKNjrDG3j.DataPropertyName = "ReceiptTypeDisplay";
-            this.qxVKNmM8PXZ.DataPropertyName = "SettleTypeDisplay";
-            this.BEYKphBxYmA.DataPropertyName = "PaySchInvoiceDate";
-            this.cInKpYMReT4.DataPropertyName = "PaySchInvoicePercent";
-            this.r0EKpCh83WY.DataPropertyName = "ActInvoicePercent";
-            this.IhRKpjvRYtg.DataPropertyName = "OverdueNoInvoicedAmt";
-            this.zYvKpnUd9Af.DataPropertyName = "Remarks";
-            this.vFoKp1qnPDO.DataPropertyName = "PayConditions";
-            this.qXpKpgADcXv.DataPropertyName = "Prerequisite";
+            this.colIntermediaryFee.DataPropertyName = "SettleTypeDisplay";
+            this.colLoadingTotalVehicleFee.DataPropertyName = "PaySchInvoiceDate";
+            this.colLoadingDeparturePayVehicleFee.DataPropertyName = "PaySchInvoicePercent";
+            this.colLoadingDepartureHandlingFee.DataPropertyName = "ActInvoicePercent";
+            this.colLoadingDeparturePayHandlingFee.DataPropertyName = "OverdueNoInvoicedAmt";
+            this.colLoadingArrivalPayVehicleFee.DataPropertyName = "Remarks";
+            this.colLoadingArrivalHandlingFee.DataPropertyName = "PayConditions";
+            this.colLoadingArrivalPayHandlingFee.DataPropertyName = "Prerequisite";
         }
 
         /// <summary>

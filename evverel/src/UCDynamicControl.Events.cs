@@ -114,14 +114,14 @@ namespace evverel
                 {
                     return;
                 }
-                else if (e.ColumnIndex == IEUKNacybKF.Index)
+                else if (e.ColumnIndex == colCheckTotal.Index)
                 {
                     this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
                     // The sort key is an expression string sent with the query, and that same
                     // string is the map key. Because it is rebuilt identically on each click, the
                     // toggle can find the previous direction. Nulls count as 0: with values 5,
                     // null and 10 the key evaluates to ABS(5+0-10) = 5.
-                    sortExpression = string.Format("ABS(ifnull({0},0)+ifnull({1},0)-ifnull({2},0))", kAMKNMowOvi.DataPropertyName, XqUKNZb3OxH.DataPropertyName, RnxKN7ONRlJ.DataPropertyName);
+                    sortExpression = string.Format("ABS(ifnull({0},0)+ifnull({1},0)-ifnull({2},0))", colSpotPayCheck.DataPropertyName, colPickUpPayCheck.DataPropertyName, colSupplementCheck.DataPropertyName);
                     sortOrders = new Dictionary<string, string>();
                     if (this.m_SortOrders[m_StatisticsType].ContainsKey(sortExpression))
                     {
@@ -179,12 +179,12 @@ namespace evverel
                     this.m_SortOrders.Add(m_StatisticsType, sortOrders);
                     this.YwbKAf0MAQk.IsDescendingSorted = (this.m_SortOrders[m_StatisticsType][EdfKpdK40b0.DataPropertyName] == "asc");
                 }
-                else if (e.ColumnIndex == p2kKp6JiuJ3.Index)
+                else if (e.ColumnIndex == colNetFreight.Index)
                 {
                     this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
                     // The first operand has no ifnull guard, unlike the subtracted one. For 10 and
                     // null the key evaluates to ABS(10-0) = 10.
-                    sortExpression = string.Format("ABS({0}-ifnull({1},0))", cIBKNjrDG3j.DataPropertyName, qxVKNmM8PXZ.DataPropertyName);
+                    sortExpression = string.Format("ABS({0}-ifnull({1},0))", cIBKNjrDG3j.DataPropertyName, colIntermediaryFee.DataPropertyName);
                     sortOrders = new Dictionary<string, string>();
                     if (this.m_SortOrders[m_StatisticsType].ContainsKey(sortExpression))
                     {
@@ -204,7 +204,7 @@ namespace evverel
                     this.YwbKAf0MAQk.SortedColumnIndex = e.ColumnIndex;
                     // Four nullable amounts are subtracted from the first column. For example, 20,
                     // 5, null, 3, 2 gives ABS(20-5-0-3-2) = 10.
-                    sortExpression = string.Format("ABS({0}-ifnull({1},0)-ifnull({2},0)-ifnull({3},0)-ifnull({4},0))", cIBKNjrDG3j.DataPropertyName, qxVKNmM8PXZ.DataPropertyName, BEYKphBxYmA.DataPropertyName, r0EKpCh83WY.DataPropertyName, vFoKp1qnPDO.DataPropertyName);
+                    sortExpression = string.Format("ABS({0}-ifnull({1},0)-ifnull({2},0)-ifnull({3},0)-ifnull({4},0))", cIBKNjrDG3j.DataPropertyName, colIntermediaryFee.DataPropertyName, colLoadingTotalVehicleFee.DataPropertyName, colLoadingDepartureHandlingFee.DataPropertyName, colLoadingArrivalHandlingFee.DataPropertyName);
                     sortOrders = new Dictionary<string, string>();
                     if (this.m_SortOrders[m_StatisticsType].ContainsKey(sortExpression))
                     {
@@ -318,7 +318,7 @@ namespace evverel
                 // The cursor is converted to this control's client coordinates, because the box's
                 // Location is set relative to this control.
                 Point mousePoint = PointToClient(Control.MousePosition);
-                if (e.ColumnIndex == gRMKNCdbVvo.Index)
+                if (e.ColumnIndex == colTotalPayment.Index)
                 {
                     // The flag is set to true for this column and to false for the other explained
                     // column, so it records which explanation is currently showing.
@@ -331,14 +331,14 @@ namespace evverel
                     this.lblHeaderTipText.Left = 56;
                     this.lblHeaderTipText.Text = "能到账-收货单数";
                     this.lblHeaderTipLine2.Text = "     计划提取数-实际提取数";
-                    Rectangle columnRect = YwbKAf0MAQk.GetColumnDisplayRectangle(gRMKNCdbVvo.Index, false);
+                    Rectangle columnRect = YwbKAf0MAQk.GetColumnDisplayRectangle(colTotalPayment.Index, false);
                     // The box is placed to the left of the cursor, offset by its own width and
                     // RggKAHZsMG4's width. Vertically it sits just below the top of the hovered
                     // header.
                     pnlHeaderTip.Location = new Point(mousePoint.X - pnlHeaderTip.Width - RggKAHZsMG4.Width + 13, columnRect.Top + 42 + 8);
                     this.pnlHeaderTip.Visible = true;
                 }
-                if (e.ColumnIndex == IEUKNacybKF.Index)
+                if (e.ColumnIndex == colCheckTotal.Index)
                 {
                     this.m_IsPlanDifferenceTip = false;
                     this.lblHeaderTipTitle.Text = "    100%=全部转序/计划转序...";
@@ -349,7 +349,7 @@ namespace evverel
                     // This explanation has only one line, so the third label is emptied to avoid
                     // showing text left over from the other column.
                     this.lblHeaderTipLine2.Text = "";
-                    Rectangle columnRect = YwbKAf0MAQk.GetColumnDisplayRectangle(IEUKNacybKF.Index, false);
+                    Rectangle columnRect = YwbKAf0MAQk.GetColumnDisplayRectangle(colCheckTotal.Index, false);
                     pnlHeaderTip.Location = new Point(mousePoint.X - pnlHeaderTip.Width - RggKAHZsMG4.Width + 13, columnRect.Top + 42 + 8);
                     this.pnlHeaderTip.Visible = true;
                 }

@@ -334,17 +334,17 @@ namespace evverel
                         }
                     }
                     else if (tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(decimal?) ||
-                        column == mMIKpViOYXn || column == p2kKp6JiuJ3 || column == IEUKNacybKF || column == nJVKEQLQGQD)
+                        column == mMIKpViOYXn || column == colNetFreight || column == colCheckTotal || column == nJVKEQLQGQD)
                     {
                         // Only the listed columns are written as plain numbers. Every other
                         // decimal column goes out in the fee number format.
                         if (column == FN4KN8GFV54 ||
-                           column == uKNKNy0iBg8 ||
-                           column == AXvKNX02vMB || 
-                           column == yCqKpq3vrQl ||
-                           column == kXNKpkl7nZw ||
-                           column == dM7KpRHEc2J ||
-                           column == gXIKpQ6jkdZ ||
+                           column == colTotalWeight ||
+                           column == colTotalVolume || 
+                           column == colLoadingTotalVotes ||
+                           column == colLoadingTotalQuantity ||
+                           column == colLoadingTotalWeight ||
+                           column == colLoadingTotalVolume ||
                            column == fmEKEYjRs3j ||
                            column == zQSKEjGtlhY ||
                            column == KbnKEnjg0Sp ||

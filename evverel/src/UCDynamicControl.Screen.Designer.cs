@@ -192,10 +192,10 @@ namespace evverel {
 			this.qDbKNuWkIst = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.VKmKNI8S5sN = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.FN4KN8GFV54 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.uKNKNy0iBg8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.AXvKNX02vMB = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colTotalWeight = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colTotalVolume = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.CWZKNbGyBjF = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.R8GKNeU0WxC = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colTotalDeclaredValue = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.WgpKNqOZUQL = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.iamKNkds3sQ = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.aRMKNRqClFu = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -206,30 +206,30 @@ namespace evverel {
 			this.PwRKN6Vp4ru = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.DgRKNh3Rc0J = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.F95KNY5bbaH = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.gRMKNCdbVvo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colTotalPayment = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.cIBKNjrDG3j = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.AUhKNniqr2g = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.oERKN110OEk = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.Hj7KNgjFk35 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.E1iKNVu0w4V = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.KpOKNAkhTfR = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.vFpKNrf4f4p = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.q0bKNNqu4c7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.Uv8KNp4N5xv = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.SgkKNEAIEwZ = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.hktKNPaqyq9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.Q57KNl7u4eM = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.IEUKNacybKF = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.kAMKNMowOvi = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.XqUKNZb3OxH = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.RnxKN7ONRlJ = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.kyDKNHY93eA = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.qxVKNmM8PXZ = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.EF4KN3XMLFW = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.vr6KNWFg1t5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.QLjKNffY7bw = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.HUoKNir2s5i = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.R73KN4b55qY = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colPickUpFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colDeliveryFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colOtherFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colTotalFreightInsurance = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colTotalValueInsuredTransport = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colPayServiceCharge = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colSpotPay = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colPickUpPay = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colGetReceiptPay = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colMonthlyStatement = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colDebtPay = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colCheckTotal = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colSpotPayCheck = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colPickUpPayCheck = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colSupplementCheck = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colServiceChargeCheck = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colIntermediaryFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colIntermediaryFeePaidCheck = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colCollectionGoodsPayment = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colAdvanceCollectionGoodsPayment = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colCollectionGoodsPaymentCheck = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colReturnGoodsPaymentCheck = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.OvaKNOhCQhK = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.AcfKNSF2RAG = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.DlSKNxNWthF = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -258,21 +258,21 @@ namespace evverel {
 			this.cxSKpXKy0cb = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.as5Kpbs9kJu = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.Sb8KpeYItKC = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.yCqKpq3vrQl = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.kXNKpkl7nZw = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.dM7KpRHEc2J = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.gXIKpQ6jkdZ = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colLoadingTotalVotes = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colLoadingTotalQuantity = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colLoadingTotalWeight = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colLoadingTotalVolume = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.qAwKpoqlAow = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.xwbKpJHIff4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.agcKpLPbacW = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.p2kKp6JiuJ3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.BEYKphBxYmA = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.cInKpYMReT4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.r0EKpCh83WY = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.IhRKpjvRYtg = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.zYvKpnUd9Af = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.vFoKp1qnPDO = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.qXpKpgADcXv = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colLoadingPickUpPay = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colLoadingCollectionGoodsPayment = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colNetFreight = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colLoadingTotalVehicleFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colLoadingDeparturePayVehicleFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colLoadingDepartureHandlingFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colLoadingDeparturePayHandlingFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colLoadingArrivalPayVehicleFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colLoadingArrivalHandlingFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.colLoadingArrivalPayHandlingFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.mMIKpViOYXn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.F6OKpAUIM2w = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.VKpKprIibxg = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -1736,10 +1736,10 @@ namespace evverel {
 			                                  	this.qDbKNuWkIst,
 			                                  	this.VKmKNI8S5sN,
 			                                  	this.FN4KN8GFV54,
-			                                  	this.uKNKNy0iBg8,
-			                                  	this.AXvKNX02vMB,
+			                                  	this.colTotalWeight,
+			                                  	this.colTotalVolume,
 			                                  	this.CWZKNbGyBjF,
-			                                  	this.R8GKNeU0WxC,
+			                                  	this.colTotalDeclaredValue,
 			                                  	this.WgpKNqOZUQL,
 			                                  	this.iamKNkds3sQ,
 			                                  	this.aRMKNRqClFu,
@@ -1750,30 +1750,30 @@ namespace evverel {
 			                                  	this.PwRKN6Vp4ru,
 			                                  	this.DgRKNh3Rc0J,
 			                                  	this.F95KNY5bbaH,
-			                                  	this.gRMKNCdbVvo,
+			                                  	this.colTotalPayment,
 			                                  	this.cIBKNjrDG3j,
-			                                  	this.AUhKNniqr2g,
-			                                  	this.oERKN110OEk,
-			                                  	this.Hj7KNgjFk35,
-			                                  	this.E1iKNVu0w4V,
-			                                  	this.KpOKNAkhTfR,
-			                                  	this.vFpKNrf4f4p,
-			                                  	this.q0bKNNqu4c7,
-			                                  	this.Uv8KNp4N5xv,
-			                                  	this.SgkKNEAIEwZ,
-			                                  	this.hktKNPaqyq9,
-			                                  	this.Q57KNl7u4eM,
-			                                  	this.IEUKNacybKF,
-			                                  	this.kAMKNMowOvi,
-			                                  	this.XqUKNZb3OxH,
-			                                  	this.RnxKN7ONRlJ,
-			                                  	this.kyDKNHY93eA,
-			                                  	this.qxVKNmM8PXZ,
-			                                  	this.EF4KN3XMLFW,
-			                                  	this.vr6KNWFg1t5,
-			                                  	this.QLjKNffY7bw,
-			                                  	this.HUoKNir2s5i,
-			                                  	this.R73KN4b55qY,
+			                                  	this.colPickUpFee,
+			                                  	this.colDeliveryFee,
+			                                  	this.colOtherFee,
+			                                  	this.colTotalFreightInsurance,
+			                                  	this.colTotalValueInsuredTransport,
+			                                  	this.colPayServiceCharge,
+			                                  	this.colSpotPay,
+			                                  	this.colPickUpPay,
+			                                  	this.colGetReceiptPay,
+			                                  	this.colMonthlyStatement,
+			                                  	this.colDebtPay,
+			                                  	this.colCheckTotal,
+			                                  	this.colSpotPayCheck,
+			                                  	this.colPickUpPayCheck,
+			                                  	this.colSupplementCheck,
+			                                  	this.colServiceChargeCheck,
+			                                  	this.colIntermediaryFee,
+			                                  	this.colIntermediaryFeePaidCheck,
+			                                  	this.colCollectionGoodsPayment,
+			                                  	this.colAdvanceCollectionGoodsPayment,
+			                                  	this.colCollectionGoodsPaymentCheck,
+			                                  	this.colReturnGoodsPaymentCheck,
 			                                  	this.OvaKNOhCQhK,
 			                                  	this.AcfKNSF2RAG,
 			                                  	this.DlSKNxNWthF,
@@ -1802,21 +1802,21 @@ namespace evverel {
 			                                  	this.cxSKpXKy0cb,
 			                                  	this.as5Kpbs9kJu,
 			                                  	this.Sb8KpeYItKC,
-			                                  	this.yCqKpq3vrQl,
-			                                  	this.kXNKpkl7nZw,
-			                                  	this.dM7KpRHEc2J,
-			                                  	this.gXIKpQ6jkdZ,
+			                                  	this.colLoadingTotalVotes,
+			                                  	this.colLoadingTotalQuantity,
+			                                  	this.colLoadingTotalWeight,
+			                                  	this.colLoadingTotalVolume,
 			                                  	this.qAwKpoqlAow,
-			                                  	this.xwbKpJHIff4,
-			                                  	this.agcKpLPbacW,
-			                                  	this.p2kKp6JiuJ3,
-			                                  	this.BEYKphBxYmA,
-			                                  	this.cInKpYMReT4,
-			                                  	this.r0EKpCh83WY,
-			                                  	this.IhRKpjvRYtg,
-			                                  	this.zYvKpnUd9Af,
-			                                  	this.vFoKp1qnPDO,
-			                                  	this.qXpKpgADcXv,
+			                                  	this.colLoadingPickUpPay,
+			                                  	this.colLoadingCollectionGoodsPayment,
+			                                  	this.colNetFreight,
+			                                  	this.colLoadingTotalVehicleFee,
+			                                  	this.colLoadingDeparturePayVehicleFee,
+			                                  	this.colLoadingDepartureHandlingFee,
+			                                  	this.colLoadingDeparturePayHandlingFee,
+			                                  	this.colLoadingArrivalPayVehicleFee,
+			                                  	this.colLoadingArrivalHandlingFee,
+			                                  	this.colLoadingArrivalPayHandlingFee,
 			                                  	this.mMIKpViOYXn,
 			                                  	this.F6OKpAUIM2w,
 			                                  	this.VKpKprIibxg,
@@ -1953,26 +1953,26 @@ namespace evverel {
 			this.FN4KN8GFV54.Name = "FN4KN8GFV54";
 			this.FN4KN8GFV54.ReadOnly = true;
 			this.FN4KN8GFV54.Width = 48;
-			this.uKNKNy0iBg8.HeaderText = "单元造影剂浓度(MGI/ML)";
-			this.uKNKNy0iBg8.MinimumWidth = 58;
-			this.uKNKNy0iBg8.Name = "uKNKNy0iBg8";
-			this.uKNKNy0iBg8.ReadOnly = true;
-			this.uKNKNy0iBg8.Width = 58;
-			this.AXvKNX02vMB.HeaderText = "柱塞前进速度(ML/S)";
-			this.AXvKNX02vMB.MinimumWidth = 58;
-			this.AXvKNX02vMB.Name = "AXvKNX02vMB";
-			this.AXvKNX02vMB.ReadOnly = true;
-			this.AXvKNX02vMB.Width = 58;
+			this.colTotalWeight.HeaderText = "单元造影剂浓度(MGI/ML)";
+			this.colTotalWeight.MinimumWidth = 58;
+			this.colTotalWeight.Name = "uKNKNy0iBg8";
+			this.colTotalWeight.ReadOnly = true;
+			this.colTotalWeight.Width = 58;
+			this.colTotalVolume.HeaderText = "柱塞前进速度(ML/S)";
+			this.colTotalVolume.MinimumWidth = 58;
+			this.colTotalVolume.Name = "AXvKNX02vMB";
+			this.colTotalVolume.ReadOnly = true;
+			this.colTotalVolume.Width = 58;
 			this.CWZKNbGyBjF.HeaderText = "DIS速度(ML/S)";
 			this.CWZKNbGyBjF.MinimumWidth = 48;
 			this.CWZKNbGyBjF.Name = "CWZKNbGyBjF";
 			this.CWZKNbGyBjF.ReadOnly = true;
 			this.CWZKNbGyBjF.Width = 48;
-			this.R8GKNeU0WxC.HeaderText = "DIS后注射量(ML)";
-			this.R8GKNeU0WxC.MinimumWidth = 70;
-			this.R8GKNeU0WxC.Name = "R8GKNeU0WxC";
-			this.R8GKNeU0WxC.ReadOnly = true;
-			this.R8GKNeU0WxC.Width = 70;
+			this.colTotalDeclaredValue.HeaderText = "DIS后注射量(ML)";
+			this.colTotalDeclaredValue.MinimumWidth = 70;
+			this.colTotalDeclaredValue.Name = "R8GKNeU0WxC";
+			this.colTotalDeclaredValue.ReadOnly = true;
+			this.colTotalDeclaredValue.Width = 70;
 			this.WgpKNqOZUQL.HeaderText = "单位造影剂浓度(微克/KG/M)";
 			this.WgpKNqOZUQL.MinimumWidth = 90;
 			this.WgpKNqOZUQL.Name = "WgpKNqOZUQL";
@@ -2023,126 +2023,126 @@ namespace evverel {
 			this.F95KNY5bbaH.Name = "F95KNY5bbaH";
 			this.F95KNY5bbaH.ReadOnly = true;
 			this.F95KNY5bbaH.Width = 80;
-			this.gRMKNCdbVvo.HeaderText = "升压药容量(CC)";
-			this.gRMKNCdbVvo.MinimumWidth = 70;
-			this.gRMKNCdbVvo.Name = "gRMKNCdbVvo";
-			this.gRMKNCdbVvo.ReadOnly = true;
-			this.gRMKNCdbVvo.Width = 70;
+			this.colTotalPayment.HeaderText = "升压药容量(CC)";
+			this.colTotalPayment.MinimumWidth = 70;
+			this.colTotalPayment.Name = "gRMKNCdbVvo";
+			this.colTotalPayment.ReadOnly = true;
+			this.colTotalPayment.Width = 70;
 			this.cIBKNjrDG3j.HeaderText = "单位补液容量(ML/KG)";
 			this.cIBKNjrDG3j.MinimumWidth = 70;
 			this.cIBKNjrDG3j.Name = "cIBKNjrDG3j";
 			this.cIBKNjrDG3j.ReadOnly = true;
 			this.cIBKNjrDG3j.Width = 70;
-			this.AUhKNniqr2g.HeaderText = "扫描时间(SEC)";
-			this.AUhKNniqr2g.MinimumWidth = 58;
-			this.AUhKNniqr2g.Name = "AUhKNniqr2g";
-			this.AUhKNniqr2g.ReadOnly = true;
-			this.AUhKNniqr2g.Width = 58;
-			this.oERKN110OEk.HeaderText = "DIS中止压力(KPA)";
-			this.oERKN110OEk.MinimumWidth = 58;
-			this.oERKN110OEk.Name = "oERKN110OEk";
-			this.oERKN110OEk.ReadOnly = true;
-			this.oERKN110OEk.Width = 58;
-			this.Hj7KNgjFk35.HeaderText = "单元冲洗水容量(ML)";
-			this.Hj7KNgjFk35.MinimumWidth = 70;
-			this.Hj7KNgjFk35.Name = "Hj7KNgjFk35";
-			this.Hj7KNgjFk35.ReadOnly = true;
-			this.Hj7KNgjFk35.Width = 70;
-			this.E1iKNVu0w4V.HeaderText = "DIS后持续时间(SEC)";
-			this.E1iKNVu0w4V.MinimumWidth = 58;
-			this.E1iKNVu0w4V.Name = "E1iKNVu0w4V";
-			this.E1iKNVu0w4V.ReadOnly = true;
-			this.E1iKNVu0w4V.Width = 58;
-			this.KpOKNAkhTfR.HeaderText = "注射时间(SEC)";
-			this.KpOKNAkhTfR.MinimumWidth = 48;
-			this.KpOKNAkhTfR.Name = "KpOKNAkhTfR";
-			this.KpOKNAkhTfR.ReadOnly = true;
-			this.KpOKNAkhTfR.Width = 48;
-			this.vFpKNrf4f4p.HeaderText = "单位造影剂容量(ML/KG)";
-			this.vFpKNrf4f4p.MinimumWidth = 90;
-			this.vFpKNrf4f4p.Name = "vFpKNrf4f4p";
-			this.vFpKNrf4f4p.ReadOnly = true;
-			this.vFpKNrf4f4p.Width = 90;
-			this.q0bKNNqu4c7.HeaderText = "单位核素注射容量(ML/KG)";
-			this.q0bKNNqu4c7.MinimumWidth = 70;
-			this.q0bKNNqu4c7.Name = "q0bKNNqu4c7";
-			this.q0bKNNqu4c7.ReadOnly = true;
-			this.q0bKNNqu4c7.Width = 70;
-			this.Uv8KNp4N5xv.HeaderText = "扫描时间(MS)";
-			this.Uv8KNp4N5xv.MinimumWidth = 48;
-			this.Uv8KNp4N5xv.Name = "Uv8KNp4N5xv";
-			this.Uv8KNp4N5xv.ReadOnly = true;
-			this.Uv8KNp4N5xv.Width = 48;
-			this.SgkKNEAIEwZ.HeaderText = "机器调压Kv";
-			this.SgkKNEAIEwZ.MinimumWidth = 58;
-			this.SgkKNEAIEwZ.Name = "SgkKNEAIEwZ";
-			this.SgkKNEAIEwZ.ReadOnly = true;
-			this.SgkKNEAIEwZ.Width = 58;
-			this.hktKNPaqyq9.HeaderText = "机器调流";
-			this.hktKNPaqyq9.MinimumWidth = 48;
-			this.hktKNPaqyq9.Name = "hktKNPaqyq9";
-			this.hktKNPaqyq9.ReadOnly = true;
-			this.hktKNPaqyq9.Width = 48;
-			this.Q57KNl7u4eM.HeaderText = "照射时间(MM:SS)";
-			this.Q57KNl7u4eM.MinimumWidth = 48;
-			this.Q57KNl7u4eM.Name = "Q57KNl7u4eM";
-			this.Q57KNl7u4eM.ReadOnly = true;
-			this.Q57KNl7u4eM.Width = 48;
-			this.IEUKNacybKF.HeaderText = "单位造影剂容量(ML/M2)";
-			this.IEUKNacybKF.MinimumWidth = 70;
-			this.IEUKNacybKF.Name = "IEUKNacybKF";
-			this.IEUKNacybKF.ReadOnly = true;
-			this.IEUKNacybKF.Width = 70;
-			this.kAMKNMowOvi.HeaderText = "单位脉冲冲洗水浓度(微克/KG/M)";
-			this.kAMKNMowOvi.MinimumWidth = 70;
-			this.kAMKNMowOvi.Name = "kAMKNMowOvi";
-			this.kAMKNMowOvi.ReadOnly = true;
-			this.kAMKNMowOvi.Width = 70;
-			this.XqUKNZb3OxH.HeaderText = "单位糖或盐容量(克/M2)";
-			this.XqUKNZb3OxH.MinimumWidth = 70;
-			this.XqUKNZb3OxH.Name = "XqUKNZb3OxH";
-			this.XqUKNZb3OxH.ReadOnly = true;
-			this.XqUKNZb3OxH.Width = 70;
-			this.RnxKN7ONRlJ.HeaderText = "单位冲洗水容量(ML/M2)";
-			this.RnxKN7ONRlJ.MinimumWidth = 70;
-			this.RnxKN7ONRlJ.Name = "RnxKN7ONRlJ";
-			this.RnxKN7ONRlJ.ReadOnly = true;
-			this.RnxKN7ONRlJ.Width = 70;
-			this.kyDKNHY93eA.HeaderText = "单位核素注射浓度(微居里/KG)";
-			this.kyDKNHY93eA.MinimumWidth = 90;
-			this.kyDKNHY93eA.Name = "kyDKNHY93eA";
-			this.kyDKNHY93eA.ReadOnly = true;
-			this.kyDKNHY93eA.Width = 90;
-			this.qxVKNmM8PXZ.HeaderText = "单位补液容量(ML/M2)";
-			this.qxVKNmM8PXZ.MinimumWidth = 70;
-			this.qxVKNmM8PXZ.Name = "qxVKNmM8PXZ";
-			this.qxVKNmM8PXZ.ReadOnly = true;
-			this.qxVKNmM8PXZ.Width = 70;
-			this.EF4KN3XMLFW.HeaderText = "单位脉冲诊察浓度(微克/KG/M)";
-			this.EF4KN3XMLFW.MinimumWidth = 90;
-			this.EF4KN3XMLFW.Name = "EF4KN3XMLFW";
-			this.EF4KN3XMLFW.ReadOnly = true;
-			this.EF4KN3XMLFW.Width = 90;
-			this.vr6KNWFg1t5.HeaderText = "单位脉冲冲洗水容量(ML/KG)";
-			this.vr6KNWFg1t5.MinimumWidth = 70;
-			this.vr6KNWFg1t5.Name = "vr6KNWFg1t5";
-			this.vr6KNWFg1t5.ReadOnly = true;
-			this.vr6KNWFg1t5.Width = 70;
-			this.QLjKNffY7bw.HeaderText = "单位脉冲诊察容量(ML/KG)";
-			this.QLjKNffY7bw.MinimumWidth = 70;
-			this.QLjKNffY7bw.Name = "QLjKNffY7bw";
-			this.QLjKNffY7bw.ReadOnly = true;
-			this.QLjKNffY7bw.Width = 70;
-			this.HUoKNir2s5i.HeaderText = "STEPI(ML/S)";
-			this.HUoKNir2s5i.MinimumWidth = 70;
-			this.HUoKNir2s5i.Name = "HUoKNir2s5i";
-			this.HUoKNir2s5i.ReadOnly = true;
-			this.HUoKNir2s5i.Width = 70;
-			this.R73KN4b55qY.HeaderText = "单位核素注射容量(MCI/KG)";
-			this.R73KN4b55qY.MinimumWidth = 70;
-			this.R73KN4b55qY.Name = "R73KN4b55qY";
-			this.R73KN4b55qY.ReadOnly = true;
-			this.R73KN4b55qY.Width = 70;
+			this.colPickUpFee.HeaderText = "扫描时间(SEC)";
+			this.colPickUpFee.MinimumWidth = 58;
+			this.colPickUpFee.Name = "AUhKNniqr2g";
+			this.colPickUpFee.ReadOnly = true;
+			this.colPickUpFee.Width = 58;
+			this.colDeliveryFee.HeaderText = "DIS中止压力(KPA)";
+			this.colDeliveryFee.MinimumWidth = 58;
+			this.colDeliveryFee.Name = "oERKN110OEk";
+			this.colDeliveryFee.ReadOnly = true;
+			this.colDeliveryFee.Width = 58;
+			this.colOtherFee.HeaderText = "单元冲洗水容量(ML)";
+			this.colOtherFee.MinimumWidth = 70;
+			this.colOtherFee.Name = "Hj7KNgjFk35";
+			this.colOtherFee.ReadOnly = true;
+			this.colOtherFee.Width = 70;
+			this.colTotalFreightInsurance.HeaderText = "DIS后持续时间(SEC)";
+			this.colTotalFreightInsurance.MinimumWidth = 58;
+			this.colTotalFreightInsurance.Name = "E1iKNVu0w4V";
+			this.colTotalFreightInsurance.ReadOnly = true;
+			this.colTotalFreightInsurance.Width = 58;
+			this.colTotalValueInsuredTransport.HeaderText = "注射时间(SEC)";
+			this.colTotalValueInsuredTransport.MinimumWidth = 48;
+			this.colTotalValueInsuredTransport.Name = "KpOKNAkhTfR";
+			this.colTotalValueInsuredTransport.ReadOnly = true;
+			this.colTotalValueInsuredTransport.Width = 48;
+			this.colPayServiceCharge.HeaderText = "单位造影剂容量(ML/KG)";
+			this.colPayServiceCharge.MinimumWidth = 90;
+			this.colPayServiceCharge.Name = "vFpKNrf4f4p";
+			this.colPayServiceCharge.ReadOnly = true;
+			this.colPayServiceCharge.Width = 90;
+			this.colSpotPay.HeaderText = "单位核素注射容量(ML/KG)";
+			this.colSpotPay.MinimumWidth = 70;
+			this.colSpotPay.Name = "q0bKNNqu4c7";
+			this.colSpotPay.ReadOnly = true;
+			this.colSpotPay.Width = 70;
+			this.colPickUpPay.HeaderText = "扫描时间(MS)";
+			this.colPickUpPay.MinimumWidth = 48;
+			this.colPickUpPay.Name = "Uv8KNp4N5xv";
+			this.colPickUpPay.ReadOnly = true;
+			this.colPickUpPay.Width = 48;
+			this.colGetReceiptPay.HeaderText = "机器调压Kv";
+			this.colGetReceiptPay.MinimumWidth = 58;
+			this.colGetReceiptPay.Name = "SgkKNEAIEwZ";
+			this.colGetReceiptPay.ReadOnly = true;
+			this.colGetReceiptPay.Width = 58;
+			this.colMonthlyStatement.HeaderText = "机器调流";
+			this.colMonthlyStatement.MinimumWidth = 48;
+			this.colMonthlyStatement.Name = "hktKNPaqyq9";
+			this.colMonthlyStatement.ReadOnly = true;
+			this.colMonthlyStatement.Width = 48;
+			this.colDebtPay.HeaderText = "照射时间(MM:SS)";
+			this.colDebtPay.MinimumWidth = 48;
+			this.colDebtPay.Name = "Q57KNl7u4eM";
+			this.colDebtPay.ReadOnly = true;
+			this.colDebtPay.Width = 48;
+			this.colCheckTotal.HeaderText = "单位造影剂容量(ML/M2)";
+			this.colCheckTotal.MinimumWidth = 70;
+			this.colCheckTotal.Name = "IEUKNacybKF";
+			this.colCheckTotal.ReadOnly = true;
+			this.colCheckTotal.Width = 70;
+			this.colSpotPayCheck.HeaderText = "单位脉冲冲洗水浓度(微克/KG/M)";
+			this.colSpotPayCheck.MinimumWidth = 70;
+			this.colSpotPayCheck.Name = "kAMKNMowOvi";
+			this.colSpotPayCheck.ReadOnly = true;
+			this.colSpotPayCheck.Width = 70;
+			this.colPickUpPayCheck.HeaderText = "单位糖或盐容量(克/M2)";
+			this.colPickUpPayCheck.MinimumWidth = 70;
+			this.colPickUpPayCheck.Name = "XqUKNZb3OxH";
+			this.colPickUpPayCheck.ReadOnly = true;
+			this.colPickUpPayCheck.Width = 70;
+			this.colSupplementCheck.HeaderText = "单位冲洗水容量(ML/M2)";
+			this.colSupplementCheck.MinimumWidth = 70;
+			this.colSupplementCheck.Name = "RnxKN7ONRlJ";
+			this.colSupplementCheck.ReadOnly = true;
+			this.colSupplementCheck.Width = 70;
+			this.colServiceChargeCheck.HeaderText = "单位核素注射浓度(微居里/KG)";
+			this.colServiceChargeCheck.MinimumWidth = 90;
+			this.colServiceChargeCheck.Name = "kyDKNHY93eA";
+			this.colServiceChargeCheck.ReadOnly = true;
+			this.colServiceChargeCheck.Width = 90;
+			this.colIntermediaryFee.HeaderText = "单位补液容量(ML/M2)";
+			this.colIntermediaryFee.MinimumWidth = 70;
+			this.colIntermediaryFee.Name = "qxVKNmM8PXZ";
+			this.colIntermediaryFee.ReadOnly = true;
+			this.colIntermediaryFee.Width = 70;
+			this.colIntermediaryFeePaidCheck.HeaderText = "单位脉冲诊察浓度(微克/KG/M)";
+			this.colIntermediaryFeePaidCheck.MinimumWidth = 90;
+			this.colIntermediaryFeePaidCheck.Name = "EF4KN3XMLFW";
+			this.colIntermediaryFeePaidCheck.ReadOnly = true;
+			this.colIntermediaryFeePaidCheck.Width = 90;
+			this.colCollectionGoodsPayment.HeaderText = "单位脉冲冲洗水容量(ML/KG)";
+			this.colCollectionGoodsPayment.MinimumWidth = 70;
+			this.colCollectionGoodsPayment.Name = "vr6KNWFg1t5";
+			this.colCollectionGoodsPayment.ReadOnly = true;
+			this.colCollectionGoodsPayment.Width = 70;
+			this.colAdvanceCollectionGoodsPayment.HeaderText = "单位脉冲诊察容量(ML/KG)";
+			this.colAdvanceCollectionGoodsPayment.MinimumWidth = 70;
+			this.colAdvanceCollectionGoodsPayment.Name = "QLjKNffY7bw";
+			this.colAdvanceCollectionGoodsPayment.ReadOnly = true;
+			this.colAdvanceCollectionGoodsPayment.Width = 70;
+			this.colCollectionGoodsPaymentCheck.HeaderText = "STEPI(ML/S)";
+			this.colCollectionGoodsPaymentCheck.MinimumWidth = 70;
+			this.colCollectionGoodsPaymentCheck.Name = "HUoKNir2s5i";
+			this.colCollectionGoodsPaymentCheck.ReadOnly = true;
+			this.colCollectionGoodsPaymentCheck.Width = 70;
+			this.colReturnGoodsPaymentCheck.HeaderText = "单位核素注射容量(MCI/KG)";
+			this.colReturnGoodsPaymentCheck.MinimumWidth = 70;
+			this.colReturnGoodsPaymentCheck.Name = "R73KN4b55qY";
+			this.colReturnGoodsPaymentCheck.ReadOnly = true;
+			this.colReturnGoodsPaymentCheck.Width = 70;
 			this.OvaKNOhCQhK.HeaderText = "单位核素注射容量(MCI/M2)";
 			this.OvaKNOhCQhK.Name = "OvaKNOhCQhK";
 			this.OvaKNOhCQhK.ReadOnly = true;
@@ -2276,79 +2276,79 @@ namespace evverel {
 			this.Sb8KpeYItKC.Name = "Sb8KpeYItKC";
 			this.Sb8KpeYItKC.ReadOnly = true;
 			this.Sb8KpeYItKC.Width = 67;
-			this.yCqKpq3vrQl.HeaderText = "图像质量";
-			this.yCqKpq3vrQl.MinimumWidth = 48;
-			this.yCqKpq3vrQl.Name = "yCqKpq3vrQl";
-			this.yCqKpq3vrQl.ReadOnly = true;
-			this.yCqKpq3vrQl.Width = 48;
-			this.kXNKpkl7nZw.HeaderText = "并发症情况";
-			this.kXNKpkl7nZw.MinimumWidth = 48;
-			this.kXNKpkl7nZw.Name = "kXNKpkl7nZw";
-			this.kXNKpkl7nZw.ReadOnly = true;
-			this.kXNKpkl7nZw.Width = 48;
-			this.dM7KpRHEc2J.HeaderText = "材料实收";
-			this.dM7KpRHEc2J.MinimumWidth = 58;
-			this.dM7KpRHEc2J.Name = "dM7KpRHEc2J";
-			this.dM7KpRHEc2J.ReadOnly = true;
-			this.dM7KpRHEc2J.Width = 58;
-			this.gXIKpQ6jkdZ.HeaderText = "客户端";
-			this.gXIKpQ6jkdZ.MinimumWidth = 60;
-			this.gXIKpQ6jkdZ.Name = "gXIKpQ6jkdZ";
-			this.gXIKpQ6jkdZ.ReadOnly = true;
-			this.gXIKpQ6jkdZ.Width = 60;
+			this.colLoadingTotalVotes.HeaderText = "图像质量";
+			this.colLoadingTotalVotes.MinimumWidth = 48;
+			this.colLoadingTotalVotes.Name = "yCqKpq3vrQl";
+			this.colLoadingTotalVotes.ReadOnly = true;
+			this.colLoadingTotalVotes.Width = 48;
+			this.colLoadingTotalQuantity.HeaderText = "并发症情况";
+			this.colLoadingTotalQuantity.MinimumWidth = 48;
+			this.colLoadingTotalQuantity.Name = "kXNKpkl7nZw";
+			this.colLoadingTotalQuantity.ReadOnly = true;
+			this.colLoadingTotalQuantity.Width = 48;
+			this.colLoadingTotalWeight.HeaderText = "材料实收";
+			this.colLoadingTotalWeight.MinimumWidth = 58;
+			this.colLoadingTotalWeight.Name = "dM7KpRHEc2J";
+			this.colLoadingTotalWeight.ReadOnly = true;
+			this.colLoadingTotalWeight.Width = 58;
+			this.colLoadingTotalVolume.HeaderText = "客户端";
+			this.colLoadingTotalVolume.MinimumWidth = 60;
+			this.colLoadingTotalVolume.Name = "gXIKpQ6jkdZ";
+			this.colLoadingTotalVolume.ReadOnly = true;
+			this.colLoadingTotalVolume.Width = 60;
 			this.qAwKpoqlAow.HeaderText = "心电图";
 			this.qAwKpoqlAow.MinimumWidth = 48;
 			this.qAwKpoqlAow.Name = "qAwKpoqlAow";
 			this.qAwKpoqlAow.ReadOnly = true;
 			this.qAwKpoqlAow.Width = 67;
-			this.xwbKpJHIff4.HeaderText = "术前Hb";
-			this.xwbKpJHIff4.MinimumWidth = 70;
-			this.xwbKpJHIff4.Name = "xwbKpJHIff4";
-			this.xwbKpJHIff4.ReadOnly = true;
-			this.xwbKpJHIff4.Width = 70;
-			this.agcKpLPbacW.HeaderText = "图像质量评分";
-			this.agcKpLPbacW.MinimumWidth = 70;
-			this.agcKpLPbacW.Name = "agcKpLPbacW";
-			this.agcKpLPbacW.ReadOnly = true;
-			this.agcKpLPbacW.Width = 70;
-			this.p2kKp6JiuJ3.HeaderText = "单位核素注射浓度";
-			this.p2kKp6JiuJ3.MinimumWidth = 70;
-			this.p2kKp6JiuJ3.Name = "p2kKp6JiuJ3";
-			this.p2kKp6JiuJ3.ReadOnly = true;
-			this.p2kKp6JiuJ3.Width = 70;
-			this.BEYKphBxYmA.HeaderText = "心电图诊断";
-			this.BEYKphBxYmA.MinimumWidth = 70;
-			this.BEYKphBxYmA.Name = "BEYKphBxYmA";
-			this.BEYKphBxYmA.ReadOnly = true;
-			this.BEYKphBxYmA.Width = 70;
-			this.cInKpYMReT4.HeaderText = "扫描基线问题";
-			this.cInKpYMReT4.MinimumWidth = 100;
-			this.cInKpYMReT4.Name = "cInKpYMReT4";
-			this.cInKpYMReT4.ReadOnly = true;
-			this.r0EKpCh83WY.HeaderText = "DIS后心电图术后";
-			this.r0EKpCh83WY.MinimumWidth = 85;
-			this.r0EKpCh83WY.Name = "r0EKpCh83WY";
-			this.r0EKpCh83WY.ReadOnly = true;
-			this.r0EKpCh83WY.Width = 85;
-			this.IhRKpjvRYtg.HeaderText = "升压药清洗容量(CC)";
-			this.IhRKpjvRYtg.MinimumWidth = 110;
-			this.IhRKpjvRYtg.Name = "IhRKpjvRYtg";
-			this.IhRKpjvRYtg.ReadOnly = true;
-			this.IhRKpjvRYtg.Width = 110;
-			this.zYvKpnUd9Af.HeaderText = "检查部位图像质量";
-			this.zYvKpnUd9Af.MinimumWidth = 100;
-			this.zYvKpnUd9Af.Name = "zYvKpnUd9Af";
-			this.zYvKpnUd9Af.ReadOnly = true;
-			this.vFoKp1qnPDO.HeaderText = "单位核素注射容量";
-			this.vFoKp1qnPDO.MinimumWidth = 90;
-			this.vFoKp1qnPDO.Name = "vFoKp1qnPDO";
-			this.vFoKp1qnPDO.ReadOnly = true;
-			this.vFoKp1qnPDO.Width = 90;
-			this.qXpKpgADcXv.HeaderText = "摄( 录) 像板清洗容量(ML)";
-			this.qXpKpgADcXv.MinimumWidth = 110;
-			this.qXpKpgADcXv.Name = "qXpKpgADcXv";
-			this.qXpKpgADcXv.ReadOnly = true;
-			this.qXpKpgADcXv.Width = 110;
+			this.colLoadingPickUpPay.HeaderText = "术前Hb";
+			this.colLoadingPickUpPay.MinimumWidth = 70;
+			this.colLoadingPickUpPay.Name = "xwbKpJHIff4";
+			this.colLoadingPickUpPay.ReadOnly = true;
+			this.colLoadingPickUpPay.Width = 70;
+			this.colLoadingCollectionGoodsPayment.HeaderText = "图像质量评分";
+			this.colLoadingCollectionGoodsPayment.MinimumWidth = 70;
+			this.colLoadingCollectionGoodsPayment.Name = "agcKpLPbacW";
+			this.colLoadingCollectionGoodsPayment.ReadOnly = true;
+			this.colLoadingCollectionGoodsPayment.Width = 70;
+			this.colNetFreight.HeaderText = "单位核素注射浓度";
+			this.colNetFreight.MinimumWidth = 70;
+			this.colNetFreight.Name = "p2kKp6JiuJ3";
+			this.colNetFreight.ReadOnly = true;
+			this.colNetFreight.Width = 70;
+			this.colLoadingTotalVehicleFee.HeaderText = "心电图诊断";
+			this.colLoadingTotalVehicleFee.MinimumWidth = 70;
+			this.colLoadingTotalVehicleFee.Name = "BEYKphBxYmA";
+			this.colLoadingTotalVehicleFee.ReadOnly = true;
+			this.colLoadingTotalVehicleFee.Width = 70;
+			this.colLoadingDeparturePayVehicleFee.HeaderText = "扫描基线问题";
+			this.colLoadingDeparturePayVehicleFee.MinimumWidth = 100;
+			this.colLoadingDeparturePayVehicleFee.Name = "cInKpYMReT4";
+			this.colLoadingDeparturePayVehicleFee.ReadOnly = true;
+			this.colLoadingDepartureHandlingFee.HeaderText = "DIS后心电图术后";
+			this.colLoadingDepartureHandlingFee.MinimumWidth = 85;
+			this.colLoadingDepartureHandlingFee.Name = "r0EKpCh83WY";
+			this.colLoadingDepartureHandlingFee.ReadOnly = true;
+			this.colLoadingDepartureHandlingFee.Width = 85;
+			this.colLoadingDeparturePayHandlingFee.HeaderText = "升压药清洗容量(CC)";
+			this.colLoadingDeparturePayHandlingFee.MinimumWidth = 110;
+			this.colLoadingDeparturePayHandlingFee.Name = "IhRKpjvRYtg";
+			this.colLoadingDeparturePayHandlingFee.ReadOnly = true;
+			this.colLoadingDeparturePayHandlingFee.Width = 110;
+			this.colLoadingArrivalPayVehicleFee.HeaderText = "检查部位图像质量";
+			this.colLoadingArrivalPayVehicleFee.MinimumWidth = 100;
+			this.colLoadingArrivalPayVehicleFee.Name = "zYvKpnUd9Af";
+			this.colLoadingArrivalPayVehicleFee.ReadOnly = true;
+			this.colLoadingArrivalHandlingFee.HeaderText = "单位核素注射容量";
+			this.colLoadingArrivalHandlingFee.MinimumWidth = 90;
+			this.colLoadingArrivalHandlingFee.Name = "vFoKp1qnPDO";
+			this.colLoadingArrivalHandlingFee.ReadOnly = true;
+			this.colLoadingArrivalHandlingFee.Width = 90;
+			this.colLoadingArrivalPayHandlingFee.HeaderText = "摄( 录) 像板清洗容量(ML)";
+			this.colLoadingArrivalPayHandlingFee.MinimumWidth = 110;
+			this.colLoadingArrivalPayHandlingFee.Name = "qXpKpgADcXv";
+			this.colLoadingArrivalPayHandlingFee.ReadOnly = true;
+			this.colLoadingArrivalPayHandlingFee.Width = 110;
 			this.mMIKpViOYXn.HeaderText = "检查时间";
 			this.mMIKpViOYXn.MinimumWidth = 60;
 			this.mMIKpViOYXn.Name = "mMIKpViOYXn";
@@ -2599,10 +2599,10 @@ namespace evverel {
 		private System.Windows.Forms.DataGridViewTextBoxColumn qDbKNuWkIst;
 		private System.Windows.Forms.DataGridViewTextBoxColumn VKmKNI8S5sN;
 		private System.Windows.Forms.DataGridViewTextBoxColumn FN4KN8GFV54;
-		private System.Windows.Forms.DataGridViewTextBoxColumn uKNKNy0iBg8;
-		private System.Windows.Forms.DataGridViewTextBoxColumn AXvKNX02vMB;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colTotalWeight;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colTotalVolume;
 		private System.Windows.Forms.DataGridViewTextBoxColumn CWZKNbGyBjF;
-		private System.Windows.Forms.DataGridViewTextBoxColumn R8GKNeU0WxC;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colTotalDeclaredValue;
 		private System.Windows.Forms.DataGridViewTextBoxColumn WgpKNqOZUQL;
 		private System.Windows.Forms.DataGridViewTextBoxColumn iamKNkds3sQ;
 		private System.Windows.Forms.DataGridViewTextBoxColumn aRMKNRqClFu;
@@ -2613,30 +2613,30 @@ namespace evverel {
 		private System.Windows.Forms.DataGridViewTextBoxColumn PwRKN6Vp4ru;
 		private System.Windows.Forms.DataGridViewTextBoxColumn DgRKNh3Rc0J;
 		private System.Windows.Forms.DataGridViewTextBoxColumn F95KNY5bbaH;
-		private System.Windows.Forms.DataGridViewTextBoxColumn gRMKNCdbVvo;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colTotalPayment;
 		private System.Windows.Forms.DataGridViewTextBoxColumn cIBKNjrDG3j;
-		private System.Windows.Forms.DataGridViewTextBoxColumn AUhKNniqr2g;
-		private System.Windows.Forms.DataGridViewTextBoxColumn oERKN110OEk;
-		private System.Windows.Forms.DataGridViewTextBoxColumn Hj7KNgjFk35;
-		private System.Windows.Forms.DataGridViewTextBoxColumn E1iKNVu0w4V;
-		private System.Windows.Forms.DataGridViewTextBoxColumn KpOKNAkhTfR;
-		private System.Windows.Forms.DataGridViewTextBoxColumn vFpKNrf4f4p;
-		private System.Windows.Forms.DataGridViewTextBoxColumn q0bKNNqu4c7;
-		private System.Windows.Forms.DataGridViewTextBoxColumn Uv8KNp4N5xv;
-		private System.Windows.Forms.DataGridViewTextBoxColumn SgkKNEAIEwZ;
-		private System.Windows.Forms.DataGridViewTextBoxColumn hktKNPaqyq9;
-		private System.Windows.Forms.DataGridViewTextBoxColumn Q57KNl7u4eM;
-		private System.Windows.Forms.DataGridViewTextBoxColumn IEUKNacybKF;
-		private System.Windows.Forms.DataGridViewTextBoxColumn kAMKNMowOvi;
-		private System.Windows.Forms.DataGridViewTextBoxColumn XqUKNZb3OxH;
-		private System.Windows.Forms.DataGridViewTextBoxColumn RnxKN7ONRlJ;
-		private System.Windows.Forms.DataGridViewTextBoxColumn kyDKNHY93eA;
-		private System.Windows.Forms.DataGridViewTextBoxColumn qxVKNmM8PXZ;
-		private System.Windows.Forms.DataGridViewTextBoxColumn EF4KN3XMLFW;
-		private System.Windows.Forms.DataGridViewTextBoxColumn vr6KNWFg1t5;
-		private System.Windows.Forms.DataGridViewTextBoxColumn QLjKNffY7bw;
-		private System.Windows.Forms.DataGridViewTextBoxColumn HUoKNir2s5i;
-		private System.Windows.Forms.DataGridViewTextBoxColumn R73KN4b55qY;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colPickUpFee;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colDeliveryFee;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colOtherFee;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colTotalFreightInsurance;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colTotalValueInsuredTransport;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colPayServiceCharge;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colSpotPay;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colPickUpPay;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colGetReceiptPay;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colMonthlyStatement;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colDebtPay;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colCheckTotal;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colSpotPayCheck;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colPickUpPayCheck;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colSupplementCheck;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colServiceChargeCheck;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colIntermediaryFee;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colIntermediaryFeePaidCheck;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colCollectionGoodsPayment;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colAdvanceCollectionGoodsPayment;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colCollectionGoodsPaymentCheck;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colReturnGoodsPaymentCheck;
 		private System.Windows.Forms.DataGridViewTextBoxColumn OvaKNOhCQhK;
 		private System.Windows.Forms.DataGridViewTextBoxColumn AcfKNSF2RAG;
 		private System.Windows.Forms.DataGridViewTextBoxColumn DlSKNxNWthF;
@@ -2665,21 +2665,21 @@ namespace evverel {
 		private System.Windows.Forms.DataGridViewTextBoxColumn cxSKpXKy0cb;
 		private System.Windows.Forms.DataGridViewTextBoxColumn as5Kpbs9kJu;
 		private System.Windows.Forms.DataGridViewTextBoxColumn Sb8KpeYItKC;
-		private System.Windows.Forms.DataGridViewTextBoxColumn yCqKpq3vrQl;
-		private System.Windows.Forms.DataGridViewTextBoxColumn kXNKpkl7nZw;
-		private System.Windows.Forms.DataGridViewTextBoxColumn dM7KpRHEc2J;
-		private System.Windows.Forms.DataGridViewTextBoxColumn gXIKpQ6jkdZ;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colLoadingTotalVotes;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colLoadingTotalQuantity;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colLoadingTotalWeight;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colLoadingTotalVolume;
 		private System.Windows.Forms.DataGridViewTextBoxColumn qAwKpoqlAow;
-		private System.Windows.Forms.DataGridViewTextBoxColumn xwbKpJHIff4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn agcKpLPbacW;
-		private System.Windows.Forms.DataGridViewTextBoxColumn p2kKp6JiuJ3;
-		private System.Windows.Forms.DataGridViewTextBoxColumn BEYKphBxYmA;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cInKpYMReT4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn r0EKpCh83WY;
-		private System.Windows.Forms.DataGridViewTextBoxColumn IhRKpjvRYtg;
-		private System.Windows.Forms.DataGridViewTextBoxColumn zYvKpnUd9Af;
-		private System.Windows.Forms.DataGridViewTextBoxColumn vFoKp1qnPDO;
-		private System.Windows.Forms.DataGridViewTextBoxColumn qXpKpgADcXv;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colLoadingPickUpPay;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colLoadingCollectionGoodsPayment;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colNetFreight;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colLoadingTotalVehicleFee;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colLoadingDeparturePayVehicleFee;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colLoadingDepartureHandlingFee;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colLoadingDeparturePayHandlingFee;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colLoadingArrivalPayVehicleFee;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colLoadingArrivalHandlingFee;
+		private System.Windows.Forms.DataGridViewTextBoxColumn colLoadingArrivalPayHandlingFee;
 		private System.Windows.Forms.DataGridViewTextBoxColumn mMIKpViOYXn;
 		private System.Windows.Forms.DataGridViewTextBoxColumn F6OKpAUIM2w;
 		private System.Windows.Forms.DataGridViewTextBoxColumn VKpKprIibxg;

@@ -93,11 +93,11 @@ namespace evverel
         private void BindStatisticsColumns()
         {
             this.hlRKNFSp1dS.DataPropertyName = "ConsignmentNoteNumber";
-            DataGridViewColumn[] consignment = { this.FN4KN8GFV54, this.uKNKNy0iBg8, this.AXvKNX02vMB, this.R8GKNeU0WxC, this.gRMKNCdbVvo, this.cIBKNjrDG3j, this.AUhKNniqr2g, this.oERKN110OEk, this.Hj7KNgjFk35, this.E1iKNVu0w4V, this.KpOKNAkhTfR, this.vFpKNrf4f4p, this.q0bKNNqu4c7, this.Uv8KNp4N5xv,
-                this.SgkKNEAIEwZ, this.hktKNPaqyq9, this.Q57KNl7u4eM, this.kAMKNMowOvi, this.XqUKNZb3OxH, this.RnxKN7ONRlJ, this.kyDKNHY93eA, this.qxVKNmM8PXZ, this.EF4KN3XMLFW, this.vr6KNWFg1t5, this.QLjKNffY7bw, this.HUoKNir2s5i, this.R73KN4b55qY };
+            DataGridViewColumn[] consignment = { this.FN4KN8GFV54, this.colTotalWeight, this.colTotalVolume, this.colTotalDeclaredValue, this.colTotalPayment, this.cIBKNjrDG3j, this.colPickUpFee, this.colDeliveryFee, this.colOtherFee, this.colTotalFreightInsurance, this.colTotalValueInsuredTransport, this.colPayServiceCharge, this.colSpotPay, this.colPickUpPay,
+                this.colGetReceiptPay, this.colMonthlyStatement, this.colDebtPay, this.colSpotPayCheck, this.colPickUpPayCheck, this.colSupplementCheck, this.colServiceChargeCheck, this.colIntermediaryFee, this.colIntermediaryFeePaidCheck, this.colCollectionGoodsPayment, this.colAdvanceCollectionGoodsPayment, this.colCollectionGoodsPaymentCheck, this.colReturnGoodsPaymentCheck };
             string[] consignmentProperties = { "TotalQuantity", "TotalWeight", "TotalVolume", "TotalDeclaredValue", "TotalPayment", "BasicFreightFee", "PickUpFee", "DeliveryFee", "OtherFee", "TotalFreightInsurance", "TotalValueInsuredTransport", "PayServiceCharge", "SpotPay", "PickUpPay",
                 "GetReceiptPay", "MonthlyStatement", "DebtPay", "SpotPayCheck", "PickUpPayCheck", "SupplementCheck", "ServiceChargeCheck", "IntermediaryFee", "IntermediaryFeePaidCheck", "CollectionGoodsPayment", "AdvanceCollectionGoodsPayment", "CollectionGoodsPaymentCheck", "ReturnGoodsPaymentCheck" };
-            DataGridViewColumn[] loading = { this.yCqKpq3vrQl, this.kXNKpkl7nZw, this.dM7KpRHEc2J, this.gXIKpQ6jkdZ, this.xwbKpJHIff4, this.agcKpLPbacW, this.BEYKphBxYmA, this.cInKpYMReT4, this.r0EKpCh83WY, this.IhRKpjvRYtg, this.zYvKpnUd9Af, this.vFoKp1qnPDO, this.qXpKpgADcXv };
+            DataGridViewColumn[] loading = { this.colLoadingTotalVotes, this.colLoadingTotalQuantity, this.colLoadingTotalWeight, this.colLoadingTotalVolume, this.colLoadingPickUpPay, this.colLoadingCollectionGoodsPayment, this.colLoadingTotalVehicleFee, this.colLoadingDeparturePayVehicleFee, this.colLoadingDepartureHandlingFee, this.colLoadingDeparturePayHandlingFee, this.colLoadingArrivalPayVehicleFee, this.colLoadingArrivalHandlingFee, this.colLoadingArrivalPayHandlingFee };
             string[] loadingProperties = { "TotalVotes", "TotalQuantity", "TotalWeight", "TotalVolume", "PickUpPay", "CollectionGoodsPayment", "TotalVehicleFee", "DeparturePayVehicleFee", "DepartureHandlingFee", "DeparturePayHandlingFee", "ArrivalPayVehicleFee", "ArrivalHandlingFee", "ArrivalPayHandlingFee" };
             for (int i = 0; i < consignment.Length; i++)
             {
@@ -108,8 +108,8 @@ namespace evverel
                 loading[i].DataPropertyName = loadingProperties[i];
             }
             // 干线的运费与中介费列同开单的两列（净运费、毛利的排序式用它们）
-            this.m_ConsignmentColumns = new HashSet<DataGridViewColumn>(consignment.Concat(new[] { this.IEUKNacybKF }));
-            this.m_LoadingColumns = new HashSet<DataGridViewColumn>(loading.Concat(new[] { this.p2kKp6JiuJ3, this.mMIKpViOYXn, this.cIBKNjrDG3j, this.qxVKNmM8PXZ }));
+            this.m_ConsignmentColumns = new HashSet<DataGridViewColumn>(consignment.Concat(new[] { this.colCheckTotal }));
+            this.m_LoadingColumns = new HashSet<DataGridViewColumn>(loading.Concat(new[] { this.colNetFreight, this.mMIKpViOYXn, this.cIBKNjrDG3j, this.colIntermediaryFee }));
         }
 
         private HashSet<DataGridViewColumn> m_ConsignmentColumns;
@@ -141,14 +141,14 @@ namespace evverel
                 StatisticsLoadingDTO car = row.DataBoundItem as StatisticsLoadingDTO;
                 if (note != null)
                 {
-                    row.Cells[this.IEUKNacybKF.Index].Value = note.SpotPayCheck.GetValueOrDefault(0) + note.PickUpPayCheck.GetValueOrDefault(0) + note.SupplementCheck.GetValueOrDefault(0);
+                    row.Cells[this.colCheckTotal.Index].Value = note.SpotPayCheck.GetValueOrDefault(0) + note.PickUpPayCheck.GetValueOrDefault(0) + note.SupplementCheck.GetValueOrDefault(0);
                 }
                 else if (car != null)
                 {
                     decimal netFreight = car.BasicFreightFee.GetValueOrDefault(0) - car.IntermediaryFee.GetValueOrDefault(0);
                     row.Cells[this.cIBKNjrDG3j.Index].Value = car.BasicFreightFee;
-                    row.Cells[this.qxVKNmM8PXZ.Index].Value = car.IntermediaryFee;
-                    row.Cells[this.p2kKp6JiuJ3.Index].Value = netFreight;
+                    row.Cells[this.colIntermediaryFee.Index].Value = car.IntermediaryFee;
+                    row.Cells[this.colNetFreight.Index].Value = netFreight;
                     row.Cells[this.mMIKpViOYXn.Index].Value = netFreight - car.TotalVehicleFee.GetValueOrDefault(0) - car.DepartureHandlingFee.GetValueOrDefault(0) - car.ArrivalHandlingFee.GetValueOrDefault(0);
                 }
             }

@@ -57,140 +57,140 @@ namespace evverel
 			{
 				PositionLabelUnderColumn(lblTotalQuantity, FN4KN8GFV54, false);
 			}
-			lblTotalWeight.Visible = uKNKNy0iBg8.Displayed;
-			if (uKNKNy0iBg8.Displayed)
+			lblTotalWeight.Visible = colTotalWeight.Displayed;
+			if (colTotalWeight.Displayed)
 			{
-				PositionLabelUnderColumn(lblTotalWeight, uKNKNy0iBg8, false);
+				PositionLabelUnderColumn(lblTotalWeight, colTotalWeight, false);
 			}
-			lblTotalVolume.Visible = AXvKNX02vMB.Displayed;
-			if (AXvKNX02vMB.Displayed)
+			lblTotalVolume.Visible = colTotalVolume.Displayed;
+			if (colTotalVolume.Displayed)
 			{
-				PositionLabelUnderColumn(lblTotalVolume, AXvKNX02vMB, false);
+				PositionLabelUnderColumn(lblTotalVolume, colTotalVolume, false);
 			}
-			lblTotalDeclaredValue.Visible = R8GKNeU0WxC.Displayed;
-			if (R8GKNeU0WxC.Displayed)
+			lblTotalDeclaredValue.Visible = colTotalDeclaredValue.Displayed;
+			if (colTotalDeclaredValue.Displayed)
 			{
-				PositionLabelUnderColumn(lblTotalDeclaredValue, R8GKNeU0WxC, false);
+				PositionLabelUnderColumn(lblTotalDeclaredValue, colTotalDeclaredValue, false);
 			}
-			lblTotalPayment.Visible = gRMKNCdbVvo.Displayed;
-			if (gRMKNCdbVvo.Displayed)
+			lblTotalPayment.Visible = colTotalPayment.Displayed;
+			if (colTotalPayment.Displayed)
 			{
-				PositionLabelUnderColumn(lblTotalPayment, gRMKNCdbVvo, false);
+				PositionLabelUnderColumn(lblTotalPayment, colTotalPayment, false);
 			}
 			lblBasicFreightFee.Visible = cIBKNjrDG3j.Displayed;
 			if (cIBKNjrDG3j.Displayed)
 			{
 				PositionLabelUnderColumn(lblBasicFreightFee, cIBKNjrDG3j, false);
 			}
-			lblPickUpFee.Visible = AUhKNniqr2g.Displayed;
-			if (AUhKNniqr2g.Displayed)
+			lblPickUpFee.Visible = colPickUpFee.Displayed;
+			if (colPickUpFee.Displayed)
 			{
-				PositionLabelUnderColumn(lblPickUpFee, AUhKNniqr2g, false);
+				PositionLabelUnderColumn(lblPickUpFee, colPickUpFee, false);
 			}
-			lblDeliveryFee.Visible = oERKN110OEk.Displayed;
-			if (oERKN110OEk.Displayed)
+			lblDeliveryFee.Visible = colDeliveryFee.Displayed;
+			if (colDeliveryFee.Displayed)
 			{
-				PositionLabelUnderColumn(lblDeliveryFee, oERKN110OEk, false);
+				PositionLabelUnderColumn(lblDeliveryFee, colDeliveryFee, false);
 			}
-			lblOtherFee.Visible = Hj7KNgjFk35.Displayed;
-			if (Hj7KNgjFk35.Displayed)
+			lblOtherFee.Visible = colOtherFee.Displayed;
+			if (colOtherFee.Displayed)
 			{
-				PositionLabelUnderColumn(lblOtherFee, Hj7KNgjFk35, false);
+				PositionLabelUnderColumn(lblOtherFee, colOtherFee, false);
 			}
-			lblTotalFreightInsurance.Visible = E1iKNVu0w4V.Displayed;
-			if (E1iKNVu0w4V.Displayed)
+			lblTotalFreightInsurance.Visible = colTotalFreightInsurance.Displayed;
+			if (colTotalFreightInsurance.Displayed)
 			{
-				PositionLabelUnderColumn(lblTotalFreightInsurance, E1iKNVu0w4V, false);
+				PositionLabelUnderColumn(lblTotalFreightInsurance, colTotalFreightInsurance, false);
 			}
-			lblTotalValueInsuredTransport.Visible = KpOKNAkhTfR.Displayed;
-			if (KpOKNAkhTfR.Displayed)
+			lblTotalValueInsuredTransport.Visible = colTotalValueInsuredTransport.Displayed;
+			if (colTotalValueInsuredTransport.Displayed)
 			{
-				PositionLabelUnderColumn(lblTotalValueInsuredTransport, KpOKNAkhTfR, false);
+				PositionLabelUnderColumn(lblTotalValueInsuredTransport, colTotalValueInsuredTransport, false);
 			}
-			lblPayServiceCharge.Visible = vFpKNrf4f4p.Displayed;
-			if (vFpKNrf4f4p.Displayed)
+			lblPayServiceCharge.Visible = colPayServiceCharge.Displayed;
+			if (colPayServiceCharge.Displayed)
 			{
-				PositionLabelUnderColumn(lblPayServiceCharge, vFpKNrf4f4p, false);
+				PositionLabelUnderColumn(lblPayServiceCharge, colPayServiceCharge, false);
 			}
-			lblSpotPay.Visible = q0bKNNqu4c7.Displayed;
-			if (q0bKNNqu4c7.Displayed)
+			lblSpotPay.Visible = colSpotPay.Displayed;
+			if (colSpotPay.Displayed)
 			{
-				PositionLabelUnderColumn(lblSpotPay, q0bKNNqu4c7, false);
+				PositionLabelUnderColumn(lblSpotPay, colSpotPay, false);
 			}
-			lblPickUpPay.Visible = Uv8KNp4N5xv.Displayed;
-			if (Uv8KNp4N5xv.Displayed)
+			lblPickUpPay.Visible = colPickUpPay.Displayed;
+			if (colPickUpPay.Displayed)
 			{
-				PositionLabelUnderColumn(lblPickUpPay, Uv8KNp4N5xv, false);
+				PositionLabelUnderColumn(lblPickUpPay, colPickUpPay, false);
 			}
-			lblGetReceiptPay.Visible = SgkKNEAIEwZ.Displayed;
-			if (SgkKNEAIEwZ.Displayed)
+			lblGetReceiptPay.Visible = colGetReceiptPay.Displayed;
+			if (colGetReceiptPay.Displayed)
 			{
-				PositionLabelUnderColumn(lblGetReceiptPay, SgkKNEAIEwZ, false);
+				PositionLabelUnderColumn(lblGetReceiptPay, colGetReceiptPay, false);
 			}
-			lblMonthlyStatement.Visible = hktKNPaqyq9.Displayed;
-			if (hktKNPaqyq9.Displayed)
+			lblMonthlyStatement.Visible = colMonthlyStatement.Displayed;
+			if (colMonthlyStatement.Displayed)
 			{
-				PositionLabelUnderColumn(lblMonthlyStatement, hktKNPaqyq9, false);
+				PositionLabelUnderColumn(lblMonthlyStatement, colMonthlyStatement, false);
 			}
-			lblDebtPay.Visible = Q57KNl7u4eM.Displayed;
-			if (Q57KNl7u4eM.Displayed)
+			lblDebtPay.Visible = colDebtPay.Displayed;
+			if (colDebtPay.Displayed)
 			{
-				PositionLabelUnderColumn(lblDebtPay, Q57KNl7u4eM, false);
+				PositionLabelUnderColumn(lblDebtPay, colDebtPay, false);
 			}
-			lblCheckTotal.Visible = IEUKNacybKF.Displayed;
-			if (IEUKNacybKF.Displayed)
+			lblCheckTotal.Visible = colCheckTotal.Displayed;
+			if (colCheckTotal.Displayed)
 			{
-				PositionLabelUnderColumn(lblCheckTotal, IEUKNacybKF, false);
+				PositionLabelUnderColumn(lblCheckTotal, colCheckTotal, false);
 			}
-			lblSpotPayCheck.Visible = kAMKNMowOvi.Displayed;
-			if (kAMKNMowOvi.Displayed)
+			lblSpotPayCheck.Visible = colSpotPayCheck.Displayed;
+			if (colSpotPayCheck.Displayed)
 			{
-				PositionLabelUnderColumn(lblSpotPayCheck, kAMKNMowOvi, false);
+				PositionLabelUnderColumn(lblSpotPayCheck, colSpotPayCheck, false);
 			}
-			lblPickUpPayCheck.Visible = XqUKNZb3OxH.Displayed;
-			if (XqUKNZb3OxH.Displayed)
+			lblPickUpPayCheck.Visible = colPickUpPayCheck.Displayed;
+			if (colPickUpPayCheck.Displayed)
 			{
-				PositionLabelUnderColumn(lblPickUpPayCheck, XqUKNZb3OxH, false);
+				PositionLabelUnderColumn(lblPickUpPayCheck, colPickUpPayCheck, false);
 			}
-			lblSupplementCheck.Visible = RnxKN7ONRlJ.Displayed;
-			if (RnxKN7ONRlJ.Displayed)
+			lblSupplementCheck.Visible = colSupplementCheck.Displayed;
+			if (colSupplementCheck.Displayed)
 			{
-				PositionLabelUnderColumn(lblSupplementCheck, RnxKN7ONRlJ, false);
+				PositionLabelUnderColumn(lblSupplementCheck, colSupplementCheck, false);
 			}
-			lblServiceChargeCheck.Visible = kyDKNHY93eA.Displayed;
-			if (kyDKNHY93eA.Displayed)
+			lblServiceChargeCheck.Visible = colServiceChargeCheck.Displayed;
+			if (colServiceChargeCheck.Displayed)
 			{
-				PositionLabelUnderColumn(lblServiceChargeCheck, kyDKNHY93eA, false);
+				PositionLabelUnderColumn(lblServiceChargeCheck, colServiceChargeCheck, false);
 			}
-			lblIntermediaryFee.Visible = qxVKNmM8PXZ.Displayed;
-			if (qxVKNmM8PXZ.Displayed)
+			lblIntermediaryFee.Visible = colIntermediaryFee.Displayed;
+			if (colIntermediaryFee.Displayed)
 			{
-				PositionLabelUnderColumn(lblIntermediaryFee, qxVKNmM8PXZ, false);
+				PositionLabelUnderColumn(lblIntermediaryFee, colIntermediaryFee, false);
 			}
-			lblIntermediaryFeePaidCheck.Visible = EF4KN3XMLFW.Displayed;
-			if (EF4KN3XMLFW.Displayed)
+			lblIntermediaryFeePaidCheck.Visible = colIntermediaryFeePaidCheck.Displayed;
+			if (colIntermediaryFeePaidCheck.Displayed)
 			{
-				PositionLabelUnderColumn(lblIntermediaryFeePaidCheck, EF4KN3XMLFW, false);
+				PositionLabelUnderColumn(lblIntermediaryFeePaidCheck, colIntermediaryFeePaidCheck, false);
 			}
-			lblCollectionGoodsPayment.Visible = vr6KNWFg1t5.Displayed;
-			if (vr6KNWFg1t5.Displayed)
+			lblCollectionGoodsPayment.Visible = colCollectionGoodsPayment.Displayed;
+			if (colCollectionGoodsPayment.Displayed)
 			{
-				PositionLabelUnderColumn(lblCollectionGoodsPayment, vr6KNWFg1t5, false);
+				PositionLabelUnderColumn(lblCollectionGoodsPayment, colCollectionGoodsPayment, false);
 			}
-			lblAdvanceCollectionGoodsPayment.Visible = QLjKNffY7bw.Displayed;
-			if (QLjKNffY7bw.Displayed)
+			lblAdvanceCollectionGoodsPayment.Visible = colAdvanceCollectionGoodsPayment.Displayed;
+			if (colAdvanceCollectionGoodsPayment.Displayed)
 			{
-				PositionLabelUnderColumn(lblAdvanceCollectionGoodsPayment, QLjKNffY7bw, false);
+				PositionLabelUnderColumn(lblAdvanceCollectionGoodsPayment, colAdvanceCollectionGoodsPayment, false);
 			}
-			lblCollectionGoodsPaymentCheck.Visible = HUoKNir2s5i.Displayed;
-			if (HUoKNir2s5i.Displayed)
+			lblCollectionGoodsPaymentCheck.Visible = colCollectionGoodsPaymentCheck.Displayed;
+			if (colCollectionGoodsPaymentCheck.Displayed)
 			{
-				PositionLabelUnderColumn(lblCollectionGoodsPaymentCheck, HUoKNir2s5i, false);
+				PositionLabelUnderColumn(lblCollectionGoodsPaymentCheck, colCollectionGoodsPaymentCheck, false);
 			}
-			lblReturnGoodsPaymentCheck.Visible = R73KN4b55qY.Displayed;
-			if (R73KN4b55qY.Displayed)
+			lblReturnGoodsPaymentCheck.Visible = colReturnGoodsPaymentCheck.Displayed;
+			if (colReturnGoodsPaymentCheck.Displayed)
 			{
-				PositionLabelUnderColumn(lblReturnGoodsPaymentCheck, R73KN4b55qY, false);
+				PositionLabelUnderColumn(lblReturnGoodsPaymentCheck, colReturnGoodsPaymentCheck, false);
 			}
 			// When skipExtraColumns is true, these three labels keep their previous visibility and
 			// position rather than being hidden. Callers that set this flag must already have
@@ -225,75 +225,75 @@ namespace evverel
 		{
 			// lblTotalVotes is shared with the detail layout. Its position depends on which of the
 			// two updates ran last.
-			lblTotalVotes.Visible = yCqKpq3vrQl.Displayed;
-			if (yCqKpq3vrQl.Displayed)
+			lblTotalVotes.Visible = colLoadingTotalVotes.Displayed;
+			if (colLoadingTotalVotes.Displayed)
 			{
-				PositionLabelUnderColumn(lblTotalVotes, yCqKpq3vrQl, false);
+				PositionLabelUnderColumn(lblTotalVotes, colLoadingTotalVotes, false);
 			}
-			lblTotalQuantity.Visible = kXNKpkl7nZw.Displayed;
-			if (kXNKpkl7nZw.Displayed)
+			lblTotalQuantity.Visible = colLoadingTotalQuantity.Displayed;
+			if (colLoadingTotalQuantity.Displayed)
 			{
-				PositionLabelUnderColumn(lblTotalQuantity, kXNKpkl7nZw, false);
+				PositionLabelUnderColumn(lblTotalQuantity, colLoadingTotalQuantity, false);
 			}
-			lblTotalWeight.Visible = dM7KpRHEc2J.Displayed;
-			if (dM7KpRHEc2J.Displayed)
+			lblTotalWeight.Visible = colLoadingTotalWeight.Displayed;
+			if (colLoadingTotalWeight.Displayed)
 			{
-				PositionLabelUnderColumn(lblTotalWeight, dM7KpRHEc2J, false);
+				PositionLabelUnderColumn(lblTotalWeight, colLoadingTotalWeight, false);
 			}
-			lblTotalVolume.Visible = gXIKpQ6jkdZ.Displayed;
-			if (gXIKpQ6jkdZ.Displayed)
+			lblTotalVolume.Visible = colLoadingTotalVolume.Displayed;
+			if (colLoadingTotalVolume.Displayed)
 			{
-				PositionLabelUnderColumn(lblTotalVolume, gXIKpQ6jkdZ, false);
+				PositionLabelUnderColumn(lblTotalVolume, colLoadingTotalVolume, false);
 			}
-			lblPickUpPay.Visible = xwbKpJHIff4.Displayed;
-			if (xwbKpJHIff4.Displayed)
+			lblPickUpPay.Visible = colLoadingPickUpPay.Displayed;
+			if (colLoadingPickUpPay.Displayed)
 			{
-				PositionLabelUnderColumn(lblPickUpPay, xwbKpJHIff4, false);
+				PositionLabelUnderColumn(lblPickUpPay, colLoadingPickUpPay, false);
 			}
-			lblCollectionGoodsPayment.Visible = agcKpLPbacW.Displayed;
-			if (agcKpLPbacW.Displayed)
+			lblCollectionGoodsPayment.Visible = colLoadingCollectionGoodsPayment.Displayed;
+			if (colLoadingCollectionGoodsPayment.Displayed)
 			{
-				PositionLabelUnderColumn(lblCollectionGoodsPayment, agcKpLPbacW, false);
+				PositionLabelUnderColumn(lblCollectionGoodsPayment, colLoadingCollectionGoodsPayment, false);
 			}
-			mw0KrdUuMF4.Visible = p2kKp6JiuJ3.Displayed;
-			if (p2kKp6JiuJ3.Displayed)
+			mw0KrdUuMF4.Visible = colNetFreight.Displayed;
+			if (colNetFreight.Displayed)
 			{
-				PositionLabelUnderColumn(mw0KrdUuMF4, p2kKp6JiuJ3, false);
+				PositionLabelUnderColumn(mw0KrdUuMF4, colNetFreight, false);
 			}
-			lblTotalVehicleFee.Visible = BEYKphBxYmA.Displayed;
-			if (BEYKphBxYmA.Displayed)
+			lblTotalVehicleFee.Visible = colLoadingTotalVehicleFee.Displayed;
+			if (colLoadingTotalVehicleFee.Displayed)
 			{
-				PositionLabelUnderColumn(lblTotalVehicleFee, BEYKphBxYmA, false);
+				PositionLabelUnderColumn(lblTotalVehicleFee, colLoadingTotalVehicleFee, false);
 			}
-			lblDeparturePayVehicleFee.Visible = cInKpYMReT4.Displayed;
-			if (cInKpYMReT4.Displayed)
+			lblDeparturePayVehicleFee.Visible = colLoadingDeparturePayVehicleFee.Displayed;
+			if (colLoadingDeparturePayVehicleFee.Displayed)
 			{
-				PositionLabelUnderColumn(lblDeparturePayVehicleFee, cInKpYMReT4, false);
+				PositionLabelUnderColumn(lblDeparturePayVehicleFee, colLoadingDeparturePayVehicleFee, false);
 			}
-			lblDepartureHandlingFee.Visible = r0EKpCh83WY.Displayed;
-			if (r0EKpCh83WY.Displayed)
+			lblDepartureHandlingFee.Visible = colLoadingDepartureHandlingFee.Displayed;
+			if (colLoadingDepartureHandlingFee.Displayed)
 			{
-				PositionLabelUnderColumn(lblDepartureHandlingFee, r0EKpCh83WY, false);
+				PositionLabelUnderColumn(lblDepartureHandlingFee, colLoadingDepartureHandlingFee, false);
 			}
-			lblDeparturePayHandlingFee.Visible = IhRKpjvRYtg.Displayed;
-			if (IhRKpjvRYtg.Displayed)
+			lblDeparturePayHandlingFee.Visible = colLoadingDeparturePayHandlingFee.Displayed;
+			if (colLoadingDeparturePayHandlingFee.Displayed)
 			{
-				PositionLabelUnderColumn(lblDeparturePayHandlingFee, IhRKpjvRYtg, false);
+				PositionLabelUnderColumn(lblDeparturePayHandlingFee, colLoadingDeparturePayHandlingFee, false);
 			}
-			lblArrivalPayVehicleFee.Visible = zYvKpnUd9Af.Displayed;
-			if (zYvKpnUd9Af.Displayed)
+			lblArrivalPayVehicleFee.Visible = colLoadingArrivalPayVehicleFee.Displayed;
+			if (colLoadingArrivalPayVehicleFee.Displayed)
 			{
-				PositionLabelUnderColumn(lblArrivalPayVehicleFee, zYvKpnUd9Af, false);
+				PositionLabelUnderColumn(lblArrivalPayVehicleFee, colLoadingArrivalPayVehicleFee, false);
 			}
-			lblArrivalHandlingFee.Visible = vFoKp1qnPDO.Displayed;
-			if (vFoKp1qnPDO.Displayed)
+			lblArrivalHandlingFee.Visible = colLoadingArrivalHandlingFee.Displayed;
+			if (colLoadingArrivalHandlingFee.Displayed)
 			{
-				PositionLabelUnderColumn(lblArrivalHandlingFee, vFoKp1qnPDO, false);
+				PositionLabelUnderColumn(lblArrivalHandlingFee, colLoadingArrivalHandlingFee, false);
 			}
-			lblArrivalPayHandlingFee.Visible = qXpKpgADcXv.Displayed;
-			if (qXpKpgADcXv.Displayed)
+			lblArrivalPayHandlingFee.Visible = colLoadingArrivalPayHandlingFee.Displayed;
+			if (colLoadingArrivalPayHandlingFee.Displayed)
 			{
-				PositionLabelUnderColumn(lblArrivalPayHandlingFee, qXpKpgADcXv, false);
+				PositionLabelUnderColumn(lblArrivalPayHandlingFee, colLoadingArrivalPayHandlingFee, false);
 			}
 			EPWKrDw6fgS.Visible = mMIKpViOYXn.Displayed;
 			if (mMIKpViOYXn.Displayed)
