@@ -186,7 +186,7 @@ namespace evverel
         /// <summary>
         /// 显示提示信息
         /// </summary>
-        private void UCDataGridView_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
+        private void Grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             //记住选中的分页
             this.m_CurrentPage = this.rYrKNw1EoYY.CurrentPage;

@@ -20,36 +20,36 @@ namespace evverel
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ExportExcel(object o)
         {
-            // bUserX is cleared only for the five daily cases where it is set to false below.
+            // useSecondLevelGrid is cleared only for the five daily cases where it is set to false below.
             // Every other handled case keeps the default of true.
-            bool bUserX = true;
+            bool useSecondLevelGrid = true;
             string titleHeader1 = null;
             string titleHeader2 = null;
 
             switch (m_StatisticsType)
             {
                 case UCDynamicType.ReceiptsForDate:
-                    bUserX = false;
+                    useSecondLevelGrid = false;
                     titleHeader1 = "收料过衡";
                     titleHeader2 = "按日汇总数据";
                     break;
                 case UCDynamicType.CarForDate:
-                    bUserX = false;
+                    useSecondLevelGrid = false;
                     titleHeader1 = "其他汽车衡";
                     titleHeader2 = "按日汇总数据";
                     break;
                 case UCDynamicType.OutSourcingForDate:
-                    bUserX = false;
+                    useSecondLevelGrid = false;
                     titleHeader1 = "代储过衡";
                     titleHeader2 = "按日汇总数据";
                     break;
                 case UCDynamicType.TransportForDate:
-                    bUserX = false;
+                    useSecondLevelGrid = false;
                     titleHeader1 = "场内运输过衡";
                     titleHeader2 = "按日汇总数据";
                     break;
                 case UCDynamicType.ArriverDelForDate:
-                    bUserX = false;
+                    useSecondLevelGrid = false;
                     titleHeader1 = "到货干扰";
                     titleHeader2 = "按日汇总数据";
                     break;
@@ -159,9 +159,9 @@ namespace evverel
             // The export runs only when the dialog was confirmed and the chosen name is not blank.
             if (!string.IsNullOrEmpty(saveFileDialog.FileName.Trim()) && dlgRes == DialogResult.OK)
             {
-                // bUserX picks which grid is exported and also decides between the single-row and
+                // useSecondLevelGrid picks which grid is exported and also decides between the single-row and
                 // the two-row header layout.
-                XDataGridViewBase srcUC = bUserX ? dgvSecondLevel : (XDataGridViewBase)YwbKAf0MAQk;
+                XDataGridViewBase srcUC = useSecondLevelGrid ? dgvSecondLevel : (XDataGridViewBase)YwbKAf0MAQk;
                 object oldDataSource = srcUC.DataSource;
                 if (o != null)
                 {
@@ -184,7 +184,7 @@ namespace evverel
                 {
                     if (firstColumn.Visible)
                     {
-                        if (bUserX)
+                        if (useSecondLevelGrid)
                         {
                             listColumn.Add(firstColumn);
                         }
@@ -199,7 +199,7 @@ namespace evverel
                 // listColumn must be complete before this call.
                 exportExcelWriter.CreateMergeHeaderCellString(strMergeUcHeaderText, listColumn.Count);
 
-                ExportHeader(exportExcelWriter, listColumn, bUserX);
+                ExportHeader(exportExcelWriter, listColumn, useSecondLevelGrid);
 
                 ExportRows(exportExcelWriter, listColumn, srcUC);
 
@@ -219,9 +219,9 @@ namespace evverel
         /// merged group title above their own titles.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ExportHeader(ExcelWriter exportExcelWriter, List<DataGridViewColumn> listColumn, bool bUserX)
+        private void ExportHeader(ExcelWriter exportExcelWriter, List<DataGridViewColumn> listColumn, bool useSecondLevelGrid)
         {
-            if (bUserX)
+            if (useSecondLevelGrid)
             {
                 exportExcelWriter.CreateRow();
                 foreach (DataGridViewColumn dataGridViewColumn in listColumn)
@@ -309,9 +309,9 @@ namespace evverel
         /// from the column itself for the columns singled out here.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ExportRows(ExcelWriter exportExcelWriter, List<DataGridViewColumn> listColumn, XDataGridViewBase tupleDataGridViewBase)
+        private void ExportRows(ExcelWriter exportExcelWriter, List<DataGridViewColumn> listColumn, XDataGridViewBase sourceGrid)
         {
-            for (int i = 0; i < tupleDataGridViewBase.RowCount; i++)
+            for (int i = 0; i < sourceGrid.RowCount; i++)
             {
                 exportExcelWriter.CreateRow();
                 for (int j = 0; j < listColumn.Count; j++)
@@ -320,20 +320,20 @@ namespace evverel
 
                     // Cells are looked up by column name, which works because every column in
                     // listColumn was taken from this same grid.
-                    if (tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(DateTime?))
+                    if (sourceGrid.Rows[i].Cells[column.Name].ValueType == typeof(DateTime?))
                     {
-                        if (tupleDataGridViewBase.Rows[i].Cells[column.Name].Value != null)
+                        if (sourceGrid.Rows[i].Cells[column.Name].Value != null)
                         {
                             // Dates are written as text with the weekday name, not as Excel date
                             // cells.
-                            exportExcelWriter.CreateCellString(((DateTime)tupleDataGridViewBase.Rows[i].Cells[column.Name].Value).ToString("yyyy年MM月dd日 dddd"), -1, ExcelWriter.EnumStyle.None, "");
+                            exportExcelWriter.CreateCellString(((DateTime)sourceGrid.Rows[i].Cells[column.Name].Value).ToString("yyyy年MM月dd日 dddd"), -1, ExcelWriter.EnumStyle.None, "");
                         }
                         else
                         {
                             exportExcelWriter.CreateCellString(null, -1, ExcelWriter.EnumStyle.None, "");
                         }
                     }
-                    else if (tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(decimal?) ||
+                    else if (sourceGrid.Rows[i].Cells[column.Name].ValueType == typeof(decimal?) ||
                         column == mMIKpViOYXn || column == colNetFreight || column == colCheckTotal || column == nJVKEQLQGQD)
                     {
                         // Only the listed columns are written as plain numbers. Every other
@@ -363,24 +363,24 @@ namespace evverel
                            column == hr2KEUw9WRW ||
                            column == foUKE21xIUe )
                         {                       
-                            exportExcelWriter.CreateCellNumber((decimal?)tupleDataGridViewBase.Rows[i].Cells[column.Name].Value);
+                            exportExcelWriter.CreateCellNumber((decimal?)sourceGrid.Rows[i].Cells[column.Name].Value);
                         }
                         else
                         {
-                            exportExcelWriter.CreateCellFeeNumber((decimal?)tupleDataGridViewBase.Rows[i].Cells[column.Name].Value);
+                            exportExcelWriter.CreateCellFeeNumber((decimal?)sourceGrid.Rows[i].Cells[column.Name].Value);
                         }
                     }
-                    else if (tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(int?) ||
-                        tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(int))
+                    else if (sourceGrid.Rows[i].Cells[column.Name].ValueType == typeof(int?) ||
+                        sourceGrid.Rows[i].Cells[column.Name].ValueType == typeof(int))
                     {
                         // The int? cast accepts both a boxed int and null, which is why int and
                         // int? share this branch.
-                        exportExcelWriter.CreateCellNumber((int?)tupleDataGridViewBase.Rows[i].Cells[column.Name].Value);
+                        exportExcelWriter.CreateCellNumber((int?)sourceGrid.Rows[i].Cells[column.Name].Value);
                     }
-                    else if (tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(short) ||
-                             tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(short?))
+                    else if (sourceGrid.Rows[i].Cells[column.Name].ValueType == typeof(short) ||
+                             sourceGrid.Rows[i].Cells[column.Name].ValueType == typeof(short?))
                     {
-                        if (tupleDataGridViewBase.Rows[i].Cells[column.Name].Value == null)
+                        if (sourceGrid.Rows[i].Cells[column.Name].Value == null)
                         {
                             exportExcelWriter.CreateCellNumber((int?)null);
                         }
@@ -388,26 +388,26 @@ namespace evverel
                         {
                             // A boxed short cannot be unboxed straight to int?, so the value goes
                             // through its text form and int.Parse instead.
-                            exportExcelWriter.CreateCellNumber(int.Parse(tupleDataGridViewBase.Rows[i].Cells[column.Name].Value.ToString()));
+                            exportExcelWriter.CreateCellNumber(int.Parse(sourceGrid.Rows[i].Cells[column.Name].Value.ToString()));
                         }
                     }
-                    else if (tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(long) ||
-                             tupleDataGridViewBase.Rows[i].Cells[column.Name].ValueType == typeof(long?))
+                    else if (sourceGrid.Rows[i].Cells[column.Name].ValueType == typeof(long) ||
+                             sourceGrid.Rows[i].Cells[column.Name].ValueType == typeof(long?))
                     {
-                        exportExcelWriter.CreateCellNumber((long?)tupleDataGridViewBase.Rows[i].Cells[column.Name].Value);
+                        exportExcelWriter.CreateCellNumber((long?)sourceGrid.Rows[i].Cells[column.Name].Value);
                     }
                     else if (column == BK4KpGCUHBw || column == IN4KEIEjaLt )
                     {
                         // The flag text is read as five positions, each "1" turning on one marker,
                         // so it must hold at least five characters or Substring throws. "10100" is
                         // written as "采--倒--", with empty slots kept between the dashes.
-                        if (tupleDataGridViewBase.Rows[i].Cells[EdfKpdK40b0.Name].Value != null)
+                        if (sourceGrid.Rows[i].Cells[EdfKpdK40b0.Name].Value != null)
                         {
                             string[] tmpStr = new string[5];
 
                             for (int k = 0; k < tmpStr.Length; k++)
                             {
-                                tmpStr[k] = tupleDataGridViewBase.Rows[i].Cells[EdfKpdK40b0.Name].Value.ToString().Substring(k, 1);
+                                tmpStr[k] = sourceGrid.Rows[i].Cells[EdfKpdK40b0.Name].Value.ToString().Substring(k, 1);
                             }
 
                             exportExcelWriter.CreateCellString(string.Format("{0}-{1}-{2}-{3}-{4}",
@@ -424,7 +424,7 @@ namespace evverel
                     }
                     else
                     {
-                        exportExcelWriter.CreateCellString(string.Format("{0}", tupleDataGridViewBase.Rows[i].Cells[column.Name].Value), -1, ExcelWriter.EnumStyle.None, "");
+                        exportExcelWriter.CreateCellString(string.Format("{0}", sourceGrid.Rows[i].Cells[column.Name].Value), -1, ExcelWriter.EnumStyle.None, "");
                     }
                 }
             }

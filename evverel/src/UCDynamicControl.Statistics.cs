@@ -71,7 +71,7 @@ namespace evverel
             this.YwbKAf0MAQk.AutoGenerateColumns = false;
             this.YwbKAf0MAQk.ColNameDictionary = new Dictionary<string, List<string>>();
             this.YwbKAf0MAQk.ColumnHeaderMouseClick += delegate(object sender, DataGridViewCellMouseEventArgs e) { this.Grid_HeaderCellClick(sender, new DataGridViewCellEventArgs(e.ColumnIndex, -1)); };
-            this.YwbKAf0MAQk.CellContentClick += this.UCDataGridView_CellMouseEnter;
+            this.YwbKAf0MAQk.CellContentClick += this.Grid_CellContentClick;
             this.YwbKAf0MAQk.DataBindingComplete += this.YwbKAf0MAQk_DataBindingComplete;
             this.rYrKNw1EoYY.OnFirstPageClicked += this.Pagination_Clicked;
             this.rYrKNw1EoYY.OnPreviousClicked += this.Pagination_Clicked;
