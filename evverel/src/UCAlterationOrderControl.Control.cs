@@ -500,10 +500,10 @@ namespace evverel
             }
 
             //备注
-            if (!ConvertString(ConsignmentInfo.ConsignmentRemark, research.Text))
+            if (!ConvertString(ConsignmentInfo.ConsignmentRemark, txtConsignmentRemark.Text))
             {
-                editDescribe = editDescribe + string.Format(EvveRel.Resource.StringResource.GetString("string_66294"), research.Text);
-                ConsignmentInfo.ConsignmentRemark = research.Text;
+                editDescribe = editDescribe + string.Format(EvveRel.Resource.StringResource.GetString("string_66294"), txtConsignmentRemark.Text);
+                ConsignmentInfo.ConsignmentRemark = txtConsignmentRemark.Text;
             }
 
             #endregion
@@ -541,7 +541,7 @@ namespace evverel
             {
                 // This repeats the remark assignment, so the remark is set even when it was not
                 // changed.
-                ConsignmentInfo.ConsignmentRemark = research.Text;
+                ConsignmentInfo.ConsignmentRemark = txtConsignmentRemark.Text;
             }
             #endregion
         }

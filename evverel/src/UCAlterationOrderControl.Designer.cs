@@ -49,7 +49,7 @@ namespace evverel
         private Label lbl_txtConsigneeName;
         private TextBox txtConsigneeName;
         private Label lbl_txtConsigneeContactPhone;
-        private TextBox txtConsigneeContactPhone;
+        private TextBox txtConsigneeContactName;
         private Label lbl_txtConsigneeMobile;
         private TextBox txtConsigneeMobile;
         private Label lbl_txtConsigneePhone;
@@ -202,7 +202,7 @@ namespace evverel
             this.lbl_txtConsigneeName = new Label();
             this.txtConsigneeName = new TextBox();
             this.lbl_txtConsigneeContactPhone = new Label();
-            this.txtConsigneeContactPhone = new TextBox();
+            this.txtConsigneeContactName = new TextBox();
             this.lbl_txtConsigneeMobile = new Label();
             this.txtConsigneeMobile = new TextBox();
             this.lbl_txtConsigneePhone = new Label();
@@ -531,11 +531,11 @@ namespace evverel
             this.lbl_txtConsigneeContactPhone.Size = new Size(70, 20);
             this.lbl_txtConsigneeContactPhone.Text = "联系人";
             this.lbl_txtConsigneeContactPhone.TextAlign = ContentAlignment.MiddleRight;
-            // txtConsigneeContactPhone
-            this.txtConsigneeContactPhone.Name = "txtConsigneeContactPhone";
-            this.txtConsigneeContactPhone.Location = new Point(382, 178);
-            this.txtConsigneeContactPhone.Size = new Size(150, 23);
-            this.txtConsigneeContactPhone.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
+            // txtConsigneeContactName
+            this.txtConsigneeContactName.Name = "txtConsigneeContactPhone";
+            this.txtConsigneeContactName.Location = new Point(382, 178);
+            this.txtConsigneeContactName.Size = new Size(150, 23);
+            this.txtConsigneeContactName.TextChanged += new EventHandler(this.txtConsigneeName_TextChanged);
             // lbl_txtConsigneeMobile
             this.lbl_txtConsigneeMobile.Name = "lbl_txtConsigneeMobile";
             this.lbl_txtConsigneeMobile.Location = new Point(540, 181);
@@ -1143,7 +1143,7 @@ namespace evverel
             this.Controls.Add(this.lbl_txtConsigneeName);
             this.Controls.Add(this.txtConsigneeName);
             this.Controls.Add(this.lbl_txtConsigneeContactPhone);
-            this.Controls.Add(this.txtConsigneeContactPhone);
+            this.Controls.Add(this.txtConsigneeContactName);
             this.Controls.Add(this.lbl_txtConsigneeMobile);
             this.Controls.Add(this.txtConsigneeMobile);
             this.Controls.Add(this.lbl_txtConsigneePhone);

@@ -17,12 +17,12 @@ namespace evverel
         /// <summary>
         /// 改后的运单
         /// </summary>
-        private ConsignmentNoteDTO F8CcC7036R9;
+        private ConsignmentNoteDTO editedNote;
 
         /// <summary>
         /// 改前的运单
         /// </summary>
-        private ConsignmentNoteDTO U1RcCfNUYfb;
+        private ConsignmentNoteDTO originalNote;
 
         private GoodsListItem goodsListItem;
 
@@ -46,44 +46,44 @@ namespace evverel
         public UCAlterationOrderControl(ConsignmentNoteDTO consignmentNote)
         {
             this.InitializeComponent();
-            this.U1RcCfNUYfb = consignmentNote;
-            this.F8CcC7036R9 = CopyNote(consignmentNote);
-            this.SetFormConsignmentModelData(this.F8CcC7036R9);
+            this.originalNote = consignmentNote;
+            this.editedNote = CopyNote(consignmentNote);
+            this.SetFormConsignmentModelData(this.editedNote);
         }
 
         #region 同一运单、同一控件的其他名字
 
-        private ConsignmentNoteDTO ConsignmentInfo { get { return this.F8CcC7036R9; } }
-        private ConsignmentNoteDTO newConsignment { get { return this.F8CcC7036R9; } }
-        private ConsignmentNoteDTO currConsignment { get { return this.U1RcCfNUYfb; } }
+        private ConsignmentNoteDTO ConsignmentInfo { get { return this.editedNote; } }
+        private ConsignmentNoteDTO newConsignment { get { return this.editedNote; } }
+        private ConsignmentNoteDTO currConsignment { get { return this.originalNote; } }
         private GoodsListItem modelDescribeGoodsInfo { get { return this.goodsListItem; } }
-        private ComboBox NHWcYmscVxa { get { return this.cmbBusinessType; } }
-        private ee56ControlLib.CalendarPicker ofwcYHne4MB { get { return this.dataConsignment; } }
+        private ComboBox cboBusinessType { get { return this.cmbBusinessType; } }
+        private ee56ControlLib.CalendarPicker calConsignmentDate { get { return this.dataConsignment; } }
         private ee56ControlLib.CalendarPicker dtpConsignmentDate { get { return this.dataConsignment; } }
-        private TextBox wSlcCPMGRPY { get { return this.txtConsigneeName; } }
-        private TextBox BxacY8LKhqu { get { return this.txtConsigneeContactPhone; } }
-        private TextBox txtContactName { get { return this.txtConsigneeContactPhone; } }
-        private TextBox IZ9cYyZnIjp { get { return this.txtConsigneeMobile; } }
+        private TextBox tbConsigneeName { get { return this.txtConsigneeName; } }
+        private TextBox tbContactName { get { return this.txtConsigneeContactName; } }
+        private TextBox txtContactName { get { return this.txtConsigneeContactName; } }
+        private TextBox tbContactMobile { get { return this.txtConsigneeMobile; } }
         private TextBox txtContactMobile { get { return this.txtConsigneeMobile; } }
-        private TextBox Qg5cYXhcunJ { get { return this.txtConsigneePhone; } }
+        private TextBox tbContactPhone { get { return this.txtConsigneePhone; } }
         private TextBox txtContactPhone { get { return this.txtConsigneePhone; } }
-        private TextBox eJXcYbMIfC1 { get { return this.txtConsigneeEmail; } }
+        private TextBox tbContactEmail { get { return this.txtConsigneeEmail; } }
         private TextBox txtContactEmail { get { return this.txtConsigneeEmail; } }
-        private Label JAWcY3n8M75 { get { return this.lblInsuranceValue; } }
-        private Label Y97cY4aJ6U6 { get { return this.lblReturnValue; } }
-        private Label UX0cYitk9Gx { get { return this.lblFreightValue; } }
-        private Label timcYjJ8Qk9 { get { return this.lblTotalCostValue; } }
+        private Label lblGoodsInsuranceTotal { get { return this.lblInsuranceValue; } }
+        private Label lblTransportInsuranceTotal { get { return this.lblReturnValue; } }
+        private Label lblFreightTotal { get { return this.lblFreightValue; } }
+        private Label lblTotalPayment { get { return this.lblTotalCostValue; } }
         private Label txtTotalPayment { get { return this.lblTotalCostValue; } }
-        private TextBox modcCXjFRq3 { get { return this.txtCollectionGooPayments; } }
+        private TextBox tbCollectionGoodsPayment { get { return this.txtCollectionGooPayments; } }
         private TextBox txtCollectionGoodsPayment { get { return this.txtCollectionGooPayments; } }
-        private TextBox xbhcCy6x9d0 { get { return this.txtAdvanceCollectionGoodsPayment; } }
-        private TextBox cpGcCk9NbIY { get { return this.txtIntermediaryFee; } }
-        private TextBox Jj3cCq9njPu { get { return this.txtIntermediaryFeePaid; } }
-        private TextBox KKPcCex1Por { get { return this.txtInvoiceAmount; } }
-        private TextBox cAOcCb852eN { get { return this.txtInvoiceApplicant; } }
-        private TextBox VKxcYZd90Qe { get { return this.txtConsignorRemarks; } }
-        private TextBox research { get { return this.txtConsignorRemarks; } }
-        private FlowLayoutPanel xotcCuKD4Sk { get { return this.baseLayoutPanel2; } }
+        private TextBox tbAdvanceCollectionGoodsPayment { get { return this.txtAdvanceCollectionGoodsPayment; } }
+        private TextBox tbIntermediaryFee { get { return this.txtIntermediaryFee; } }
+        private TextBox tbIntermediaryFeePaid { get { return this.txtIntermediaryFeePaid; } }
+        private TextBox tbInvoiceAmount { get { return this.txtInvoiceAmount; } }
+        private TextBox tbInvoiceApplicant { get { return this.txtInvoiceApplicant; } }
+        private TextBox tbConsignmentRemark { get { return this.txtConsignorRemarks; } }
+        private TextBox txtConsignmentRemark { get { return this.txtConsignorRemarks; } }
+        private FlowLayoutPanel flpGoodsList { get { return this.baseLayoutPanel2; } }
         private ComboBox cmbWeightUnit { get { return this.cmbChargeWeightUnit; } }
         /// <summary>
         /// 计划提货的日期、时分
@@ -138,7 +138,7 @@ namespace evverel
         /// </summary>
         private void CheckConfirmReceipt()
         {
-            bool confirmed = this.F8CcC7036R9 != null && !string.IsNullOrEmpty(this.F8CcC7036R9.ReceiptConfirmStaffId);
+            bool confirmed = this.editedNote != null && !string.IsNullOrEmpty(this.editedNote.ReceiptConfirmStaffId);
             this.chbRequestReceipt1.Enabled = this.txtCopy.Enabled = this.txtReceiptNumber.Enabled = !confirmed;
         }
 
@@ -198,8 +198,8 @@ namespace evverel
             GoodsRemarkDTO remark = new GoodsRemarkDTO();
             remark.ChangeDetail = editDescribe;
             remark.CompanyUserId = StaticDatas.CompanyUserId;
-            remark.ConsignmentNoteId = this.F8CcC7036R9.ConsignmentNoteId;
-            remark.ConsignmentNoteNumber = this.F8CcC7036R9.ConsignmentNoteNumber;
+            remark.ConsignmentNoteId = this.editedNote.ConsignmentNoteId;
+            remark.ConsignmentNoteNumber = this.editedNote.ConsignmentNoteNumber;
             remark.InputTime = StaticDatas.EnvironmentDateTime;
             remark.RemarkType = (short)StateEnum.RemarkType.ChangeRemark;
             remark.StaffEeid = StaticDatas.StaffEeId;
@@ -208,7 +208,7 @@ namespace evverel
             remark.StationId = StaticDatas.InputStationId;
             remark.StationName = StaticDatas.InputStationName;
             this.btnSave.Enabled = false;
-            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.ModifyConsignmentNote2, this, new object[] { this.F8CcC7036R9, remark }));
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.ModifyConsignmentNote2, this, new object[] { this.editedNote, remark }));
         }
 
         private void btnPrint_Click(object sender, EventArgs e)
@@ -229,7 +229,7 @@ namespace evverel
                 return;
             }
             // 保存后的运单即下次修改的原运单
-            this.U1RcCfNUYfb = CopyNote(this.F8CcC7036R9);
+            this.originalNote = CopyNote(this.editedNote);
             new OperateTipForm("提示", "运单修改已保存", true, false).ShowDialog(this);
         }
 

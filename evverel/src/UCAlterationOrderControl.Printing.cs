@@ -15,7 +15,7 @@ namespace evverel
     public partial class UCAlterationOrderControl : UCContentControl
     {
         /// <summary>
-        /// Sums the insurance and freight fees of every goods line under xotcCuKD4Sk and writes the
+        /// Sums the insurance and freight fees of every goods line under flpGoodsList and writes the
         /// three subtotals and their sum into the fee boxes.
         /// </summary>
         private void CalculateTotalFee()
@@ -26,16 +26,16 @@ namespace evverel
             decimal? transportInsurance = new decimal?((decimal)0);
             decimal? totalTranFee = new decimal?((decimal)0);
 
-            foreach (Control item in xotcCuKD4Sk.Controls)
+            foreach (Control item in flpGoodsList.Controls)
             {
                 // Goods insurance counts when the note or its CombineState is null or empty, or
                 // when CombineState equals the numeric code of the 合入 state. Any other combine
                 // state leaves it out of the total, while transport insurance and freight are
                 // always summed.
                 bool includeGoodsInsurance = true;
-                if (null != F8CcC7036R9 && !string.IsNullOrEmpty(F8CcC7036R9.CombineState))
+                if (null != editedNote && !string.IsNullOrEmpty(editedNote.CombineState))
                 {
-                    if (!F8CcC7036R9.CombineState.Equals(((int)StateEnum.CombineState.合入Ep_Consignment_170009).ToString()))
+                    if (!editedNote.CombineState.Equals(((int)StateEnum.CombineState.合入Ep_Consignment_170009).ToString()))
                     {
                         includeGoodsInsurance = false;
                     }
@@ -50,12 +50,12 @@ namespace evverel
                 totalTranFee = SetControlStyle.CalculateToDecimal(
                     (item as GoodsListItem).TotalTranFee, totalTranFee);
             }
-            JAWcY3n8M75.Text = goodsInsurance.ToString();
-            Y97cY4aJ6U6.Text = transportInsurance.ToString();
-            UX0cYitk9Gx.Text = totalTranFee.ToString();
+            lblGoodsInsuranceTotal.Text = goodsInsurance.ToString();
+            lblTransportInsuranceTotal.Text = transportInsurance.ToString();
+            lblFreightTotal.Text = totalTranFee.ToString();
             // Lifted addition on decimal? gives null if any of the three totals is null, and a
             // null decimal? prints as an empty string, so the grand total box would then be blank.
-            timcYjJ8Qk9.Text = (goodsInsurance + transportInsurance + totalTranFee).ToString();
+            lblTotalPayment.Text = (goodsInsurance + transportInsurance + totalTranFee).ToString();
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace evverel
             Dictionary<string, string> printSetting = new Dictionary<string, string>();
 
             List<ConsignmentNoteDTO> consignmentNoteList = new List<ConsignmentNoteDTO>();
-            consignmentNoteList.Add(F8CcC7036R9);
+            consignmentNoteList.Add(editedNote);
 
             List<ImageModel> imagemModelList = new List<ImageModel>();
             ImageModel imagemModel = new ImageModel();
@@ -83,15 +83,15 @@ namespace evverel
                 code.Size = new Size(100, 100);
                 // The QR payload is the configured delivery URL with the note's UniqueCode
                 // appended.
-                code.Text = StaticDatas.DicInitParams[EnumConfigCode.DELIVERY_OF_GOODS_URL] + F8CcC7036R9.UniqueCode;
+                code.Text = StaticDatas.DicInitParams[EnumConfigCode.DELIVERY_OF_GOODS_URL] + editedNote.UniqueCode;
                 Image image = code.Image;
                 imagemModel.bytes = PrintManager.ConvertImageToBase64(image, System.Drawing.Imaging.ImageFormat.Png);
             }
 
             StringBuilder goodsName = new StringBuilder();
-            if (null != F8CcC7036R9.ConsignmentNoteDetailList)
+            if (null != editedNote.ConsignmentNoteDetailList)
             {
-                foreach (ConsignmentNoteDetailDTO con in F8CcC7036R9.ConsignmentNoteDetailList)
+                foreach (ConsignmentNoteDetailDTO con in editedNote.ConsignmentNoteDetailList)
                 {
                     // A newline goes between details once text has been written, so each goods
                     // line after the first starts on its own row.
@@ -139,7 +139,7 @@ namespace evverel
             // blank field on that station keeps the default value for that field.
             foreach (StationDTO station in StaticDatas.listStation)
             {
-                if (station.StationId == F8CcC7036R9.StationId)
+                if (station.StationId == editedNote.StationId)
                 {
                     if (!string.IsNullOrEmpty(station.StationAddress))
                     {
@@ -165,7 +165,7 @@ namespace evverel
             // Dictionary.Add throws on a duplicate key, so the three PrintData names configured
             // for the waybill must all differ.
             printData.Add(StaticDatas.PrintData[EnumConfigCode.Print_Waybill][PrintManager.ConsignmentList], consignmentNoteList);
-            printData.Add(StaticDatas.PrintData[EnumConfigCode.Print_Waybill][PrintManager.GoodsList], F8CcC7036R9.ConsignmentNoteDetailList);
+            printData.Add(StaticDatas.PrintData[EnumConfigCode.Print_Waybill][PrintManager.GoodsList], editedNote.ConsignmentNoteDetailList);
             printData.Add(StaticDatas.PrintData[EnumConfigCode.Print_Waybill][PrintManager.ImageModel], imagemModelList);
 
             //打印
@@ -240,173 +240,173 @@ namespace evverel
         }
 
         /// <summary>
-        /// Compares the earlier note U1RcCfNUYfb with the revised note F8CcC7036R9 and turns the
+        /// Compares the earlier note originalNote with the revised note editedNote and turns the
         /// control of each differing field red. It only sets red and never resets colours, so
         /// controls must start in their normal colour.
         /// </summary>
         private void MarkChangedFields()
         {
             MarkIfChanged(
-                U1RcCfNUYfb.ConsignmentNoteNumber, //托运单号
-                F8CcC7036R9.ConsignmentNoteNumber,
+                originalNote.ConsignmentNoteNumber, //托运单号
+                editedNote.ConsignmentNoteNumber,
                 txtConsignmentNoteNumber);
             MarkIfChanged(
-                U1RcCfNUYfb.BusinessType,          //运单类型
-                F8CcC7036R9.BusinessType, 
-                NHWcYmscVxa);
+                originalNote.BusinessType,          //运单类型
+                editedNote.BusinessType, 
+                cboBusinessType);
             MarkIfChanged(
-                U1RcCfNUYfb.StartLocation,         //起始网点
-                F8CcC7036R9.StartLocation,
+                originalNote.StartLocation,         //起始网点
+                editedNote.StartLocation,
                 txtPointOfOrigin);
             MarkIfChanged(
-                U1RcCfNUYfb.ArrivalLocation,       //目的地
-                F8CcC7036R9.ArrivalLocation,
+                originalNote.ArrivalLocation,       //目的地
+                editedNote.ArrivalLocation,
                 txtDestination);
             MarkIfChanged(
-                U1RcCfNUYfb.ArrivalStationName,    //到达网点
-                F8CcC7036R9.ArrivalStationName,
+                originalNote.ArrivalStationName,    //到达网点
+                editedNote.ArrivalStationName,
                 cmbArrivalOutlets);
             MarkIfChanged(
-                U1RcCfNUYfb.TagNumber,             //件数
-                F8CcC7036R9.TagNumber,
+                originalNote.TagNumber,             //件数
+                editedNote.TagNumber,
                 txtGoodsNumber);
 
             // Non-string fields are compared with != directly rather than through IsSameText, so
             // null against a value counts as changed.
-            if (U1RcCfNUYfb.ConsignmentDate != F8CcC7036R9.ConsignmentDate)
+            if (originalNote.ConsignmentDate != editedNote.ConsignmentDate)
             {
-                ofwcYHne4MB.ForeColor = Color.Red;
+                calConsignmentDate.ForeColor = Color.Red;
             }
             MarkIfChanged(
-                U1RcCfNUYfb.ConsigneeName,
-                F8CcC7036R9.ConsigneeName,
-                wSlcCPMGRPY);
-            MarkIfChanged(U1RcCfNUYfb.ContactName,
-                F8CcC7036R9.ContactName,
-                BxacY8LKhqu);
-            MarkIfChanged(U1RcCfNUYfb.ContactMobile,
-                F8CcC7036R9.ContactMobile,
-                IZ9cYyZnIjp);
-            MarkIfChanged(U1RcCfNUYfb.ContactPhone,
-                F8CcC7036R9.ContactPhone,
-                Qg5cYXhcunJ);
-            MarkIfChanged(U1RcCfNUYfb.ContactAddress,
-                F8CcC7036R9.ContactAddress,
+                originalNote.ConsigneeName,
+                editedNote.ConsigneeName,
+                tbConsigneeName);
+            MarkIfChanged(originalNote.ContactName,
+                editedNote.ContactName,
+                tbContactName);
+            MarkIfChanged(originalNote.ContactMobile,
+                editedNote.ContactMobile,
+                tbContactMobile);
+            MarkIfChanged(originalNote.ContactPhone,
+                editedNote.ContactPhone,
+                tbContactPhone);
+            MarkIfChanged(originalNote.ContactAddress,
+                editedNote.ContactAddress,
                 txtConsigneeAddress);
-            MarkIfChanged(U1RcCfNUYfb.ContactEmail,
-                F8CcC7036R9.ContactEmail,
-                eJXcYbMIfC1);
+            MarkIfChanged(originalNote.ContactEmail,
+                editedNote.ContactEmail,
+                tbContactEmail);
 
             // Which radio button is marked depends on the revised delivery way. A change away from
             // 到站自提 marks the delivery button, not the self-pickup one.
-            MarkIfChanged(U1RcCfNUYfb.GoodsDeliveryWay,
-                F8CcC7036R9.GoodsDeliveryWay,
-                F8CcC7036R9.GoodsDeliveryWay == "到站自提" ? rbtnArrivedAtTheMention : rbtnArrivalDelivery);
-            MarkIfChanged(U1RcCfNUYfb.PickUpAddress,
-                F8CcC7036R9.PickUpAddress,
+            MarkIfChanged(originalNote.GoodsDeliveryWay,
+                editedNote.GoodsDeliveryWay,
+                editedNote.GoodsDeliveryWay == "到站自提" ? rbtnArrivedAtTheMention : rbtnArrivalDelivery);
+            MarkIfChanged(originalNote.PickUpAddress,
+                editedNote.PickUpAddress,
                 txtPickUpAdress);
-            MarkIfChanged(U1RcCfNUYfb.PickUpPhone,
-                F8CcC7036R9.PickUpPhone, 
+            MarkIfChanged(originalNote.PickUpPhone,
+                editedNote.PickUpPhone, 
                 txtDeliveryPhone);
-            MarkIfChanged(U1RcCfNUYfb.DeliveryAddress,
-                F8CcC7036R9.DeliveryAddress,
+            MarkIfChanged(originalNote.DeliveryAddress,
+                editedNote.DeliveryAddress,
                 txtSendGoodsAdress);
-            MarkIfChanged(U1RcCfNUYfb.DeliveryContactMobile,
-                F8CcC7036R9.DeliveryContactMobile, 
+            MarkIfChanged(originalNote.DeliveryContactMobile,
+                editedNote.DeliveryContactMobile, 
                 txtSendGoodsMobile);
-            MarkIfChanged(U1RcCfNUYfb.DeliveryContactName,
-                F8CcC7036R9.DeliveryContactName, 
+            MarkIfChanged(originalNote.DeliveryContactName,
+                editedNote.DeliveryContactName, 
                 txtSendGoodsContactPerson);
-            MarkIfChanged(U1RcCfNUYfb.IsUrgentTransport,
-                F8CcC7036R9.IsUrgentTransport, 
+            MarkIfChanged(originalNote.IsUrgentTransport,
+                editedNote.IsUrgentTransport, 
                 chbUrgentTransport);
-            MarkIfChanged(U1RcCfNUYfb.IsPaymentReceiptDelivery,
-                F8CcC7036R9.IsPaymentReceiptDelivery,
+            MarkIfChanged(originalNote.IsPaymentReceiptDelivery,
+                editedNote.IsPaymentReceiptDelivery,
                 xcbPaidFeeDelivery);
-            MarkIfChanged(U1RcCfNUYfb.IsNotificationDelivery,
-                F8CcC7036R9.IsNotificationDelivery,
+            MarkIfChanged(originalNote.IsNotificationDelivery,
+                editedNote.IsNotificationDelivery,
                 xcbWaitNoticeDelivery);
-            MarkIfChanged(U1RcCfNUYfb.IsNeedPasswordPickUp,
-                F8CcC7036R9.IsNeedPasswordPickUp,
+            MarkIfChanged(originalNote.IsNeedPasswordPickUp,
+                editedNote.IsNeedPasswordPickUp,
                 chbPasswordDelivery);
 
-            MarkIfChanged(U1RcCfNUYfb.IsReceipt,
-                F8CcC7036R9.IsReceipt, 
+            MarkIfChanged(originalNote.IsReceipt,
+                editedNote.IsReceipt, 
                 chbRequestReceipt1);
-            if (U1RcCfNUYfb.ReceiptQuantity != F8CcC7036R9.ReceiptQuantity)
+            if (originalNote.ReceiptQuantity != editedNote.ReceiptQuantity)
             {
                 txtCopy.ForeColor = Color.Red;
             }
-            MarkIfChanged(U1RcCfNUYfb.ReceiptNumber,
-                F8CcC7036R9.ReceiptNumber,
+            MarkIfChanged(originalNote.ReceiptNumber,
+                editedNote.ReceiptNumber,
                 txtReceiptNumber);
             // The total payment difference is shown on the grand total box that CalculateTotalFee
             // fills.
-            if (U1RcCfNUYfb.TotalPayment != F8CcC7036R9.TotalPayment)
+            if (originalNote.TotalPayment != editedNote.TotalPayment)
             {
-                timcYjJ8Qk9.ForeColor = Color.Red;
+                lblTotalPayment.ForeColor = Color.Red;
             }
-            MarkIfChanged(U1RcCfNUYfb.SignCertificateName,
-                F8CcC7036R9.SignCertificateName, 
+            MarkIfChanged(originalNote.SignCertificateName,
+                editedNote.SignCertificateName, 
                 txtDeliveryCredit);
-            MarkIfChanged(U1RcCfNUYfb.OtherDeliveryAgreement, 
-                F8CcC7036R9.OtherDeliveryAgreement,
+            MarkIfChanged(originalNote.OtherDeliveryAgreement, 
+                editedNote.OtherDeliveryAgreement,
                 txtOtherDeliveryAgreement);
-            if (U1RcCfNUYfb.PickUpPay != F8CcC7036R9.PickUpPay)
+            if (originalNote.PickUpPay != editedNote.PickUpPay)
             {
                 txtToPay.ForeColor = Color.Red;
             }
-            if (U1RcCfNUYfb.SpotPay != F8CcC7036R9.SpotPay)
+            if (originalNote.SpotPay != editedNote.SpotPay)
             {
                 txtSpotPayment.ForeColor = Color.Red;
             }
-            if (U1RcCfNUYfb.GetReceiptPay != F8CcC7036R9.GetReceiptPay)
+            if (originalNote.GetReceiptPay != editedNote.GetReceiptPay)
             {
                 txtPayBack.ForeColor = Color.Red;
             }
-            if (U1RcCfNUYfb.MonthlyStatement != F8CcC7036R9.MonthlyStatement)
+            if (originalNote.MonthlyStatement != editedNote.MonthlyStatement)
             {
                 txtMonthlyStatement.ForeColor = Color.Red;
             }
-            if (U1RcCfNUYfb.DebtPay != F8CcC7036R9.DebtPay)
+            if (originalNote.DebtPay != editedNote.DebtPay)
             {
                 txtTheUnpaid.ForeColor = Color.Red;
             }
-            if (U1RcCfNUYfb.CollectionGoodsPayment != F8CcC7036R9.CollectionGoodsPayment)
+            if (originalNote.CollectionGoodsPayment != editedNote.CollectionGoodsPayment)
             {
-                modcCXjFRq3.ForeColor = Color.Red;
+                tbCollectionGoodsPayment.ForeColor = Color.Red;
             }
-            if (U1RcCfNUYfb.AdvanceCollectionGoodsPayment != F8CcC7036R9.AdvanceCollectionGoodsPayment)
+            if (originalNote.AdvanceCollectionGoodsPayment != editedNote.AdvanceCollectionGoodsPayment)
             {
-                xbhcCy6x9d0.ForeColor = Color.Red;
+                tbAdvanceCollectionGoodsPayment.ForeColor = Color.Red;
             }
-            if (U1RcCfNUYfb.IntermediaryFee != F8CcC7036R9.IntermediaryFee)
+            if (originalNote.IntermediaryFee != editedNote.IntermediaryFee)
             {
-                cpGcCk9NbIY.ForeColor = Color.Red;
+                tbIntermediaryFee.ForeColor = Color.Red;
             }
-            if (U1RcCfNUYfb.IntermediaryFeePaid != F8CcC7036R9.IntermediaryFeePaid)
+            if (originalNote.IntermediaryFeePaid != editedNote.IntermediaryFeePaid)
             {
-                Jj3cCq9njPu.ForeColor = Color.Red;
+                tbIntermediaryFeePaid.ForeColor = Color.Red;
             }
-            MarkIfChanged(U1RcCfNUYfb.IsInvoice,
-                F8CcC7036R9.IsInvoice,
+            MarkIfChanged(originalNote.IsInvoice,
+                editedNote.IsInvoice,
                 chbInvoice);
-            if (U1RcCfNUYfb.InvoiceAmount != F8CcC7036R9.InvoiceAmount)
+            if (originalNote.InvoiceAmount != editedNote.InvoiceAmount)
             {
-                KKPcCex1Por.ForeColor = Color.Red;
+                tbInvoiceAmount.ForeColor = Color.Red;
             }
-            MarkIfChanged(U1RcCfNUYfb.InvoiceApplicant,
-                F8CcC7036R9.InvoiceApplicant, 
-                cAOcCb852eN);
-            MarkIfChanged(U1RcCfNUYfb.SalesmanName, 
-                F8CcC7036R9.SalesmanName,
+            MarkIfChanged(originalNote.InvoiceApplicant,
+                editedNote.InvoiceApplicant, 
+                tbInvoiceApplicant);
+            MarkIfChanged(originalNote.SalesmanName, 
+                editedNote.SalesmanName,
                 txtSalesman);
-            MarkIfChanged(U1RcCfNUYfb.MerchandiserName,
-                F8CcC7036R9.MerchandiserName,
+            MarkIfChanged(originalNote.MerchandiserName,
+                editedNote.MerchandiserName,
                 txtMerchandiser);
-            MarkIfChanged(U1RcCfNUYfb.ConsignmentRemark,
-                F8CcC7036R9.ConsignmentRemark, 
-                VKxcYZd90Qe);
+            MarkIfChanged(originalNote.ConsignmentRemark,
+                editedNote.ConsignmentRemark, 
+                tbConsignmentRemark);
         }
 
         /// <summary>

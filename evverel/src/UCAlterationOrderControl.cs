@@ -110,7 +110,7 @@ namespace evverel
                 // not run txtConsigneeName_TextChanged. It is attached again right after.
                 txtConsigneeName.Text = tm.ConsigneeName;
                 txtConsigneeName.TextChanged += txtConsigneeName_TextChanged;
-                txtConsigneeContactPhone.Text = tm.ContactName;
+                txtConsigneeContactName.Text = tm.ContactName;
                 //收货手机
                 txtConsigneeMobile.Text = tm.ContactMobile;
                 //收货电话
