@@ -14,59 +14,59 @@ namespace evverel
     {
         #region 字段
         /// <summary>当前送货的托运单</summary>
-        private ConsignmentNoteDTO AwrK0LytWYW;
+        private ConsignmentNoteDTO selectedNote;
         /// <summary>送货方式</summary>
-        private DeliveryType dixK0CoSUg5;
+        private DeliveryType currentDeliveryType;
         /// <summary>回单：2 不要回单，1 已签收回单，0 要回单未签收</summary>
-        private int GnYK0AaGZ2H;
+        private int receiptState;
         /// <summary>是否发短信</summary>
-        private bool DnBK0jVlOFE;
+        private bool sendSms;
         /// <summary>短信：全文、不可改部分、可改部分</summary>
-        private string uuGK0gOAQLe;
-        private string LmCK0V9uKvY;
-        private string mlhK01b7LV4;
+        private string smsContent;
+        private string smsContentNotEditable;
+        private string smsContentEditable;
         /// <summary>按计划送货时随运单交给服务器的第三个参数（无来源，为空）</summary>
-        private string VQWK0YtEhbj;
+        private string planDeliveryArg2;
         /// <summary>前台交货时随送货信息交给服务器的两个参数（无来源，为空）</summary>
-        private string j7GK0re0ORR;
-        private string MHlK0NuM8tD;
+        private string frontDeskDeliveryArg3;
+        private string frontDeskDeliveryArg4;
         /// <summary>本站待送货的状态：已到货入库、已送达未签收回单</summary>
         internal static readonly string WaitingStates = string.Format("{0},{1}", (int)StateEnum.ConsignmentState.HaveDelivered, (int)StateEnum.ConsignmentState.DeliveryNotSignedReceipt);
         #endregion
 
         #region 控件（逻辑部分的名字对应设计器的控件）
-        private AlphaBlendTextBox l2mKzk1uc0V { get { return this.txtGoodsValue1; } }
-        private AlphaBlendTextBox tL2KzReh1Ix { get { return this.txtGoodsValue2; } }
-        private AlphaBlendTextBox Sx6KzQKU7dO { get { return this.txtGoodsValue4; } }
-        private AlphaBlendTextBox zPIKzdX3uye { get { return this.txtReceiver; } }
-        private CalendarPicker XiMKz23QxIq { get { return this.cpDeliveryDate; } }
-        private AlphaBlendTextBox SMBKzyIYrNl { get { return this.txtFirstFee; } }
-        private AlphaBlendTextBox nSJKzqHBe5I { get { return this.txtSecondFee; } }
-        private ServiceFeeTextBoxDropdown DT8KzvwPKsw { get { return this.txtServiceFee; } }
-        private AlphaBlendTextBox m64Kzo2BqVG { get { return this.txtServiceFeeReceived; } }
-        private XCheckBox rKkKz6hHxfQ { get { return this.chkOption; } }
-        private AlphaBlendTextBox pXVKzYPFYsw { get { return this.txtOptionAmount; } }
-        private AlphaBlendTextBox zKeKzciKjhR { get { return this.txtRemark; } }
-        private Panel hkmKz1s5hLQ { get { return this.pnlMain; } }
-        private Control qpVK0MrIPFb { get { return this.btnConfirm; } }
-        private Label BGBK0722nad { get { return this.lblOptionUnit; } }
-        private Label aDMK0Z6UVo8 { get { return this.lblOptionCaption; } }
-        private Label IVtKzCX8RHS { get { return this.lblOtherFeeCaption; } }
-        private Label i5uK0WvYm49 { get { return this.lblGoodsSection; } }
-        private Label d5TK0i1DOoW { get { return this.lblFeeSection; } }
-        private Label xSQKz8ALyZi { get { return this.lblStateTip; } }
-        private Label GhmK0fyW2xW { get { return this.lblGoodsTip; } }
-        private Label eAcKzBCCyBH { get { return this.lblGoodsValue1; } }
-        private Label RMmKz5dCmit { get { return this.lblGoodsValue2; } }
-        private Label iD4KzGO49N3 { get { return this.lblGoodsValue4; } }
-        private Label aFBKzDafBvN { get { return this.lblReceiverCaption; } }
-        private Label XKEKzUxOTcI { get { return this.lblDeliveryDateCaption; } }
-        private Label mxHKzbSsTOQ { get { return this.lblFirstFeeReceivedCaption; } }
-        private Label J6yKzeKJUaC { get { return this.lblSecondFeeReceivedCaption; } }
-        private Label HtBKzItxcf8 { get { return this.lblServiceFeeCaption; } }
-        private Label TFXKzuY7Umy { get { return this.lblServiceFeeReceivedCaption; } }
-        private Label p1NKzhZKmWn { get { return this.lblOptionAmountCaption; } }
-        private Label oCPKzjfYtxJ { get { return this.lblRemark; } }
+        private AlphaBlendTextBox txtDeliveryPersonName { get { return this.txtGoodsValue1; } }
+        private AlphaBlendTextBox txtDeliveryPersonPhone { get { return this.txtGoodsValue2; } }
+        private AlphaBlendTextBox txtDeliveryAddress { get { return this.txtGoodsValue4; } }
+        private AlphaBlendTextBox txtDeliveryPersonIDNumber { get { return this.txtReceiver; } }
+        private CalendarPicker calDeliveryDate { get { return this.cpDeliveryDate; } }
+        private AlphaBlendTextBox txtArrivalPickUpPay { get { return this.txtFirstFee; } }
+        private AlphaBlendTextBox txtArrivalCollectionGoodsPayment { get { return this.txtSecondFee; } }
+        private ServiceFeeTextBoxDropdown txtServiceCharge { get { return this.txtServiceFee; } }
+        private AlphaBlendTextBox txtPayServiceCharge { get { return this.txtServiceFeeReceived; } }
+        private XCheckBox chkReceiptSigned { get { return this.chkOption; } }
+        private AlphaBlendTextBox txtReceiptCount { get { return this.txtOptionAmount; } }
+        private AlphaBlendTextBox txtDeliveryRemark { get { return this.txtRemark; } }
+        private Panel pnlContent { get { return this.pnlMain; } }
+        private Control btnConfirmDelivery { get { return this.btnConfirm; } }
+        private Label lblReceiptCountUnit { get { return this.lblOptionUnit; } }
+        private Label lblReceiptCaption { get { return this.lblOptionCaption; } }
+        private Label lblOtherFeeHeading { get { return this.lblOtherFeeCaption; } }
+        private Label lblGoodsHeading { get { return this.lblGoodsSection; } }
+        private Label lblFeeHeading { get { return this.lblFeeSection; } }
+        private Label lblStateMessage { get { return this.lblStateTip; } }
+        private Label lblGoodsHint { get { return this.lblGoodsTip; } }
+        private Label lblDeliveryPersonName { get { return this.lblGoodsValue1; } }
+        private Label lblDeliveryPersonPhone { get { return this.lblGoodsValue2; } }
+        private Label lblDeliveryAddress { get { return this.lblGoodsValue4; } }
+        private Label lblDeliveryPersonIDNumber { get { return this.lblReceiverCaption; } }
+        private Label lblDeliveryDate { get { return this.lblDeliveryDateCaption; } }
+        private Label lblArrivalPickUpPay { get { return this.lblFirstFeeReceivedCaption; } }
+        private Label lblArrivalCollectionGoodsPayment { get { return this.lblSecondFeeReceivedCaption; } }
+        private Label lblServiceCharge { get { return this.lblServiceFeeCaption; } }
+        private Label lblPayServiceCharge { get { return this.lblServiceFeeReceivedCaption; } }
+        private Label lblReceiptCount { get { return this.lblOptionAmountCaption; } }
+        private Label lblDeliveryRemark { get { return this.lblRemark; } }
         #endregion
 
         #region 构造函数
@@ -77,7 +77,7 @@ namespace evverel
         public UCConsignmentDelivery(DeliveryType deliveryType)
         {
             this.InitializeComponent();
-            this.dixK0CoSUg5 = deliveryType;
+            this.currentDeliveryType = deliveryType;
             this.txtServiceFee.ReceivedFeeControl = this.txtServiceFeeReceived;
             this.pnlRecords.BringToFront();
             this.ClearConsignmentNote();
@@ -115,7 +115,7 @@ namespace evverel
         /// </summary>
         private void SelectConsignmentNote(ConsignmentNoteDTO note)
         {
-            this.AwrK0LytWYW = note;
+            this.selectedNote = note;
             this.ucHeaderDetail.ShowConsignmentNote(note);
             this.lblStateTip.Text = string.Empty;
             this.txtGoodsValue1.Text = note.DeliveryPersonName ?? note.ConsigneeName ?? note.ContactName;
@@ -145,7 +145,7 @@ namespace evverel
         /// </summary>
         private void ClearConsignmentNote()
         {
-            this.AwrK0LytWYW = null;
+            this.selectedNote = null;
             this.ucHeaderDetail.ShowConsignmentNote(null);
             foreach (AlphaBlendTextBox textBox in this.pnlMain.Controls.OfType<AlphaBlendTextBox>())
             {
@@ -160,7 +160,7 @@ namespace evverel
         #region 按钮
         private void btnConfirm_Click(object sender, EventArgs e)
         {
-            if (this.AwrK0LytWYW == null)
+            if (this.selectedNote == null)
             {
                 this.lblStateTip.Text = "请先选择托运单";
                 return;
@@ -173,9 +173,9 @@ namespace evverel
         /// </summary>
         private void btnRevoke_Click(object sender, EventArgs e)
         {
-            if (this.AwrK0LytWYW != null)
+            if (this.selectedNote != null)
             {
-                this.SelectConsignmentNote(this.AwrK0LytWYW);
+                this.SelectConsignmentNote(this.selectedNote);
             }
         }
 
@@ -205,15 +205,15 @@ namespace evverel
         /// </summary>
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            if (this.AwrK0LytWYW == null)
+            if (this.selectedNote == null)
             {
                 this.lblStateTip.Text = "请先选择托运单";
                 return;
             }
-            Dictionary<string, object> map = new Dictionary<string, object> { { "datasourse", this.AwrK0LytWYW.ConsignmentNoteDetailList } };
+            Dictionary<string, object> map = new Dictionary<string, object> { { "datasourse", this.selectedNote.ConsignmentNoteDetailList } };
             Dictionary<string, string> mapOne = new Dictionary<string, string>
             {
-                { "number", this.AwrK0LytWYW.ConsignmentNoteNumber },
+                { "number", this.selectedNote.ConsignmentNoteNumber },
                 { "person", string.Format("{0}  {1}  {2}", this.txtGoodsValue1.Text, this.txtGoodsValue2.Text, this.txtGoodsValue4.Text) },
             };
             PrintManager printMrg = new PrintManager();
@@ -240,7 +240,7 @@ namespace evverel
         /// <summary>
         /// 按计划送货：改运单
         /// </summary>
-        private void jRqK0I6pESe(ConsignmentNoteDTO consignmentNote, int receipt, string arg2)
+        private void SubmitPlanDelivery(ConsignmentNoteDTO consignmentNote, int receipt, string arg2)
         {
             this.ToSendMessage(EnumUIDataType.ModifyConsignmentNoteForPlanDelivery, new object[] { consignmentNote, receipt, arg2 });
         }
@@ -248,7 +248,7 @@ namespace evverel
         /// <summary>
         /// APP 派送：送货、签收
         /// </summary>
-        private void r6sK0ykXq2B(ConsignmentNoteDeliveryDTO delivery, int needReceipt, int signed)
+        private void SubmitAppDelivery(ConsignmentNoteDeliveryDTO delivery, int needReceipt, int signed)
         {
             this.ToSendMessage(EnumUIDataType.ModifyConsignmentNoteForDeliveryOrSignedReceipt, new object[] { delivery, needReceipt, signed });
         }
@@ -256,7 +256,7 @@ namespace evverel
         /// <summary>
         /// 前台交货：送货、签收，所在干线与配转明细一并改
         /// </summary>
-        private void gXPK089qfdI(ConsignmentNoteDeliveryDTO delivery, int needReceipt, int signed, string arg3, string arg4)
+        private void SubmitFrontDeskDelivery(ConsignmentNoteDeliveryDTO delivery, int needReceipt, int signed, string arg3, string arg4)
         {
             DataProcessing.ShowDataProcessing(StaticDatas.CurrentMainForm);
             this.ToSendMessage(EnumUIDataType.ModifyConsignmentNoteAndDetailForDeliveryOrSignedReceipt, new object[] { delivery, needReceipt, signed, arg3, arg4 });
@@ -293,11 +293,11 @@ namespace evverel
                 return;
             }
             // 选了发短信：把签收短信记给托运单的经办人
-            if (this.DnBK0jVlOFE && this.AwrK0LytWYW != null)
+            if (this.sendSms && this.selectedNote != null)
             {
-                List<SmsRecordDTO> sms = new List<SmsRecordDTO> { new SmsRecordDTO { ReceiveName = this.AwrK0LytWYW.AttnName ?? this.AwrK0LytWYW.ConsignorName, ReceiveMobile = this.AwrK0LytWYW.AttnMobile,
-                    SmsContent = this.uuGK0gOAQLe, SmsContentNotEditable = this.LmCK0V9uKvY, SmsContentEditable = this.mlhK01b7LV4, SmsType = ((int)StateEnum.SmsType.DeliveryAndSignedInArrivalPlatform).ToString(),
-                    ConsignmentNoteId = this.AwrK0LytWYW.ConsignmentNoteId, ConsignmentNoteNumber = this.AwrK0LytWYW.ConsignmentNoteNumber, StationId = StaticDatas.InputStationId, StationName = StaticDatas.InputStationName, StaffId = StaticDatas.StaffId, StaffName = StaticDatas.StaffName } };
+                List<SmsRecordDTO> sms = new List<SmsRecordDTO> { new SmsRecordDTO { ReceiveName = this.selectedNote.AttnName ?? this.selectedNote.ConsignorName, ReceiveMobile = this.selectedNote.AttnMobile,
+                    SmsContent = this.smsContent, SmsContentNotEditable = this.smsContentNotEditable, SmsContentEditable = this.smsContentEditable, SmsType = ((int)StateEnum.SmsType.DeliveryAndSignedInArrivalPlatform).ToString(),
+                    ConsignmentNoteId = this.selectedNote.ConsignmentNoteId, ConsignmentNoteNumber = this.selectedNote.ConsignmentNoteNumber, StationId = StaticDatas.InputStationId, StationName = StaticDatas.InputStationName, StaffId = StaticDatas.StaffId, StaffName = StaticDatas.StaffName } };
                 this.ToSendMessage(EnumUIDataType.AddSmsRecordBatch, new object[] { sms, StaticDatas.CompanyUserId, StaticDatas.InputStationId, sms.Count });
             }
             this.ClearConsignmentNote();
