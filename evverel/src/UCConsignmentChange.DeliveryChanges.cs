@@ -21,20 +21,20 @@ namespace evverel
         {
             // Each changed field is written back onto the order and appended to the note;
             // unchanged fields add nothing, so an unedited form returns modifyDetail as passed in.
-            if (!IsConsistencyString(FGYKYslo81H.DeliveryAddress, CbJKLxIgdWf.Text.Trim()))
+            if (!IsConsistencyString(editingNote.DeliveryAddress, CbJKLxIgdWf.Text.Trim()))
             {
-                FGYKYslo81H.DeliveryAddress = CbJKLxIgdWf.Text.Trim();
+                editingNote.DeliveryAddress = CbJKLxIgdWf.Text.Trim();
                 modifyDetail += AddValueLine("送货地址", CbJKLxIgdWf.Text.Trim());
             }
-            if (!IsConsistencyString(FGYKYslo81H.DeliveryContactName, nO4KLOG8W9y.Text.Trim()))
+            if (!IsConsistencyString(editingNote.DeliveryContactName, nO4KLOG8W9y.Text.Trim()))
             {
-                FGYKYslo81H.DeliveryContactName = nO4KLOG8W9y.Text.Trim();
+                editingNote.DeliveryContactName = nO4KLOG8W9y.Text.Trim();
                 modifyDetail += AddValueLine("送货联系人", nO4KLOG8W9y.Text.Trim());
             }
 
-            if (!IsConsistencyString(FGYKYslo81H.DeliveryContactMobile, YYUKLfghZH1.Text.Trim()))
+            if (!IsConsistencyString(editingNote.DeliveryContactMobile, YYUKLfghZH1.Text.Trim()))
             {
-                FGYKYslo81H.DeliveryContactMobile = YYUKLfghZH1.Text.Trim();
+                editingNote.DeliveryContactMobile = YYUKLfghZH1.Text.Trim();
                 modifyDetail += AddValueLine("送货手机", YYUKLfghZH1.Text.Trim());
             }
 
@@ -50,14 +50,14 @@ namespace evverel
             // Unlike the delivery fields, pickup values are compared and stored untrimmed, so a
             // change in surrounding whitespace alone counts as a modification and is written to
             // the order as typed.
-            if (!IsConsistencyString(FGYKYslo81H.PickUpAddress, UpmKYwicPXY.Text))
+            if (!IsConsistencyString(editingNote.PickUpAddress, UpmKYwicPXY.Text))
             {
-                FGYKYslo81H.PickUpAddress = UpmKYwicPXY.Text;
+                editingNote.PickUpAddress = UpmKYwicPXY.Text;
                 modifyDetail += AddValueLine("提货地址", UpmKYwicPXY.Text);
             }
-            if (!IsConsistencyString(FGYKYslo81H.PickUpPhone, XLiKYtCdLTo.Text))
+            if (!IsConsistencyString(editingNote.PickUpPhone, XLiKYtCdLTo.Text))
             {
-                FGYKYslo81H.PickUpPhone = XLiKYtCdLTo.Text;
+                editingNote.PickUpPhone = XLiKYtCdLTo.Text;
                 modifyDetail += AddValueLine("提货电话", XLiKYtCdLTo.Text);
             }
             return modifyDetail;

@@ -7,7 +7,7 @@ namespace evverel
 
     public partial class UCConsignmentChange
     {
-        private Panel sZ6KL5Vwxqx;
+        private Panel pnlTabs;
         private TabItemButton _tabItemPlan;
         private TabItemButton _tabItemExpress;
         private TabItemButton _tabItemHand;
@@ -15,13 +15,13 @@ namespace evverel
         private TabItemButton _tabItemGeneral;
         private TabItemButton _tabItemReturn;
         private TabItemButton _tabItemReceipt;
-        private Panel CIGKLJMqPXV;
-        private Panel OUBK6P8fh9p;
-        private Panel fkLK689RVml;
-        private Panel H9lKhGEuhC0;
-        private Panel AvSKhRpYFDV;
-        private Panel y3gKhlQQilv;
-        private Panel ql2KLZR0ckB;
+        private Panel pnlConsignee;
+        private Panel pnlTransport;
+        private Panel pnlGoods;
+        private Panel pnlFreight;
+        private Panel pnlCharges;
+        private Panel pnlOther;
+        private Panel pnlSign;
         private Label lblJIHKL6cPBTR;
         private TextBox JIHKL6cPBTR;
         private Label lblXJ7KLLTsxi4;
@@ -49,9 +49,9 @@ namespace evverel
         private TextBox NjGKL4TQoEF;
         private Label lblGYcKL7Duquo;
         private TextBox GYcKL7Duquo;
-        private RadioButton p4oK6p9Q4TK;
-        private RadioButton CdIK6EhaDOe;
-        private Label o0wK6GqgAmB;
+        private RadioButton radioDelivery;
+        private RadioButton radioPickUp;
+        private Label lblAddressCaption;
         private Label lblCbJKLxIgdWf;
         private TextBox CbJKLxIgdWf;
         private Label lblnO4KLOG8W9y;
@@ -71,7 +71,7 @@ namespace evverel
         private AlphaBlendTextBox GI4K6Q3j6Am;
         private AlphaBlendTextBox kNSK6RdCPqP;
         private AlphaBlendTextBox IZ9K6kbvgiY;
-        private ComboBox eKaK6VaXaRg;
+        private ComboBox cboWeightUnit;
         private Label lbloZWK63qGrnF;
         private TextBox oZWK63qGrnF;
         private Label lbljnrK6fj1M1A;
@@ -108,18 +108,18 @@ namespace evverel
         private XCheckBox foBKhhdOFoq;
         private TextBox RNqKhN8KuMo;
         private TextBox cPWKhEvF896;
-        private Label y44KhplAZSH;
-        private Label kL4KhPeUSdK;
+        private Label lblInvoiceAmount;
+        private Label lblInvoiceApplicant;
         private Label lbltgAKhMnaxe6;
         private TextBox tgAKhMnaxe6;
         private Label lblVOIKhHXPtA7;
         private TextBox VOIKhHXPtA7;
-        private Panel SvNKLNPR1XW;
-        private Button yS8KLXRantc;
-        private Button fjyKLbH1Eil;
-        private Button LlHKhiuBhRi;
-        private Button U5jKhf8ww26;
-        private Label ouDKYKqhtGi;
+        private Panel pnlButtons;
+        private Button btnSave;
+        private Button btnReturn;
+        private Button btnUploadPhoto;
+        private Button btnTerminate;
+        private Label lblPictureNumber;
         private Label AxJKLkLPL1X;
         private Label vvJKhx3QoFV;
         private Label g6bKLyCqual;
@@ -180,7 +180,7 @@ namespace evverel
 
         private void InitializeComponent()
         {
-            this.sZ6KL5Vwxqx = new Panel();
+            this.pnlTabs = new Panel();
             this._tabItemPlan = new TabItemButton();
             this._tabItemExpress = new TabItemButton();
             this._tabItemHand = new TabItemButton();
@@ -188,13 +188,13 @@ namespace evverel
             this._tabItemGeneral = new TabItemButton();
             this._tabItemReturn = new TabItemButton();
             this._tabItemReceipt = new TabItemButton();
-            this.CIGKLJMqPXV = new Panel();
-            this.OUBK6P8fh9p = new Panel();
-            this.fkLK689RVml = new Panel();
-            this.H9lKhGEuhC0 = new Panel();
-            this.AvSKhRpYFDV = new Panel();
-            this.y3gKhlQQilv = new Panel();
-            this.ql2KLZR0ckB = new Panel();
+            this.pnlConsignee = new Panel();
+            this.pnlTransport = new Panel();
+            this.pnlGoods = new Panel();
+            this.pnlFreight = new Panel();
+            this.pnlCharges = new Panel();
+            this.pnlOther = new Panel();
+            this.pnlSign = new Panel();
             this.lblJIHKL6cPBTR = new Label();
             this.JIHKL6cPBTR = new TextBox();
             this.lblXJ7KLLTsxi4 = new Label();
@@ -222,9 +222,9 @@ namespace evverel
             this.NjGKL4TQoEF = new TextBox();
             this.lblGYcKL7Duquo = new Label();
             this.GYcKL7Duquo = new TextBox();
-            this.p4oK6p9Q4TK = new RadioButton();
-            this.CdIK6EhaDOe = new RadioButton();
-            this.o0wK6GqgAmB = new Label();
+            this.radioDelivery = new RadioButton();
+            this.radioPickUp = new RadioButton();
+            this.lblAddressCaption = new Label();
             this.lblCbJKLxIgdWf = new Label();
             this.CbJKLxIgdWf = new TextBox();
             this.lblnO4KLOG8W9y = new Label();
@@ -244,7 +244,7 @@ namespace evverel
             this.GI4K6Q3j6Am = new AlphaBlendTextBox();
             this.kNSK6RdCPqP = new AlphaBlendTextBox();
             this.IZ9K6kbvgiY = new AlphaBlendTextBox();
-            this.eKaK6VaXaRg = new ComboBox();
+            this.cboWeightUnit = new ComboBox();
             this.lbloZWK63qGrnF = new Label();
             this.oZWK63qGrnF = new TextBox();
             this.lbljnrK6fj1M1A = new Label();
@@ -281,18 +281,18 @@ namespace evverel
             this.foBKhhdOFoq = new XCheckBox();
             this.RNqKhN8KuMo = new TextBox();
             this.cPWKhEvF896 = new TextBox();
-            this.y44KhplAZSH = new Label();
-            this.kL4KhPeUSdK = new Label();
+            this.lblInvoiceAmount = new Label();
+            this.lblInvoiceApplicant = new Label();
             this.lbltgAKhMnaxe6 = new Label();
             this.tgAKhMnaxe6 = new TextBox();
             this.lblVOIKhHXPtA7 = new Label();
             this.VOIKhHXPtA7 = new TextBox();
-            this.SvNKLNPR1XW = new Panel();
-            this.yS8KLXRantc = new Button();
-            this.fjyKLbH1Eil = new Button();
-            this.LlHKhiuBhRi = new Button();
-            this.U5jKhf8ww26 = new Button();
-            this.ouDKYKqhtGi = new Label();
+            this.pnlButtons = new Panel();
+            this.btnSave = new Button();
+            this.btnReturn = new Button();
+            this.btnUploadPhoto = new Button();
+            this.btnTerminate = new Button();
+            this.lblPictureNumber = new Label();
             this.AxJKLkLPL1X = new Label();
             this.vvJKhx3QoFV = new Label();
             this.g6bKLyCqual = new Label();
@@ -350,23 +350,23 @@ namespace evverel
             this.txtPackageVolume = new TextBox();
             this.txtStorageRemark = new TextBox();
             this.txtStorageFee = new TextBox();
-            this.sZ6KL5Vwxqx.SuspendLayout();
-            this.CIGKLJMqPXV.SuspendLayout();
-            this.OUBK6P8fh9p.SuspendLayout();
-            this.fkLK689RVml.SuspendLayout();
-            this.H9lKhGEuhC0.SuspendLayout();
-            this.AvSKhRpYFDV.SuspendLayout();
-            this.y3gKhlQQilv.SuspendLayout();
-            this.ql2KLZR0ckB.SuspendLayout();
-            this.SvNKLNPR1XW.SuspendLayout();
+            this.pnlTabs.SuspendLayout();
+            this.pnlConsignee.SuspendLayout();
+            this.pnlTransport.SuspendLayout();
+            this.pnlGoods.SuspendLayout();
+            this.pnlFreight.SuspendLayout();
+            this.pnlCharges.SuspendLayout();
+            this.pnlOther.SuspendLayout();
+            this.pnlSign.SuspendLayout();
+            this.pnlButtons.SuspendLayout();
             this.tpn_Panel.SuspendLayout();
             this.panel_NoteDetails.SuspendLayout();
             this.pnlAddServiceDetail.SuspendLayout();
             this.SuspendLayout();
-            // sZ6KL5Vwxqx
-            this.sZ6KL5Vwxqx.Name = "sZ6KL5Vwxqx";
-            this.sZ6KL5Vwxqx.Location = new Point(0, 0);
-            this.sZ6KL5Vwxqx.Size = new Size(789, 30);
+            // pnlTabs
+            this.pnlTabs.Name = "sZ6KL5Vwxqx";
+            this.pnlTabs.Location = new Point(0, 0);
+            this.pnlTabs.Size = new Size(789, 30);
             // _tabItemPlan
             this._tabItemPlan.Name = "_tabItemPlan";
             this._tabItemPlan.Location = new Point(0, 2);
@@ -423,41 +423,41 @@ namespace evverel
             this._tabItemReceipt.TextAlign = ContentAlignment.MiddleCenter;
             this._tabItemReceipt.Click += new EventHandler(this._tabItem_TabItemClick);
             this._tabItemReceipt.Cursor = Cursors.Hand;
-            // CIGKLJMqPXV
-            this.CIGKLJMqPXV.Location = new Point(0, 32);
-            this.CIGKLJMqPXV.Size = new Size(789, 236);
-            this.CIGKLJMqPXV.Name = "OOOO00";
-            this.CIGKLJMqPXV.Visible = false;
-            // OUBK6P8fh9p
-            this.OUBK6P8fh9p.Location = new Point(0, 32);
-            this.OUBK6P8fh9p.Size = new Size(789, 157);
-            this.OUBK6P8fh9p.Name = "OOOO01";
-            this.OUBK6P8fh9p.Visible = false;
-            // fkLK689RVml
-            this.fkLK689RVml.Location = new Point(0, 32);
-            this.fkLK689RVml.Size = new Size(789, 179);
-            this.fkLK689RVml.Name = "OOOO02";
-            this.fkLK689RVml.Visible = false;
-            // H9lKhGEuhC0
-            this.H9lKhGEuhC0.Location = new Point(0, 32);
-            this.H9lKhGEuhC0.Size = new Size(789, 230);
-            this.H9lKhGEuhC0.Name = "OOOO03";
-            this.H9lKhGEuhC0.Visible = false;
-            // AvSKhRpYFDV
-            this.AvSKhRpYFDV.Location = new Point(0, 32);
-            this.AvSKhRpYFDV.Size = new Size(789, 159);
-            this.AvSKhRpYFDV.Name = "OOOO04";
-            this.AvSKhRpYFDV.Visible = false;
-            // y3gKhlQQilv
-            this.y3gKhlQQilv.Location = new Point(0, 32);
-            this.y3gKhlQQilv.Size = new Size(789, 235);
-            this.y3gKhlQQilv.Name = "OOOO05";
-            this.y3gKhlQQilv.Visible = false;
-            // ql2KLZR0ckB
-            this.ql2KLZR0ckB.Location = new Point(0, 32);
-            this.ql2KLZR0ckB.Size = new Size(789, 67);
-            this.ql2KLZR0ckB.Name = "OOOO06";
-            this.ql2KLZR0ckB.Visible = false;
+            // pnlConsignee
+            this.pnlConsignee.Location = new Point(0, 32);
+            this.pnlConsignee.Size = new Size(789, 236);
+            this.pnlConsignee.Name = "OOOO00";
+            this.pnlConsignee.Visible = false;
+            // pnlTransport
+            this.pnlTransport.Location = new Point(0, 32);
+            this.pnlTransport.Size = new Size(789, 157);
+            this.pnlTransport.Name = "OOOO01";
+            this.pnlTransport.Visible = false;
+            // pnlGoods
+            this.pnlGoods.Location = new Point(0, 32);
+            this.pnlGoods.Size = new Size(789, 179);
+            this.pnlGoods.Name = "OOOO02";
+            this.pnlGoods.Visible = false;
+            // pnlFreight
+            this.pnlFreight.Location = new Point(0, 32);
+            this.pnlFreight.Size = new Size(789, 230);
+            this.pnlFreight.Name = "OOOO03";
+            this.pnlFreight.Visible = false;
+            // pnlCharges
+            this.pnlCharges.Location = new Point(0, 32);
+            this.pnlCharges.Size = new Size(789, 159);
+            this.pnlCharges.Name = "OOOO04";
+            this.pnlCharges.Visible = false;
+            // pnlOther
+            this.pnlOther.Location = new Point(0, 32);
+            this.pnlOther.Size = new Size(789, 235);
+            this.pnlOther.Name = "OOOO05";
+            this.pnlOther.Visible = false;
+            // pnlSign
+            this.pnlSign.Location = new Point(0, 32);
+            this.pnlSign.Size = new Size(789, 67);
+            this.pnlSign.Name = "OOOO06";
+            this.pnlSign.Visible = false;
             // lblJIHKL6cPBTR
             this.lblJIHKL6cPBTR.Name = "lblJIHKL6cPBTR";
             this.lblJIHKL6cPBTR.Location = new Point(5, 83);
@@ -609,23 +609,23 @@ namespace evverel
             this.GYcKL7Duquo.Location = new Point(620, 54);
             this.GYcKL7Duquo.Size = new Size(150, 23);
             this.GYcKL7Duquo.TextChanged += new EventHandler(this._changeConfrim);
-            // p4oK6p9Q4TK
-            this.p4oK6p9Q4TK.Name = "p4oK6p9Q4TK";
-            this.p4oK6p9Q4TK.Location = new Point(100, 79);
-            this.p4oK6p9Q4TK.Size = new Size(150, 23);
-            this.p4oK6p9Q4TK.Text = "送货";
-            this.p4oK6p9Q4TK.CheckedChanged += new EventHandler(this.YesDistributionMode_CheckedChanged);
-            // CdIK6EhaDOe
-            this.CdIK6EhaDOe.Name = "CdIK6EhaDOe";
-            this.CdIK6EhaDOe.Location = new Point(360, 79);
-            this.CdIK6EhaDOe.Size = new Size(150, 23);
-            this.CdIK6EhaDOe.Text = "自提";
-            this.CdIK6EhaDOe.CheckedChanged += new EventHandler(this.YesDistributionMode_CheckedChanged);
-            // o0wK6GqgAmB
-            this.o0wK6GqgAmB.Name = "o0wK6GqgAmB";
-            this.o0wK6GqgAmB.Location = new Point(620, 79);
-            this.o0wK6GqgAmB.Size = new Size(150, 23);
-            this.o0wK6GqgAmB.Text = "送货地址";
+            // radioDelivery
+            this.radioDelivery.Name = "p4oK6p9Q4TK";
+            this.radioDelivery.Location = new Point(100, 79);
+            this.radioDelivery.Size = new Size(150, 23);
+            this.radioDelivery.Text = "送货";
+            this.radioDelivery.CheckedChanged += new EventHandler(this.YesDistributionMode_CheckedChanged);
+            // radioPickUp
+            this.radioPickUp.Name = "CdIK6EhaDOe";
+            this.radioPickUp.Location = new Point(360, 79);
+            this.radioPickUp.Size = new Size(150, 23);
+            this.radioPickUp.Text = "自提";
+            this.radioPickUp.CheckedChanged += new EventHandler(this.YesDistributionMode_CheckedChanged);
+            // lblAddressCaption
+            this.lblAddressCaption.Name = "o0wK6GqgAmB";
+            this.lblAddressCaption.Location = new Point(620, 79);
+            this.lblAddressCaption.Size = new Size(150, 23);
+            this.lblAddressCaption.Text = "送货地址";
             // lblCbJKLxIgdWf
             this.lblCbJKLxIgdWf.Name = "lblCbJKLxIgdWf";
             this.lblCbJKLxIgdWf.Location = new Point(5, 107);
@@ -718,13 +718,13 @@ namespace evverel
             this.IZ9K6kbvgiY.Name = "IZ9K6kbvgiY";
             this.IZ9K6kbvgiY.Location = new Point(650, 107);
             this.IZ9K6kbvgiY.Size = new Size(110, 23);
-            // eKaK6VaXaRg
-            this.eKaK6VaXaRg.Name = "eKaK6VaXaRg";
-            this.eKaK6VaXaRg.Location = new Point(400, 140);
-            this.eKaK6VaXaRg.Size = new Size(110, 23);
-            this.eKaK6VaXaRg.Items.AddRange(new object[] { "公斤", "克" });
-            this.eKaK6VaXaRg.Text = "公斤";
-            this.eKaK6VaXaRg.TextChanged += new EventHandler(this._handTextBox_TextChanged);
+            // cboWeightUnit
+            this.cboWeightUnit.Name = "eKaK6VaXaRg";
+            this.cboWeightUnit.Location = new Point(400, 140);
+            this.cboWeightUnit.Size = new Size(110, 23);
+            this.cboWeightUnit.Items.AddRange(new object[] { "公斤", "克" });
+            this.cboWeightUnit.Text = "公斤";
+            this.cboWeightUnit.TextChanged += new EventHandler(this._handTextBox_TextChanged);
             // lbloZWK63qGrnF
             this.lbloZWK63qGrnF.Name = "lbloZWK63qGrnF";
             this.lbloZWK63qGrnF.Location = new Point(5, 11);
@@ -925,16 +925,16 @@ namespace evverel
             this.cPWKhEvF896.Location = new Point(620, 68);
             this.cPWKhEvF896.Size = new Size(150, 23);
             this.cPWKhEvF896.TextChanged += new EventHandler(this._changeConfrim);
-            // y44KhplAZSH
-            this.y44KhplAZSH.Name = "y44KhplAZSH";
-            this.y44KhplAZSH.Location = new Point(100, 98);
-            this.y44KhplAZSH.Size = new Size(150, 23);
-            this.y44KhplAZSH.Text = "发票金额";
-            // kL4KhPeUSdK
-            this.kL4KhPeUSdK.Name = "kL4KhPeUSdK";
-            this.kL4KhPeUSdK.Location = new Point(360, 98);
-            this.kL4KhPeUSdK.Size = new Size(150, 23);
-            this.kL4KhPeUSdK.Text = "发票申请人";
+            // lblInvoiceAmount
+            this.lblInvoiceAmount.Name = "y44KhplAZSH";
+            this.lblInvoiceAmount.Location = new Point(100, 98);
+            this.lblInvoiceAmount.Size = new Size(150, 23);
+            this.lblInvoiceAmount.Text = "发票金额";
+            // lblInvoiceApplicant
+            this.lblInvoiceApplicant.Name = "kL4KhPeUSdK";
+            this.lblInvoiceApplicant.Location = new Point(360, 98);
+            this.lblInvoiceApplicant.Size = new Size(150, 23);
+            this.lblInvoiceApplicant.Text = "发票申请人";
             // lbltgAKhMnaxe6
             this.lbltgAKhMnaxe6.Name = "lbltgAKhMnaxe6";
             this.lbltgAKhMnaxe6.Location = new Point(5, 11);
@@ -957,39 +957,39 @@ namespace evverel
             this.VOIKhHXPtA7.Location = new Point(480, 8);
             this.VOIKhHXPtA7.Size = new Size(250, 23);
             this.VOIKhHXPtA7.TextChanged += new EventHandler(this._changeConfrim);
-            // SvNKLNPR1XW
-            this.SvNKLNPR1XW.Name = "SvNKLNPR1XW";
-            this.SvNKLNPR1XW.Location = new Point(0, 270);
-            this.SvNKLNPR1XW.Size = new Size(789, 40);
-            // yS8KLXRantc
-            this.yS8KLXRantc.Name = "yS8KLXRantc";
-            this.yS8KLXRantc.Location = new Point(10, 8);
-            this.yS8KLXRantc.Size = new Size(88, 26);
-            this.yS8KLXRantc.Text = "保存";
-            this.yS8KLXRantc.Click += new EventHandler(this._btn_preservation_Click);
-            // fjyKLbH1Eil
-            this.fjyKLbH1Eil.Name = "fjyKLbH1Eil";
-            this.fjyKLbH1Eil.Location = new Point(105, 8);
-            this.fjyKLbH1Eil.Size = new Size(88, 26);
-            this.fjyKLbH1Eil.Text = "返回";
-            this.fjyKLbH1Eil.Click += new EventHandler(this._btn_roll_back_Click);
-            // LlHKhiuBhRi
-            this.LlHKhiuBhRi.Name = "LlHKhiuBhRi";
-            this.LlHKhiuBhRi.Location = new Point(200, 8);
-            this.LlHKhiuBhRi.Size = new Size(88, 26);
-            this.LlHKhiuBhRi.Text = "上传图片";
-            this.LlHKhiuBhRi.Click += new EventHandler(this._uploadPhoto_Click);
-            // U5jKhf8ww26
-            this.U5jKhf8ww26.Name = "U5jKhf8ww26";
-            this.U5jKhf8ww26.Location = new Point(295, 8);
-            this.U5jKhf8ww26.Size = new Size(88, 26);
-            this.U5jKhf8ww26.Text = "终止运单";
-            this.U5jKhf8ww26.Click += new EventHandler(this._btn_termination_Click);
-            // ouDKYKqhtGi
-            this.ouDKYKqhtGi.Name = "ouDKYKqhtGi";
-            this.ouDKYKqhtGi.Location = new Point(400, 12);
-            this.ouDKYKqhtGi.Size = new Size(40, 20);
-            this.ouDKYKqhtGi.Text = "0";
+            // pnlButtons
+            this.pnlButtons.Name = "SvNKLNPR1XW";
+            this.pnlButtons.Location = new Point(0, 270);
+            this.pnlButtons.Size = new Size(789, 40);
+            // btnSave
+            this.btnSave.Name = "yS8KLXRantc";
+            this.btnSave.Location = new Point(10, 8);
+            this.btnSave.Size = new Size(88, 26);
+            this.btnSave.Text = "保存";
+            this.btnSave.Click += new EventHandler(this._btn_preservation_Click);
+            // btnReturn
+            this.btnReturn.Name = "fjyKLbH1Eil";
+            this.btnReturn.Location = new Point(105, 8);
+            this.btnReturn.Size = new Size(88, 26);
+            this.btnReturn.Text = "返回";
+            this.btnReturn.Click += new EventHandler(this._btn_roll_back_Click);
+            // btnUploadPhoto
+            this.btnUploadPhoto.Name = "LlHKhiuBhRi";
+            this.btnUploadPhoto.Location = new Point(200, 8);
+            this.btnUploadPhoto.Size = new Size(88, 26);
+            this.btnUploadPhoto.Text = "上传图片";
+            this.btnUploadPhoto.Click += new EventHandler(this._uploadPhoto_Click);
+            // btnTerminate
+            this.btnTerminate.Name = "U5jKhf8ww26";
+            this.btnTerminate.Location = new Point(295, 8);
+            this.btnTerminate.Size = new Size(88, 26);
+            this.btnTerminate.Text = "终止运单";
+            this.btnTerminate.Click += new EventHandler(this._btn_termination_Click);
+            // lblPictureNumber
+            this.lblPictureNumber.Name = "ouDKYKqhtGi";
+            this.lblPictureNumber.Location = new Point(400, 12);
+            this.lblPictureNumber.Size = new Size(40, 20);
+            this.lblPictureNumber.Text = "0";
             // AxJKLkLPL1X
             this.AxJKLkLPL1X.Name = "AxJKLkLPL1X";
             this.AxJKLkLPL1X.Location = new Point(450, 12);
@@ -1237,125 +1237,125 @@ namespace evverel
             this.txtStorageFee.Name = "txtStorageFee";
             this.txtStorageFee.Location = new Point(5, 205);
             this.txtStorageFee.Size = new Size(125, 22);
-            this.Controls.Add(this.sZ6KL5Vwxqx);
-            this.Controls.Add(this.CIGKLJMqPXV);
-            this.Controls.Add(this.OUBK6P8fh9p);
-            this.Controls.Add(this.fkLK689RVml);
-            this.Controls.Add(this.H9lKhGEuhC0);
-            this.Controls.Add(this.AvSKhRpYFDV);
-            this.Controls.Add(this.y3gKhlQQilv);
-            this.Controls.Add(this.ql2KLZR0ckB);
-            this.Controls.Add(this.SvNKLNPR1XW);
+            this.Controls.Add(this.pnlTabs);
+            this.Controls.Add(this.pnlConsignee);
+            this.Controls.Add(this.pnlTransport);
+            this.Controls.Add(this.pnlGoods);
+            this.Controls.Add(this.pnlFreight);
+            this.Controls.Add(this.pnlCharges);
+            this.Controls.Add(this.pnlOther);
+            this.Controls.Add(this.pnlSign);
+            this.Controls.Add(this.pnlButtons);
             this.Controls.Add(this.tpn_Panel);
-            this.sZ6KL5Vwxqx.Controls.Add(this._tabItemPlan);
-            this.sZ6KL5Vwxqx.Controls.Add(this._tabItemExpress);
-            this.sZ6KL5Vwxqx.Controls.Add(this._tabItemHand);
-            this.sZ6KL5Vwxqx.Controls.Add(this._tabItemBigGoods);
-            this.sZ6KL5Vwxqx.Controls.Add(this._tabItemGeneral);
-            this.sZ6KL5Vwxqx.Controls.Add(this._tabItemReturn);
-            this.sZ6KL5Vwxqx.Controls.Add(this._tabItemReceipt);
-            this.CIGKLJMqPXV.Controls.Add(this.lblJIHKL6cPBTR);
-            this.CIGKLJMqPXV.Controls.Add(this.JIHKL6cPBTR);
-            this.CIGKLJMqPXV.Controls.Add(this.lblXJ7KLLTsxi4);
-            this.CIGKLJMqPXV.Controls.Add(this.XJ7KLLTsxi4);
-            this.CIGKLJMqPXV.Controls.Add(this.lblCYPKLVpv113);
-            this.CIGKLJMqPXV.Controls.Add(this.CYPKLVpv113);
-            this.CIGKLJMqPXV.Controls.Add(this.lblVP1KLg1Jfu1);
-            this.CIGKLJMqPXV.Controls.Add(this.VP1KLg1Jfu1);
-            this.CIGKLJMqPXV.Controls.Add(this.lblfRvKYvRNegR);
-            this.OUBK6P8fh9p.Controls.Add(this.lblcmbArrivalOutlets);
-            this.OUBK6P8fh9p.Controls.Add(this.cmbArrivalOutlets);
-            this.OUBK6P8fh9p.Controls.Add(this.lblcmbArrivalStationName);
-            this.OUBK6P8fh9p.Controls.Add(this.cmbArrivalStationName);
-            this.OUBK6P8fh9p.Controls.Add(this.lblrMjKLzjuN9p);
-            this.OUBK6P8fh9p.Controls.Add(this.rMjKLzjuN9p);
-            this.OUBK6P8fh9p.Controls.Add(this.lblVu9KL0TtMa5);
-            this.OUBK6P8fh9p.Controls.Add(this.Vu9KL0TtMa5);
-            this.OUBK6P8fh9p.Controls.Add(this.lblNjcKLitELJh);
-            this.OUBK6P8fh9p.Controls.Add(this.NjcKLitELJh);
-            this.OUBK6P8fh9p.Controls.Add(this.lblp2UKhzKieE8);
-            this.OUBK6P8fh9p.Controls.Add(this.p2UKhzKieE8);
-            this.OUBK6P8fh9p.Controls.Add(this.lblUCIKLSsnsn6);
-            this.OUBK6P8fh9p.Controls.Add(this.UCIKLSsnsn6);
-            this.OUBK6P8fh9p.Controls.Add(this.lblNjGKL4TQoEF);
-            this.OUBK6P8fh9p.Controls.Add(this.NjGKL4TQoEF);
-            this.OUBK6P8fh9p.Controls.Add(this.lblGYcKL7Duquo);
-            this.OUBK6P8fh9p.Controls.Add(this.GYcKL7Duquo);
-            this.OUBK6P8fh9p.Controls.Add(this.p4oK6p9Q4TK);
-            this.OUBK6P8fh9p.Controls.Add(this.CdIK6EhaDOe);
-            this.OUBK6P8fh9p.Controls.Add(this.o0wK6GqgAmB);
-            this.OUBK6P8fh9p.Controls.Add(this.lblCbJKLxIgdWf);
-            this.OUBK6P8fh9p.Controls.Add(this.CbJKLxIgdWf);
-            this.OUBK6P8fh9p.Controls.Add(this.lblnO4KLOG8W9y);
-            this.OUBK6P8fh9p.Controls.Add(this.nO4KLOG8W9y);
-            this.OUBK6P8fh9p.Controls.Add(this.lblYYUKLfghZH1);
-            this.OUBK6P8fh9p.Controls.Add(this.YYUKLfghZH1);
-            this.OUBK6P8fh9p.Controls.Add(this.lblUpmKYwicPXY);
-            this.OUBK6P8fh9p.Controls.Add(this.UpmKYwicPXY);
-            this.OUBK6P8fh9p.Controls.Add(this.lblXLiKYtCdLTo);
-            this.OUBK6P8fh9p.Controls.Add(this.XLiKYtCdLTo);
-            this.fkLK689RVml.Controls.Add(this.u7bK6Y830gx);
-            this.fkLK689RVml.Controls.Add(this.MAtK66H0FO6);
-            this.fkLK689RVml.Controls.Add(this.RCHK6JUb7rg);
-            this.fkLK689RVml.Controls.Add(this.q4jK6hd9oqM);
-            this.fkLK689RVml.Controls.Add(this.d2KK6LDg1Yf);
-            this.fkLK689RVml.Controls.Add(this.F6GK6oAn7yp);
-            this.fkLK689RVml.Controls.Add(this.GI4K6Q3j6Am);
-            this.fkLK689RVml.Controls.Add(this.kNSK6RdCPqP);
-            this.fkLK689RVml.Controls.Add(this.IZ9K6kbvgiY);
-            this.fkLK689RVml.Controls.Add(this.eKaK6VaXaRg);
-            this.H9lKhGEuhC0.Controls.Add(this.lbloZWK63qGrnF);
-            this.H9lKhGEuhC0.Controls.Add(this.oZWK63qGrnF);
-            this.H9lKhGEuhC0.Controls.Add(this.lbljnrK6fj1M1A);
-            this.H9lKhGEuhC0.Controls.Add(this.jnrK6fj1M1A);
-            this.H9lKhGEuhC0.Controls.Add(this.lbli95K6WtCGZH);
-            this.H9lKhGEuhC0.Controls.Add(this.i95K6WtCGZH);
-            this.H9lKhGEuhC0.Controls.Add(this.lblSroKhtfE0nw);
-            this.H9lKhGEuhC0.Controls.Add(this.SroKhtfE0nw);
-            this.H9lKhGEuhC0.Controls.Add(this.lblaU0K6zXPiKv);
-            this.H9lKhGEuhC0.Controls.Add(this.aU0K6zXPiKv);
-            this.H9lKhGEuhC0.Controls.Add(this.lblMSdK60lMb1d);
-            this.H9lKhGEuhC0.Controls.Add(this.MSdK60lMb1d);
-            this.H9lKhGEuhC0.Controls.Add(this.lblzwlK6iHvyrB);
-            this.H9lKhGEuhC0.Controls.Add(this.zwlK6iHvyrB);
-            this.H9lKhGEuhC0.Controls.Add(this.cR4KhBHOfQu);
-            this.H9lKhGEuhC0.Controls.Add(this.lblmcoKhDXxDEw);
-            this.H9lKhGEuhC0.Controls.Add(this.mcoKhDXxDEw);
-            this.AvSKhRpYFDV.Controls.Add(this.lblPTsKhUDj9a5);
-            this.AvSKhRpYFDV.Controls.Add(this.PTsKhUDj9a5);
-            this.AvSKhRpYFDV.Controls.Add(this.lbldwlKhqqGNVL);
-            this.AvSKhRpYFDV.Controls.Add(this.dwlKhqqGNVL);
-            this.AvSKhRpYFDV.Controls.Add(this.lblm5nKhbbGt3N);
-            this.AvSKhRpYFDV.Controls.Add(this.m5nKhbbGt3N);
-            this.AvSKhRpYFDV.Controls.Add(this.lblxKNKhyKG0Ha);
-            this.AvSKhRpYFDV.Controls.Add(this.xKNKhyKG0Ha);
-            this.y3gKhlQQilv.Controls.Add(this.dSsKhLrq52I);
-            this.y3gKhlQQilv.Controls.Add(this.XxfKh6lKEct);
-            this.y3gKhlQQilv.Controls.Add(this.ldZKhj8mMSb);
-            this.y3gKhlQQilv.Controls.Add(this.erPKhCEheUZ);
-            this.y3gKhlQQilv.Controls.Add(this.lblIU3KhJFdDfJ);
-            this.y3gKhlQQilv.Controls.Add(this.IU3KhJFdDfJ);
-            this.y3gKhlQQilv.Controls.Add(this.lblAgtKhggyWmM);
-            this.y3gKhlQQilv.Controls.Add(this.AgtKhggyWmM);
-            this.y3gKhlQQilv.Controls.Add(this.foBKhhdOFoq);
-            this.y3gKhlQQilv.Controls.Add(this.RNqKhN8KuMo);
-            this.y3gKhlQQilv.Controls.Add(this.cPWKhEvF896);
-            this.y3gKhlQQilv.Controls.Add(this.y44KhplAZSH);
-            this.y3gKhlQQilv.Controls.Add(this.kL4KhPeUSdK);
-            this.ql2KLZR0ckB.Controls.Add(this.lbltgAKhMnaxe6);
-            this.ql2KLZR0ckB.Controls.Add(this.tgAKhMnaxe6);
-            this.ql2KLZR0ckB.Controls.Add(this.lblVOIKhHXPtA7);
-            this.ql2KLZR0ckB.Controls.Add(this.VOIKhHXPtA7);
-            this.SvNKLNPR1XW.Controls.Add(this.yS8KLXRantc);
-            this.SvNKLNPR1XW.Controls.Add(this.fjyKLbH1Eil);
-            this.SvNKLNPR1XW.Controls.Add(this.LlHKhiuBhRi);
-            this.SvNKLNPR1XW.Controls.Add(this.U5jKhf8ww26);
-            this.SvNKLNPR1XW.Controls.Add(this.ouDKYKqhtGi);
-            this.SvNKLNPR1XW.Controls.Add(this.AxJKLkLPL1X);
-            this.SvNKLNPR1XW.Controls.Add(this.vvJKhx3QoFV);
-            this.SvNKLNPR1XW.Controls.Add(this.g6bKLyCqual);
-            this.SvNKLNPR1XW.Controls.Add(this.ngxKh3Oh9Zq);
-            this.SvNKLNPR1XW.Controls.Add(this.CWEKhSmZ1m0);
+            this.pnlTabs.Controls.Add(this._tabItemPlan);
+            this.pnlTabs.Controls.Add(this._tabItemExpress);
+            this.pnlTabs.Controls.Add(this._tabItemHand);
+            this.pnlTabs.Controls.Add(this._tabItemBigGoods);
+            this.pnlTabs.Controls.Add(this._tabItemGeneral);
+            this.pnlTabs.Controls.Add(this._tabItemReturn);
+            this.pnlTabs.Controls.Add(this._tabItemReceipt);
+            this.pnlConsignee.Controls.Add(this.lblJIHKL6cPBTR);
+            this.pnlConsignee.Controls.Add(this.JIHKL6cPBTR);
+            this.pnlConsignee.Controls.Add(this.lblXJ7KLLTsxi4);
+            this.pnlConsignee.Controls.Add(this.XJ7KLLTsxi4);
+            this.pnlConsignee.Controls.Add(this.lblCYPKLVpv113);
+            this.pnlConsignee.Controls.Add(this.CYPKLVpv113);
+            this.pnlConsignee.Controls.Add(this.lblVP1KLg1Jfu1);
+            this.pnlConsignee.Controls.Add(this.VP1KLg1Jfu1);
+            this.pnlConsignee.Controls.Add(this.lblfRvKYvRNegR);
+            this.pnlTransport.Controls.Add(this.lblcmbArrivalOutlets);
+            this.pnlTransport.Controls.Add(this.cmbArrivalOutlets);
+            this.pnlTransport.Controls.Add(this.lblcmbArrivalStationName);
+            this.pnlTransport.Controls.Add(this.cmbArrivalStationName);
+            this.pnlTransport.Controls.Add(this.lblrMjKLzjuN9p);
+            this.pnlTransport.Controls.Add(this.rMjKLzjuN9p);
+            this.pnlTransport.Controls.Add(this.lblVu9KL0TtMa5);
+            this.pnlTransport.Controls.Add(this.Vu9KL0TtMa5);
+            this.pnlTransport.Controls.Add(this.lblNjcKLitELJh);
+            this.pnlTransport.Controls.Add(this.NjcKLitELJh);
+            this.pnlTransport.Controls.Add(this.lblp2UKhzKieE8);
+            this.pnlTransport.Controls.Add(this.p2UKhzKieE8);
+            this.pnlTransport.Controls.Add(this.lblUCIKLSsnsn6);
+            this.pnlTransport.Controls.Add(this.UCIKLSsnsn6);
+            this.pnlTransport.Controls.Add(this.lblNjGKL4TQoEF);
+            this.pnlTransport.Controls.Add(this.NjGKL4TQoEF);
+            this.pnlTransport.Controls.Add(this.lblGYcKL7Duquo);
+            this.pnlTransport.Controls.Add(this.GYcKL7Duquo);
+            this.pnlTransport.Controls.Add(this.radioDelivery);
+            this.pnlTransport.Controls.Add(this.radioPickUp);
+            this.pnlTransport.Controls.Add(this.lblAddressCaption);
+            this.pnlTransport.Controls.Add(this.lblCbJKLxIgdWf);
+            this.pnlTransport.Controls.Add(this.CbJKLxIgdWf);
+            this.pnlTransport.Controls.Add(this.lblnO4KLOG8W9y);
+            this.pnlTransport.Controls.Add(this.nO4KLOG8W9y);
+            this.pnlTransport.Controls.Add(this.lblYYUKLfghZH1);
+            this.pnlTransport.Controls.Add(this.YYUKLfghZH1);
+            this.pnlTransport.Controls.Add(this.lblUpmKYwicPXY);
+            this.pnlTransport.Controls.Add(this.UpmKYwicPXY);
+            this.pnlTransport.Controls.Add(this.lblXLiKYtCdLTo);
+            this.pnlTransport.Controls.Add(this.XLiKYtCdLTo);
+            this.pnlGoods.Controls.Add(this.u7bK6Y830gx);
+            this.pnlGoods.Controls.Add(this.MAtK66H0FO6);
+            this.pnlGoods.Controls.Add(this.RCHK6JUb7rg);
+            this.pnlGoods.Controls.Add(this.q4jK6hd9oqM);
+            this.pnlGoods.Controls.Add(this.d2KK6LDg1Yf);
+            this.pnlGoods.Controls.Add(this.F6GK6oAn7yp);
+            this.pnlGoods.Controls.Add(this.GI4K6Q3j6Am);
+            this.pnlGoods.Controls.Add(this.kNSK6RdCPqP);
+            this.pnlGoods.Controls.Add(this.IZ9K6kbvgiY);
+            this.pnlGoods.Controls.Add(this.cboWeightUnit);
+            this.pnlFreight.Controls.Add(this.lbloZWK63qGrnF);
+            this.pnlFreight.Controls.Add(this.oZWK63qGrnF);
+            this.pnlFreight.Controls.Add(this.lbljnrK6fj1M1A);
+            this.pnlFreight.Controls.Add(this.jnrK6fj1M1A);
+            this.pnlFreight.Controls.Add(this.lbli95K6WtCGZH);
+            this.pnlFreight.Controls.Add(this.i95K6WtCGZH);
+            this.pnlFreight.Controls.Add(this.lblSroKhtfE0nw);
+            this.pnlFreight.Controls.Add(this.SroKhtfE0nw);
+            this.pnlFreight.Controls.Add(this.lblaU0K6zXPiKv);
+            this.pnlFreight.Controls.Add(this.aU0K6zXPiKv);
+            this.pnlFreight.Controls.Add(this.lblMSdK60lMb1d);
+            this.pnlFreight.Controls.Add(this.MSdK60lMb1d);
+            this.pnlFreight.Controls.Add(this.lblzwlK6iHvyrB);
+            this.pnlFreight.Controls.Add(this.zwlK6iHvyrB);
+            this.pnlFreight.Controls.Add(this.cR4KhBHOfQu);
+            this.pnlFreight.Controls.Add(this.lblmcoKhDXxDEw);
+            this.pnlFreight.Controls.Add(this.mcoKhDXxDEw);
+            this.pnlCharges.Controls.Add(this.lblPTsKhUDj9a5);
+            this.pnlCharges.Controls.Add(this.PTsKhUDj9a5);
+            this.pnlCharges.Controls.Add(this.lbldwlKhqqGNVL);
+            this.pnlCharges.Controls.Add(this.dwlKhqqGNVL);
+            this.pnlCharges.Controls.Add(this.lblm5nKhbbGt3N);
+            this.pnlCharges.Controls.Add(this.m5nKhbbGt3N);
+            this.pnlCharges.Controls.Add(this.lblxKNKhyKG0Ha);
+            this.pnlCharges.Controls.Add(this.xKNKhyKG0Ha);
+            this.pnlOther.Controls.Add(this.dSsKhLrq52I);
+            this.pnlOther.Controls.Add(this.XxfKh6lKEct);
+            this.pnlOther.Controls.Add(this.ldZKhj8mMSb);
+            this.pnlOther.Controls.Add(this.erPKhCEheUZ);
+            this.pnlOther.Controls.Add(this.lblIU3KhJFdDfJ);
+            this.pnlOther.Controls.Add(this.IU3KhJFdDfJ);
+            this.pnlOther.Controls.Add(this.lblAgtKhggyWmM);
+            this.pnlOther.Controls.Add(this.AgtKhggyWmM);
+            this.pnlOther.Controls.Add(this.foBKhhdOFoq);
+            this.pnlOther.Controls.Add(this.RNqKhN8KuMo);
+            this.pnlOther.Controls.Add(this.cPWKhEvF896);
+            this.pnlOther.Controls.Add(this.lblInvoiceAmount);
+            this.pnlOther.Controls.Add(this.lblInvoiceApplicant);
+            this.pnlSign.Controls.Add(this.lbltgAKhMnaxe6);
+            this.pnlSign.Controls.Add(this.tgAKhMnaxe6);
+            this.pnlSign.Controls.Add(this.lblVOIKhHXPtA7);
+            this.pnlSign.Controls.Add(this.VOIKhHXPtA7);
+            this.pnlButtons.Controls.Add(this.btnSave);
+            this.pnlButtons.Controls.Add(this.btnReturn);
+            this.pnlButtons.Controls.Add(this.btnUploadPhoto);
+            this.pnlButtons.Controls.Add(this.btnTerminate);
+            this.pnlButtons.Controls.Add(this.lblPictureNumber);
+            this.pnlButtons.Controls.Add(this.AxJKLkLPL1X);
+            this.pnlButtons.Controls.Add(this.vvJKhx3QoFV);
+            this.pnlButtons.Controls.Add(this.g6bKLyCqual);
+            this.pnlButtons.Controls.Add(this.ngxKh3Oh9Zq);
+            this.pnlButtons.Controls.Add(this.CWEKhSmZ1m0);
             this.tpn_Panel.Controls.Add(this.panel_NoteDetails);
             this.tpn_Panel.Controls.Add(this.pnlAddServiceDetail);
             this.panel_NoteDetails.Controls.Add(this.btnInsuranceOfAdded);
@@ -1410,15 +1410,15 @@ namespace evverel
             // UCConsignmentChange
             this.Name = "UCConsignmentChange";
             this.Size = new Size(789, 320);
-            this.sZ6KL5Vwxqx.ResumeLayout(false);
-            this.CIGKLJMqPXV.ResumeLayout(false);
-            this.OUBK6P8fh9p.ResumeLayout(false);
-            this.fkLK689RVml.ResumeLayout(false);
-            this.H9lKhGEuhC0.ResumeLayout(false);
-            this.AvSKhRpYFDV.ResumeLayout(false);
-            this.y3gKhlQQilv.ResumeLayout(false);
-            this.ql2KLZR0ckB.ResumeLayout(false);
-            this.SvNKLNPR1XW.ResumeLayout(false);
+            this.pnlTabs.ResumeLayout(false);
+            this.pnlConsignee.ResumeLayout(false);
+            this.pnlTransport.ResumeLayout(false);
+            this.pnlGoods.ResumeLayout(false);
+            this.pnlFreight.ResumeLayout(false);
+            this.pnlCharges.ResumeLayout(false);
+            this.pnlOther.ResumeLayout(false);
+            this.pnlSign.ResumeLayout(false);
+            this.pnlButtons.ResumeLayout(false);
             this.tpn_Panel.ResumeLayout(false);
             this.panel_NoteDetails.ResumeLayout(false);
             this.pnlAddServiceDetail.ResumeLayout(false);

@@ -23,29 +23,29 @@ namespace evverel
             string strGoodsName = string.Empty, strPackName = string.Empty;
             int? strQuantity = null;
             decimal? strWeight = null, strVolume = null;
-            if (!string.IsNullOrEmpty(IkMKYu7MIhw.Text) || !string.IsNullOrEmpty(ewuKYyFFIev.Text)
+            if (!string.IsNullOrEmpty(IkMKYu7MIhw.Text) || !string.IsNullOrEmpty(drpPackageName1.Text)
                        || !string.IsNullOrEmpty(u7bK6Y830gx.Text) || !string.IsNullOrEmpty(MAtK66H0FO6.Text)
                        || !string.IsNullOrEmpty(RCHK6JUb7rg.Text))
             {
                 ConsignmentNoteDetailDTO consignmentNoteDetailDTO_1 = null;
-                if (FGYKYslo81H != null && FGYKYslo81H.ConsignmentNoteDetailList != null && FGYKYslo81H.ConsignmentNoteDetailList.Count > 0)
+                if (editingNote != null && editingNote.ConsignmentNoteDetailList != null && editingNote.ConsignmentNoteDetailList.Count > 0)
                 {
-                    consignmentNoteDetailDTO_1 = CopyConsignmentNoteDetailDTO(FGYKYslo81H.ConsignmentNoteDetailList[0]);
+                    consignmentNoteDetailDTO_1 = CopyConsignmentNoteDetailDTO(editingNote.ConsignmentNoteDetailList[0]);
                 }
                 else
                 {
                     consignmentNoteDetailDTO_1 = new ConsignmentNoteDetailDTO();
                 }
                 consignmentNoteDetailDTO_1.GoodsName = IkMKYu7MIhw.Text;
-                consignmentNoteDetailDTO_1.PackageName = ewuKYyFFIev.Text;
+                consignmentNoteDetailDTO_1.PackageName = drpPackageName1.Text;
                 consignmentNoteDetailDTO_1.Quantity = SetControlStyle.ConvertToInt("收货单位(日志id:698340) ", this.Name, u7bK6Y830gx.Text, null);
                 consignmentNoteDetailDTO_1.Weight = SetControlStyle.ConvertToDecimal("收货地址(日志id:698376) ", this.Name, MAtK66H0FO6.Text, null);
                 // Any unit text other than "公斤" is stored as "g", including an empty selection.
-                consignmentNoteDetailDTO_1.WeightUnit = eKaK6VaXaRg.Text == "公斤" ? "kg" : "g";
+                consignmentNoteDetailDTO_1.WeightUnit = cboWeightUnit.Text == "公斤" ? "kg" : "g";
                 consignmentNoteDetailDTO_1.Volume = SetControlStyle.ConvertToDecimal("发货信息地址(日志id:698430) ", this.Name, RCHK6JUb7rg.Text, null);
-                // This reads FGYKYslo81H without the null check used above it, so a note must be
+                // This reads editingNote without the null check used above it, so a note must be
                 // loaded before this runs.
-                consignmentNoteDetailDTO_1.ConsignmentNoteId = FGYKYslo81H.ConsignmentNoteId;
+                consignmentNoteDetailDTO_1.ConsignmentNoteId = editingNote.ConsignmentNoteId;
                 newListDetail.Add(consignmentNoteDetailDTO_1);
                 // Each name is followed by a full-width comma, so two rows give "A，B，" with a
                 // trailing separator. These strings and the totals are built but not returned
@@ -59,7 +59,7 @@ namespace evverel
                 strVolume = SetControlStyle.CalculateToDecimal(consignmentNoteDetailDTO_1.Volume, strVolume);
 
             }
-            if (!string.IsNullOrEmpty(lg5KYIdYKuA.Text) || !string.IsNullOrEmpty(FrJKYXI5Okl.Text)
+            if (!string.IsNullOrEmpty(drpGoodsName2.Text) || !string.IsNullOrEmpty(drpPackageName2.Text)
                     || !string.IsNullOrEmpty(q4jK6hd9oqM.Text) || !string.IsNullOrEmpty(d2KK6LDg1Yf.Text)
                     || !string.IsNullOrEmpty(F6GK6oAn7yp.Text))
             {
@@ -67,15 +67,15 @@ namespace evverel
                 // Row two takes stored detail 0 when row one added nothing, so an existing detail
                 // is reused instead of creating a new one. Without that, an edited note whose
                 // first row was cleared would lose its original detail record.
-                if (FGYKYslo81H != null && FGYKYslo81H.ConsignmentNoteDetailList != null)
+                if (editingNote != null && editingNote.ConsignmentNoteDetailList != null)
                 {
-                    if (newListDetail.Count == 0 && FGYKYslo81H.ConsignmentNoteDetailList.Count > 0)
+                    if (newListDetail.Count == 0 && editingNote.ConsignmentNoteDetailList.Count > 0)
                     {
-                        consignmentNoteDetailDTO_2 = CopyConsignmentNoteDetailDTO(FGYKYslo81H.ConsignmentNoteDetailList[0]);
+                        consignmentNoteDetailDTO_2 = CopyConsignmentNoteDetailDTO(editingNote.ConsignmentNoteDetailList[0]);
                     }
-                    else if (FGYKYslo81H.ConsignmentNoteDetailList.Count > 1)
+                    else if (editingNote.ConsignmentNoteDetailList.Count > 1)
                     {
-                        consignmentNoteDetailDTO_2 = CopyConsignmentNoteDetailDTO(FGYKYslo81H.ConsignmentNoteDetailList[1]);
+                        consignmentNoteDetailDTO_2 = CopyConsignmentNoteDetailDTO(editingNote.ConsignmentNoteDetailList[1]);
                     }
                     else
                     {
@@ -86,13 +86,13 @@ namespace evverel
                 {
                     consignmentNoteDetailDTO_2 = new ConsignmentNoteDetailDTO();
                 }
-                consignmentNoteDetailDTO_2.GoodsName = lg5KYIdYKuA.Text;
-                consignmentNoteDetailDTO_2.PackageName = FrJKYXI5Okl.Text;
+                consignmentNoteDetailDTO_2.GoodsName = drpGoodsName2.Text;
+                consignmentNoteDetailDTO_2.PackageName = drpPackageName2.Text;
                 consignmentNoteDetailDTO_2.Quantity = SetControlStyle.ConvertToInt("收货城市(日志id:698478) ", this.Name, q4jK6hd9oqM.Text, null);
                 consignmentNoteDetailDTO_2.Weight = SetControlStyle.ConvertToDecimal("发货单位(日志id:698514) ", this.Name, d2KK6LDg1Yf.Text, null);
-                consignmentNoteDetailDTO_2.WeightUnit = eKaK6VaXaRg.Text == "公斤" ? "kg" : "g";
+                consignmentNoteDetailDTO_2.WeightUnit = cboWeightUnit.Text == "公斤" ? "kg" : "g";
                 consignmentNoteDetailDTO_2.Volume = SetControlStyle.ConvertToDecimal("收货人(日志id:698568) ", this.Name, F6GK6oAn7yp.Text, null);
-                consignmentNoteDetailDTO_2.ConsignmentNoteId = FGYKYslo81H.ConsignmentNoteId;
+                consignmentNoteDetailDTO_2.ConsignmentNoteId = editingNote.ConsignmentNoteId;
                 newListDetail.Add(consignmentNoteDetailDTO_2);
                 strGoodsName += consignmentNoteDetailDTO_2.GoodsName + "，";
                 strPackName += consignmentNoteDetailDTO_2.PackageName + "，";
@@ -103,24 +103,24 @@ namespace evverel
             // If the earlier rows were empty, row three reuses an earlier stored detail (index 0
             // or 1) rather than index 2. This keeps the records in the list matched to stored
             // details by position, not by which screen row they came from.
-            if (!string.IsNullOrEmpty(kq9KY8QDbFx.Text) || !string.IsNullOrEmpty(te6KYbLu83Z.Text)
+            if (!string.IsNullOrEmpty(drpGoodsName3.Text) || !string.IsNullOrEmpty(drpPackageName3.Text)
                       || !string.IsNullOrEmpty(GI4K6Q3j6Am.Text) || !string.IsNullOrEmpty(kNSK6RdCPqP.Text)
                       || !string.IsNullOrEmpty(IZ9K6kbvgiY.Text))
             {
                 ConsignmentNoteDetailDTO consignmentNoteDetailDTO_3 = null;
-                if (FGYKYslo81H != null && FGYKYslo81H.ConsignmentNoteDetailList != null)
+                if (editingNote != null && editingNote.ConsignmentNoteDetailList != null)
                 {
-                    if (newListDetail.Count == 0 && FGYKYslo81H.ConsignmentNoteDetailList.Count > 0)
+                    if (newListDetail.Count == 0 && editingNote.ConsignmentNoteDetailList.Count > 0)
                     {
-                        consignmentNoteDetailDTO_3 = CopyConsignmentNoteDetailDTO(FGYKYslo81H.ConsignmentNoteDetailList[0]);
+                        consignmentNoteDetailDTO_3 = CopyConsignmentNoteDetailDTO(editingNote.ConsignmentNoteDetailList[0]);
                     }
-                    else if (newListDetail.Count == 1 && FGYKYslo81H.ConsignmentNoteDetailList.Count > 1)
+                    else if (newListDetail.Count == 1 && editingNote.ConsignmentNoteDetailList.Count > 1)
                     {
-                        consignmentNoteDetailDTO_3 = CopyConsignmentNoteDetailDTO(FGYKYslo81H.ConsignmentNoteDetailList[1]);
+                        consignmentNoteDetailDTO_3 = CopyConsignmentNoteDetailDTO(editingNote.ConsignmentNoteDetailList[1]);
                     }
-                    else if (FGYKYslo81H.ConsignmentNoteDetailList.Count > 2)
+                    else if (editingNote.ConsignmentNoteDetailList.Count > 2)
                     {
-                        consignmentNoteDetailDTO_3 = CopyConsignmentNoteDetailDTO(FGYKYslo81H.ConsignmentNoteDetailList[2]);
+                        consignmentNoteDetailDTO_3 = CopyConsignmentNoteDetailDTO(editingNote.ConsignmentNoteDetailList[2]);
                     }
                     else
                     {
@@ -131,13 +131,13 @@ namespace evverel
                 {
                     consignmentNoteDetailDTO_3 = new ConsignmentNoteDetailDTO();
                 }
-                consignmentNoteDetailDTO_3.GoodsName = kq9KY8QDbFx.Text;
-                consignmentNoteDetailDTO_3.PackageName = te6KYbLu83Z.Text;
+                consignmentNoteDetailDTO_3.GoodsName = drpGoodsName3.Text;
+                consignmentNoteDetailDTO_3.PackageName = drpPackageName3.Text;
                 consignmentNoteDetailDTO_3.Quantity = SetControlStyle.ConvertToInt("配载城市(日志id:698616) ", this.Name, GI4K6Q3j6Am.Text, null);
                 consignmentNoteDetailDTO_3.Weight = SetControlStyle.ConvertToDecimal("始发点(日志id:698652) ", this.Name, kNSK6RdCPqP.Text, null);
-                consignmentNoteDetailDTO_3.WeightUnit = eKaK6VaXaRg.Text == "公斤" ? "kg" : "g";
+                consignmentNoteDetailDTO_3.WeightUnit = cboWeightUnit.Text == "公斤" ? "kg" : "g";
                 consignmentNoteDetailDTO_3.Volume = SetControlStyle.ConvertToDecimal("配载单位(日志id:698706) ", this.Name, IZ9K6kbvgiY.Text, null);
-                consignmentNoteDetailDTO_3.ConsignmentNoteId = FGYKYslo81H.ConsignmentNoteId;
+                consignmentNoteDetailDTO_3.ConsignmentNoteId = editingNote.ConsignmentNoteId;
                 newListDetail.Add(consignmentNoteDetailDTO_3);
                 strGoodsName += consignmentNoteDetailDTO_3.GoodsName + "，";
                 strPackName += consignmentNoteDetailDTO_3.PackageName + "，";
@@ -192,18 +192,18 @@ namespace evverel
 
         /// <summary>
         /// Shows the given popup panel and hides every other known popup panel among the
-        /// container's panels. It then sizes and places SvNKLNPR1XW under OUBK6P8fh9p at the
+        /// container's panels. It then sizes and places pnlButtons under pnlTransport at the
         /// panel's left edge.
         /// </summary>
         private void ShowPan(Size size, Panel pan)
         {
             // Records which panel is open, taken from its name.
-            iaiKYkNfOQZ = pan.Name;
+            currentSection = pan.Name;
             // Only panels with these names are hidden. Any other panel in the container keeps its
             // visibility.
             string[] ControlNameList = new string[] { "pan_bg", "pan_dtmc", "pan_ysfs", "panBaoXian_xx", "pan_dtzt", "pan_kunBGContainer", "pan_shengPan" };
             pan.Visible = true;
-            foreach (Panel ctrl in sZ6KL5Vwxqx.Controls.OfType<Panel>())
+            foreach (Panel ctrl in pnlTabs.Controls.OfType<Panel>())
             {
                 for (int j = 0; j < ControlNameList.Length; j++)
                 {
@@ -214,10 +214,10 @@ namespace evverel
                 }
             }
 
-            // For example, with pan.Height = 30 and OUBK6P8fh9p.Top = 100, the top of SvNKLNPR1XW
+            // For example, with pan.Height = 30 and pnlTransport.Top = 100, the top of pnlButtons
             // is set to 130.
-            SvNKLNPR1XW.Size = size;
-            SvNKLNPR1XW.Location = new Point(pan.Left, OUBK6P8fh9p.Top + pan.Height);
+            pnlButtons.Size = size;
+            pnlButtons.Location = new Point(pan.Left, pnlTransport.Top + pan.Height);
         }
 
         /// <summary>
@@ -229,13 +229,13 @@ namespace evverel
         {
             bool isShow = false;
             // Because && binds tighter than ||, each field counts only while it is visible.
-            if (IkMKYu7MIhw.Visible && string.IsNullOrWhiteSpace(IkMKYu7MIhw.Text) || lg5KYIdYKuA.Visible && string.IsNullOrWhiteSpace(lg5KYIdYKuA.Text) ||
-                kq9KY8QDbFx.Visible && string.IsNullOrWhiteSpace(kq9KY8QDbFx.Text) || u7bK6Y830gx.Visible && string.IsNullOrWhiteSpace(u7bK6Y830gx.Text) ||
+            if (IkMKYu7MIhw.Visible && string.IsNullOrWhiteSpace(IkMKYu7MIhw.Text) || drpGoodsName2.Visible && string.IsNullOrWhiteSpace(drpGoodsName2.Text) ||
+                drpGoodsName3.Visible && string.IsNullOrWhiteSpace(drpGoodsName3.Text) || u7bK6Y830gx.Visible && string.IsNullOrWhiteSpace(u7bK6Y830gx.Text) ||
                 q4jK6hd9oqM.Visible && string.IsNullOrWhiteSpace(q4jK6hd9oqM.Text) || GI4K6Q3j6Am.Visible && string.IsNullOrWhiteSpace(GI4K6Q3j6Am.Text))
             {
                 // The four buttons are disabled before the blocking tip dialog opens. They are
                 // enabled again only by a later call that passes the check.
-                yS8KLXRantc.Enabled = LlHKhiuBhRi.Enabled = fjyKLbH1Eil.Enabled = U5jKhf8ww26.Enabled = false;
+                btnSave.Enabled = btnUploadPhoto.Enabled = btnReturn.Enabled = btnTerminate.Enabled = false;
                 OperateTipForm operateTipForm = new OperateTipForm("列信息不能为空，请输入后继续添加！", null, false, false);
                 operateTipForm.ShowDialog(this);
                 isShow = true;
@@ -243,7 +243,7 @@ namespace evverel
             else
             {
                 isShow = false;
-                yS8KLXRantc.Enabled = LlHKhiuBhRi.Enabled = fjyKLbH1Eil.Enabled = U5jKhf8ww26.Enabled = true;
+                btnSave.Enabled = btnUploadPhoto.Enabled = btnReturn.Enabled = btnTerminate.Enabled = true;
             }
             return isShow;
         }

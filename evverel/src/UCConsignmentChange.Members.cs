@@ -19,24 +19,24 @@ namespace evverel
         /// <summary>
         /// 正在修改的运单
         /// </summary>
-        private ConsignmentNoteDTO FGYKYslo81H;
+        private ConsignmentNoteDTO editingNote;
 
         /// <summary>
         /// 有未保存的修改
         /// </summary>
-        private bool vBNKYGkDZyt;
+        private bool hasUnsavedChanges;
 
         private bool YoBKYDNN25F;
 
         /// <summary>
         /// 修改了班次之外的称重或收货人（图片备注的修改内容）
         /// </summary>
-        private bool vVyKY5yC7dD;
+        private bool isWeightOrConsigneeChanged;
 
         /// <summary>
         /// 当前显示的分区（分区面板的名字）
         /// </summary>
-        private string iaiKYkNfOQZ;
+        private string currentSection;
 
         private bool isDataChanged;
 
@@ -47,7 +47,7 @@ namespace evverel
         /// <summary>
         /// 货物分区的三行货名、三行包装（第一次打开货物选项卡时建）
         /// </summary>
-        private SearchTextBoxDropDown IkMKYu7MIhw, lg5KYIdYKuA, kq9KY8QDbFx, ewuKYyFFIev, FrJKYXI5Okl, te6KYbLu83Z;
+        private SearchTextBoxDropDown IkMKYu7MIhw, drpGoodsName2, drpGoodsName3, drpPackageName1, drpPackageName2, drpPackageName3;
 
         /// <summary>
         /// 收货人（第一次显示收货人分区时建）
@@ -60,35 +60,35 @@ namespace evverel
         public UCConsignmentChange(ConsignmentNoteDTO consignmentNote)
         {
             this.InitializeComponent();
-            this.FGYKYslo81H = consignmentNote;
+            this.editingNote = consignmentNote;
             // 各分区先按运单填好，没打开的分区保存时与运单一致
             foreach (Panel panel in this.BatchPanels)
             {
-                this.iaiKYkNfOQZ = panel.Name;
+                this.currentSection = panel.Name;
                 this.InitData();
             }
-            this.iaiKYkNfOQZ = null;
-            this.vBNKYGkDZyt = false;
-            this.yS8KLXRantc.Enabled = this.fjyKLbH1Eil.Enabled = true;
+            this.currentSection = null;
+            this.hasUnsavedChanges = false;
+            this.btnSave.Enabled = this.btnReturn.Enabled = true;
             this._tabItem_TabItemClick(this._tabItemPlan, EventArgs.Empty);
         }
 
         #region 同一运单、同一控件的其他名字
 
-        private ConsignmentNoteDTO currentConsignment { get { return this.FGYKYslo81H; } }
-        private ConsignmentNoteDTO consignmentNotesModel { get { return this.FGYKYslo81H; } }
+        private ConsignmentNoteDTO currentConsignment { get { return this.editingNote; } }
+        private ConsignmentNoteDTO consignmentNotesModel { get { return this.editingNote; } }
         /// <summary>
         /// 货物明细的原值
         /// </summary>
-        private ConsignmentNoteDTO dgConsignmentDetail { get { return this.FGYKYslo81H; } }
+        private ConsignmentNoteDTO dgConsignmentDetail { get { return this.editingNote; } }
 
-        private Panel pnlConsignment { get { return this.CIGKLJMqPXV; } }
-        private Panel pnlstationName { get { return this.OUBK6P8fh9p; } }
-        private Panel pnlGoodsInformation { get { return this.fkLK689RVml; } }
-        private Panel pnlReceipt { get { return this.H9lKhGEuhC0; } }
-        private Panel pnlCollectPayment { get { return this.AvSKhRpYFDV; } }
-        private Panel plShoujishanglian { get { return this.y3gKhlQQilv; } }
-        private Panel plExpand { get { return this.ql2KLZR0ckB; } }
+        private Panel pnlConsignment { get { return this.pnlConsignee; } }
+        private Panel pnlstationName { get { return this.pnlTransport; } }
+        private Panel pnlGoodsInformation { get { return this.pnlGoods; } }
+        private Panel pnlReceipt { get { return this.pnlFreight; } }
+        private Panel pnlCollectPayment { get { return this.pnlCharges; } }
+        private Panel plShoujishanglian { get { return this.pnlOther; } }
+        private Panel plExpand { get { return this.pnlSign; } }
 
         private Control txtConsigneeName { get { return this.fRvKYvRNegR; } }
         private Control txtContactName { get { return this.JIHKL6cPBTR; } }
@@ -101,8 +101,8 @@ namespace evverel
         private CalendarPicker calNeedDateTime { get { return this.p2UKhzKieE8; } }
         private Control txtSalesman { get { return this.UCIKLSsnsn6; } }
         private Control txtMerchandiser { get { return this.NjGKL4TQoEF; } }
-        private RadioButton radDeliverWay { get { return this.p4oK6p9Q4TK; } }
-        private RadioButton radPickUpWay { get { return this.CdIK6EhaDOe; } }
+        private RadioButton radDeliverWay { get { return this.radioDelivery; } }
+        private RadioButton radPickUpWay { get { return this.radioPickUp; } }
         private Control txtDeliveryAddress { get { return this.CbJKLxIgdWf; } }
         private Control txtDeliveryContactName { get { return this.nO4KLOG8W9y; } }
         private Control txtDeliveryMobile { get { return this.YYUKLfghZH1; } }
@@ -110,11 +110,11 @@ namespace evverel
         private Control txtPickUpPhone { get { return this.XLiKYtCdLTo; } }
         private Control txtConsignmentRemark { get { return this.GYcKL7Duquo; } }
         private Control txtGoodsName1 { get { return this.IkMKYu7MIhw; } }
-        private Control txtGoodsName2 { get { return this.lg5KYIdYKuA; } }
-        private Control txtGoodsName3 { get { return this.kq9KY8QDbFx; } }
-        private Control txtPackageName1 { get { return this.ewuKYyFFIev; } }
-        private Control txtPackageName2 { get { return this.FrJKYXI5Okl; } }
-        private Control txtPackageName3 { get { return this.te6KYbLu83Z; } }
+        private Control txtGoodsName2 { get { return this.drpGoodsName2; } }
+        private Control txtGoodsName3 { get { return this.drpGoodsName3; } }
+        private Control txtPackageName1 { get { return this.drpPackageName1; } }
+        private Control txtPackageName2 { get { return this.drpPackageName2; } }
+        private Control txtPackageName3 { get { return this.drpPackageName3; } }
         private Control txtQty1 { get { return this.u7bK6Y830gx; } }
         private Control txtQty2 { get { return this.q4jK6hd9oqM; } }
         private Control txtQty3 { get { return this.GI4K6Q3j6Am; } }
@@ -124,7 +124,7 @@ namespace evverel
         private Control txtVolume1 { get { return this.RCHK6JUb7rg; } }
         private Control txtVolume2 { get { return this.F6GK6oAn7yp; } }
         private Control txtVolume3 { get { return this.IZ9K6kbvgiY; } }
-        private Control cmbWeightUnit { get { return this.eKaK6VaXaRg; } }
+        private Control cmbWeightUnit { get { return this.cboWeightUnit; } }
         private Control txtBasicFreightFee { get { return this.oZWK63qGrnF; } }
         private Control txtPickUpFee { get { return this.jnrK6fj1M1A; } }
         private Control txtDefiveryFee { get { return this.i95K6WtCGZH; } }
@@ -176,7 +176,7 @@ namespace evverel
 
         private Panel[] BatchPanels
         {
-            get { return new Panel[] { this.CIGKLJMqPXV, this.OUBK6P8fh9p, this.fkLK689RVml, this.H9lKhGEuhC0, this.AvSKhRpYFDV, this.y3gKhlQQilv, this.ql2KLZR0ckB }; }
+            get { return new Panel[] { this.pnlConsignee, this.pnlTransport, this.pnlGoods, this.pnlFreight, this.pnlCharges, this.pnlOther, this.pnlSign }; }
         }
 
         /// <summary>
@@ -188,8 +188,8 @@ namespace evverel
             {
                 other.Visible = other == panel;
             }
-            this.ShowPan(new Size(size.Width, this.SvNKLNPR1XW.Height), panel);
-            this.SvNKLNPR1XW.Top = panel.Bottom;
+            this.ShowPan(new Size(size.Width, this.pnlButtons.Height), panel);
+            this.pnlButtons.Top = panel.Bottom;
         }
 
         /// <summary>
@@ -197,10 +197,10 @@ namespace evverel
         /// </summary>
         private void PaymethodPanel3Bind()
         {
-            string shown = this.iaiKYkNfOQZ;
-            this.iaiKYkNfOQZ = this.AvSKhRpYFDV.Name;
+            string shown = this.currentSection;
+            this.currentSection = this.pnlCharges.Name;
             this.InitData();
-            this.iaiKYkNfOQZ = shown;
+            this.currentSection = shown;
         }
 
         /// <summary>
@@ -208,7 +208,7 @@ namespace evverel
         /// </summary>
         private void EnterPayWay()
         {
-            foreach (Control box in this.AvSKhRpYFDV.Controls.OfType<TextBox>())
+            foreach (Control box in this.pnlCharges.Controls.OfType<TextBox>())
             {
                 if (box.Text != box.Text.Trim())
                 {
@@ -248,8 +248,8 @@ namespace evverel
 
         #region 货物分区
 
-        private SearchTextBoxDropDown[] GoodsNameBoxes { get { return new SearchTextBoxDropDown[] { this.IkMKYu7MIhw, this.lg5KYIdYKuA, this.kq9KY8QDbFx }; } }
-        private SearchTextBoxDropDown[] PackageBoxes { get { return new SearchTextBoxDropDown[] { this.ewuKYyFFIev, this.FrJKYXI5Okl, this.te6KYbLu83Z }; } }
+        private SearchTextBoxDropDown[] GoodsNameBoxes { get { return new SearchTextBoxDropDown[] { this.IkMKYu7MIhw, this.drpGoodsName2, this.drpGoodsName3 }; } }
+        private SearchTextBoxDropDown[] PackageBoxes { get { return new SearchTextBoxDropDown[] { this.drpPackageName1, this.drpPackageName2, this.drpPackageName3 }; } }
 
         /// <summary>
         /// 三行件数、重量、体积按货物明细填（多于三条的不显示）
@@ -266,7 +266,7 @@ namespace evverel
             }
             if (details != null && details.Count > 0)
             {
-                this.eKaK6VaXaRg.Text = details[0].WeightUnit == "g" ? "克" : "公斤";
+                this.cboWeightUnit.Text = details[0].WeightUnit == "g" ? "克" : "公斤";
             }
         }
 
@@ -283,7 +283,7 @@ namespace evverel
             }
             this.InitUIPackageDetail(details);
             // 只显示运单已有的货物行（至少一行）
-            Control[,] rows = new Control[,] { { this.IkMKYu7MIhw, this.ewuKYyFFIev, this.u7bK6Y830gx, this.MAtK66H0FO6, this.RCHK6JUb7rg }, { this.lg5KYIdYKuA, this.FrJKYXI5Okl, this.q4jK6hd9oqM, this.d2KK6LDg1Yf, this.F6GK6oAn7yp }, { this.kq9KY8QDbFx, this.te6KYbLu83Z, this.GI4K6Q3j6Am, this.kNSK6RdCPqP, this.IZ9K6kbvgiY } };
+            Control[,] rows = new Control[,] { { this.IkMKYu7MIhw, this.drpPackageName1, this.u7bK6Y830gx, this.MAtK66H0FO6, this.RCHK6JUb7rg }, { this.drpGoodsName2, this.drpPackageName2, this.q4jK6hd9oqM, this.d2KK6LDg1Yf, this.F6GK6oAn7yp }, { this.drpGoodsName3, this.drpPackageName3, this.GI4K6Q3j6Am, this.kNSK6RdCPqP, this.IZ9K6kbvgiY } };
             for (int i = 1; i < 3; i++)
             {
                 for (int j = 0; j < 5; j++)
@@ -299,9 +299,9 @@ namespace evverel
         private List<Control> GetHandDropDownItems()
         {
             List<Control> items = new List<Control>();
-            if (this.FGYKYslo81H != null && this.FGYKYslo81H.ConsignmentNoteDetailList != null)
+            if (this.editingNote != null && this.editingNote.ConsignmentNoteDetailList != null)
             {
-                foreach (string packageName in this.FGYKYslo81H.ConsignmentNoteDetailList.Select(d => d.PackageName).Where(p => !string.IsNullOrEmpty(p)).Distinct())
+                foreach (string packageName in this.editingNote.ConsignmentNoteDetailList.Select(d => d.PackageName).Where(p => !string.IsNullOrEmpty(p)).Distinct())
                 {
                     DropDownItemControl item = new DropDownItemControl();
                     item.ItemText = packageName;
@@ -325,11 +325,11 @@ namespace evverel
         }
 
         private void HandDropDown1_SetControlData() { this.SetHandDropDownText(this.IkMKYu7MIhw); }
-        private void HandDropDown2_SetControlData() { this.SetHandDropDownText(this.lg5KYIdYKuA); }
-        private void HandDropDown3_SetControlData() { this.SetHandDropDownText(this.kq9KY8QDbFx); }
-        private void HandDropDown4_SetControlData() { this.SetHandDropDownText(this.ewuKYyFFIev); }
-        private void HandDropDown5_SetControlData() { this.SetHandDropDownText(this.FrJKYXI5Okl); }
-        private void HandDropDown6_SetControlData() { this.SetHandDropDownText(this.te6KYbLu83Z); }
+        private void HandDropDown2_SetControlData() { this.SetHandDropDownText(this.drpGoodsName2); }
+        private void HandDropDown3_SetControlData() { this.SetHandDropDownText(this.drpGoodsName3); }
+        private void HandDropDown4_SetControlData() { this.SetHandDropDownText(this.drpPackageName1); }
+        private void HandDropDown5_SetControlData() { this.SetHandDropDownText(this.drpPackageName2); }
+        private void HandDropDown6_SetControlData() { this.SetHandDropDownText(this.drpPackageName3); }
 
         /// <summary>
         /// 货物明细的副本（改动不落到原运单上）
@@ -384,13 +384,13 @@ namespace evverel
         /// </summary>
         private void _changeConfrim(object sender, EventArgs e)
         {
-            this.vBNKYGkDZyt = true;
-            this.yS8KLXRantc.Enabled = this.fjyKLbH1Eil.Enabled = true;
+            this.hasUnsavedChanges = true;
+            this.btnSave.Enabled = this.btnReturn.Enabled = true;
         }
 
         private void _handTextBox_TextChanged(object sender, EventArgs e)
         {
-            this.vVyKY5yC7dD = true;
+            this.isWeightOrConsigneeChanged = true;
             this._changeConfrim(sender, e);
         }
 
@@ -416,8 +416,8 @@ namespace evverel
         /// </summary>
         private void YesDistributionMode_CheckedChanged(object sender, EventArgs e)
         {
-            bool delivery = this.p4oK6p9Q4TK.Checked;
-            this.o0wK6GqgAmB.Text = delivery ? "送货地址" : "提货地址";
+            bool delivery = this.radioDelivery.Checked;
+            this.lblAddressCaption.Text = delivery ? "送货地址" : "提货地址";
             this.CbJKLxIgdWf.Enabled = this.nO4KLOG8W9y.Enabled = this.YYUKLfghZH1.Enabled = delivery;
             this.UpmKYwicPXY.Enabled = this.XLiKYtCdLTo.Enabled = !delivery;
             this._changeConfrim(sender, e);
@@ -434,7 +434,7 @@ namespace evverel
         private void txb_Comsigner_TextChanged(object sender, EventArgs e)
         {
             this._changeConfrim(sender, e);
-            this.vVyKY5yC7dD = true;
+            this.isWeightOrConsigneeChanged = true;
             // 选中的客户名写进框时不再查
             CustomerInfoDropDownItemControl chosen = this.fRvKYvRNegR.ReturnControl as CustomerInfoDropDownItemControl;
             if (!this.fRvKYvRNegR.IsAuto && this.fRvKYvRNegR.Text.Trim().Length > 1 && (chosen == null || chosen.ShipperName != this.fRvKYvRNegR.Text))
@@ -479,18 +479,18 @@ namespace evverel
         /// </summary>
         private void _btn_preservation_Click(object sender, EventArgs e)
         {
-            if (this.FGYKYslo81H == null)
+            if (this.editingNote == null)
             {
                 return;
             }
-            if (this.fkLK689RVml.Visible && this.IkMKYu7MIhw != null)
+            if (this.pnlGoods.Visible && this.IkMKYu7MIhw != null)
             {
                 if (this.CheckControlTextIsEmpty())
                 {
                     return;
                 }
             }
-            this.SaveNoteBelongs(this.iaiKYkNfOQZ);
+            this.SaveNoteBelongs(this.currentSection);
         }
 
         /// <summary>
@@ -500,16 +500,16 @@ namespace evverel
         {
             string updateInfo;
             this.VerifyInfo(out updateInfo);
-            if (this.fkLK689RVml.Visible && this.IkMKYu7MIhw != null)
+            if (this.pnlGoods.Visible && this.IkMKYu7MIhw != null)
             {
                 List<ConsignmentNoteDetailDTO> details = this.SetConsignmentNoteDetailList(noteType);
-                this.FGYKYslo81H.ConsignmentNoteDetailList = details;
-                this.FGYKYslo81H.GoodsName = string.Join("，", details.Select(d => d.GoodsName));
-                this.FGYKYslo81H.TotalQuantity = details.Aggregate((int?)null, (sum, d) => SetControlStyle.CalculateToInt(d.Quantity, sum));
-                this.FGYKYslo81H.TotalWeight = details.Aggregate((decimal?)null, (sum, d) => SetControlStyle.CalculateToDecimal(d.Weight, sum));
-                this.FGYKYslo81H.TotalVolume = details.Aggregate((decimal?)null, (sum, d) => SetControlStyle.CalculateToDecimal(d.Volume, sum));
+                this.editingNote.ConsignmentNoteDetailList = details;
+                this.editingNote.GoodsName = string.Join("，", details.Select(d => d.GoodsName));
+                this.editingNote.TotalQuantity = details.Aggregate((int?)null, (sum, d) => SetControlStyle.CalculateToInt(d.Quantity, sum));
+                this.editingNote.TotalWeight = details.Aggregate((decimal?)null, (sum, d) => SetControlStyle.CalculateToDecimal(d.Weight, sum));
+                this.editingNote.TotalVolume = details.Aggregate((decimal?)null, (sum, d) => SetControlStyle.CalculateToDecimal(d.Volume, sum));
             }
-            if (string.IsNullOrEmpty(updateInfo) && !this.vBNKYGkDZyt)
+            if (string.IsNullOrEmpty(updateInfo) && !this.hasUnsavedChanges)
             {
                 new OperateTipForm("提示", "运单没有修改", true, false).ShowDialog(this);
                 return;
@@ -518,8 +518,8 @@ namespace evverel
             remark.ChangeDetail = updateInfo;
             remark.ChangeDataType = noteType;
             remark.CompanyUserId = StaticDatas.CompanyUserId;
-            remark.ConsignmentNoteId = this.FGYKYslo81H.ConsignmentNoteId;
-            remark.ConsignmentNoteNumber = this.FGYKYslo81H.ConsignmentNoteNumber;
+            remark.ConsignmentNoteId = this.editingNote.ConsignmentNoteId;
+            remark.ConsignmentNoteNumber = this.editingNote.ConsignmentNoteNumber;
             remark.InputTime = new DateTime?(StaticDatas.EnvironmentDateTime);
             remark.RemarkType = (short)StateEnum.RemarkType.ChangeRemark;
             remark.StaffEeid = StaticDatas.StaffEeId;
@@ -527,8 +527,8 @@ namespace evverel
             remark.StaffName = StaticDatas.StaffName;
             remark.StationId = StaticDatas.InputStationId;
             remark.StationName = StaticDatas.InputStationName;
-            this.yS8KLXRantc.Enabled = false;
-            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.ModifyConsignmentNote2, this, new object[] { this.FGYKYslo81H, remark }));
+            this.btnSave.Enabled = false;
+            MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.request, EnumUIDataType.ModifyConsignmentNote2, this, new object[] { this.editingNote, remark }));
         }
 
         /// <summary>
@@ -564,17 +564,17 @@ namespace evverel
             switch (msg.BussinessType)
             {
                 case EnumUIDataType.ModifyConsignmentNote2:
-                    this.yS8KLXRantc.Enabled = true;
+                    this.btnSave.Enabled = true;
                     if (msg.Resut != 200)
                     {
                         DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, msg, this.FindForm());
                         return;
                     }
-                    this.vBNKYGkDZyt = this.vVyKY5yC7dD = false;
-                    if (this.FGYKYslo81H.Locker != null)
+                    this.hasUnsavedChanges = this.isWeightOrConsigneeChanged = false;
+                    if (this.editingNote.Locker != null)
                     {
-                        new OperateLocker().UnLockNote(this.FGYKYslo81H.Locker.ResourcesOccupiedId);
-                        this.FGYKYslo81H.Locker = null;
+                        new OperateLocker().UnLockNote(this.editingNote.Locker.ResourcesOccupiedId);
+                        this.editingNote.Locker = null;
                     }
                     new OperateTipForm("提示", "运单修改已保存", true, false).ShowDialog(this);
                     if (this.ParentForm != null)

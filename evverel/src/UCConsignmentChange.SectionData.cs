@@ -16,7 +16,7 @@ namespace evverel
         {
             // The section key picks which group of fields is filled. A key that matches no case
             // leaves every field untouched.
-            switch (iaiKYkNfOQZ)
+            switch (currentSection)
             {
                 case "OOOO00": //收件人、收件人电话信息
                     // The receiver box is built on the first call only. Later calls reuse it, so
@@ -38,7 +38,7 @@ namespace evverel
                         this.fRvKYvRNegR.SetControlDataEventHandler += new SetControlDataDelegate(this.MinghuiCboReceiver_SetControlDataEventHandler);
                         // The box is added in code, so it goes into the container here and is
                         // brought to the front to draw over any control at the same place.
-                        this.CIGKLJMqPXV.Controls.Add(this.fRvKYvRNegR);
+                        this.pnlConsignee.Controls.Add(this.fRvKYvRNegR);
                         this.fRvKYvRNegR.BringToFront();
                     }
                     // Unhook the handler while the stored name is written, so loading the record
@@ -47,13 +47,13 @@ namespace evverel
                     this.fRvKYvRNegR.TextChanged -= new System.EventHandler(this.MinghuiCboReceiver_TextChanged);
                     // string.Format with "{0}" turns a null field into an empty string instead of
                     // throwing. The same pattern is used for every text field below.
-                    this.fRvKYvRNegR.Text = string.Format("{0}", FGYKYslo81H.ConsigneeName);
+                    this.fRvKYvRNegR.Text = string.Format("{0}", editingNote.ConsigneeName);
                     this.fRvKYvRNegR.TextChanged += new System.EventHandler(this.MinghuiCboReceiver_TextChanged);
                     this.fRvKYvRNegR.IsFocusShowDropdown = true;
-                    this.JIHKL6cPBTR.Text = string.Format("{0}", FGYKYslo81H.ContactName);
-                    this.XJ7KLLTsxi4.Text = string.Format("{0}", FGYKYslo81H.ContactMobile);
-                    this.CYPKLVpv113.Text = string.Format("{0}", FGYKYslo81H.ContactPhone);
-                    this.VP1KLg1Jfu1.Text = string.Format("{0}", FGYKYslo81H.ContactAddress);
+                    this.JIHKL6cPBTR.Text = string.Format("{0}", editingNote.ContactName);
+                    this.XJ7KLLTsxi4.Text = string.Format("{0}", editingNote.ContactMobile);
+                    this.CYPKLVpv113.Text = string.Format("{0}", editingNote.ContactPhone);
+                    this.VP1KLg1Jfu1.Text = string.Format("{0}", editingNote.ContactAddress);
                     break;
                 case "OOOO01": //始发、到达营业网点及快递员、客户地址
                     //到达营业网点及快递员
@@ -63,121 +63,121 @@ namespace evverel
                     // the enum is converted to int and then to string before comparing. For
                     // example, an enum value of 2 matches "2". A type that matches none of the
                     // three branches leaves the outlet as reset.
-                    if (xOne.ToString().Equals(FGYKYslo81H.BusinessType))
+                    if (xOne.ToString().Equals(editingNote.BusinessType))
                     {
                         this.cmbArrivalOutlets.Text = "龙兴";
-                        this.cmbArrivalStationName.Text = string.Format("{0}", FGYKYslo81H.ArrivalStationName);
+                        this.cmbArrivalStationName.Text = string.Format("{0}", editingNote.ArrivalStationName);
                     }
                     else
                     {
                         int xTwo = Convert.ToInt32(EvveRel.Application.MainBoundedContext.DTO.StateEnum.BusinessType.Express);
-                        if (xTwo.ToString().Equals(FGYKYslo81H.BusinessType))
+                        if (xTwo.ToString().Equals(editingNote.BusinessType))
                         {
                             this.cmbArrivalOutlets.Text = "石沙湾";
                         }
                         else
                         {
                             int xThree = Convert.ToInt32(EvveRel.Application.MainBoundedContext.DTO.StateEnum.BusinessType.Air);
-                            if (xThree.ToString().Equals(FGYKYslo81H.BusinessType))
+                            if (xThree.ToString().Equals(editingNote.BusinessType))
                             {
                                 this.cmbArrivalOutlets.Text = "机场";
                             }
                         }
                     }
 
-                    this.rMjKLzjuN9p.Text = string.Format("{0}", FGYKYslo81H.StartLocation);
-                    this.Vu9KL0TtMa5.Text = string.Format("{0}", FGYKYslo81H.ArrivalLocation);
-                    this.NjcKLitELJh.Text = string.Format("{0}", FGYKYslo81H.TagNumber);
-                    if (FGYKYslo81H.ConsignmentDate.HasValue)
-                        this.p2UKhzKieE8.SelectDate = Convert.ToDateTime(FGYKYslo81H.ConsignmentDate);
+                    this.rMjKLzjuN9p.Text = string.Format("{0}", editingNote.StartLocation);
+                    this.Vu9KL0TtMa5.Text = string.Format("{0}", editingNote.ArrivalLocation);
+                    this.NjcKLitELJh.Text = string.Format("{0}", editingNote.TagNumber);
+                    if (editingNote.ConsignmentDate.HasValue)
+                        this.p2UKhzKieE8.SelectDate = Convert.ToDateTime(editingNote.ConsignmentDate);
                     else
-                        this.p2UKhzKieE8.SelectDate = Convert.ToDateTime(FGYKYslo81H.ConsignmentDate);
+                        this.p2UKhzKieE8.SelectDate = Convert.ToDateTime(editingNote.ConsignmentDate);
                     //录入员
-                    this.UCIKLSsnsn6.Text = string.Format("{0}", FGYKYslo81H.SalesmanName);
+                    this.UCIKLSsnsn6.Text = string.Format("{0}", editingNote.SalesmanName);
 
                     //开单员
-                    this.NjGKL4TQoEF.Text = string.Format("{0}", FGYKYslo81H.MerchandiserName);
+                    this.NjGKL4TQoEF.Text = string.Format("{0}", editingNote.MerchandiserName);
 
                     //货物送货方式
                     int xxOne = Convert.ToInt32(EvveRel.Application.MainBoundedContext.DTO.StateEnum.GoodsDeliveryWay.Custody);
                     // GoodsDeliveryWay uses the same integer-as-text encoding. A value matching
                     // neither option changes no radio or address fields.
-                    if (xxOne.ToString() == FGYKYslo81H.GoodsDeliveryWay)
+                    if (xxOne.ToString() == editingNote.GoodsDeliveryWay)
                     {
                         // The handler is detached around the programmatic Checked change. This
                         // keeps loading the delivery method from running the user-driven toggle
                         // logic.
-                        this.p4oK6p9Q4TK.CheckedChanged -= new System.EventHandler(this.YesDistributionMode_CheckedChanged);
-                        this.p4oK6p9Q4TK.Checked = true;
-                        this.p4oK6p9Q4TK.CheckedChanged += new System.EventHandler(this.YesDistributionMode_CheckedChanged);
+                        this.radioDelivery.CheckedChanged -= new System.EventHandler(this.YesDistributionMode_CheckedChanged);
+                        this.radioDelivery.Checked = true;
+                        this.radioDelivery.CheckedChanged += new System.EventHandler(this.YesDistributionMode_CheckedChanged);
 
                         // The label switches between delivery and pick-up wording so the shared
                         // address caption matches the chosen method.
-                        this.o0wK6GqgAmB.Text = "送货地址";
-                        this.CbJKLxIgdWf.Text = string.Format("{0}", FGYKYslo81H.DeliveryAddress);
-                        this.nO4KLOG8W9y.Text = string.Format("{0}", FGYKYslo81H.DeliveryContactName);
-                        this.YYUKLfghZH1.Text = string.Format("{0}", FGYKYslo81H.DeliveryContactMobile);
+                        this.lblAddressCaption.Text = "送货地址";
+                        this.CbJKLxIgdWf.Text = string.Format("{0}", editingNote.DeliveryAddress);
+                        this.nO4KLOG8W9y.Text = string.Format("{0}", editingNote.DeliveryContactName);
+                        this.YYUKLfghZH1.Text = string.Format("{0}", editingNote.DeliveryContactMobile);
                         // Bring the delivery fields forward so they show over the pick-up fields
                         // that occupy the same area.
                         this.CbJKLxIgdWf.BringToFront();
                         this.YYUKLfghZH1.BringToFront();
                     }
-                    else if ((Convert.ToInt32(EvveRel.Application.MainBoundedContext.DTO.StateEnum.GoodsDeliveryWay.CustomerToSelf)).GetHashCode().ToString() == FGYKYslo81H.GoodsDeliveryWay)
+                    else if ((Convert.ToInt32(EvveRel.Application.MainBoundedContext.DTO.StateEnum.GoodsDeliveryWay.CustomerToSelf)).GetHashCode().ToString() == editingNote.GoodsDeliveryWay)
                     {
                         // Same detach and re-attach pattern around setting the radio state while
                         // loading.
-                        this.p4oK6p9Q4TK.CheckedChanged -= new System.EventHandler(this.YesDistributionMode_CheckedChanged);
-                        this.CdIK6EhaDOe.Checked = true;
-                        this.p4oK6p9Q4TK.CheckedChanged += new System.EventHandler(this.YesDistributionMode_CheckedChanged);
+                        this.radioDelivery.CheckedChanged -= new System.EventHandler(this.YesDistributionMode_CheckedChanged);
+                        this.radioPickUp.Checked = true;
+                        this.radioDelivery.CheckedChanged += new System.EventHandler(this.YesDistributionMode_CheckedChanged);
 
-                        this.o0wK6GqgAmB.Text = "提货地址";//客户自提   
-                        this.UpmKYwicPXY.Text = string.Format("{0}", FGYKYslo81H.PickUpAddress);
-                        this.XLiKYtCdLTo.Text = string.Format("{0}", FGYKYslo81H.PickUpPhone);
+                        this.lblAddressCaption.Text = "提货地址";//客户自提   
+                        this.UpmKYwicPXY.Text = string.Format("{0}", editingNote.PickUpAddress);
+                        this.XLiKYtCdLTo.Text = string.Format("{0}", editingNote.PickUpPhone);
                         // Bring the pick-up phone forward over the delivery fields for the
                         // self-pickup case.
                         this.XLiKYtCdLTo.BringToFront();
 
                     }
-                    this.GYcKL7Duquo.Text = string.Format("{0}", FGYKYslo81H.ConsignmentRemark);
+                    this.GYcKL7Duquo.Text = string.Format("{0}", editingNote.ConsignmentRemark);
                     break;
                 case "OOOO02": //快递公司、快递单号、总件数、重量、体积
                     // Package rows are built from the detail list of the record.
-                    InitUIPackageDetail(FGYKYslo81H.ConsignmentNoteDetailList);                 
+                    InitUIPackageDetail(editingNote.ConsignmentNoteDetailList);                 
                     break;
                 case "OOOO03": //运费信息
-                    this.oZWK63qGrnF.Text = string.Format("{0}", FGYKYslo81H.BasicFreightFee);
-                    this.jnrK6fj1M1A.Text = string.Format("{0}", FGYKYslo81H.PickUpFee);
-                    this.i95K6WtCGZH.Text = string.Format("{0}", FGYKYslo81H.DeliveryCharge);
-                    this.SroKhtfE0nw.Text = string.Format("{0}", FGYKYslo81H.OtherFee);
-                    this.aU0K6zXPiKv.Text = string.Format("{0}", FGYKYslo81H.TotalDeclaredValue);
-                    this.MSdK60lMb1d.Text = string.Format("{0}", FGYKYslo81H.TotalValueInsuredTransport);
-                    this.zwlK6iHvyrB.Text = string.Format("{0}", FGYKYslo81H.CollectionGoodsPayment);
+                    this.oZWK63qGrnF.Text = string.Format("{0}", editingNote.BasicFreightFee);
+                    this.jnrK6fj1M1A.Text = string.Format("{0}", editingNote.PickUpFee);
+                    this.i95K6WtCGZH.Text = string.Format("{0}", editingNote.DeliveryCharge);
+                    this.SroKhtfE0nw.Text = string.Format("{0}", editingNote.OtherFee);
+                    this.aU0K6zXPiKv.Text = string.Format("{0}", editingNote.TotalDeclaredValue);
+                    this.MSdK60lMb1d.Text = string.Format("{0}", editingNote.TotalValueInsuredTransport);
+                    this.zwlK6iHvyrB.Text = string.Format("{0}", editingNote.CollectionGoodsPayment);
                     // Flags are stored as the string "1". Any other value, including null, leaves
                     // the box unchecked.
-                    cR4KhBHOfQu.Checked = FGYKYslo81H.IsIntermediary == "1";
-                    this.mcoKhDXxDEw.Text = string.Format("{0}", FGYKYslo81H.IntermediaryFee);
+                    cR4KhBHOfQu.Checked = editingNote.IsIntermediary == "1";
+                    this.mcoKhDXxDEw.Text = string.Format("{0}", editingNote.IntermediaryFee);
                     // The intermediary fee is shown only when the intermediary flag is set.
                     this.mcoKhDXxDEw.Visible = cR4KhBHOfQu.Checked;
                     break;
                 case "OOOO04":  //收费信息
-                    this.PTsKhUDj9a5.Text = string.Format("{0}", FGYKYslo81H.GetReceiptPay);
-                    this.dwlKhqqGNVL.Text = string.Format("{0}", FGYKYslo81H.MonthlyStatement);
-                    this.m5nKhbbGt3N.Text = string.Format("{0}", FGYKYslo81H.PickUpPay);
-                    this.xKNKhyKG0Ha.Text = string.Format("{0}", FGYKYslo81H.DebtPay);
+                    this.PTsKhUDj9a5.Text = string.Format("{0}", editingNote.GetReceiptPay);
+                    this.dwlKhqqGNVL.Text = string.Format("{0}", editingNote.MonthlyStatement);
+                    this.m5nKhbbGt3N.Text = string.Format("{0}", editingNote.PickUpPay);
+                    this.xKNKhyKG0Ha.Text = string.Format("{0}", editingNote.DebtPay);
                     break;
                 case "OOOO05": //其它信息
                     {
                         // Each of these flags is checked only when its stored text is exactly "1".
-                        this.dSsKhLrq52I.Checked = FGYKYslo81H.IsUrgentTransport == "1";
-                        this.XxfKh6lKEct.Checked = FGYKYslo81H.IsNotificationDelivery == "1";
-                        this.ldZKhj8mMSb.Checked = FGYKYslo81H.IsPaymentReceiptDelivery == "1";
-                        int? number = FGYKYslo81H.ReceiptQuantity;
+                        this.dSsKhLrq52I.Checked = editingNote.IsUrgentTransport == "1";
+                        this.XxfKh6lKEct.Checked = editingNote.IsNotificationDelivery == "1";
+                        this.ldZKhj8mMSb.Checked = editingNote.IsPaymentReceiptDelivery == "1";
+                        int? number = editingNote.ReceiptQuantity;
                         // A null receipt quantity means no receipt is requested, so the box is
                         // cleared and the quantity field is hidden.
                         if (number != null)
                         {
                             this.erPKhCEheUZ.Checked = true;
-                            this.IU3KhJFdDfJ.Text = string.Format("{0}", FGYKYslo81H.ReceiptQuantity);
+                            this.IU3KhJFdDfJ.Text = string.Format("{0}", editingNote.ReceiptQuantity);
                         }
                         else
                         {
@@ -185,26 +185,26 @@ namespace evverel
                             this.IU3KhJFdDfJ.Visible = false;
                         }
                      
-                        this.AgtKhggyWmM.Text = string.Format("{0}", FGYKYslo81H.ReceiptNumber);
-                        this.foBKhhdOFoq.Checked = FGYKYslo81H.IsInvoice == "1";
+                        this.AgtKhggyWmM.Text = string.Format("{0}", editingNote.ReceiptNumber);
+                        this.foBKhhdOFoq.Checked = editingNote.IsInvoice == "1";
                         // Invoice amount and applicant are filled only for invoiced waybills.
                         // Otherwise they and two related controls are hidden.
                         if(foBKhhdOFoq.Checked)
                         {
-                          this.RNqKhN8KuMo.Text = string.Format("{0}", FGYKYslo81H.InvoiceAmount);
-                          this.cPWKhEvF896.Text = string.Format("{0}", FGYKYslo81H.InvoiceApplicant);
+                          this.RNqKhN8KuMo.Text = string.Format("{0}", editingNote.InvoiceAmount);
+                          this.cPWKhEvF896.Text = string.Format("{0}", editingNote.InvoiceApplicant);
                         }
                         else
                         {
-                          this.RNqKhN8KuMo.Visible = this.cPWKhEvF896.Visible = this.y44KhplAZSH.Visible = this.kL4KhPeUSdK.Visible = false;
+                          this.RNqKhN8KuMo.Visible = this.cPWKhEvF896.Visible = this.lblInvoiceAmount.Visible = this.lblInvoiceApplicant.Visible = false;
                         }
                         break;
                     }
                 case "OOOO06":  //签名和签收情况
                     //签收情况
 
-                    this.tgAKhMnaxe6.Text = string.Format("{0}", FGYKYslo81H.SignCertificateName);
-                    this.VOIKhHXPtA7.Text = string.Format("{0}", FGYKYslo81H.OtherDeliveryAgreement);
+                    this.tgAKhMnaxe6.Text = string.Format("{0}", editingNote.SignCertificateName);
+                    this.VOIKhHXPtA7.Text = string.Format("{0}", editingNote.OtherDeliveryAgreement);
                     break;
 
                 default:

@@ -33,12 +33,12 @@ namespace evverel
             var checkBox = sender as XCheckBox;
             // Any change check box marks the screen as having unsaved input. The tab switch
             // handler reads this to decide whether to prompt.
-            this.vBNKYGkDZyt = true;
+            this.hasUnsavedChanges = true;
             // The two action buttons are enabled together, and only when both are off. If only one
             // is enabled, it is left alone.
-            if (!this.yS8KLXRantc.Enabled && !this.fjyKLbH1Eil.Enabled)
+            if (!this.btnSave.Enabled && !this.btnReturn.Enabled)
             {
-                this.yS8KLXRantc.Enabled = (this.fjyKLbH1Eil.Enabled = true);
+                this.btnSave.Enabled = (this.btnReturn.Enabled = true);
             }
             string name;
             if ((name = checkBox.Name) != null)
@@ -53,7 +53,7 @@ namespace evverel
                         {
                             // The four item-insurance fields share one visibility, which follows
                             // the check box state.
-                            this.RNqKhN8KuMo.Visible = (this.cPWKhEvF896.Visible = (this.y44KhplAZSH.Visible = (this.kL4KhPeUSdK.Visible = checkBox.Checked)));
+                            this.RNqKhN8KuMo.Visible = (this.cPWKhEvF896.Visible = (this.lblInvoiceAmount.Visible = (this.lblInvoiceApplicant.Visible = checkBox.Checked)));
                             return;
                         }
                         return;
@@ -70,7 +70,7 @@ namespace evverel
         private void _tabItem_TabItemClick(object sender, EventArgs e)
         {
             // Tab clicks are ignored until a shipment is loaded. Every panel binds from it.
-            if (this.FGYKYslo81H == null)
+            if (this.editingNote == null)
             {
                 return;
             }
@@ -80,7 +80,7 @@ namespace evverel
             this.CWEKhSmZ1m0.Visible = false;
             // The dirty flag is set by the change check boxes. Switching tabs while it is set asks
             // the user first, because showing another panel drops the unsaved input.
-            if (this.vBNKYGkDZyt)
+            if (this.hasUnsavedChanges)
             {
                 OperateTipForm operateTipForm = new OperateTipForm("提示", " 当前操作尚未保存，如果切换选项卡将丢失当前操作，是否继续执行当前操作？", true, true);
                 DialogResult dialogResult = operateTipForm.ShowDialog(this);
@@ -96,7 +96,7 @@ namespace evverel
                 // cleared only after the switch.
                 this.PaymethodPanel3Bind();
                 ((TabItemButton)sender).OnItemClick();
-                this.vBNKYGkDZyt = false;
+                this.hasUnsavedChanges = false;
             }
             else
             {
@@ -109,12 +109,12 @@ namespace evverel
             // default tab state before the selected tab's panel is shown. Each panel then starts
             // from the same baseline.
             this.YoBKYDNN25F = false;
-            this.SvNKLNPR1XW.Visible = (this.AxJKLkLPL1X.Visible = (this.vvJKhx3QoFV.Visible = (this.g6bKLyCqual.Visible = true)));
+            this.pnlButtons.Visible = (this.AxJKLkLPL1X.Visible = (this.vvJKhx3QoFV.Visible = (this.g6bKLyCqual.Visible = true)));
             this.ngxKh3Oh9Zq.Visible = false;
             // The two action buttons are disabled after any tab switch. A change check box or edit
             // enables them again.
-            this.yS8KLXRantc.Enabled = (this.fjyKLbH1Eil.Enabled = false);
-            foreach (Control control in this.sZ6KL5Vwxqx.Controls)
+            this.btnSave.Enabled = (this.btnReturn.Enabled = false);
+            foreach (Control control in this.pnlTabs.Controls)
             {
                 if (control.GetType() == typeof(TabItemButton))
                 {
@@ -137,22 +137,22 @@ namespace evverel
                                 case "_tabItemPlan":
                                     // Each tab shows its own panel at a fixed width of 789; only
                                     // the height differs per change type.
-                                    this.ShowBatchPanel(new Size(789, 236), this.CIGKLJMqPXV);
+                                    this.ShowBatchPanel(new Size(789, 236), this.pnlConsignee);
                                     break;
                                 case "_tabItemReceipt":
-                                    this.ShowBatchPanel(new Size(789, 67), this.ql2KLZR0ckB);
+                                    this.ShowBatchPanel(new Size(789, 67), this.pnlSign);
                                     break;
                                 case "_tabItemHand":
-                                    this.ShowBatchPanel(new Size(789, 179), this.fkLK689RVml);
+                                    this.ShowBatchPanel(new Size(789, 179), this.pnlGoods);
                                     // The drop-downs on this panel are created once, on the first
                                     // visit to this tab, and then reused. Each one is guarded by
                                     // its own null check, so events are never attached twice to
                                     // the same box.
-                                    if (this.FGYKYslo81H != null)
+                                    if (this.editingNote != null)
                                     {
                                         // Layout is suspended while up to six controls are added,
                                         // so the panel lays out once when ResumeLayout runs.
-                                        this.fkLK689RVml.SuspendLayout();
+                                        this.pnlGoods.SuspendLayout();
                                         if (this.IkMKYu7MIhw == null)
                                         {
                                             this.IkMKYu7MIhw = new SearchTextBoxDropDown(new Size(150, 100), 20);
@@ -172,7 +172,7 @@ namespace evverel
                                             this.IkMKYu7MIhw.Size = new Size(125, 23);
                                             this.IkMKYu7MIhw.SetSkin(Resources.ico_sinceTheTransporScollbar_up, Resources.ico_sinceTheTransporScollbar_down, Resources.ico_sinceTheTransporScollbar_thumb, Resources.ico_sinceTheTransporScollbar_background);
                                             this.IkMKYu7MIhw.Location = new Point(86, 47);
-                                            this.fkLK689RVml.Controls.Add(this.IkMKYu7MIhw);
+                                            this.pnlGoods.Controls.Add(this.IkMKYu7MIhw);
                                             if (this.IkMKYu7MIhw != null)
                                             {
                                                 // The first three boxes take decimal input and mark
@@ -184,157 +184,157 @@ namespace evverel
                                                 this.IkMKYu7MIhw.SetControlDataEventHandler += this.HandDropDown1_SetControlData;
                                             }
                                         }
-                                        if (this.lg5KYIdYKuA == null)
+                                        if (this.drpGoodsName2 == null)
                                         {
-                                            this.lg5KYIdYKuA = new SearchTextBoxDropDown(new Size(150, 100), 20);
-                                            this.lg5KYIdYKuA.ReadOnly = false;
-                                            this.lg5KYIdYKuA.Parent = this.ParentForm;
-                                            this.lg5KYIdYKuA.IsDropDownAutoClose = true;
-                                            this.lg5KYIdYKuA.AutoClose = false;
-                                            this.lg5KYIdYKuA.ForeColor = ColorManager.DataGridView_ForeColor;
-                                            this.lg5KYIdYKuA.SelectItemBackColor = ColorManager.SinceTheTransportBusiness_ToolStriptHeaderColor;
-                                            this.lg5KYIdYKuA.DropDownLocation = new Point(1, this.lg5KYIdYKuA.Height + 1);
-                                            this.lg5KYIdYKuA.Margin = new Padding(1, 1, 0, 0);
-                                            this.lg5KYIdYKuA.BorderColor = (this.lg5KYIdYKuA.BackColor = Color.White);
-                                            this.lg5KYIdYKuA.TabIndex = 0;
-                                            this.lg5KYIdYKuA.BorderStyle = BorderStyle.Fixed3D;
-                                            this.lg5KYIdYKuA.Size = new Size(125, 23);
-                                            this.lg5KYIdYKuA.SetSkin(Resources.ico_sinceTheTransporScollbar_up, Resources.ico_sinceTheTransporScollbar_down, Resources.ico_sinceTheTransporScollbar_thumb, Resources.ico_sinceTheTransporScollbar_background);
-                                            this.lg5KYIdYKuA.Location = new Point(86, 76);
-                                            this.fkLK689RVml.Controls.Add(this.lg5KYIdYKuA);
-                                            if (this.lg5KYIdYKuA != null)
+                                            this.drpGoodsName2 = new SearchTextBoxDropDown(new Size(150, 100), 20);
+                                            this.drpGoodsName2.ReadOnly = false;
+                                            this.drpGoodsName2.Parent = this.ParentForm;
+                                            this.drpGoodsName2.IsDropDownAutoClose = true;
+                                            this.drpGoodsName2.AutoClose = false;
+                                            this.drpGoodsName2.ForeColor = ColorManager.DataGridView_ForeColor;
+                                            this.drpGoodsName2.SelectItemBackColor = ColorManager.SinceTheTransportBusiness_ToolStriptHeaderColor;
+                                            this.drpGoodsName2.DropDownLocation = new Point(1, this.drpGoodsName2.Height + 1);
+                                            this.drpGoodsName2.Margin = new Padding(1, 1, 0, 0);
+                                            this.drpGoodsName2.BorderColor = (this.drpGoodsName2.BackColor = Color.White);
+                                            this.drpGoodsName2.TabIndex = 0;
+                                            this.drpGoodsName2.BorderStyle = BorderStyle.Fixed3D;
+                                            this.drpGoodsName2.Size = new Size(125, 23);
+                                            this.drpGoodsName2.SetSkin(Resources.ico_sinceTheTransporScollbar_up, Resources.ico_sinceTheTransporScollbar_down, Resources.ico_sinceTheTransporScollbar_thumb, Resources.ico_sinceTheTransporScollbar_background);
+                                            this.drpGoodsName2.Location = new Point(86, 76);
+                                            this.pnlGoods.Controls.Add(this.drpGoodsName2);
+                                            if (this.drpGoodsName2 != null)
                                             {
-                                                this.lg5KYIdYKuA.TextChanged += this._changeConfrim;
-                                                this.lg5KYIdYKuA.KeyPress += this._decimal_KeyPress;
-                                                this.lg5KYIdYKuA.SetControlDataEventHandler += this.HandDropDown2_SetControlData;
+                                                this.drpGoodsName2.TextChanged += this._changeConfrim;
+                                                this.drpGoodsName2.KeyPress += this._decimal_KeyPress;
+                                                this.drpGoodsName2.SetControlDataEventHandler += this.HandDropDown2_SetControlData;
                                             }
                                         }
-                                        if (this.kq9KY8QDbFx == null)
+                                        if (this.drpGoodsName3 == null)
                                         {
-                                            this.kq9KY8QDbFx = new SearchTextBoxDropDown(new Size(150, 100), 20);
-                                            this.kq9KY8QDbFx.ReadOnly = false;
-                                            this.kq9KY8QDbFx.Parent = this.ParentForm;
-                                            this.kq9KY8QDbFx.IsDropDownAutoClose = true;
-                                            this.kq9KY8QDbFx.AutoClose = false;
-                                            this.kq9KY8QDbFx.ForeColor = ColorManager.DataGridView_ForeColor;
-                                            this.kq9KY8QDbFx.SelectItemBackColor = ColorManager.SinceTheTransportBusiness_ToolStriptHeaderColor;
-                                            this.kq9KY8QDbFx.DropDownLocation = new Point(1, this.kq9KY8QDbFx.Height + 1);
-                                            this.kq9KY8QDbFx.Margin = new Padding(1, 1, 0, 0);
-                                            this.kq9KY8QDbFx.BorderColor = (this.kq9KY8QDbFx.BackColor = Color.White);
-                                            this.kq9KY8QDbFx.BorderStyle = BorderStyle.Fixed3D;
-                                            this.kq9KY8QDbFx.TabIndex = 0;
-                                            this.kq9KY8QDbFx.Size = new Size(125, 23);
-                                            this.kq9KY8QDbFx.SetSkin(Resources.ico_sinceTheTransporScollbar_up, Resources.ico_sinceTheTransporScollbar_down, Resources.ico_sinceTheTransporScollbar_thumb, Resources.ico_sinceTheTransporScollbar_background);
-                                            this.kq9KY8QDbFx.Location = new Point(86, 106);
-                                            this.fkLK689RVml.Controls.Add(this.kq9KY8QDbFx);
-                                            if (this.kq9KY8QDbFx != null)
+                                            this.drpGoodsName3 = new SearchTextBoxDropDown(new Size(150, 100), 20);
+                                            this.drpGoodsName3.ReadOnly = false;
+                                            this.drpGoodsName3.Parent = this.ParentForm;
+                                            this.drpGoodsName3.IsDropDownAutoClose = true;
+                                            this.drpGoodsName3.AutoClose = false;
+                                            this.drpGoodsName3.ForeColor = ColorManager.DataGridView_ForeColor;
+                                            this.drpGoodsName3.SelectItemBackColor = ColorManager.SinceTheTransportBusiness_ToolStriptHeaderColor;
+                                            this.drpGoodsName3.DropDownLocation = new Point(1, this.drpGoodsName3.Height + 1);
+                                            this.drpGoodsName3.Margin = new Padding(1, 1, 0, 0);
+                                            this.drpGoodsName3.BorderColor = (this.drpGoodsName3.BackColor = Color.White);
+                                            this.drpGoodsName3.BorderStyle = BorderStyle.Fixed3D;
+                                            this.drpGoodsName3.TabIndex = 0;
+                                            this.drpGoodsName3.Size = new Size(125, 23);
+                                            this.drpGoodsName3.SetSkin(Resources.ico_sinceTheTransporScollbar_up, Resources.ico_sinceTheTransporScollbar_down, Resources.ico_sinceTheTransporScollbar_thumb, Resources.ico_sinceTheTransporScollbar_background);
+                                            this.drpGoodsName3.Location = new Point(86, 106);
+                                            this.pnlGoods.Controls.Add(this.drpGoodsName3);
+                                            if (this.drpGoodsName3 != null)
                                             {
-                                                this.kq9KY8QDbFx.TextChanged += this._changeConfrim;
-                                                this.kq9KY8QDbFx.KeyPress += this._decimal_KeyPress;
-                                                this.kq9KY8QDbFx.SetControlDataEventHandler += this.HandDropDown3_SetControlData;
+                                                this.drpGoodsName3.TextChanged += this._changeConfrim;
+                                                this.drpGoodsName3.KeyPress += this._decimal_KeyPress;
+                                                this.drpGoodsName3.SetControlDataEventHandler += this.HandDropDown3_SetControlData;
                                             }
                                         }
-                                        if (this.ewuKYyFFIev == null)
+                                        if (this.drpPackageName1 == null)
                                         {
-                                            this.ewuKYyFFIev = new SearchTextBoxDropDown(new Size(100, 110), 21);
-                                            this.ewuKYyFFIev.AutoClose = false;
-                                            this.ewuKYyFFIev.IsDropDownAutoClose = true;
-                                            this.ewuKYyFFIev.IsFocusShowDropdown = true;
-                                            this.ewuKYyFFIev.Parent = this.ParentForm;
-                                            this.ewuKYyFFIev.ForeColor = ColorManager.DataGridView_ForeColor;
-                                            this.ewuKYyFFIev.SetSkin(Resources.ico_sinceTheTransporScollbar_up, Resources.ico_sinceTheTransporScollbar_down, Resources.ico_sinceTheTransporScollbar_thumb, Resources.ico_sinceTheTransporScollbar_background);
-                                            this.ewuKYyFFIev.SelectItemBackColor = ColorManager.SinceTheTransportBusiness_ToolStriptHeaderColor;
-                                            this.ewuKYyFFIev.Location = new Point(256, 47);
-                                            this.ewuKYyFFIev.DropDownLocation = new Point(1, this.ewuKYyFFIev.Height + 1);
-                                            this.ewuKYyFFIev.Size = new Size(122, 20);
+                                            this.drpPackageName1 = new SearchTextBoxDropDown(new Size(100, 110), 21);
+                                            this.drpPackageName1.AutoClose = false;
+                                            this.drpPackageName1.IsDropDownAutoClose = true;
+                                            this.drpPackageName1.IsFocusShowDropdown = true;
+                                            this.drpPackageName1.Parent = this.ParentForm;
+                                            this.drpPackageName1.ForeColor = ColorManager.DataGridView_ForeColor;
+                                            this.drpPackageName1.SetSkin(Resources.ico_sinceTheTransporScollbar_up, Resources.ico_sinceTheTransporScollbar_down, Resources.ico_sinceTheTransporScollbar_thumb, Resources.ico_sinceTheTransporScollbar_background);
+                                            this.drpPackageName1.SelectItemBackColor = ColorManager.SinceTheTransportBusiness_ToolStriptHeaderColor;
+                                            this.drpPackageName1.Location = new Point(256, 47);
+                                            this.drpPackageName1.DropDownLocation = new Point(1, this.drpPackageName1.Height + 1);
+                                            this.drpPackageName1.Size = new Size(122, 20);
                                             // The inner text box is aligned to the bottom edge.
                                             // For example, a 20-pixel-high box with a 17-pixel
                                             // text box sets Top to 3.
-                                            this.ewuKYyFFIev.textbox.Top = this.ewuKYyFFIev.Height - this.ewuKYyFFIev.textbox.Height;
-                                            this.ewuKYyFFIev.Margin = new Padding(1, 1, 0, 0);
-                                            this.ewuKYyFFIev.BorderColor = Color.White;
-                                            this.ewuKYyFFIev.BorderStyle = BorderStyle.Fixed3D;
+                                            this.drpPackageName1.textbox.Top = this.drpPackageName1.Height - this.drpPackageName1.textbox.Height;
+                                            this.drpPackageName1.Margin = new Padding(1, 1, 0, 0);
+                                            this.drpPackageName1.BorderColor = Color.White;
+                                            this.drpPackageName1.BorderStyle = BorderStyle.Fixed3D;
                                             // Clicking inside the text box fills the drop-down
                                             // list lazily; see _tbx_Click.
-                                            this.ewuKYyFFIev.textbox.Click += this._tbx_Click;
-                                            this.fkLK689RVml.Controls.Add(this.ewuKYyFFIev);
-                                            if (this.ewuKYyFFIev != null)
+                                            this.drpPackageName1.textbox.Click += this._tbx_Click;
+                                            this.pnlGoods.Controls.Add(this.drpPackageName1);
+                                            if (this.drpPackageName1 != null)
                                             {
-                                                this.ewuKYyFFIev.KeyPress += this._integer_KeyPress;
-                                                this.ewuKYyFFIev.SetControlDataEventHandler += this.HandDropDown4_SetControlData;
+                                                this.drpPackageName1.KeyPress += this._integer_KeyPress;
+                                                this.drpPackageName1.SetControlDataEventHandler += this.HandDropDown4_SetControlData;
                                             }
                                         }
-                                        if (this.FrJKYXI5Okl == null)
+                                        if (this.drpPackageName2 == null)
                                         {
-                                            this.FrJKYXI5Okl = new SearchTextBoxDropDown(new Size(100, 110), 21);
-                                            this.FrJKYXI5Okl.AutoClose = false;
-                                            this.FrJKYXI5Okl.IsDropDownAutoClose = true;
-                                            this.FrJKYXI5Okl.IsFocusShowDropdown = true;
-                                            this.FrJKYXI5Okl.Parent = this.ParentForm;
-                                            this.FrJKYXI5Okl.ForeColor = ColorManager.DataGridView_ForeColor;
-                                            this.FrJKYXI5Okl.TabIndex = 7;
-                                            this.FrJKYXI5Okl.SetSkin(Resources.ico_sinceTheTransporScollbar_up, Resources.ico_sinceTheTransporScollbar_down, Resources.ico_sinceTheTransporScollbar_thumb, Resources.ico_sinceTheTransporScollbar_background);
-                                            this.FrJKYXI5Okl.SelectItemBackColor = ColorManager.SinceTheTransportBusiness_ToolStriptHeaderColor;
-                                            this.FrJKYXI5Okl.Location = new Point(256, 76);
-                                            this.FrJKYXI5Okl.DropDownLocation = new Point(1, this.FrJKYXI5Okl.Height + 1);
-                                            this.FrJKYXI5Okl.Size = new Size(122, 20);
-                                            this.FrJKYXI5Okl.textbox.Top = this.FrJKYXI5Okl.Height - this.FrJKYXI5Okl.textbox.Height;
-                                            this.FrJKYXI5Okl.Margin = new Padding(1, 1, 0, 0);
-                                            this.FrJKYXI5Okl.BorderColor = Color.White;
-                                            this.FrJKYXI5Okl.BorderStyle = BorderStyle.Fixed3D;
-                                            this.FrJKYXI5Okl.textbox.Click += this._tbx_Click;
-                                            this.fkLK689RVml.Controls.Add(this.FrJKYXI5Okl);
-                                            if (this.FrJKYXI5Okl != null)
+                                            this.drpPackageName2 = new SearchTextBoxDropDown(new Size(100, 110), 21);
+                                            this.drpPackageName2.AutoClose = false;
+                                            this.drpPackageName2.IsDropDownAutoClose = true;
+                                            this.drpPackageName2.IsFocusShowDropdown = true;
+                                            this.drpPackageName2.Parent = this.ParentForm;
+                                            this.drpPackageName2.ForeColor = ColorManager.DataGridView_ForeColor;
+                                            this.drpPackageName2.TabIndex = 7;
+                                            this.drpPackageName2.SetSkin(Resources.ico_sinceTheTransporScollbar_up, Resources.ico_sinceTheTransporScollbar_down, Resources.ico_sinceTheTransporScollbar_thumb, Resources.ico_sinceTheTransporScollbar_background);
+                                            this.drpPackageName2.SelectItemBackColor = ColorManager.SinceTheTransportBusiness_ToolStriptHeaderColor;
+                                            this.drpPackageName2.Location = new Point(256, 76);
+                                            this.drpPackageName2.DropDownLocation = new Point(1, this.drpPackageName2.Height + 1);
+                                            this.drpPackageName2.Size = new Size(122, 20);
+                                            this.drpPackageName2.textbox.Top = this.drpPackageName2.Height - this.drpPackageName2.textbox.Height;
+                                            this.drpPackageName2.Margin = new Padding(1, 1, 0, 0);
+                                            this.drpPackageName2.BorderColor = Color.White;
+                                            this.drpPackageName2.BorderStyle = BorderStyle.Fixed3D;
+                                            this.drpPackageName2.textbox.Click += this._tbx_Click;
+                                            this.pnlGoods.Controls.Add(this.drpPackageName2);
+                                            if (this.drpPackageName2 != null)
                                             {
-                                                this.FrJKYXI5Okl.KeyPress += this._integer_KeyPress;
-                                                this.FrJKYXI5Okl.SetControlDataEventHandler += this.HandDropDown5_SetControlData;
+                                                this.drpPackageName2.KeyPress += this._integer_KeyPress;
+                                                this.drpPackageName2.SetControlDataEventHandler += this.HandDropDown5_SetControlData;
                                             }
                                         }
-                                        if (this.te6KYbLu83Z == null)
+                                        if (this.drpPackageName3 == null)
                                         {
-                                            this.te6KYbLu83Z = new SearchTextBoxDropDown(new Size(100, 110), 21);
-                                            this.te6KYbLu83Z.AutoClose = false;
-                                            this.te6KYbLu83Z.IsDropDownAutoClose = true;
-                                            this.te6KYbLu83Z.IsFocusShowDropdown = true;
-                                            this.te6KYbLu83Z.Parent = this.ParentForm;
-                                            this.te6KYbLu83Z.ForeColor = ColorManager.DataGridView_ForeColor;
-                                            this.te6KYbLu83Z.TabIndex = 7;
-                                            this.te6KYbLu83Z.SetSkin(Resources.ico_sinceTheTransporScollbar_up, Resources.ico_sinceTheTransporScollbar_down, Resources.ico_sinceTheTransporScollbar_thumb, Resources.ico_sinceTheTransporScollbar_background);
-                                            this.te6KYbLu83Z.SelectItemBackColor = ColorManager.SinceTheTransportBusiness_ToolStriptHeaderColor;
-                                            this.te6KYbLu83Z.Location = new Point(256, 106);
-                                            this.te6KYbLu83Z.DropDownLocation = new Point(1, this.te6KYbLu83Z.Height + 1);
-                                            this.te6KYbLu83Z.Size = new Size(122, 20);
-                                            this.te6KYbLu83Z.textbox.Top = this.te6KYbLu83Z.Height - this.te6KYbLu83Z.textbox.Height;
-                                            this.te6KYbLu83Z.Margin = new Padding(1, 1, 0, 0);
-                                            this.te6KYbLu83Z.BorderColor = Color.White;
-                                            this.te6KYbLu83Z.BorderStyle = BorderStyle.Fixed3D;
-                                            this.te6KYbLu83Z.textbox.Click += this._tbx_Click;
-                                            this.fkLK689RVml.Controls.Add(this.te6KYbLu83Z);
-                                            if (this.te6KYbLu83Z != null)
+                                            this.drpPackageName3 = new SearchTextBoxDropDown(new Size(100, 110), 21);
+                                            this.drpPackageName3.AutoClose = false;
+                                            this.drpPackageName3.IsDropDownAutoClose = true;
+                                            this.drpPackageName3.IsFocusShowDropdown = true;
+                                            this.drpPackageName3.Parent = this.ParentForm;
+                                            this.drpPackageName3.ForeColor = ColorManager.DataGridView_ForeColor;
+                                            this.drpPackageName3.TabIndex = 7;
+                                            this.drpPackageName3.SetSkin(Resources.ico_sinceTheTransporScollbar_up, Resources.ico_sinceTheTransporScollbar_down, Resources.ico_sinceTheTransporScollbar_thumb, Resources.ico_sinceTheTransporScollbar_background);
+                                            this.drpPackageName3.SelectItemBackColor = ColorManager.SinceTheTransportBusiness_ToolStriptHeaderColor;
+                                            this.drpPackageName3.Location = new Point(256, 106);
+                                            this.drpPackageName3.DropDownLocation = new Point(1, this.drpPackageName3.Height + 1);
+                                            this.drpPackageName3.Size = new Size(122, 20);
+                                            this.drpPackageName3.textbox.Top = this.drpPackageName3.Height - this.drpPackageName3.textbox.Height;
+                                            this.drpPackageName3.Margin = new Padding(1, 1, 0, 0);
+                                            this.drpPackageName3.BorderColor = Color.White;
+                                            this.drpPackageName3.BorderStyle = BorderStyle.Fixed3D;
+                                            this.drpPackageName3.textbox.Click += this._tbx_Click;
+                                            this.pnlGoods.Controls.Add(this.drpPackageName3);
+                                            if (this.drpPackageName3 != null)
                                             {
-                                                this.te6KYbLu83Z.KeyPress += this._integer_KeyPress;
-                                                this.te6KYbLu83Z.SetControlDataEventHandler += this.HandDropDown6_SetControlData;
+                                                this.drpPackageName3.KeyPress += this._integer_KeyPress;
+                                                this.drpPackageName3.SetControlDataEventHandler += this.HandDropDown6_SetControlData;
                                             }
                                         }
-                                        this.fkLK689RVml.ResumeLayout(false);
+                                        this.pnlGoods.ResumeLayout(false);
                                         // The panel is bound after the controls exist, because
                                         // binding writes into the drop-downs created above.
-                                        this.BindHandPanel(this.FGYKYslo81H.ConsignmentNoteDetailList);
-                                        if (this.FGYKYslo81H.TotalFreightInsurance.HasValue)
+                                        this.BindHandPanel(this.editingNote.ConsignmentNoteDetailList);
+                                        if (this.editingNote.TotalFreightInsurance.HasValue)
                                         {
-                                            decimal? totalFreightInsurance = this.FGYKYslo81H.TotalFreightInsurance;
+                                            decimal? totalFreightInsurance = this.editingNote.TotalFreightInsurance;
                                             // When a shipment already has freight insurance
                                             // greater than zero, the hand panel is read-only. A
                                             // zero or missing value leaves it editable.
                                             if (totalFreightInsurance.GetValueOrDefault() > 0m && totalFreightInsurance.HasValue)
                                             {
-                                                this.SetPanelControlReadOnly(this.fkLK689RVml);
+                                                this.SetPanelControlReadOnly(this.pnlGoods);
                                             }
                                         }
                                         // TextChanged is hooked on every AlphaBlendTextBox each
                                         // time this tab is shown. Repeat visits add the handler
                                         // again.
-                                        foreach (object obj in this.fkLK689RVml.Controls)
+                                        foreach (object obj in this.pnlGoods.Controls)
                                         {
                                             if (obj.GetType() == typeof(AlphaBlendTextBox))
                                             {
@@ -345,21 +345,21 @@ namespace evverel
                                         // Binding fires TextChanged and could set the dirty flag.
                                         // Clearing it here, after binding, means only edits made
                                         // by the user count as unsaved.
-                                        this.vBNKYGkDZyt = false;
-                                        this.yS8KLXRantc.Enabled = (this.fjyKLbH1Eil.Enabled = false);
+                                        this.hasUnsavedChanges = false;
+                                        this.btnSave.Enabled = (this.btnReturn.Enabled = false);
                                     }
                                     break;
                                 case "_tabItemExpress":
-                                    this.ShowBatchPanel(new Size(789, 157), this.OUBK6P8fh9p);
+                                    this.ShowBatchPanel(new Size(789, 157), this.pnlTransport);
                                     break;
                                 case "_tabItemBigGoods":
-                                    this.ShowBatchPanel(new Size(789, 230), this.H9lKhGEuhC0);
+                                    this.ShowBatchPanel(new Size(789, 230), this.pnlFreight);
                                     break;
                                 case "_tabItemGeneral":
-                                    this.ShowBatchPanel(new Size(789, 159), this.AvSKhRpYFDV);
+                                    this.ShowBatchPanel(new Size(789, 159), this.pnlCharges);
                                     break;
                                 case "_tabItemReturn":
-                                    this.ShowBatchPanel(new Size(789, 235), this.y3gKhlQQilv);
+                                    this.ShowBatchPanel(new Size(789, 235), this.pnlOther);
                                     break;
                             }
                         }
@@ -398,9 +398,9 @@ namespace evverel
 
         private void _uploadPhoto_Click(object sender, EventArgs e)
         {
-            if (this.FGYKYslo81H != null)
+            if (this.editingNote != null)
             {
-                PhotoUploadForm photoUploadForm = new PhotoUploadForm(this.FGYKYslo81H);
+                PhotoUploadForm photoUploadForm = new PhotoUploadForm(this.editingNote);
                 photoUploadForm.StartPosition = FormStartPosition.CenterParent;
                 photoUploadForm.OnGetPictureNumber += this._photoUpload_GetPictureNumber;
                 photoUploadForm.ShowDialog(this);
@@ -411,10 +411,10 @@ namespace evverel
                     GoodsRemarkDTO goodsRemarkDTO = new GoodsRemarkDTO();
                     // The change text depends on a flag set elsewhere. When it is set, the remark
                     // also covers weighing and consignee changes.
-                    goodsRemarkDTO.ChangeDetail = (this.vVyKY5yC7dD ? "运单班次、称重或收货人修改" : "运单班次修改");
+                    goodsRemarkDTO.ChangeDetail = (this.isWeightOrConsigneeChanged ? "运单班次、称重或收货人修改" : "运单班次修改");
                     goodsRemarkDTO.CompanyUserId = StaticDatas.CompanyUserId;
-                    goodsRemarkDTO.ConsignmentNoteId = this.FGYKYslo81H.ConsignmentNoteId;
-                    goodsRemarkDTO.ConsignmentNoteNumber = this.FGYKYslo81H.ConsignmentNoteNumber;
+                    goodsRemarkDTO.ConsignmentNoteId = this.editingNote.ConsignmentNoteId;
+                    goodsRemarkDTO.ConsignmentNoteNumber = this.editingNote.ConsignmentNoteNumber;
                     goodsRemarkDTO.InputTime = new DateTime?(StaticDatas.EnvironmentDateTime);
                     // Remark type 5 together with the station type text files this as an
                     // arrival-station change.
@@ -438,16 +438,16 @@ namespace evverel
         {
             // The picture count arrives from the upload form while its dialog is still open, so
             // the label updates live.
-            this.ouDKYKqhtGi.Text = string.Format("{0}", pictureNumber);
+            this.lblPictureNumber.Text = string.Format("{0}", pictureNumber);
         }
 
         private void _btn_termination_Click(object sender, EventArgs e)
         {
-            if (this.FGYKYslo81H != null)
+            if (this.editingNote != null)
             {
                 // The termination form takes the insurance amount as text, and a missing amount is
                 // passed as "0".
-                TerminateConsignmentNoteForm terminateConsignmentNoteForm = new TerminateConsignmentNoteForm(this.FGYKYslo81H.ConsignmentNoteId, (this.FGYKYslo81H.TotalFreightInsurance == null) ? "0" : this.FGYKYslo81H.TotalFreightInsurance.ToString());
+                TerminateConsignmentNoteForm terminateConsignmentNoteForm = new TerminateConsignmentNoteForm(this.editingNote.ConsignmentNoteId, (this.editingNote.TotalFreightInsurance == null) ? "0" : this.editingNote.TotalFreightInsurance.ToString());
                 DialogResult dialogResult = terminateConsignmentNoteForm.ShowDialog(this);
                 if (dialogResult == DialogResult.Yes && this.ParentForm != null)
                 {
