@@ -21,21 +21,21 @@ namespace evverel
         {
             // Each changed field is written back onto the order and appended to the note;
             // unchanged fields add nothing, so an unedited form returns modifyDetail as passed in.
-            if (!IsConsistencyString(editingNote.DeliveryAddress, CbJKLxIgdWf.Text.Trim()))
+            if (!IsConsistencyString(editingNote.DeliveryAddress, txtSendGoodsAddress.Text.Trim()))
             {
-                editingNote.DeliveryAddress = CbJKLxIgdWf.Text.Trim();
-                modifyDetail += AddValueLine("送货地址", CbJKLxIgdWf.Text.Trim());
+                editingNote.DeliveryAddress = txtSendGoodsAddress.Text.Trim();
+                modifyDetail += AddValueLine("送货地址", txtSendGoodsAddress.Text.Trim());
             }
-            if (!IsConsistencyString(editingNote.DeliveryContactName, nO4KLOG8W9y.Text.Trim()))
+            if (!IsConsistencyString(editingNote.DeliveryContactName, txtSendGoodsContact.Text.Trim()))
             {
-                editingNote.DeliveryContactName = nO4KLOG8W9y.Text.Trim();
-                modifyDetail += AddValueLine("送货联系人", nO4KLOG8W9y.Text.Trim());
+                editingNote.DeliveryContactName = txtSendGoodsContact.Text.Trim();
+                modifyDetail += AddValueLine("送货联系人", txtSendGoodsContact.Text.Trim());
             }
 
-            if (!IsConsistencyString(editingNote.DeliveryContactMobile, YYUKLfghZH1.Text.Trim()))
+            if (!IsConsistencyString(editingNote.DeliveryContactMobile, txtSendGoodsMobile.Text.Trim()))
             {
-                editingNote.DeliveryContactMobile = YYUKLfghZH1.Text.Trim();
-                modifyDetail += AddValueLine("送货手机", YYUKLfghZH1.Text.Trim());
+                editingNote.DeliveryContactMobile = txtSendGoodsMobile.Text.Trim();
+                modifyDetail += AddValueLine("送货手机", txtSendGoodsMobile.Text.Trim());
             }
 
             return modifyDetail;
@@ -50,15 +50,15 @@ namespace evverel
             // Unlike the delivery fields, pickup values are compared and stored untrimmed, so a
             // change in surrounding whitespace alone counts as a modification and is written to
             // the order as typed.
-            if (!IsConsistencyString(editingNote.PickUpAddress, UpmKYwicPXY.Text))
+            if (!IsConsistencyString(editingNote.PickUpAddress, txtSelfPickUpAddress.Text))
             {
-                editingNote.PickUpAddress = UpmKYwicPXY.Text;
-                modifyDetail += AddValueLine("提货地址", UpmKYwicPXY.Text);
+                editingNote.PickUpAddress = txtSelfPickUpAddress.Text;
+                modifyDetail += AddValueLine("提货地址", txtSelfPickUpAddress.Text);
             }
-            if (!IsConsistencyString(editingNote.PickUpPhone, XLiKYtCdLTo.Text))
+            if (!IsConsistencyString(editingNote.PickUpPhone, txtSelfPickUpPhone.Text))
             {
-                editingNote.PickUpPhone = XLiKYtCdLTo.Text;
-                modifyDetail += AddValueLine("提货电话", XLiKYtCdLTo.Text);
+                editingNote.PickUpPhone = txtSelfPickUpPhone.Text;
+                modifyDetail += AddValueLine("提货电话", txtSelfPickUpPhone.Text);
             }
             return modifyDetail;
         }

@@ -27,87 +27,87 @@ namespace evverel
         private Label lblXJ7KLLTsxi4;
         private TextBox XJ7KLLTsxi4;
         private Label lblCYPKLVpv113;
-        private TextBox CYPKLVpv113;
+        private TextBox txtConsigneePhone;
         private Label lblVP1KLg1Jfu1;
-        private TextBox VP1KLg1Jfu1;
+        private TextBox txtConsigneeAddress;
         private Label lblfRvKYvRNegR;
         private Label lblcmbArrivalOutlets;
         private ClickChangedLabel cmbArrivalOutlets;
         private Label lblcmbArrivalStationName;
         private XTextBoxDropDownList cmbArrivalStationName;
         private Label lblrMjKLzjuN9p;
-        private TextBox rMjKLzjuN9p;
+        private TextBox txtPointOfOrigin;
         private Label lblVu9KL0TtMa5;
-        private TextBox Vu9KL0TtMa5;
+        private TextBox txtDestination;
         private Label lblNjcKLitELJh;
         private TextBox NjcKLitELJh;
         private Label lblp2UKhzKieE8;
-        private CalendarPicker p2UKhzKieE8;
+        private CalendarPicker calConsignmentDate;
         private Label lblUCIKLSsnsn6;
-        private TextBox UCIKLSsnsn6;
+        private TextBox txtSalesmanName;
         private Label lblNjGKL4TQoEF;
-        private TextBox NjGKL4TQoEF;
+        private TextBox txtMerchandiserName;
         private Label lblGYcKL7Duquo;
-        private TextBox GYcKL7Duquo;
+        private TextBox txtRemark;
         private RadioButton radioDelivery;
         private RadioButton radioPickUp;
         private Label lblAddressCaption;
         private Label lblCbJKLxIgdWf;
-        private TextBox CbJKLxIgdWf;
+        private TextBox txtSendGoodsAddress;
         private Label lblnO4KLOG8W9y;
-        private TextBox nO4KLOG8W9y;
+        private TextBox txtSendGoodsContact;
         private Label lblYYUKLfghZH1;
-        private TextBox YYUKLfghZH1;
+        private TextBox txtSendGoodsMobile;
         private Label lblUpmKYwicPXY;
-        private TextBox UpmKYwicPXY;
+        private TextBox txtSelfPickUpAddress;
         private Label lblXLiKYtCdLTo;
-        private TextBox XLiKYtCdLTo;
+        private TextBox txtSelfPickUpPhone;
         private AlphaBlendTextBox u7bK6Y830gx;
-        private AlphaBlendTextBox MAtK66H0FO6;
-        private AlphaBlendTextBox RCHK6JUb7rg;
-        private AlphaBlendTextBox q4jK6hd9oqM;
-        private AlphaBlendTextBox d2KK6LDg1Yf;
-        private AlphaBlendTextBox F6GK6oAn7yp;
-        private AlphaBlendTextBox GI4K6Q3j6Am;
-        private AlphaBlendTextBox kNSK6RdCPqP;
-        private AlphaBlendTextBox IZ9K6kbvgiY;
+        private AlphaBlendTextBox txtGoodsWeight1;
+        private AlphaBlendTextBox txtGoodsVolume1;
+        private AlphaBlendTextBox txtGoodsQuantity2;
+        private AlphaBlendTextBox txtGoodsWeight2;
+        private AlphaBlendTextBox txtGoodsVolume2;
+        private AlphaBlendTextBox txtGoodsQuantity3;
+        private AlphaBlendTextBox txtGoodsWeight3;
+        private AlphaBlendTextBox txtGoodsVolume3;
         private ComboBox cboWeightUnit;
         private Label lbloZWK63qGrnF;
         private TextBox oZWK63qGrnF;
         private Label lbljnrK6fj1M1A;
         private TextBox jnrK6fj1M1A;
         private Label lbli95K6WtCGZH;
-        private TextBox i95K6WtCGZH;
+        private TextBox txtDeliveryCharge;
         private Label lblSroKhtfE0nw;
         private TextBox SroKhtfE0nw;
         private Label lblaU0K6zXPiKv;
-        private TextBox aU0K6zXPiKv;
+        private TextBox txtTotalDeclaredValue;
         private Label lblMSdK60lMb1d;
-        private TextBox MSdK60lMb1d;
+        private TextBox txtValueInsuredTransport;
         private Label lblzwlK6iHvyrB;
-        private TextBox zwlK6iHvyrB;
-        private XCheckBox cR4KhBHOfQu;
+        private TextBox txtCollectionGoodsPayment;
+        private XCheckBox chkIntermediary;
         private Label lblmcoKhDXxDEw;
         private TextBox mcoKhDXxDEw;
         private Label lblPTsKhUDj9a5;
-        private TextBox PTsKhUDj9a5;
+        private TextBox txtGetReceiptPay;
         private Label lbldwlKhqqGNVL;
-        private TextBox dwlKhqqGNVL;
+        private TextBox txtMonthlyStatement;
         private Label lblm5nKhbbGt3N;
         private TextBox m5nKhbbGt3N;
         private Label lblxKNKhyKG0Ha;
-        private TextBox xKNKhyKG0Ha;
-        private XCheckBox dSsKhLrq52I;
-        private XCheckBox XxfKh6lKEct;
-        private XCheckBox ldZKhj8mMSb;
-        private XCheckBox erPKhCEheUZ;
+        private TextBox txtDebtPay;
+        private XCheckBox chkUrgentTransport;
+        private XCheckBox chkNotificationDelivery;
+        private XCheckBox chkPaymentReceiptDelivery;
+        private XCheckBox chkReceipt;
         private Label lblIU3KhJFdDfJ;
         private TextBox IU3KhJFdDfJ;
         private Label lblAgtKhggyWmM;
         private TextBox AgtKhggyWmM;
-        private XCheckBox foBKhhdOFoq;
-        private TextBox RNqKhN8KuMo;
-        private TextBox cPWKhEvF896;
+        private XCheckBox chkInvoice;
+        private TextBox txtInvoiceAmount;
+        private TextBox txtInvoiceApplicant;
         private Label lblInvoiceAmount;
         private Label lblInvoiceApplicant;
         private Label lbltgAKhMnaxe6;
@@ -200,87 +200,87 @@ namespace evverel
             this.lblXJ7KLLTsxi4 = new Label();
             this.XJ7KLLTsxi4 = new TextBox();
             this.lblCYPKLVpv113 = new Label();
-            this.CYPKLVpv113 = new TextBox();
+            this.txtConsigneePhone = new TextBox();
             this.lblVP1KLg1Jfu1 = new Label();
-            this.VP1KLg1Jfu1 = new TextBox();
+            this.txtConsigneeAddress = new TextBox();
             this.lblfRvKYvRNegR = new Label();
             this.lblcmbArrivalOutlets = new Label();
             this.cmbArrivalOutlets = new ClickChangedLabel();
             this.lblcmbArrivalStationName = new Label();
             this.cmbArrivalStationName = new XTextBoxDropDownList();
             this.lblrMjKLzjuN9p = new Label();
-            this.rMjKLzjuN9p = new TextBox();
+            this.txtPointOfOrigin = new TextBox();
             this.lblVu9KL0TtMa5 = new Label();
-            this.Vu9KL0TtMa5 = new TextBox();
+            this.txtDestination = new TextBox();
             this.lblNjcKLitELJh = new Label();
             this.NjcKLitELJh = new TextBox();
             this.lblp2UKhzKieE8 = new Label();
-            this.p2UKhzKieE8 = new CalendarPicker();
+            this.calConsignmentDate = new CalendarPicker();
             this.lblUCIKLSsnsn6 = new Label();
-            this.UCIKLSsnsn6 = new TextBox();
+            this.txtSalesmanName = new TextBox();
             this.lblNjGKL4TQoEF = new Label();
-            this.NjGKL4TQoEF = new TextBox();
+            this.txtMerchandiserName = new TextBox();
             this.lblGYcKL7Duquo = new Label();
-            this.GYcKL7Duquo = new TextBox();
+            this.txtRemark = new TextBox();
             this.radioDelivery = new RadioButton();
             this.radioPickUp = new RadioButton();
             this.lblAddressCaption = new Label();
             this.lblCbJKLxIgdWf = new Label();
-            this.CbJKLxIgdWf = new TextBox();
+            this.txtSendGoodsAddress = new TextBox();
             this.lblnO4KLOG8W9y = new Label();
-            this.nO4KLOG8W9y = new TextBox();
+            this.txtSendGoodsContact = new TextBox();
             this.lblYYUKLfghZH1 = new Label();
-            this.YYUKLfghZH1 = new TextBox();
+            this.txtSendGoodsMobile = new TextBox();
             this.lblUpmKYwicPXY = new Label();
-            this.UpmKYwicPXY = new TextBox();
+            this.txtSelfPickUpAddress = new TextBox();
             this.lblXLiKYtCdLTo = new Label();
-            this.XLiKYtCdLTo = new TextBox();
+            this.txtSelfPickUpPhone = new TextBox();
             this.u7bK6Y830gx = new AlphaBlendTextBox();
-            this.MAtK66H0FO6 = new AlphaBlendTextBox();
-            this.RCHK6JUb7rg = new AlphaBlendTextBox();
-            this.q4jK6hd9oqM = new AlphaBlendTextBox();
-            this.d2KK6LDg1Yf = new AlphaBlendTextBox();
-            this.F6GK6oAn7yp = new AlphaBlendTextBox();
-            this.GI4K6Q3j6Am = new AlphaBlendTextBox();
-            this.kNSK6RdCPqP = new AlphaBlendTextBox();
-            this.IZ9K6kbvgiY = new AlphaBlendTextBox();
+            this.txtGoodsWeight1 = new AlphaBlendTextBox();
+            this.txtGoodsVolume1 = new AlphaBlendTextBox();
+            this.txtGoodsQuantity2 = new AlphaBlendTextBox();
+            this.txtGoodsWeight2 = new AlphaBlendTextBox();
+            this.txtGoodsVolume2 = new AlphaBlendTextBox();
+            this.txtGoodsQuantity3 = new AlphaBlendTextBox();
+            this.txtGoodsWeight3 = new AlphaBlendTextBox();
+            this.txtGoodsVolume3 = new AlphaBlendTextBox();
             this.cboWeightUnit = new ComboBox();
             this.lbloZWK63qGrnF = new Label();
             this.oZWK63qGrnF = new TextBox();
             this.lbljnrK6fj1M1A = new Label();
             this.jnrK6fj1M1A = new TextBox();
             this.lbli95K6WtCGZH = new Label();
-            this.i95K6WtCGZH = new TextBox();
+            this.txtDeliveryCharge = new TextBox();
             this.lblSroKhtfE0nw = new Label();
             this.SroKhtfE0nw = new TextBox();
             this.lblaU0K6zXPiKv = new Label();
-            this.aU0K6zXPiKv = new TextBox();
+            this.txtTotalDeclaredValue = new TextBox();
             this.lblMSdK60lMb1d = new Label();
-            this.MSdK60lMb1d = new TextBox();
+            this.txtValueInsuredTransport = new TextBox();
             this.lblzwlK6iHvyrB = new Label();
-            this.zwlK6iHvyrB = new TextBox();
-            this.cR4KhBHOfQu = new XCheckBox();
+            this.txtCollectionGoodsPayment = new TextBox();
+            this.chkIntermediary = new XCheckBox();
             this.lblmcoKhDXxDEw = new Label();
             this.mcoKhDXxDEw = new TextBox();
             this.lblPTsKhUDj9a5 = new Label();
-            this.PTsKhUDj9a5 = new TextBox();
+            this.txtGetReceiptPay = new TextBox();
             this.lbldwlKhqqGNVL = new Label();
-            this.dwlKhqqGNVL = new TextBox();
+            this.txtMonthlyStatement = new TextBox();
             this.lblm5nKhbbGt3N = new Label();
             this.m5nKhbbGt3N = new TextBox();
             this.lblxKNKhyKG0Ha = new Label();
-            this.xKNKhyKG0Ha = new TextBox();
-            this.dSsKhLrq52I = new XCheckBox();
-            this.XxfKh6lKEct = new XCheckBox();
-            this.ldZKhj8mMSb = new XCheckBox();
-            this.erPKhCEheUZ = new XCheckBox();
+            this.txtDebtPay = new TextBox();
+            this.chkUrgentTransport = new XCheckBox();
+            this.chkNotificationDelivery = new XCheckBox();
+            this.chkPaymentReceiptDelivery = new XCheckBox();
+            this.chkReceipt = new XCheckBox();
             this.lblIU3KhJFdDfJ = new Label();
             this.IU3KhJFdDfJ = new TextBox();
             this.lblAgtKhggyWmM = new Label();
             this.AgtKhggyWmM = new TextBox();
-            this.foBKhhdOFoq = new XCheckBox();
-            this.RNqKhN8KuMo = new TextBox();
-            this.cPWKhEvF896 = new TextBox();
+            this.chkInvoice = new XCheckBox();
+            this.txtInvoiceAmount = new TextBox();
+            this.txtInvoiceApplicant = new TextBox();
             this.lblInvoiceAmount = new Label();
             this.lblInvoiceApplicant = new Label();
             this.lbltgAKhMnaxe6 = new Label();
@@ -486,22 +486,22 @@ namespace evverel
             this.lblCYPKLVpv113.Size = new Size(92, 20);
             this.lblCYPKLVpv113.Text = "电话";
             this.lblCYPKLVpv113.TextAlign = ContentAlignment.MiddleRight;
-            // CYPKLVpv113
-            this.CYPKLVpv113.Name = "CYPKLVpv113";
-            this.CYPKLVpv113.Location = new Point(620, 80);
-            this.CYPKLVpv113.Size = new Size(150, 23);
-            this.CYPKLVpv113.TextChanged += new EventHandler(this._changeConfrim);
+            // txtConsigneePhone
+            this.txtConsigneePhone.Name = "CYPKLVpv113";
+            this.txtConsigneePhone.Location = new Point(620, 80);
+            this.txtConsigneePhone.Size = new Size(150, 23);
+            this.txtConsigneePhone.TextChanged += new EventHandler(this._changeConfrim);
             // lblVP1KLg1Jfu1
             this.lblVP1KLg1Jfu1.Name = "lblVP1KLg1Jfu1";
             this.lblVP1KLg1Jfu1.Location = new Point(5, 113);
             this.lblVP1KLg1Jfu1.Size = new Size(92, 20);
             this.lblVP1KLg1Jfu1.Text = "地址";
             this.lblVP1KLg1Jfu1.TextAlign = ContentAlignment.MiddleRight;
-            // VP1KLg1Jfu1
-            this.VP1KLg1Jfu1.Name = "VP1KLg1Jfu1";
-            this.VP1KLg1Jfu1.Location = new Point(100, 110);
-            this.VP1KLg1Jfu1.Size = new Size(150, 23);
-            this.VP1KLg1Jfu1.TextChanged += new EventHandler(this._changeConfrim);
+            // txtConsigneeAddress
+            this.txtConsigneeAddress.Name = "VP1KLg1Jfu1";
+            this.txtConsigneeAddress.Location = new Point(100, 110);
+            this.txtConsigneeAddress.Size = new Size(150, 23);
+            this.txtConsigneeAddress.TextChanged += new EventHandler(this._changeConfrim);
             // lblfRvKYvRNegR
             this.lblfRvKYvRNegR.Name = "lblfRvKYvRNegR";
             this.lblfRvKYvRNegR.Location = new Point(5, 50);
@@ -538,22 +538,22 @@ namespace evverel
             this.lblrMjKLzjuN9p.Size = new Size(92, 20);
             this.lblrMjKLzjuN9p.Text = "始发地";
             this.lblrMjKLzjuN9p.TextAlign = ContentAlignment.MiddleRight;
-            // rMjKLzjuN9p
-            this.rMjKLzjuN9p.Name = "rMjKLzjuN9p";
-            this.rMjKLzjuN9p.Location = new Point(620, 4);
-            this.rMjKLzjuN9p.Size = new Size(150, 23);
-            this.rMjKLzjuN9p.TextChanged += new EventHandler(this._changeConfrim);
+            // txtPointOfOrigin
+            this.txtPointOfOrigin.Name = "rMjKLzjuN9p";
+            this.txtPointOfOrigin.Location = new Point(620, 4);
+            this.txtPointOfOrigin.Size = new Size(150, 23);
+            this.txtPointOfOrigin.TextChanged += new EventHandler(this._changeConfrim);
             // lblVu9KL0TtMa5
             this.lblVu9KL0TtMa5.Name = "lblVu9KL0TtMa5";
             this.lblVu9KL0TtMa5.Location = new Point(5, 32);
             this.lblVu9KL0TtMa5.Size = new Size(92, 20);
             this.lblVu9KL0TtMa5.Text = "目的地";
             this.lblVu9KL0TtMa5.TextAlign = ContentAlignment.MiddleRight;
-            // Vu9KL0TtMa5
-            this.Vu9KL0TtMa5.Name = "Vu9KL0TtMa5";
-            this.Vu9KL0TtMa5.Location = new Point(100, 29);
-            this.Vu9KL0TtMa5.Size = new Size(150, 23);
-            this.Vu9KL0TtMa5.TextChanged += new EventHandler(this._changeConfrim);
+            // txtDestination
+            this.txtDestination.Name = "Vu9KL0TtMa5";
+            this.txtDestination.Location = new Point(100, 29);
+            this.txtDestination.Size = new Size(150, 23);
+            this.txtDestination.TextChanged += new EventHandler(this._changeConfrim);
             // lblNjcKLitELJh
             this.lblNjcKLitELJh.Name = "lblNjcKLitELJh";
             this.lblNjcKLitELJh.Location = new Point(265, 32);
@@ -571,44 +571,44 @@ namespace evverel
             this.lblp2UKhzKieE8.Size = new Size(92, 20);
             this.lblp2UKhzKieE8.Text = "托运日期";
             this.lblp2UKhzKieE8.TextAlign = ContentAlignment.MiddleRight;
-            // p2UKhzKieE8
-            this.p2UKhzKieE8.Name = "p2UKhzKieE8";
-            this.p2UKhzKieE8.Location = new Point(620, 29);
-            this.p2UKhzKieE8.Size = new Size(150, 23);
-            this.p2UKhzKieE8.TextChanged += new EventHandler(this._changeConfrim);
+            // calConsignmentDate
+            this.calConsignmentDate.Name = "p2UKhzKieE8";
+            this.calConsignmentDate.Location = new Point(620, 29);
+            this.calConsignmentDate.Size = new Size(150, 23);
+            this.calConsignmentDate.TextChanged += new EventHandler(this._changeConfrim);
             // lblUCIKLSsnsn6
             this.lblUCIKLSsnsn6.Name = "lblUCIKLSsnsn6";
             this.lblUCIKLSsnsn6.Location = new Point(5, 57);
             this.lblUCIKLSsnsn6.Size = new Size(92, 20);
             this.lblUCIKLSsnsn6.Text = "录入员";
             this.lblUCIKLSsnsn6.TextAlign = ContentAlignment.MiddleRight;
-            // UCIKLSsnsn6
-            this.UCIKLSsnsn6.Name = "UCIKLSsnsn6";
-            this.UCIKLSsnsn6.Location = new Point(100, 54);
-            this.UCIKLSsnsn6.Size = new Size(150, 23);
-            this.UCIKLSsnsn6.TextChanged += new EventHandler(this._changeConfrim);
+            // txtSalesmanName
+            this.txtSalesmanName.Name = "UCIKLSsnsn6";
+            this.txtSalesmanName.Location = new Point(100, 54);
+            this.txtSalesmanName.Size = new Size(150, 23);
+            this.txtSalesmanName.TextChanged += new EventHandler(this._changeConfrim);
             // lblNjGKL4TQoEF
             this.lblNjGKL4TQoEF.Name = "lblNjGKL4TQoEF";
             this.lblNjGKL4TQoEF.Location = new Point(265, 57);
             this.lblNjGKL4TQoEF.Size = new Size(92, 20);
             this.lblNjGKL4TQoEF.Text = "开单员";
             this.lblNjGKL4TQoEF.TextAlign = ContentAlignment.MiddleRight;
-            // NjGKL4TQoEF
-            this.NjGKL4TQoEF.Name = "NjGKL4TQoEF";
-            this.NjGKL4TQoEF.Location = new Point(360, 54);
-            this.NjGKL4TQoEF.Size = new Size(150, 23);
-            this.NjGKL4TQoEF.TextChanged += new EventHandler(this._changeConfrim);
+            // txtMerchandiserName
+            this.txtMerchandiserName.Name = "NjGKL4TQoEF";
+            this.txtMerchandiserName.Location = new Point(360, 54);
+            this.txtMerchandiserName.Size = new Size(150, 23);
+            this.txtMerchandiserName.TextChanged += new EventHandler(this._changeConfrim);
             // lblGYcKL7Duquo
             this.lblGYcKL7Duquo.Name = "lblGYcKL7Duquo";
             this.lblGYcKL7Duquo.Location = new Point(525, 57);
             this.lblGYcKL7Duquo.Size = new Size(92, 20);
             this.lblGYcKL7Duquo.Text = "备注";
             this.lblGYcKL7Duquo.TextAlign = ContentAlignment.MiddleRight;
-            // GYcKL7Duquo
-            this.GYcKL7Duquo.Name = "GYcKL7Duquo";
-            this.GYcKL7Duquo.Location = new Point(620, 54);
-            this.GYcKL7Duquo.Size = new Size(150, 23);
-            this.GYcKL7Duquo.TextChanged += new EventHandler(this._changeConfrim);
+            // txtRemark
+            this.txtRemark.Name = "GYcKL7Duquo";
+            this.txtRemark.Location = new Point(620, 54);
+            this.txtRemark.Size = new Size(150, 23);
+            this.txtRemark.TextChanged += new EventHandler(this._changeConfrim);
             // radioDelivery
             this.radioDelivery.Name = "p4oK6p9Q4TK";
             this.radioDelivery.Location = new Point(100, 79);
@@ -632,92 +632,92 @@ namespace evverel
             this.lblCbJKLxIgdWf.Size = new Size(92, 20);
             this.lblCbJKLxIgdWf.Text = "送货地址";
             this.lblCbJKLxIgdWf.TextAlign = ContentAlignment.MiddleRight;
-            // CbJKLxIgdWf
-            this.CbJKLxIgdWf.Name = "CbJKLxIgdWf";
-            this.CbJKLxIgdWf.Location = new Point(100, 104);
-            this.CbJKLxIgdWf.Size = new Size(150, 23);
-            this.CbJKLxIgdWf.TextChanged += new EventHandler(this._changeConfrim);
+            // txtSendGoodsAddress
+            this.txtSendGoodsAddress.Name = "CbJKLxIgdWf";
+            this.txtSendGoodsAddress.Location = new Point(100, 104);
+            this.txtSendGoodsAddress.Size = new Size(150, 23);
+            this.txtSendGoodsAddress.TextChanged += new EventHandler(this._changeConfrim);
             // lblnO4KLOG8W9y
             this.lblnO4KLOG8W9y.Name = "lblnO4KLOG8W9y";
             this.lblnO4KLOG8W9y.Location = new Point(265, 107);
             this.lblnO4KLOG8W9y.Size = new Size(92, 20);
             this.lblnO4KLOG8W9y.Text = "送货联系人";
             this.lblnO4KLOG8W9y.TextAlign = ContentAlignment.MiddleRight;
-            // nO4KLOG8W9y
-            this.nO4KLOG8W9y.Name = "nO4KLOG8W9y";
-            this.nO4KLOG8W9y.Location = new Point(360, 104);
-            this.nO4KLOG8W9y.Size = new Size(150, 23);
-            this.nO4KLOG8W9y.TextChanged += new EventHandler(this._changeConfrim);
+            // txtSendGoodsContact
+            this.txtSendGoodsContact.Name = "nO4KLOG8W9y";
+            this.txtSendGoodsContact.Location = new Point(360, 104);
+            this.txtSendGoodsContact.Size = new Size(150, 23);
+            this.txtSendGoodsContact.TextChanged += new EventHandler(this._changeConfrim);
             // lblYYUKLfghZH1
             this.lblYYUKLfghZH1.Name = "lblYYUKLfghZH1";
             this.lblYYUKLfghZH1.Location = new Point(525, 107);
             this.lblYYUKLfghZH1.Size = new Size(92, 20);
             this.lblYYUKLfghZH1.Text = "送货手机";
             this.lblYYUKLfghZH1.TextAlign = ContentAlignment.MiddleRight;
-            // YYUKLfghZH1
-            this.YYUKLfghZH1.Name = "YYUKLfghZH1";
-            this.YYUKLfghZH1.Location = new Point(620, 104);
-            this.YYUKLfghZH1.Size = new Size(150, 23);
-            this.YYUKLfghZH1.TextChanged += new EventHandler(this._changeConfrim);
+            // txtSendGoodsMobile
+            this.txtSendGoodsMobile.Name = "YYUKLfghZH1";
+            this.txtSendGoodsMobile.Location = new Point(620, 104);
+            this.txtSendGoodsMobile.Size = new Size(150, 23);
+            this.txtSendGoodsMobile.TextChanged += new EventHandler(this._changeConfrim);
             // lblUpmKYwicPXY
             this.lblUpmKYwicPXY.Name = "lblUpmKYwicPXY";
             this.lblUpmKYwicPXY.Location = new Point(5, 132);
             this.lblUpmKYwicPXY.Size = new Size(92, 20);
             this.lblUpmKYwicPXY.Text = "提货地址";
             this.lblUpmKYwicPXY.TextAlign = ContentAlignment.MiddleRight;
-            // UpmKYwicPXY
-            this.UpmKYwicPXY.Name = "UpmKYwicPXY";
-            this.UpmKYwicPXY.Location = new Point(100, 129);
-            this.UpmKYwicPXY.Size = new Size(150, 23);
-            this.UpmKYwicPXY.TextChanged += new EventHandler(this._changeConfrim);
+            // txtSelfPickUpAddress
+            this.txtSelfPickUpAddress.Name = "UpmKYwicPXY";
+            this.txtSelfPickUpAddress.Location = new Point(100, 129);
+            this.txtSelfPickUpAddress.Size = new Size(150, 23);
+            this.txtSelfPickUpAddress.TextChanged += new EventHandler(this._changeConfrim);
             // lblXLiKYtCdLTo
             this.lblXLiKYtCdLTo.Name = "lblXLiKYtCdLTo";
             this.lblXLiKYtCdLTo.Location = new Point(265, 132);
             this.lblXLiKYtCdLTo.Size = new Size(92, 20);
             this.lblXLiKYtCdLTo.Text = "提货电话";
             this.lblXLiKYtCdLTo.TextAlign = ContentAlignment.MiddleRight;
-            // XLiKYtCdLTo
-            this.XLiKYtCdLTo.Name = "XLiKYtCdLTo";
-            this.XLiKYtCdLTo.Location = new Point(360, 129);
-            this.XLiKYtCdLTo.Size = new Size(150, 23);
-            this.XLiKYtCdLTo.TextChanged += new EventHandler(this._changeConfrim);
+            // txtSelfPickUpPhone
+            this.txtSelfPickUpPhone.Name = "XLiKYtCdLTo";
+            this.txtSelfPickUpPhone.Location = new Point(360, 129);
+            this.txtSelfPickUpPhone.Size = new Size(150, 23);
+            this.txtSelfPickUpPhone.TextChanged += new EventHandler(this._changeConfrim);
             // u7bK6Y830gx
             this.u7bK6Y830gx.Name = "u7bK6Y830gx";
             this.u7bK6Y830gx.Location = new Point(400, 47);
             this.u7bK6Y830gx.Size = new Size(110, 23);
             this.u7bK6Y830gx.TextChanged += new EventHandler(this._changeConfrim);
-            // MAtK66H0FO6
-            this.MAtK66H0FO6.Name = "MAtK66H0FO6";
-            this.MAtK66H0FO6.Location = new Point(525, 47);
-            this.MAtK66H0FO6.Size = new Size(110, 23);
-            // RCHK6JUb7rg
-            this.RCHK6JUb7rg.Name = "RCHK6JUb7rg";
-            this.RCHK6JUb7rg.Location = new Point(650, 47);
-            this.RCHK6JUb7rg.Size = new Size(110, 23);
-            // q4jK6hd9oqM
-            this.q4jK6hd9oqM.Name = "q4jK6hd9oqM";
-            this.q4jK6hd9oqM.Location = new Point(400, 77);
-            this.q4jK6hd9oqM.Size = new Size(110, 23);
-            // d2KK6LDg1Yf
-            this.d2KK6LDg1Yf.Name = "d2KK6LDg1Yf";
-            this.d2KK6LDg1Yf.Location = new Point(525, 77);
-            this.d2KK6LDg1Yf.Size = new Size(110, 23);
-            // F6GK6oAn7yp
-            this.F6GK6oAn7yp.Name = "F6GK6oAn7yp";
-            this.F6GK6oAn7yp.Location = new Point(650, 77);
-            this.F6GK6oAn7yp.Size = new Size(110, 23);
-            // GI4K6Q3j6Am
-            this.GI4K6Q3j6Am.Name = "GI4K6Q3j6Am";
-            this.GI4K6Q3j6Am.Location = new Point(400, 107);
-            this.GI4K6Q3j6Am.Size = new Size(110, 23);
-            // kNSK6RdCPqP
-            this.kNSK6RdCPqP.Name = "kNSK6RdCPqP";
-            this.kNSK6RdCPqP.Location = new Point(525, 107);
-            this.kNSK6RdCPqP.Size = new Size(110, 23);
-            // IZ9K6kbvgiY
-            this.IZ9K6kbvgiY.Name = "IZ9K6kbvgiY";
-            this.IZ9K6kbvgiY.Location = new Point(650, 107);
-            this.IZ9K6kbvgiY.Size = new Size(110, 23);
+            // txtGoodsWeight1
+            this.txtGoodsWeight1.Name = "MAtK66H0FO6";
+            this.txtGoodsWeight1.Location = new Point(525, 47);
+            this.txtGoodsWeight1.Size = new Size(110, 23);
+            // txtGoodsVolume1
+            this.txtGoodsVolume1.Name = "RCHK6JUb7rg";
+            this.txtGoodsVolume1.Location = new Point(650, 47);
+            this.txtGoodsVolume1.Size = new Size(110, 23);
+            // txtGoodsQuantity2
+            this.txtGoodsQuantity2.Name = "q4jK6hd9oqM";
+            this.txtGoodsQuantity2.Location = new Point(400, 77);
+            this.txtGoodsQuantity2.Size = new Size(110, 23);
+            // txtGoodsWeight2
+            this.txtGoodsWeight2.Name = "d2KK6LDg1Yf";
+            this.txtGoodsWeight2.Location = new Point(525, 77);
+            this.txtGoodsWeight2.Size = new Size(110, 23);
+            // txtGoodsVolume2
+            this.txtGoodsVolume2.Name = "F6GK6oAn7yp";
+            this.txtGoodsVolume2.Location = new Point(650, 77);
+            this.txtGoodsVolume2.Size = new Size(110, 23);
+            // txtGoodsQuantity3
+            this.txtGoodsQuantity3.Name = "GI4K6Q3j6Am";
+            this.txtGoodsQuantity3.Location = new Point(400, 107);
+            this.txtGoodsQuantity3.Size = new Size(110, 23);
+            // txtGoodsWeight3
+            this.txtGoodsWeight3.Name = "kNSK6RdCPqP";
+            this.txtGoodsWeight3.Location = new Point(525, 107);
+            this.txtGoodsWeight3.Size = new Size(110, 23);
+            // txtGoodsVolume3
+            this.txtGoodsVolume3.Name = "IZ9K6kbvgiY";
+            this.txtGoodsVolume3.Location = new Point(650, 107);
+            this.txtGoodsVolume3.Size = new Size(110, 23);
             // cboWeightUnit
             this.cboWeightUnit.Name = "eKaK6VaXaRg";
             this.cboWeightUnit.Location = new Point(400, 140);
@@ -753,11 +753,11 @@ namespace evverel
             this.lbli95K6WtCGZH.Size = new Size(92, 20);
             this.lbli95K6WtCGZH.Text = "送货费";
             this.lbli95K6WtCGZH.TextAlign = ContentAlignment.MiddleRight;
-            // i95K6WtCGZH
-            this.i95K6WtCGZH.Name = "i95K6WtCGZH";
-            this.i95K6WtCGZH.Location = new Point(620, 8);
-            this.i95K6WtCGZH.Size = new Size(150, 23);
-            this.i95K6WtCGZH.TextChanged += new EventHandler(this._changeConfrim);
+            // txtDeliveryCharge
+            this.txtDeliveryCharge.Name = "i95K6WtCGZH";
+            this.txtDeliveryCharge.Location = new Point(620, 8);
+            this.txtDeliveryCharge.Size = new Size(150, 23);
+            this.txtDeliveryCharge.TextChanged += new EventHandler(this._changeConfrim);
             // lblSroKhtfE0nw
             this.lblSroKhtfE0nw.Name = "lblSroKhtfE0nw";
             this.lblSroKhtfE0nw.Location = new Point(5, 41);
@@ -775,39 +775,39 @@ namespace evverel
             this.lblaU0K6zXPiKv.Size = new Size(92, 20);
             this.lblaU0K6zXPiKv.Text = "声明价值";
             this.lblaU0K6zXPiKv.TextAlign = ContentAlignment.MiddleRight;
-            // aU0K6zXPiKv
-            this.aU0K6zXPiKv.Name = "aU0K6zXPiKv";
-            this.aU0K6zXPiKv.Location = new Point(360, 38);
-            this.aU0K6zXPiKv.Size = new Size(150, 23);
-            this.aU0K6zXPiKv.TextChanged += new EventHandler(this._changeConfrim);
+            // txtTotalDeclaredValue
+            this.txtTotalDeclaredValue.Name = "aU0K6zXPiKv";
+            this.txtTotalDeclaredValue.Location = new Point(360, 38);
+            this.txtTotalDeclaredValue.Size = new Size(150, 23);
+            this.txtTotalDeclaredValue.TextChanged += new EventHandler(this._changeConfrim);
             // lblMSdK60lMb1d
             this.lblMSdK60lMb1d.Name = "lblMSdK60lMb1d";
             this.lblMSdK60lMb1d.Location = new Point(525, 41);
             this.lblMSdK60lMb1d.Size = new Size(92, 20);
             this.lblMSdK60lMb1d.Text = "保价费";
             this.lblMSdK60lMb1d.TextAlign = ContentAlignment.MiddleRight;
-            // MSdK60lMb1d
-            this.MSdK60lMb1d.Name = "MSdK60lMb1d";
-            this.MSdK60lMb1d.Location = new Point(620, 38);
-            this.MSdK60lMb1d.Size = new Size(150, 23);
-            this.MSdK60lMb1d.TextChanged += new EventHandler(this._changeConfrim);
+            // txtValueInsuredTransport
+            this.txtValueInsuredTransport.Name = "MSdK60lMb1d";
+            this.txtValueInsuredTransport.Location = new Point(620, 38);
+            this.txtValueInsuredTransport.Size = new Size(150, 23);
+            this.txtValueInsuredTransport.TextChanged += new EventHandler(this._changeConfrim);
             // lblzwlK6iHvyrB
             this.lblzwlK6iHvyrB.Name = "lblzwlK6iHvyrB";
             this.lblzwlK6iHvyrB.Location = new Point(5, 71);
             this.lblzwlK6iHvyrB.Size = new Size(92, 20);
             this.lblzwlK6iHvyrB.Text = "代收货款";
             this.lblzwlK6iHvyrB.TextAlign = ContentAlignment.MiddleRight;
-            // zwlK6iHvyrB
-            this.zwlK6iHvyrB.Name = "zwlK6iHvyrB";
-            this.zwlK6iHvyrB.Location = new Point(100, 68);
-            this.zwlK6iHvyrB.Size = new Size(150, 23);
-            this.zwlK6iHvyrB.TextChanged += new EventHandler(this._changeConfrim);
-            // cR4KhBHOfQu
-            this.cR4KhBHOfQu.Location = new Point(360, 68);
-            this.cR4KhBHOfQu.Size = new Size(150, 23);
-            this.cR4KhBHOfQu.Name = "_check_Modify_FreightIns";
-            this.cR4KhBHOfQu.Text = "中转";
-            this.cR4KhBHOfQu.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
+            // txtCollectionGoodsPayment
+            this.txtCollectionGoodsPayment.Name = "zwlK6iHvyrB";
+            this.txtCollectionGoodsPayment.Location = new Point(100, 68);
+            this.txtCollectionGoodsPayment.Size = new Size(150, 23);
+            this.txtCollectionGoodsPayment.TextChanged += new EventHandler(this._changeConfrim);
+            // chkIntermediary
+            this.chkIntermediary.Location = new Point(360, 68);
+            this.chkIntermediary.Size = new Size(150, 23);
+            this.chkIntermediary.Name = "_check_Modify_FreightIns";
+            this.chkIntermediary.Text = "中转";
+            this.chkIntermediary.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
             // lblmcoKhDXxDEw
             this.lblmcoKhDXxDEw.Name = "lblmcoKhDXxDEw";
             this.lblmcoKhDXxDEw.Location = new Point(525, 71);
@@ -825,22 +825,22 @@ namespace evverel
             this.lblPTsKhUDj9a5.Size = new Size(92, 20);
             this.lblPTsKhUDj9a5.Text = "回单付";
             this.lblPTsKhUDj9a5.TextAlign = ContentAlignment.MiddleRight;
-            // PTsKhUDj9a5
-            this.PTsKhUDj9a5.Name = "PTsKhUDj9a5";
-            this.PTsKhUDj9a5.Location = new Point(100, 8);
-            this.PTsKhUDj9a5.Size = new Size(150, 23);
-            this.PTsKhUDj9a5.TextChanged += new EventHandler(this._changeConfrim);
+            // txtGetReceiptPay
+            this.txtGetReceiptPay.Name = "PTsKhUDj9a5";
+            this.txtGetReceiptPay.Location = new Point(100, 8);
+            this.txtGetReceiptPay.Size = new Size(150, 23);
+            this.txtGetReceiptPay.TextChanged += new EventHandler(this._changeConfrim);
             // lbldwlKhqqGNVL
             this.lbldwlKhqqGNVL.Name = "lbldwlKhqqGNVL";
             this.lbldwlKhqqGNVL.Location = new Point(265, 11);
             this.lbldwlKhqqGNVL.Size = new Size(92, 20);
             this.lbldwlKhqqGNVL.Text = "月结";
             this.lbldwlKhqqGNVL.TextAlign = ContentAlignment.MiddleRight;
-            // dwlKhqqGNVL
-            this.dwlKhqqGNVL.Name = "dwlKhqqGNVL";
-            this.dwlKhqqGNVL.Location = new Point(360, 8);
-            this.dwlKhqqGNVL.Size = new Size(150, 23);
-            this.dwlKhqqGNVL.TextChanged += new EventHandler(this._changeConfrim);
+            // txtMonthlyStatement
+            this.txtMonthlyStatement.Name = "dwlKhqqGNVL";
+            this.txtMonthlyStatement.Location = new Point(360, 8);
+            this.txtMonthlyStatement.Size = new Size(150, 23);
+            this.txtMonthlyStatement.TextChanged += new EventHandler(this._changeConfrim);
             // lblm5nKhbbGt3N
             this.lblm5nKhbbGt3N.Name = "lblm5nKhbbGt3N";
             this.lblm5nKhbbGt3N.Location = new Point(525, 11);
@@ -858,35 +858,35 @@ namespace evverel
             this.lblxKNKhyKG0Ha.Size = new Size(92, 20);
             this.lblxKNKhyKG0Ha.Text = "欠付";
             this.lblxKNKhyKG0Ha.TextAlign = ContentAlignment.MiddleRight;
-            // xKNKhyKG0Ha
-            this.xKNKhyKG0Ha.Name = "xKNKhyKG0Ha";
-            this.xKNKhyKG0Ha.Location = new Point(100, 38);
-            this.xKNKhyKG0Ha.Size = new Size(150, 23);
-            this.xKNKhyKG0Ha.TextChanged += new EventHandler(this._changeConfrim);
-            // dSsKhLrq52I
-            this.dSsKhLrq52I.Name = "dSsKhLrq52I";
-            this.dSsKhLrq52I.Location = new Point(100, 8);
-            this.dSsKhLrq52I.Size = new Size(150, 23);
-            this.dSsKhLrq52I.Text = "加急";
-            this.dSsKhLrq52I.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
-            // XxfKh6lKEct
-            this.XxfKh6lKEct.Name = "XxfKh6lKEct";
-            this.XxfKh6lKEct.Location = new Point(360, 8);
-            this.XxfKh6lKEct.Size = new Size(150, 23);
-            this.XxfKh6lKEct.Text = "等通知放货";
-            this.XxfKh6lKEct.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
-            // ldZKhj8mMSb
-            this.ldZKhj8mMSb.Name = "ldZKhj8mMSb";
-            this.ldZKhj8mMSb.Location = new Point(620, 8);
-            this.ldZKhj8mMSb.Size = new Size(150, 23);
-            this.ldZKhj8mMSb.Text = "回单付放货";
-            this.ldZKhj8mMSb.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
-            // erPKhCEheUZ
-            this.erPKhCEheUZ.Location = new Point(100, 38);
-            this.erPKhCEheUZ.Size = new Size(150, 23);
-            this.erPKhCEheUZ.Name = "_F88F10000001F8810006F9530206FB830216FC930006FDF30D2E";
-            this.erPKhCEheUZ.Text = "回单";
-            this.erPKhCEheUZ.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
+            // txtDebtPay
+            this.txtDebtPay.Name = "xKNKhyKG0Ha";
+            this.txtDebtPay.Location = new Point(100, 38);
+            this.txtDebtPay.Size = new Size(150, 23);
+            this.txtDebtPay.TextChanged += new EventHandler(this._changeConfrim);
+            // chkUrgentTransport
+            this.chkUrgentTransport.Name = "dSsKhLrq52I";
+            this.chkUrgentTransport.Location = new Point(100, 8);
+            this.chkUrgentTransport.Size = new Size(150, 23);
+            this.chkUrgentTransport.Text = "加急";
+            this.chkUrgentTransport.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
+            // chkNotificationDelivery
+            this.chkNotificationDelivery.Name = "XxfKh6lKEct";
+            this.chkNotificationDelivery.Location = new Point(360, 8);
+            this.chkNotificationDelivery.Size = new Size(150, 23);
+            this.chkNotificationDelivery.Text = "等通知放货";
+            this.chkNotificationDelivery.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
+            // chkPaymentReceiptDelivery
+            this.chkPaymentReceiptDelivery.Name = "ldZKhj8mMSb";
+            this.chkPaymentReceiptDelivery.Location = new Point(620, 8);
+            this.chkPaymentReceiptDelivery.Size = new Size(150, 23);
+            this.chkPaymentReceiptDelivery.Text = "回单付放货";
+            this.chkPaymentReceiptDelivery.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
+            // chkReceipt
+            this.chkReceipt.Location = new Point(100, 38);
+            this.chkReceipt.Size = new Size(150, 23);
+            this.chkReceipt.Name = "_F88F10000001F8810006F9530206FB830216FC930006FDF30D2E";
+            this.chkReceipt.Text = "回单";
+            this.chkReceipt.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
             // lblIU3KhJFdDfJ
             this.lblIU3KhJFdDfJ.Name = "lblIU3KhJFdDfJ";
             this.lblIU3KhJFdDfJ.Location = new Point(265, 41);
@@ -909,22 +909,22 @@ namespace evverel
             this.AgtKhggyWmM.Location = new Point(620, 38);
             this.AgtKhggyWmM.Size = new Size(150, 23);
             this.AgtKhggyWmM.TextChanged += new EventHandler(this._changeConfrim);
-            // foBKhhdOFoq
-            this.foBKhhdOFoq.Location = new Point(100, 68);
-            this.foBKhhdOFoq.Size = new Size(150, 23);
-            this.foBKhhdOFoq.Name = "_check_ItemIns";
-            this.foBKhhdOFoq.Text = "发票";
-            this.foBKhhdOFoq.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
-            // RNqKhN8KuMo
-            this.RNqKhN8KuMo.Name = "RNqKhN8KuMo";
-            this.RNqKhN8KuMo.Location = new Point(360, 68);
-            this.RNqKhN8KuMo.Size = new Size(150, 23);
-            this.RNqKhN8KuMo.TextChanged += new EventHandler(this._changeConfrim);
-            // cPWKhEvF896
-            this.cPWKhEvF896.Name = "cPWKhEvF896";
-            this.cPWKhEvF896.Location = new Point(620, 68);
-            this.cPWKhEvF896.Size = new Size(150, 23);
-            this.cPWKhEvF896.TextChanged += new EventHandler(this._changeConfrim);
+            // chkInvoice
+            this.chkInvoice.Location = new Point(100, 68);
+            this.chkInvoice.Size = new Size(150, 23);
+            this.chkInvoice.Name = "_check_ItemIns";
+            this.chkInvoice.Text = "发票";
+            this.chkInvoice.CheckedChanged += new EventHandler(this._check_change_CheckedChanged);
+            // txtInvoiceAmount
+            this.txtInvoiceAmount.Name = "RNqKhN8KuMo";
+            this.txtInvoiceAmount.Location = new Point(360, 68);
+            this.txtInvoiceAmount.Size = new Size(150, 23);
+            this.txtInvoiceAmount.TextChanged += new EventHandler(this._changeConfrim);
+            // txtInvoiceApplicant
+            this.txtInvoiceApplicant.Name = "cPWKhEvF896";
+            this.txtInvoiceApplicant.Location = new Point(620, 68);
+            this.txtInvoiceApplicant.Size = new Size(150, 23);
+            this.txtInvoiceApplicant.TextChanged += new EventHandler(this._changeConfrim);
             // lblInvoiceAmount
             this.lblInvoiceAmount.Name = "y44KhplAZSH";
             this.lblInvoiceAmount.Location = new Point(100, 98);
@@ -1259,87 +1259,87 @@ namespace evverel
             this.pnlConsignee.Controls.Add(this.lblXJ7KLLTsxi4);
             this.pnlConsignee.Controls.Add(this.XJ7KLLTsxi4);
             this.pnlConsignee.Controls.Add(this.lblCYPKLVpv113);
-            this.pnlConsignee.Controls.Add(this.CYPKLVpv113);
+            this.pnlConsignee.Controls.Add(this.txtConsigneePhone);
             this.pnlConsignee.Controls.Add(this.lblVP1KLg1Jfu1);
-            this.pnlConsignee.Controls.Add(this.VP1KLg1Jfu1);
+            this.pnlConsignee.Controls.Add(this.txtConsigneeAddress);
             this.pnlConsignee.Controls.Add(this.lblfRvKYvRNegR);
             this.pnlTransport.Controls.Add(this.lblcmbArrivalOutlets);
             this.pnlTransport.Controls.Add(this.cmbArrivalOutlets);
             this.pnlTransport.Controls.Add(this.lblcmbArrivalStationName);
             this.pnlTransport.Controls.Add(this.cmbArrivalStationName);
             this.pnlTransport.Controls.Add(this.lblrMjKLzjuN9p);
-            this.pnlTransport.Controls.Add(this.rMjKLzjuN9p);
+            this.pnlTransport.Controls.Add(this.txtPointOfOrigin);
             this.pnlTransport.Controls.Add(this.lblVu9KL0TtMa5);
-            this.pnlTransport.Controls.Add(this.Vu9KL0TtMa5);
+            this.pnlTransport.Controls.Add(this.txtDestination);
             this.pnlTransport.Controls.Add(this.lblNjcKLitELJh);
             this.pnlTransport.Controls.Add(this.NjcKLitELJh);
             this.pnlTransport.Controls.Add(this.lblp2UKhzKieE8);
-            this.pnlTransport.Controls.Add(this.p2UKhzKieE8);
+            this.pnlTransport.Controls.Add(this.calConsignmentDate);
             this.pnlTransport.Controls.Add(this.lblUCIKLSsnsn6);
-            this.pnlTransport.Controls.Add(this.UCIKLSsnsn6);
+            this.pnlTransport.Controls.Add(this.txtSalesmanName);
             this.pnlTransport.Controls.Add(this.lblNjGKL4TQoEF);
-            this.pnlTransport.Controls.Add(this.NjGKL4TQoEF);
+            this.pnlTransport.Controls.Add(this.txtMerchandiserName);
             this.pnlTransport.Controls.Add(this.lblGYcKL7Duquo);
-            this.pnlTransport.Controls.Add(this.GYcKL7Duquo);
+            this.pnlTransport.Controls.Add(this.txtRemark);
             this.pnlTransport.Controls.Add(this.radioDelivery);
             this.pnlTransport.Controls.Add(this.radioPickUp);
             this.pnlTransport.Controls.Add(this.lblAddressCaption);
             this.pnlTransport.Controls.Add(this.lblCbJKLxIgdWf);
-            this.pnlTransport.Controls.Add(this.CbJKLxIgdWf);
+            this.pnlTransport.Controls.Add(this.txtSendGoodsAddress);
             this.pnlTransport.Controls.Add(this.lblnO4KLOG8W9y);
-            this.pnlTransport.Controls.Add(this.nO4KLOG8W9y);
+            this.pnlTransport.Controls.Add(this.txtSendGoodsContact);
             this.pnlTransport.Controls.Add(this.lblYYUKLfghZH1);
-            this.pnlTransport.Controls.Add(this.YYUKLfghZH1);
+            this.pnlTransport.Controls.Add(this.txtSendGoodsMobile);
             this.pnlTransport.Controls.Add(this.lblUpmKYwicPXY);
-            this.pnlTransport.Controls.Add(this.UpmKYwicPXY);
+            this.pnlTransport.Controls.Add(this.txtSelfPickUpAddress);
             this.pnlTransport.Controls.Add(this.lblXLiKYtCdLTo);
-            this.pnlTransport.Controls.Add(this.XLiKYtCdLTo);
+            this.pnlTransport.Controls.Add(this.txtSelfPickUpPhone);
             this.pnlGoods.Controls.Add(this.u7bK6Y830gx);
-            this.pnlGoods.Controls.Add(this.MAtK66H0FO6);
-            this.pnlGoods.Controls.Add(this.RCHK6JUb7rg);
-            this.pnlGoods.Controls.Add(this.q4jK6hd9oqM);
-            this.pnlGoods.Controls.Add(this.d2KK6LDg1Yf);
-            this.pnlGoods.Controls.Add(this.F6GK6oAn7yp);
-            this.pnlGoods.Controls.Add(this.GI4K6Q3j6Am);
-            this.pnlGoods.Controls.Add(this.kNSK6RdCPqP);
-            this.pnlGoods.Controls.Add(this.IZ9K6kbvgiY);
+            this.pnlGoods.Controls.Add(this.txtGoodsWeight1);
+            this.pnlGoods.Controls.Add(this.txtGoodsVolume1);
+            this.pnlGoods.Controls.Add(this.txtGoodsQuantity2);
+            this.pnlGoods.Controls.Add(this.txtGoodsWeight2);
+            this.pnlGoods.Controls.Add(this.txtGoodsVolume2);
+            this.pnlGoods.Controls.Add(this.txtGoodsQuantity3);
+            this.pnlGoods.Controls.Add(this.txtGoodsWeight3);
+            this.pnlGoods.Controls.Add(this.txtGoodsVolume3);
             this.pnlGoods.Controls.Add(this.cboWeightUnit);
             this.pnlFreight.Controls.Add(this.lbloZWK63qGrnF);
             this.pnlFreight.Controls.Add(this.oZWK63qGrnF);
             this.pnlFreight.Controls.Add(this.lbljnrK6fj1M1A);
             this.pnlFreight.Controls.Add(this.jnrK6fj1M1A);
             this.pnlFreight.Controls.Add(this.lbli95K6WtCGZH);
-            this.pnlFreight.Controls.Add(this.i95K6WtCGZH);
+            this.pnlFreight.Controls.Add(this.txtDeliveryCharge);
             this.pnlFreight.Controls.Add(this.lblSroKhtfE0nw);
             this.pnlFreight.Controls.Add(this.SroKhtfE0nw);
             this.pnlFreight.Controls.Add(this.lblaU0K6zXPiKv);
-            this.pnlFreight.Controls.Add(this.aU0K6zXPiKv);
+            this.pnlFreight.Controls.Add(this.txtTotalDeclaredValue);
             this.pnlFreight.Controls.Add(this.lblMSdK60lMb1d);
-            this.pnlFreight.Controls.Add(this.MSdK60lMb1d);
+            this.pnlFreight.Controls.Add(this.txtValueInsuredTransport);
             this.pnlFreight.Controls.Add(this.lblzwlK6iHvyrB);
-            this.pnlFreight.Controls.Add(this.zwlK6iHvyrB);
-            this.pnlFreight.Controls.Add(this.cR4KhBHOfQu);
+            this.pnlFreight.Controls.Add(this.txtCollectionGoodsPayment);
+            this.pnlFreight.Controls.Add(this.chkIntermediary);
             this.pnlFreight.Controls.Add(this.lblmcoKhDXxDEw);
             this.pnlFreight.Controls.Add(this.mcoKhDXxDEw);
             this.pnlCharges.Controls.Add(this.lblPTsKhUDj9a5);
-            this.pnlCharges.Controls.Add(this.PTsKhUDj9a5);
+            this.pnlCharges.Controls.Add(this.txtGetReceiptPay);
             this.pnlCharges.Controls.Add(this.lbldwlKhqqGNVL);
-            this.pnlCharges.Controls.Add(this.dwlKhqqGNVL);
+            this.pnlCharges.Controls.Add(this.txtMonthlyStatement);
             this.pnlCharges.Controls.Add(this.lblm5nKhbbGt3N);
             this.pnlCharges.Controls.Add(this.m5nKhbbGt3N);
             this.pnlCharges.Controls.Add(this.lblxKNKhyKG0Ha);
-            this.pnlCharges.Controls.Add(this.xKNKhyKG0Ha);
-            this.pnlOther.Controls.Add(this.dSsKhLrq52I);
-            this.pnlOther.Controls.Add(this.XxfKh6lKEct);
-            this.pnlOther.Controls.Add(this.ldZKhj8mMSb);
-            this.pnlOther.Controls.Add(this.erPKhCEheUZ);
+            this.pnlCharges.Controls.Add(this.txtDebtPay);
+            this.pnlOther.Controls.Add(this.chkUrgentTransport);
+            this.pnlOther.Controls.Add(this.chkNotificationDelivery);
+            this.pnlOther.Controls.Add(this.chkPaymentReceiptDelivery);
+            this.pnlOther.Controls.Add(this.chkReceipt);
             this.pnlOther.Controls.Add(this.lblIU3KhJFdDfJ);
             this.pnlOther.Controls.Add(this.IU3KhJFdDfJ);
             this.pnlOther.Controls.Add(this.lblAgtKhggyWmM);
             this.pnlOther.Controls.Add(this.AgtKhggyWmM);
-            this.pnlOther.Controls.Add(this.foBKhhdOFoq);
-            this.pnlOther.Controls.Add(this.RNqKhN8KuMo);
-            this.pnlOther.Controls.Add(this.cPWKhEvF896);
+            this.pnlOther.Controls.Add(this.chkInvoice);
+            this.pnlOther.Controls.Add(this.txtInvoiceAmount);
+            this.pnlOther.Controls.Add(this.txtInvoiceApplicant);
             this.pnlOther.Controls.Add(this.lblInvoiceAmount);
             this.pnlOther.Controls.Add(this.lblInvoiceApplicant);
             this.pnlSign.Controls.Add(this.lbltgAKhMnaxe6);

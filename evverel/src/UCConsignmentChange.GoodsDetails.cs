@@ -24,8 +24,8 @@ namespace evverel
             int? strQuantity = null;
             decimal? strWeight = null, strVolume = null;
             if (!string.IsNullOrEmpty(IkMKYu7MIhw.Text) || !string.IsNullOrEmpty(drpPackageName1.Text)
-                       || !string.IsNullOrEmpty(u7bK6Y830gx.Text) || !string.IsNullOrEmpty(MAtK66H0FO6.Text)
-                       || !string.IsNullOrEmpty(RCHK6JUb7rg.Text))
+                       || !string.IsNullOrEmpty(u7bK6Y830gx.Text) || !string.IsNullOrEmpty(txtGoodsWeight1.Text)
+                       || !string.IsNullOrEmpty(txtGoodsVolume1.Text))
             {
                 ConsignmentNoteDetailDTO consignmentNoteDetailDTO_1 = null;
                 if (editingNote != null && editingNote.ConsignmentNoteDetailList != null && editingNote.ConsignmentNoteDetailList.Count > 0)
@@ -39,10 +39,10 @@ namespace evverel
                 consignmentNoteDetailDTO_1.GoodsName = IkMKYu7MIhw.Text;
                 consignmentNoteDetailDTO_1.PackageName = drpPackageName1.Text;
                 consignmentNoteDetailDTO_1.Quantity = SetControlStyle.ConvertToInt("收货单位(日志id:698340) ", this.Name, u7bK6Y830gx.Text, null);
-                consignmentNoteDetailDTO_1.Weight = SetControlStyle.ConvertToDecimal("收货地址(日志id:698376) ", this.Name, MAtK66H0FO6.Text, null);
+                consignmentNoteDetailDTO_1.Weight = SetControlStyle.ConvertToDecimal("收货地址(日志id:698376) ", this.Name, txtGoodsWeight1.Text, null);
                 // Any unit text other than "公斤" is stored as "g", including an empty selection.
                 consignmentNoteDetailDTO_1.WeightUnit = cboWeightUnit.Text == "公斤" ? "kg" : "g";
-                consignmentNoteDetailDTO_1.Volume = SetControlStyle.ConvertToDecimal("发货信息地址(日志id:698430) ", this.Name, RCHK6JUb7rg.Text, null);
+                consignmentNoteDetailDTO_1.Volume = SetControlStyle.ConvertToDecimal("发货信息地址(日志id:698430) ", this.Name, txtGoodsVolume1.Text, null);
                 // This reads editingNote without the null check used above it, so a note must be
                 // loaded before this runs.
                 consignmentNoteDetailDTO_1.ConsignmentNoteId = editingNote.ConsignmentNoteId;
@@ -60,8 +60,8 @@ namespace evverel
 
             }
             if (!string.IsNullOrEmpty(drpGoodsName2.Text) || !string.IsNullOrEmpty(drpPackageName2.Text)
-                    || !string.IsNullOrEmpty(q4jK6hd9oqM.Text) || !string.IsNullOrEmpty(d2KK6LDg1Yf.Text)
-                    || !string.IsNullOrEmpty(F6GK6oAn7yp.Text))
+                    || !string.IsNullOrEmpty(txtGoodsQuantity2.Text) || !string.IsNullOrEmpty(txtGoodsWeight2.Text)
+                    || !string.IsNullOrEmpty(txtGoodsVolume2.Text))
             {
                 ConsignmentNoteDetailDTO consignmentNoteDetailDTO_2 = null;
                 // Row two takes stored detail 0 when row one added nothing, so an existing detail
@@ -88,10 +88,10 @@ namespace evverel
                 }
                 consignmentNoteDetailDTO_2.GoodsName = drpGoodsName2.Text;
                 consignmentNoteDetailDTO_2.PackageName = drpPackageName2.Text;
-                consignmentNoteDetailDTO_2.Quantity = SetControlStyle.ConvertToInt("收货城市(日志id:698478) ", this.Name, q4jK6hd9oqM.Text, null);
-                consignmentNoteDetailDTO_2.Weight = SetControlStyle.ConvertToDecimal("发货单位(日志id:698514) ", this.Name, d2KK6LDg1Yf.Text, null);
+                consignmentNoteDetailDTO_2.Quantity = SetControlStyle.ConvertToInt("收货城市(日志id:698478) ", this.Name, txtGoodsQuantity2.Text, null);
+                consignmentNoteDetailDTO_2.Weight = SetControlStyle.ConvertToDecimal("发货单位(日志id:698514) ", this.Name, txtGoodsWeight2.Text, null);
                 consignmentNoteDetailDTO_2.WeightUnit = cboWeightUnit.Text == "公斤" ? "kg" : "g";
-                consignmentNoteDetailDTO_2.Volume = SetControlStyle.ConvertToDecimal("收货人(日志id:698568) ", this.Name, F6GK6oAn7yp.Text, null);
+                consignmentNoteDetailDTO_2.Volume = SetControlStyle.ConvertToDecimal("收货人(日志id:698568) ", this.Name, txtGoodsVolume2.Text, null);
                 consignmentNoteDetailDTO_2.ConsignmentNoteId = editingNote.ConsignmentNoteId;
                 newListDetail.Add(consignmentNoteDetailDTO_2);
                 strGoodsName += consignmentNoteDetailDTO_2.GoodsName + "，";
@@ -104,8 +104,8 @@ namespace evverel
             // or 1) rather than index 2. This keeps the records in the list matched to stored
             // details by position, not by which screen row they came from.
             if (!string.IsNullOrEmpty(drpGoodsName3.Text) || !string.IsNullOrEmpty(drpPackageName3.Text)
-                      || !string.IsNullOrEmpty(GI4K6Q3j6Am.Text) || !string.IsNullOrEmpty(kNSK6RdCPqP.Text)
-                      || !string.IsNullOrEmpty(IZ9K6kbvgiY.Text))
+                      || !string.IsNullOrEmpty(txtGoodsQuantity3.Text) || !string.IsNullOrEmpty(txtGoodsWeight3.Text)
+                      || !string.IsNullOrEmpty(txtGoodsVolume3.Text))
             {
                 ConsignmentNoteDetailDTO consignmentNoteDetailDTO_3 = null;
                 if (editingNote != null && editingNote.ConsignmentNoteDetailList != null)
@@ -133,10 +133,10 @@ namespace evverel
                 }
                 consignmentNoteDetailDTO_3.GoodsName = drpGoodsName3.Text;
                 consignmentNoteDetailDTO_3.PackageName = drpPackageName3.Text;
-                consignmentNoteDetailDTO_3.Quantity = SetControlStyle.ConvertToInt("配载城市(日志id:698616) ", this.Name, GI4K6Q3j6Am.Text, null);
-                consignmentNoteDetailDTO_3.Weight = SetControlStyle.ConvertToDecimal("始发点(日志id:698652) ", this.Name, kNSK6RdCPqP.Text, null);
+                consignmentNoteDetailDTO_3.Quantity = SetControlStyle.ConvertToInt("配载城市(日志id:698616) ", this.Name, txtGoodsQuantity3.Text, null);
+                consignmentNoteDetailDTO_3.Weight = SetControlStyle.ConvertToDecimal("始发点(日志id:698652) ", this.Name, txtGoodsWeight3.Text, null);
                 consignmentNoteDetailDTO_3.WeightUnit = cboWeightUnit.Text == "公斤" ? "kg" : "g";
-                consignmentNoteDetailDTO_3.Volume = SetControlStyle.ConvertToDecimal("配载单位(日志id:698706) ", this.Name, IZ9K6kbvgiY.Text, null);
+                consignmentNoteDetailDTO_3.Volume = SetControlStyle.ConvertToDecimal("配载单位(日志id:698706) ", this.Name, txtGoodsVolume3.Text, null);
                 consignmentNoteDetailDTO_3.ConsignmentNoteId = editingNote.ConsignmentNoteId;
                 newListDetail.Add(consignmentNoteDetailDTO_3);
                 strGoodsName += consignmentNoteDetailDTO_3.GoodsName + "，";
@@ -231,7 +231,7 @@ namespace evverel
             // Because && binds tighter than ||, each field counts only while it is visible.
             if (IkMKYu7MIhw.Visible && string.IsNullOrWhiteSpace(IkMKYu7MIhw.Text) || drpGoodsName2.Visible && string.IsNullOrWhiteSpace(drpGoodsName2.Text) ||
                 drpGoodsName3.Visible && string.IsNullOrWhiteSpace(drpGoodsName3.Text) || u7bK6Y830gx.Visible && string.IsNullOrWhiteSpace(u7bK6Y830gx.Text) ||
-                q4jK6hd9oqM.Visible && string.IsNullOrWhiteSpace(q4jK6hd9oqM.Text) || GI4K6Q3j6Am.Visible && string.IsNullOrWhiteSpace(GI4K6Q3j6Am.Text))
+                txtGoodsQuantity2.Visible && string.IsNullOrWhiteSpace(txtGoodsQuantity2.Text) || txtGoodsQuantity3.Visible && string.IsNullOrWhiteSpace(txtGoodsQuantity3.Text))
             {
                 // The four buttons are disabled before the blocking tip dialog opens. They are
                 // enabled again only by a later call that passes the check.
@@ -275,8 +275,8 @@ namespace evverel
             this.fRvKYvRNegR.TextChanged += new System.EventHandler(this.txb_Comsigner_TextChanged);
             this.JIHKL6cPBTR.Text = item.OperatorName;
             this.XJ7KLLTsxi4.Text = item.MobileNumber;
-            this.VP1KLg1Jfu1.Text = item.Adress;
-            this.CYPKLVpv113.Text = item.Phone;
+            this.txtConsigneeAddress.Text = item.Adress;
+            this.txtConsigneePhone.Text = item.Phone;
             // The customer id is kept in Tag, linking the shown name to the chosen record.
             this.fRvKYvRNegR.Tag = item.CompanyCustomerId;
         }

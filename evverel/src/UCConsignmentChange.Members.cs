@@ -93,22 +93,22 @@ namespace evverel
         private Control txtConsigneeName { get { return this.fRvKYvRNegR; } }
         private Control txtContactName { get { return this.JIHKL6cPBTR; } }
         private Control txtContactMobile { get { return this.XJ7KLLTsxi4; } }
-        private Control txtContactPhone { get { return this.CYPKLVpv113; } }
-        private Control txtContactAddress { get { return this.VP1KLg1Jfu1; } }
-        private Control txtStartLocation { get { return this.rMjKLzjuN9p; } }
-        private Control txtArrivalLocation { get { return this.Vu9KL0TtMa5; } }
+        private Control txtContactPhone { get { return this.txtConsigneePhone; } }
+        private Control txtContactAddress { get { return this.txtConsigneeAddress; } }
+        private Control txtStartLocation { get { return this.txtPointOfOrigin; } }
+        private Control txtArrivalLocation { get { return this.txtDestination; } }
         private Control txtTagNumber { get { return this.NjcKLitELJh; } }
-        private CalendarPicker calNeedDateTime { get { return this.p2UKhzKieE8; } }
-        private Control txtSalesman { get { return this.UCIKLSsnsn6; } }
-        private Control txtMerchandiser { get { return this.NjGKL4TQoEF; } }
+        private CalendarPicker calNeedDateTime { get { return this.calConsignmentDate; } }
+        private Control txtSalesman { get { return this.txtSalesmanName; } }
+        private Control txtMerchandiser { get { return this.txtMerchandiserName; } }
         private RadioButton radDeliverWay { get { return this.radioDelivery; } }
         private RadioButton radPickUpWay { get { return this.radioPickUp; } }
-        private Control txtDeliveryAddress { get { return this.CbJKLxIgdWf; } }
-        private Control txtDeliveryContactName { get { return this.nO4KLOG8W9y; } }
-        private Control txtDeliveryMobile { get { return this.YYUKLfghZH1; } }
-        private Control txtPickUpAddress { get { return this.UpmKYwicPXY; } }
-        private Control txtPickUpPhone { get { return this.XLiKYtCdLTo; } }
-        private Control txtConsignmentRemark { get { return this.GYcKL7Duquo; } }
+        private Control txtDeliveryAddress { get { return this.txtSendGoodsAddress; } }
+        private Control txtDeliveryContactName { get { return this.txtSendGoodsContact; } }
+        private Control txtDeliveryMobile { get { return this.txtSendGoodsMobile; } }
+        private Control txtPickUpAddress { get { return this.txtSelfPickUpAddress; } }
+        private Control txtPickUpPhone { get { return this.txtSelfPickUpPhone; } }
+        private Control txtConsignmentRemark { get { return this.txtRemark; } }
         private Control txtGoodsName1 { get { return this.IkMKYu7MIhw; } }
         private Control txtGoodsName2 { get { return this.drpGoodsName2; } }
         private Control txtGoodsName3 { get { return this.drpGoodsName3; } }
@@ -116,37 +116,37 @@ namespace evverel
         private Control txtPackageName2 { get { return this.drpPackageName2; } }
         private Control txtPackageName3 { get { return this.drpPackageName3; } }
         private Control txtQty1 { get { return this.u7bK6Y830gx; } }
-        private Control txtQty2 { get { return this.q4jK6hd9oqM; } }
-        private Control txtQty3 { get { return this.GI4K6Q3j6Am; } }
-        private Control txtWeight1 { get { return this.MAtK66H0FO6; } }
-        private Control txtWeight2 { get { return this.d2KK6LDg1Yf; } }
-        private Control txtWeight3 { get { return this.kNSK6RdCPqP; } }
-        private Control txtVolume1 { get { return this.RCHK6JUb7rg; } }
-        private Control txtVolume2 { get { return this.F6GK6oAn7yp; } }
-        private Control txtVolume3 { get { return this.IZ9K6kbvgiY; } }
+        private Control txtQty2 { get { return this.txtGoodsQuantity2; } }
+        private Control txtQty3 { get { return this.txtGoodsQuantity3; } }
+        private Control txtWeight1 { get { return this.txtGoodsWeight1; } }
+        private Control txtWeight2 { get { return this.txtGoodsWeight2; } }
+        private Control txtWeight3 { get { return this.txtGoodsWeight3; } }
+        private Control txtVolume1 { get { return this.txtGoodsVolume1; } }
+        private Control txtVolume2 { get { return this.txtGoodsVolume2; } }
+        private Control txtVolume3 { get { return this.txtGoodsVolume3; } }
         private Control cmbWeightUnit { get { return this.cboWeightUnit; } }
         private Control txtBasicFreightFee { get { return this.oZWK63qGrnF; } }
         private Control txtPickUpFee { get { return this.jnrK6fj1M1A; } }
-        private Control txtDefiveryFee { get { return this.i95K6WtCGZH; } }
+        private Control txtDefiveryFee { get { return this.txtDeliveryCharge; } }
         private Control txtOtherFee { get { return this.SroKhtfE0nw; } }
-        private Control txtDeclareValue { get { return this.aU0K6zXPiKv; } }
-        private Control txtProtectPrice { get { return this.MSdK60lMb1d; } }
-        private Control txtAgentPayment { get { return this.zwlK6iHvyrB; } }
-        private CheckBox chkIsIntermediary { get { return this.cR4KhBHOfQu; } }
+        private Control txtDeclareValue { get { return this.txtTotalDeclaredValue; } }
+        private Control txtProtectPrice { get { return this.txtValueInsuredTransport; } }
+        private Control txtAgentPayment { get { return this.txtCollectionGoodsPayment; } }
+        private CheckBox chkIsIntermediary { get { return this.chkIntermediary; } }
         private Control txtIntermediaryFee { get { return this.mcoKhDXxDEw; } }
-        private Control txtReceiptFeePay { get { return this.PTsKhUDj9a5; } }
-        private Control txtMonth { get { return this.dwlKhqqGNVL; } }
+        private Control txtReceiptFeePay { get { return this.txtGetReceiptPay; } }
+        private Control txtMonth { get { return this.txtMonthlyStatement; } }
         private Control txtPickUpPay { get { return this.m5nKhbbGt3N; } }
-        private Control txtOweFeePay { get { return this.xKNKhyKG0Ha; } }
-        private CheckBox CBurgent { get { return this.dSsKhLrq52I; } }
-        private CheckBox CBackDelivery { get { return this.XxfKh6lKEct; } }
-        private CheckBox CBAlone { get { return this.ldZKhj8mMSb; } }
-        private CheckBox CBReceipt { get { return this.erPKhCEheUZ; } }
+        private Control txtOweFeePay { get { return this.txtDebtPay; } }
+        private CheckBox CBurgent { get { return this.chkUrgentTransport; } }
+        private CheckBox CBackDelivery { get { return this.chkNotificationDelivery; } }
+        private CheckBox CBAlone { get { return this.chkPaymentReceiptDelivery; } }
+        private CheckBox CBReceipt { get { return this.chkReceipt; } }
         private Control txtCustQty { get { return this.IU3KhJFdDfJ; } }
         private Control txtReceiptCode { get { return this.AgtKhggyWmM; } }
-        private CheckBox CBVatInvoice { get { return this.foBKhhdOFoq; } }
-        private Control txtVatAmount { get { return this.RNqKhN8KuMo; } }
-        private Control txtVatApplicant { get { return this.cPWKhEvF896; } }
+        private CheckBox CBVatInvoice { get { return this.chkInvoice; } }
+        private Control txtVatAmount { get { return this.txtInvoiceAmount; } }
+        private Control txtVatApplicant { get { return this.txtInvoiceApplicant; } }
         private Control txtSignCertificateName { get { return this.tgAKhMnaxe6; } }
         private Control txtOtherDeliveryAgreement { get { return this.VOIKhHXPtA7; } }
 
@@ -256,7 +256,7 @@ namespace evverel
         /// </summary>
         private void InitUIPackageDetail(List<ConsignmentNoteDetailDTO> details)
         {
-            Control[,] rows = new Control[,] { { this.u7bK6Y830gx, this.MAtK66H0FO6, this.RCHK6JUb7rg }, { this.q4jK6hd9oqM, this.d2KK6LDg1Yf, this.F6GK6oAn7yp }, { this.GI4K6Q3j6Am, this.kNSK6RdCPqP, this.IZ9K6kbvgiY } };
+            Control[,] rows = new Control[,] { { this.u7bK6Y830gx, this.txtGoodsWeight1, this.txtGoodsVolume1 }, { this.txtGoodsQuantity2, this.txtGoodsWeight2, this.txtGoodsVolume2 }, { this.txtGoodsQuantity3, this.txtGoodsWeight3, this.txtGoodsVolume3 } };
             for (int i = 0; i < 3; i++)
             {
                 ConsignmentNoteDetailDTO detail = details != null && i < details.Count ? details[i] : null;
@@ -283,7 +283,7 @@ namespace evverel
             }
             this.InitUIPackageDetail(details);
             // 只显示运单已有的货物行（至少一行）
-            Control[,] rows = new Control[,] { { this.IkMKYu7MIhw, this.drpPackageName1, this.u7bK6Y830gx, this.MAtK66H0FO6, this.RCHK6JUb7rg }, { this.drpGoodsName2, this.drpPackageName2, this.q4jK6hd9oqM, this.d2KK6LDg1Yf, this.F6GK6oAn7yp }, { this.drpGoodsName3, this.drpPackageName3, this.GI4K6Q3j6Am, this.kNSK6RdCPqP, this.IZ9K6kbvgiY } };
+            Control[,] rows = new Control[,] { { this.IkMKYu7MIhw, this.drpPackageName1, this.u7bK6Y830gx, this.txtGoodsWeight1, this.txtGoodsVolume1 }, { this.drpGoodsName2, this.drpPackageName2, this.txtGoodsQuantity2, this.txtGoodsWeight2, this.txtGoodsVolume2 }, { this.drpGoodsName3, this.drpPackageName3, this.txtGoodsQuantity3, this.txtGoodsWeight3, this.txtGoodsVolume3 } };
             for (int i = 1; i < 3; i++)
             {
                 for (int j = 0; j < 5; j++)
@@ -418,8 +418,8 @@ namespace evverel
         {
             bool delivery = this.radioDelivery.Checked;
             this.lblAddressCaption.Text = delivery ? "送货地址" : "提货地址";
-            this.CbJKLxIgdWf.Enabled = this.nO4KLOG8W9y.Enabled = this.YYUKLfghZH1.Enabled = delivery;
-            this.UpmKYwicPXY.Enabled = this.XLiKYtCdLTo.Enabled = !delivery;
+            this.txtSendGoodsAddress.Enabled = this.txtSendGoodsContact.Enabled = this.txtSendGoodsMobile.Enabled = delivery;
+            this.txtSelfPickUpAddress.Enabled = this.txtSelfPickUpPhone.Enabled = !delivery;
             this._changeConfrim(sender, e);
         }
 

@@ -52,8 +52,8 @@ namespace evverel
                     this.fRvKYvRNegR.IsFocusShowDropdown = true;
                     this.JIHKL6cPBTR.Text = string.Format("{0}", editingNote.ContactName);
                     this.XJ7KLLTsxi4.Text = string.Format("{0}", editingNote.ContactMobile);
-                    this.CYPKLVpv113.Text = string.Format("{0}", editingNote.ContactPhone);
-                    this.VP1KLg1Jfu1.Text = string.Format("{0}", editingNote.ContactAddress);
+                    this.txtConsigneePhone.Text = string.Format("{0}", editingNote.ContactPhone);
+                    this.txtConsigneeAddress.Text = string.Format("{0}", editingNote.ContactAddress);
                     break;
                 case "OOOO01": //始发、到达营业网点及快递员、客户地址
                     //到达营业网点及快递员
@@ -85,18 +85,18 @@ namespace evverel
                         }
                     }
 
-                    this.rMjKLzjuN9p.Text = string.Format("{0}", editingNote.StartLocation);
-                    this.Vu9KL0TtMa5.Text = string.Format("{0}", editingNote.ArrivalLocation);
+                    this.txtPointOfOrigin.Text = string.Format("{0}", editingNote.StartLocation);
+                    this.txtDestination.Text = string.Format("{0}", editingNote.ArrivalLocation);
                     this.NjcKLitELJh.Text = string.Format("{0}", editingNote.TagNumber);
                     if (editingNote.ConsignmentDate.HasValue)
-                        this.p2UKhzKieE8.SelectDate = Convert.ToDateTime(editingNote.ConsignmentDate);
+                        this.calConsignmentDate.SelectDate = Convert.ToDateTime(editingNote.ConsignmentDate);
                     else
-                        this.p2UKhzKieE8.SelectDate = Convert.ToDateTime(editingNote.ConsignmentDate);
+                        this.calConsignmentDate.SelectDate = Convert.ToDateTime(editingNote.ConsignmentDate);
                     //录入员
-                    this.UCIKLSsnsn6.Text = string.Format("{0}", editingNote.SalesmanName);
+                    this.txtSalesmanName.Text = string.Format("{0}", editingNote.SalesmanName);
 
                     //开单员
-                    this.NjGKL4TQoEF.Text = string.Format("{0}", editingNote.MerchandiserName);
+                    this.txtMerchandiserName.Text = string.Format("{0}", editingNote.MerchandiserName);
 
                     //货物送货方式
                     int xxOne = Convert.ToInt32(EvveRel.Application.MainBoundedContext.DTO.StateEnum.GoodsDeliveryWay.Custody);
@@ -114,13 +114,13 @@ namespace evverel
                         // The label switches between delivery and pick-up wording so the shared
                         // address caption matches the chosen method.
                         this.lblAddressCaption.Text = "送货地址";
-                        this.CbJKLxIgdWf.Text = string.Format("{0}", editingNote.DeliveryAddress);
-                        this.nO4KLOG8W9y.Text = string.Format("{0}", editingNote.DeliveryContactName);
-                        this.YYUKLfghZH1.Text = string.Format("{0}", editingNote.DeliveryContactMobile);
+                        this.txtSendGoodsAddress.Text = string.Format("{0}", editingNote.DeliveryAddress);
+                        this.txtSendGoodsContact.Text = string.Format("{0}", editingNote.DeliveryContactName);
+                        this.txtSendGoodsMobile.Text = string.Format("{0}", editingNote.DeliveryContactMobile);
                         // Bring the delivery fields forward so they show over the pick-up fields
                         // that occupy the same area.
-                        this.CbJKLxIgdWf.BringToFront();
-                        this.YYUKLfghZH1.BringToFront();
+                        this.txtSendGoodsAddress.BringToFront();
+                        this.txtSendGoodsMobile.BringToFront();
                     }
                     else if ((Convert.ToInt32(EvveRel.Application.MainBoundedContext.DTO.StateEnum.GoodsDeliveryWay.CustomerToSelf)).GetHashCode().ToString() == editingNote.GoodsDeliveryWay)
                     {
@@ -131,14 +131,14 @@ namespace evverel
                         this.radioDelivery.CheckedChanged += new System.EventHandler(this.YesDistributionMode_CheckedChanged);
 
                         this.lblAddressCaption.Text = "提货地址";//客户自提   
-                        this.UpmKYwicPXY.Text = string.Format("{0}", editingNote.PickUpAddress);
-                        this.XLiKYtCdLTo.Text = string.Format("{0}", editingNote.PickUpPhone);
+                        this.txtSelfPickUpAddress.Text = string.Format("{0}", editingNote.PickUpAddress);
+                        this.txtSelfPickUpPhone.Text = string.Format("{0}", editingNote.PickUpPhone);
                         // Bring the pick-up phone forward over the delivery fields for the
                         // self-pickup case.
-                        this.XLiKYtCdLTo.BringToFront();
+                        this.txtSelfPickUpPhone.BringToFront();
 
                     }
-                    this.GYcKL7Duquo.Text = string.Format("{0}", editingNote.ConsignmentRemark);
+                    this.txtRemark.Text = string.Format("{0}", editingNote.ConsignmentRemark);
                     break;
                 case "OOOO02": //快递公司、快递单号、总件数、重量、体积
                     // Package rows are built from the detail list of the record.
@@ -147,56 +147,56 @@ namespace evverel
                 case "OOOO03": //运费信息
                     this.oZWK63qGrnF.Text = string.Format("{0}", editingNote.BasicFreightFee);
                     this.jnrK6fj1M1A.Text = string.Format("{0}", editingNote.PickUpFee);
-                    this.i95K6WtCGZH.Text = string.Format("{0}", editingNote.DeliveryCharge);
+                    this.txtDeliveryCharge.Text = string.Format("{0}", editingNote.DeliveryCharge);
                     this.SroKhtfE0nw.Text = string.Format("{0}", editingNote.OtherFee);
-                    this.aU0K6zXPiKv.Text = string.Format("{0}", editingNote.TotalDeclaredValue);
-                    this.MSdK60lMb1d.Text = string.Format("{0}", editingNote.TotalValueInsuredTransport);
-                    this.zwlK6iHvyrB.Text = string.Format("{0}", editingNote.CollectionGoodsPayment);
+                    this.txtTotalDeclaredValue.Text = string.Format("{0}", editingNote.TotalDeclaredValue);
+                    this.txtValueInsuredTransport.Text = string.Format("{0}", editingNote.TotalValueInsuredTransport);
+                    this.txtCollectionGoodsPayment.Text = string.Format("{0}", editingNote.CollectionGoodsPayment);
                     // Flags are stored as the string "1". Any other value, including null, leaves
                     // the box unchecked.
-                    cR4KhBHOfQu.Checked = editingNote.IsIntermediary == "1";
+                    chkIntermediary.Checked = editingNote.IsIntermediary == "1";
                     this.mcoKhDXxDEw.Text = string.Format("{0}", editingNote.IntermediaryFee);
                     // The intermediary fee is shown only when the intermediary flag is set.
-                    this.mcoKhDXxDEw.Visible = cR4KhBHOfQu.Checked;
+                    this.mcoKhDXxDEw.Visible = chkIntermediary.Checked;
                     break;
                 case "OOOO04":  //收费信息
-                    this.PTsKhUDj9a5.Text = string.Format("{0}", editingNote.GetReceiptPay);
-                    this.dwlKhqqGNVL.Text = string.Format("{0}", editingNote.MonthlyStatement);
+                    this.txtGetReceiptPay.Text = string.Format("{0}", editingNote.GetReceiptPay);
+                    this.txtMonthlyStatement.Text = string.Format("{0}", editingNote.MonthlyStatement);
                     this.m5nKhbbGt3N.Text = string.Format("{0}", editingNote.PickUpPay);
-                    this.xKNKhyKG0Ha.Text = string.Format("{0}", editingNote.DebtPay);
+                    this.txtDebtPay.Text = string.Format("{0}", editingNote.DebtPay);
                     break;
                 case "OOOO05": //其它信息
                     {
                         // Each of these flags is checked only when its stored text is exactly "1".
-                        this.dSsKhLrq52I.Checked = editingNote.IsUrgentTransport == "1";
-                        this.XxfKh6lKEct.Checked = editingNote.IsNotificationDelivery == "1";
-                        this.ldZKhj8mMSb.Checked = editingNote.IsPaymentReceiptDelivery == "1";
+                        this.chkUrgentTransport.Checked = editingNote.IsUrgentTransport == "1";
+                        this.chkNotificationDelivery.Checked = editingNote.IsNotificationDelivery == "1";
+                        this.chkPaymentReceiptDelivery.Checked = editingNote.IsPaymentReceiptDelivery == "1";
                         int? number = editingNote.ReceiptQuantity;
                         // A null receipt quantity means no receipt is requested, so the box is
                         // cleared and the quantity field is hidden.
                         if (number != null)
                         {
-                            this.erPKhCEheUZ.Checked = true;
+                            this.chkReceipt.Checked = true;
                             this.IU3KhJFdDfJ.Text = string.Format("{0}", editingNote.ReceiptQuantity);
                         }
                         else
                         {
-                            this.erPKhCEheUZ.Checked = false;
+                            this.chkReceipt.Checked = false;
                             this.IU3KhJFdDfJ.Visible = false;
                         }
                      
                         this.AgtKhggyWmM.Text = string.Format("{0}", editingNote.ReceiptNumber);
-                        this.foBKhhdOFoq.Checked = editingNote.IsInvoice == "1";
+                        this.chkInvoice.Checked = editingNote.IsInvoice == "1";
                         // Invoice amount and applicant are filled only for invoiced waybills.
                         // Otherwise they and two related controls are hidden.
-                        if(foBKhhdOFoq.Checked)
+                        if(chkInvoice.Checked)
                         {
-                          this.RNqKhN8KuMo.Text = string.Format("{0}", editingNote.InvoiceAmount);
-                          this.cPWKhEvF896.Text = string.Format("{0}", editingNote.InvoiceApplicant);
+                          this.txtInvoiceAmount.Text = string.Format("{0}", editingNote.InvoiceAmount);
+                          this.txtInvoiceApplicant.Text = string.Format("{0}", editingNote.InvoiceApplicant);
                         }
                         else
                         {
-                          this.RNqKhN8KuMo.Visible = this.cPWKhEvF896.Visible = this.lblInvoiceAmount.Visible = this.lblInvoiceApplicant.Visible = false;
+                          this.txtInvoiceAmount.Visible = this.txtInvoiceApplicant.Visible = this.lblInvoiceAmount.Visible = this.lblInvoiceApplicant.Visible = false;
                         }
                         break;
                     }

@@ -53,7 +53,7 @@ namespace evverel
                         {
                             // The four item-insurance fields share one visibility, which follows
                             // the check box state.
-                            this.RNqKhN8KuMo.Visible = (this.cPWKhEvF896.Visible = (this.lblInvoiceAmount.Visible = (this.lblInvoiceApplicant.Visible = checkBox.Checked)));
+                            this.txtInvoiceAmount.Visible = (this.txtInvoiceApplicant.Visible = (this.lblInvoiceAmount.Visible = (this.lblInvoiceApplicant.Visible = checkBox.Checked)));
                             return;
                         }
                         return;
