@@ -26,41 +26,41 @@ namespace evverel
         private TextBox JIHKL6cPBTR;
         private Label lblXJ7KLLTsxi4;
         private TextBox XJ7KLLTsxi4;
-        private Label lblCYPKLVpv113;
+        private Label lblConsigneePhone;
         private TextBox txtConsigneePhone;
-        private Label lblVP1KLg1Jfu1;
+        private Label lblConsigneeAddress;
         private TextBox txtConsigneeAddress;
         private Label lblfRvKYvRNegR;
         private Label lblcmbArrivalOutlets;
         private ClickChangedLabel cmbArrivalOutlets;
         private Label lblcmbArrivalStationName;
         private XTextBoxDropDownList cmbArrivalStationName;
-        private Label lblrMjKLzjuN9p;
+        private Label lblPointOfOrigin;
         private TextBox txtPointOfOrigin;
-        private Label lblVu9KL0TtMa5;
+        private Label lblDestination;
         private TextBox txtDestination;
         private Label lblNjcKLitELJh;
         private TextBox NjcKLitELJh;
-        private Label lblp2UKhzKieE8;
+        private Label lblConsignmentDate;
         private CalendarPicker calConsignmentDate;
-        private Label lblUCIKLSsnsn6;
+        private Label lblSalesmanName;
         private TextBox txtSalesmanName;
-        private Label lblNjGKL4TQoEF;
+        private Label lblMerchandiserName;
         private TextBox txtMerchandiserName;
-        private Label lblGYcKL7Duquo;
+        private Label lblRemark;
         private TextBox txtRemark;
         private RadioButton radioDelivery;
         private RadioButton radioPickUp;
         private Label lblAddressCaption;
-        private Label lblCbJKLxIgdWf;
+        private Label lblSendGoodsAddress;
         private TextBox txtSendGoodsAddress;
-        private Label lblnO4KLOG8W9y;
+        private Label lblSendGoodsContact;
         private TextBox txtSendGoodsContact;
-        private Label lblYYUKLfghZH1;
+        private Label lblSendGoodsMobile;
         private TextBox txtSendGoodsMobile;
-        private Label lblUpmKYwicPXY;
+        private Label lblSelfPickUpAddress;
         private TextBox txtSelfPickUpAddress;
-        private Label lblXLiKYtCdLTo;
+        private Label lblSelfPickUpPhone;
         private TextBox txtSelfPickUpPhone;
         private AlphaBlendTextBox u7bK6Y830gx;
         private AlphaBlendTextBox txtGoodsWeight1;
@@ -89,7 +89,7 @@ namespace evverel
         private XCheckBox chkIntermediary;
         private Label lblmcoKhDXxDEw;
         private TextBox mcoKhDXxDEw;
-        private Label lblPTsKhUDj9a5;
+        private Label lblGetReceiptPay;
         private TextBox txtGetReceiptPay;
         private Label lbldwlKhqqGNVL;
         private TextBox txtMonthlyStatement;
@@ -199,41 +199,41 @@ namespace evverel
             this.JIHKL6cPBTR = new TextBox();
             this.lblXJ7KLLTsxi4 = new Label();
             this.XJ7KLLTsxi4 = new TextBox();
-            this.lblCYPKLVpv113 = new Label();
+            this.lblConsigneePhone = new Label();
             this.txtConsigneePhone = new TextBox();
-            this.lblVP1KLg1Jfu1 = new Label();
+            this.lblConsigneeAddress = new Label();
             this.txtConsigneeAddress = new TextBox();
             this.lblfRvKYvRNegR = new Label();
             this.lblcmbArrivalOutlets = new Label();
             this.cmbArrivalOutlets = new ClickChangedLabel();
             this.lblcmbArrivalStationName = new Label();
             this.cmbArrivalStationName = new XTextBoxDropDownList();
-            this.lblrMjKLzjuN9p = new Label();
+            this.lblPointOfOrigin = new Label();
             this.txtPointOfOrigin = new TextBox();
-            this.lblVu9KL0TtMa5 = new Label();
+            this.lblDestination = new Label();
             this.txtDestination = new TextBox();
             this.lblNjcKLitELJh = new Label();
             this.NjcKLitELJh = new TextBox();
-            this.lblp2UKhzKieE8 = new Label();
+            this.lblConsignmentDate = new Label();
             this.calConsignmentDate = new CalendarPicker();
-            this.lblUCIKLSsnsn6 = new Label();
+            this.lblSalesmanName = new Label();
             this.txtSalesmanName = new TextBox();
-            this.lblNjGKL4TQoEF = new Label();
+            this.lblMerchandiserName = new Label();
             this.txtMerchandiserName = new TextBox();
-            this.lblGYcKL7Duquo = new Label();
+            this.lblRemark = new Label();
             this.txtRemark = new TextBox();
             this.radioDelivery = new RadioButton();
             this.radioPickUp = new RadioButton();
             this.lblAddressCaption = new Label();
-            this.lblCbJKLxIgdWf = new Label();
+            this.lblSendGoodsAddress = new Label();
             this.txtSendGoodsAddress = new TextBox();
-            this.lblnO4KLOG8W9y = new Label();
+            this.lblSendGoodsContact = new Label();
             this.txtSendGoodsContact = new TextBox();
-            this.lblYYUKLfghZH1 = new Label();
+            this.lblSendGoodsMobile = new Label();
             this.txtSendGoodsMobile = new TextBox();
-            this.lblUpmKYwicPXY = new Label();
+            this.lblSelfPickUpAddress = new Label();
             this.txtSelfPickUpAddress = new TextBox();
-            this.lblXLiKYtCdLTo = new Label();
+            this.lblSelfPickUpPhone = new Label();
             this.txtSelfPickUpPhone = new TextBox();
             this.u7bK6Y830gx = new AlphaBlendTextBox();
             this.txtGoodsWeight1 = new AlphaBlendTextBox();
@@ -262,7 +262,7 @@ namespace evverel
             this.chkIntermediary = new XCheckBox();
             this.lblmcoKhDXxDEw = new Label();
             this.mcoKhDXxDEw = new TextBox();
-            this.lblPTsKhUDj9a5 = new Label();
+            this.lblGetReceiptPay = new Label();
             this.txtGetReceiptPay = new TextBox();
             this.lbldwlKhqqGNVL = new Label();
             this.txtMonthlyStatement = new TextBox();
@@ -480,23 +480,23 @@ namespace evverel
             this.XJ7KLLTsxi4.Location = new Point(360, 80);
             this.XJ7KLLTsxi4.Size = new Size(150, 23);
             this.XJ7KLLTsxi4.TextChanged += new EventHandler(this._changeConfrim);
-            // lblCYPKLVpv113
-            this.lblCYPKLVpv113.Name = "lblCYPKLVpv113";
-            this.lblCYPKLVpv113.Location = new Point(525, 83);
-            this.lblCYPKLVpv113.Size = new Size(92, 20);
-            this.lblCYPKLVpv113.Text = "电话";
-            this.lblCYPKLVpv113.TextAlign = ContentAlignment.MiddleRight;
+            // lblConsigneePhone
+            this.lblConsigneePhone.Name = "lblCYPKLVpv113";
+            this.lblConsigneePhone.Location = new Point(525, 83);
+            this.lblConsigneePhone.Size = new Size(92, 20);
+            this.lblConsigneePhone.Text = "电话";
+            this.lblConsigneePhone.TextAlign = ContentAlignment.MiddleRight;
             // txtConsigneePhone
             this.txtConsigneePhone.Name = "CYPKLVpv113";
             this.txtConsigneePhone.Location = new Point(620, 80);
             this.txtConsigneePhone.Size = new Size(150, 23);
             this.txtConsigneePhone.TextChanged += new EventHandler(this._changeConfrim);
-            // lblVP1KLg1Jfu1
-            this.lblVP1KLg1Jfu1.Name = "lblVP1KLg1Jfu1";
-            this.lblVP1KLg1Jfu1.Location = new Point(5, 113);
-            this.lblVP1KLg1Jfu1.Size = new Size(92, 20);
-            this.lblVP1KLg1Jfu1.Text = "地址";
-            this.lblVP1KLg1Jfu1.TextAlign = ContentAlignment.MiddleRight;
+            // lblConsigneeAddress
+            this.lblConsigneeAddress.Name = "lblVP1KLg1Jfu1";
+            this.lblConsigneeAddress.Location = new Point(5, 113);
+            this.lblConsigneeAddress.Size = new Size(92, 20);
+            this.lblConsigneeAddress.Text = "地址";
+            this.lblConsigneeAddress.TextAlign = ContentAlignment.MiddleRight;
             // txtConsigneeAddress
             this.txtConsigneeAddress.Name = "VP1KLg1Jfu1";
             this.txtConsigneeAddress.Location = new Point(100, 110);
@@ -532,23 +532,23 @@ namespace evverel
             this.cmbArrivalStationName.Location = new Point(360, 4);
             this.cmbArrivalStationName.Size = new Size(150, 23);
             this.cmbArrivalStationName.TextChanged += new EventHandler(this._changeConfrim);
-            // lblrMjKLzjuN9p
-            this.lblrMjKLzjuN9p.Name = "lblrMjKLzjuN9p";
-            this.lblrMjKLzjuN9p.Location = new Point(525, 7);
-            this.lblrMjKLzjuN9p.Size = new Size(92, 20);
-            this.lblrMjKLzjuN9p.Text = "始发地";
-            this.lblrMjKLzjuN9p.TextAlign = ContentAlignment.MiddleRight;
+            // lblPointOfOrigin
+            this.lblPointOfOrigin.Name = "lblrMjKLzjuN9p";
+            this.lblPointOfOrigin.Location = new Point(525, 7);
+            this.lblPointOfOrigin.Size = new Size(92, 20);
+            this.lblPointOfOrigin.Text = "始发地";
+            this.lblPointOfOrigin.TextAlign = ContentAlignment.MiddleRight;
             // txtPointOfOrigin
             this.txtPointOfOrigin.Name = "rMjKLzjuN9p";
             this.txtPointOfOrigin.Location = new Point(620, 4);
             this.txtPointOfOrigin.Size = new Size(150, 23);
             this.txtPointOfOrigin.TextChanged += new EventHandler(this._changeConfrim);
-            // lblVu9KL0TtMa5
-            this.lblVu9KL0TtMa5.Name = "lblVu9KL0TtMa5";
-            this.lblVu9KL0TtMa5.Location = new Point(5, 32);
-            this.lblVu9KL0TtMa5.Size = new Size(92, 20);
-            this.lblVu9KL0TtMa5.Text = "目的地";
-            this.lblVu9KL0TtMa5.TextAlign = ContentAlignment.MiddleRight;
+            // lblDestination
+            this.lblDestination.Name = "lblVu9KL0TtMa5";
+            this.lblDestination.Location = new Point(5, 32);
+            this.lblDestination.Size = new Size(92, 20);
+            this.lblDestination.Text = "目的地";
+            this.lblDestination.TextAlign = ContentAlignment.MiddleRight;
             // txtDestination
             this.txtDestination.Name = "Vu9KL0TtMa5";
             this.txtDestination.Location = new Point(100, 29);
@@ -565,45 +565,45 @@ namespace evverel
             this.NjcKLitELJh.Location = new Point(360, 29);
             this.NjcKLitELJh.Size = new Size(150, 23);
             this.NjcKLitELJh.TextChanged += new EventHandler(this._changeConfrim);
-            // lblp2UKhzKieE8
-            this.lblp2UKhzKieE8.Name = "lblp2UKhzKieE8";
-            this.lblp2UKhzKieE8.Location = new Point(525, 32);
-            this.lblp2UKhzKieE8.Size = new Size(92, 20);
-            this.lblp2UKhzKieE8.Text = "托运日期";
-            this.lblp2UKhzKieE8.TextAlign = ContentAlignment.MiddleRight;
+            // lblConsignmentDate
+            this.lblConsignmentDate.Name = "lblp2UKhzKieE8";
+            this.lblConsignmentDate.Location = new Point(525, 32);
+            this.lblConsignmentDate.Size = new Size(92, 20);
+            this.lblConsignmentDate.Text = "托运日期";
+            this.lblConsignmentDate.TextAlign = ContentAlignment.MiddleRight;
             // calConsignmentDate
             this.calConsignmentDate.Name = "p2UKhzKieE8";
             this.calConsignmentDate.Location = new Point(620, 29);
             this.calConsignmentDate.Size = new Size(150, 23);
             this.calConsignmentDate.TextChanged += new EventHandler(this._changeConfrim);
-            // lblUCIKLSsnsn6
-            this.lblUCIKLSsnsn6.Name = "lblUCIKLSsnsn6";
-            this.lblUCIKLSsnsn6.Location = new Point(5, 57);
-            this.lblUCIKLSsnsn6.Size = new Size(92, 20);
-            this.lblUCIKLSsnsn6.Text = "录入员";
-            this.lblUCIKLSsnsn6.TextAlign = ContentAlignment.MiddleRight;
+            // lblSalesmanName
+            this.lblSalesmanName.Name = "lblUCIKLSsnsn6";
+            this.lblSalesmanName.Location = new Point(5, 57);
+            this.lblSalesmanName.Size = new Size(92, 20);
+            this.lblSalesmanName.Text = "录入员";
+            this.lblSalesmanName.TextAlign = ContentAlignment.MiddleRight;
             // txtSalesmanName
             this.txtSalesmanName.Name = "UCIKLSsnsn6";
             this.txtSalesmanName.Location = new Point(100, 54);
             this.txtSalesmanName.Size = new Size(150, 23);
             this.txtSalesmanName.TextChanged += new EventHandler(this._changeConfrim);
-            // lblNjGKL4TQoEF
-            this.lblNjGKL4TQoEF.Name = "lblNjGKL4TQoEF";
-            this.lblNjGKL4TQoEF.Location = new Point(265, 57);
-            this.lblNjGKL4TQoEF.Size = new Size(92, 20);
-            this.lblNjGKL4TQoEF.Text = "开单员";
-            this.lblNjGKL4TQoEF.TextAlign = ContentAlignment.MiddleRight;
+            // lblMerchandiserName
+            this.lblMerchandiserName.Name = "lblNjGKL4TQoEF";
+            this.lblMerchandiserName.Location = new Point(265, 57);
+            this.lblMerchandiserName.Size = new Size(92, 20);
+            this.lblMerchandiserName.Text = "开单员";
+            this.lblMerchandiserName.TextAlign = ContentAlignment.MiddleRight;
             // txtMerchandiserName
             this.txtMerchandiserName.Name = "NjGKL4TQoEF";
             this.txtMerchandiserName.Location = new Point(360, 54);
             this.txtMerchandiserName.Size = new Size(150, 23);
             this.txtMerchandiserName.TextChanged += new EventHandler(this._changeConfrim);
-            // lblGYcKL7Duquo
-            this.lblGYcKL7Duquo.Name = "lblGYcKL7Duquo";
-            this.lblGYcKL7Duquo.Location = new Point(525, 57);
-            this.lblGYcKL7Duquo.Size = new Size(92, 20);
-            this.lblGYcKL7Duquo.Text = "备注";
-            this.lblGYcKL7Duquo.TextAlign = ContentAlignment.MiddleRight;
+            // lblRemark
+            this.lblRemark.Name = "lblGYcKL7Duquo";
+            this.lblRemark.Location = new Point(525, 57);
+            this.lblRemark.Size = new Size(92, 20);
+            this.lblRemark.Text = "备注";
+            this.lblRemark.TextAlign = ContentAlignment.MiddleRight;
             // txtRemark
             this.txtRemark.Name = "GYcKL7Duquo";
             this.txtRemark.Location = new Point(620, 54);
@@ -626,56 +626,56 @@ namespace evverel
             this.lblAddressCaption.Location = new Point(620, 79);
             this.lblAddressCaption.Size = new Size(150, 23);
             this.lblAddressCaption.Text = "送货地址";
-            // lblCbJKLxIgdWf
-            this.lblCbJKLxIgdWf.Name = "lblCbJKLxIgdWf";
-            this.lblCbJKLxIgdWf.Location = new Point(5, 107);
-            this.lblCbJKLxIgdWf.Size = new Size(92, 20);
-            this.lblCbJKLxIgdWf.Text = "送货地址";
-            this.lblCbJKLxIgdWf.TextAlign = ContentAlignment.MiddleRight;
+            // lblSendGoodsAddress
+            this.lblSendGoodsAddress.Name = "lblCbJKLxIgdWf";
+            this.lblSendGoodsAddress.Location = new Point(5, 107);
+            this.lblSendGoodsAddress.Size = new Size(92, 20);
+            this.lblSendGoodsAddress.Text = "送货地址";
+            this.lblSendGoodsAddress.TextAlign = ContentAlignment.MiddleRight;
             // txtSendGoodsAddress
             this.txtSendGoodsAddress.Name = "CbJKLxIgdWf";
             this.txtSendGoodsAddress.Location = new Point(100, 104);
             this.txtSendGoodsAddress.Size = new Size(150, 23);
             this.txtSendGoodsAddress.TextChanged += new EventHandler(this._changeConfrim);
-            // lblnO4KLOG8W9y
-            this.lblnO4KLOG8W9y.Name = "lblnO4KLOG8W9y";
-            this.lblnO4KLOG8W9y.Location = new Point(265, 107);
-            this.lblnO4KLOG8W9y.Size = new Size(92, 20);
-            this.lblnO4KLOG8W9y.Text = "送货联系人";
-            this.lblnO4KLOG8W9y.TextAlign = ContentAlignment.MiddleRight;
+            // lblSendGoodsContact
+            this.lblSendGoodsContact.Name = "lblnO4KLOG8W9y";
+            this.lblSendGoodsContact.Location = new Point(265, 107);
+            this.lblSendGoodsContact.Size = new Size(92, 20);
+            this.lblSendGoodsContact.Text = "送货联系人";
+            this.lblSendGoodsContact.TextAlign = ContentAlignment.MiddleRight;
             // txtSendGoodsContact
             this.txtSendGoodsContact.Name = "nO4KLOG8W9y";
             this.txtSendGoodsContact.Location = new Point(360, 104);
             this.txtSendGoodsContact.Size = new Size(150, 23);
             this.txtSendGoodsContact.TextChanged += new EventHandler(this._changeConfrim);
-            // lblYYUKLfghZH1
-            this.lblYYUKLfghZH1.Name = "lblYYUKLfghZH1";
-            this.lblYYUKLfghZH1.Location = new Point(525, 107);
-            this.lblYYUKLfghZH1.Size = new Size(92, 20);
-            this.lblYYUKLfghZH1.Text = "送货手机";
-            this.lblYYUKLfghZH1.TextAlign = ContentAlignment.MiddleRight;
+            // lblSendGoodsMobile
+            this.lblSendGoodsMobile.Name = "lblYYUKLfghZH1";
+            this.lblSendGoodsMobile.Location = new Point(525, 107);
+            this.lblSendGoodsMobile.Size = new Size(92, 20);
+            this.lblSendGoodsMobile.Text = "送货手机";
+            this.lblSendGoodsMobile.TextAlign = ContentAlignment.MiddleRight;
             // txtSendGoodsMobile
             this.txtSendGoodsMobile.Name = "YYUKLfghZH1";
             this.txtSendGoodsMobile.Location = new Point(620, 104);
             this.txtSendGoodsMobile.Size = new Size(150, 23);
             this.txtSendGoodsMobile.TextChanged += new EventHandler(this._changeConfrim);
-            // lblUpmKYwicPXY
-            this.lblUpmKYwicPXY.Name = "lblUpmKYwicPXY";
-            this.lblUpmKYwicPXY.Location = new Point(5, 132);
-            this.lblUpmKYwicPXY.Size = new Size(92, 20);
-            this.lblUpmKYwicPXY.Text = "提货地址";
-            this.lblUpmKYwicPXY.TextAlign = ContentAlignment.MiddleRight;
+            // lblSelfPickUpAddress
+            this.lblSelfPickUpAddress.Name = "lblUpmKYwicPXY";
+            this.lblSelfPickUpAddress.Location = new Point(5, 132);
+            this.lblSelfPickUpAddress.Size = new Size(92, 20);
+            this.lblSelfPickUpAddress.Text = "提货地址";
+            this.lblSelfPickUpAddress.TextAlign = ContentAlignment.MiddleRight;
             // txtSelfPickUpAddress
             this.txtSelfPickUpAddress.Name = "UpmKYwicPXY";
             this.txtSelfPickUpAddress.Location = new Point(100, 129);
             this.txtSelfPickUpAddress.Size = new Size(150, 23);
             this.txtSelfPickUpAddress.TextChanged += new EventHandler(this._changeConfrim);
-            // lblXLiKYtCdLTo
-            this.lblXLiKYtCdLTo.Name = "lblXLiKYtCdLTo";
-            this.lblXLiKYtCdLTo.Location = new Point(265, 132);
-            this.lblXLiKYtCdLTo.Size = new Size(92, 20);
-            this.lblXLiKYtCdLTo.Text = "提货电话";
-            this.lblXLiKYtCdLTo.TextAlign = ContentAlignment.MiddleRight;
+            // lblSelfPickUpPhone
+            this.lblSelfPickUpPhone.Name = "lblXLiKYtCdLTo";
+            this.lblSelfPickUpPhone.Location = new Point(265, 132);
+            this.lblSelfPickUpPhone.Size = new Size(92, 20);
+            this.lblSelfPickUpPhone.Text = "提货电话";
+            this.lblSelfPickUpPhone.TextAlign = ContentAlignment.MiddleRight;
             // txtSelfPickUpPhone
             this.txtSelfPickUpPhone.Name = "XLiKYtCdLTo";
             this.txtSelfPickUpPhone.Location = new Point(360, 129);
@@ -819,12 +819,12 @@ namespace evverel
             this.mcoKhDXxDEw.Location = new Point(620, 68);
             this.mcoKhDXxDEw.Size = new Size(150, 23);
             this.mcoKhDXxDEw.TextChanged += new EventHandler(this._changeConfrim);
-            // lblPTsKhUDj9a5
-            this.lblPTsKhUDj9a5.Name = "lblPTsKhUDj9a5";
-            this.lblPTsKhUDj9a5.Location = new Point(5, 11);
-            this.lblPTsKhUDj9a5.Size = new Size(92, 20);
-            this.lblPTsKhUDj9a5.Text = "回单付";
-            this.lblPTsKhUDj9a5.TextAlign = ContentAlignment.MiddleRight;
+            // lblGetReceiptPay
+            this.lblGetReceiptPay.Name = "lblPTsKhUDj9a5";
+            this.lblGetReceiptPay.Location = new Point(5, 11);
+            this.lblGetReceiptPay.Size = new Size(92, 20);
+            this.lblGetReceiptPay.Text = "回单付";
+            this.lblGetReceiptPay.TextAlign = ContentAlignment.MiddleRight;
             // txtGetReceiptPay
             this.txtGetReceiptPay.Name = "PTsKhUDj9a5";
             this.txtGetReceiptPay.Location = new Point(100, 8);
@@ -1258,41 +1258,41 @@ namespace evverel
             this.pnlConsignee.Controls.Add(this.JIHKL6cPBTR);
             this.pnlConsignee.Controls.Add(this.lblXJ7KLLTsxi4);
             this.pnlConsignee.Controls.Add(this.XJ7KLLTsxi4);
-            this.pnlConsignee.Controls.Add(this.lblCYPKLVpv113);
+            this.pnlConsignee.Controls.Add(this.lblConsigneePhone);
             this.pnlConsignee.Controls.Add(this.txtConsigneePhone);
-            this.pnlConsignee.Controls.Add(this.lblVP1KLg1Jfu1);
+            this.pnlConsignee.Controls.Add(this.lblConsigneeAddress);
             this.pnlConsignee.Controls.Add(this.txtConsigneeAddress);
             this.pnlConsignee.Controls.Add(this.lblfRvKYvRNegR);
             this.pnlTransport.Controls.Add(this.lblcmbArrivalOutlets);
             this.pnlTransport.Controls.Add(this.cmbArrivalOutlets);
             this.pnlTransport.Controls.Add(this.lblcmbArrivalStationName);
             this.pnlTransport.Controls.Add(this.cmbArrivalStationName);
-            this.pnlTransport.Controls.Add(this.lblrMjKLzjuN9p);
+            this.pnlTransport.Controls.Add(this.lblPointOfOrigin);
             this.pnlTransport.Controls.Add(this.txtPointOfOrigin);
-            this.pnlTransport.Controls.Add(this.lblVu9KL0TtMa5);
+            this.pnlTransport.Controls.Add(this.lblDestination);
             this.pnlTransport.Controls.Add(this.txtDestination);
             this.pnlTransport.Controls.Add(this.lblNjcKLitELJh);
             this.pnlTransport.Controls.Add(this.NjcKLitELJh);
-            this.pnlTransport.Controls.Add(this.lblp2UKhzKieE8);
+            this.pnlTransport.Controls.Add(this.lblConsignmentDate);
             this.pnlTransport.Controls.Add(this.calConsignmentDate);
-            this.pnlTransport.Controls.Add(this.lblUCIKLSsnsn6);
+            this.pnlTransport.Controls.Add(this.lblSalesmanName);
             this.pnlTransport.Controls.Add(this.txtSalesmanName);
-            this.pnlTransport.Controls.Add(this.lblNjGKL4TQoEF);
+            this.pnlTransport.Controls.Add(this.lblMerchandiserName);
             this.pnlTransport.Controls.Add(this.txtMerchandiserName);
-            this.pnlTransport.Controls.Add(this.lblGYcKL7Duquo);
+            this.pnlTransport.Controls.Add(this.lblRemark);
             this.pnlTransport.Controls.Add(this.txtRemark);
             this.pnlTransport.Controls.Add(this.radioDelivery);
             this.pnlTransport.Controls.Add(this.radioPickUp);
             this.pnlTransport.Controls.Add(this.lblAddressCaption);
-            this.pnlTransport.Controls.Add(this.lblCbJKLxIgdWf);
+            this.pnlTransport.Controls.Add(this.lblSendGoodsAddress);
             this.pnlTransport.Controls.Add(this.txtSendGoodsAddress);
-            this.pnlTransport.Controls.Add(this.lblnO4KLOG8W9y);
+            this.pnlTransport.Controls.Add(this.lblSendGoodsContact);
             this.pnlTransport.Controls.Add(this.txtSendGoodsContact);
-            this.pnlTransport.Controls.Add(this.lblYYUKLfghZH1);
+            this.pnlTransport.Controls.Add(this.lblSendGoodsMobile);
             this.pnlTransport.Controls.Add(this.txtSendGoodsMobile);
-            this.pnlTransport.Controls.Add(this.lblUpmKYwicPXY);
+            this.pnlTransport.Controls.Add(this.lblSelfPickUpAddress);
             this.pnlTransport.Controls.Add(this.txtSelfPickUpAddress);
-            this.pnlTransport.Controls.Add(this.lblXLiKYtCdLTo);
+            this.pnlTransport.Controls.Add(this.lblSelfPickUpPhone);
             this.pnlTransport.Controls.Add(this.txtSelfPickUpPhone);
             this.pnlGoods.Controls.Add(this.u7bK6Y830gx);
             this.pnlGoods.Controls.Add(this.txtGoodsWeight1);
@@ -1321,7 +1321,7 @@ namespace evverel
             this.pnlFreight.Controls.Add(this.chkIntermediary);
             this.pnlFreight.Controls.Add(this.lblmcoKhDXxDEw);
             this.pnlFreight.Controls.Add(this.mcoKhDXxDEw);
-            this.pnlCharges.Controls.Add(this.lblPTsKhUDj9a5);
+            this.pnlCharges.Controls.Add(this.lblGetReceiptPay);
             this.pnlCharges.Controls.Add(this.txtGetReceiptPay);
             this.pnlCharges.Controls.Add(this.lbldwlKhqqGNVL);
             this.pnlCharges.Controls.Add(this.txtMonthlyStatement);
