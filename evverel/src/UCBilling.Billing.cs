@@ -144,23 +144,23 @@ namespace evverel
                 bill.ConsignmentNoteNumber = WwdcH4cLVuV.Text.Trim();
             }
             bill.BusinessType = ((int)gBKcHu9eEmo).ToString();
-            bill.StartLocation = Ib6cHBrhOZM.Text;
-            bill.ArrivalLocation = nNFcHUHiOxG.Text;
+            bill.StartLocation = txtStartOutlets.Text;
+            bill.ArrivalLocation = txtDestination.Text;
             bill.ArrivalStationName = cmbArrivalOutlets.Text;
             bill.ArrivalStationId = cmbArrivalOutlets.Tag as string;
             bill.ConsignorName = OaEcHDwrRYx.Text;
-            bill.AttnName = NBicmFgJqlv.Text;
-            bill.AttnMobile = FQLcH5CRRhS.Text;
+            bill.AttnName = txtAttnName.Text;
+            bill.AttnMobile = txtDeliveryMobileNo.Text;
             bill.AttnAddress = txtSenderAdress.Text;
             bill.ConsigneeName = dVucHGvOaNI.Text;
             bill.ContactName = kXJcmyRBZMg.Text;
-            bill.ContactMobile = hGYcHdxmxfK.Text;
-            bill.ContactPhone = ioicm9RA1bj.Text;
-            bill.ContactAddress = jxAcmXVvJRA.Text;
+            bill.ContactMobile = txtConsigneeMobileNo.Text;
+            bill.ContactPhone = txtConsigneePhone.Text;
+            bill.ContactAddress = txtConsigneeAddress.Text;
             bill.GoodsDeliveryWay = rbtnArrivalDelivery.Checked ? ((int)StateEnum.GoodsDeliveryWay.Delivery).ToString()
                 : (rbtnArrivedAtTheMention.Checked ? ((int)StateEnum.GoodsDeliveryWay.PickUp).ToString() : null);
-            bill.PickUpAddress = zcXcmuo2GLr.Text;
-            bill.DeliveryAddress = jxAcmXVvJRA.Text;
+            bill.PickUpAddress = txtPickUpAddress.Text;
+            bill.DeliveryAddress = txtConsigneeAddress.Text;
             bill.IsNeedPasswordPickUp = chbPasswordDelivery.Checked ? "1" : "0";
             bill.IsUrgentTransport = chbUrgentTransport.Checked ? "1" : "0";
             bill.IsNotificationDelivery = chbDeliveryNoticeOfTheShipper.Checked ? "1" : "0";
@@ -192,17 +192,17 @@ namespace evverel
             bill.TotalFreightFee = GngcHvpdHQC == null ? null : GngcHvpdHQC.TotalTranFee;
             bill.TotalValueInsuredTransport = GngcHvpdHQC == null ? null : GngcHvpdHQC.GoodsInsurance;
             bill.TotalFreightInsurance = GngcHvpdHQC == null ? null : GngcHvpdHQC.TransportInsurance;
-            bill.TotalPayment = SetControlStyle.ConvertToDecimal("总费用", this.Name, SN3cmEpQdrI.Text, null);
-            bill.SpotPay = cbSpotPayment.Checked ? SetControlStyle.ConvertToDecimal("现付金额", this.Name, qNxcmsrusGM.Text, null) : null;
-            bill.PickUpPay = cbToPay.Checked ? SetControlStyle.ConvertToDecimal("到付金额", this.Name, XbfcmBtyxDw.Text, null) : null;
-            bill.GetReceiptPay = cbPayBack.Checked ? SetControlStyle.ConvertToDecimal("回单付款金额", this.Name, mk4cmDIycWE.Text, null) : null;
-            bill.MonthlyStatement = cbMonthlyStatement.Checked ? SetControlStyle.ConvertToDecimal("月结金额", this.Name, H9Scm5bYRWo.Text, null) : null;
-            bill.DebtPay = cbTheUnpaid.Checked ? SetControlStyle.ConvertToDecimal("欠款金额", this.Name, u3hcmGogE5T.Text, null) : null;
-            bill.CollectionGoodsPayment = chbCollectionPayment.Checked ? SetControlStyle.ConvertToDecimal("代收货款", this.Name, sZUcmboJeNP.Text, null) : null;
+            bill.TotalPayment = SetControlStyle.ConvertToDecimal("总费用", this.Name, lblTotalPayment.Text, null);
+            bill.SpotPay = cbSpotPayment.Checked ? SetControlStyle.ConvertToDecimal("现付金额", this.Name, txtSpotPayment.Text, null) : null;
+            bill.PickUpPay = cbToPay.Checked ? SetControlStyle.ConvertToDecimal("到付金额", this.Name, txtToPay.Text, null) : null;
+            bill.GetReceiptPay = cbPayBack.Checked ? SetControlStyle.ConvertToDecimal("回单付款金额", this.Name, txtPayBack.Text, null) : null;
+            bill.MonthlyStatement = cbMonthlyStatement.Checked ? SetControlStyle.ConvertToDecimal("月结金额", this.Name, txtMonthlyStatement.Text, null) : null;
+            bill.DebtPay = cbTheUnpaid.Checked ? SetControlStyle.ConvertToDecimal("欠款金额", this.Name, txtTheUnpaid.Text, null) : null;
+            bill.CollectionGoodsPayment = chbCollectionPayment.Checked ? SetControlStyle.ConvertToDecimal("代收货款", this.Name, txtCollectionPayment.Text, null) : null;
             bill.IsIntermediary = chbIntermediaryFee.Checked ? "1" : "0";
             bill.IntermediaryFee = chbIntermediaryFee.Checked ? SetControlStyle.ConvertToDecimal("中介费", this.Name, txtIntermediaryFee.Text, null) : null;
             bill.IsInvoice = chbInvoice.Checked ? "1" : "0";
-            bill.InvoiceAmount = chbInvoice.Checked ? SetControlStyle.ConvertToDecimal("发票金额", this.Name, xCZcm2vGECF.Text, null) : null;
+            bill.InvoiceAmount = chbInvoice.Checked ? SetControlStyle.ConvertToDecimal("发票金额", this.Name, txtInvoiceAmount.Text, null) : null;
             bill.TotalTrayUseFee = labTrayTotalFee.Tag as decimal?;
             bill.ConsignmentTrayDetailList = ddlTray.Tag as List<ConsignmentTrayDetailDTO>;
 
@@ -243,17 +243,17 @@ namespace evverel
             }
             if (!rbtnArrivalDelivery.Checked && !rbtnArrivedAtTheMention.Checked)
             {
-                AQAcmm7BoNK.Visible = true;
+                lblDeliveryWayTip.Visible = true;
                 return false;
             }
-            AQAcmm7BoNK.Visible = false;
+            lblDeliveryWayTip.Visible = false;
             if (GngcHvpdHQC == null || string.IsNullOrWhiteSpace(GngcHvpdHQC.GoodsName) || !GngcHvpdHQC.IsTextRegex)
             {
-                LKucmfW1axD.Visible = true;
+                lblGoodsNameTip.Visible = true;
                 return false;
             }
-            LKucmfW1axD.Visible = false;
-            foreach (XTextBox amount in new XTextBox[] { qNxcmsrusGM, XbfcmBtyxDw, mk4cmDIycWE, H9Scm5bYRWo, u3hcmGogE5T })
+            lblGoodsNameTip.Visible = false;
+            foreach (XTextBox amount in new XTextBox[] { txtSpotPayment, txtToPay, txtPayBack, txtMonthlyStatement, txtTheUnpaid })
             {
                 if (!amount.IsRegexMatchs)
                 {
@@ -290,7 +290,7 @@ namespace evverel
                 GngcHvpdHQC.Enabled = true;
             }
             this.OnycmkZ88eu.Enabled = this.btnPrintNote.Enabled = true;
-            nNFcHUHiOxG.Enter += new EventHandler(BTN_Save_Enter);
+            txtDestination.Enter += new EventHandler(BTN_Save_Enter);
             ConsignmentNoteCallBack(message);
         }
 
@@ -334,32 +334,32 @@ namespace evverel
             TxncHbrcXww = true;
             WwdcH4cLVuV.Text = consignmentNote.ConsignmentNoteNumber;
             OaEcHDwrRYx.Text = consignmentNote.ConsignorName;
-            NBicmFgJqlv.Text = consignmentNote.AttnName;
-            FQLcH5CRRhS.Text = consignmentNote.AttnMobile;
+            txtAttnName.Text = consignmentNote.AttnName;
+            txtDeliveryMobileNo.Text = consignmentNote.AttnMobile;
             txtSenderAdress.Text = consignmentNote.AttnAddress;
             dVucHGvOaNI.Text = consignmentNote.ConsigneeName;
             kXJcmyRBZMg.Text = consignmentNote.ContactName;
-            hGYcHdxmxfK.Text = consignmentNote.ContactMobile;
-            ioicm9RA1bj.Text = consignmentNote.ContactPhone;
-            Ib6cHBrhOZM.Text = consignmentNote.StartLocation;
-            nNFcHUHiOxG.Text = consignmentNote.ArrivalLocation;
+            txtConsigneeMobileNo.Text = consignmentNote.ContactMobile;
+            txtConsigneePhone.Text = consignmentNote.ContactPhone;
+            txtStartOutlets.Text = consignmentNote.StartLocation;
+            txtDestination.Text = consignmentNote.ArrivalLocation;
             cmbArrivalOutlets.Text = consignmentNote.ArrivalStationName;
             cmbArrivalOutlets.Tag = consignmentNote.ArrivalStationId;
             rbtnArrivalDelivery.Checked = consignmentNote.GoodsDeliveryWay == ((int)StateEnum.GoodsDeliveryWay.Delivery).ToString();
             rbtnArrivedAtTheMention.Checked = consignmentNote.GoodsDeliveryWay == ((int)StateEnum.GoodsDeliveryWay.PickUp).ToString();
-            zcXcmuo2GLr.Text = consignmentNote.PickUpAddress;
-            jxAcmXVvJRA.Text = consignmentNote.DeliveryAddress;
+            txtPickUpAddress.Text = consignmentNote.PickUpAddress;
+            txtConsigneeAddress.Text = consignmentNote.DeliveryAddress;
             txtReceiptNumber.Text = consignmentNote.ReceiptNumber;
             txtConsignmentNote.Text = consignmentNote.ConsignmentRemark;
             if (GngcHvpdHQC != null)
             {
                 GngcHvpdHQC.ListConsignmentDetailDTO = consignmentNote.ConsignmentNoteDetailList;
             }
-            SetPayment(cbSpotPayment, qNxcmsrusGM, consignmentNote.SpotPay);
-            SetPayment(cbToPay, XbfcmBtyxDw, consignmentNote.PickUpPay);
-            SetPayment(cbPayBack, mk4cmDIycWE, consignmentNote.GetReceiptPay);
-            SetPayment(cbMonthlyStatement, H9Scm5bYRWo, consignmentNote.MonthlyStatement);
-            SetPayment(cbTheUnpaid, u3hcmGogE5T, consignmentNote.DebtPay);
+            SetPayment(cbSpotPayment, txtSpotPayment, consignmentNote.SpotPay);
+            SetPayment(cbToPay, txtToPay, consignmentNote.PickUpPay);
+            SetPayment(cbPayBack, txtPayBack, consignmentNote.GetReceiptPay);
+            SetPayment(cbMonthlyStatement, txtMonthlyStatement, consignmentNote.MonthlyStatement);
+            SetPayment(cbTheUnpaid, txtTheUnpaid, consignmentNote.DebtPay);
         }
 
         private static void SetPayment(XCheckBox check, XTextBox amount, decimal? value)
@@ -375,9 +375,9 @@ namespace evverel
         {
             fgJcHeJjB4S = null;
             TxncHbrcXww = false;
-            foreach (Control control in new Control[] { WwdcH4cLVuV, oVJcmT2mu4u, OaEcHDwrRYx, NBicmFgJqlv, FQLcH5CRRhS, txtSenderAdress, dVucHGvOaNI, kXJcmyRBZMg,
-                hGYcHdxmxfK, ioicm9RA1bj, nNFcHUHiOxG, zcXcmuo2GLr, jxAcmXVvJRA, txtReceiptNumber, txtConsignmentNote, qNxcmsrusGM, XbfcmBtyxDw, mk4cmDIycWE,
-                H9Scm5bYRWo, u3hcmGogE5T, sZUcmboJeNP, txtIntermediaryFee, xCZcm2vGECF, ddlTray, labTrayTotalFee })
+            foreach (Control control in new Control[] { WwdcH4cLVuV, txtNoteNumberSuffix, OaEcHDwrRYx, txtAttnName, txtDeliveryMobileNo, txtSenderAdress, dVucHGvOaNI, kXJcmyRBZMg,
+                txtConsigneeMobileNo, txtConsigneePhone, txtDestination, txtPickUpAddress, txtConsigneeAddress, txtReceiptNumber, txtConsignmentNote, txtSpotPayment, txtToPay, txtPayBack,
+                txtMonthlyStatement, txtTheUnpaid, txtCollectionPayment, txtIntermediaryFee, txtInvoiceAmount, ddlTray, labTrayTotalFee })
             {
                 control.Text = string.Empty;
             }
@@ -512,7 +512,7 @@ namespace evverel
         /// </summary>
         private void AutoSetSize()
         {
-            cYacmHtEtw5.Left = Math.Max(0, (this.Width - cYacmHtEtw5.Width) / 2);
+            panelContainer.Left = Math.Max(0, (this.Width - panelContainer.Width) / 2);
         }
 
         #endregion
@@ -639,9 +639,9 @@ namespace evverel
             }
             dVucHGvOaNI.Text = item.ShipperName;
             kXJcmyRBZMg.Text = item.OperatorName;
-            hGYcHdxmxfK.Text = item.MobileNumber;
-            ioicm9RA1bj.Text = item.Phone;
-            jxAcmXVvJRA.Text = item.Adress;
+            txtConsigneeMobileNo.Text = item.MobileNumber;
+            txtConsigneePhone.Text = item.Phone;
+            txtConsigneeAddress.Text = item.Adress;
             pPFcHCl4Fqm = item.InformationMemo;
         }
 
@@ -671,7 +671,7 @@ namespace evverel
         /// </summary>
         private void operateHistory_OnGetAreaNameListCompelete(List<TransportAreaDTO> list)
         {
-            SetAreaList(nNFcHUHiOxG, list, true);
+            SetAreaList(txtDestination, list, true);
         }
 
         /// <summary>
@@ -679,7 +679,7 @@ namespace evverel
         /// </summary>
         private void operateHistory_OnGetDestinationListCompelete(List<TransportAreaDTO> list)
         {
-            SetAreaList(nNFcHUHiOxG, list, true);
+            SetAreaList(txtDestination, list, true);
         }
 
         /// <summary>
@@ -922,7 +922,7 @@ namespace evverel
         /// </summary>
         private void MoCuStatus(bool enabled)
         {
-            sZUcmboJeNP.Enabled = XSPcmPjAk9l.Enabled = enabled;
+            txtCollectionPayment.Enabled = XSPcmPjAk9l.Enabled = enabled;
         }
 
         /// <summary>
@@ -938,7 +938,7 @@ namespace evverel
         /// </summary>
         private void LoadStartOutletsInfo()
         {
-            SearchArea(Ib6cHBrhOZM, StateEnum.TransportAreaType.MyPieces_Originplace);
+            SearchArea(txtStartOutlets, StateEnum.TransportAreaType.MyPieces_Originplace);
         }
 
         /// <summary>
@@ -1085,8 +1085,8 @@ namespace evverel
         {
             OaEcHDwrRYx.Text = customerName;
             OaEcHDwrRYx.Tag = companyCustomerId;
-            NBicmFgJqlv.Text = contactName;
-            FQLcH5CRRhS.Text = mobile;
+            txtAttnName.Text = contactName;
+            txtDeliveryMobileNo.Text = mobile;
             txtSenderAdress.Text = address;
             GetGoodsByCustomer();
         }
@@ -1137,7 +1137,7 @@ namespace evverel
             }
             if (clearNumber)
             {
-                oVJcmT2mu4u.Text = string.Empty;
+                txtNoteNumberSuffix.Text = string.Empty;
             }
         }
 

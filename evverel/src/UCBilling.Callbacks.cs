@@ -54,7 +54,7 @@ namespace evverel
             }
 
             kpfc7uRQuOB(a);
-            this.nNFcHUHiOxG.Enter += new EventHandler(BTN_Save_Enter);
+            this.txtDestination.Enter += new EventHandler(BTN_Save_Enter);
 
         }
 
@@ -92,7 +92,7 @@ namespace evverel
                             // Substring(Length - 5) throws ArgumentOutOfRangeException on anything
                             // shorter and only an empty string is ruled out above. For example,
                             // "ABC1234567" yields "34567".
-                            this.oVJcmT2mu4u.Text = str.Substring(str.Length - 5);
+                            this.txtNoteNumberSuffix.Text = str.Substring(str.Length - 5);
                            
                         this.Y7XcHlQ5SuW = false;
                     }
@@ -194,7 +194,7 @@ namespace evverel
                 {
                     // The returned name is written to every goods row on the panel, not just one
                     // matching row.
-                    foreach (Control c in this.huucm7ELpQY.Controls)
+                    foreach (Control c in this.panelGoodsList.Controls)
                     {
                         // This is an exact type test, so controls derived from GoodsListItem are
                         // skipped.
@@ -216,7 +216,7 @@ namespace evverel
         {
             // The save button is re-enabled first, whatever the outcome, so a failed reply never
             // leaves it locked.
-            this.fYCcmndY0iv.Enabled = true;
+            this.btnSingleBill.Enabled = true;
 
             // The note is taken from the reply before the result code is checked, so a failed
             // reply that still carries one also replaces fgJcHeJjB4S. The 405 message below reads
@@ -287,7 +287,7 @@ namespace evverel
         /// <param name="a"></param>
         private void AutoAddInfoBack(CMessage a)
         {
-            this.fYCcmndY0iv.Enabled = true;
+            this.btnSingleBill.Enabled = true;
 
             if (a.Resut == 200)    //200表示添加成功
             {
@@ -314,11 +314,11 @@ namespace evverel
                     zg8c7JGcKht(false);
                     GetConsignmentNoteNumber();
                     xolcMQOISBY(false, false);
-                    this.fYCcmndY0iv.Text = TextManager.Read("UCB_05");
+                    this.btnSingleBill.Text = TextManager.Read("UCB_05");
                     // Fixed pixel positions put the save, print-note and print-label buttons in a
                     // row, each 89 pixels apart.
-                    this.fYCcmndY0iv.Left = 935;
-                    this.fYCcmndY0iv.Width = 50;
+                    this.btnSingleBill.Left = 935;
+                    this.btnSingleBill.Width = 50;
 
                     this.btnPrintNote.Left = 846;
                     this.btnPrintLabel.Left = 757;
@@ -383,11 +383,11 @@ namespace evverel
 
                         clist.Add(item);
                     }
-                    this.Ib6cHBrhOZM.ControlList = clist;
+                    this.txtStartOutlets.ControlList = clist;
 
                     // In auto mode the new items are loaded without opening the list.
-                    if (!this.Ib6cHBrhOZM.IsAuto)
-                        this.Ib6cHBrhOZM.dropDownShow();
+                    if (!this.txtStartOutlets.IsAuto)
+                        this.txtStartOutlets.dropDownShow();
                 }
             }
             else
@@ -456,7 +456,7 @@ namespace evverel
                 {
                     // The dropdown is closed before its items are swapped, then reopened only if
                     // it still has focus, so a late reply does not pop a list under another field.
-                    this.nNFcHUHiOxG.dropDownClose();
+                    this.txtDestination.dropDownClose();
 
                     List<Control> clist = new List<Control>();
 
@@ -470,10 +470,10 @@ namespace evverel
 
                         clist.Add(item);
                     }
-                    this.nNFcHUHiOxG.ControlList = clist;
+                    this.txtDestination.ControlList = clist;
 
-                    if (this.ActiveControl == this.nNFcHUHiOxG)
-                        this.nNFcHUHiOxG.dropDownShow();
+                    if (this.ActiveControl == this.txtDestination)
+                        this.txtDestination.dropDownShow();
                 }
             }
             else
@@ -492,7 +492,7 @@ namespace evverel
             {
                 if (dtos != null && dtos.Count > 0)
                 {
-                    this.nNFcHUHiOxG.dropDownClose();
+                    this.txtDestination.dropDownClose();
 
                     List<Control> clist = new List<Control>();
 
@@ -506,10 +506,10 @@ namespace evverel
 
                         clist.Add(item);
                     }
-                    this.nNFcHUHiOxG.ControlList = clist;
+                    this.txtDestination.ControlList = clist;
 
-                    if (this.ActiveControl == this.nNFcHUHiOxG)
-                        this.nNFcHUHiOxG.dropDownShow();
+                    if (this.ActiveControl == this.txtDestination)
+                        this.txtDestination.dropDownShow();
                 }
             }
             else
@@ -758,12 +758,12 @@ namespace evverel
                     if (customerType == CustomerType.ProxyCustomer)
                     {
                         this.dVucHGvOaNI.ControlList = clist;                       
-                        this.hGYcHdxmxfK.IsAuto = true;
+                        this.txtConsigneeMobileNo.IsAuto = true;
                     }
                     else if (customerType == CustomerType.Customer)
                     {
                         this.OaEcHDwrRYx.ControlList = clist;                        
-                        this.FQLcH5CRRhS.IsAuto = true;
+                        this.txtDeliveryMobileNo.IsAuto = true;
                     }
 
                 }

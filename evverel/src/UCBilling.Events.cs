@@ -27,7 +27,7 @@ namespace evverel
         {
             // Parses the total fee. A null default means an empty or unparsable total gives null,
             // and then no remainder is worked out.
-            decimal? amountPaidTotal = SetControlStyle.ConvertToDecimal("总费用", this.Name, SN3cmEpQdrI.Text, null);///总费用
+            decimal? amountPaidTotal = SetControlStyle.ConvertToDecimal("总费用", this.Name, lblTotalPayment.Text, null);///总费用
             decimal? amountPaidTotalValidate = null;
             decimal? clearingShouldBeAmount = null;///应付金额
 
@@ -38,11 +38,11 @@ namespace evverel
                 // Each payment amount defaults to 0 when its box is empty. The five are summed
                 // into amountPaidTotalValidate, so the split does not depend on which box was
                 // filled first.
-                amountPaidTotalValidate = SetControlStyle.CalculateToDecimal(SetControlStyle.ConvertToDecimal("现付金额", this.Name, qNxcmsrusGM.Text, (decimal)0), amountPaidTotalValidate);///现付金额
-                amountPaidTotalValidate = SetControlStyle.CalculateToDecimal(SetControlStyle.ConvertToDecimal("回单付款金额", this.Name, mk4cmDIycWE.Text, (decimal)0), amountPaidTotalValidate);///回单付款金额
-                amountPaidTotalValidate = SetControlStyle.CalculateToDecimal(SetControlStyle.ConvertToDecimal("月结金额", this.Name, H9Scm5bYRWo.Text, (decimal)0), amountPaidTotalValidate);///月结金额
-                amountPaidTotalValidate = SetControlStyle.CalculateToDecimal(SetControlStyle.ConvertToDecimal("到付金额", this.Name, XbfcmBtyxDw.Text, (decimal)0), amountPaidTotalValidate);///到付金额
-                amountPaidTotalValidate = SetControlStyle.CalculateToDecimal(SetControlStyle.ConvertToDecimal("欠款金额", this.Name, u3hcmGogE5T.Text, (decimal)0), amountPaidTotalValidate);///欠款金额
+                amountPaidTotalValidate = SetControlStyle.CalculateToDecimal(SetControlStyle.ConvertToDecimal("现付金额", this.Name, txtSpotPayment.Text, (decimal)0), amountPaidTotalValidate);///现付金额
+                amountPaidTotalValidate = SetControlStyle.CalculateToDecimal(SetControlStyle.ConvertToDecimal("回单付款金额", this.Name, txtPayBack.Text, (decimal)0), amountPaidTotalValidate);///回单付款金额
+                amountPaidTotalValidate = SetControlStyle.CalculateToDecimal(SetControlStyle.ConvertToDecimal("月结金额", this.Name, txtMonthlyStatement.Text, (decimal)0), amountPaidTotalValidate);///月结金额
+                amountPaidTotalValidate = SetControlStyle.CalculateToDecimal(SetControlStyle.ConvertToDecimal("到付金额", this.Name, txtToPay.Text, (decimal)0), amountPaidTotalValidate);///到付金额
+                amountPaidTotalValidate = SetControlStyle.CalculateToDecimal(SetControlStyle.ConvertToDecimal("欠款金额", this.Name, txtTheUnpaid.Text, (decimal)0), amountPaidTotalValidate);///欠款金额
 
                 // The remainder is the total less every amount already entered, including the box
                 // whose tick box was just ticked. Example: total 100, cash 30, collect 20 gives a
@@ -63,44 +63,44 @@ namespace evverel
                 // Writing the amount raises txt_TextChanged, which sets this tick box Checked
                 // again. While the box is already checked, that second change raises no further
                 // CheckedChanged.
-                this.qNxcmsrusGM.Text = this.cbSpotPayment.Checked ? clearingShouldBeAmount.ToString() : null;
+                this.txtSpotPayment.Text = this.cbSpotPayment.Checked ? clearingShouldBeAmount.ToString() : null;
                 if (this.cbSpotPayment.Checked)
                 {
                     // Focus moves to the filled amount so the suggested remainder can be edited at
                     // once.
-                    this.qNxcmsrusGM.Focus();
+                    this.txtSpotPayment.Focus();
                 }
             }
             else if (sender == this.cbPayBack)
             {
-                this.mk4cmDIycWE.Text = this.cbPayBack.Checked ? clearingShouldBeAmount.ToString() : null;
+                this.txtPayBack.Text = this.cbPayBack.Checked ? clearingShouldBeAmount.ToString() : null;
                 if (this.cbPayBack.Checked)
                 {
-                    this.mk4cmDIycWE.Focus();
+                    this.txtPayBack.Focus();
                 }
             }
             else if (sender == this.cbMonthlyStatement)
             {
-                this.H9Scm5bYRWo.Text = this.cbMonthlyStatement.Checked ? clearingShouldBeAmount.ToString() : null;
+                this.txtMonthlyStatement.Text = this.cbMonthlyStatement.Checked ? clearingShouldBeAmount.ToString() : null;
                 if (this.cbMonthlyStatement.Checked)
                 {
-                    this.H9Scm5bYRWo.Focus();
+                    this.txtMonthlyStatement.Focus();
                 }
             }
             else if (sender == this.cbToPay)
             {
-                this.XbfcmBtyxDw.Text = this.cbToPay.Checked ? clearingShouldBeAmount.ToString() : null;
+                this.txtToPay.Text = this.cbToPay.Checked ? clearingShouldBeAmount.ToString() : null;
                 if (this.cbToPay.Checked)
                 {
-                    this.XbfcmBtyxDw.Focus();
+                    this.txtToPay.Focus();
                 }
             }
             else if (sender == this.cbTheUnpaid)
             {
-                this.u3hcmGogE5T.Text = this.cbTheUnpaid.Checked ? clearingShouldBeAmount.ToString() : null;
+                this.txtTheUnpaid.Text = this.cbTheUnpaid.Checked ? clearingShouldBeAmount.ToString() : null;
                 if (this.cbTheUnpaid.Checked)
                 {
-                    this.u3hcmGogE5T.Focus();
+                    this.txtTheUnpaid.Focus();
                 }
             }
         }
@@ -113,23 +113,23 @@ namespace evverel
         private void txt_TextChanged(object sender, EventArgs e)
         {
             if (sender is Control && string.IsNullOrEmpty((sender as Control).Text)) return;
-            if (sender == qNxcmsrusGM)
+            if (sender == txtSpotPayment)
             {
                 this.cbSpotPayment.Checked = true;
             }
-            else if (sender == mk4cmDIycWE)
+            else if (sender == txtPayBack)
             {
                 this.cbPayBack.Checked = true;
             }
-            else if (sender == XbfcmBtyxDw)
+            else if (sender == txtToPay)
             {
                 this.cbToPay.Checked = true;
             }
-            else if (sender == H9Scm5bYRWo)
+            else if (sender == txtMonthlyStatement)
             {
                 this.cbMonthlyStatement.Checked = true;
             }
-            else if (sender == u3hcmGogE5T)
+            else if (sender == txtTheUnpaid)
             {
                 this.cbTheUnpaid.Checked = true;
             }
@@ -146,11 +146,11 @@ namespace evverel
             // unit in place.
             if (GngcHvpdHQC != null)
             {
-                if (this.w5Scmaldg51.Text == "公斤")
+                if (this.cmbWeightUnit.Text == "公斤")
                 {
                     GngcHvpdHQC.WeightUnit = EnumHelp.GetEnumDescription(UnitType.Kilogram);
                 }
-                else if (this.w5Scmaldg51.Text == "吨")
+                else if (this.cmbWeightUnit.Text == "吨")
                 {
                     GngcHvpdHQC.WeightUnit = EnumHelp.GetEnumDescription(UnitType.Ton);
                 }
@@ -281,7 +281,7 @@ namespace evverel
                     // arrival is ticked, and shown again when it is unticked.
                     this.lblArrivalOutlets.Visible = this.cmbArrivalOutlets.Visible = false;
                 }
-                this.zcXcmuo2GLr.Text = string.Empty;
+                this.txtPickUpAddress.Text = string.Empty;
                 this.dCXcm8XaDd8.Text = string.Empty;
                 this.rbtnArrivalDelivery.Enabled = this.rbtnArrivedAtTheMention.Enabled = true;
                 return;
@@ -297,7 +297,7 @@ namespace evverel
             }
             else
             {
-                this.zcXcmuo2GLr.Text = string.Empty;
+                this.txtPickUpAddress.Text = string.Empty;
                 this.dCXcm8XaDd8.Text = string.Empty;
             }
             ////到达网点
@@ -333,11 +333,11 @@ namespace evverel
             // either one may raise the event.
             if (a == wfkcHzx61oZ.textbox || a == wfkcHzx61oZ)
             {
-                this.jxAcmXVvJRA.Text = this.wfkcHzx61oZ.Text;
+                this.txtConsigneeAddress.Text = this.wfkcHzx61oZ.Text;
             }
-            else if (a == ioicm9RA1bj.textbox || a == ioicm9RA1bj)
+            else if (a == txtConsigneePhone.textbox || a == txtConsigneePhone)
             {
-                this.cwdcmIe3LEf.Text = this.ioicm9RA1bj.Text;
+                this.cwdcmIe3LEf.Text = this.txtConsigneePhone.Text;
             }
         }
         #endregion
@@ -353,9 +353,9 @@ namespace evverel
         {
             // The handler is detached while loading so that any text change made during the load
             // does not start it again.
-            this.Ib6cHBrhOZM.TextChanged -= new EventHandler(txtStartOutlets_TextChanged);
+            this.txtStartOutlets.TextChanged -= new EventHandler(txtStartOutlets_TextChanged);
             LoadStartOutletsInfo();
-            this.Ib6cHBrhOZM.TextChanged += new EventHandler(txtStartOutlets_TextChanged);
+            this.txtStartOutlets.TextChanged += new EventHandler(txtStartOutlets_TextChanged);
         }
 
         /// <summary>
@@ -367,12 +367,12 @@ namespace evverel
         {
             // The handler is detached during the lookup so that text changes do not start it
             // again. The lookup itself finishes later, through the completion event.
-            this.nNFcHUHiOxG.TextChanged -= new EventHandler(txtDestination_TextChanged);
+            this.txtDestination.TextChanged -= new EventHandler(txtDestination_TextChanged);
             OperateHistory operateHistory = new OperateHistory();
             operateHistory.OnGetAreaNameListCompelete += operateHistory_OnGetAreaNameListCompelete;
             // The area list is filtered by the typed text and limited to 50 entries.
-            operateHistory.GetAreaNameList(this.nNFcHUHiOxG.Text, StateEnum.TransportAreaType.MyPieces_Originplace.GetHashCode().ToString(), null, 50);
-            this.nNFcHUHiOxG.TextChanged += new EventHandler(txtDestination_TextChanged);
+            operateHistory.GetAreaNameList(this.txtDestination.Text, StateEnum.TransportAreaType.MyPieces_Originplace.GetHashCode().ToString(), null, 50);
+            this.txtDestination.TextChanged += new EventHandler(txtDestination_TextChanged);
         }
 
         /// <summary>
@@ -383,24 +383,24 @@ namespace evverel
         void txtDestination_ClickTextBoxShowDropdownPanel(object sender, EventArgs e)
         {
             // If items are already loaded, the existing list is shown without a new lookup.
-            if (!this.nNFcHUHiOxG.IsTextBoxClickShowDropdown) return;
-            if (this.nNFcHUHiOxG.ControlList != null && this.nNFcHUHiOxG.ControlList.Count > 0)
+            if (!this.txtDestination.IsTextBoxClickShowDropdown) return;
+            if (this.txtDestination.ControlList != null && this.txtDestination.ControlList.Count > 0)
             {
-                this.nNFcHUHiOxG.dropDownShow();
+                this.txtDestination.dropDownShow();
                 return;
             }
-            this.nNFcHUHiOxG.TextChanged -= new EventHandler(txtDestination_TextChanged);
+            this.txtDestination.TextChanged -= new EventHandler(txtDestination_TextChanged);
             OperateHistory operateHistory = new OperateHistory();
             operateHistory.OnGetAreaNameListCompelete += operateHistory_OnGetDestinationListCompelete;
             // When there is no item list yet, the query uses an empty keyword to fetch the full
             // list. Because of the check above, this always uses an empty keyword.
-            operateHistory.GetAreaNameList(this.nNFcHUHiOxG.ControlList == null ? string.Empty : this.nNFcHUHiOxG.Text, StateEnum.TransportAreaType.MyPieces_Originplace.GetHashCode().ToString(), null, 50);
-            this.nNFcHUHiOxG.TextChanged += new EventHandler(txtDestination_TextChanged);
+            operateHistory.GetAreaNameList(this.txtDestination.ControlList == null ? string.Empty : this.txtDestination.Text, StateEnum.TransportAreaType.MyPieces_Originplace.GetHashCode().ToString(), null, 50);
+            this.txtDestination.TextChanged += new EventHandler(txtDestination_TextChanged);
         }
 
         void txtDestination_Leave(object sender, EventArgs e)
         {
-            this.nNFcHUHiOxG.dropDownClose();
+            this.txtDestination.dropDownClose();
         }
 
         /// <summary>
@@ -528,14 +528,14 @@ namespace evverel
             // The mobile number is always copied to the contact field. The lookup by number runs
             // only from three characters up and only while the phone and account fields are both
             // empty, so it does not overwrite a customer already chosen.
-            if (this.hGYcHdxmxfK.Text != "")
+            if (this.txtConsigneeMobileNo.Text != "")
             {
-                this.kXJcmyRBZMg.Text = this.hGYcHdxmxfK.Text;
-                if (this.hGYcHdxmxfK.Text.Length > 2 && string.IsNullOrEmpty(ioicm9RA1bj.Text) && string.IsNullOrEmpty(dVucHGvOaNI.Text))
+                this.kXJcmyRBZMg.Text = this.txtConsigneeMobileNo.Text;
+                if (this.txtConsigneeMobileNo.Text.Length > 2 && string.IsNullOrEmpty(txtConsigneePhone.Text) && string.IsNullOrEmpty(dVucHGvOaNI.Text))
                 {
-                    this.hGYcHdxmxfK.TextChanged -= new EventHandler(txtConsigneeMobileNo_TextChanged);
-                    getCompanyList(StateEnum.CustomerType.收货账号, null, this.hGYcHdxmxfK.Text, StaticDatas.StaffId, hGYcHdxmxfK);
-                    this.hGYcHdxmxfK.TextChanged += new EventHandler(txtConsigneeMobileNo_TextChanged);
+                    this.txtConsigneeMobileNo.TextChanged -= new EventHandler(txtConsigneeMobileNo_TextChanged);
+                    getCompanyList(StateEnum.CustomerType.收货账号, null, this.txtConsigneeMobileNo.Text, StaticDatas.StaffId, txtConsigneeMobileNo);
+                    this.txtConsigneeMobileNo.TextChanged += new EventHandler(txtConsigneeMobileNo_TextChanged);
                 }
             }
         }
@@ -565,7 +565,7 @@ namespace evverel
                 ////判断是否有备注
                 if (!string.IsNullOrWhiteSpace(memo))
                 {
-                    this.JqycmME2IgU.Image = PublicResource.Properties.Resources.ico_arMessageLight;
+                    this.pbConsignorMessage.Image = PublicResource.Properties.Resources.ico_arMessageLight;
                     kE8cHYvUP69 = true;
                     pPFcHCl4Fqm = memo;
                 }
@@ -575,7 +575,7 @@ namespace evverel
                     // kept instead of being reset.
                     if (!isDelivery)
                     {
-                        this.JqycmME2IgU.Image = PublicResource.Properties.Resources.ico_beforeMessage;
+                        this.pbConsignorMessage.Image = PublicResource.Properties.Resources.ico_beforeMessage;
                         kE8cHYvUP69 = false;
                         pPFcHCl4Fqm = null;
                     }
@@ -599,7 +599,7 @@ namespace evverel
                 ////判断是否有备注
                 if (!string.IsNullOrWhiteSpace(memo))
                 {
-                    this.Y5hcmZAhKRh.Image = PublicResource.Properties.Resources.ico_arMessageLight;
+                    this.pbConsigneeMessage.Image = PublicResource.Properties.Resources.ico_arMessageLight;
                     Vc0cHjOEpjA = true;
                     CtEcHnGM0Qs = memo;
                 }
@@ -607,7 +607,7 @@ namespace evverel
                 {
                     if (!isDelivery)
                     {
-                        this.Y5hcmZAhKRh.Image = PublicResource.Properties.Resources.ico_beforeMessage;
+                        this.pbConsigneeMessage.Image = PublicResource.Properties.Resources.ico_beforeMessage;
                         Vc0cHjOEpjA = false;
                         CtEcHnGM0Qs = null;
                     }
@@ -642,11 +642,11 @@ namespace evverel
         {
             // A lookup by sender mobile runs only when the sender account and the other field are
             // both empty.
-            if (this.FQLcH5CRRhS.Text != "" && this.FQLcH5CRRhS.Text.Length > 2 && string.IsNullOrEmpty(OaEcHDwrRYx.Text) && string.IsNullOrEmpty(NBicmFgJqlv.Text))
+            if (this.txtDeliveryMobileNo.Text != "" && this.txtDeliveryMobileNo.Text.Length > 2 && string.IsNullOrEmpty(OaEcHDwrRYx.Text) && string.IsNullOrEmpty(txtAttnName.Text))
             {
-                this.FQLcH5CRRhS.TextChanged -= new EventHandler(txtDeliveryMobileNo_TextChanged);
-                getCompanyList(StateEnum.CustomerType.原账号, null, this.FQLcH5CRRhS.Text, StaticDatas.StaffId, FQLcH5CRRhS);
-                this.FQLcH5CRRhS.TextChanged += new EventHandler(txtDeliveryMobileNo_TextChanged);
+                this.txtDeliveryMobileNo.TextChanged -= new EventHandler(txtDeliveryMobileNo_TextChanged);
+                getCompanyList(StateEnum.CustomerType.原账号, null, this.txtDeliveryMobileNo.Text, StaticDatas.StaffId, txtDeliveryMobileNo);
+                this.txtDeliveryMobileNo.TextChanged += new EventHandler(txtDeliveryMobileNo_TextChanged);
             }
         }
         #endregion
@@ -660,9 +660,9 @@ namespace evverel
         {
             // The contact is filled in only in Turnout mode and only when it is blank or
             // whitespace, so text typed there is never overwritten.
-            if (this.gBKcHu9eEmo == EnumFunctionUIType.Turnout && string.IsNullOrWhiteSpace(this.KjHcm61gaCk.Text))
+            if (this.gBKcHu9eEmo == EnumFunctionUIType.Turnout && string.IsNullOrWhiteSpace(this.txtPlanPickUpAddress.Text))
             {
-                this.KjHcm61gaCk.Text = this.l1HcH0vdK7C.Text;
+                this.txtPlanPickUpAddress.Text = this.l1HcH0vdK7C.Text;
             }
         }
 

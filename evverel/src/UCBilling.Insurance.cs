@@ -31,14 +31,14 @@ namespace evverel
             xjrcHTAQZvL = backGroundImage;
             this.OaEcHDwrRYx.SelectItemBackColor = dropDownBorderColor;
             this.OaEcHDwrRYx.SetSkin(imgBtnUp, imgBtnDown, imgBtnThrumb, backGroundImage);
-            this.FQLcH5CRRhS.SelectItemBackColor = dropDownBorderColor;
-            this.FQLcH5CRRhS.SetSkin(imgBtnUp, imgBtnDown, imgBtnThrumb, backGroundImage);
+            this.txtDeliveryMobileNo.SelectItemBackColor = dropDownBorderColor;
+            this.txtDeliveryMobileNo.SetSkin(imgBtnUp, imgBtnDown, imgBtnThrumb, backGroundImage);
             this.dVucHGvOaNI.SelectItemBackColor = dropDownBorderColor;
             this.dVucHGvOaNI.SetSkin(imgBtnUp, imgBtnDown, imgBtnThrumb, backGroundImage);
-            this.hGYcHdxmxfK.SelectItemBackColor = dropDownBorderColor;
-            this.hGYcHdxmxfK.SetSkin(imgBtnUp, imgBtnDown, imgBtnThrumb, backGroundImage);
-            this.Ib6cHBrhOZM.SelectItemBackColor = dropDownBorderColor;
-            this.Ib6cHBrhOZM.SetSkin(imgBtnUp, imgBtnDown, imgBtnThrumb, backGroundImage);
+            this.txtConsigneeMobileNo.SelectItemBackColor = dropDownBorderColor;
+            this.txtConsigneeMobileNo.SetSkin(imgBtnUp, imgBtnDown, imgBtnThrumb, backGroundImage);
+            this.txtStartOutlets.SelectItemBackColor = dropDownBorderColor;
+            this.txtStartOutlets.SetSkin(imgBtnUp, imgBtnDown, imgBtnThrumb, backGroundImage);
             cmbArrivalOutlets.DropDownButtonImage = sKPcH9QTcHJ;
         }
 
@@ -75,7 +75,7 @@ namespace evverel
                 GngcHvpdHQC.DeleteItemImage = GngcHvpdHQC.OtherFeeToolStripDeleteItemImage = imgDeleteItem;
                 GngcHvpdHQC.FontColor = GngcHvpdHQC.ButtonBorderColor = buttonTopColor;
                 GngcHvpdHQC.ButtonBottomColor = GngcHvpdHQC.ButtonTopColor = GngcHvpdHQC.ButtonBorderColor = GngcHvpdHQC.ButtonSelectTopColor = GngcHvpdHQC.ButtonSelectBottomColor = buttonSelectBottomColor;
-                w5Scmaldg51.Enabled = true;
+                cmbWeightUnit.Enabled = true;
                 // Restyling an existing row clears its data, so calling this after goods are
                 // entered drops them.
                 GngcHvpdHQC.ClearData();
@@ -140,8 +140,8 @@ namespace evverel
             OnycmkZ88eu.ForeColor = OnycmkZ88eu.SelectFontColor = btnPrintLabel.ForeColor = btnPrintLabel.SelectFontColor = btnPrintNote.EnableBorderColor = Color.White;
             OnycmkZ88eu.Invalidate();
             btnPrintNote.Invalidate();
-            nNFcHUHiOxG.DropDownBorderColor = ULkcH2A7sBV.DropDownBorderColor = OaEcHDwrRYx.DropDownBorderColor = FQLcH5CRRhS.DropDownBorderColor =
-                dVucHGvOaNI.DropDownBorderColor = hGYcHdxmxfK.DropDownBorderColor = Ib6cHBrhOZM.DropDownBorderColor = fontColor;
+            txtDestination.DropDownBorderColor = ULkcH2A7sBV.DropDownBorderColor = OaEcHDwrRYx.DropDownBorderColor = txtDeliveryMobileNo.DropDownBorderColor =
+                dVucHGvOaNI.DropDownBorderColor = txtConsigneeMobileNo.DropDownBorderColor = txtStartOutlets.DropDownBorderColor = fontColor;
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace evverel
                 GngcHvpdHQC.IsReadonly = false;
                 GngcHvpdHQC.OnBuyInsurance += new BuyInsuranceDelegate(_goodsBox_OnBuyInsurance);
                 GngcHvpdHQC.TabIndex = 56;
-                huucm7ELpQY.Controls.Add(GngcHvpdHQC);
+                panelGoodsList.Controls.Add(GngcHvpdHQC);
             }
         }
 
@@ -197,24 +197,24 @@ namespace evverel
         /// </summary>
         void _goodsBox_SizeChanged(object sender, EventArgs e)
         {
-            huucm7ELpQY.Height = this.GngcHvpdHQC.Height - 1;
+            panelGoodsList.Height = this.GngcHvpdHQC.Height - 1;
         }
 
         /// <summary>
-        /// The missing-goods-name hint LKucmfW1axD is hidden when isEightGoods is set or when the
+        /// The missing-goods-name hint lblGoodsNameTip is hidden when isEightGoods is set or when the
         /// name really changed, and is shown otherwise.
         /// </summary>
         void UCBilling_IsChangedGoodsNameHandler(bool isRealChanged, bool isEightGoods)
         {
             if (isEightGoods)
             {
-                LKucmfW1axD.Visible = false;
+                lblGoodsNameTip.Visible = false;
                 return;
             }
             if (isRealChanged)
-                LKucmfW1axD.Visible = false;
+                lblGoodsNameTip.Visible = false;
             else
-                LKucmfW1axD.Visible = true;
+                lblGoodsNameTip.Visible = true;
         }
 
         /// <summary>
@@ -261,17 +261,17 @@ namespace evverel
                     return false;
                 }
             }
-            // Pickup or delivery must be chosen. Otherwise the hint AQAcmm7BoNK is shown and false
+            // Pickup or delivery must be chosen. Otherwise the hint lblDeliveryWayTip is shown and false
             // is returned without a dialog.
             bool bSuc = rbtnArrivalDelivery.Checked || rbtnArrivedAtTheMention.Checked;
             if (!bSuc)
             {
-                AQAcmm7BoNK.Visible = true;
+                lblDeliveryWayTip.Visible = true;
                 return bSuc;
             }
             else
             {
-                this.LKucmfW1axD.Visible = false;
+                this.lblGoodsNameTip.Visible = false;
             }
             //货物名称信息判断
             if (GngcHvpdHQC != null)
@@ -291,7 +291,7 @@ namespace evverel
                     if (string.IsNullOrWhiteSpace(GngcHvpdHQC.GoodsName))
                     {
                         GngcHvpdHQC.PerformExpend(false);
-                        LKucmfW1axD.Visible = true;
+                        lblGoodsNameTip.Visible = true;
                     }
                     else if (!GngcHvpdHQC.Quantity.HasValue || GngcHvpdHQC.Quantity <= 0)
                     {
@@ -302,39 +302,39 @@ namespace evverel
                 }
                 else
                 {
-                    LKucmfW1axD.Visible = false;
+                    lblGoodsNameTip.Visible = false;
                 }
             }
-            if (!qNxcmsrusGM.IsRegexMatchs)
+            if (!txtSpotPayment.IsRegexMatchs)
             {
-                qNxcmsrusGM.ShowErrorTip();
+                txtSpotPayment.ShowErrorTip();
                 return false;
             }
-            if (!mk4cmDIycWE.IsRegexMatchs)
+            if (!txtPayBack.IsRegexMatchs)
             {
-                mk4cmDIycWE.ShowErrorTip();
+                txtPayBack.ShowErrorTip();
                 return false;
             }
-            if (!H9Scm5bYRWo.IsRegexMatchs)
+            if (!txtMonthlyStatement.IsRegexMatchs)
             {
-                H9Scm5bYRWo.ShowErrorTip();
+                txtMonthlyStatement.ShowErrorTip();
                 return false;
             }
-            if (!XbfcmBtyxDw.IsRegexMatchs)
+            if (!txtToPay.IsRegexMatchs)
             {
-                XbfcmBtyxDw.ShowErrorTip();
+                txtToPay.ShowErrorTip();
                 return false;
             }
-            if (!u3hcmGogE5T.IsRegexMatchs)
+            if (!txtTheUnpaid.IsRegexMatchs)
             {
-                u3hcmGogE5T.ShowErrorTip();
+                txtTheUnpaid.ShowErrorTip();
                 return false;
             }
             // The two collection payment fields are checked only when collection payment is
             // checked, and the invoice field only when invoice is checked.
-            if (chbCollectionPayment.Checked && !sZUcmboJeNP.IsRegexMatchs)
+            if (chbCollectionPayment.Checked && !txtCollectionPayment.IsRegexMatchs)
             {
-                sZUcmboJeNP.ShowErrorTip();
+                txtCollectionPayment.ShowErrorTip();
                 return false;
             }
             if (chbCollectionPayment.Checked && !XSPcmPjAk9l.IsRegexMatchs)
@@ -342,9 +342,9 @@ namespace evverel
                 XSPcmPjAk9l.ShowErrorTip();
                 return false;
             }
-            if (chbInvoice.Checked && !xCZcm2vGECF.IsRegexMatchs)
+            if (chbInvoice.Checked && !txtInvoiceAmount.IsRegexMatchs)
             {
-                xCZcm2vGECF.ShowErrorTip();
+                txtInvoiceAmount.ShowErrorTip();
                 return false;
             }
             return bSuc;
@@ -365,7 +365,7 @@ namespace evverel
             string StartStationAddress = string.Empty;
             if (gBKcHu9eEmo == EnumFunctionUIType.MODIFY)
             {
-                StartStationAddress = KjHcm61gaCk.Text;
+                StartStationAddress = txtPlanPickUpAddress.Text;
 
             }
             else
@@ -380,10 +380,10 @@ namespace evverel
                     }
                 }
             }
-            // The destination address follows the delivery choice: the text of zcXcmuo2GLr for
-            // pickup at arrival, the text of jxAcmXVvJRA for delivery, and empty if neither option
+            // The destination address follows the delivery choice: the text of txtPickUpAddress for
+            // pickup at arrival, the text of txtConsigneeAddress for delivery, and empty if neither option
             // is checked.
-            end = rbtnArrivedAtTheMention.Checked ? zcXcmuo2GLr.Text : (rbtnArrivalDelivery.Checked ? jxAcmXVvJRA.Text : "");
+            end = rbtnArrivedAtTheMention.Checked ? txtPickUpAddress.Text : (rbtnArrivalDelivery.Checked ? txtConsigneeAddress.Text : "");
             ConsignmentNoteDTO modelNote = GetConsignmentNote(null);
             DialogResult result = DialogResult.Cancel;
             if (modelNote.ConsignmentNoteDetailList != null && modelNote.ConsignmentNoteDetailList.Count > 0)
@@ -488,7 +488,7 @@ namespace evverel
             decimal? totalGoodsInsurance = null;
             decimal? totalGoodsTranInsurance = null;
             decimal? totalGoodsTranFee = null;
-            foreach (var con in huucm7ELpQY.Controls)
+            foreach (var con in panelGoodsList.Controls)
             {
                 // For a note whose CombineState is set and differs from NOT_COMBINE, goods
                 // insurance is left out of the totals and only transport insurance and transport
@@ -509,13 +509,13 @@ namespace evverel
                     totalGoodsTranFee = SetControlStyle.CalculateToDecimal((con as GoodsListItem).TotalTranFee, totalGoodsTranFee);
                 }
             }
-            this.zXecmrYmiPV.Text = totalGoodsInsurance.ToString();
-            this.rrscmNy2rPZ.Text = totalGoodsTranInsurance.ToString();
-            this.DGhcmpwkaLs.Text = totalGoodsTranFee.ToString();
+            this.lblTotalGoodsInsurance.Text = totalGoodsInsurance.ToString();
+            this.lblTotalTransportInsurance.Text = totalGoodsTranInsurance.ToString();
+            this.lblTotalTranFee.Text = totalGoodsTranFee.ToString();
             // The grand total treats each null total as 0. For example, goods insurance null,
             // transport insurance 5 and transport fee 120 give 125, while the goods insurance box
             // stays empty.
-            this.SN3cmEpQdrI.Text = ((totalGoodsInsurance ?? 0) + (totalGoodsTranInsurance ?? 0) + (totalGoodsTranFee ?? 0)).ToString();
+            this.lblTotalPayment.Text = ((totalGoodsInsurance ?? 0) + (totalGoodsTranInsurance ?? 0) + (totalGoodsTranFee ?? 0)).ToString();
             // When B1PcHPaf6rH is set, a fee change also sets VgUcHMiStGI.
             if (B1PcHPaf6rH)
             {

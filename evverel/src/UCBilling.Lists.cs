@@ -203,7 +203,7 @@ namespace evverel
                         }
                     }
                     controlList.AddRange(disableControlList);
-                    Ib6cHBrhOZM.ControlList = controlList;
+                    txtStartOutlets.ControlList = controlList;
                 };
                 os.GetCooperationCarrierList(string.Empty, cooperationType);
             }
@@ -317,7 +317,7 @@ namespace evverel
                 }
 
                 //设置客户列表
-                FQLcH5CRRhS.ControlList = controlList;
+                txtDeliveryMobileNo.ControlList = controlList;
             };
             // customerNameText is not passed here; the lookup goes by phone, code, city and
             // address, with a limit of 20 rows.
@@ -380,13 +380,13 @@ namespace evverel
             // The pick-up time is built from the date and time text boxes. If parsing fails,
             // TryParse resets dt to DateTime.MinValue, not to the current time assigned just
             // above.
-            string refreshTime = this.iOOcmh3HkrZ.Text + " " + this.NwhcmjM8lVI.Text;
+            string refreshTime = this.txtPlanPickUpDate.Text + " " + this.txtPlanPickUpTime.Text;
             DateTime dt = DateTime.Now;
             DateTime.TryParse(refreshTime, out dt);
             bill.PlanPickUpTime = dt;
-            bill.PlanPickUpAddress = this.KjHcm61gaCk.Text;
-            bill.PlanPickUpContactName = this.djkcmCw8e1F.Text;
-            bill.PlanPickUpContactPhone = this.oi9cmYe986E.Text;
+            bill.PlanPickUpAddress = this.txtPlanPickUpAddress.Text;
+            bill.PlanPickUpContactName = this.txtPlanPickUpContactName.Text;
+            bill.PlanPickUpContactPhone = this.txtPlanPickUpContactPhone.Text;
 
             //操作人信息
             EvveRel.Application.MainBoundedContext.DTO.StaffDTO oper = new EvveRel.Application.MainBoundedContext.DTO.StaffDTO();
@@ -401,12 +401,12 @@ namespace evverel
             OperateConsignmentNotes opNotes = new OperateConsignmentNotes();
             opNotes.OnAddConsignmentNoteForPlanCompelete += delegate(EvveRel.Application.MainBoundedContext.DTO.ConsignmentNoteDTO dto, string message, int flag)
             {
-                fYCcmndY0iv.Enabled = true;
+                btnSingleBill.Enabled = true;
 
             };
             // The button is disabled before the request is sent and enabled again only in the
             // completion callback, which stops a second submit while one is still in progress.
-            this.fYCcmndY0iv.Enabled = false;
+            this.btnSingleBill.Enabled = false;
             opNotes.AddConsignmentNoteForPlan(bill, oper, 1);
 
 
@@ -425,11 +425,11 @@ namespace evverel
             OperateConsignmentNotes opNotes = new OperateConsignmentNotes();
             opNotes.OnModifyConsignmentNoteNoCopyForPlanCompelete += delegate(EvveRel.Application.MainBoundedContext.DTO.ConsignmentNoteDTO bill, string message, int flag)
             {
-                fYCcmndY0iv.Enabled = true;
+                btnSingleBill.Enabled = true;
             };
             // The same disable-until-callback guard is used here for updates, and it comes before
             // the uncertain-number change is applied to the DTO.
-            this.fYCcmndY0iv.Enabled = false;
+            this.btnSingleBill.Enabled = false;
             if (chbUncertainNumber.Checked)
             {
                 dto.ConsignmentNoteNumber = null;
@@ -449,7 +449,7 @@ namespace evverel
         {
             OperateHistory operateHistory = new OperateHistory();
             operateHistory.OnGetMsgCompelete += new OperateHistory.GetMsgHandler(CalcContainerCallBack);
-            operateHistory.GetSignCertificateName(this.Ib6cHBrhOZM.Text);
+            operateHistory.GetSignCertificateName(this.txtStartOutlets.Text);
         }
 
         /// <summary>
@@ -460,12 +460,12 @@ namespace evverel
             var item = sender as Control;
             // Only an item that is currently in the list is removed; the drop-down closes once the
             // list is empty.
-            if (this.Ib6cHBrhOZM.ControlList.Contains(item))
+            if (this.txtStartOutlets.ControlList.Contains(item))
             {
-                this.Ib6cHBrhOZM.ControlList.Remove(item);
-                if (this.Ib6cHBrhOZM.ControlList == null || this.Ib6cHBrhOZM.ControlList.Count == 0)
+                this.txtStartOutlets.ControlList.Remove(item);
+                if (this.txtStartOutlets.ControlList == null || this.txtStartOutlets.ControlList.Count == 0)
                 {
-                    this.Ib6cHBrhOZM.dropDownClose();
+                    this.txtStartOutlets.dropDownClose();
                 }
             }
         }
@@ -498,12 +498,12 @@ namespace evverel
                                 this.OaEcHDwrRYx.dropDownClose();
                             }
                         }
-                        else if (this.FQLcH5CRRhS.ControlList != null && this.FQLcH5CRRhS.ControlList.Contains(dropDownItem))
+                        else if (this.txtDeliveryMobileNo.ControlList != null && this.txtDeliveryMobileNo.ControlList.Contains(dropDownItem))
                         {
-                            this.FQLcH5CRRhS.ControlList.Remove(dropDownItem);
-                            if (this.FQLcH5CRRhS.ControlList == null || this.FQLcH5CRRhS.ControlList.Count == 0)
+                            this.txtDeliveryMobileNo.ControlList.Remove(dropDownItem);
+                            if (this.txtDeliveryMobileNo.ControlList == null || this.txtDeliveryMobileNo.ControlList.Count == 0)
                             {
-                                this.FQLcH5CRRhS.dropDownClose();
+                                this.txtDeliveryMobileNo.dropDownClose();
                             }
                         }
                         #endregion
@@ -519,12 +519,12 @@ namespace evverel
                                 this.dVucHGvOaNI.dropDownClose();
                             }
                         }
-                        else if (this.hGYcHdxmxfK.ControlList != null && this.hGYcHdxmxfK.ControlList.Contains(dropDownItem))
+                        else if (this.txtConsigneeMobileNo.ControlList != null && this.txtConsigneeMobileNo.ControlList.Contains(dropDownItem))
                         {
-                            this.hGYcHdxmxfK.ControlList.Remove(dropDownItem);
-                            if (this.hGYcHdxmxfK.ControlList == null || this.hGYcHdxmxfK.ControlList.Count == 0)
+                            this.txtConsigneeMobileNo.ControlList.Remove(dropDownItem);
+                            if (this.txtConsigneeMobileNo.ControlList == null || this.txtConsigneeMobileNo.ControlList.Count == 0)
                             {
-                                this.hGYcHdxmxfK.dropDownClose();
+                                this.txtConsigneeMobileNo.dropDownClose();
                             }
                         }
                         #endregion
@@ -552,10 +552,10 @@ namespace evverel
 
             // The item is removed from the list even before the check below, so an item with DtoId
             // 0 or with no text disappears from the UI without a server delete.
-            this.nNFcHUHiOxG.ControlList.Remove(dropDownItem);
-            if (this.nNFcHUHiOxG.ControlList == null || this.nNFcHUHiOxG.ControlList.Count == 0)
+            this.txtDestination.ControlList.Remove(dropDownItem);
+            if (this.txtDestination.ControlList == null || this.txtDestination.ControlList.Count == 0)
             {
-                this.nNFcHUHiOxG.dropDownClose();
+                this.txtDestination.dropDownClose();
             }
 
             if (dropDownItem.DtoId != 0 && !string.IsNullOrEmpty(dropDownItem.ItemText))

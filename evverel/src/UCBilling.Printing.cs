@@ -596,7 +596,7 @@ namespace evverel
         {
             // Insurance is shown only when exactly one goods item is on the panel and it has
             // details.
-            if (huucm7ELpQY.Controls.Count != 1)
+            if (panelGoodsList.Controls.Count != 1)
                 return;
             if (GngcHvpdHQC == null)
                 return;

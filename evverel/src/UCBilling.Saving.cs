@@ -176,7 +176,7 @@ namespace evverel
                 fgJcHeJjB4S.StationId = StaticDatas.InputStationId;
                 // Detaches the Enter handler so that focusing the save control during the add does
                 // not trigger it again.
-                nNFcHUHiOxG.Enter -= new EventHandler(BTN_Save_Enter);
+                txtDestination.Enter -= new EventHandler(BTN_Save_Enter);
                 galdalor.Client.BLL.Operate.OperateConsignmentNotes operateConsignmentNotes = new galdalor.Client.BLL.Operate.OperateConsignmentNotes();
                 operateConsignmentNotes.OnAddConsignmentNote02Compelete += AddConsignmentNote02Compelete;
                 if (GngcHvpdHQC != null)

@@ -145,7 +145,7 @@ namespace evverel
                 // showing on top of the active screen.
                 SetAutoArrivalShowErrorTip(false);
                 SetAutoShowErrorTip(false);
-                foreach (GoodsListItem gli in huucm7ELpQY.Controls)
+                foreach (GoodsListItem gli in panelGoodsList.Controls)
                 {
                     gli.CloseOtherFeeToolStrip();
                 }
@@ -162,18 +162,18 @@ namespace evverel
             // Nothing is painted while the panel fits within 1024 x 475. Beyond that size, the
             // spare area below and to the side of the form is filled with the background colour
             // and image before the white form frame is drawn.
-            if (cYacmHtEtw5.Width > 1024 || cYacmHtEtw5.Height > 475)
+            if (panelContainer.Width > 1024 || panelContainer.Height > 475)
             {
                 Rectangle rRight = Rectangle.Empty, rBottom = Rectangle.Empty, rMiddle = Rectangle.Empty;
 
-                if (cYacmHtEtw5.Height > 475)
-                    rBottom = new Rectangle(label7.Left - 14, label1.Top + 461, 1015, cYacmHtEtw5.Height - label1.Top - 461);
-                if (cYacmHtEtw5.Width > 1024)
+                if (panelContainer.Height > 475)
+                    rBottom = new Rectangle(label7.Left - 14, label1.Top + 461, 1015, panelContainer.Height - label1.Top - 461);
+                if (panelContainer.Width > 1024)
                 {
-                    rRight = new Rectangle(0, label1.Top - 19, label7.Left - 14, cYacmHtEtw5.Height - label1.Top + 19);
+                    rRight = new Rectangle(0, label1.Top - 19, label7.Left - 14, panelContainer.Height - label1.Top + 19);
                     // The middle band starts 1001 px past label7.Left. Its width is the panel
                     // width minus 1029 plus label7.Left.
-                    rMiddle = new Rectangle(1001 + label7.Left, label1.Top - 19, cYacmHtEtw5.Width - 1029 + label7.Left, cYacmHtEtw5.Height - label1.Top + 19);
+                    rMiddle = new Rectangle(1001 + label7.Left, label1.Top - 19, panelContainer.Width - 1029 + label7.Left, panelContainer.Height - label1.Top + 19);
                 }
                 // The bands that do not apply stay Rectangle.Empty, so filling all three at once
                 // draws only the bands that exist.
@@ -194,9 +194,9 @@ namespace evverel
                             // that offset, so the image has to be wider than 322 px plus the
                             // bottom band.
                             if (rRight.Width > 0)
-                                e.Graphics.DrawImage(leftImage, new Rectangle(rRight.Right - 322, cYacmHtEtw5.Height - leftImage.Height, 322, leftImage.Height), 0, 0, 322, leftImage.Height, GraphicsUnit.Pixel);
+                                e.Graphics.DrawImage(leftImage, new Rectangle(rRight.Right - 322, panelContainer.Height - leftImage.Height, 322, leftImage.Height), 0, 0, 322, leftImage.Height, GraphicsUnit.Pixel);
                             if (rMiddle.Width > 0)
-                                e.Graphics.DrawImage(leftImage, new Rectangle(rBottom.Right, cYacmHtEtw5.Height - leftImage.Height, leftImage.Width - 322 - rBottom.Width, leftImage.Height), 322 + rBottom.Width, 0, leftImage.Width - 322 - rBottom.Width, leftImage.Height, GraphicsUnit.Pixel);
+                                e.Graphics.DrawImage(leftImage, new Rectangle(rBottom.Right, panelContainer.Height - leftImage.Height, leftImage.Width - 322 - rBottom.Width, leftImage.Height), 322 + rBottom.Width, 0, leftImage.Width - 322 - rBottom.Width, leftImage.Height, GraphicsUnit.Pixel);
                             if (rBottom.Height > 0)
                                 e.Graphics.DrawImage(leftImage, rBottom, 322, leftImage.Height - rBottom.Height, rBottom.Width, rBottom.Height, GraphicsUnit.Pixel);
                         }
@@ -236,7 +236,7 @@ namespace evverel
         {
             using (Pen p = new Pen(xTableLayoutPanel1.BorderColor))
             {
-                e.Graphics.DrawRectangle(p, 0, 0, huucm7ELpQY.Width - 1, huucm7ELpQY.Height - 1);
+                e.Graphics.DrawRectangle(p, 0, 0, panelGoodsList.Width - 1, panelGoodsList.Height - 1);
             }
         }
 
@@ -248,76 +248,76 @@ namespace evverel
         /// </summary>
         private void SetTextRegexRules()
         {
-            SetControlStyle.SetTextRegexMaxLength(nNFcHUHiOxG, 10);
+            SetControlStyle.SetTextRegexMaxLength(txtDestination, 10);
             SetControlStyle.SetTextRegexMaxLength(ULkcH2A7sBV, 10);
-            SetControlStyle.SetTextRegexMaxLength(oVJcmT2mu4u, 12);
+            SetControlStyle.SetTextRegexMaxLength(txtNoteNumberSuffix, 12);
             SetControlStyle.SetTextRegexMaxLength(OaEcHDwrRYx, 30);
-            SetControlStyle.SetTextRegexMaxLength(NBicmFgJqlv, 10);
+            SetControlStyle.SetTextRegexMaxLength(txtAttnName, 10);
             SetControlStyle.SetTextRegexTel(OQEcHSh47KH);
             SetControlStyle.SetTextRegexMaxLength(l1HcH0vdK7C, 30);
             SetControlStyle.SetTextRegexEmail(qJCcmtR4S5H);
             SetControlStyle.SetTextRegexMaxLength(dVucHGvOaNI, 30);
-            SetControlStyle.SetTextRegexMaxLength(ioicm9RA1bj, 10);
+            SetControlStyle.SetTextRegexMaxLength(txtConsigneePhone, 10);
             SetControlStyle.SetTextRegexTel(toEcHxXVQJL);
             SetControlStyle.SetTextRegexMaxLength(wfkcHzx61oZ, 30);
             SetControlStyle.SetTextRegexEmail(OnucHOvFufV);
-            SetControlStyle.SetTextRegexMaxLength(jxAcmXVvJRA, 30);
-            SetControlStyle.SetTextRegexMaxLength(zcXcmuo2GLr, 30);
+            SetControlStyle.SetTextRegexMaxLength(txtConsigneeAddress, 30);
+            SetControlStyle.SetTextRegexMaxLength(txtPickUpAddress, 30);
             SetControlStyle.SetTextRegexPhone(dCXcm8XaDd8);
             SetControlStyle.SetTextRegexMobile(kXJcmyRBZMg);
             SetControlStyle.SetTextRegexMaxLength(cwdcmIe3LEf, 10);
             SetControlStyle.SetTextRegexIntRange(RfVcmKYTJi3, 1, 999);
             SetControlStyle.SetTextRegexMaxLength(oMFcmcwFGRa, 12);
-            SetControlStyle.SetTextRegexMaxLength(Ib6cHBrhOZM, 10);
+            SetControlStyle.SetTextRegexMaxLength(txtStartOutlets, 10);
             SetControlStyle.SetTextRegexMaxLength(Dr3cmwj2h5u, 30);
-            SetControlStyle.SetTextRegexFloat(qNxcmsrusGM, 2, 6);
-            SetControlStyle.SetTextRegexFloat(XbfcmBtyxDw, 2, 6);
-            SetControlStyle.SetTextRegexFloat(mk4cmDIycWE, 2, 6);
-            SetControlStyle.SetTextRegexFloat(H9Scm5bYRWo, 2, 6);
-            SetControlStyle.SetTextRegexFloat(u3hcmGogE5T, 2, 6);
-            SetControlStyle.SetTextRegexFloat(sZUcmboJeNP, 2, 6);
+            SetControlStyle.SetTextRegexFloat(txtSpotPayment, 2, 6);
+            SetControlStyle.SetTextRegexFloat(txtToPay, 2, 6);
+            SetControlStyle.SetTextRegexFloat(txtPayBack, 2, 6);
+            SetControlStyle.SetTextRegexFloat(txtMonthlyStatement, 2, 6);
+            SetControlStyle.SetTextRegexFloat(txtTheUnpaid, 2, 6);
+            SetControlStyle.SetTextRegexFloat(txtCollectionPayment, 2, 6);
             SetControlStyle.SetTextRegexFloat(XSPcmPjAk9l, 2, 6);
             SetControlStyle.SetTextRegexIntRange(GYucmdFPe2x, 0, 999999);
             SetControlStyle.SetTextRegexIntRange(LvmcmUVSTIb, 0, 999999);
-            SetControlStyle.SetTextRegexFloat(xCZcm2vGECF, 2, 6);
+            SetControlStyle.SetTextRegexFloat(txtInvoiceAmount, 2, 6);
             SetControlStyle.SetTextRegexMaxLength(TBNcmvLD00O, 30);
             SetControlStyle.SetTextRegexMaxLength(s66cmeFKnYM, 10);
             SetControlStyle.SetTextRegexMaxLength(t4RcmqXR3kt, 10);
             // The nullable marks are applied after all format rules have been set.
-            SetControlStyle.SetTextRegexNullable(nNFcHUHiOxG);
+            SetControlStyle.SetTextRegexNullable(txtDestination);
             SetControlStyle.SetTextRegexNullable(ULkcH2A7sBV);
-            SetControlStyle.SetTextRegexNullable(oVJcmT2mu4u);
+            SetControlStyle.SetTextRegexNullable(txtNoteNumberSuffix);
             SetControlStyle.SetTextRegexNullable(OaEcHDwrRYx);
-            SetControlStyle.SetTextRegexNullable(NBicmFgJqlv);
-            SetControlStyle.SetTextRegexNullable(FQLcH5CRRhS);
+            SetControlStyle.SetTextRegexNullable(txtAttnName);
+            SetControlStyle.SetTextRegexNullable(txtDeliveryMobileNo);
             SetControlStyle.SetTextRegexNullable(OQEcHSh47KH);
             SetControlStyle.SetTextRegexNullable(l1HcH0vdK7C);
             SetControlStyle.SetTextRegexNullable(qJCcmtR4S5H);
             SetControlStyle.SetTextRegexNullable(dVucHGvOaNI);
-            SetControlStyle.SetTextRegexNullable(ioicm9RA1bj);
-            SetControlStyle.SetTextRegexNullable(hGYcHdxmxfK);
+            SetControlStyle.SetTextRegexNullable(txtConsigneePhone);
+            SetControlStyle.SetTextRegexNullable(txtConsigneeMobileNo);
             SetControlStyle.SetTextRegexNullable(toEcHxXVQJL);
             SetControlStyle.SetTextRegexNullable(wfkcHzx61oZ);
             SetControlStyle.SetTextRegexNullable(OnucHOvFufV);
-            SetControlStyle.SetTextRegexNullable(jxAcmXVvJRA);
-            SetControlStyle.SetTextRegexNullable(zcXcmuo2GLr);
+            SetControlStyle.SetTextRegexNullable(txtConsigneeAddress);
+            SetControlStyle.SetTextRegexNullable(txtPickUpAddress);
             SetControlStyle.SetTextRegexNullable(dCXcm8XaDd8);
             SetControlStyle.SetTextRegexNullable(kXJcmyRBZMg);
             SetControlStyle.SetTextRegexNullable(cwdcmIe3LEf);
             SetControlStyle.SetTextRegexNullable(RfVcmKYTJi3);
             SetControlStyle.SetTextRegexNullable(oMFcmcwFGRa);
-            SetControlStyle.SetTextRegexNullable(Ib6cHBrhOZM);
+            SetControlStyle.SetTextRegexNullable(txtStartOutlets);
             SetControlStyle.SetTextRegexNullable(Dr3cmwj2h5u);
-            SetControlStyle.SetTextRegexNullable(qNxcmsrusGM);
-            SetControlStyle.SetTextRegexNullable(XbfcmBtyxDw);
-            SetControlStyle.SetTextRegexNullable(mk4cmDIycWE);
-            SetControlStyle.SetTextRegexNullable(H9Scm5bYRWo);
-            SetControlStyle.SetTextRegexNullable(u3hcmGogE5T);
-            SetControlStyle.SetTextRegexNullable(sZUcmboJeNP);
+            SetControlStyle.SetTextRegexNullable(txtSpotPayment);
+            SetControlStyle.SetTextRegexNullable(txtToPay);
+            SetControlStyle.SetTextRegexNullable(txtPayBack);
+            SetControlStyle.SetTextRegexNullable(txtMonthlyStatement);
+            SetControlStyle.SetTextRegexNullable(txtTheUnpaid);
+            SetControlStyle.SetTextRegexNullable(txtCollectionPayment);
             SetControlStyle.SetTextRegexNullable(XSPcmPjAk9l);
             SetControlStyle.SetTextRegexNullable(GYucmdFPe2x);
             SetControlStyle.SetTextRegexNullable(LvmcmUVSTIb);
-            SetControlStyle.SetTextRegexNullable(xCZcm2vGECF);
+            SetControlStyle.SetTextRegexNullable(txtInvoiceAmount);
             SetControlStyle.SetTextRegexNullable(TBNcmvLD00O);
             SetControlStyle.SetTextRegexNullable(s66cmeFKnYM);
             SetControlStyle.SetTextRegexNullable(t4RcmqXR3kt);
@@ -330,41 +330,41 @@ namespace evverel
         private void SetAutoShowErrorTip(bool isShowErrorTip)
         {
             WwdcH4cLVuV.IsAutoShowErrorTip = isShowErrorTip;
-            nNFcHUHiOxG.IsAutoShowErrorTip = isShowErrorTip;
+            txtDestination.IsAutoShowErrorTip = isShowErrorTip;
             ULkcH2A7sBV.IsAutoShowErrorTip = isShowErrorTip;
-            oVJcmT2mu4u.IsAutoShowErrorTip = isShowErrorTip;
+            txtNoteNumberSuffix.IsAutoShowErrorTip = isShowErrorTip;
             OaEcHDwrRYx.IsAutoShowErrorTip = isShowErrorTip;
-            NBicmFgJqlv.IsAutoShowErrorTip = isShowErrorTip;
+            txtAttnName.IsAutoShowErrorTip = isShowErrorTip;
             OQEcHSh47KH.IsAutoShowErrorTip = isShowErrorTip;
             l1HcH0vdK7C.IsAutoShowErrorTip = isShowErrorTip;
             qJCcmtR4S5H.IsAutoShowErrorTip = isShowErrorTip;
             dVucHGvOaNI.IsAutoShowErrorTip = isShowErrorTip;
-            ioicm9RA1bj.IsAutoShowErrorTip = isShowErrorTip;
+            txtConsigneePhone.IsAutoShowErrorTip = isShowErrorTip;
             toEcHxXVQJL.IsAutoShowErrorTip = isShowErrorTip;
             wfkcHzx61oZ.IsAutoShowErrorTip = isShowErrorTip;
             OnucHOvFufV.IsAutoShowErrorTip = isShowErrorTip;
-            jxAcmXVvJRA.IsAutoShowErrorTip = isShowErrorTip;
-            zcXcmuo2GLr.IsAutoShowErrorTip = isShowErrorTip;
+            txtConsigneeAddress.IsAutoShowErrorTip = isShowErrorTip;
+            txtPickUpAddress.IsAutoShowErrorTip = isShowErrorTip;
             dCXcm8XaDd8.IsAutoShowErrorTip = isShowErrorTip;
             kXJcmyRBZMg.IsAutoShowErrorTip = isShowErrorTip;
             cwdcmIe3LEf.IsAutoShowErrorTip = isShowErrorTip;
             RfVcmKYTJi3.IsAutoShowErrorTip = isShowErrorTip;
             oMFcmcwFGRa.IsAutoShowErrorTip = isShowErrorTip;
-            Ib6cHBrhOZM.IsAutoShowErrorTip = isShowErrorTip;
+            txtStartOutlets.IsAutoShowErrorTip = isShowErrorTip;
             Dr3cmwj2h5u.IsAutoShowErrorTip = isShowErrorTip;
-            qNxcmsrusGM.IsAutoShowErrorTip = isShowErrorTip;
-            XbfcmBtyxDw.IsAutoShowErrorTip = isShowErrorTip;
-            mk4cmDIycWE.IsAutoShowErrorTip = isShowErrorTip;
-            H9Scm5bYRWo.IsAutoShowErrorTip = isShowErrorTip;
-            u3hcmGogE5T.IsAutoShowErrorTip = isShowErrorTip;
-            sZUcmboJeNP.IsAutoShowErrorTip = isShowErrorTip;
+            txtSpotPayment.IsAutoShowErrorTip = isShowErrorTip;
+            txtToPay.IsAutoShowErrorTip = isShowErrorTip;
+            txtPayBack.IsAutoShowErrorTip = isShowErrorTip;
+            txtMonthlyStatement.IsAutoShowErrorTip = isShowErrorTip;
+            txtTheUnpaid.IsAutoShowErrorTip = isShowErrorTip;
+            txtCollectionPayment.IsAutoShowErrorTip = isShowErrorTip;
             GYucmdFPe2x.IsAutoShowErrorTip = isShowErrorTip;
             LvmcmUVSTIb.IsAutoShowErrorTip = isShowErrorTip;
-            xCZcm2vGECF.IsAutoShowErrorTip = isShowErrorTip;
+            txtInvoiceAmount.IsAutoShowErrorTip = isShowErrorTip;
             TBNcmvLD00O.IsAutoShowErrorTip = isShowErrorTip;
             s66cmeFKnYM.IsAutoShowErrorTip = isShowErrorTip;
             t4RcmqXR3kt.IsAutoShowErrorTip = isShowErrorTip;
-            foreach (GoodsListItem gli in huucm7ELpQY.Controls)
+            foreach (GoodsListItem gli in panelGoodsList.Controls)
             {
                 gli.SetTextRegexShowErrorTip(isShowErrorTip);
             }
