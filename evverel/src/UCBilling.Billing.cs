@@ -20,7 +20,7 @@ namespace evverel
         public UCBilling(EnumFunctionUIType functionType)
             : this()
         {
-            gBKcHu9eEmo = functionType;
+            functionUIType = functionType;
         }
 
         #region 代码中创建的控件
@@ -44,78 +44,78 @@ namespace evverel
         private XToolTip tipCPickupPoint;
         private XToolTip tipCDeliveryPoint;
         /// <summary>单号框上方弹出的提示</summary>
-        private ToolStripDropDown eClcH8ANcvo;
+        private ToolStripDropDown numberTipDropDown;
 
         #endregion
 
         #region 皮肤
 
-        private Color EPQcHstOXEV;
-        private Image sKPcH9QTcHJ;
-        private Image gSrcHchyUxq;
-        private Image OLIcHKKOmgE;
-        private Image PsgcHF6G8l0;
-        private Image xjrcHTAQZvL;
-        private Image T3Xc7WdlTon;
-        private Image ADpc7fpHphV;
-        private Image y6oc7ieEQUL;
+        private Color skinDropDownBorderColor;
+        private Image skinComboImage;
+        private Image skinBtnUpImage;
+        private Image skinBtnDownImage;
+        private Image skinBtnThumbImage;
+        private Image skinBackgroundImage;
+        private Image goodsAddItemImage;
+        private Image goodsToolStripAddItemImage;
+        private Image goodsDeleteItemImage;
         private Image comboArrowImage;
-        private Color MpGc74O0tj3;
-        private Color Kgoc7OTcGMw;
-        private Color WIsc7S4pAt8;
-        private Color Sowc7xOC4Dd;
-        private Color M1Ec70D2fRW;
-        private Color hrsc7zkmj1J;
-        private Color Q9ncHtaSJqD;
-        private Color HdlcHw1NIL6;
+        private Color goodsDeleteHeaderColor;
+        private Color goodsFontColor;
+        private Color goodsButtonTopColor;
+        private Color goodsButtonBottomColor;
+        private Color goodsButtonBorderColor;
+        private Color goodsButtonSelectTopColor;
+        private Color goodsButtonSelectBottomColor;
+        private Color goodsButtonSelectBorderColor;
 
         #endregion
 
         #region 状态
 
         /// <summary>界面模式（开单、改单、中转…），取自打开它的功能</summary>
-        private EnumFunctionUIType gBKcHu9eEmo;
+        private EnumFunctionUIType functionUIType;
         /// <summary>当前的运单（改单时为读出的运单）</summary>
-        private ConsignmentNoteDTO fgJcHeJjB4S;
+        private ConsignmentNoteDTO currentConsignmentNote;
         private ConsignmentNoteDTO m_consignmentNote;
         private bool m_isFirstInput;
         private bool m_isAllowSearch;
         private string m_lastSearchText;
         private Dictionary<string, string[]> m_dicConsigneeAddress;
         /// <summary>站点名称 → 地址、电话</summary>
-        private Dictionary<string, string[]> es6cHyLoBXc;
+        private Dictionary<string, string[]> dicStationInfo;
         /// <summary>到站名称 → 国家代码、网点代码</summary>
         private Dictionary<string, string[]> dicScope;
         private List<TransportAreaDTO> listScope;
-        private List<CooperationCarrierDTO> CbgcHVwsGaR;
+        private List<CooperationCarrierDTO> listCooperationCarrier;
         /// <summary>已收到的承运商（其成员状态优先于服务器给的）</summary>
         private List<CarrierDropDownItemControl> receiveConsignmentList = new List<CarrierDropDownItemControl>();
-        private List<CompanyCustomerDTO> onCcHgNxESY;
-        private List<CompanyCustomerDTO> xeScH1ut8V3;
-        private List<string> A1TcHhha8T2;
-        private List<StationDTO> WrbcH6ShBhi;
+        private List<CompanyCustomerDTO> listCustomer;
+        private List<CompanyCustomerDTO> listProxyCustomer;
+        private List<string> listArrivalStationState;
+        private List<StationDTO> listArrivalStation;
         /// <summary>托运方、收货方的备注</summary>
         private string CtEcHnGM0Qs;
         private string pPFcHCl4Fqm;
         private string sendInformationMemo;
         private bool hasSendInformationMemo;
-        private bool Vc0cHjOEpjA;
-        private bool kE8cHYvUP69;
-        private bool koIcHoUZww0;
+        private bool hasConsigneeInformationMemo;
+        private bool hasConsignorInformationMemo;
+        private bool isModifyingNote;
         private bool isOpenConfirmDialog;
         private bool isPause;
         private bool isPrintQRCode;
         /// <summary>打开本界面的页面（StationCentreOrderPageConst）</summary>
-        private string BU3cHXRwKQW;
-        private bool DyTcHkydLDP;
+        private string openFromPage;
+        private bool isPhotoConsignorFocused;
         private bool M5TcHAY80BM;
-        private bool TxncHbrcXww;
+        private bool isNoteSaved;
         private bool VgUcHMiStGI;
         private bool Y7XcHlQ5SuW;
-        private bool wrBcHJuD1XH;
-        private bool AQUcHqa7gH3;
+        private bool isSaveAfterInsurance;
+        private bool isPrintLabelAfterSave;
         private bool B1PcHPaf6rH;
-        private bool qsfcHR4m7Pu;
+        private bool isFormalModify;
         /// <summary>批量开单时的当前一单（第几个）</summary>
         private ConsignmentNoteDetailDTO _batchBillInfo;
         /// <summary>调度来的运输信息（托运方名称变更等）</summary>
@@ -129,7 +129,7 @@ namespace evverel
         /// </summary>
         private bool PassConsignee
         {
-            get { return fgJcHeJjB4S != null && !string.IsNullOrEmpty(fgJcHeJjB4S.ConsignmentNoteId); }
+            get { return currentConsignmentNote != null && !string.IsNullOrEmpty(currentConsignmentNote.ConsignmentNoteId); }
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace evverel
             {
                 bill.ConsignmentNoteNumber = WwdcH4cLVuV.Text.Trim();
             }
-            bill.BusinessType = ((int)gBKcHu9eEmo).ToString();
+            bill.BusinessType = ((int)functionUIType).ToString();
             bill.StartLocation = txtStartOutlets.Text;
             bill.ArrivalLocation = txtDestination.Text;
             bill.ArrivalStationName = cmbArrivalOutlets.Text;
@@ -307,7 +307,7 @@ namespace evverel
             this.OnycmkZ88eu.Enabled = this.btnPrintNote.Enabled = true;
             if (message.Resut == 200 && !(message.ContactObj is ConsignmentNoteDTO))
             {
-                message.ContactObj = fgJcHeJjB4S;
+                message.ContactObj = currentConsignmentNote;
             }
             UpdateCallBack(message);
         }
@@ -330,8 +330,8 @@ namespace evverel
                 DataProcessing.ShowErrorTips(message.ErrorTips, message.BussinessType, message.Resut, message);
                 return;
             }
-            fgJcHeJjB4S = consignmentNote;
-            TxncHbrcXww = true;
+            currentConsignmentNote = consignmentNote;
+            isNoteSaved = true;
             WwdcH4cLVuV.Text = consignmentNote.ConsignmentNoteNumber;
             OaEcHDwrRYx.Text = consignmentNote.ConsignorName;
             txtAttnName.Text = consignmentNote.AttnName;
@@ -373,8 +373,8 @@ namespace evverel
         /// </summary>
         private void ClearConsignmentNoteData()
         {
-            fgJcHeJjB4S = null;
-            TxncHbrcXww = false;
+            currentConsignmentNote = null;
+            isNoteSaved = false;
             foreach (Control control in new Control[] { WwdcH4cLVuV, txtNoteNumberSuffix, OaEcHDwrRYx, txtAttnName, txtDeliveryMobileNo, txtSenderAdress, dVucHGvOaNI, kXJcmyRBZMg,
                 txtConsigneeMobileNo, txtConsigneePhone, txtDestination, txtPickUpAddress, txtConsigneeAddress, txtReceiptNumber, txtConsignmentNote, txtSpotPayment, txtToPay, txtPayBack,
                 txtMonthlyStatement, txtTheUnpaid, txtCollectionPayment, txtIntermediaryFee, txtInvoiceAmount, ddlTray, labTrayTotalFee })
@@ -742,7 +742,7 @@ namespace evverel
                     }
                     break;
                 default:
-                    kpfc7uRQuOB(msg);
+                    ShowErrorIfFailed(msg);
                     break;
             }
         }
@@ -750,7 +750,7 @@ namespace evverel
         /// <summary>
         /// 服务器回复的统一处理：失败时提示
         /// </summary>
-        private void kpfc7uRQuOB(CMessage msg)
+        private void ShowErrorIfFailed(CMessage msg)
         {
             if (msg.Resut != 200)
             {
@@ -769,7 +769,7 @@ namespace evverel
         /// <summary>
         /// 记下这次的目的地，下次开单时带出
         /// </summary>
-        private void PPNc7y4rdHH()
+        private void SaveLastArrivalStation()
         {
             if (!string.IsNullOrEmpty(arrivalSearch.Text))
             {
@@ -780,7 +780,7 @@ namespace evverel
         /// <summary>
         /// 准备开下一单：要新单号（getNumber 为真时），光标回到单号
         /// </summary>
-        private void zg8c7JGcKht(bool getNumber)
+        private void PrepareNextBill(bool getNumber)
         {
             if (getNumber)
             {
@@ -792,11 +792,11 @@ namespace evverel
         /// <summary>
         /// 保存（修改）成功后：界面显示已保存的运单，只读
         /// </summary>
-        private void r3ac7U5JACL()
+        private void ShowSavedNote()
         {
-            if (fgJcHeJjB4S != null)
+            if (currentConsignmentNote != null)
             {
-                WwdcH4cLVuV.Text = fgJcHeJjB4S.ConsignmentNoteNumber;
+                WwdcH4cLVuV.Text = currentConsignmentNote.ConsignmentNoteNumber;
             }
             SetReadOnlyState(true);
         }
@@ -804,19 +804,19 @@ namespace evverel
         /// <summary>
         /// 保存后接着打印（投保后保存时）
         /// </summary>
-        private void ufqc72Zs0pL()
+        private void PrintAfterInsuredSave()
         {
-            wrBcHJuD1XH = false;
+            isSaveAfterInsurance = false;
             PrintSecondTab();
         }
 
         /// <summary>
         /// 自动添加后接着打印
         /// </summary>
-        private void Iixc7vj9uIk()
+        private void ShowSavedNoteAndPrint()
         {
-            r3ac7U5JACL();
-            ufqc72Zs0pL();
+            ShowSavedNote();
+            PrintAfterInsuredSave();
         }
 
         #endregion
@@ -1046,12 +1046,12 @@ namespace evverel
             station.clearItems();
             station.Text = string.Empty;
             station.Tag = null;
-            if (CbgcHVwsGaR == null)
+            if (listCooperationCarrier == null)
             {
                 return;
             }
             List<Control> clist = new List<Control>();
-            foreach (CooperationCarrierDTO dto in CbgcHVwsGaR)
+            foreach (CooperationCarrierDTO dto in listCooperationCarrier)
             {
                 if (dto.CooperationCompanyName == company.Text && !string.IsNullOrEmpty(dto.CooperationStationName))
                 {
@@ -1103,7 +1103,7 @@ namespace evverel
         /// <summary>
         /// 从拍照开单打开时：取到单号后光标到托运方
         /// </summary>
-        private void XQHc78acNmO()
+        private void FocusConsignor()
         {
             OaEcHDwrRYx.Focus();
         }
@@ -1111,16 +1111,16 @@ namespace evverel
         /// <summary>
         /// 保存后接着打印标签
         /// </summary>
-        private void lrOc7GcFKl9()
+        private void PrintLabelAfterSave()
         {
-            AQUcHqa7gH3 = false;
+            isPrintLabelAfterSave = false;
             bantchProcess_Click(this, EventArgs.Empty);
         }
 
         /// <summary>
         /// 提货、送货的选择
         /// </summary>
-        private void xolcMQOISBY(bool isDelivery, bool isPickUp)
+        private void SetDeliveryWay(bool isDelivery, bool isPickUp)
         {
             rbtnArrivalDelivery.Checked = isDelivery;
             rbtnArrivedAtTheMention.Checked = isPickUp;
@@ -1129,11 +1129,11 @@ namespace evverel
         /// <summary>
         /// 单号上方的提示：show 为假时关掉；clearNumber 为真时清空单号后五位
         /// </summary>
-        private void IjJcZDrYy5w(bool show, bool clearNumber)
+        private void SetNumberTip(bool show, bool clearNumber)
         {
-            if (!show && eClcH8ANcvo != null)
+            if (!show && numberTipDropDown != null)
             {
-                eClcH8ANcvo.Close();
+                numberTipDropDown.Close();
             }
             if (clearNumber)
             {
@@ -1149,13 +1149,13 @@ namespace evverel
         /// </summary>
         private void InitStation(string invalidCooperationType)
         {
-            jAccZv5Z4yj(StateEnum.CooperationType.Transport.GetHashCode().ToString());
+            LoadCooperationCarriers(StateEnum.CooperationType.Transport.GetHashCode().ToString());
         }
 
         /// <summary>
         /// 本站某一合作类型（运输、到达运输）的承运商，回复交给 CooperationCarrierCallback
         /// </summary>
-        private void jAccZv5Z4yj(string cooperationType)
+        private void LoadCooperationCarriers(string cooperationType)
         {
             OperateOutSourcingNote operate = new OperateOutSourcingNote();
             operate.OnGetCooperationCarrierList += delegate(bool success, CMessage message, List<CompanyCarrierDTO> carriers)

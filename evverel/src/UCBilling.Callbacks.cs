@@ -27,7 +27,7 @@ namespace evverel
                 this.GngcHvpdHQC.Enabled = true;
             }
 
-            kpfc7uRQuOB(a);
+            ShowErrorIfFailed(a);
         }
 
         private void PrintLabelCallBack(CMessage a)
@@ -38,7 +38,7 @@ namespace evverel
                 this.GngcHvpdHQC.Enabled = true;
             }
           
-            kpfc7uRQuOB(a);
+            ShowErrorIfFailed(a);
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace evverel
                 this.GngcHvpdHQC.Enabled = true;
             }
 
-            kpfc7uRQuOB(a);
+            ShowErrorIfFailed(a);
             this.txtDestination.Enter += new EventHandler(BTN_Save_Enter);
 
         }
@@ -77,7 +77,7 @@ namespace evverel
                     // A fetched number only fills the form when no note is loaded or the loaded
                     // note has no ConsignmentNoteId yet, so an existing note's number is never
                     // overwritten.
-                    if (this.fgJcHeJjB4S == null || string.IsNullOrWhiteSpace(this.fgJcHeJjB4S.ConsignmentNoteId))
+                    if (this.currentConsignmentNote == null || string.IsNullOrWhiteSpace(this.currentConsignmentNote.ConsignmentNoteId))
                     {
                         if (!this.chbSelfId.Checked)
                         {
@@ -97,12 +97,12 @@ namespace evverel
                         this.Y7XcHlQ5SuW = false;
                     }
 
-                    if (this.BU3cHXRwKQW == StationCentreOrderPageConst.CarStockListOpenFormPhoto && !this.DyTcHkydLDP)
+                    if (this.openFromPage == StationCentreOrderPageConst.CarStockListOpenFormPhoto && !this.isPhotoConsignorFocused)
                     {
-                        // The flag is set before the call, so XQHc78acNmO runs at most once while
-                        // DyTcHkydLDP stays true, even if more number replies arrive.
-                        this.DyTcHkydLDP = true;
-                        XQHc78acNmO();
+                        // The flag is set before the call, so FocusConsignor runs at most once while
+                        // isPhotoConsignorFocused stays true, even if more number replies arrive.
+                        this.isPhotoConsignorFocused = true;
+                        FocusConsignor();
                     }
 
                 }
@@ -146,9 +146,9 @@ namespace evverel
                 // first, then strings. A wrong element type becomes null through the as-casts
                 // instead of throwing.
                 object[] arry = a.ContactObj as object[];
-                this.WrbcH6ShBhi = arry[0] as List<StationDTO>;
-                this.A1TcHhha8T2 = arry[1] as List<string>;
-                setArriveOutletsList(this.WrbcH6ShBhi, this.A1TcHhha8T2);
+                this.listArrivalStation = arry[0] as List<StationDTO>;
+                this.listArrivalStationState = arry[1] as List<string>;
+                setArriveOutletsList(this.listArrivalStation, this.listArrivalStationState);
             }
             else
             {
@@ -164,13 +164,13 @@ namespace evverel
         {
             if (a.Resut == 200)
             {
-                this.fgJcHeJjB4S = a.ContactObj as ConsignmentNoteDTO;
+                this.currentConsignmentNote = a.ContactObj as ConsignmentNoteDTO;
 
-                r3ac7U5JACL();
-                // The follow-up step runs only while wrBcHJuD1XH is set.
-                if (this.wrBcHJuD1XH)
+                ShowSavedNote();
+                // The follow-up step runs only while isSaveAfterInsurance is set.
+                if (this.isSaveAfterInsurance)
                 {
-                    ufqc72Zs0pL();
+                    PrintAfterInsuredSave();
                 }
             }
             else
@@ -219,33 +219,33 @@ namespace evverel
             this.btnSingleBill.Enabled = true;
 
             // The note is taken from the reply before the result code is checked, so a failed
-            // reply that still carries one also replaces fgJcHeJjB4S. The 405 message below reads
+            // reply that still carries one also replaces currentConsignmentNote. The 405 message below reads
             // its number.
             object[] obj = a.ContactObj as object[];
             if (obj != null && obj.Length > 1)
             {
-                this.fgJcHeJjB4S = obj[1] as ConsignmentNoteDTO;
+                this.currentConsignmentNote = obj[1] as ConsignmentNoteDTO;
             }
           
             if (a.Resut == 200)
             {
-                if (this.AQUcHqa7gH3)
+                if (this.isPrintLabelAfterSave)
                 {
-                     lrOc7GcFKl9();
+                     PrintLabelAfterSave();
                 }
 
-                this.TxncHbrcXww = true;
-                if (this.wrBcHJuD1XH)
+                this.isNoteSaved = true;
+                if (this.isSaveAfterInsurance)
                 {
-                    r3ac7U5JACL();
-                    ufqc72Zs0pL();
+                    ShowSavedNote();
+                    PrintAfterInsuredSave();
                 }
-                else if (!this.qsfcHR4m7Pu)
+                else if (!this.isFormalModify)
                 {
-                    PPNc7y4rdHH();
+                    SaveLastArrivalStation();
                     SetReadOnlyState(false);
                     ClearConsignmentNoteData();
-                    zg8c7JGcKht(true);
+                    PrepareNextBill(true);
                     if (this.ParentForm != null)
                     {
                         (this.ParentForm as WorkForm).GetTodayConsignmentNoteNumber();
@@ -254,17 +254,17 @@ namespace evverel
             }
             else
             {
-                // Any failure clears wrBcHJuD1XH, so the follow-up steps gated on it do not run
+                // Any failure clears isSaveAfterInsurance, so the follow-up steps gated on it do not run
                 // for the next successful reply unless it is set again.
-                this.wrBcHJuD1XH = false;
+                this.isSaveAfterInsurance = false;
                 //在打印过程中触发开单
                 if (a.Resut == 405)
                 {
                     string returnMsg = string.Format("当前客户端数据错误，请关闭窗口重新启动系统开单{0}", System.Environment.NewLine);
-                    if (this.fgJcHeJjB4S != null && !string.IsNullOrEmpty(this.fgJcHeJjB4S.ConsignmentNoteNumber))
+                    if (this.currentConsignmentNote != null && !string.IsNullOrEmpty(this.currentConsignmentNote.ConsignmentNoteNumber))
                     {
                         // The note number fills {0} and the line break fills {1}.
-                        returnMsg = string.Format("{0}在打印过程中被刷新，将运单号顺延至{1}录入{0}运单号已自动刷新，请重新核对单号！{0}", this.fgJcHeJjB4S.ConsignmentNoteNumber, System.Environment.NewLine);
+                        returnMsg = string.Format("{0}在打印过程中被刷新，将运单号顺延至{1}录入{0}运单号已自动刷新，请重新核对单号！{0}", this.currentConsignmentNote.ConsignmentNoteNumber, System.Environment.NewLine);
                     }
                     DataProcessing.ShowErrorTips(returnMsg, a.BussinessType, a.Resut);
                     return;
@@ -291,29 +291,29 @@ namespace evverel
 
             if (a.Resut == 200)    //200表示添加成功
             {
-                // lrOc7GcFKl9 runs here when AQUcHqa7gH3 is set, and again in the else branch
+                // PrintLabelAfterSave runs here when isPrintLabelAfterSave is set, and again in the else branch
                 // below, so on that path it runs twice.
-                if (this.AQUcHqa7gH3)
+                if (this.isPrintLabelAfterSave)
                 {
-                    lrOc7GcFKl9();
+                    PrintLabelAfterSave();
                 }
-                this.TxncHbrcXww = true;
-                if (this.wrBcHJuD1XH)
+                this.isNoteSaved = true;
+                if (this.isSaveAfterInsurance)
                 {
-                    Iixc7vj9uIk();
+                    ShowSavedNoteAndPrint();
                 }
                 else
                 {
-                    if (this.AQUcHqa7gH3)
+                    if (this.isPrintLabelAfterSave)
                     {
-                        lrOc7GcFKl9();
+                        PrintLabelAfterSave();
                     }
-                    PPNc7y4rdHH();
+                    SaveLastArrivalStation();
                     SetReadOnlyState(false);
                     ClearConsignmentNoteData();
-                    zg8c7JGcKht(false);
+                    PrepareNextBill(false);
                     GetConsignmentNoteNumber();
-                    xolcMQOISBY(false, false);
+                    SetDeliveryWay(false, false);
                     this.btnSingleBill.Text = TextManager.Read("UCB_05");
                     // Fixed pixel positions put the save, print-note and print-label buttons in a
                     // row, each 89 pixels apart.
@@ -330,14 +330,14 @@ namespace evverel
             }
             else
             {
-                this.wrBcHJuD1XH = false;
+                this.isSaveAfterInsurance = false;
                 //在打印过程中触发开单
                 if (a.Resut == 405)
                 {
                     string returnMsg = string.Format("当前客户端数据错误，请关闭窗口重新启动系统开单{0}", System.Environment.NewLine);
-                    if (this.fgJcHeJjB4S != null && !string.IsNullOrEmpty(this.fgJcHeJjB4S.ConsignmentNoteNumber))
+                    if (this.currentConsignmentNote != null && !string.IsNullOrEmpty(this.currentConsignmentNote.ConsignmentNoteNumber))
                     {
-                        returnMsg = string.Format("{0}在打印过程中被刷新，将运单号顺延{0}运单号已自动刷新！{0}", this.fgJcHeJjB4S.ConsignmentNoteNumber, System.Environment.NewLine);
+                        returnMsg = string.Format("{0}在打印过程中被刷新，将运单号顺延{0}运单号已自动刷新！{0}", this.currentConsignmentNote.ConsignmentNoteNumber, System.Environment.NewLine);
                     }
                     DataProcessing.ShowErrorTips(returnMsg, a.BussinessType, a.Resut);
                     return;
@@ -544,17 +544,17 @@ namespace evverel
 
             if (a.Resut == 200 && ttTrue != false)
             {
-                if (this.eClcH8ANcvo != null)
+                if (this.numberTipDropDown != null)
                 {
                     // The negative y offset places the popup directly above the number box, flush
                     // with its top edge.
-                    this.eClcH8ANcvo.Show(this.WwdcH4cLVuV, 0, -this.eClcH8ANcvo.Height);
+                    this.numberTipDropDown.Show(this.WwdcH4cLVuV, 0, -this.numberTipDropDown.Height);
                 }
             }
             else
             {
                 // A failed check and a false answer both take this path.
-                IjJcZDrYy5w(false, true);
+                SetNumberTip(false, true);
             }
         }
 
@@ -602,16 +602,16 @@ namespace evverel
                     {
                         // The transport list is stored before the arrival list is requested. The
                         // arrival reply then appends to this same list, so both kinds end up in
-                        // CbgcHVwsGaR only when this reply comes first.
-                        this.CbgcHVwsGaR = list;
-                        jAccZv5Z4yj(CooperationType.ArriveTransport.GetHashCode().ToString());
+                        // listCooperationCarrier only when this reply comes first.
+                        this.listCooperationCarrier = list;
+                        LoadCooperationCarriers(CooperationType.ArriveTransport.GetHashCode().ToString());
                         this.xddlTransportCompany.setItems(clist);
                     }
                     else if (CooperationType.ArriveTransport.GetHashCode().ToString().Equals(cooperationType))
                     {
-                        if (this.CbgcHVwsGaR != null)
+                        if (this.listCooperationCarrier != null)
                         {
-                            this.CbgcHVwsGaR.AddRange(list);
+                            this.listCooperationCarrier.AddRange(list);
                         }
                         
                         // Combining notes is enabled only once the arrival carriers have loaded.
@@ -643,12 +643,12 @@ namespace evverel
                 {
                     if (CustomerType.ProxyCustomer == customerType)//代理人
                     {
-                        this.xeScH1ut8V3 = dtoList;
+                        this.listProxyCustomer = dtoList;
                         this.GetShowAndHideCompanyHaveInformationMemo(false, false);
                     }
                     else if (CustomerType.Customer == customerType)//普通客户
                     {
-                        this.onCcHgNxESY = dtoList;
+                        this.listCustomer = dtoList;
                         this.GetShowAndHideCompanyHaveInformationMemo(true, false);
                     }
 
@@ -675,7 +675,7 @@ namespace evverel
                             // On the station-centre screen an empty planned pickup address is
                             // replaced with the customer address. This changes the DTO itself,
                             // which is also the list just stored in the field above.
-                            if (this.gBKcHu9eEmo == EnumFunctionUIType.StationCentre && string.IsNullOrEmpty(dto.PlanPickUpAddress))
+                            if (this.functionUIType == EnumFunctionUIType.StationCentre && string.IsNullOrEmpty(dto.PlanPickUpAddress))
                             {
                                 dto.PlanPickUpAddress = dto.Address;
                             }
@@ -719,11 +719,11 @@ namespace evverel
                 {
                     if (CustomerType.ProxyCustomer == customerType)//代理人
                     {
-                        this.xeScH1ut8V3 = dtoList;
+                        this.listProxyCustomer = dtoList;
                     }
                     else if (CustomerType.Customer == customerType)//普通客户
                     {
-                        this.onCcHgNxESY = dtoList;
+                        this.listCustomer = dtoList;
                     }
 
                     List<Control> clist = new List<Control>();

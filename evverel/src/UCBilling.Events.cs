@@ -171,7 +171,7 @@ namespace evverel
             if (a == this.chbPasswordDelivery)
             {
                 // In any other mode, the default branch leaves the icon as it is.
-                switch (this.gBKcHu9eEmo)
+                switch (this.functionUIType)
                 {
                     case EnumFunctionUIType.Immutable:
                     case EnumFunctionUIType.Turnout:
@@ -194,7 +194,7 @@ namespace evverel
             #region 是否急货
             if (a == this.chbUrgentTransport)
             {
-                switch (this.gBKcHu9eEmo)
+                switch (this.functionUIType)
                 {
                     case EnumFunctionUIType.Immutable:
                     case EnumFunctionUIType.Turnout:
@@ -217,7 +217,7 @@ namespace evverel
             #region 是否到货通知发货人
             if (a == this.chbDeliveryNoticeOfTheShipper)
             {
-                switch (this.gBKcHu9eEmo)
+                switch (this.functionUIType)
                 {
                     case EnumFunctionUIType.Immutable:
                     case EnumFunctionUIType.Turnout:
@@ -240,7 +240,7 @@ namespace evverel
             #region 是否回单
             if (a == this.chbPaymentReceiptOfDelivery)
             {
-                switch (this.gBKcHu9eEmo)
+                switch (this.functionUIType)
                 {
                     case EnumFunctionUIType.Immutable:
                     case EnumFunctionUIType.Turnout:
@@ -275,7 +275,7 @@ namespace evverel
             {
                 ////条码模式
                 isenableBarCode(true);
-                if (this.gBKcHu9eEmo == EnumFunctionUIType.Turnout)
+                if (this.functionUIType == EnumFunctionUIType.Turnout)
                 {
                     // In Turnout mode the arrival outlet picker is hidden while delivery on
                     // arrival is ticked, and shown again when it is unticked.
@@ -287,7 +287,7 @@ namespace evverel
                 return;
             }
 
-            if (this.gBKcHu9eEmo == EnumFunctionUIType.Turnout)
+            if (this.functionUIType == EnumFunctionUIType.Turnout)
             {
                 this.lblArrivalOutlets.Visible = this.cmbArrivalOutlets.Visible = true;
                 // When the picker is shown again in Turnout mode, the outlet handler runs again to
@@ -550,9 +550,9 @@ namespace evverel
                 string memo = null;
                 // The note is taken from the first cached customer whose name exactly equals the
                 // entered name. An empty cache or no match counts as no note.
-                if ((onCcHgNxESY != null) && (onCcHgNxESY.Count > 0))
+                if ((listCustomer != null) && (listCustomer.Count > 0))
                 {
-                    foreach (CompanyCustomerDTO dto in onCcHgNxESY)
+                    foreach (CompanyCustomerDTO dto in listCustomer)
                     {
                         if (this.OaEcHDwrRYx.Text == dto.CustomerName)
                         {
@@ -566,7 +566,7 @@ namespace evverel
                 if (!string.IsNullOrWhiteSpace(memo))
                 {
                     this.pbConsignorMessage.Image = PublicResource.Properties.Resources.ico_arMessageLight;
-                    kE8cHYvUP69 = true;
+                    hasConsignorInformationMemo = true;
                     pPFcHCl4Fqm = memo;
                 }
                 else
@@ -576,7 +576,7 @@ namespace evverel
                     if (!isDelivery)
                     {
                         this.pbConsignorMessage.Image = PublicResource.Properties.Resources.ico_beforeMessage;
-                        kE8cHYvUP69 = false;
+                        hasConsignorInformationMemo = false;
                         pPFcHCl4Fqm = null;
                     }
                 }
@@ -584,9 +584,9 @@ namespace evverel
             else
             {
                 string memo = null;
-                if ((xeScH1ut8V3 != null) && (xeScH1ut8V3.Count > 0))
+                if ((listProxyCustomer != null) && (listProxyCustomer.Count > 0))
                 {
-                    foreach (CompanyCustomerDTO dto in xeScH1ut8V3)
+                    foreach (CompanyCustomerDTO dto in listProxyCustomer)
                     {
                         if (this.dVucHGvOaNI.Text == dto.CustomerName)
                         {
@@ -600,7 +600,7 @@ namespace evverel
                 if (!string.IsNullOrWhiteSpace(memo))
                 {
                     this.pbConsigneeMessage.Image = PublicResource.Properties.Resources.ico_arMessageLight;
-                    Vc0cHjOEpjA = true;
+                    hasConsigneeInformationMemo = true;
                     CtEcHnGM0Qs = memo;
                 }
                 else
@@ -608,7 +608,7 @@ namespace evverel
                     if (!isDelivery)
                     {
                         this.pbConsigneeMessage.Image = PublicResource.Properties.Resources.ico_beforeMessage;
-                        Vc0cHjOEpjA = false;
+                        hasConsigneeInformationMemo = false;
                         CtEcHnGM0Qs = null;
                     }
                 }
@@ -660,7 +660,7 @@ namespace evverel
         {
             // The contact is filled in only in Turnout mode and only when it is blank or
             // whitespace, so text typed there is never overwritten.
-            if (this.gBKcHu9eEmo == EnumFunctionUIType.Turnout && string.IsNullOrWhiteSpace(this.txtPlanPickUpAddress.Text))
+            if (this.functionUIType == EnumFunctionUIType.Turnout && string.IsNullOrWhiteSpace(this.txtPlanPickUpAddress.Text))
             {
                 this.txtPlanPickUpAddress.Text = this.l1HcH0vdK7C.Text;
             }

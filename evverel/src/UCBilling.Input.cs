@@ -69,7 +69,7 @@ namespace evverel
             if (this.chbCombineNote.Visible && this.chbCombineNote.Checked && !PassConsignee && OperateAccount.CanBuyInsurance())
             {
                 // The wording switches between pickup and delivery according to the screen type.
-                string insureDes = string.Format("该笔{0}单不投保，确定继续添加普通{0}？", gBKcHu9eEmo == EnumFunctionUIType.JuMaoPickUp ? "提货" : "配送");
+                string insureDes = string.Format("该笔{0}单不投保，确定继续添加普通{0}？", functionUIType == EnumFunctionUIType.JuMaoPickUp ? "提货" : "配送");
 
                 OperateTipForm tipInfo = new OperateTipForm(insureDes, "", true, false);
                 tipInfo.ShowDialog(this);
@@ -88,7 +88,7 @@ namespace evverel
                     , StaticDatas.ExperienceIdentification && StaticDatas.HasDispatchStaff ? "车驾是" : "");
 
                 // On the JuMaoPickUp screen this replaces the general message built just above.
-                if (gBKcHu9eEmo == EnumFunctionUIType.JuMaoPickUp)
+                if (functionUIType == EnumFunctionUIType.JuMaoPickUp)
                 {
                     tipString = string.Format("您本次开单选择货物的运输游戏币 {0}车牌{1} ，油箱金额 ￥{2} ,{3}请仔细核对该信息是否正确。", Environment.NewLine,
                         StaticDatas.ExperienceIdentification && StaticDatas.HasDispatchStaff ? "车驾是" : ""
@@ -151,7 +151,7 @@ namespace evverel
             this.rbtnArrivalDelivery.Enabled = !readOnly;
             // With an unknown arrival outlet, station pickup stays disabled even when the form is
             // editable. The InTickets screen is the exception.
-            if (this.cmbArrivalOutlets.Text == "未知" && this.gBKcHu9eEmo != EnumFunctionUIType.InTickets)
+            if (this.cmbArrivalOutlets.Text == "未知" && this.functionUIType != EnumFunctionUIType.InTickets)
             {
                 this.rbtnArrivedAtTheMention.Enabled = false;
             }
@@ -183,7 +183,7 @@ namespace evverel
             this.UCBilling_txtScheduleCollectGoodsAdress.ReadOnly = readOnly;
             // The big-area button shows only when the form is read-only and flag is set. It is
             // never shown on the JuMaoPickUp screen.
-            if (this.gBKcHu9eEmo != EnumFunctionUIType.JuMaoPickUp)
+            if (this.functionUIType != EnumFunctionUIType.JuMaoPickUp)
             {
                 this.btnSelectBigArea.Visible = (readOnly && flag);
             }
@@ -218,7 +218,7 @@ namespace evverel
                 lblDeliveryPhone.Visible = !bl;
                 // The password-delivery box is toggled only on the pickup screen types. Elsewhere
                 // its visibility is left as it was.
-                if(gBKcHu9eEmo== EnumFunctionUIType.PickUp||gBKcHu9eEmo==EnumFunctionUIType.JuMaoPickUp)
+                if(functionUIType== EnumFunctionUIType.PickUp||functionUIType==EnumFunctionUIType.JuMaoPickUp)
                 {
                     chbPasswordDelivery.Visible = !bl;
                 }
@@ -341,7 +341,7 @@ namespace evverel
         private void UCBilling_arrivalOut_TextChanged(object sender, EventArgs e)
         {
             // Only the pickup screen types react to the arrival outlet changing.
-            if (this.gBKcHu9eEmo == EnumFunctionUIType.PickUp||this.gBKcHu9eEmo==EnumFunctionUIType.JuMaoPickUp)
+            if (this.functionUIType == EnumFunctionUIType.PickUp||this.functionUIType==EnumFunctionUIType.JuMaoPickUp)
             {
                 if (this.dicScope != null && this.dicScope.ContainsKey(this.cmbArrivalOutlets.Text))
                 {
@@ -513,7 +513,7 @@ namespace evverel
             // The tag holds the customer ID used when loading defaults below.
             this.txtShipper.Tag = temp.CompanyCustomerId;
             this.txtShipper.TextChanged += new EventHandler(txtShipper_TextChanged);
-            if (gBKcHu9eEmo == EnumFunctionUIType.JuMaoPickUp)
+            if (functionUIType == EnumFunctionUIType.JuMaoPickUp)
             {
                 this.UCBilling_txtScheduleCollectGoodsAdress.Text = temp.PlanPickUpAddress;
                 this.UCBilling_txtScheduleCollectGoodsContact.Text = temp.PlanPickUpContactName;

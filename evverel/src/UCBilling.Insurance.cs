@@ -23,12 +23,12 @@ namespace evverel
         {
             // These fields keep the skin so the goods row, which is created later, can use the
             // same images and colour.
-            EPQcHstOXEV = dropDownBorderColor;
-            sKPcH9QTcHJ = imgCombox;
-            gSrcHchyUxq = imgBtnUp;
-            OLIcHKKOmgE = imgBtnDown;
-            PsgcHF6G8l0 = imgBtnThrumb;
-            xjrcHTAQZvL = backGroundImage;
+            skinDropDownBorderColor = dropDownBorderColor;
+            skinComboImage = imgCombox;
+            skinBtnUpImage = imgBtnUp;
+            skinBtnDownImage = imgBtnDown;
+            skinBtnThumbImage = imgBtnThrumb;
+            skinBackgroundImage = backGroundImage;
             this.OaEcHDwrRYx.SelectItemBackColor = dropDownBorderColor;
             this.OaEcHDwrRYx.SetSkin(imgBtnUp, imgBtnDown, imgBtnThrumb, backGroundImage);
             this.txtDeliveryMobileNo.SelectItemBackColor = dropDownBorderColor;
@@ -39,7 +39,7 @@ namespace evverel
             this.txtConsigneeMobileNo.SetSkin(imgBtnUp, imgBtnDown, imgBtnThrumb, backGroundImage);
             this.txtStartOutlets.SelectItemBackColor = dropDownBorderColor;
             this.txtStartOutlets.SetSkin(imgBtnUp, imgBtnDown, imgBtnThrumb, backGroundImage);
-            cmbArrivalOutlets.DropDownButtonImage = sKPcH9QTcHJ;
+            cmbArrivalOutlets.DropDownButtonImage = skinComboImage;
         }
 
         public void SetSkin(SpeciaTextBoxDropDown dropDown, Image imgBtnUp, Image imgBtnDown, Image imgBtnThrumb, Image imgBackgroundTexture)
@@ -56,17 +56,17 @@ namespace evverel
             Color buttonBottomColor, Color buttonBorderColor, Color buttonSelectTopColor, Color buttonSelectBottomColor,
             Color buttonSelectBorderColor)
         {
-            T3Xc7WdlTon = imgAddItem;
-            ADpc7fpHphV = imgAddItem;
-            y6oc7ieEQUL = imgDeleteItem;
-            MpGc74O0tj3 = deleteHeaderColor;
-            Kgoc7OTcGMw = fontColor;
-            WIsc7S4pAt8 = buttonTopColor;
-            Sowc7xOC4Dd = buttonBottomColor;
-            M1Ec70D2fRW = buttonBorderColor;
-            hrsc7zkmj1J = buttonSelectTopColor;
-            Q9ncHtaSJqD = buttonSelectBottomColor;
-            HdlcHw1NIL6 = buttonSelectBorderColor;
+            goodsAddItemImage = imgAddItem;
+            goodsToolStripAddItemImage = imgAddItem;
+            goodsDeleteItemImage = imgDeleteItem;
+            goodsDeleteHeaderColor = deleteHeaderColor;
+            goodsFontColor = fontColor;
+            goodsButtonTopColor = buttonTopColor;
+            goodsButtonBottomColor = buttonBottomColor;
+            goodsButtonBorderColor = buttonBorderColor;
+            goodsButtonSelectTopColor = buttonSelectTopColor;
+            goodsButtonSelectBottomColor = buttonSelectBottomColor;
+            goodsButtonSelectBorderColor = buttonSelectBorderColor;
             // The stored images and colours reach an existing goods row only through the branch
             // below. A row created later takes them in InitGoodsControl.
             if (GngcHvpdHQC != null)
@@ -155,22 +155,22 @@ namespace evverel
             {
                 // Takes the skin images and colour stored by InitSkin, so InitSkin has to run
                 // first or the row is built with unset values.
-                GngcHvpdHQC = new GoodsListItem(gSrcHchyUxq, OLIcHKKOmgE, PsgcHF6G8l0, xjrcHTAQZvL, EPQcHstOXEV, sKPcH9QTcHJ);
+                GngcHvpdHQC = new GoodsListItem(skinBtnUpImage, skinBtnDownImage, skinBtnThumbImage, skinBackgroundImage, skinDropDownBorderColor, skinComboImage);
                 GngcHvpdHQC.IsChangedGoodsNameHandler += new DelIsChangedGoodsName(UCBilling_IsChangedGoodsNameHandler);
-                GngcHvpdHQC.AddItemImage = T3Xc7WdlTon;
-                GngcHvpdHQC.DeleteItemImage = y6oc7ieEQUL;
-                GngcHvpdHQC.OtherFeeDropDownButtonImage = T3Xc7WdlTon;
-                GngcHvpdHQC.OtherFeeToolStripAddItemImage = ADpc7fpHphV;
-                GngcHvpdHQC.OtherFeeToolStripDeleteItemImage = y6oc7ieEQUL;
-                GngcHvpdHQC.OtherFeeToolStripDeleteHeaderColor = MpGc74O0tj3;
-                GngcHvpdHQC.OtherFeeDropDownButtonImage = T3Xc7WdlTon;
-                GngcHvpdHQC.ButtonBorderColor = M1Ec70D2fRW;
-                GngcHvpdHQC.ButtonTopColor = WIsc7S4pAt8;
-                GngcHvpdHQC.ButtonBottomColor = Sowc7xOC4Dd;
-                GngcHvpdHQC.ButtonSelectTopColor = hrsc7zkmj1J;
-                GngcHvpdHQC.ButtonSelectBottomColor = Q9ncHtaSJqD;
-                GngcHvpdHQC.ButtonSelectBorderColor = HdlcHw1NIL6;
-                GngcHvpdHQC.FunctionUIType = gBKcHu9eEmo;
+                GngcHvpdHQC.AddItemImage = goodsAddItemImage;
+                GngcHvpdHQC.DeleteItemImage = goodsDeleteItemImage;
+                GngcHvpdHQC.OtherFeeDropDownButtonImage = goodsAddItemImage;
+                GngcHvpdHQC.OtherFeeToolStripAddItemImage = goodsToolStripAddItemImage;
+                GngcHvpdHQC.OtherFeeToolStripDeleteItemImage = goodsDeleteItemImage;
+                GngcHvpdHQC.OtherFeeToolStripDeleteHeaderColor = goodsDeleteHeaderColor;
+                GngcHvpdHQC.OtherFeeDropDownButtonImage = goodsAddItemImage;
+                GngcHvpdHQC.ButtonBorderColor = goodsButtonBorderColor;
+                GngcHvpdHQC.ButtonTopColor = goodsButtonTopColor;
+                GngcHvpdHQC.ButtonBottomColor = goodsButtonBottomColor;
+                GngcHvpdHQC.ButtonSelectTopColor = goodsButtonSelectTopColor;
+                GngcHvpdHQC.ButtonSelectBottomColor = goodsButtonSelectBottomColor;
+                GngcHvpdHQC.ButtonSelectBorderColor = goodsButtonSelectBorderColor;
+                GngcHvpdHQC.FunctionUIType = functionUIType;
 
                 GngcHvpdHQC.Height = 24;
                 GngcHvpdHQC.Width = 976;
@@ -183,7 +183,7 @@ namespace evverel
                 // Whether insurance can be bought is read once, when the row is created.
                 GngcHvpdHQC.CanBuyInsurance = OperateAccount.CanBuyInsurance();
 
-                GngcHvpdHQC.FontColor = Kgoc7OTcGMw;
+                GngcHvpdHQC.FontColor = goodsFontColor;
                 GngcHvpdHQC.BorderColor = Color.Gray;
                 GngcHvpdHQC.IsReadonly = false;
                 GngcHvpdHQC.OnBuyInsurance += new BuyInsuranceDelegate(_goodsBox_OnBuyInsurance);
@@ -228,7 +228,7 @@ namespace evverel
             {
                 // In modify mode an unmatched waybill number is allowed when the uncertain-number
                 // box is checked.
-                if (!(gBKcHu9eEmo == EnumFunctionUIType.MODIFY && chbUncertainNumber.Checked))
+                if (!(functionUIType == EnumFunctionUIType.MODIFY && chbUncertainNumber.Checked))
                 {
                     OperateTipForm tipForm1 = new OperateTipForm("运单号不符合编码标准,禁止投保", "", false, false);
                     tipForm1.ShowDialog(this);
@@ -279,7 +279,7 @@ namespace evverel
                 // In modify mode this result is replaced: only a non-blank goods name and a
                 // matching waybill number are required.
                 bSuc = GngcHvpdHQC.UCBillingSaveEnabled && GngcHvpdHQC.IsTextRegex;
-                if (gBKcHu9eEmo == EnumFunctionUIType.MODIFY)
+                if (functionUIType == EnumFunctionUIType.MODIFY)
                 {
                     bSuc = !string.IsNullOrWhiteSpace(GngcHvpdHQC.GoodsName) && WwdcH4cLVuV.IsRegexMatchs;
                 }
@@ -363,7 +363,7 @@ namespace evverel
             if (!BuyInsureMatcheVerify()) return;
             string end = string.Empty;
             string StartStationAddress = string.Empty;
-            if (gBKcHu9eEmo == EnumFunctionUIType.MODIFY)
+            if (functionUIType == EnumFunctionUIType.MODIFY)
             {
                 StartStationAddress = txtPlanPickUpAddress.Text;
 
@@ -435,14 +435,14 @@ namespace evverel
             }
             if (StaticDatas.selectBx != Convert.ToInt16(StateEnum.InsuranceCompany.TAIPINGYANG_BAOXIAN.GetHashCode()))
             {
-                InsuranceBeginValidateTipsForm form = new InsuranceBeginValidateTipsForm(modelNote.ConsignmentNoteDetailList, standardPackName, StartStationAddress, end, modelNote, gBKcHu9eEmo == EnumFunctionUIType.MODIFY);
+                InsuranceBeginValidateTipsForm form = new InsuranceBeginValidateTipsForm(modelNote.ConsignmentNoteDetailList, standardPackName, StartStationAddress, end, modelNote, functionUIType == EnumFunctionUIType.MODIFY);
                 form.StartPosition = FormStartPosition.CenterParent;
                 result = form.ShowDialog(this.ParentForm);
 
             }
             else
             {
-                InsuranceCPICBaseForm form = new InsuranceCPICBaseForm(modelNote, gBKcHu9eEmo == EnumFunctionUIType.MODIFY, standardPackName, StartStationAddress, end);
+                InsuranceCPICBaseForm form = new InsuranceCPICBaseForm(modelNote, functionUIType == EnumFunctionUIType.MODIFY, standardPackName, StartStationAddress, end);
                 form.StartPosition = FormStartPosition.CenterParent;
                 result = form.ShowDialog(this.ParentForm);
             }
@@ -450,19 +450,19 @@ namespace evverel
             // is still reactivated.
             if (result == DialogResult.OK)
             {
-                wrBcHJuD1XH = true;
-                if (gBKcHu9eEmo == EnumFunctionUIType.MODIFY)
+                isSaveAfterInsurance = true;
+                if (functionUIType == EnumFunctionUIType.MODIFY)
                 {
-                    // In modify mode, the note is rebuilt into fgJcHeJjB4S, given the current
+                    // In modify mode, the note is rebuilt into currentConsignmentNote, given the current
                     // environment time, and sent to the print-and-temporary-save path when
-                    // B1PcHPaf6rH is set, or when TxncHbrcXww is set and qsfcHR4m7Pu is not. Every
+                    // B1PcHPaf6rH is set, or when isNoteSaved is set and isFormalModify is not. Every
                     // other case goes to the archive modify save.
-                    if (B1PcHPaf6rH || (TxncHbrcXww && !qsfcHR4m7Pu))
+                    if (B1PcHPaf6rH || (isNoteSaved && !isFormalModify))
                     {
-                        wrBcHJuD1XH = true;
-                        fgJcHeJjB4S = GetConsignmentNote(fgJcHeJjB4S);
-                        fgJcHeJjB4S.ModifyTime = StaticDatas.EnvironmentDateTime;
-                        UpdateBill(fgJcHeJjB4S, 0);
+                        isSaveAfterInsurance = true;
+                        currentConsignmentNote = GetConsignmentNote(currentConsignmentNote);
+                        currentConsignmentNote.ModifyTime = StaticDatas.EnvironmentDateTime;
+                        UpdateBill(currentConsignmentNote, 0);
                     }
                     else
                     {
@@ -471,7 +471,7 @@ namespace evverel
                 }
                 else
                 {
-                    SaveOrModifyConsignmentNote(TxncHbrcXww, false);
+                    SaveOrModifyConsignmentNote(isNoteSaved, false);
                 }
             }
             this.ParentForm.Activate();
@@ -494,9 +494,9 @@ namespace evverel
                 // insurance is left out of the totals and only transport insurance and transport
                 // fee are summed. A null or empty CombineState is handled like a note that is not
                 // combined.
-                if (fgJcHeJjB4S != null &&
-                    !string.IsNullOrEmpty(fgJcHeJjB4S.CombineState) &&
-                    !fgJcHeJjB4S.CombineState.Equals(
+                if (currentConsignmentNote != null &&
+                    !string.IsNullOrEmpty(currentConsignmentNote.CombineState) &&
+                    !currentConsignmentNote.CombineState.Equals(
                     StateEnum.CombineState.NOT_COMBINE.GetHashCode().ToString()))
                 {
                     totalGoodsTranInsurance = SetControlStyle.CalculateToDecimal((con as GoodsListItem).TransportInsurance, totalGoodsTranInsurance);

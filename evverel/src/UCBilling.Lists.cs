@@ -51,9 +51,9 @@ namespace evverel
                         // Only the first occurrence of a station name is kept in the address and
                         // phone lookup; a later entry with the same name is ignored rather than
                         // overwriting it.
-                        if (es6cHyLoBXc != null && !es6cHyLoBXc.ContainsKey(dtos[i].StationName))
+                        if (dicStationInfo != null && !dicStationInfo.ContainsKey(dtos[i].StationName))
                         {
-                            es6cHyLoBXc.Add(dtos[i].StationName, new string[] { dtos[i].StationAddress, dtos[i].StationPhone });
+                            dicStationInfo.Add(dtos[i].StationName, new string[] { dtos[i].StationAddress, dtos[i].StationPhone });
                         }
 
                         //创建控件
@@ -83,7 +83,7 @@ namespace evverel
                 }
 
                 Label labelTemp;
-                if (this.gBKcHu9eEmo == EnumFunctionUIType.ConfirmConsignmentNote)
+                if (this.functionUIType == EnumFunctionUIType.ConfirmConsignmentNote)
                 {
                     labelTemp = new Label();
                     labelTemp.Text = "无需修改";
@@ -344,7 +344,7 @@ namespace evverel
             lpPcHfyruQp.Visible = false;
 
             EvveRel.Application.MainBoundedContext.DTO.ConsignmentNoteDTO bill = GetConsignmentNote(null);
-            this.fgJcHeJjB4S = bill;
+            this.currentConsignmentNote = bill;
             // validate true means a new note, so ModifyTime is cleared; otherwise it is stamped
             // with the environment time.
             if (validate)

@@ -33,10 +33,10 @@ namespace evverel
             string noteNum = string.Empty;
             // The selected line's LineId is passed to the tray form as the purchase id.
             string purchaseId = goodsCoopCarrierDTO.LineId;
-            if (fgJcHeJjB4S != null)
+            if (currentConsignmentNote != null)
             {
-                noteId = fgJcHeJjB4S.ConsignmentNoteId;
-                noteNum = fgJcHeJjB4S.ConsignmentNoteNumber;
+                noteId = currentConsignmentNote.ConsignmentNoteId;
+                noteNum = currentConsignmentNote.ConsignmentNoteNumber;
             }
             List<EvveRel.Application.MainBoundedContext.DTO.ConsignmentTrayDetailDTO> consignmentTrayDetailData = ddlTray.Tag as List<EvveRel.Application.MainBoundedContext.DTO.ConsignmentTrayDetailDTO>;
             TrayUseDetailForm trayDetailForm = new TrayUseDetailForm(consignmentTrayDetailData, noteId, noteNum, purchaseId);
@@ -125,7 +125,7 @@ namespace evverel
             // Only a note that has no id yet, with chbSelfId checked, is placed through
             // DownBillByGoodAmount. An existing note, or an unchecked box, falls through to
             // SaveConsignment.
-            if (fgJcHeJjB4S == null || string.IsNullOrWhiteSpace(fgJcHeJjB4S.ConsignmentNoteId))
+            if (currentConsignmentNote == null || string.IsNullOrWhiteSpace(currentConsignmentNote.ConsignmentNoteId))
             {
                 if (chbSelfId.Checked)
                 {
@@ -152,7 +152,7 @@ namespace evverel
             // The flag is set before branching. OnSingleBillClicked may overwrite it with the
             // confirm dialog's choice, and PrintSecondTab clears it after printing.
             isPrintQRCode = true;
-            if (gBKcHu9eEmo == EnumFunctionUIType.INSERT_BILL_SHOWPRAM)
+            if (functionUIType == EnumFunctionUIType.INSERT_BILL_SHOWPRAM)
             {
                 OnSingleBillClicked();
             }
@@ -172,7 +172,7 @@ namespace evverel
 
             if (PassConsignee)
             {
-                var consignmentNotedto = GetConsignmentNote(fgJcHeJjB4S);
+                var consignmentNotedto = GetConsignmentNote(currentConsignmentNote);
                 // The note is sent with ModifyTime and ConsignmentDate cleared and its plan state
                 // set to Printed.
                 consignmentNotedto.ModifyTime = null;
@@ -209,7 +209,7 @@ namespace evverel
         /// <param name="e"></param>
         private void bantchProcess_Click(object sender, EventArgs e)
         {
-            ConsignmentNoteDTO dto = this.GetConsignmentNote(fgJcHeJjB4S);
+            ConsignmentNoteDTO dto = this.GetConsignmentNote(currentConsignmentNote);
             PrintLabelNumForm plForm = new PrintLabelNumForm(dto.TotalQuantity);
             plForm.StartPosition = FormStartPosition.CenterParent;
             plForm.ShowDialog(this);
@@ -363,7 +363,7 @@ namespace evverel
                 isPause = isPrintQRCode;
                 // This follows the same new-note rule as ControlLeave: a new self-pickup note is
                 // placed by goods amount, anything else is saved.
-                if (fgJcHeJjB4S == null || string.IsNullOrWhiteSpace(fgJcHeJjB4S.ConsignmentNoteId))
+                if (currentConsignmentNote == null || string.IsNullOrWhiteSpace(currentConsignmentNote.ConsignmentNoteId))
                 {
                     if (chbSelfId.Checked)
                     {
@@ -383,18 +383,18 @@ namespace evverel
         {
             // This runs only when a print was requested and a note is loaded. The flag is reset at
             // the end, so each request prints once.
-            if (isPrintQRCode && fgJcHeJjB4S != null)
+            if (isPrintQRCode && currentConsignmentNote != null)
             {
                 PrintManager pm = new PrintManager();
-                StaticDatas.EvveRelLog.InfoFormat("打印二次面单{0},操作员{1},操作员ID{2}", fgJcHeJjB4S.ConsignmentNoteNumber, StaticDatas.StaffName, StaticDatas.StaffId);
+                StaticDatas.EvveRelLog.InfoFormat("打印二次面单{0},操作员{1},操作员ID{2}", currentConsignmentNote.ConsignmentNoteNumber, StaticDatas.StaffName, StaticDatas.StaffId);
                 var templateData = new Dictionary<string, object>();
                 List<ConsignmentNoteDTO> consignmentNoteDTOlist = new List<ConsignmentNoteDTO>();
-                consignmentNoteDTOlist.Add(fgJcHeJjB4S);
+                consignmentNoteDTOlist.Add(currentConsignmentNote);
                 var templateDataQRCodeModel = new ImageModel();
                 // A new bill that has no note number yet gets a 1x1 blank image in place of the QR
                 // code.
-                if (gBKcHu9eEmo == EnumFunctionUIType.INSERT_BILL_SHOWPRAM
-                    && string.IsNullOrEmpty(fgJcHeJjB4S.ConsignmentNoteNumber))
+                if (functionUIType == EnumFunctionUIType.INSERT_BILL_SHOWPRAM
+                    && string.IsNullOrEmpty(currentConsignmentNote.ConsignmentNoteNumber))
                 {
                     templateDataQRCodeModel.bytes = PrintManager.ConvertImageToBase64(new Bitmap(1, 1), ImageFormat.Png);
                 }
@@ -413,15 +413,15 @@ namespace evverel
 
                         control.Text =
                             StaticDatas.DicInitParams[StateEnum.InitParam.官网地址.GetHashCode().ToString()]
-                            + fgJcHeJjB4S.UniqueCode;
+                            + currentConsignmentNote.UniqueCode;
                         Image img = control.Image;
                         templateDataQRCodeModel.bytes = PrintManager.ConvertImageToBase64(img, ImageFormat.Png);
                     }
                 }
                 StringBuilder goodsNameStr = new StringBuilder();
-                if (fgJcHeJjB4S.ConsignmentNoteDetailList != null)
+                if (currentConsignmentNote.ConsignmentNoteDetailList != null)
                 {
-                    foreach (ConsignmentNoteDetailDTO detailDto in fgJcHeJjB4S.ConsignmentNoteDetailList)
+                    foreach (ConsignmentNoteDetailDTO detailDto in currentConsignmentNote.ConsignmentNoteDetailList)
                     {
                         // Each goods detail starts on a new line, for example "Box,Carton5件12kg".
                         if (goodsNameStr.Length > 0)
@@ -460,7 +460,7 @@ namespace evverel
                 // Only the first station whose id matches the note's station is used.
                 foreach (StationDTO stationDTO in StaticDatas.listStation)
                 {
-                    if (stationDTO.StationId == fgJcHeJjB4S.StationId)
+                    if (stationDTO.StationId == currentConsignmentNote.StationId)
                     {
                         if (!string.IsNullOrEmpty(stationDTO.StationAddress))
                         {
@@ -482,7 +482,7 @@ namespace evverel
 
                 imgList.Add(templateDataQRCodeModel);
                 templateData.Add("data", consignmentNoteDTOlist);
-                templateData.Add("detaildata", fgJcHeJjB4S.ConsignmentNoteDetailList);
+                templateData.Add("detaildata", currentConsignmentNote.ConsignmentNoteDetailList);
                 templateData.Add("codeImage", imgList);
 
                 if (pm.IsEmptyPrinter(EnumPrintType.CK15XWayBill))
@@ -582,13 +582,13 @@ namespace evverel
         /// </summary>
         private void SortConsignmentDetailList()
         {
-            if (fgJcHeJjB4S != null && fgJcHeJjB4S.ConsignmentNoteDetailList != null)
+            if (currentConsignmentNote != null && currentConsignmentNote.ConsignmentNoteDetailList != null)
             {
-                List<ConsignmentNoteDetailDTO> detailList = fgJcHeJjB4S.ConsignmentNoteDetailList;
+                List<ConsignmentNoteDetailDTO> detailList = currentConsignmentNote.ConsignmentNoteDetailList;
                 // The detail list is sorted in place and then handed to the goods item, so both
                 // refer to the sorted order.
                 detailList.Sort(CompareDetailId);
-                GngcHvpdHQC.ListConsignmentDetailDTO = fgJcHeJjB4S.ConsignmentNoteDetailList;
+                GngcHvpdHQC.ListConsignmentDetailDTO = currentConsignmentNote.ConsignmentNoteDetailList;
             }
         }
 

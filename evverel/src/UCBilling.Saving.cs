@@ -23,26 +23,26 @@ namespace evverel
         {
             // Remembers whether this run modifies an existing note; the flag is stored on the
             // control, not just used locally, so it stays set after the save call returns.
-            koIcHoUZww0 = isModify;
-            if (koIcHoUZww0)
+            isModifyingNote = isModify;
+            if (isModifyingNote)
             {
-                fgJcHeJjB4S = GetConsignmentNote(fgJcHeJjB4S);
+                currentConsignmentNote = GetConsignmentNote(currentConsignmentNote);
                 if (isSaveBill)
                 {
                     // A bill save clears ModifyTime. A plain modify stamps it with the environment
                     // time instead.
-                    fgJcHeJjB4S.ModifyTime = null;
+                    currentConsignmentNote.ModifyTime = null;
                     //包装容器费重复收费确认
-                    if (fgJcHeJjB4S.ConsignmentTrayDetailList != null
-                        && fgJcHeJjB4S.ConsignmentTrayDetailList.Count > 0)
+                    if (currentConsignmentNote.ConsignmentTrayDetailList != null
+                        && currentConsignmentNote.ConsignmentTrayDetailList.Count > 0)
                     {
                         int paidCount = 0;
                         bool hasReturned = false;
                         // The unit fee comes from the first tray row only and treats a missing fee
                         // as 0. Example: 3 paid trays at 20 gives a total of 60 in the prompt,
                         // even if later rows carry other fees.
-                        decimal useFee = fgJcHeJjB4S.ConsignmentTrayDetailList[0].TrayUseFee ?? 0;
-                        foreach (var tray in fgJcHeJjB4S.ConsignmentTrayDetailList)
+                        decimal useFee = currentConsignmentNote.ConsignmentTrayDetailList[0].TrayUseFee ?? 0;
+                        foreach (var tray in currentConsignmentNote.ConsignmentTrayDetailList)
                         {
                             // Any status other than the "No" value counts as already paid, so an
                             // unset or unexpected status also adds to the repeat count. Only rows
@@ -76,11 +76,11 @@ namespace evverel
                 }
                 else
                 {
-                    fgJcHeJjB4S.ModifyTime = StaticDatas.EnvironmentDateTime;
+                    currentConsignmentNote.ModifyTime = StaticDatas.EnvironmentDateTime;
                 }
                 // This flag sends the change down the formal path. That path returns before the
                 // processing indicator is shown and reports to a different completion handler.
-                if (qsfcHR4m7Pu)
+                if (isFormalModify)
                 {
                     galdalor.Client.BLL.Operate.OperateConsignmentNotes formalOperate = new galdalor.Client.BLL.Operate.OperateConsignmentNotes();
                     formalOperate.OnModifyConsignmentNoteNoCopyForFormalCompelete += ModifyConsignmentNoteNoCopyForFormalCompelete;
@@ -92,7 +92,7 @@ namespace evverel
                     // are turned back on only from its completion handler, so every exit after
                     // this point must reach that handler.
                     this.OnycmkZ88eu.Enabled = this.btnPrintNote.Enabled = false;
-                    formalOperate.ModifyConsignmentNoteNoCopyForFormal(fgJcHeJjB4S, 1);
+                    formalOperate.ModifyConsignmentNoteNoCopyForFormal(currentConsignmentNote, 1);
                     return;
                 }
                 if (this.ParentForm != null)
@@ -108,7 +108,7 @@ namespace evverel
                     GngcHvpdHQC.Enabled = false;
                 }
                 this.OnycmkZ88eu.Enabled = this.btnPrintNote.Enabled = false;
-                modifyOperate.ModifyConsignmentNoteNoCopy(fgJcHeJjB4S);
+                modifyOperate.ModifyConsignmentNoteNoCopy(currentConsignmentNote);
                 return;
             }
             // New notes skip the flags and object reuse above and go through the separate add
@@ -169,11 +169,11 @@ namespace evverel
                 // The built note replaces the field before the staff and station data are filled
                 // in. This happens only after the prompt is confirmed, so a cancelled save leaves
                 // the earlier note in place.
-                fgJcHeJjB4S = newCn;
-                fgJcHeJjB4S.StaffName = StaticDatas.StaffName;
-                fgJcHeJjB4S.StationName = StaticDatas.InputStationName;
-                fgJcHeJjB4S.StaffId = StaticDatas.StaffId;
-                fgJcHeJjB4S.StationId = StaticDatas.InputStationId;
+                currentConsignmentNote = newCn;
+                currentConsignmentNote.StaffName = StaticDatas.StaffName;
+                currentConsignmentNote.StationName = StaticDatas.InputStationName;
+                currentConsignmentNote.StaffId = StaticDatas.StaffId;
+                currentConsignmentNote.StationId = StaticDatas.InputStationId;
                 // Detaches the Enter handler so that focusing the save control during the add does
                 // not trigger it again.
                 txtDestination.Enter -= new EventHandler(BTN_Save_Enter);

@@ -92,9 +92,9 @@ namespace evverel
                     xddlTransportStation.clearItems();
                     xddlArrivalCompany.clearItems();
                     xddlArrivalStation.clearItems();
-                    if (CbgcHVwsGaR != null)
+                    if (listCooperationCarrier != null)
                     {
-                        CbgcHVwsGaR.Clear();
+                        listCooperationCarrier.Clear();
                     }
                     // The combine option is unticked and locked here, and stays that way until
                     // other code enables it again.
