@@ -162,20 +162,20 @@ namespace evverel
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyFifthSelection()
         {
-            if (DbMc6GfM2PM.ReturnControl != null)
+            if (txtPackage2.ReturnControl != null)
             {
-                var dropDownItemControl = (DropDownItemControl)DbMc6GfM2PM.ReturnControl;
-                DbMc6GfM2PM.Text = dropDownItemControl.ItemText;
+                var dropDownItemControl = (DropDownItemControl)txtPackage2.ReturnControl;
+                txtPackage2.Text = dropDownItemControl.ItemText;
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplySixthSelection()
         {
-            if (JBIc6d18OFI.ReturnControl != null)
+            if (txtPackage3.ReturnControl != null)
             {
-                var dropDownItemControl = (DropDownItemControl)JBIc6d18OFI.ReturnControl;
-                JBIc6d18OFI.Text = dropDownItemControl.ItemText;
+                var dropDownItemControl = (DropDownItemControl)txtPackage3.ReturnControl;
+                txtPackage3.Text = dropDownItemControl.ItemText;
             }
         }
 
@@ -234,8 +234,8 @@ namespace evverel
             }
             // In read-only mode the button has no image. Otherwise WXxc62XFIou picks one of the
             // two images.
-            epQcL4OlWSS.Image = rsMc6Njp0at ? null : WXxc62XFIou ? OYtc6YGK2TE : Xh3c6hlm5De;
-            epQcL4OlWSS.Enabled = !rsMc6Njp0at;
+            pbExpand.Image = rsMc6Njp0at ? null : WXxc62XFIou ? OYtc6YGK2TE : Xh3c6hlm5De;
+            pbExpand.Enabled = !rsMc6Njp0at;
 
             msaScCboOtherFee.ReadOnly = rsMc6Njp0at;
             msaScCboOtherFee.OtherFeeDetailReadonly = rsMc6Njp0at;
@@ -251,7 +251,7 @@ namespace evverel
             // background that the loop above treats as fixed.
             if (iS0c6lJsto7)
             {
-                epQcL4OlWSS.Visible = false;
+                pbExpand.Visible = false;
                 Yt8c6cliKTW.BackColor = Color.FromArgb(209, 209, 209);
             }
         }

@@ -28,7 +28,7 @@ namespace evverel
                 //包装
                 this.wU5cLWHtjWK.TextChanged -= new System.EventHandler(AllTextChanged);
                 //重量
-                this.JAFcLZOs2K6.TextChanged -= new System.EventHandler(AllTextChanged);
+                this.txtVolume1.TextChanged -= new System.EventHandler(AllTextChanged);
                 //体积
                 this.msaScCboOtherFee.TextChanged -= new System.EventHandler(AllTextChanged);
                 //其它费用
@@ -38,15 +38,15 @@ namespace evverel
                 this.kYjc652IJOA.Text = list[0].PackageName;
                 this.QYtcL7Zo4Cg.Text = "" + list[0].Quantity;
                 this.wU5cLWHtjWK.Text = "" + list[0].Weight;
-                this.JAFcLZOs2K6.Text = "" + list[0].Volume;
+                this.txtVolume1.Text = "" + list[0].Volume;
                 this.rHMcLMuOlAF.Text = "" + list[0].FreightFee;
                 this.XsbcLaqNeTj.Text = "" + list[0].PickUpFee;
-                this.u27cLlyneXR.Text = "" + list[0].DeliveryFee;
+                this.txtDeliveryFee.Text = "" + list[0].DeliveryFee;
                 // 其他费用
                 this.msaScCboOtherFee.Text = "" + list[0].TotalOtherFee;
                 this.msaScCboOtherFee.OtherFeeDetailData = list[0].OtherFeeDetailList;
 
-                this.Wa9cLmRWOty.Text = "" + list[0].DeclaredValue;
+                this.txtDeclaredValue.Text = "" + list[0].DeclaredValue;
                 this.B3GcLHtiGlt.Text = "" + list[0].ValueInsuredTransport;
 
                 if (this.Ucnc6PCnwEw)
@@ -69,15 +69,15 @@ namespace evverel
                     }
                     // Old tooltips are cleared first, so a note without insurance keeps no text
                     // from a previously loaded note.
-                    this.KBNc6FijBob.RemoveAll();
+                    this.toolTipInsurance.RemoveAll();
                     if (isHaveInsurance)
                     {
                         if (string.IsNullOrEmpty(policyNumber))
                         {
                             policyNumber = "保单号未生成";
                         }
-                        this.KBNc6FijBob.SetToolTip(
-                            this.eoKcLfcYr3e,
+                        this.toolTipInsurance.SetToolTip(
+                            this.lblInsuredMark,
                             string.Format(
                                 "已{0}购买了保险{1},保单号为:{2}",
                                 Environment.NewLine,
@@ -87,8 +87,8 @@ namespace evverel
                     // The badge is shown only when line 0 has a fee above zero, even if a later
                     // line carries a policy id. A null fee compares as false, so the badge stays
                     // hidden.
-                    this.eoKcLfcYr3e.Visible = list[0].FreightInsuranceFee > 0;
-                    this.eoKcLfcYr3e.BringToFront();
+                    this.lblInsuredMark.Visible = list[0].FreightInsuranceFee > 0;
+                    this.lblInsuredMark.BringToFront();
                     // 将货物保险费置空
                     this.Yt8c6cliKTW.Text = string.Empty;
                 }
@@ -105,7 +105,7 @@ namespace evverel
                 //包装
                 this.wU5cLWHtjWK.TextChanged += new System.EventHandler(AllTextChanged);
                 //重量
-                this.JAFcLZOs2K6.TextChanged += new System.EventHandler(AllTextChanged);
+                this.txtVolume1.TextChanged += new System.EventHandler(AllTextChanged);
                 //体积
                 this.msaScCboOtherFee.TextChanged += new System.EventHandler(AllTextChanged);
                 //其它费用
@@ -147,13 +147,13 @@ namespace evverel
                     this.PSfc6BDQ954.Tag = list[1].ConsignmentNoteDetailId;
                     this.PSfc6BDQ954.TextChanged += new System.EventHandler(ParentControlTextBoxGoodsName_TextChanged);
                     //货物名称
-                    this.DbMc6GfM2PM.TextChanged -= new System.EventHandler(AllTextChanged);
+                    this.txtPackage2.TextChanged -= new System.EventHandler(AllTextChanged);
                     //包装
-                    this.DbMc6GfM2PM.Text = list[1].PackageName;
-                    this.DbMc6GfM2PM.TextChanged += new System.EventHandler(AllTextChanged);
+                    this.txtPackage2.Text = list[1].PackageName;
+                    this.txtPackage2.TextChanged += new System.EventHandler(AllTextChanged);
                     //包装
                     this.utucLSAlRad.Text = "" + list[1].Quantity;
-                    this.ff8c6t6kEj3.Text = "" + list[1].Weight;
+                    this.txtWeight2.Text = "" + list[1].Weight;
                     this.jeGcL0GEtPR.Text = "" + list[1].Volume;
                 }
                 else if (this.PSfc6BDQ954 != null)
@@ -168,12 +168,12 @@ namespace evverel
                     this.PSfc6BDQ954.TextChanged += new System.EventHandler(ParentControlTextBoxGoodsName_TextChanged);
                     //货物名称
 
-                    this.DbMc6GfM2PM.TextChanged -= new System.EventHandler(AllTextChanged);
+                    this.txtPackage2.TextChanged -= new System.EventHandler(AllTextChanged);
                     //包装
-                    this.DbMc6GfM2PM.Text = string.Empty;
-                    this.DbMc6GfM2PM.TextChanged += new System.EventHandler(AllTextChanged);
+                    this.txtPackage2.Text = string.Empty;
+                    this.txtPackage2.TextChanged += new System.EventHandler(AllTextChanged);
                     //包装
-                    this.utucLSAlRad.Text = this.ff8c6t6kEj3.Text = this.jeGcL0GEtPR.Text = string.Empty;
+                    this.utucLSAlRad.Text = this.txtWeight2.Text = this.jeGcL0GEtPR.Text = string.Empty;
                 }
 
                 //显示第三行
@@ -185,14 +185,14 @@ namespace evverel
                     this.NrBc6DFjk4S.Tag = list[2].ConsignmentNoteDetailId;
                     this.NrBc6DFjk4S.TextChanged += new System.EventHandler(ParentControlTextBoxGoodsName_TextChanged);
                     //货物名称
-                    this.JBIc6d18OFI.TextChanged -= new System.EventHandler(AllTextChanged);
+                    this.txtPackage3.TextChanged -= new System.EventHandler(AllTextChanged);
                     //包装
-                    this.JBIc6d18OFI.Text = list[2].PackageName;
-                    this.JBIc6d18OFI.TextChanged += new System.EventHandler(AllTextChanged);
+                    this.txtPackage3.Text = list[2].PackageName;
+                    this.txtPackage3.TextChanged += new System.EventHandler(AllTextChanged);
                     //包装
-                    this.DivcLOp2BlY.Text = "" + list[2].Quantity;
-                    this.GIfcLz65QMM.Text = "" + list[2].Weight;
-                    this.NVQcLxVRVst.Text = "" + list[2].Volume;
+                    this.txtQuantity3.Text = "" + list[2].Quantity;
+                    this.txtWeight3.Text = "" + list[2].Weight;
+                    this.txtVolume3.Text = "" + list[2].Volume;
                 }
                 else if (this.NrBc6DFjk4S != null)
                 {
@@ -203,12 +203,12 @@ namespace evverel
                     this.NrBc6DFjk4S.TextChanged += new System.EventHandler(ParentControlTextBoxGoodsName_TextChanged);
                     //货物名称
 
-                    this.JBIc6d18OFI.TextChanged -= new System.EventHandler(AllTextChanged);
+                    this.txtPackage3.TextChanged -= new System.EventHandler(AllTextChanged);
                     //包装
-                    this.JBIc6d18OFI.Text = string.Empty;
-                    this.JBIc6d18OFI.TextChanged += new System.EventHandler(AllTextChanged);
+                    this.txtPackage3.Text = string.Empty;
+                    this.txtPackage3.TextChanged += new System.EventHandler(AllTextChanged);
                     //包装
-                    this.DivcLOp2BlY.Text = this.GIfcLz65QMM.Text = this.NVQcLxVRVst.Text = string.Empty;
+                    this.txtQuantity3.Text = this.txtWeight3.Text = this.txtVolume3.Text = string.Empty;
                 }
             }
         }
@@ -334,7 +334,7 @@ namespace evverel
                 firstGoods.Quantity = SetControlStyle.ConvertToInt("物品数量", this.Name, this.QYtcL7Zo4Cg.Text, null);
                 firstGoods.Weight = SetControlStyle.ConvertToDecimal("物品重量", this.Name, this.wU5cLWHtjWK.Text, null);
                 firstGoods.WeightUnit = this.hIUc6IaDrFa;
-                firstGoods.Volume = SetControlStyle.ConvertToDecimal("物品体积", this.Name, this.JAFcLZOs2K6.Text, null);
+                firstGoods.Volume = SetControlStyle.ConvertToDecimal("物品体积", this.Name, this.txtVolume1.Text, null);
 
                 tempGoodsDetailList.Add(firstGoods);
             }
@@ -346,7 +346,7 @@ namespace evverel
                     || !string.IsNullOrEmpty(this.kYjc652IJOA.Text)
                     || !string.IsNullOrEmpty(this.QYtcL7Zo4Cg.Text)
                     || !string.IsNullOrEmpty(this.wU5cLWHtjWK.Text)
-                    || !string.IsNullOrEmpty(this.JAFcLZOs2K6.Text))
+                    || !string.IsNullOrEmpty(this.txtVolume1.Text))
                 {
                     ConsignmentNoteDetailDTO item = new ConsignmentNoteDetailDTO();
                     item.GoodsName = this.whGc6sB4qpH.Text;
@@ -358,15 +358,15 @@ namespace evverel
                     item.Quantity = SetControlStyle.ConvertToInt("物品数量", this.Name, this.QYtcL7Zo4Cg.Text, null);
                     item.Weight = SetControlStyle.ConvertToDecimal("物品重量", this.Name, this.wU5cLWHtjWK.Text, null);
                     item.WeightUnit = this.hIUc6IaDrFa;
-                    item.Volume = SetControlStyle.ConvertToDecimal("物品体积", this.Name, this.JAFcLZOs2K6.Text, null);
+                    item.Volume = SetControlStyle.ConvertToDecimal("物品体积", this.Name, this.txtVolume1.Text, null);
 
                     tempGoodsDetailList.Add(item);
                 }
                 //2
                 if (!string.IsNullOrEmpty(this.PSfc6BDQ954.Text)
-                    || !string.IsNullOrEmpty(this.DbMc6GfM2PM.Text)
+                    || !string.IsNullOrEmpty(this.txtPackage2.Text)
                     || !string.IsNullOrEmpty(this.utucLSAlRad.Text)
-                    || !string.IsNullOrEmpty(this.ff8c6t6kEj3.Text)
+                    || !string.IsNullOrEmpty(this.txtWeight2.Text)
                     || !string.IsNullOrEmpty(this.jeGcL0GEtPR.Text))
                 {
                     ConsignmentNoteDetailDTO item = new ConsignmentNoteDetailDTO();
@@ -375,9 +375,9 @@ namespace evverel
                     {
                         item.ConsignmentNoteDetailId = (string)this.PSfc6BDQ954.Tag;
                     }
-                    item.PackageName = this.DbMc6GfM2PM.Text;
+                    item.PackageName = this.txtPackage2.Text;
                     item.Quantity = SetControlStyle.ConvertToInt("物品数量", this.Name, this.utucLSAlRad.Text, null);
-                    item.Weight = SetControlStyle.ConvertToDecimal("物品重量", this.Name, this.ff8c6t6kEj3.Text, null);
+                    item.Weight = SetControlStyle.ConvertToDecimal("物品重量", this.Name, this.txtWeight2.Text, null);
                     item.WeightUnit = this.hIUc6IaDrFa;
                     item.Volume = SetControlStyle.ConvertToDecimal("物品体积", this.Name, this.jeGcL0GEtPR.Text, null);
 
@@ -385,10 +385,10 @@ namespace evverel
                 }
                 //3
                 if (!string.IsNullOrEmpty(this.NrBc6DFjk4S.Text)
-                    || !string.IsNullOrEmpty(this.JBIc6d18OFI.Text)
-                    || !string.IsNullOrEmpty(this.DivcLOp2BlY.Text)
-                    || !string.IsNullOrEmpty(this.GIfcLz65QMM.Text)
-                    || !string.IsNullOrEmpty(this.NVQcLxVRVst.Text))
+                    || !string.IsNullOrEmpty(this.txtPackage3.Text)
+                    || !string.IsNullOrEmpty(this.txtQuantity3.Text)
+                    || !string.IsNullOrEmpty(this.txtWeight3.Text)
+                    || !string.IsNullOrEmpty(this.txtVolume3.Text))
                 {
                     ConsignmentNoteDetailDTO item = new ConsignmentNoteDetailDTO();
                     item.GoodsName = this.NrBc6DFjk4S.Text;
@@ -396,11 +396,11 @@ namespace evverel
                     {
                         item.ConsignmentNoteDetailId = (string)this.NrBc6DFjk4S.Tag;
                     }
-                    item.PackageName = this.JBIc6d18OFI.Text;
-                    item.Quantity = SetControlStyle.ConvertToInt("物品数量", this.Name, this.DivcLOp2BlY.Text, null);
-                    item.Weight = SetControlStyle.ConvertToDecimal("物品重量", this.Name, this.GIfcLz65QMM.Text, null);
+                    item.PackageName = this.txtPackage3.Text;
+                    item.Quantity = SetControlStyle.ConvertToInt("物品数量", this.Name, this.txtQuantity3.Text, null);
+                    item.Weight = SetControlStyle.ConvertToDecimal("物品重量", this.Name, this.txtWeight3.Text, null);
                     item.WeightUnit = this.hIUc6IaDrFa;
-                    item.Volume = SetControlStyle.ConvertToDecimal("物品体积", this.Name, this.NVQcLxVRVst.Text, null);
+                    item.Volume = SetControlStyle.ConvertToDecimal("物品体积", this.Name, this.txtVolume3.Text, null);
 
                     tempGoodsDetailList.Add(item);
                 }
@@ -411,11 +411,11 @@ namespace evverel
             {
                 tempGoodsDetailList[0].FreightFee = SetControlStyle.ConvertToDecimal("货物费", this.Name, this.rHMcLMuOlAF.Text, null);
                 tempGoodsDetailList[0].PickUpFee = SetControlStyle.ConvertToDecimal("提货费", this.Name, this.XsbcLaqNeTj.Text, null);
-                tempGoodsDetailList[0].DeliveryFee = SetControlStyle.ConvertToDecimal("送货费", this.Name, this.u27cLlyneXR.Text,
+                tempGoodsDetailList[0].DeliveryFee = SetControlStyle.ConvertToDecimal("送货费", this.Name, this.txtDeliveryFee.Text,
                         null);
                 tempGoodsDetailList[0].OtherFeeDetailList = this.msaScCboOtherFee.OtherFeeDetailData;
                 tempGoodsDetailList[0].TotalOtherFee = SetControlStyle.ConvertToDecimal("其它费", this.Name, this.msaScCboOtherFee.Text, null);
-                tempGoodsDetailList[0].DeclaredValue = SetControlStyle.ConvertToDecimal("声明价值", this.Name, this.Wa9cLmRWOty.Text, null);
+                tempGoodsDetailList[0].DeclaredValue = SetControlStyle.ConvertToDecimal("声明价值", this.Name, this.txtDeclaredValue.Text, null);
                 tempGoodsDetailList[0].ValueInsuredTransport = SetControlStyle.ConvertToDecimal("保价", this.Name, this.B3GcLHtiGlt.Text, null);
 
                 // 保险费
@@ -428,7 +428,7 @@ namespace evverel
                 //获取货物合计费用
                 if (string.IsNullOrEmpty(this.rHMcLMuOlAF.Text)
                     && string.IsNullOrEmpty(this.XsbcLaqNeTj.Text)
-                    && string.IsNullOrEmpty(this.u27cLlyneXR.Text)
+                    && string.IsNullOrEmpty(this.txtDeliveryFee.Text)
                     && string.IsNullOrEmpty(this.msaScCboOtherFee.Text)
                     && string.IsNullOrEmpty(this.B3GcLHtiGlt.Text)
                     && string.IsNullOrEmpty(this.Yt8c6cliKTW.Text))
@@ -450,7 +450,7 @@ namespace evverel
                         + SetControlStyle.ConvertToDecimal(
                             "送货费",
                             "第1条物品货物合计",
-                            this.u27cLlyneXR.Text,
+                            this.txtDeliveryFee.Text,
                             0)
                         + SetControlStyle.ConvertToDecimal(
                             "其它费",

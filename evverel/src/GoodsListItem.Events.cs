@@ -218,11 +218,11 @@ namespace evverel
                 {
                     SendKeys.Send("{DOWN}");
                 }
-                else if (this.DbMc6GfM2PM != null && sender.Equals(this.DbMc6GfM2PM.textbox))
+                else if (this.txtPackage2 != null && sender.Equals(this.txtPackage2.textbox))
                 {
                     SendKeys.Send("{DOWN}");
                 }
-                else if (this.JBIc6d18OFI != null && sender.Equals(this.JBIc6d18OFI.textbox))
+                else if (this.txtPackage3 != null && sender.Equals(this.txtPackage3.textbox))
                 {
                     SendKeys.Send("{DOWN}");
                 }
@@ -357,7 +357,7 @@ namespace evverel
                 // default. For example, 10 + 5 + 2 + 3 = 20.
                 this.e3Yc6qjRsnl += SetControlStyle.ConvertToDecimal("CNS_运费", "TransitFeeScale", this.rHMcLMuOlAF.Text, 0M);
                 this.e3Yc6qjRsnl += SetControlStyle.ConvertToDecimal("CNS_送货费", "DeliverFeeScale", this.XsbcLaqNeTj.Text, 0M);
-                this.e3Yc6qjRsnl += SetControlStyle.ConvertToDecimal("CNS_保险费", "PricedPackageFeeScale", this.u27cLlyneXR.Text, 0M);
+                this.e3Yc6qjRsnl += SetControlStyle.ConvertToDecimal("CNS_保险费", "PricedPackageFeeScale", this.txtDeliveryFee.Text, 0M);
                 this.e3Yc6qjRsnl += SetControlStyle.ConvertToDecimal("CNS_提货费", "PackageTypeScale", this.msaScCboOtherFee.Text, 0M);
                 // The estimate starts from that sub-total and adds 运费. With 运费 100 this gives 120.
                 this.e6Cc6ej6OVU = this.e3Yc6qjRsnl;
@@ -435,11 +435,11 @@ namespace evverel
             // other modes only the three flags decide.
             if (hefc6A4T6pQ == EnumFunctionUIType.inOrder)
             {
-                this.mJWcLiZ6yUO.Visible = !this.p50c68varOL && !this.Ucnc6PCnwEw && this.YK2c6rVF1Ec && StaticDatas.selectBx == (short)StateEnum.InsuranceCompany.华农;
+                this.lblInsurance.Visible = !this.p50c68varOL && !this.Ucnc6PCnwEw && this.YK2c6rVF1Ec && StaticDatas.selectBx == (short)StateEnum.InsuranceCompany.华农;
             }
             else
             {
-                this.mJWcLiZ6yUO.Visible = !this.p50c68varOL && !this.Ucnc6PCnwEw && this.YK2c6rVF1Ec;
+                this.lblInsurance.Visible = !this.p50c68varOL && !this.Ucnc6PCnwEw && this.YK2c6rVF1Ec;
             }
         }
         /// <summary>

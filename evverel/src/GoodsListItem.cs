@@ -40,28 +40,28 @@ namespace evverel
             this.kYjc652IJOA = new ee56ControlLib.SearchTextBoxDropDown();
             this.QYtcL7Zo4Cg = new ee56ControlLib.XTextBox();
             this.wU5cLWHtjWK = new ee56ControlLib.XTextBox();
-            this.JAFcLZOs2K6 = new ee56ControlLib.XTextBox();
+            this.txtVolume1 = new ee56ControlLib.XTextBox();
             this.PSfc6BDQ954 = new ee56ControlLib.SearchTextBoxDropDown();
-            this.DbMc6GfM2PM = new ee56ControlLib.SearchTextBoxDropDown();
+            this.txtPackage2 = new ee56ControlLib.SearchTextBoxDropDown();
             this.utucLSAlRad = new ee56ControlLib.XTextBox();
-            this.ff8c6t6kEj3 = new ee56ControlLib.XTextBox();
+            this.txtWeight2 = new ee56ControlLib.XTextBox();
             this.jeGcL0GEtPR = new ee56ControlLib.XTextBox();
             this.NrBc6DFjk4S = new ee56ControlLib.SearchTextBoxDropDown();
-            this.JBIc6d18OFI = new ee56ControlLib.SearchTextBoxDropDown();
-            this.DivcLOp2BlY = new ee56ControlLib.XTextBox();
-            this.GIfcLz65QMM = new ee56ControlLib.XTextBox();
-            this.NVQcLxVRVst = new ee56ControlLib.XTextBox();
+            this.txtPackage3 = new ee56ControlLib.SearchTextBoxDropDown();
+            this.txtQuantity3 = new ee56ControlLib.XTextBox();
+            this.txtWeight3 = new ee56ControlLib.XTextBox();
+            this.txtVolume3 = new ee56ControlLib.XTextBox();
             this.rHMcLMuOlAF = new ee56ControlLib.AlphaBlendTextBox();
             this.XsbcLaqNeTj = new ee56ControlLib.AlphaBlendTextBox();
-            this.u27cLlyneXR = new ee56ControlLib.AlphaBlendTextBox();
+            this.txtDeliveryFee = new ee56ControlLib.AlphaBlendTextBox();
             this.B3GcLHtiGlt = new ee56ControlLib.AlphaBlendTextBox();
-            this.Wa9cLmRWOty = new ee56ControlLib.XTextBox();
+            this.txtDeclaredValue = new ee56ControlLib.XTextBox();
             this.Yt8c6cliKTW = new ee56ControlLib.AlphaBlendTextBox();
             this.vP4c6KB7Zyv = new System.Windows.Forms.Label();
-            this.mJWcLiZ6yUO = new System.Windows.Forms.Label();
-            this.epQcL4OlWSS = new System.Windows.Forms.PictureBox();
-            this.eoKcLfcYr3e = new System.Windows.Forms.Label();
-            this.KBNc6FijBob = new System.Windows.Forms.ToolTip(this.components);
+            this.lblInsurance = new System.Windows.Forms.Label();
+            this.pbExpand = new System.Windows.Forms.PictureBox();
+            this.lblInsuredMark = new System.Windows.Forms.Label();
+            this.toolTipInsurance = new System.Windows.Forms.ToolTip(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.uoScPicBoxDelGoodsRow)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ucScrPicBoxAddGoodsRow)).BeginInit();
             this.DcuScPnlGoodsRow.SuspendLayout();
@@ -616,14 +616,14 @@ namespace evverel
             this.wU5cLWHtjWK.TextChanged += new System.EventHandler(this.AllTextChanged);
             this.wU5cLWHtjWK.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
             // 
-            // JAFcLZOs2K6
+            // txtVolume1
             // 
-            this.JAFcLZOs2K6.Location = new System.Drawing.Point(284, 1);
-            this.JAFcLZOs2K6.Name = "JAFcLZOs2K6";
-            this.JAFcLZOs2K6.Size = new System.Drawing.Size(55, 23);
-            this.JAFcLZOs2K6.TabIndex = 34;
-            this.JAFcLZOs2K6.TextChanged += new System.EventHandler(this.AllTextChanged);
-            this.JAFcLZOs2K6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
+            this.txtVolume1.Location = new System.Drawing.Point(284, 1);
+            this.txtVolume1.Name = "JAFcLZOs2K6";
+            this.txtVolume1.Size = new System.Drawing.Size(55, 23);
+            this.txtVolume1.TabIndex = 34;
+            this.txtVolume1.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.txtVolume1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
             // 
             // PSfc6BDQ954
             // 
@@ -636,16 +636,16 @@ namespace evverel
             this.PSfc6BDQ954.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress);
             this.PSfc6BDQ954.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyGoodsNameSelection);
             // 
-            // DbMc6GfM2PM
+            // txtPackage2
             // 
-            this.DbMc6GfM2PM.Location = new System.Drawing.Point(111, 26);
-            this.DbMc6GfM2PM.Name = "DbMc6GfM2PM";
-            this.DbMc6GfM2PM.Size = new System.Drawing.Size(70, 23);
-            this.DbMc6GfM2PM.TabIndex = 36;
-            this.DbMc6GfM2PM.TextChanged += new System.EventHandler(this.AllTextChanged);
-            this.DbMc6GfM2PM.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress1);
-            this.DbMc6GfM2PM.Enter += new System.EventHandler(this.PackageBox_Enter);
-            this.DbMc6GfM2PM.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyFifthSelection);
+            this.txtPackage2.Location = new System.Drawing.Point(111, 26);
+            this.txtPackage2.Name = "DbMc6GfM2PM";
+            this.txtPackage2.Size = new System.Drawing.Size(70, 23);
+            this.txtPackage2.TabIndex = 36;
+            this.txtPackage2.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.txtPackage2.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress1);
+            this.txtPackage2.Enter += new System.EventHandler(this.PackageBox_Enter);
+            this.txtPackage2.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyFifthSelection);
             // 
             // utucLSAlRad
             // 
@@ -656,14 +656,14 @@ namespace evverel
             this.utucLSAlRad.TextChanged += new System.EventHandler(this.GoodsLabelNumber_Changed);
             this.utucLSAlRad.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress3);
             // 
-            // ff8c6t6kEj3
+            // txtWeight2
             // 
-            this.ff8c6t6kEj3.Location = new System.Drawing.Point(228, 26);
-            this.ff8c6t6kEj3.Name = "ff8c6t6kEj3";
-            this.ff8c6t6kEj3.Size = new System.Drawing.Size(55, 23);
-            this.ff8c6t6kEj3.TabIndex = 38;
-            this.ff8c6t6kEj3.TextChanged += new System.EventHandler(this.AllTextChanged);
-            this.ff8c6t6kEj3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
+            this.txtWeight2.Location = new System.Drawing.Point(228, 26);
+            this.txtWeight2.Name = "ff8c6t6kEj3";
+            this.txtWeight2.Size = new System.Drawing.Size(55, 23);
+            this.txtWeight2.TabIndex = 38;
+            this.txtWeight2.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.txtWeight2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
             // 
             // jeGcL0GEtPR
             // 
@@ -685,43 +685,43 @@ namespace evverel
             this.NrBc6DFjk4S.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress);
             this.NrBc6DFjk4S.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyThirdSelection);
             // 
-            // JBIc6d18OFI
+            // txtPackage3
             // 
-            this.JBIc6d18OFI.Location = new System.Drawing.Point(111, 51);
-            this.JBIc6d18OFI.Name = "JBIc6d18OFI";
-            this.JBIc6d18OFI.Size = new System.Drawing.Size(70, 23);
-            this.JBIc6d18OFI.TabIndex = 41;
-            this.JBIc6d18OFI.TextChanged += new System.EventHandler(this.AllTextChanged);
-            this.JBIc6d18OFI.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress1);
-            this.JBIc6d18OFI.Enter += new System.EventHandler(this.PackageBox_Enter);
-            this.JBIc6d18OFI.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplySixthSelection);
+            this.txtPackage3.Location = new System.Drawing.Point(111, 51);
+            this.txtPackage3.Name = "JBIc6d18OFI";
+            this.txtPackage3.Size = new System.Drawing.Size(70, 23);
+            this.txtPackage3.TabIndex = 41;
+            this.txtPackage3.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.txtPackage3.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress1);
+            this.txtPackage3.Enter += new System.EventHandler(this.PackageBox_Enter);
+            this.txtPackage3.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplySixthSelection);
             // 
-            // DivcLOp2BlY
+            // txtQuantity3
             // 
-            this.DivcLOp2BlY.Location = new System.Drawing.Point(182, 51);
-            this.DivcLOp2BlY.Name = "DivcLOp2BlY";
-            this.DivcLOp2BlY.Size = new System.Drawing.Size(45, 23);
-            this.DivcLOp2BlY.TabIndex = 42;
-            this.DivcLOp2BlY.TextChanged += new System.EventHandler(this.GoodsLabelNumber_Changed);
-            this.DivcLOp2BlY.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress3);
+            this.txtQuantity3.Location = new System.Drawing.Point(182, 51);
+            this.txtQuantity3.Name = "DivcLOp2BlY";
+            this.txtQuantity3.Size = new System.Drawing.Size(45, 23);
+            this.txtQuantity3.TabIndex = 42;
+            this.txtQuantity3.TextChanged += new System.EventHandler(this.GoodsLabelNumber_Changed);
+            this.txtQuantity3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress3);
             // 
-            // GIfcLz65QMM
+            // txtWeight3
             // 
-            this.GIfcLz65QMM.Location = new System.Drawing.Point(228, 51);
-            this.GIfcLz65QMM.Name = "GIfcLz65QMM";
-            this.GIfcLz65QMM.Size = new System.Drawing.Size(55, 23);
-            this.GIfcLz65QMM.TabIndex = 43;
-            this.GIfcLz65QMM.TextChanged += new System.EventHandler(this.AllTextChanged);
-            this.GIfcLz65QMM.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
+            this.txtWeight3.Location = new System.Drawing.Point(228, 51);
+            this.txtWeight3.Name = "GIfcLz65QMM";
+            this.txtWeight3.Size = new System.Drawing.Size(55, 23);
+            this.txtWeight3.TabIndex = 43;
+            this.txtWeight3.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.txtWeight3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
             // 
-            // NVQcLxVRVst
+            // txtVolume3
             // 
-            this.NVQcLxVRVst.Location = new System.Drawing.Point(284, 51);
-            this.NVQcLxVRVst.Name = "NVQcLxVRVst";
-            this.NVQcLxVRVst.Size = new System.Drawing.Size(55, 23);
-            this.NVQcLxVRVst.TabIndex = 44;
-            this.NVQcLxVRVst.TextChanged += new System.EventHandler(this.AllTextChanged);
-            this.NVQcLxVRVst.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
+            this.txtVolume3.Location = new System.Drawing.Point(284, 51);
+            this.txtVolume3.Name = "NVQcLxVRVst";
+            this.txtVolume3.Size = new System.Drawing.Size(55, 23);
+            this.txtVolume3.TabIndex = 44;
+            this.txtVolume3.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.txtVolume3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.WeightInput_KeyPress);
             // 
             // rHMcLMuOlAF
             // 
@@ -741,14 +741,14 @@ namespace evverel
             this.XsbcLaqNeTj.TextChanged += new System.EventHandler(this.TransPrice_TextChanged);
             this.XsbcLaqNeTj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress2);
             // 
-            // u27cLlyneXR
+            // txtDeliveryFee
             // 
-            this.u27cLlyneXR.Location = new System.Drawing.Point(447, 1);
-            this.u27cLlyneXR.Name = "u27cLlyneXR";
-            this.u27cLlyneXR.Size = new System.Drawing.Size(50, 23);
-            this.u27cLlyneXR.TabIndex = 47;
-            this.u27cLlyneXR.TextChanged += new System.EventHandler(this.TransPrice_TextChanged);
-            this.u27cLlyneXR.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress2);
+            this.txtDeliveryFee.Location = new System.Drawing.Point(447, 1);
+            this.txtDeliveryFee.Name = "u27cLlyneXR";
+            this.txtDeliveryFee.Size = new System.Drawing.Size(50, 23);
+            this.txtDeliveryFee.TabIndex = 47;
+            this.txtDeliveryFee.TextChanged += new System.EventHandler(this.TransPrice_TextChanged);
+            this.txtDeliveryFee.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress2);
             // 
             // B3GcLHtiGlt
             // 
@@ -759,14 +759,14 @@ namespace evverel
             this.B3GcLHtiGlt.TextChanged += new System.EventHandler(this.TransPrice_TextChanged);
             this.B3GcLHtiGlt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress2);
             // 
-            // Wa9cLmRWOty
+            // txtDeclaredValue
             // 
-            this.Wa9cLmRWOty.Location = new System.Drawing.Point(498, 1);
-            this.Wa9cLmRWOty.Name = "Wa9cLmRWOty";
-            this.Wa9cLmRWOty.Size = new System.Drawing.Size(60, 23);
-            this.Wa9cLmRWOty.TabIndex = 49;
-            this.Wa9cLmRWOty.TextChanged += new System.EventHandler(this.AllTextChanged);
-            this.Wa9cLmRWOty.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.AmountInput_KeyPress);
+            this.txtDeclaredValue.Location = new System.Drawing.Point(498, 1);
+            this.txtDeclaredValue.Name = "Wa9cLmRWOty";
+            this.txtDeclaredValue.Size = new System.Drawing.Size(60, 23);
+            this.txtDeclaredValue.TabIndex = 49;
+            this.txtDeclaredValue.TextChanged += new System.EventHandler(this.AllTextChanged);
+            this.txtDeclaredValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.AmountInput_KeyPress);
             // 
             // Yt8c6cliKTW
             // 
@@ -785,38 +785,38 @@ namespace evverel
             this.vP4c6KB7Zyv.TabIndex = 51;
             this.vP4c6KB7Zyv.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // mJWcLiZ6yUO
+            // lblInsurance
             // 
-            this.mJWcLiZ6yUO.Location = new System.Drawing.Point(867, 1);
-            this.mJWcLiZ6yUO.Name = "mJWcLiZ6yUO";
-            this.mJWcLiZ6yUO.Size = new System.Drawing.Size(40, 23);
-            this.mJWcLiZ6yUO.TabIndex = 52;
-            this.mJWcLiZ6yUO.Text = "保险";
-            this.mJWcLiZ6yUO.ForeColor = System.Drawing.Color.Green;
-            this.mJWcLiZ6yUO.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.mJWcLiZ6yUO.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.mJWcLiZ6yUO.Visible = false;
-            this.mJWcLiZ6yUO.Click += new System.EventHandler(this.gotoLookInsurancePact_Click);
+            this.lblInsurance.Location = new System.Drawing.Point(867, 1);
+            this.lblInsurance.Name = "mJWcLiZ6yUO";
+            this.lblInsurance.Size = new System.Drawing.Size(40, 23);
+            this.lblInsurance.TabIndex = 52;
+            this.lblInsurance.Text = "保险";
+            this.lblInsurance.ForeColor = System.Drawing.Color.Green;
+            this.lblInsurance.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblInsurance.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblInsurance.Visible = false;
+            this.lblInsurance.Click += new System.EventHandler(this.gotoLookInsurancePact_Click);
             // 
-            // epQcL4OlWSS
+            // pbExpand
             // 
-            this.epQcL4OlWSS.Location = new System.Drawing.Point(910, 4);
-            this.epQcL4OlWSS.Name = "epQcL4OlWSS";
-            this.epQcL4OlWSS.Size = new System.Drawing.Size(16, 16);
-            this.epQcL4OlWSS.TabIndex = 53;
-            this.epQcL4OlWSS.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.epQcL4OlWSS.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.epQcL4OlWSS.Click += new System.EventHandler(this.chkTheft_CheckedChanged);
+            this.pbExpand.Location = new System.Drawing.Point(910, 4);
+            this.pbExpand.Name = "epQcL4OlWSS";
+            this.pbExpand.Size = new System.Drawing.Size(16, 16);
+            this.pbExpand.TabIndex = 53;
+            this.pbExpand.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pbExpand.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pbExpand.Click += new System.EventHandler(this.chkTheft_CheckedChanged);
             // 
-            // eoKcLfcYr3e
+            // lblInsuredMark
             // 
-            this.eoKcLfcYr3e.Location = new System.Drawing.Point(928, 1);
-            this.eoKcLfcYr3e.Name = "eoKcLfcYr3e";
-            this.eoKcLfcYr3e.Size = new System.Drawing.Size(18, 23);
-            this.eoKcLfcYr3e.TabIndex = 54;
-            this.eoKcLfcYr3e.Text = "保";
-            this.eoKcLfcYr3e.ForeColor = System.Drawing.Color.Red;
-            this.eoKcLfcYr3e.Visible = false;
+            this.lblInsuredMark.Location = new System.Drawing.Point(928, 1);
+            this.lblInsuredMark.Name = "eoKcLfcYr3e";
+            this.lblInsuredMark.Size = new System.Drawing.Size(18, 23);
+            this.lblInsuredMark.TabIndex = 54;
+            this.lblInsuredMark.Text = "保";
+            this.lblInsuredMark.ForeColor = System.Drawing.Color.Red;
+            this.lblInsuredMark.Visible = false;
             // 
             // GoodsListItem
             // 
@@ -826,27 +826,27 @@ namespace evverel
             this.Controls.Add(this.kYjc652IJOA);
             this.Controls.Add(this.QYtcL7Zo4Cg);
             this.Controls.Add(this.wU5cLWHtjWK);
-            this.Controls.Add(this.JAFcLZOs2K6);
+            this.Controls.Add(this.txtVolume1);
             this.Controls.Add(this.PSfc6BDQ954);
-            this.Controls.Add(this.DbMc6GfM2PM);
+            this.Controls.Add(this.txtPackage2);
             this.Controls.Add(this.utucLSAlRad);
-            this.Controls.Add(this.ff8c6t6kEj3);
+            this.Controls.Add(this.txtWeight2);
             this.Controls.Add(this.jeGcL0GEtPR);
             this.Controls.Add(this.NrBc6DFjk4S);
-            this.Controls.Add(this.JBIc6d18OFI);
-            this.Controls.Add(this.DivcLOp2BlY);
-            this.Controls.Add(this.GIfcLz65QMM);
-            this.Controls.Add(this.NVQcLxVRVst);
+            this.Controls.Add(this.txtPackage3);
+            this.Controls.Add(this.txtQuantity3);
+            this.Controls.Add(this.txtWeight3);
+            this.Controls.Add(this.txtVolume3);
             this.Controls.Add(this.rHMcLMuOlAF);
             this.Controls.Add(this.XsbcLaqNeTj);
-            this.Controls.Add(this.u27cLlyneXR);
+            this.Controls.Add(this.txtDeliveryFee);
             this.Controls.Add(this.B3GcLHtiGlt);
-            this.Controls.Add(this.Wa9cLmRWOty);
+            this.Controls.Add(this.txtDeclaredValue);
             this.Controls.Add(this.Yt8c6cliKTW);
             this.Controls.Add(this.vP4c6KB7Zyv);
-            this.Controls.Add(this.mJWcLiZ6yUO);
-            this.Controls.Add(this.epQcL4OlWSS);
-            this.Controls.Add(this.eoKcLfcYr3e);
+            this.Controls.Add(this.lblInsurance);
+            this.Controls.Add(this.pbExpand);
+            this.Controls.Add(this.lblInsuredMark);
             this.Controls.Add(this.DcuScLbGoodNumAbove);
             this.Controls.Add(this.DcuScPnlGoodsRow);
             this.Controls.Add(this.csaScAtbxGoodsType);
@@ -899,31 +899,31 @@ namespace evverel
         private ee56ControlLib.XShadowButton csaScAtbxCreditGoodsRowNO;
         private ee56ControlLib.AlphaBlendTextBox csaScAtbxMainGoodsNum;
         private System.Windows.Forms.ToolTip coToopMsg;
-        private System.Windows.Forms.ToolTip KBNc6FijBob;
+        private System.Windows.Forms.ToolTip toolTipInsurance;
         private ee56ControlLib.SearchTextBoxDropDown whGc6sB4qpH;
         private ee56ControlLib.SearchTextBoxDropDown kYjc652IJOA;
         private ee56ControlLib.XTextBox QYtcL7Zo4Cg;
         private ee56ControlLib.XTextBox wU5cLWHtjWK;
-        private ee56ControlLib.XTextBox JAFcLZOs2K6;
+        private ee56ControlLib.XTextBox txtVolume1;
         private ee56ControlLib.SearchTextBoxDropDown PSfc6BDQ954;
-        private ee56ControlLib.SearchTextBoxDropDown DbMc6GfM2PM;
+        private ee56ControlLib.SearchTextBoxDropDown txtPackage2;
         private ee56ControlLib.XTextBox utucLSAlRad;
-        private ee56ControlLib.XTextBox ff8c6t6kEj3;
+        private ee56ControlLib.XTextBox txtWeight2;
         private ee56ControlLib.XTextBox jeGcL0GEtPR;
         private ee56ControlLib.SearchTextBoxDropDown NrBc6DFjk4S;
-        private ee56ControlLib.SearchTextBoxDropDown JBIc6d18OFI;
-        private ee56ControlLib.XTextBox DivcLOp2BlY;
-        private ee56ControlLib.XTextBox GIfcLz65QMM;
-        private ee56ControlLib.XTextBox NVQcLxVRVst;
+        private ee56ControlLib.SearchTextBoxDropDown txtPackage3;
+        private ee56ControlLib.XTextBox txtQuantity3;
+        private ee56ControlLib.XTextBox txtWeight3;
+        private ee56ControlLib.XTextBox txtVolume3;
         private ee56ControlLib.AlphaBlendTextBox rHMcLMuOlAF;
         private ee56ControlLib.AlphaBlendTextBox XsbcLaqNeTj;
-        private ee56ControlLib.AlphaBlendTextBox u27cLlyneXR;
+        private ee56ControlLib.AlphaBlendTextBox txtDeliveryFee;
         private ee56ControlLib.AlphaBlendTextBox B3GcLHtiGlt;
-        private ee56ControlLib.XTextBox Wa9cLmRWOty;
+        private ee56ControlLib.XTextBox txtDeclaredValue;
         private ee56ControlLib.AlphaBlendTextBox Yt8c6cliKTW;
         private System.Windows.Forms.Label vP4c6KB7Zyv;
-        private System.Windows.Forms.Label mJWcLiZ6yUO;
-        private System.Windows.Forms.PictureBox epQcL4OlWSS;
-        private System.Windows.Forms.Label eoKcLfcYr3e;
+        private System.Windows.Forms.Label lblInsurance;
+        private System.Windows.Forms.PictureBox pbExpand;
+        private System.Windows.Forms.Label lblInsuredMark;
     }
 }

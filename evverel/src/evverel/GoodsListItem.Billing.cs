@@ -91,7 +91,7 @@ namespace evverel
             InitializeComponent();
             this.OYtc6YGK2TE = up;
             this.Xh3c6hlm5De = down;
-            foreach (SearchTextBoxDropDown box in new[] { whGc6sB4qpH, PSfc6BDQ954, NrBc6DFjk4S, kYjc652IJOA, DbMc6GfM2PM, JBIc6d18OFI })
+            foreach (SearchTextBoxDropDown box in new[] { whGc6sB4qpH, PSfc6BDQ954, NrBc6DFjk4S, kYjc652IJOA, txtPackage2, txtPackage3 })
             {
                 box.SetSkin(up, down, thumb, background);
                 box.DropdownImage = dropDownImage;
@@ -259,7 +259,7 @@ namespace evverel
             get
             {
                 int? total = null;
-                foreach (XTextBox box in new[] { QYtcL7Zo4Cg, utucLSAlRad, DivcLOp2BlY })
+                foreach (XTextBox box in new[] { QYtcL7Zo4Cg, utucLSAlRad, txtQuantity3 })
                 {
                     int? quantity = SetControlStyle.ConvertToInt("物品数量", this.Name, box.Text, null);
                     if (quantity.HasValue)
@@ -343,9 +343,9 @@ namespace evverel
         public void PerformExpend(bool expand)
         {
             WXxc62XFIou = expand;
-            foreach (Control control in new Control[] { PSfc6BDQ954, DbMc6GfM2PM, utucLSAlRad, ff8c6t6kEj3, jeGcL0GEtPR, NrBc6DFjk4S, JBIc6d18OFI, DivcLOp2BlY, GIfcLz65QMM, NVQcLxVRVst })
+            foreach (Control control in new Control[] { PSfc6BDQ954, txtPackage2, utucLSAlRad, txtWeight2, jeGcL0GEtPR, NrBc6DFjk4S, txtPackage3, txtQuantity3, txtWeight3, txtVolume3 })
                 control.Visible = expand;
-            epQcL4OlWSS.Image = rsMc6Njp0at ? null : expand ? OYtc6YGK2TE : Xh3c6hlm5De;
+            pbExpand.Image = rsMc6Njp0at ? null : expand ? OYtc6YGK2TE : Xh3c6hlm5De;
             Height = expand ? 76 : 24;
         }
 
@@ -362,8 +362,8 @@ namespace evverel
             msaScCboOtherFee.OtherFeeDetailData = null;
             yrqc6EFbbYH = null;
             FNxc6yo8d4p = string.Empty;
-            eoKcLfcYr3e.Visible = false;
-            KBNc6FijBob.RemoveAll();
+            lblInsuredMark.Visible = false;
+            toolTipInsurance.RemoveAll();
             SetSucceseBuyInsStyle(true);
             PerformExpend(false);
         }
@@ -405,9 +405,9 @@ namespace evverel
         {
             Control[][] rows = new Control[][]
             {
-                new Control[] { whGc6sB4qpH, kYjc652IJOA, QYtcL7Zo4Cg, wU5cLWHtjWK, JAFcLZOs2K6 },
-                new Control[] { PSfc6BDQ954, DbMc6GfM2PM, utucLSAlRad, ff8c6t6kEj3, jeGcL0GEtPR },
-                new Control[] { NrBc6DFjk4S, JBIc6d18OFI, DivcLOp2BlY, GIfcLz65QMM, NVQcLxVRVst }
+                new Control[] { whGc6sB4qpH, kYjc652IJOA, QYtcL7Zo4Cg, wU5cLWHtjWK, txtVolume1 },
+                new Control[] { PSfc6BDQ954, txtPackage2, utucLSAlRad, txtWeight2, jeGcL0GEtPR },
+                new Control[] { NrBc6DFjk4S, txtPackage3, txtQuantity3, txtWeight3, txtVolume3 }
             };
             for (int i = 0; i < rows.Length; i++)
             {
@@ -422,9 +422,9 @@ namespace evverel
             {
                 rHMcLMuOlAF.ForeColor = oldList[0].FreightFee == newList[0].FreightFee ? Color.Black : Color.Red;
                 XsbcLaqNeTj.ForeColor = oldList[0].PickUpFee == newList[0].PickUpFee ? Color.Black : Color.Red;
-                u27cLlyneXR.ForeColor = oldList[0].DeliveryFee == newList[0].DeliveryFee ? Color.Black : Color.Red;
+                txtDeliveryFee.ForeColor = oldList[0].DeliveryFee == newList[0].DeliveryFee ? Color.Black : Color.Red;
                 msaScCboOtherFee.ForeColor = oldList[0].TotalOtherFee == newList[0].TotalOtherFee ? Color.Black : Color.Red;
-                Wa9cLmRWOty.ForeColor = oldList[0].DeclaredValue == newList[0].DeclaredValue ? Color.Black : Color.Red;
+                txtDeclaredValue.ForeColor = oldList[0].DeclaredValue == newList[0].DeclaredValue ? Color.Black : Color.Red;
                 B3GcLHtiGlt.ForeColor = oldList[0].ValueInsuredTransport == newList[0].ValueInsuredTransport ? Color.Black : Color.Red;
             }
         }
@@ -434,7 +434,7 @@ namespace evverel
         /// </summary>
         public void SetSucceseBuyInsStyle(bool canBuy)
         {
-            mJWcLiZ6yUO.ForeColor = canBuy ? Color.Green : Color.Black;
+            lblInsurance.ForeColor = canBuy ? Color.Green : Color.Black;
         }
 
         /// <summary>
@@ -445,7 +445,7 @@ namespace evverel
             CompareGoodsDetails(oldList, newList);
             if (!string.IsNullOrEmpty(FNxc6yo8d4p) && oldList[0].FreightInsuranceFee > 0)
             {
-                KBNc6FijBob.SetToolTip(eoKcLfcYr3e, FNxc6yo8d4p);
+                toolTipInsurance.SetToolTip(lblInsuredMark, FNxc6yo8d4p);
                 SetSucceseBuyInsStyle(true);
             }
         }
@@ -557,7 +557,7 @@ namespace evverel
         /// </summary>
         private void RemoveGoodsRow(object sender, EventArgs e)
         {
-            foreach (Control control in new Control[] { PSfc6BDQ954, DbMc6GfM2PM, utucLSAlRad, ff8c6t6kEj3, jeGcL0GEtPR, NrBc6DFjk4S, JBIc6d18OFI, DivcLOp2BlY, GIfcLz65QMM, NVQcLxVRVst })
+            foreach (Control control in new Control[] { PSfc6BDQ954, txtPackage2, utucLSAlRad, txtWeight2, jeGcL0GEtPR, NrBc6DFjk4S, txtPackage3, txtQuantity3, txtWeight3, txtVolume3 })
             {
                 control.Text = string.Empty;
                 control.Tag = null;
@@ -617,10 +617,10 @@ namespace evverel
         {
             return new Control[]
             {
-                whGc6sB4qpH, kYjc652IJOA, QYtcL7Zo4Cg, wU5cLWHtjWK, JAFcLZOs2K6,
-                PSfc6BDQ954, DbMc6GfM2PM, utucLSAlRad, ff8c6t6kEj3, jeGcL0GEtPR,
-                NrBc6DFjk4S, JBIc6d18OFI, DivcLOp2BlY, GIfcLz65QMM, NVQcLxVRVst,
-                rHMcLMuOlAF, XsbcLaqNeTj, u27cLlyneXR, msaScCboOtherFee, Wa9cLmRWOty, B3GcLHtiGlt, Yt8c6cliKTW
+                whGc6sB4qpH, kYjc652IJOA, QYtcL7Zo4Cg, wU5cLWHtjWK, txtVolume1,
+                PSfc6BDQ954, txtPackage2, utucLSAlRad, txtWeight2, jeGcL0GEtPR,
+                NrBc6DFjk4S, txtPackage3, txtQuantity3, txtWeight3, txtVolume3,
+                rHMcLMuOlAF, XsbcLaqNeTj, txtDeliveryFee, msaScCboOtherFee, txtDeclaredValue, B3GcLHtiGlt, Yt8c6cliKTW
             };
         }
 
