@@ -12,14 +12,14 @@ namespace evverel
     public partial class GoodsListItem : UserControl
     {
         /// <summary>
-        /// Builds a change description in FNxc6yo8d4p from the old and new goods lines. Both lists
+        /// Builds a change description in m_GoodsModifyDescription from the old and new goods lines. Both lists
         /// must hold at least one line, since index 0 is read without a check. The field is cleared
         /// first, so a call with no differences leaves it empty.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void CompareGoodsDetails(List<ConsignmentNoteDetailDTO> oldList, List<ConsignmentNoteDetailDTO> newList)
         {
-            FNxc6yo8d4p = string.Empty;
+            m_GoodsModifyDescription = string.Empty;
             var newNames = string.Empty;
             var oldNames = string.Empty;
             string newPackages = string.Empty;
@@ -39,7 +39,7 @@ namespace evverel
             newQuantities = string.Format("运输费(x{0})//", newList[0].Quantity);
             // The new weight unit comes from this control's unit field, not from each new line, so
             // all new lines share one unit label.
-            newWeights = string.Format("运输重量({0}{1})//", newList[0].Weight, hIUc6IaDrFa == ConsignmentNoteDTO.WeightUnitEnum.Vg1JQwFaF6W ? "方" : "公斤");
+            newWeights = string.Format("运输重量({0}{1})//", newList[0].Weight, m_WeightUnit == ConsignmentNoteDTO.WeightUnitEnum.Vg1JQwFaF6W ? "方" : "公斤");
             newVolumes = string.Format("货品体积({0})//", newList[0].Volume);
             // Names and packages are joined with commas. Quantities, weights and volumes are
             // appended as "//"-ended segments; for example, quantities 2 and 5 give
@@ -49,7 +49,7 @@ namespace evverel
                 newNames = newNames + "," + newList[i].GoodsName;
                 newPackages = newPackages + "," + newList[i].PackageName;
                 newQuantities += string.Format("运输费(x{0})//", newList[i].Quantity);
-                newWeights += string.Format("运输重量({0}{1})//", newList[i].Weight, hIUc6IaDrFa == ConsignmentNoteDTO.WeightUnitEnum.Vg1JQwFaF6W ? "方" : "公斤");
+                newWeights += string.Format("运输重量({0}{1})//", newList[i].Weight, m_WeightUnit == ConsignmentNoteDTO.WeightUnitEnum.Vg1JQwFaF6W ? "方" : "公斤");
                 newVolumes += string.Format("货品体积({0})//", newList[i].Volume);
             }
 
@@ -69,49 +69,49 @@ namespace evverel
             // A difference in any line, or a different line count, changes the joined text and
             // records the whole new list.
             if (!newNames.Equals(oldNames))
-                FNxc6yo8d4p += GetCode("品名修改为：", newNames);
+                m_GoodsModifyDescription += GetCode("品名修改为：", newNames);
 
             if (!newPackages.Equals(oldPackages))
-                FNxc6yo8d4p += GetCode("包装修改为：", newPackages);
+                m_GoodsModifyDescription += GetCode("包装修改为：", newPackages);
 
             if (!newQuantities.Equals(oldQuantities))
-                FNxc6yo8d4p += GetCode("件数修改为：", newQuantities);
+                m_GoodsModifyDescription += GetCode("件数修改为：", newQuantities);
 
             if (!newWeights.Equals(oldWeights))
-                FNxc6yo8d4p += GetCode("重量修改为：", newWeights);
+                m_GoodsModifyDescription += GetCode("重量修改为：", newWeights);
 
             if (!newVolumes.Equals(oldVolumes))
-                FNxc6yo8d4p += GetCode("体积修改为：", newVolumes);
+                m_GoodsModifyDescription += GetCode("体积修改为：", newVolumes);
 
             // The fees and values below compare only the first line of each list, so later lines
             // never add fee entries.
             if (!newList[0].FreightFee.Equals(oldList[0].FreightFee))
-                FNxc6yo8d4p += GetCode("运费修改为：",
+                m_GoodsModifyDescription += GetCode("运费修改为：",
                     string.Format("{0}元", newList[0].FreightFee));
 
             if (!newList[0].PickUpFee.Equals(oldList[0].PickUpFee))
-                FNxc6yo8d4p += GetCode("提货手续费修改为：",
+                m_GoodsModifyDescription += GetCode("提货手续费修改为：",
                     string.Format("{0}元", newList[0].PickUpFee));
 
             if (!newList[0].DeliveryFee.Equals(oldList[0].DeliveryFee))
-                FNxc6yo8d4p += GetCode("送货手续费修改为：",
+                m_GoodsModifyDescription += GetCode("送货手续费修改为：",
                     string.Format("{0}元", newList[0].DeliveryFee));
 
             if (!newList[0].TotalOtherFee.Equals(oldList[0].TotalOtherFee))
-                FNxc6yo8d4p += GetCode("其他费合计修改为：",
+                m_GoodsModifyDescription += GetCode("其他费合计修改为：",
                     string.Format("{0}元", newList[0].TotalOtherFee));
 
             if (!newList[0].DeclaredValue.Equals(oldList[0].DeclaredValue))
-                FNxc6yo8d4p += GetCode("声明价值修改为：",
+                m_GoodsModifyDescription += GetCode("声明价值修改为：",
                     string.Format("{0}元", newList[0].DeclaredValue));
 
             if (!newList[0].ValueInsuredTransport.Equals(oldList[0].ValueInsuredTransport))
-                FNxc6yo8d4p += GetCode("保价运输修改为：",
+                m_GoodsModifyDescription += GetCode("保价运输修改为：",
                     string.Format("{0}元", newList[0].ValueInsuredTransport));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ApplyQuantitySelection()
+        private void ApplyGoodsName1Selection()
         {
             // ReturnControl stays null until an item has been chosen, and then nothing is copied.
             if (whGc6sB4qpH.ReturnControl != null)
@@ -122,7 +122,7 @@ namespace evverel
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ApplyGoodsNameSelection()
+        private void ApplyGoodsName2Selection()
         {
             if (PSfc6BDQ954.ReturnControl != null)
             {
@@ -136,7 +136,7 @@ namespace evverel
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ApplyThirdSelection()
+        private void ApplyGoodsName3Selection()
         {
             if (NrBc6DFjk4S.ReturnControl != null)
             {
@@ -150,7 +150,7 @@ namespace evverel
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ApplyFourthSelection()
+        private void ApplyPackage1Selection()
         {
             if (kYjc652IJOA.ReturnControl != null)
             {
@@ -160,7 +160,7 @@ namespace evverel
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ApplyFifthSelection()
+        private void ApplyPackage2Selection()
         {
             if (txtPackage2.ReturnControl != null)
             {
@@ -170,7 +170,7 @@ namespace evverel
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ApplySixthSelection()
+        private void ApplyPackage3Selection()
         {
             if (txtPackage3.ReturnControl != null)
             {
@@ -194,7 +194,7 @@ namespace evverel
         }
 
         /// <summary>
-        /// The read-only state is read from rsMc6Njp0at, so that field must be set before the call.
+        /// The read-only state is read from m_IsReadonly, so that field must be set before the call.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyReadOnlyState(bool value)
@@ -209,12 +209,12 @@ namespace evverel
                     // the row state is.
                     if (!backColor.Equals(Color.FromArgb(209, 209, 209)))
                     {
-                        (control as SearchTextBoxDropDown).ReadOnly = rsMc6Njp0at;
+                        (control as SearchTextBoxDropDown).ReadOnly = m_IsReadonly;
                     }
 
-                    // Text is reset to black only when the row is editable and lDqc6vJlxd2 is
+                    // Text is reset to black only when the row is editable and m_IsChangeNoteStyle is
                     // false; otherwise the existing color is kept.
-                    if (!rsMc6Njp0at && !lDqc6vJlxd2)
+                    if (!m_IsReadonly && !m_IsChangeNoteStyle)
                     {
                         (control as SearchTextBoxDropDown).ForeColor = Color.Black;
                     }
@@ -223,33 +223,33 @@ namespace evverel
                 {
                     if (!(control as AlphaBlendTextBox).BackColor.Equals(Color.FromArgb(209, 209, 209)))
                     {
-                        (control as AlphaBlendTextBox).ReadOnly = rsMc6Njp0at;
+                        (control as AlphaBlendTextBox).ReadOnly = m_IsReadonly;
                     }
 
-                    if (!rsMc6Njp0at && !lDqc6vJlxd2)
+                    if (!m_IsReadonly && !m_IsChangeNoteStyle)
                     {
                         (control as AlphaBlendTextBox).ForeColor = Color.Black;
                     }
                 }
             }
-            // In read-only mode the button has no image. Otherwise WXxc62XFIou picks one of the
+            // In read-only mode the button has no image. Otherwise m_IsExpanded picks one of the
             // two images.
-            pbExpand.Image = rsMc6Njp0at ? null : WXxc62XFIou ? OYtc6YGK2TE : Xh3c6hlm5De;
-            pbExpand.Enabled = !rsMc6Njp0at;
+            pbExpand.Image = m_IsReadonly ? null : m_IsExpanded ? m_UpImage : m_DownImage;
+            pbExpand.Enabled = !m_IsReadonly;
 
-            msaScCboOtherFee.ReadOnly = rsMc6Njp0at;
-            msaScCboOtherFee.OtherFeeDetailReadonly = rsMc6Njp0at;
+            msaScCboOtherFee.ReadOnly = m_IsReadonly;
+            msaScCboOtherFee.OtherFeeDetailReadonly = m_IsReadonly;
 
-            if (!rsMc6Njp0at && !lDqc6vJlxd2)
+            if (!m_IsReadonly && !m_IsChangeNoteStyle)
             {
                 msaScCboOtherFee.ForeColor = Color.Black;
             }
             // This box is read-only in every state.
             Yt8c6cliKTW.ReadOnly = true;
 
-            // When iS0c6lJsto7 is set, the button is hidden and the box gets the same grey
+            // When m_IsCombineNoteStyle is set, the button is hidden and the box gets the same grey
             // background that the loop above treats as fixed.
-            if (iS0c6lJsto7)
+            if (m_IsCombineNoteStyle)
             {
                 pbExpand.Visible = false;
                 Yt8c6cliKTW.BackColor = Color.FromArgb(209, 209, 209);

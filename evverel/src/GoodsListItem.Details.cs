@@ -49,7 +49,7 @@ namespace evverel
                 this.txtDeclaredValue.Text = "" + list[0].DeclaredValue;
                 this.B3GcLHtiGlt.Text = "" + list[0].ValueInsuredTransport;
 
-                if (this.Ucnc6PCnwEw)
+                if (this.m_IsCombineNote)
                 {
                     string policyNumber = "";
                     bool isOwn = true;
@@ -119,7 +119,7 @@ namespace evverel
                 yunfei = SetControlStyle.CalculateToDecimal(list[0].ValueInsuredTransport, yunfei);
                 // The insurance fee is added only when the fee box was filled, so the shown total
                 // matches the box contents.
-                if (!this.Ucnc6PCnwEw)
+                if (!this.m_IsCombineNote)
                 {
                     yunfei = SetControlStyle.CalculateToDecimal(list[0].FreightInsuranceFee, yunfei);
                 }
@@ -220,10 +220,10 @@ namespace evverel
         {
             // On the first call the current lines only become the backup, and no insurance logic
             // runs.
-            if (this.yrqc6EFbbYH == null || this.yrqc6EFbbYH.Count == 0)
+            if (this.m_BackupDetailList == null || this.m_BackupDetailList.Count == 0)
             {
                 // 将备份的集合赋值为组建收集的货物集合
-                this.yrqc6EFbbYH = this.GetDataFromConsignmentNoteDetailList();
+                this.m_BackupDetailList = this.GetDataFromConsignmentNoteDetailList();
             }
             else
             {
@@ -236,10 +236,10 @@ namespace evverel
                     {
                         string policyNumber = string.Empty, freightInsurancePolicyId = string.Empty;
                         //将上次备份集合的属性赋值为本次收集货物集合,防止新增或删除货物时,保险费等属性发生变化
-                        newDetail.ConsignmentNoteId = this.yrqc6EFbbYH[0].ConsignmentNoteId;
+                        newDetail.ConsignmentNoteId = this.m_BackupDetailList[0].ConsignmentNoteId;
 
                         //把相同货物名称的货物 货物类别赋值给新的货物集合类里
-                        foreach (ConsignmentNoteDetailDTO backUpDetail in this.yrqc6EFbbYH)
+                        foreach (ConsignmentNoteDetailDTO backUpDetail in this.m_BackupDetailList)
                         {
                             // Category and rate data move only between lines with identical names.
                             // A renamed line loses them until the category reply fills them again.
@@ -283,16 +283,16 @@ namespace evverel
                         if (listcon.IndexOf(newDetail) == 0)
                         {
                             // 若第一行的保险费不为 null,则赋值给本次收集的集合第一个
-                            if (this.yrqc6EFbbYH[0].FreightInsuranceFee != null)
+                            if (this.m_BackupDetailList[0].FreightInsuranceFee != null)
                             {
                                 // The fee and insured amount are copied only when they are not
                                 // null, so a collected value is never wiped by an empty backup.
-                                newDetail.FreightInsuranceFee = this.yrqc6EFbbYH[0].FreightInsuranceFee;
+                                newDetail.FreightInsuranceFee = this.m_BackupDetailList[0].FreightInsuranceFee;
                             }
                             // 若第一行的保险额度不为 null,则赋值给本次收集的集合第一个
-                            if (this.yrqc6EFbbYH[0].InsuredAmount != null)
+                            if (this.m_BackupDetailList[0].InsuredAmount != null)
                             {
-                                newDetail.InsuredAmount = this.yrqc6EFbbYH[0].InsuredAmount;
+                                newDetail.InsuredAmount = this.m_BackupDetailList[0].InsuredAmount;
                             }
                         }
                     }
@@ -300,13 +300,13 @@ namespace evverel
                     // This receives both the old backup and the new lines before the backup is
                     // replaced below.
                     this.FreightInsuranceLogic(
-                        this.yrqc6EFbbYH,
+                        this.m_BackupDetailList,
                         listcon);
                 }
                 // 将备份的集合重新赋值为本次获取的货物集合
-                if (!string.IsNullOrEmpty(this.FNxc6yo8d4p))
+                if (!string.IsNullOrEmpty(this.m_GoodsModifyDescription))
                 {
-                    this.yrqc6EFbbYH = listcon;
+                    this.m_BackupDetailList = listcon;
                 }
             }
         }
@@ -319,7 +319,7 @@ namespace evverel
         {
             var tempGoodsDetailList = new List<ConsignmentNoteDetailDTO>();
             // 不是添加或修改状态,只读则拼装一条数据收集
-            if (!this.WXxc62XFIou)
+            if (!this.m_IsExpanded)
             {
                 ConsignmentNoteDetailDTO firstGoods = new ConsignmentNoteDetailDTO();
 
@@ -333,7 +333,7 @@ namespace evverel
                 firstGoods.PackageName = this.kYjc652IJOA.Text;
                 firstGoods.Quantity = SetControlStyle.ConvertToInt("物品数量", this.Name, this.QYtcL7Zo4Cg.Text, null);
                 firstGoods.Weight = SetControlStyle.ConvertToDecimal("物品重量", this.Name, this.wU5cLWHtjWK.Text, null);
-                firstGoods.WeightUnit = this.hIUc6IaDrFa;
+                firstGoods.WeightUnit = this.m_WeightUnit;
                 firstGoods.Volume = SetControlStyle.ConvertToDecimal("物品体积", this.Name, this.txtVolume1.Text, null);
 
                 tempGoodsDetailList.Add(firstGoods);
@@ -357,7 +357,7 @@ namespace evverel
                     item.PackageName = this.kYjc652IJOA.Text;
                     item.Quantity = SetControlStyle.ConvertToInt("物品数量", this.Name, this.QYtcL7Zo4Cg.Text, null);
                     item.Weight = SetControlStyle.ConvertToDecimal("物品重量", this.Name, this.wU5cLWHtjWK.Text, null);
-                    item.WeightUnit = this.hIUc6IaDrFa;
+                    item.WeightUnit = this.m_WeightUnit;
                     item.Volume = SetControlStyle.ConvertToDecimal("物品体积", this.Name, this.txtVolume1.Text, null);
 
                     tempGoodsDetailList.Add(item);
@@ -378,7 +378,7 @@ namespace evverel
                     item.PackageName = this.txtPackage2.Text;
                     item.Quantity = SetControlStyle.ConvertToInt("物品数量", this.Name, this.utucLSAlRad.Text, null);
                     item.Weight = SetControlStyle.ConvertToDecimal("物品重量", this.Name, this.txtWeight2.Text, null);
-                    item.WeightUnit = this.hIUc6IaDrFa;
+                    item.WeightUnit = this.m_WeightUnit;
                     item.Volume = SetControlStyle.ConvertToDecimal("物品体积", this.Name, this.jeGcL0GEtPR.Text, null);
 
                     tempGoodsDetailList.Add(item);
@@ -399,7 +399,7 @@ namespace evverel
                     item.PackageName = this.txtPackage3.Text;
                     item.Quantity = SetControlStyle.ConvertToInt("物品数量", this.Name, this.txtQuantity3.Text, null);
                     item.Weight = SetControlStyle.ConvertToDecimal("物品重量", this.Name, this.txtWeight3.Text, null);
-                    item.WeightUnit = this.hIUc6IaDrFa;
+                    item.WeightUnit = this.m_WeightUnit;
                     item.Volume = SetControlStyle.ConvertToDecimal("物品体积", this.Name, this.txtVolume3.Text, null);
 
                     tempGoodsDetailList.Add(item);
@@ -419,10 +419,10 @@ namespace evverel
                 tempGoodsDetailList[0].ValueInsuredTransport = SetControlStyle.ConvertToDecimal("保价", this.Name, this.B3GcLHtiGlt.Text, null);
 
                 // 保险费
-                if (this.vDwc6bpiGCC != null
-                    && this.vDwc6bpiGCC > 0)
+                if (this.m_GoodsInsurance != null
+                    && this.m_GoodsInsurance > 0)
                 {
-                    tempGoodsDetailList[0].FreightInsuranceFee = this.vDwc6bpiGCC;
+                    tempGoodsDetailList[0].FreightInsuranceFee = this.m_GoodsInsurance;
                 }
 
                 //获取货物合计费用
@@ -463,7 +463,7 @@ namespace evverel
                             this.B3GcLHtiGlt.Text,
                             0);
                     // 将非调度进行处理
-                    if (!this.Ucnc6PCnwEw)
+                    if (!this.m_IsCombineNote)
                     {
                         // 需要将保险费加入到货物合计中
                         tempGoodsDetailList[0].Subtotal += SetControlStyle.ConvertToDecimal(

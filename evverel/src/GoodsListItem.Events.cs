@@ -29,12 +29,12 @@ namespace evverel
             {
                 return;
             }
-            if (u6bc69NvGvi != null)
+            if (m_BuyInsuranceHandler != null)
             {
                 List<string> NameList = new List<string>();
-                // When WXxc62XFIou is set, all three goods-name boxes are sent for classification.
+                // When m_IsExpanded is set, all three goods-name boxes are sent for classification.
                 // Otherwise only the first one is sent.
-                if (WXxc62XFIou)
+                if (m_IsExpanded)
                 {
                     NameList.Add(whGc6sB4qpH.Text);
                     NameList.Add(PSfc6BDQ954.Text);
@@ -69,12 +69,12 @@ namespace evverel
         /// <param name="e"></param>
         private void chkTheft_CheckedChanged(object sender, EventArgs e)
         {
-            // Toggles the expanded state first, so the handler below receives the new WXxc62XFIou
+            // Toggles the expanded state first, so the handler below receives the new m_IsExpanded
             // value.
-            PerformExpend(!WXxc62XFIou);
-            if (iX5c6T0t2Vx != null)
+            PerformExpend(!m_IsExpanded);
+            if (m_IsChangedGoodsNameHandler != null)
             {
-                iX5c6T0t2Vx(KL5c6u5NdSH, WXxc62XFIou);
+                m_IsChangedGoodsNameHandler(m_HasGoodsName, m_IsExpanded);
             }
         }
 
@@ -90,27 +90,27 @@ namespace evverel
                 dd = sender as SearchTextBoxDropDown;
             else
                 return;
-            // KL5c6u5NdSH records whether a goods name is present. Listeners use it together with
-            // WXxc62XFIou.
-            KL5c6u5NdSH = !string.IsNullOrEmpty(dd.Text);
+            // m_HasGoodsName records whether a goods name is present. Listeners use it together with
+            // m_IsExpanded.
+            m_HasGoodsName = !string.IsNullOrEmpty(dd.Text);
             // Any previous drop-down results are cleared before the new text is searched.
             dd.ControlList = null;
             if (CheckSaveEnableEventHandler != null)
                 CheckSaveEnableEventHandler();
             if (changeContentNoticeEventHandler != null)
                 changeContentNoticeEventHandler();
-            if (iX5c6T0t2Vx != null)
+            if (m_IsChangedGoodsNameHandler != null)
             {
-                iX5c6T0t2Vx(KL5c6u5NdSH, WXxc62XFIou);
+                m_IsChangedGoodsNameHandler(m_HasGoodsName, m_IsExpanded);
             }
             // The search is only started for text the user typed (IsAuto false) that has at least
             // one non-blank character. Text set by picking an item does not start a search.
             if (!dd.IsAuto && dd.Text.Trim().Length >= 1)
             {
                 // Detach first so the search below runs once per pause in typing, not on every
-                // keystroke. The box is kept in tDKc6a36xcv for the idle handler.
+                // keystroke. The box is kept in m_SearchingGoodsNameBox for the idle handler.
                 dd.TextChanged -= new EventHandler(GoodsName_TextChanged);
-                tDKc6a36xcv = dd;
+                m_SearchingGoodsNameBox = dd;
                 // The search waits until the message queue is empty. By then the typed character
                 // has been processed and the text holds its final value.
                 System.Windows.Forms.Application.Idle += new EventHandler(Application_Idle);
@@ -134,13 +134,13 @@ namespace evverel
             {
                 OperateConsignmentNotes operate1 = new OperateConsignmentNotes();
                 operate1.OnGetGoodsClassifyByGoodsName += new OperateConsignmentNotes.GetGoodsClassifyByGoodsNameHandler(operate_OnGetGoodsClassifyByGoodsName);
-                operate1.GetGoodsClassifyByGoodsName(tDKc6a36xcv.Text.Trim(), 40);
+                operate1.GetGoodsClassifyByGoodsName(m_SearchingGoodsNameBox.Text.Trim(), 40);
                 return;
             }
             OperateInsurance model = new OperateInsurance();
             model.OnGetGoodsNameClassificationList += new OperateInsurance.GetGoodsNameClassificationListHandler(operate_OnGetGoodsNameClassificationList);
             List<string> nameList = new List<string>();
-            nameList.Add(tDKc6a36xcv.Text.Trim());
+            nameList.Add(m_SearchingGoodsNameBox.Text.Trim());
             model.GetGoodsNameClassificationList(nameList, 1, ((int)StateEnum.InsuranceCompany.华农).ToString(), 40);
         }
 
@@ -352,27 +352,27 @@ namespace evverel
             {
                 // The total is rebuilt from zero on every change, so repeated edits never add a
                 // fee twice.
-                this.e3Yc6qjRsnl = 0.0M;
+                this.m_TotalTranFee = 0.0M;
                 // Sub-total of the four CNS fees. An empty or unparsable box counts as the 0M
                 // default. For example, 10 + 5 + 2 + 3 = 20.
-                this.e3Yc6qjRsnl += SetControlStyle.ConvertToDecimal("CNS_运费", "TransitFeeScale", this.rHMcLMuOlAF.Text, 0M);
-                this.e3Yc6qjRsnl += SetControlStyle.ConvertToDecimal("CNS_送货费", "DeliverFeeScale", this.XsbcLaqNeTj.Text, 0M);
-                this.e3Yc6qjRsnl += SetControlStyle.ConvertToDecimal("CNS_保险费", "PricedPackageFeeScale", this.txtDeliveryFee.Text, 0M);
-                this.e3Yc6qjRsnl += SetControlStyle.ConvertToDecimal("CNS_提货费", "PackageTypeScale", this.msaScCboOtherFee.Text, 0M);
+                this.m_TotalTranFee += SetControlStyle.ConvertToDecimal("CNS_运费", "TransitFeeScale", this.rHMcLMuOlAF.Text, 0M);
+                this.m_TotalTranFee += SetControlStyle.ConvertToDecimal("CNS_送货费", "DeliverFeeScale", this.XsbcLaqNeTj.Text, 0M);
+                this.m_TotalTranFee += SetControlStyle.ConvertToDecimal("CNS_保险费", "PricedPackageFeeScale", this.txtDeliveryFee.Text, 0M);
+                this.m_TotalTranFee += SetControlStyle.ConvertToDecimal("CNS_提货费", "PackageTypeScale", this.msaScCboOtherFee.Text, 0M);
                 // The estimate starts from that sub-total and adds 运费. With 运费 100 this gives 120.
-                this.e6Cc6ej6OVU = this.e3Yc6qjRsnl;
-                this.e6Cc6ej6OVU += SetControlStyle.ConvertToDecimal("运费", "TransitFeeScale", this.B3GcLHtiGlt.Text, 0M);
-                // 保价费 is added only when Ucnc6PCnwEw is false. For example, 120 + 1 = 121; with
+                this.m_GoodsSubtotal = this.m_TotalTranFee;
+                this.m_GoodsSubtotal += SetControlStyle.ConvertToDecimal("运费", "TransitFeeScale", this.B3GcLHtiGlt.Text, 0M);
+                // 保价费 is added only when m_IsCombineNote is false. For example, 120 + 1 = 121; with
                 // the flag set the estimate stays 120.
-                if (!this.Ucnc6PCnwEw)
+                if (!this.m_IsCombineNote)
                 {
-                    this.e6Cc6ej6OVU += SetControlStyle.ConvertToDecimal("保价费", "PricedPackageFeeScale", this.Yt8c6cliKTW.Text, 0M);
+                    this.m_GoodsSubtotal += SetControlStyle.ConvertToDecimal("保价费", "PricedPackageFeeScale", this.Yt8c6cliKTW.Text, 0M);
                 }
                 // These two keep the individual values. They pass null rather than 0M as the
                 // default, so they are nullable.
-                this.mqlc6XgmDVE = SetControlStyle.ConvertToDecimal("运费", "TransitFeeScale", this.B3GcLHtiGlt.Text, default(decimal?));
-                this.vDwc6bpiGCC = SetControlStyle.ConvertToDecimal("保价费", "PricedPackageFeeScale", this.Yt8c6cliKTW.Text, default(decimal?));
-                this.vP4c6KB7Zyv.Text = this.e6Cc6ej6OVU.ToString();
+                this.m_TransportInsurance = SetControlStyle.ConvertToDecimal("运费", "TransitFeeScale", this.B3GcLHtiGlt.Text, default(decimal?));
+                this.m_GoodsInsurance = SetControlStyle.ConvertToDecimal("保价费", "PricedPackageFeeScale", this.Yt8c6cliKTW.Text, default(decimal?));
+                this.vP4c6KB7Zyv.Text = this.m_GoodsSubtotal.ToString();
 
                 // Listeners are notified only after the estimate box has been written, so they
                 // read the new total.
@@ -433,13 +433,13 @@ namespace evverel
         {
             // In inOrder mode the insurance button also requires the selected insurer to be 华农. In
             // other modes only the three flags decide.
-            if (hefc6A4T6pQ == EnumFunctionUIType.inOrder)
+            if (m_FunctionUIType == EnumFunctionUIType.inOrder)
             {
-                this.lblInsurance.Visible = !this.p50c68varOL && !this.Ucnc6PCnwEw && this.YK2c6rVF1Ec && StaticDatas.selectBx == (short)StateEnum.InsuranceCompany.华农;
+                this.lblInsurance.Visible = !this.m_IsChangeState && !this.m_IsCombineNote && this.m_CanBuyInsurance && StaticDatas.selectBx == (short)StateEnum.InsuranceCompany.华农;
             }
             else
             {
-                this.lblInsurance.Visible = !this.p50c68varOL && !this.Ucnc6PCnwEw && this.YK2c6rVF1Ec;
+                this.lblInsurance.Visible = !this.m_IsChangeState && !this.m_IsCombineNote && this.m_CanBuyInsurance;
             }
         }
         /// <summary>
@@ -453,7 +453,7 @@ namespace evverel
             List<PackageHsty> packList = hp.GetPackageList(StaticDatas.selectBx);
             // Rebuilt on every call. It ends up holding only the names of entries that have a
             // PackCode.
-            L9uc6URoXTv = new List<string>();
+            m_StandardPackNames = new List<string>();
             if (packList != null && packList.Count > 0)
             {
                 // Header for the first group, which lists history entries with a PackCode. These
@@ -480,7 +480,7 @@ namespace evverel
                     }
                     else
                     {
-                        L9uc6URoXTv.Add(packList[i].PackName);
+                        m_StandardPackNames.Add(packList[i].PackName);
                         item.CanRemove = false;
                         controls.Add(item);
                     }

@@ -585,7 +585,7 @@ namespace evverel
             this.whGc6sB4qpH.TextChanged += new System.EventHandler(this.GoodsName_TextChanged);
             this.whGc6sB4qpH.TextChanged += new System.EventHandler(this.ParentControlTextBoxGoodsName_TextChanged);
             this.whGc6sB4qpH.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress);
-            this.whGc6sB4qpH.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyQuantitySelection);
+            this.whGc6sB4qpH.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyGoodsName1Selection);
             // 
             // kYjc652IJOA
             // 
@@ -596,7 +596,7 @@ namespace evverel
             this.kYjc652IJOA.TextChanged += new System.EventHandler(this.AllTextChanged);
             this.kYjc652IJOA.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress1);
             this.kYjc652IJOA.Enter += new System.EventHandler(this.PackageBox_Enter);
-            this.kYjc652IJOA.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyFourthSelection);
+            this.kYjc652IJOA.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyPackage1Selection);
             // 
             // QYtcL7Zo4Cg
             // 
@@ -634,7 +634,7 @@ namespace evverel
             this.PSfc6BDQ954.TextChanged += new System.EventHandler(this.GoodsName_TextChanged);
             this.PSfc6BDQ954.TextChanged += new System.EventHandler(this.ParentControlTextBoxGoodsName_TextChanged);
             this.PSfc6BDQ954.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress);
-            this.PSfc6BDQ954.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyGoodsNameSelection);
+            this.PSfc6BDQ954.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyGoodsName2Selection);
             // 
             // txtPackage2
             // 
@@ -645,7 +645,7 @@ namespace evverel
             this.txtPackage2.TextChanged += new System.EventHandler(this.AllTextChanged);
             this.txtPackage2.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress1);
             this.txtPackage2.Enter += new System.EventHandler(this.PackageBox_Enter);
-            this.txtPackage2.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyFifthSelection);
+            this.txtPackage2.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyPackage2Selection);
             // 
             // utucLSAlRad
             // 
@@ -683,7 +683,7 @@ namespace evverel
             this.NrBc6DFjk4S.TextChanged += new System.EventHandler(this.GoodsName_TextChanged);
             this.NrBc6DFjk4S.TextChanged += new System.EventHandler(this.ParentControlTextBoxGoodsName_TextChanged);
             this.NrBc6DFjk4S.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress);
-            this.NrBc6DFjk4S.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyThirdSelection);
+            this.NrBc6DFjk4S.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyGoodsName3Selection);
             // 
             // txtPackage3
             // 
@@ -694,7 +694,7 @@ namespace evverel
             this.txtPackage3.TextChanged += new System.EventHandler(this.AllTextChanged);
             this.txtPackage3.textbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.prohibitChangeFromKeyPress1);
             this.txtPackage3.Enter += new System.EventHandler(this.PackageBox_Enter);
-            this.txtPackage3.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplySixthSelection);
+            this.txtPackage3.SetControlDataEventHandler += new ee56ControlLib.SetControlDataDelegate(this.ApplyPackage3Selection);
             // 
             // txtQuantity3
             // 

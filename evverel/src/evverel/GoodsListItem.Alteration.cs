@@ -17,7 +17,7 @@ namespace evverel
                 StringBuilder remark = new StringBuilder();
                 for (int i = 0; i < now.Count; i++)
                 {
-                    ConsignmentNoteDetailDTO old = yrqc6EFbbYH != null && i < yrqc6EFbbYH.Count ? yrqc6EFbbYH[i] : null;
+                    ConsignmentNoteDetailDTO old = m_BackupDetailList != null && i < m_BackupDetailList.Count ? m_BackupDetailList[i] : null;
                     ConsignmentNoteDetailDTO detail = now[i];
                     if (old == null || old.GoodsName != detail.GoodsName || old.PackageName != detail.PackageName || old.Quantity != detail.Quantity || old.Weight != detail.Weight || old.Volume != detail.Volume)
                     {

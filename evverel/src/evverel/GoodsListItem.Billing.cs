@@ -16,43 +16,43 @@ namespace evverel
         #region 字段
 
         /// <summary>运费、提货费、送货费、其它费之和</summary>
-        private decimal e3Yc6qjRsnl;
+        private decimal m_TotalTranFee;
         /// <summary>货物合计（再加保价与保险费）</summary>
-        private decimal e6Cc6ej6OVU;
+        private decimal m_GoodsSubtotal;
         /// <summary>保价</summary>
-        private decimal? mqlc6XgmDVE;
+        private decimal? m_TransportInsurance;
         /// <summary>保险费</summary>
-        private decimal? vDwc6bpiGCC;
+        private decimal? m_GoodsInsurance;
         /// <summary>是否合单</summary>
-        private bool Ucnc6PCnwEw;
+        private bool m_IsCombineNote;
         /// <summary>是否改单状态（改单时不能在货物行上买保险）</summary>
-        private bool p50c68varOL;
+        private bool m_IsChangeState;
         /// <summary>能否买保险</summary>
-        private bool YK2c6rVF1Ec;
+        private bool m_CanBuyInsurance;
         /// <summary>第二、三条货物是否展开</summary>
-        private bool WXxc62XFIou;
+        private bool m_IsExpanded;
         /// <summary>是否填了货物名称</summary>
-        private bool KL5c6u5NdSH;
+        private bool m_HasGoodsName;
         /// <summary>是否只读</summary>
-        private bool rsMc6Njp0at;
+        private bool m_IsReadonly;
         /// <summary>改单样式：字颜色标出改过的值，不恢复成黑色</summary>
-        private bool lDqc6vJlxd2;
+        private bool m_IsChangeNoteStyle;
         /// <summary>合单：不能展开，保险费框置灰</summary>
-        private bool iS0c6lJsto7;
-        private EnumFunctionUIType hefc6A4T6pQ;
+        private bool m_IsCombineNoteStyle;
+        private EnumFunctionUIType m_FunctionUIType;
         /// <summary>重量单位</summary>
-        private string hIUc6IaDrFa;
+        private string m_WeightUnit;
         /// <summary>上次收集的货物（带保险信息）</summary>
-        private List<ConsignmentNoteDetailDTO> yrqc6EFbbYH;
+        private List<ConsignmentNoteDetailDTO> m_BackupDetailList;
         /// <summary>货物修改说明</summary>
-        private string FNxc6yo8d4p;
+        private string m_GoodsModifyDescription;
         /// <summary>保险公司的标准包装名称</summary>
-        private List<string> L9uc6URoXTv = new List<string>();
+        private List<string> m_StandardPackNames = new List<string>();
         /// <summary>正在查询的货物名称框</summary>
-        private SearchTextBoxDropDown tDKc6a36xcv;
+        private SearchTextBoxDropDown m_SearchingGoodsNameBox;
         /// <summary>展开、收起按钮的图片</summary>
-        private Image OYtc6YGK2TE;
-        private Image Xh3c6hlm5De;
+        private Image m_UpImage;
+        private Image m_DownImage;
         private bool m_IsUcBilling;
         private bool m_IsTextRegexShowErrorTip = true;
 
@@ -68,18 +68,18 @@ namespace evverel
         /// <summary>货物名称改变</summary>
         public event DelIsChangedGoodsName IsChangedGoodsNameHandler
         {
-            add { iX5c6T0t2Vx += value; }
-            remove { iX5c6T0t2Vx -= value; }
+            add { m_IsChangedGoodsNameHandler += value; }
+            remove { m_IsChangedGoodsNameHandler -= value; }
         }
-        private DelIsChangedGoodsName iX5c6T0t2Vx;
+        private DelIsChangedGoodsName m_IsChangedGoodsNameHandler;
 
         /// <summary>购买保险</summary>
         public event BuyInsuranceDelegate OnBuyInsurance
         {
-            add { u6bc69NvGvi += value; }
-            remove { u6bc69NvGvi -= value; }
+            add { m_BuyInsuranceHandler += value; }
+            remove { m_BuyInsuranceHandler -= value; }
         }
-        private BuyInsuranceDelegate u6bc69NvGvi;
+        private BuyInsuranceDelegate m_BuyInsuranceHandler;
 
         #endregion
 
@@ -89,8 +89,8 @@ namespace evverel
         public GoodsListItem(Image up, Image down, Image thumb, Image background, Color toolStripHeaderColor, Image dropDownImage)
         {
             InitializeComponent();
-            this.OYtc6YGK2TE = up;
-            this.Xh3c6hlm5De = down;
+            this.m_UpImage = up;
+            this.m_DownImage = down;
             foreach (SearchTextBoxDropDown box in new[] { whGc6sB4qpH, PSfc6BDQ954, NrBc6DFjk4S, kYjc652IJOA, txtPackage2, txtPackage3 })
             {
                 box.SetSkin(up, down, thumb, background);
@@ -200,8 +200,8 @@ namespace evverel
 
         public EnumFunctionUIType FunctionUIType
         {
-            get { return hefc6A4T6pQ; }
-            set { hefc6A4T6pQ = value; PackLevel(); }
+            get { return m_FunctionUIType; }
+            set { m_FunctionUIType = value; PackLevel(); }
         }
 
         /// <summary>开单界面样式</summary>
@@ -224,26 +224,26 @@ namespace evverel
 
         public bool CanBuyInsurance
         {
-            get { return YK2c6rVF1Ec; }
-            set { YK2c6rVF1Ec = value; PackLevel(); }
+            get { return m_CanBuyInsurance; }
+            set { m_CanBuyInsurance = value; PackLevel(); }
         }
 
         public bool IsCombineNote
         {
-            get { return Ucnc6PCnwEw; }
-            set { Ucnc6PCnwEw = iS0c6lJsto7 = value; PackLevel(); ApplyReadOnlyState(rsMc6Njp0at); }
+            get { return m_IsCombineNote; }
+            set { m_IsCombineNote = m_IsCombineNoteStyle = value; PackLevel(); ApplyReadOnlyState(m_IsReadonly); }
         }
 
         public bool IsChangeState
         {
-            get { return p50c68varOL; }
-            set { p50c68varOL = value; PackLevel(); }
+            get { return m_IsChangeState; }
+            set { m_IsChangeState = value; PackLevel(); }
         }
 
         public bool IsReadonly
         {
-            get { return rsMc6Njp0at; }
-            set { rsMc6Njp0at = value; ApplyReadOnlyState(value); }
+            get { return m_IsReadonly; }
+            set { m_IsReadonly = value; ApplyReadOnlyState(value); }
         }
 
         /// <summary>第一条货物的名称</summary>
@@ -271,28 +271,28 @@ namespace evverel
 
         public string WeightUnit
         {
-            get { return hIUc6IaDrFa; }
-            set { hIUc6IaDrFa = value; }
+            get { return m_WeightUnit; }
+            set { m_WeightUnit = value; }
         }
 
         /// <summary>保险费</summary>
         public decimal? GoodsInsurance
         {
-            get { return vDwc6bpiGCC; }
-            set { vDwc6bpiGCC = value; }
+            get { return m_GoodsInsurance; }
+            set { m_GoodsInsurance = value; }
         }
 
         /// <summary>保价</summary>
         public decimal? TransportInsurance
         {
-            get { return mqlc6XgmDVE; }
-            set { mqlc6XgmDVE = value; }
+            get { return m_TransportInsurance; }
+            set { m_TransportInsurance = value; }
         }
 
         /// <summary>运费、提货费、送货费、其它费之和</summary>
         public decimal? TotalTranFee
         {
-            get { return e3Yc6qjRsnl; }
+            get { return m_TotalTranFee; }
         }
 
         /// <summary>能否保存：填了货物名称且件数大于 0</summary>
@@ -328,7 +328,7 @@ namespace evverel
             get { return GetDataFromConsignmentNoteDetailList(); }
             set
             {
-                yrqc6EFbbYH = value;
+                m_BackupDetailList = value;
                 SetConsignmentNoteDetailGoodsToControl(value);
             }
         }
@@ -342,10 +342,10 @@ namespace evverel
         /// </summary>
         public void PerformExpend(bool expand)
         {
-            WXxc62XFIou = expand;
+            m_IsExpanded = expand;
             foreach (Control control in new Control[] { PSfc6BDQ954, txtPackage2, utucLSAlRad, txtWeight2, jeGcL0GEtPR, NrBc6DFjk4S, txtPackage3, txtQuantity3, txtWeight3, txtVolume3 })
                 control.Visible = expand;
-            pbExpand.Image = rsMc6Njp0at ? null : expand ? OYtc6YGK2TE : Xh3c6hlm5De;
+            pbExpand.Image = m_IsReadonly ? null : expand ? m_UpImage : m_DownImage;
             Height = expand ? 76 : 24;
         }
 
@@ -360,8 +360,8 @@ namespace evverel
                 control.Tag = null;
             }
             msaScCboOtherFee.OtherFeeDetailData = null;
-            yrqc6EFbbYH = null;
-            FNxc6yo8d4p = string.Empty;
+            m_BackupDetailList = null;
+            m_GoodsModifyDescription = string.Empty;
             lblInsuredMark.Visible = false;
             toolTipInsurance.RemoveAll();
             SetSucceseBuyInsStyle(true);
@@ -394,8 +394,8 @@ namespace evverel
         /// </summary>
         public void SetChangeNoteStyle()
         {
-            lDqc6vJlxd2 = true;
-            ApplyReadOnlyState(rsMc6Njp0at);
+            m_IsChangeNoteStyle = true;
+            ApplyReadOnlyState(m_IsReadonly);
         }
 
         /// <summary>
@@ -443,9 +443,9 @@ namespace evverel
         private void FreightInsuranceLogic(List<ConsignmentNoteDetailDTO> oldList, List<ConsignmentNoteDetailDTO> newList)
         {
             CompareGoodsDetails(oldList, newList);
-            if (!string.IsNullOrEmpty(FNxc6yo8d4p) && oldList[0].FreightInsuranceFee > 0)
+            if (!string.IsNullOrEmpty(m_GoodsModifyDescription) && oldList[0].FreightInsuranceFee > 0)
             {
-                toolTipInsurance.SetToolTip(lblInsuredMark, FNxc6yo8d4p);
+                toolTipInsurance.SetToolTip(lblInsuredMark, m_GoodsModifyDescription);
                 SetSucceseBuyInsStyle(true);
             }
         }
@@ -463,7 +463,7 @@ namespace evverel
         /// </summary>
         private void ParentControlTextBoxGoodsName_TextChanged(object sender, EventArgs e)
         {
-            if (yrqc6EFbbYH != null && yrqc6EFbbYH.Count > 0)
+            if (m_BackupDetailList != null && m_BackupDetailList.Count > 0)
                 HandleInsuranceOperate();
             AllTextChanged(sender, e);
         }
@@ -508,7 +508,7 @@ namespace evverel
 
         private void ShowGoodsNames(List<string> names)
         {
-            SearchTextBoxDropDown box = tDKc6a36xcv;
+            SearchTextBoxDropDown box = m_SearchingGoodsNameBox;
             if (box == null)
                 return;
             List<Control> items = new List<Control>();
@@ -533,14 +533,14 @@ namespace evverel
         /// </summary>
         private void insurance_OnGetGoodsClassifyByGoodsNameListCompelete(List<GoodsNameClassificationDTO> goodsClassifyList)
         {
-            if (u6bc69NvGvi != null)
-                u6bc69NvGvi(L9uc6URoXTv, null, goodsClassifyList);
+            if (m_BuyInsuranceHandler != null)
+                m_BuyInsuranceHandler(m_StandardPackNames, null, goodsClassifyList);
         }
 
         private void model_OnGetGoodsNameClassificationList(List<GoodsNameClassificationDTO> goodsNameClassificationList)
         {
-            if (u6bc69NvGvi != null)
-                u6bc69NvGvi(L9uc6URoXTv, null, goodsNameClassificationList);
+            if (m_BuyInsuranceHandler != null)
+                m_BuyInsuranceHandler(m_StandardPackNames, null, goodsNameClassificationList);
         }
 
         /// <summary>
