@@ -176,15 +176,15 @@ namespace evverel
                     case EnumFunctionUIType.Immutable:
                     case EnumFunctionUIType.Turnout:
                         //// 绿色 
-                        pbTipsPwd.Image = (this.chbPasswordDelivery as XCheckBox).Checked ? PublicResource.Properties.Resources.ico_mi_green : PublicResource.Properties.Resources.ico_Mi;
+                        pbTipsPwd.Image = this.chbPasswordDelivery.Checked ? PublicResource.Properties.Resources.ico_mi_green : PublicResource.Properties.Resources.ico_Mi;
                         break;
                     case EnumFunctionUIType.Send:
                         //// 棕色 
-                        pbTipsPwd.Image = (this.chbPasswordDelivery as XCheckBox).Checked ? PublicResource.Properties.Resources.ico_mi_brown : PublicResource.Properties.Resources.ico_Mi;
+                        pbTipsPwd.Image = this.chbPasswordDelivery.Checked ? PublicResource.Properties.Resources.ico_mi_brown : PublicResource.Properties.Resources.ico_Mi;
                         break;
                     case EnumFunctionUIType.Receive:
                         //// 蓝色 
-                        pbTipsPwd.Image = (this.chbPasswordDelivery as XCheckBox).Checked ? PublicResource.Properties.Resources.ico_mi_blue : PublicResource.Properties.Resources.ico_Mi;
+                        pbTipsPwd.Image = this.chbPasswordDelivery.Checked ? PublicResource.Properties.Resources.ico_mi_blue : PublicResource.Properties.Resources.ico_Mi;
                         break;
                     default:
                         break;
@@ -199,15 +199,15 @@ namespace evverel
                     case EnumFunctionUIType.Immutable:
                     case EnumFunctionUIType.Turnout:
                         //// 绿色
-                        pbTipsEmergen.Image = (this.chbUrgentTransport as XCheckBox).Checked ? PublicResource.Properties.Resources.ico_ji_green : PublicResource.Properties.Resources.ico_Ji;
+                        pbTipsEmergen.Image = this.chbUrgentTransport.Checked ? PublicResource.Properties.Resources.ico_ji_green : PublicResource.Properties.Resources.ico_Ji;
                         break;
                     case EnumFunctionUIType.Send:
                         //// 棕色 
-                        pbTipsEmergen.Image = (this.chbUrgentTransport as XCheckBox).Checked ? PublicResource.Properties.Resources.ico_ji_brown : PublicResource.Properties.Resources.ico_Ji;
+                        pbTipsEmergen.Image = this.chbUrgentTransport.Checked ? PublicResource.Properties.Resources.ico_ji_brown : PublicResource.Properties.Resources.ico_Ji;
                         break;
                     case EnumFunctionUIType.Receive:
                         //// 蓝色 
-                        pbTipsEmergen.Image = (this.chbUrgentTransport as XCheckBox).Checked ? PublicResource.Properties.Resources.ico_ji_blue : PublicResource.Properties.Resources.ico_Ji;
+                        pbTipsEmergen.Image = this.chbUrgentTransport.Checked ? PublicResource.Properties.Resources.ico_ji_blue : PublicResource.Properties.Resources.ico_Ji;
                         break;
                     default:
                         break;
@@ -222,15 +222,15 @@ namespace evverel
                     case EnumFunctionUIType.Immutable:
                     case EnumFunctionUIType.Turnout:
                         //// 绿色 
-                        pbTipsRelease.Image = (this.chbDeliveryNoticeOfTheShipper as XCheckBox).Checked ? PublicResource.Properties.Resources.ico_fang_green : PublicResource.Properties.Resources.ico_Fang;
+                        pbTipsRelease.Image = this.chbDeliveryNoticeOfTheShipper.Checked ? PublicResource.Properties.Resources.ico_fang_green : PublicResource.Properties.Resources.ico_Fang;
                         break;
                     case EnumFunctionUIType.Send:
                         //// 棕色 
-                        pbTipsRelease.Image = (this.chbDeliveryNoticeOfTheShipper as XCheckBox).Checked ? PublicResource.Properties.Resources.ico_fang_brown : PublicResource.Properties.Resources.ico_Fang;
+                        pbTipsRelease.Image = this.chbDeliveryNoticeOfTheShipper.Checked ? PublicResource.Properties.Resources.ico_fang_brown : PublicResource.Properties.Resources.ico_Fang;
                         break;
                     case EnumFunctionUIType.Receive:
                         //// 蓝色 
-                        pbTipsRelease.Image = (this.chbDeliveryNoticeOfTheShipper as XCheckBox).Checked ? PublicResource.Properties.Resources.ico_fang_blue : PublicResource.Properties.Resources.ico_Fang;
+                        pbTipsRelease.Image = this.chbDeliveryNoticeOfTheShipper.Checked ? PublicResource.Properties.Resources.ico_fang_blue : PublicResource.Properties.Resources.ico_Fang;
                         break;
                     default:
                         break;
@@ -245,15 +245,15 @@ namespace evverel
                     case EnumFunctionUIType.Immutable:
                     case EnumFunctionUIType.Turnout:
                         //// 绿色 
-                        pbTipsBilling.Image = (this.chbPaymentReceiptOfDelivery as XCheckBox).Checked ? PublicResource.Properties.Resources.ico_kuan_green : PublicResource.Properties.Resources.ico_Kuan;
+                        pbTipsBilling.Image = this.chbPaymentReceiptOfDelivery.Checked ? PublicResource.Properties.Resources.ico_kuan_green : PublicResource.Properties.Resources.ico_Kuan;
                         break;
                     case EnumFunctionUIType.Send:
                         //// 棕色 
-                        pbTipsBilling.Image = (this.chbPaymentReceiptOfDelivery as XCheckBox).Checked ? PublicResource.Properties.Resources.ico_kuan_brown : PublicResource.Properties.Resources.ico_Kuan;
+                        pbTipsBilling.Image = this.chbPaymentReceiptOfDelivery.Checked ? PublicResource.Properties.Resources.ico_kuan_brown : PublicResource.Properties.Resources.ico_Kuan;
                         break;
                     case EnumFunctionUIType.Receive:
                         //// 蓝色 
-                        pbTipsBilling.Image = (this.chbPaymentReceiptOfDelivery as XCheckBox).Checked ? PublicResource.Properties.Resources.ico_kuan_blue : PublicResource.Properties.Resources.ico_Kuan;
+                        pbTipsBilling.Image = this.chbPaymentReceiptOfDelivery.Checked ? PublicResource.Properties.Resources.ico_kuan_blue : PublicResource.Properties.Resources.ico_Kuan;
                         break;
                     default:
                         break;
