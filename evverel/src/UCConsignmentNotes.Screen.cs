@@ -33,14 +33,14 @@ namespace evverel
         /// <summary>
         /// 版式：今日运单为 List（左侧分类、中间列表），其余为所选功能（顶部日期、整页列表）
         /// </summary>
-        private EnumFunctionUIType qaxwmXNKlkT;
+        private EnumFunctionUIType m_LayoutType;
 
         private NoteType _NoteType = NoteType.UnClick;
 
         /// <summary>
         /// 当前列表中的运单
         /// </summary>
-        private List<ConsignmentNoteDTO> JrAwmqMn31G = new List<ConsignmentNoteDTO>();
+        private List<ConsignmentNoteDTO> m_ShownNotes = new List<ConsignmentNoteDTO>();
 
         /// <summary>
         /// 今日运单的三类：全部、待处理、已委托
@@ -52,19 +52,19 @@ namespace evverel
         /// </summary>
         private int m_TodayListIndex;
 
-        private XToolTip q5YwmRUiyj0;
+        private XToolTip m_AddressToolTip;
 
         public UCConsignmentNotes(EnumFunctionUIType functionType)
         {
             this.InitializeComponent();
             this.m_FunctionType = functionType;
-            this.qaxwmXNKlkT = functionType == EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_TodayReceiving ? EnumFunctionUIType.List : functionType;
-            this.panel.Visible = this.qaxwmXNKlkT == EnumFunctionUIType.List;
+            this.m_LayoutType = functionType == EnumFunctionUIType.WorkCenter_ReceivingPlatform_OrderProcceding_TodayReceiving ? EnumFunctionUIType.List : functionType;
+            this.panel.Visible = this.m_LayoutType == EnumFunctionUIType.List;
             this.kSAw74BTjsi.Visible = !this.panel.Visible;
             this.date_ctrl.SelectDate = DateTime.Today;
             this.LAZwHsOLn52.CellClick += this.DG_CellClick;
             this.LAZwHsOLn52.DataBindingComplete += this.DG_DataBindingComplete;
-            ((DataGridViewCheckboxHeaderCell)this.vTvwmdwyp3q.HeaderCell).OnCheckBoxClicked += this.CheckBoxHeaderCell_CheckBoxClicked;
+            ((DataGridViewCheckboxHeaderCell)this.colTodaySelect.HeaderCell).OnCheckBoxClicked += this.CheckBoxHeaderCell_CheckBoxClicked;
             this.kSAw74BTjsi.CellContentClick += this.dataGridView1_CellContentClick;
             this.kSAw74BTjsi.DataBindingComplete += this.dataGridView1_DataBindingComplete;
             this.kSAw74BTjsi.CellMouseEnter += this.DG_CellFrizenMouseMove;
@@ -155,17 +155,17 @@ namespace evverel
         /// </summary>
         private void ShowNotes(List<ConsignmentNoteDTO> notes)
         {
-            this.JrAwmqMn31G = notes ?? new List<ConsignmentNoteDTO>();
-            List<ConsignmentNoteDTO> shown = new List<ConsignmentNoteDTO>(this.JrAwmqMn31G);
+            this.m_ShownNotes = notes ?? new List<ConsignmentNoteDTO>();
+            List<ConsignmentNoteDTO> shown = new List<ConsignmentNoteDTO>(this.m_ShownNotes);
             string invalid = ((int)StateEnum.ConsignmentState.Invalid).ToString();
-            if (this.qaxwmXNKlkT == EnumFunctionUIType.List)
+            if (this.m_LayoutType == EnumFunctionUIType.List)
             {
                 this.LAZwHsOLn52.DataSource = shown;
                 foreach (DataGridViewRow row in this.LAZwHsOLn52.Rows)
                 {
-                    if (string.Format("{0}", row.Cells[this.LcpwmUiIKoh.Name].Value) != invalid)
+                    if (string.Format("{0}", row.Cells[this.colTodayState.Name].Value) != invalid)
                     {
-                        row.Cells[this.lHIwmGlMjjl.Name].Value = "作废";
+                        row.Cells[this.colTodayAction.Name].Value = "作废";
                     }
                 }
                 this.SelectedRowCount();
@@ -175,7 +175,7 @@ namespace evverel
                 this.kSAw74BTjsi.DataSource = shown;
                 foreach (DataGridViewRow row in this.kSAw74BTjsi.Rows)
                 {
-                    if (string.Format("{0}", row.Cells[this.gFxwHmfweiY.Name].Value) != invalid)
+                    if (string.Format("{0}", row.Cells[this.colHistoryState.Name].Value) != invalid)
                     {
                         row.Cells[this.iBWwHasIRpa.Name].Value = "作废单";
                     }
@@ -183,7 +183,7 @@ namespace evverel
                 this.SetTotalLabelPosition();
                 this.DataGridView_CellUpdate();
             }
-            this.CountQtyData(this.JrAwmqMn31G);
+            this.CountQtyData(this.m_ShownNotes);
         }
 
         /// <summary>
@@ -202,7 +202,7 @@ namespace evverel
             bool anyChecked = false;
             foreach (DataGridViewRow row in this.kSAw74BTjsi.Rows)
             {
-                if (row.Cells[this.ad3wHZQSpiY.Name] is DataGridViewDisableCheckBoxCell && Convert.ToBoolean(row.Cells[this.ad3wHZQSpiY.Name].Value))
+                if (row.Cells[this.colHistorySelect.Name] is DataGridViewDisableCheckBoxCell && Convert.ToBoolean(row.Cells[this.colHistorySelect.Name].Value))
                 {
                     anyChecked = true;
                 }
@@ -299,9 +299,9 @@ namespace evverel
             {
                 this.components.Dispose();
             }
-            if (disposing && this.q5YwmRUiyj0 != null)
+            if (disposing && this.m_AddressToolTip != null)
             {
-                this.q5YwmRUiyj0.Dispose();
+                this.m_AddressToolTip.Dispose();
             }
             base.Dispose(disposing);
         }

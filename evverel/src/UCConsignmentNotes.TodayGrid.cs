@@ -30,7 +30,7 @@ namespace evverel
             {
     
 
-                if (e.ColumnIndex == vTvwmdwyp3q.Index)//重置控件选中点击事件
+                if (e.ColumnIndex == colTodaySelect.Index)//重置控件选中点击事件
                 {
                     var cell = LAZwHsOLn52.Rows[e.RowIndex].Cells[e.ColumnIndex];
                     // Only the checkbox cell type toggles. Rows whose checkbox was replaced by an
@@ -45,7 +45,7 @@ namespace evverel
                     }
                 }
 
-                else if (e.ColumnIndex == lHIwmGlMjjl.Index)//客户点击（新建 | 作废）事件
+                else if (e.ColumnIndex == colTodayAction.Index)//客户点击（新建 | 作废）事件
                 {
                     var cell = LAZwHsOLn52.Rows[e.RowIndex].Cells[e.ColumnIndex];
     if (cell.GetType() == typeof(DataGridViewLinkCell))
@@ -66,7 +66,7 @@ namespace evverel
 
                             {
                           ConfirmNullify(
-                                   (string)LAZwHsOLn52.Rows[e.RowIndex].Cells[QrLwmumi8Dt.Name].Value,
+                                   (string)LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayNoteId.Name].Value,
      NullifyOperationFormObj.VoidBillRemark);
 
                             }
@@ -74,27 +74,27 @@ namespace evverel
     }
 
                 }
-    else if (e.ColumnIndex == sJxwH0CoxXu.Index
+    else if (e.ColumnIndex == colTodayView.Index
                      || (int)_NoteType == (int)NoteType.PlanConsignmentNote
-         && e.ColumnIndex == LLdwmcjsbDB.Index
+         && e.ColumnIndex == colTodayNoteNumber.Index
                      && LAZwHsOLn52.Rows[e.RowIndex].Cells[e.ColumnIndex].GetType() == typeof(DataGridViewLinkCell))
 
                 {
-                    if (qaxwmXNKlkT == EnumFunctionUIType.IndexView)
+                    if (m_LayoutType == EnumFunctionUIType.IndexView)
                     {
     // A plan note opens only once its state cell reads "已审核". Other note types open only for the
     // matching state text, and never while no note type has been chosen.
     if ((int)_NoteType == (int)NoteType.PlanConsignmentNote
-                            && LAZwHsOLn52.Rows[e.RowIndex].Cells[HDWwm2m5nvL.Name].Value != null
-                            && LAZwHsOLn52.Rows[e.RowIndex].Cells[HDWwm2m5nvL.Name].Value.ToString() == "已审核"
+                            && LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayPlanState.Name].Value != null
+                            && LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayPlanState.Name].Value.ToString() == "已审核"
                             || (int)_NoteType != (int)NoteType.PlanConsignmentNote && _NoteType != NoteType.UnClick
-                            && LAZwHsOLn52.Rows[e.RowIndex].Cells[LcpwmUiIKoh.Name].Value != null
-                            && LAZwHsOLn52.Rows[e.RowIndex].Cells[LcpwmUiIKoh.Name].Value.ToString() == "STATE_PLACEHOLDER")
+                            && LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayState.Name].Value != null
+                            && LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayState.Name].Value.ToString() == "STATE_PLACEHOLDER")
    {
                         try
                         {
             // The id is sent as the row's id text, so a row id of 42 is passed on as "42".
-            string id = string.Format("{0}", LAZwHsOLn52.Rows[e.RowIndex].Cells[QrLwmumi8Dt.Name].Value);
+            string id = string.Format("{0}", LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayNoteId.Name].Value);
 
                             if (string.IsNullOrWhiteSpace(id))
                             {
@@ -126,18 +126,18 @@ namespace evverel
 
                 // The && binds tighter than the ||, so a plan note always opens by id. Other notes
                 // open by id only when the action cell reads "新建" and the id is present.
-                if (LAZwHsOLn52.Rows[e.RowIndex].Cells[lHIwmGlMjjl.Name].Value != null
+                if (LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayAction.Name].Value != null
 
-                            && LAZwHsOLn52.Rows[e.RowIndex].Cells[lHIwmGlMjjl.Name].Value.ToString() == "新建" &&
+                            && LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayAction.Name].Value.ToString() == "新建" &&
 
-                            LAZwHsOLn52.Rows[e.RowIndex].Cells[QrLwmumi8Dt.Name].Value != null ||
+                            LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayNoteId.Name].Value != null ||
 
                             (int)_NoteType == (int)NoteType.PlanConsignmentNote)
 
   {
     // The id cell must be non-null on this path, because a plan note reaches it without the id
     // check.
-    var form = new ConsignmentNoteForm(LAZwHsOLn52.Rows[e.RowIndex].Cells[QrLwmumi8Dt.Name].Value.ToString());
+    var form = new ConsignmentNoteForm(LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayNoteId.Name].Value.ToString());
 
         this.RequestShowPopupForm(form, true);
    // RequestShowPopupForm is called as modal, so the form can be disposed as soon as it returns.
@@ -172,35 +172,35 @@ namespace evverel
             {
                 // Row numbers start at 1 and follow the current display order, and they are
                 // rewritten on every rebind.
-                dr.Cells[zuXwHSlYdjq.Name].Value = (dr.Index + 1);
+                dr.Cells[colTodayRowNo.Name].Value = (dr.Index + 1);
    // The total starts at zero, so a row with neither fee shows 0 rather than empty.
    decimal? allfee = 0;
-                dr.Cells[iBuwmBooVYR.Name].Value = SetControlStyle.ConvertToDecimal("预计保险费", this.Name, dr.Cells[iBuwmBooVYR.Name].Value, 0);
+                dr.Cells[colTodaySpotPay.Name].Value = SetControlStyle.ConvertToDecimal("预计保险费", this.Name, dr.Cells[colTodaySpotPay.Name].Value, 0);
 
 
                 #region 费用计算
 
-                if (dr.Cells[k48wmI8b8CJ.Name].Value != null)
+                if (dr.Cells[colTodayIntermediaryFeePaid.Name].Value != null)
     {
     // The planned and actual fees are added into one total. A null cell is skipped, which leaves
     // the total unchanged.
-    allfee = SetControlStyle.CalculateToDecimal(SetControlStyle.ConvertToDecimal("计划费用", this.Name, dr.Cells[k48wmI8b8CJ.Name].Value), allfee);
+    allfee = SetControlStyle.CalculateToDecimal(SetControlStyle.ConvertToDecimal("计划费用", this.Name, dr.Cells[colTodayIntermediaryFeePaid.Name].Value), allfee);
                 }
-                if (dr.Cells[sV9wm8s9voA.Name].Value != null)
+                if (dr.Cells[colTodayAdvanceGoodsPayment.Name].Value != null)
                 {
-                    allfee = SetControlStyle.CalculateToDecimal(SetControlStyle.ConvertToDecimal("实际费用", this.Name, dr.Cells[sV9wm8s9voA.Name].Value), allfee);
+                    allfee = SetControlStyle.CalculateToDecimal(SetControlStyle.ConvertToDecimal("实际费用", this.Name, dr.Cells[colTodayAdvanceGoodsPayment.Name].Value), allfee);
                 }
-                dr.Cells[yTEwmDoEPJy.Name].Value = allfee;
+                dr.Cells[colTodayTotalAdvance.Name].Value = allfee;
 
 
                 #endregion
 
-                if (dr.Cells[ahZwmyP9cbt.Name].Value != null)
+                if (dr.Cells[colTodayCombineTransport.Name].Value != null)
                 {
-                    dr.Cells[jbdwHxVG9lN.Name].Value = Resources.ico_combineTransport;
+                    dr.Cells[colTodayCombineIcon.Name].Value = Resources.ico_combineTransport;
                 }
         //标识图片
-                if (dr.Cells[R9xwmvl9FDF.Name].Value != null)
+                if (dr.Cells[colTodayLabelFlags.Name].Value != null)
                 {
                     //颜色状态
                     string[] LabelSign = new string[5];
@@ -209,146 +209,146 @@ namespace evverel
              // The label column value must hold at least five characters; each of the first five
              // is read as a flag, and only "1" switches that label on. For example, "10100" turns
              // on the first and third labels.
-             LabelSign[i] = dr.Cells[R9xwmvl9FDF.Name].Value.ToString().Substring(i, 1);
+             LabelSign[i] = dr.Cells[colTodayLabelFlags.Name].Value.ToString().Substring(i, 1);
                     }
-                    ((DataGridViewImageCell)dr.Cells[UeEwm5UZPos.Name]).Value =
+                    ((DataGridViewImageCell)dr.Cells[colTodayLabelImage.Name]).Value =
                     DrawManager.GetLabelSet(LabelSign[0] == "1", LabelSign[1] == "1", LabelSign[2] == "1", LabelSign[3] == "1", LabelSign[4] == "1", 0);
                 }
 
                 // A row with no view text gets "查看", so that column always has a link target.
-                if (dr.Cells[sJxwH0CoxXu.Name].Value == null)
+                if (dr.Cells[colTodayView.Name].Value == null)
                 {
-                    dr.Cells[sJxwH0CoxXu.Name].Value = "查看";
+                    dr.Cells[colTodayView.Name].Value = "查看";
                 }
-    if (qaxwmXNKlkT == EnumFunctionUIType.IndexView)
+    if (m_LayoutType == EnumFunctionUIType.IndexView)
                 {
                     //超链接状态
                     if ((int)_NoteType == (int)NoteType.PlanConsignmentNote)
                     {
      // In plan view the state cell must be non-null here, because ToString is called on it without
      // a check. The plan state is compared as its plain integer text, with no padding.
-     if (dr.Cells[HDWwm2m5nvL.Name].Value.ToString() == ((int)PlanConsignmentState.AlreadyCreated).ToString())
+     if (dr.Cells[colTodayPlanState.Name].Value.ToString() == ((int)PlanConsignmentState.AlreadyCreated).ToString())
                         {//没审核时
                             DataGridViewTextBoxCell dgvtbcell = new DataGridViewTextBoxCell();
                             dgvtbcell.Value = "新建";
                             // The whole cell is swapped for a text cell, so the action shows as
                             // plain text and the click handler's link-type check ignores it.
-                            dr.Cells[lHIwmGlMjjl.Name] = dgvtbcell;
+                            dr.Cells[colTodayAction.Name] = dgvtbcell;
                             DataGridViewTextBoxCell dgvtbcell1 = new DataGridViewTextBoxCell();
                             dgvtbcell1.Value = "";
 
                             // The checkbox is swapped for an empty text cell, so the row cannot be
                             // selected in this state.
-                            dr.Cells[vTvwmdwyp3q.Name] = dgvtbcell1;
+                            dr.Cells[colTodaySelect.Name] = dgvtbcell1;
 
                         }//已审核
-                     else if (dr.Cells[HDWwm2m5nvL.Name].Value.ToString() == ((int)PlanConsignmentState.AuditBefore).ToString() ||
-                            dr.Cells[HDWwm2m5nvL.Name].Value.ToString() == ((int)PlanConsignmentState.AuditBeforeModify).ToString() ||
-         dr.Cells[HDWwm2m5nvL.Name].Value.ToString() == ((int)PlanConsignmentState.AuditLater).ToString() ||
-                             dr.Cells[HDWwm2m5nvL.Name].Value.ToString() == ((int)PlanConsignmentState.AuditLaterModify).ToString())
+                     else if (dr.Cells[colTodayPlanState.Name].Value.ToString() == ((int)PlanConsignmentState.AuditBefore).ToString() ||
+                            dr.Cells[colTodayPlanState.Name].Value.ToString() == ((int)PlanConsignmentState.AuditBeforeModify).ToString() ||
+         dr.Cells[colTodayPlanState.Name].Value.ToString() == ((int)PlanConsignmentState.AuditLater).ToString() ||
+                             dr.Cells[colTodayPlanState.Name].Value.ToString() == ((int)PlanConsignmentState.AuditLaterModify).ToString())
                         {
     DataGridViewLinkCell dgvtbcell = new DataGridViewLinkCell();
                             dgvtbcell.Value = "作废";
-                            dr.Cells[lHIwmGlMjjl.Name] = dgvtbcell;
+                            dr.Cells[colTodayAction.Name] = dgvtbcell;
                             DataGridViewTextBoxCell dgvtbcell1 = new DataGridViewTextBoxCell();
                             dgvtbcell1.Value = "";
 
-                            dr.Cells[vTvwmdwyp3q.Name] = dgvtbcell1;
+                            dr.Cells[colTodaySelect.Name] = dgvtbcell1;
 
 
                         }//客户已作废
-                     else if (dr.Cells[HDWwm2m5nvL.Name].Value.ToString() == ((int)PlanConsignmentState.CustomerOut).ToString())
+                     else if (dr.Cells[colTodayPlanState.Name].Value.ToString() == ((int)PlanConsignmentState.CustomerOut).ToString())
                         {
                             DataGridViewTextBoxCell dgvtbcell = new DataGridViewTextBoxCell();
                             dgvtbcell.Value = "客户已作废";
-                            dr.Cells[lHIwmGlMjjl.Name] = dgvtbcell;
+                            dr.Cells[colTodayAction.Name] = dgvtbcell;
                             DataGridViewTextBoxCell dgvtbcell1 = new DataGridViewTextBoxCell();
                             dgvtbcell1.Value = "";
-                            dr.Cells[vTvwmdwyp3q.Name] = dgvtbcell1;
+                            dr.Cells[colTodaySelect.Name] = dgvtbcell1;
                         }//计划单状态（自动审核完成）
-                     else if (dr.Cells[HDWwm2m5nvL.Name].Value.ToString() == ((int)PlanConsignmentState.AutomaticReviewIsComplete).ToString() && dr.Cells[R9xwmvl9FDF.Name].Value != null)
+                     else if (dr.Cells[colTodayPlanState.Name].Value.ToString() == ((int)PlanConsignmentState.AutomaticReviewIsComplete).ToString() && dr.Cells[colTodayLabelFlags.Name].Value != null)
                         {
                             // An auto-reviewed plan gets "新建" only when the first label flag is
                             // "1". Otherwise the action cell keeps its bound value.
-                            if (dr.Cells[R9xwmvl9FDF.Name].Value.ToString().Substring(0, 1) == "1")
+                            if (dr.Cells[colTodayLabelFlags.Name].Value.ToString().Substring(0, 1) == "1")
                             {
-                                dr.Cells[lHIwmGlMjjl.Name].Value = "新建";
+                                dr.Cells[colTodayAction.Name].Value = "新建";
                             }
                             DataGridViewLinkCell dgvlcell = new DataGridViewLinkCell();
                            
 
                             // The second column becomes an orange-red link here. This is the cell
                             // type the click handler tests before opening the note.
-                            dgvlcell.Value = dr.Cells[LLdwmcjsbDB.Name].Value;
+                            dgvlcell.Value = dr.Cells[colTodayNoteNumber.Name].Value;
                             dgvlcell.LinkBehavior = LinkBehavior.NeverUnderline;
                             dgvlcell.ActiveLinkColor = dgvlcell.LinkColor = dgvlcell.VisitedLinkColor = Color.OrangeRed;
-                            dr.Cells[LLdwmcjsbDB.Name] = dgvlcell;
+                            dr.Cells[colTodayNoteNumber.Name] = dgvlcell;
                         }
                     }//超链接状态
-    else if (dr.Cells[LcpwmUiIKoh.Name].Value.ToString() == ((int)ConsignmentState.PaidFee).ToString("d32"))
+    else if (dr.Cells[colTodayState.Name].Value.ToString() == ((int)ConsignmentState.PaidFee).ToString("d32"))
                     {
                         //已买单
                         DataGridViewTextBoxCell dgvtbcell = new DataGridViewTextBoxCell();
                         dgvtbcell.Value = "查看";
-                        dr.Cells[lHIwmGlMjjl.Name] = dgvtbcell;
+                        dr.Cells[colTodayAction.Name] = dgvtbcell;
 
                         DataGridViewTextBoxCell dgvtbcell1 = new DataGridViewTextBoxCell();
                         dgvtbcell1.Value = "";
 
-                        dr.Cells[vTvwmdwyp3q.Name] = dgvtbcell1;
+                        dr.Cells[colTodaySelect.Name] = dgvtbcell1;
 
                     }
-                else if (dr.Cells[LcpwmUiIKoh.Name].Value.ToString() == (((int)ConsignmentState.ReceivedFee).ToString("d32")) ||
-                            dr.Cells[LcpwmUiIKoh.Name].Value.ToString() == (((int)ConsignmentState.ReceivedModify).ToString("d32")) ||
-     dr.Cells[LcpwmUiIKoh.Name].Value.ToString() == (((int)ConsignmentState.ReceivedFeeing).ToString("d32")) ||
-     dr.Cells[LcpwmUiIKoh.Name].Value.ToString() == (((int)ConsignmentState.InTransportModify).ToString("d32")) ||
-                            dr.Cells[LcpwmUiIKoh.Name].Value.ToString() == (((int)ConsignmentState.InTransport).ToString("d32")) ||
-     dr.Cells[LcpwmUiIKoh.Name].Value.ToString() == (((int)ConsignmentState.OwnTrans).ToString("d32")) ||
-                            dr.Cells[LcpwmUiIKoh.Name].Value.ToString() == (((int)ConsignmentState.ReceivedWaybill).ToString("d32")) ||
-                            dr.Cells[LcpwmUiIKoh.Name].Value.ToString() == (((int)ConsignmentState.UnpaiedFee).ToString("d32")) ||
-                            dr.Cells[LcpwmUiIKoh.Name].Value.ToString() == (((int)ConsignmentState.UnpaiedWaybill).ToString("d32")))
+                else if (dr.Cells[colTodayState.Name].Value.ToString() == (((int)ConsignmentState.ReceivedFee).ToString("d32")) ||
+                            dr.Cells[colTodayState.Name].Value.ToString() == (((int)ConsignmentState.ReceivedModify).ToString("d32")) ||
+     dr.Cells[colTodayState.Name].Value.ToString() == (((int)ConsignmentState.ReceivedFeeing).ToString("d32")) ||
+     dr.Cells[colTodayState.Name].Value.ToString() == (((int)ConsignmentState.InTransportModify).ToString("d32")) ||
+                            dr.Cells[colTodayState.Name].Value.ToString() == (((int)ConsignmentState.InTransport).ToString("d32")) ||
+     dr.Cells[colTodayState.Name].Value.ToString() == (((int)ConsignmentState.OwnTrans).ToString("d32")) ||
+                            dr.Cells[colTodayState.Name].Value.ToString() == (((int)ConsignmentState.ReceivedWaybill).ToString("d32")) ||
+                            dr.Cells[colTodayState.Name].Value.ToString() == (((int)ConsignmentState.UnpaiedFee).ToString("d32")) ||
+                            dr.Cells[colTodayState.Name].Value.ToString() == (((int)ConsignmentState.UnpaiedWaybill).ToString("d32")))
                     {
                         DataGridViewTextBoxCell dgvtbcell = new DataGridViewTextBoxCell();
                         dgvtbcell.Value = "取消";
-                        dr.Cells[lHIwmGlMjjl.Name] = dgvtbcell;
+                        dr.Cells[colTodayAction.Name] = dgvtbcell;
 
                         DataGridViewTextBoxCell dgvtbcell2 = new DataGridViewTextBoxCell();
                         dgvtbcell2.Value = "";
 
-                        dr.Cells[vTvwmdwyp3q.Name] = dgvtbcell2;
+                        dr.Cells[colTodaySelect.Name] = dgvtbcell2;
 
                     }
-                    else if (dr.Cells[LcpwmUiIKoh.Name].Value.ToString() == (((int)ConsignmentState.InTransportInterrupted).ToString("d32")) ||
-                            dr.Cells[LcpwmUiIKoh.Name].Value.ToString() == (((int)ConsignmentState.UnpaiedInterrupt).ToString("d32")))//（配货终止 | 等待收费多少天运输已终止）
+                    else if (dr.Cells[colTodayState.Name].Value.ToString() == (((int)ConsignmentState.InTransportInterrupted).ToString("d32")) ||
+                            dr.Cells[colTodayState.Name].Value.ToString() == (((int)ConsignmentState.UnpaiedInterrupt).ToString("d32")))//（配货终止 | 等待收费多少天运输已终止）
                     {
                         DataGridViewTextBoxCell dgvtbcell = new DataGridViewTextBoxCell();
                         dgvtbcell.Value = "查看";
-                        dr.Cells[lHIwmGlMjjl.Name] = dgvtbcell;
+                        dr.Cells[colTodayAction.Name] = dgvtbcell;
 
                         DataGridViewTextBoxCell dgvtbcell1 = new DataGridViewTextBoxCell();
 
                                dgvtbcell1.Value = "";
 
-                        dr.Cells[vTvwmdwyp3q.Name] = dgvtbcell1;
+                        dr.Cells[colTodaySelect.Name] = dgvtbcell1;
                         // Each interrupted row takes its termination fee, the other fee plus the
                         // pickup fee, from the matching entry in the list. For example, 30 and 20
                         // give 50. A missing fee counts as 0, and if several entries match, the
                         // last one wins.
-                        foreach (var obj in JrAwmqMn31G)
+                        foreach (var obj in m_ShownNotes)
                         {
-            if (obj.ConsignmentNoteId == string.Format("{0}", dr.Cells[QrLwmumi8Dt.Name].Value))
+            if (obj.ConsignmentNoteId == string.Format("{0}", dr.Cells[colTodayNoteId.Name].Value))
                             {
                                 decimal? fee = SetControlStyle.ConvertToDecimal("货款终止后其他费用", this.Name, obj.TerminationOtherFee, 0) + SetControlStyle.ConvertToDecimal("货款终止后提货费", this.Name, obj.TerminationPickUpFee, 0);
-                                dr.Cells[iDewmsEQo2j.Name].Value = fee;
+                                dr.Cells[colTodayFreightFee.Name].Value = fee;
                             }
 
                         }
                     }
-                        else if (dr.Cells[LcpwmUiIKoh.Name].Value.ToString() == ((int)ConsignmentState.PlanConsignment).ToString("d32")
-                                 && dr.Cells[R9xwmvl9FDF.Name].Value != null && dr.Cells[R9xwmvl9FDF.Name].Value.ToString().Substring(0, 1) == "1")
+                        else if (dr.Cells[colTodayState.Name].Value.ToString() == ((int)ConsignmentState.PlanConsignment).ToString("d32")
+                                 && dr.Cells[colTodayLabelFlags.Name].Value != null && dr.Cells[colTodayLabelFlags.Name].Value.ToString().Substring(0, 1) == "1")
                         {
 
-                            dr.Cells[lHIwmGlMjjl.Name].Value = "已审核";
+                            dr.Cells[colTodayAction.Name].Value = "已审核";
                         }
                 }
             }
@@ -361,9 +361,9 @@ namespace evverel
         {
             // The tooltip is created lazily on first hover, so it may not exist yet when the mouse
             // is pressed.
-            if (q5YwmRUiyj0 != null)
+            if (m_AddressToolTip != null)
             {
-                q5YwmRUiyj0.Close();
+                m_AddressToolTip.Close();
             }
         }
 
@@ -374,28 +374,28 @@ namespace evverel
         {
             if (e.RowIndex != -1 && e.ColumnIndex != -1)
      {
-                if (e.ColumnIndex == oubwHlL1y6P.Index)//行
+                if (e.ColumnIndex == colHistoryConsigneeName.Index)//行
                 {
                     Rectangle r = kSAw74BTjsi.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
                     Point p = r.Location;
                r.Location = new Point(p.X, r.Location.Y);
     // One tooltip instance is created on first use and reused for every later hover.
-    if (q5YwmRUiyj0 == null)
+    if (m_AddressToolTip == null)
                     {
-                        q5YwmRUiyj0 = new XToolTip();
-                        q5YwmRUiyj0.AutoSize = true;
-   q5YwmRUiyj0.MaximumSize = new Size(155, 500);
-                        q5YwmRUiyj0.MinimumSize = new Size(155, 24);
-                        q5YwmRUiyj0.TopLevel = true;
-         q5YwmRUiyj0.BorderColor = Color.Silver;
-                        q5YwmRUiyj0.AutoClose = false;
-                        q5YwmRUiyj0.ForeColor = Color.Black;
+                        m_AddressToolTip = new XToolTip();
+                        m_AddressToolTip.AutoSize = true;
+   m_AddressToolTip.MaximumSize = new Size(155, 500);
+                        m_AddressToolTip.MinimumSize = new Size(155, 24);
+                        m_AddressToolTip.TopLevel = true;
+         m_AddressToolTip.BorderColor = Color.Silver;
+                        m_AddressToolTip.AutoClose = false;
+                        m_AddressToolTip.ForeColor = Color.Black;
                     }
-                    q5YwmRUiyj0.Direction = XToolTip.DisPalyDirection.Up;
-                    q5YwmRUiyj0.Text = string.Format("{0}", kSAw74BTjsi.Rows[e.RowIndex].Cells[Sg1wHPKSFcr.Name].Value);
+                    m_AddressToolTip.Direction = XToolTip.DisPalyDirection.Up;
+                    m_AddressToolTip.Text = string.Format("{0}", kSAw74BTjsi.Rows[e.RowIndex].Cells[colHistoryContactAddress.Name].Value);
                     // The hint is anchored 10 pixels in from the cell's right edge and opens
                     // upward and to the left.
-                    q5YwmRUiyj0.Show(kSAw74BTjsi, new Point(r.Right - 10, r.Top), ToolStripDropDownDirection.AboveLeft);
+                    m_AddressToolTip.Show(kSAw74BTjsi, new Point(r.Right - 10, r.Top), ToolStripDropDownDirection.AboveLeft);
                 }
    }
         }
@@ -451,7 +451,7 @@ namespace evverel
                 // remembered choice, not the refresh.
                 RefreshData(false);
 
-                if (qaxwmXNKlkT == EnumFunctionUIType.IndexView)
+                if (m_LayoutType == EnumFunctionUIType.IndexView)
                 {
                     string index_noteType_key_name = "IndexView.ConsignmentNotes.NoteType";
                     // With no note type chosen, an empty value is saved.

@@ -77,65 +77,65 @@ namespace evverel
             }
             // These total labels are made visible on every call, even when there were no
             // qualifying notes.
-            r8ZwHXNXyDo.Visible = B3cwHealSZJ.Visible = dw1wHkmFVqq.Visible = ajKwHqSiEl8.Visible = ovkwHRLxRyP.Visible = true;
+            lblTodayRowCount.Visible = lblTodayTotalQuantity.Visible = lblTodayTotalVolume.Visible = lblTodayTotalWeight.Visible = lblTodayTotalFreightFee.Visible = true;
             // The last two totals are hidden for plan consignment notes and shown for every other
             // note type.
             if (_NoteType != NoteType.PlanConsignmentNote)
             {
-                HiCwHQawFAb.Visible = rd4wHooEVNR.Visible = true;
+                lblTodayTotalSpotPay.Visible = lblTodayTotalAdvance.Visible = true;
             }
             else
             {
-                HiCwHQawFAb.Visible = rd4wHooEVNR.Visible = false;
+                lblTodayTotalSpotPay.Visible = lblTodayTotalAdvance.Visible = false;
             }
 
             // The List layout and the other layout each have their own grid and their own set of
             // total labels; each branch must only touch its own set.
-            if (qaxwmXNKlkT == EnumFunctionUIType.List)
+            if (m_LayoutType == EnumFunctionUIType.List)
             {
                 // The row count is the number of notes that passed the state filter, not the
                 // number of rows in the grid.
-                r8ZwHXNXyDo.Text = string.Format(ResCommonInfo.UCConsignmentNotes_CountQtyData_De, rows);
+                lblTodayRowCount.Text = string.Format(ResCommonInfo.UCConsignmentNotes_CountQtyData_De, rows);
                 // Each label is positioned under its column before its text is set, so it lines up
                 // with the current column width and scroll position.
-                SetLabelTotalLocation(B3cwHealSZJ, QgGwmFhUtUq);
-                B3cwHealSZJ.Text = qty.ToString();
+                SetLabelTotalLocation(lblTodayTotalQuantity, colTodayQuantity);
+                lblTodayTotalQuantity.Text = qty.ToString();
 
-                SetLabelTotalLocation(ajKwHqSiEl8, lgTwmTqLxDL);
-                ajKwHqSiEl8.Text = weight.ToString();
+                SetLabelTotalLocation(lblTodayTotalWeight, colTodayWeight);
+                lblTodayTotalWeight.Text = weight.ToString();
 
-                SetLabelTotalLocation(dw1wHkmFVqq, dlRwm92Dc4R);
-                dw1wHkmFVqq.Text = volume.ToString();
+                SetLabelTotalLocation(lblTodayTotalVolume, colTodayVolume);
+                lblTodayTotalVolume.Text = volume.ToString();
 
-                SetLabelTotalLocation(ovkwHRLxRyP, iDewmsEQo2j);
-                ovkwHRLxRyP.Text = FreightFee.ToString();
+                SetLabelTotalLocation(lblTodayTotalFreightFee, colTodayFreightFee);
+                lblTodayTotalFreightFee.Text = FreightFee.ToString();
 
-                SetLabelTotalLocation(HiCwHQawFAb, iBuwmBooVYR);
-                HiCwHQawFAb.Text = takeDelivery.ToString();
+                SetLabelTotalLocation(lblTodayTotalSpotPay, colTodaySpotPay);
+                lblTodayTotalSpotPay.Text = takeDelivery.ToString();
 
-                SetLabelTotalLocation(rd4wHooEVNR, yTEwmDoEPJy);
-                rd4wHooEVNR.Text = totalPayment.ToString();
+                SetLabelTotalLocation(lblTodayTotalAdvance, colTodayTotalAdvance);
+                lblTodayTotalAdvance.Text = totalPayment.ToString();
             }
             else
             {//Carload的也用的是这个样式。
                 D6dw70QVbb0.Text = string.Format(ResCommonInfo.UCConsignmentNotes_CountQtyData_De, rows);
-                SetLabelTotalLocation(E6Yw7zqnUT2, CXkwHgwl5sf);
+                SetLabelTotalLocation(E6Yw7zqnUT2, colHistoryQuantity);
                 E6Yw7zqnUT2.Text = qty.ToString();
 
-                SetLabelTotalLocation(q4rwHt2mRvD, TxywHV8saVC);
-                q4rwHt2mRvD.Text = weight.ToString();
+                SetLabelTotalLocation(lblHistoryTotalWeight, colHistoryWeight);
+                lblHistoryTotalWeight.Text = weight.ToString();
 
-                SetLabelTotalLocation(ke6wHwcmGLZ, C2iwHAtauGc);
-                ke6wHwcmGLZ.Text = volume.ToString();
+                SetLabelTotalLocation(lblHistoryTotalVolume, colHistoryVolume);
+                lblHistoryTotalVolume.Text = volume.ToString();
 
-                SetLabelTotalLocation(BEVwHcLYqBW, v6ywHrahrUI);
-                BEVwHcLYqBW.Text = FreightFee.ToString();
+                SetLabelTotalLocation(lblHistoryTotalFreightFee, colHistoryFreightFee);
+                lblHistoryTotalFreightFee.Text = FreightFee.ToString();
 
-                SetLabelTotalLocation(ikpwHK5PIVy, hvLwHNDiwRp);
-                ikpwHK5PIVy.Text = takeDelivery.ToString();
+                SetLabelTotalLocation(lblHistoryTotalSpotPay, colHistorySpotPay);
+                lblHistoryTotalSpotPay.Text = takeDelivery.ToString();
 
-                SetLabelTotalLocation(PVbwHFie8rD, RstwHpZBG9L);
-                PVbwHFie8rD.Text = totalPayment.ToString();
+                SetLabelTotalLocation(lblHistoryTotalAdvance, colHistoryTotalAdvance);
+                lblHistoryTotalAdvance.Text = totalPayment.ToString();
             }
 
             return;
@@ -148,7 +148,7 @@ namespace evverel
         {
             // Labels follow the grid of the active layout; passing a column from the other grid
             // gives a position that doesn't match that column.
-            if (qaxwmXNKlkT == EnumFunctionUIType.List)
+            if (m_LayoutType == EnumFunctionUIType.List)
             {
                 // With cutOverflow false the rectangle covers the whole column even when it is
                 // partly scrolled out of view.
@@ -174,31 +174,31 @@ namespace evverel
             // Every total label sits 23 pixels above the bottom of this control, one row under the
             // grid.
             const int height = 23;
-            Rectangle rect = kSAw74BTjsi.GetColumnDisplayRectangle(CXkwHgwl5sf.Index, false);
+            Rectangle rect = kSAw74BTjsi.GetColumnDisplayRectangle(colHistoryQuantity.Index, false);
             // Height here is the control's own height, so the labels move when the control is
             // resized; call this again after a resize or a column change.
             E6Yw7zqnUT2.Location = new Point(rect.Left, Height - height);
             E6Yw7zqnUT2.Width = rect.Width;
 
-            rect = kSAw74BTjsi.GetColumnDisplayRectangle(TxywHV8saVC.Index, false);
-            q4rwHt2mRvD.Location = new Point(rect.Left, Height - height);
-            q4rwHt2mRvD.Width = rect.Width;
+            rect = kSAw74BTjsi.GetColumnDisplayRectangle(colHistoryWeight.Index, false);
+            lblHistoryTotalWeight.Location = new Point(rect.Left, Height - height);
+            lblHistoryTotalWeight.Width = rect.Width;
 
-            rect = kSAw74BTjsi.GetColumnDisplayRectangle(C2iwHAtauGc.Index, false);
-            ke6wHwcmGLZ.Location = new Point(rect.Left, Height - height);
-            ke6wHwcmGLZ.Width = rect.Width;
+            rect = kSAw74BTjsi.GetColumnDisplayRectangle(colHistoryVolume.Index, false);
+            lblHistoryTotalVolume.Location = new Point(rect.Left, Height - height);
+            lblHistoryTotalVolume.Width = rect.Width;
 
-            rect = kSAw74BTjsi.GetColumnDisplayRectangle(v6ywHrahrUI.Index, false);
-            BEVwHcLYqBW.Location = new Point(rect.Left, Height - height);
-            BEVwHcLYqBW.Width = rect.Width;
+            rect = kSAw74BTjsi.GetColumnDisplayRectangle(colHistoryFreightFee.Index, false);
+            lblHistoryTotalFreightFee.Location = new Point(rect.Left, Height - height);
+            lblHistoryTotalFreightFee.Width = rect.Width;
 
-            rect = kSAw74BTjsi.GetColumnDisplayRectangle(hvLwHNDiwRp.Index, false);
-            ikpwHK5PIVy.Location = new Point(rect.Left, Height - height);
-            ikpwHK5PIVy.Width = rect.Width;
+            rect = kSAw74BTjsi.GetColumnDisplayRectangle(colHistorySpotPay.Index, false);
+            lblHistoryTotalSpotPay.Location = new Point(rect.Left, Height - height);
+            lblHistoryTotalSpotPay.Width = rect.Width;
 
-            rect = kSAw74BTjsi.GetColumnDisplayRectangle(RstwHpZBG9L.Index, false);
-            PVbwHFie8rD.Location = new Point(rect.Left, Height - height);
-            PVbwHFie8rD.Width = rect.Width;
+            rect = kSAw74BTjsi.GetColumnDisplayRectangle(colHistoryTotalAdvance.Index, false);
+            lblHistoryTotalAdvance.Location = new Point(rect.Left, Height - height);
+            lblHistoryTotalAdvance.Width = rect.Width;
         }
 
         /// <summary>
@@ -354,12 +354,12 @@ namespace evverel
             // rows with any other cell type are neither selectable nor part of the page total.
             foreach (DataGridViewRow dr in LAZwHsOLn52.Rows)
             {
-                if (dr.Cells[vTvwmdwyp3q.Name].GetType() == typeof(DataGridViewDisableCheckBoxCell))
+                if (dr.Cells[colTodaySelect.Name].GetType() == typeof(DataGridViewDisableCheckBoxCell))
                 {
                     seCount++;//当页总行数
                     // Convert.ToBoolean turns a null cell value into false, so an untouched
                     // checkbox counts as unselected.
-                    if (Convert.ToBoolean(dr.Cells[vTvwmdwyp3q.Name].Value))
+                    if (Convert.ToBoolean(dr.Cells[colTodaySelect.Name].Value))
                     {
                         rowCount++;
                     }
@@ -368,9 +368,9 @@ namespace evverel
 
             // The batch button is enabled only while at least one row is selected.
             XRawHbBnt2e.Enabled = rowCount > 0;
-            if (LAZwHsOLn52.Columns[vTvwmdwyp3q.Name].HeaderCell is DataGridViewCheckboxHeaderCell)
+            if (LAZwHsOLn52.Columns[colTodaySelect.Name].HeaderCell is DataGridViewCheckboxHeaderCell)
             {
-                (LAZwHsOLn52.Columns[vTvwmdwyp3q.Name].HeaderCell as ee56ControlLib.DataGridViewCheckboxHeaderCell).Checked
+                (LAZwHsOLn52.Columns[colTodaySelect.Name].HeaderCell as ee56ControlLib.DataGridViewCheckboxHeaderCell).Checked
                     = rowCount == seCount && rowCount > 0;
             }
 
@@ -390,18 +390,18 @@ namespace evverel
             switch (_NoteType)
             {
                 case NoteType.PlanConsignmentNote:
-                    oCjwHzu1V2G.Visible = SddwmtZebgQ.Visible = jbdwHxVG9lN.Visible = true;
-                    sJxwH0CoxXu.Visible = aTJwmwm9prq.Visible = iBuwmBooVYR.Visible = yTEwmDoEPJy.Visible = false;
+                    colTodayConsignorName.Visible = colTodayConsigneeName.Visible = colTodayCombineIcon.Visible = true;
+                    colTodayView.Visible = colTodayArrivalStation.Visible = colTodaySpotPay.Visible = colTodayTotalAdvance.Visible = false;
                     strHyperlink = ResCoreText.DispatchAndTransferRecord;
                     break;
                 case NoteType.TransportNote:
-                    oCjwHzu1V2G.Visible = SddwmtZebgQ.Visible = false;
-                    sJxwH0CoxXu.Visible = aTJwmwm9prq.Visible = iBuwmBooVYR.Visible = yTEwmDoEPJy.Visible = jbdwHxVG9lN.Visible = true;
+                    colTodayConsignorName.Visible = colTodayConsigneeName.Visible = false;
+                    colTodayView.Visible = colTodayArrivalStation.Visible = colTodaySpotPay.Visible = colTodayTotalAdvance.Visible = colTodayCombineIcon.Visible = true;
                     strHyperlink = ResCoreText.Scheduling;
                     break;
                 case NoteType.OutsoucingNote:
-                    oCjwHzu1V2G.Visible = SddwmtZebgQ.Visible = false;
-                    sJxwH0CoxXu.Visible = aTJwmwm9prq.Visible = iBuwmBooVYR.Visible = yTEwmDoEPJy.Visible = jbdwHxVG9lN.Visible = true;
+                    colTodayConsignorName.Visible = colTodayConsigneeName.Visible = false;
+                    colTodayView.Visible = colTodayArrivalStation.Visible = colTodaySpotPay.Visible = colTodayTotalAdvance.Visible = colTodayCombineIcon.Visible = true;
                     strHyperlink = ResCoreText.Scheduling;
                     break;
                 case NoteType.UnClick:
@@ -489,7 +489,7 @@ namespace evverel
                 // other rows are left as they are.
                 if (e.CheckedState)
                 {
-                    if (dr.Cells[vTvwmdwyp3q.Name].GetType() == typeof(DataGridViewDisableCheckBoxCell))
+                    if (dr.Cells[colTodaySelect.Name].GetType() == typeof(DataGridViewDisableCheckBoxCell))
                     {
                         dr.Cells["ckbSelected"].Value = true;
                         rowCount++;
@@ -499,7 +499,7 @@ namespace evverel
                 {
                     // Unchecking clears the same rows; rowCount stays zero on this path, so the
                     // batch button is disabled.
-                    if (dr.Cells[vTvwmdwyp3q.Name].GetType() == typeof(DataGridViewDisableCheckBoxCell))
+                    if (dr.Cells[colTodaySelect.Name].GetType() == typeof(DataGridViewDisableCheckBoxCell))
                     {
                         dr.Cells["ckbSelected"].Value = false;
                     }
