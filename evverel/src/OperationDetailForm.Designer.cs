@@ -18,21 +18,21 @@ namespace evverel
         private Panel plen_Name;
         private Panel Panel;
         private Label lbl_BillTypeName, lbl_Name, lbl_Vehicle, lbl_Date, lbl_BelongStationName, lbl_ReceivableAccounts,
-            lbl_BelongStationReceivables, lbl_BelongStationReceivablesFee, lbl_Freight, lbl_OtherCost, lbl_Report, YM18YEe9Dy;
-        /// <summary>装货、外协单的运单表（gv_Body 与 Q4s8a4rBbM 是同一个表）</summary>
-        private MergerDataGridView gv_Body, Q4s8a4rBbM;
-        /// <summary>提送货单的运单表（gv_Head 与 Hxt8PDhDQN 是同一个表）</summary>
-        private MergerDataGridView gv_Head, Hxt8PDhDQN;
+            lbl_BelongStationReceivables, lbl_BelongStationReceivablesFee, lbl_Freight, lbl_OtherCost, lbl_Report, lbl_RowCount;
+        /// <summary>装货、外协单的运单表（gv_Body 与 mdgvLoadingNotes 是同一个表）</summary>
+        private MergerDataGridView gv_Body, mdgvLoadingNotes;
+        /// <summary>提送货单的运单表（gv_Head 与 mdgvPickUpNotes 是同一个表）</summary>
+        private MergerDataGridView gv_Head, mdgvPickUpNotes;
         private VScrollBar gv_Body_Scroll, gv_head_Scroll;
         private HScrollBar hScroll;
-        private DataGridViewLinkColumn BeHyLLNBg0, Qkpy8jlqfK;
+        private DataGridViewLinkColumn BeHyLLNBg0, colHeadNoteNumberLink;
         private DataGridViewImageColumn MfpXLHyYkb;
-        private DataGridViewTextBoxColumn od8XgbmgIX, f9DXV5DAy1, J1yXhOE55v, gsoy6QN3eu, KRjX1XyYon, GX7XY9WNdA, GvuyhSlUsM, VXZX6milrb, QlhygBKZIA,
-            vJtXjhcQQd, TgDXkWEaLI, VxAXCkBc8w, WcKXbiTPgE, ApGXn9cpX3, opeX58BIUO, ITUXG2hYXx, EphXdC6hBr, jYoXDVZD5h,
-            EHSyEbniIe, aUuyPmpN0J, xkuylN0Tki, XwCXo2bAsT, htvyMr69V8, WXXySJc3Ia, Jv6yxBF8ji, dbjy0oBkS2, FoLyz1cbQU, CywXtWNKPc, l12Xw2Ua8T,
-            HtYXcxbQf9, DJ1XKKdXVC, WcZXFbPSnD, dApXTxdQCL, F4QX9Tq00p, elvXsWSNaM, BIXXB5rSJd, PSrXUkiCmj, zHiX2FrPcm, qHRXv9N8pB, YLFXu5wKjM,
-            rghXIT1CFV, KDpX8kGdLN, TfGXybLrwH,
-            Shipping_type_code, Shipping_type_name, kn4yuR6CHZ, Qq0yodIPVr, cILybZYZ2t, o6gye4TOOq, MDdyqqFIZl,
+        private DataGridViewTextBoxColumn colConsignmentNoteNumber, colSplitNumber, colBusinessType, colBusinessTypeText, colStatisticsTime, colConsignmentState, GvuyhSlUsM, colGoodsDeliveryWay, colDeliveryWayText,
+            colReceiptConfirmType, colReceiptConfirmText, colReceiptTime, colDeliveryTime, colLogisticsLabel, opeX58BIUO, colOtherExpenses, colOtherCharges1, jYoXDVZD5h,
+            colTotalQuantity, colTotalWeight, colTotalVolume, colReceiptQuantity, colBasicFreightFee, colPickUpFee, colDeliveryFee, colOtherFee, colTotalPayment, colSpotPay, colGetReceiptPay,
+            colMonthlyStatement, colPickUpPay, colDebtPay, colCollectionGoodsPayment, colIntermediaryFee, colServiceCharge, colTotalFreightInsurance, colTotalValueInsuredTransport, colTotalDeclaredValue, colInvoiceAmount, colArrivalPickUpPay,
+            colArrivalCollectionGoodsPayment, colSpotPayCheck, colPickUpPayCheck,
+            Shipping_type_code, Shipping_type_name, colHeadInputTime, colHeadInputTimeValue, colHeadTotalQuantity, colHeadTotalWeight, colHeadTotalVolume,
             BiFyYpJEs0, mA2yCHY1p9, hFayjI2ZL7, iWyynNVkIP, MVWy1DH4fV, YDgyVU73M3, UiIyAlcjD4, HKKyrFROvQ, LYVyNwHdAU, Ft6ypJjYiS, i7Cyay8Acs,
             XgWyZPq5op, wEay7br2WG, dfhyHOcppT, nBDymMMFQt, npuy3og58H, wwcyWbQJ2E, Q4YyfpURFq, w91yiW3VuR, d0xy4rC5QI, utGyONF0qU, WZHXXfFyjn,
             f08XeWwfe7, NuVXqJ4b15, Ty1XRqIUAj, EEwXQGuuLV, GqcXJjpKu5, gqSyI8pYPb, DFbyyHbbEX, Y6vyXBysXR, uXUykDw07T, He7yRSVlLs;
@@ -57,8 +57,8 @@ namespace evverel
             this.cplen_Center = new Panel { Name = "cplen_Center", Dock = DockStyle.Fill };
             this.plen_Name = new Panel { Name = "plen_Name", Location = new System.Drawing.Point(1, 1), Size = new System.Drawing.Size(1000, 52) };
             this.Panel = new Panel { Name = "Panel", Location = new System.Drawing.Point(1, 455), Size = new System.Drawing.Size(1000, 30) };
-            this.gv_Body = this.Q4s8a4rBbM = new MergerDataGridView { Name = "gv_Body", Location = new System.Drawing.Point(1, 54), Size = new System.Drawing.Size(983, 380), AutoGenerateColumns = false, AllowUserToAddRows = false, ReadOnly = true };
-            this.gv_Head = this.Hxt8PDhDQN = new MergerDataGridView { Name = "gv_Head", Location = new System.Drawing.Point(1, 80), Size = new System.Drawing.Size(983, 354), AutoGenerateColumns = false, AllowUserToAddRows = false, ReadOnly = true };
+            this.gv_Body = this.mdgvLoadingNotes = new MergerDataGridView { Name = "gv_Body", Location = new System.Drawing.Point(1, 54), Size = new System.Drawing.Size(983, 380), AutoGenerateColumns = false, AllowUserToAddRows = false, ReadOnly = true };
+            this.gv_Head = this.mdgvPickUpNotes = new MergerDataGridView { Name = "gv_Head", Location = new System.Drawing.Point(1, 80), Size = new System.Drawing.Size(983, 354), AutoGenerateColumns = false, AllowUserToAddRows = false, ReadOnly = true };
             this.gv_Body_Scroll = new VScrollBar { Name = "gv_Body_Scroll", Location = new System.Drawing.Point(984, 79), Size = new System.Drawing.Size(16, 339) };
             this.gv_head_Scroll = new VScrollBar { Name = "gv_head_Scroll", Location = new System.Drawing.Point(984, 105), Size = new System.Drawing.Size(16, 313) };
             this.hScroll = new HScrollBar { Name = "hScroll", Location = new System.Drawing.Point(1, 435), Size = new System.Drawing.Size(983, 16) };
@@ -72,65 +72,65 @@ namespace evverel
             }
             this.plen_Name.Controls.AddRange(headLabels);
             this.lbl_Report = new Label { Name = "lbl_Report", AutoSize = true, Visible = false, Location = new System.Drawing.Point(900, 6), Text = "导出", Cursor = Cursors.Hand };
-            this.YM18YEe9Dy = new Label { Name = "YM18YEe9Dy", AutoSize = true, Location = new System.Drawing.Point(8, 6) };
-            this.Panel.Controls.Add(this.YM18YEe9Dy);
+            this.lbl_RowCount = new Label { Name = "YM18YEe9Dy", AutoSize = true, Location = new System.Drawing.Point(8, 6) };
+            this.Panel.Controls.Add(this.lbl_RowCount);
             this.Panel.Controls.Add(this.lbl_Report);
             this.gv_Body.Columns.AddRange(new DataGridViewColumn[] {
                 this.BeHyLLNBg0 = new DataGridViewLinkColumn { Name = "BeHyLLNBg0", HeaderText = "运单号" },
                 this.GvuyhSlUsM = NewColumn("GvuyhSlUsM", "状态", null),
-                this.gsoy6QN3eu = NewColumn("gsoy6QN3eu", "业务类型", null),
-                this.QlhygBKZIA = NewColumn("QlhygBKZIA", "运输方式", null),
-                this.TgDXkWEaLI = NewColumn("TgDXkWEaLI", "回单确认", null),
+                this.colBusinessTypeText = NewColumn("gsoy6QN3eu", "业务类型", null),
+                this.colDeliveryWayText = NewColumn("QlhygBKZIA", "运输方式", null),
+                this.colReceiptConfirmText = NewColumn("TgDXkWEaLI", "回单确认", null),
                 this.MfpXLHyYkb = new DataGridViewImageColumn { Name = "MfpXLHyYkb", HeaderText = "标签" },
-                this.EHSyEbniIe = NewColumn("EHSyEbniIe", "件数", "TotalQuantity"),
-                this.aUuyPmpN0J = NewColumn("aUuyPmpN0J", "重量", "TotalWeight"),
-                this.xkuylN0Tki = NewColumn("xkuylN0Tki", "体积", "TotalVolume"),
-                this.XwCXo2bAsT = NewColumn("XwCXo2bAsT", "回单份数", "ReceiptQuantity"),
-                this.htvyMr69V8 = NewColumn("htvyMr69V8", "运费", "BasicFreightFee"),
-                this.WXXySJc3Ia = NewColumn("WXXySJc3Ia", "提货费", "PickUpFee"),
-                this.Jv6yxBF8ji = NewColumn("Jv6yxBF8ji", "送货费", "DeliveryFee"),
-                this.dbjy0oBkS2 = NewColumn("dbjy0oBkS2", "其他费", "OtherFee"),
-                this.FoLyz1cbQU = NewColumn("FoLyz1cbQU", "合计", "TotalPayment"),
-                this.CywXtWNKPc = NewColumn("CywXtWNKPc", "现付", "SpotPay"),
-                this.l12Xw2Ua8T = NewColumn("l12Xw2Ua8T", "回单付", "GetReceiptPay"),
-                this.HtYXcxbQf9 = NewColumn("HtYXcxbQf9", "月结", "MonthlyStatement"),
-                this.DJ1XKKdXVC = NewColumn("DJ1XKKdXVC", "提付", "PickUpPay"),
-                this.WcZXFbPSnD = NewColumn("WcZXFbPSnD", "欠付", "DebtPay"),
-                this.dApXTxdQCL = NewColumn("dApXTxdQCL", "代收货款", "CollectionGoodsPayment"),
-                this.F4QX9Tq00p = NewColumn("F4QX9Tq00p", "中介费", "IntermediaryFee"),
-                this.elvXsWSNaM = NewColumn("elvXsWSNaM", "手续费", "ServiceCharge"),
-                this.BIXXB5rSJd = NewColumn("BIXXB5rSJd", "保价费", "TotalFreightInsurance"),
+                this.colTotalQuantity = NewColumn("EHSyEbniIe", "件数", "TotalQuantity"),
+                this.colTotalWeight = NewColumn("aUuyPmpN0J", "重量", "TotalWeight"),
+                this.colTotalVolume = NewColumn("xkuylN0Tki", "体积", "TotalVolume"),
+                this.colReceiptQuantity = NewColumn("XwCXo2bAsT", "回单份数", "ReceiptQuantity"),
+                this.colBasicFreightFee = NewColumn("htvyMr69V8", "运费", "BasicFreightFee"),
+                this.colPickUpFee = NewColumn("WXXySJc3Ia", "提货费", "PickUpFee"),
+                this.colDeliveryFee = NewColumn("Jv6yxBF8ji", "送货费", "DeliveryFee"),
+                this.colOtherFee = NewColumn("dbjy0oBkS2", "其他费", "OtherFee"),
+                this.colTotalPayment = NewColumn("FoLyz1cbQU", "合计", "TotalPayment"),
+                this.colSpotPay = NewColumn("CywXtWNKPc", "现付", "SpotPay"),
+                this.colGetReceiptPay = NewColumn("l12Xw2Ua8T", "回单付", "GetReceiptPay"),
+                this.colMonthlyStatement = NewColumn("HtYXcxbQf9", "月结", "MonthlyStatement"),
+                this.colPickUpPay = NewColumn("DJ1XKKdXVC", "提付", "PickUpPay"),
+                this.colDebtPay = NewColumn("WcZXFbPSnD", "欠付", "DebtPay"),
+                this.colCollectionGoodsPayment = NewColumn("dApXTxdQCL", "代收货款", "CollectionGoodsPayment"),
+                this.colIntermediaryFee = NewColumn("F4QX9Tq00p", "中介费", "IntermediaryFee"),
+                this.colServiceCharge = NewColumn("elvXsWSNaM", "手续费", "ServiceCharge"),
+                this.colTotalFreightInsurance = NewColumn("BIXXB5rSJd", "保价费", "TotalFreightInsurance"),
                 this.opeX58BIUO = NewColumn("opeX58BIUO", "代收服务费", "CollectionServiceFee"),
-                this.ITUXG2hYXx = NewColumn("ITUXG2hYXx", "其他支出", "OtherExpenses"),
-                this.EphXdC6hBr = NewColumn("EphXdC6hBr", "其他收费", "OtherCharges1"),
+                this.colOtherExpenses = NewColumn("ITUXG2hYXx", "其他支出", "OtherExpenses"),
+                this.colOtherCharges1 = NewColumn("EphXdC6hBr", "其他收费", "OtherCharges1"),
                 this.jYoXDVZD5h = NewColumn("jYoXDVZD5h", "服务费合计", null),
-                this.PSrXUkiCmj = NewColumn("PSrXUkiCmj", "保价金额", "TotalValueInsuredTransport"),
-                this.zHiX2FrPcm = NewColumn("zHiX2FrPcm", "声明价值", "TotalDeclaredValue"),
-                this.qHRXv9N8pB = NewColumn("qHRXv9N8pB", "发票金额", "InvoiceAmount"),
-                this.YLFXu5wKjM = NewColumn("YLFXu5wKjM", "到站提付", "ArrivalPickUpPay"),
-                this.rghXIT1CFV = NewColumn("rghXIT1CFV", "到站代收", "ArrivalCollectionGoodsPayment"),
-                this.KDpX8kGdLN = NewColumn("KDpX8kGdLN", "现付核对", "SpotPayCheck"),
-                this.TfGXybLrwH = NewColumn("TfGXybLrwH", "提付核对", "PickUpPayCheck"),
-                this.od8XgbmgIX = NewColumn("od8XgbmgIX", null, "ConsignmentNoteNumber", false),
-                this.f9DXV5DAy1 = NewColumn("f9DXV5DAy1", null, "SplitNumber", false),
-                this.J1yXhOE55v = NewColumn("J1yXhOE55v", null, "BusinessType", false),
-                this.KRjX1XyYon = NewColumn("KRjX1XyYon", null, "StatisticsTime", false),
-                this.GX7XY9WNdA = NewColumn("GX7XY9WNdA", null, "ConsignmentState", false),
-                this.VXZX6milrb = NewColumn("VXZX6milrb", null, "GoodsDeliveryWay", false),
-                this.vJtXjhcQQd = NewColumn("vJtXjhcQQd", null, "ReceiptConfirmType", false),
-                this.VxAXCkBc8w = NewColumn("VxAXCkBc8w", null, "ReceiptTime", false),
-                this.WcKXbiTPgE = NewColumn("WcKXbiTPgE", null, "DeliveryTime", false),
-                this.ApGXn9cpX3 = NewColumn("ApGXn9cpX3", null, "LogisticsLabel", false) });
+                this.colTotalValueInsuredTransport = NewColumn("PSrXUkiCmj", "保价金额", "TotalValueInsuredTransport"),
+                this.colTotalDeclaredValue = NewColumn("zHiX2FrPcm", "声明价值", "TotalDeclaredValue"),
+                this.colInvoiceAmount = NewColumn("qHRXv9N8pB", "发票金额", "InvoiceAmount"),
+                this.colArrivalPickUpPay = NewColumn("YLFXu5wKjM", "到站提付", "ArrivalPickUpPay"),
+                this.colArrivalCollectionGoodsPayment = NewColumn("rghXIT1CFV", "到站代收", "ArrivalCollectionGoodsPayment"),
+                this.colSpotPayCheck = NewColumn("KDpX8kGdLN", "现付核对", "SpotPayCheck"),
+                this.colPickUpPayCheck = NewColumn("TfGXybLrwH", "提付核对", "PickUpPayCheck"),
+                this.colConsignmentNoteNumber = NewColumn("od8XgbmgIX", null, "ConsignmentNoteNumber", false),
+                this.colSplitNumber = NewColumn("f9DXV5DAy1", null, "SplitNumber", false),
+                this.colBusinessType = NewColumn("J1yXhOE55v", null, "BusinessType", false),
+                this.colStatisticsTime = NewColumn("KRjX1XyYon", null, "StatisticsTime", false),
+                this.colConsignmentState = NewColumn("GX7XY9WNdA", null, "ConsignmentState", false),
+                this.colGoodsDeliveryWay = NewColumn("VXZX6milrb", null, "GoodsDeliveryWay", false),
+                this.colReceiptConfirmType = NewColumn("vJtXjhcQQd", null, "ReceiptConfirmType", false),
+                this.colReceiptTime = NewColumn("VxAXCkBc8w", null, "ReceiptTime", false),
+                this.colDeliveryTime = NewColumn("WcKXbiTPgE", null, "DeliveryTime", false),
+                this.colLogisticsLabel = NewColumn("ApGXn9cpX3", null, "LogisticsLabel", false) });
             this.MfpXLHyYkb.DefaultCellStyle.NullValue = null;
             this.gv_Head.Columns.AddRange(new DataGridViewColumn[] {
-                this.Qkpy8jlqfK = new DataGridViewLinkColumn { Name = "Qkpy8jlqfK", HeaderText = "运单号", DataPropertyName = "ConsignmentNoteNumber" },
+                this.colHeadNoteNumberLink = new DataGridViewLinkColumn { Name = "Qkpy8jlqfK", HeaderText = "运单号", DataPropertyName = "ConsignmentNoteNumber" },
                 this.Shipping_type_name = NewColumn("Shipping_type_name", "提/送", null),
-                this.kn4yuR6CHZ = NewColumn("kn4yuR6CHZ", "开单时间", "InputTime"),
-                this.cILybZYZ2t = NewColumn("cILybZYZ2t", "件数", "TotalQuantity"),
-                this.o6gye4TOOq = NewColumn("o6gye4TOOq", "重量", "TotalWeight"),
-                this.MDdyqqFIZl = NewColumn("MDdyqqFIZl", "体积", "TotalVolume"),
+                this.colHeadInputTime = NewColumn("kn4yuR6CHZ", "开单时间", "InputTime"),
+                this.colHeadTotalQuantity = NewColumn("cILybZYZ2t", "件数", "TotalQuantity"),
+                this.colHeadTotalWeight = NewColumn("o6gye4TOOq", "重量", "TotalWeight"),
+                this.colHeadTotalVolume = NewColumn("MDdyqqFIZl", "体积", "TotalVolume"),
                 this.Shipping_type_code = NewColumn("Shipping_type_code", null, "GoodsDeliveryWay", false),
-                this.Qq0yodIPVr = NewColumn("Qq0yodIPVr", null, "InputTime", false) });
+                this.colHeadInputTimeValue = NewColumn("Qq0yodIPVr", null, "InputTime", false) });
             // 另一版本的列（InitDetailGridColumns、InitSumGridColumns 设置其绑定属性），不在表中
             this.BiFyYpJEs0 = NewColumn("BiFyYpJEs0", null, null, false);
             this.mA2yCHY1p9 = NewColumn("mA2yCHY1p9", null, null, false);
@@ -254,10 +254,10 @@ namespace evverel
                     }
                     else if (grid.Rows[i].Cells[columnP.Name].ValueType == typeof(decimal?) || columnP == this.jYoXDVZD5h)
                     {
-                        if (columnP == this.EHSyEbniIe || columnP == this.aUuyPmpN0J
-                            || columnP == this.xkuylN0Tki || columnP == this.XwCXo2bAsT
-                            || columnP == this.cILybZYZ2t || columnP == this.o6gye4TOOq
-                            || columnP == this.MDdyqqFIZl)
+                        if (columnP == this.colTotalQuantity || columnP == this.colTotalWeight
+                            || columnP == this.colTotalVolume || columnP == this.colReceiptQuantity
+                            || columnP == this.colHeadTotalQuantity || columnP == this.colHeadTotalWeight
+                            || columnP == this.colHeadTotalVolume)
                         {
                             xls.CreateCellNumber((decimal?)grid.Rows[i].Cells[columnP.Name].Value);
                         }
@@ -287,13 +287,13 @@ namespace evverel
                     }
                     else if (columnP == MfpXLHyYkb)
                     {
-                        if (grid.Rows[i].Cells[ApGXn9cpX3.Name].Value != null)
+                        if (grid.Rows[i].Cells[colLogisticsLabel.Name].Value != null)
                         {
                             string[] arrStr = new string[5];
 
                             for (int k = 0; k < 5; k++)
                             {
-                                arrStr[k] = grid.Rows[i].Cells[ApGXn9cpX3.Name].Value.ToString().Substring(k, 1);
+                                arrStr[k] = grid.Rows[i].Cells[colLogisticsLabel.Name].Value.ToString().Substring(k, 1);
                             }
                             xls.CreateCellString(string.Format("{0}{1}{2}{3}{4}",
                                 arrStr[0] == "1" ? "√" : "",
@@ -334,77 +334,77 @@ namespace evverel
                 var columnP = listColumn[i];
                 if (i == 0)
                 {
-                    xls.CreateCellString(YM18YEe9Dy.Text, -1, ExcelWriter.EnumStyle.NotStyle, "");
+                    xls.CreateCellString(lbl_RowCount.Text, -1, ExcelWriter.EnumStyle.NotStyle, "");
                 }
                 else
                 {
                     if (sum)
                     {
-                        if (columnP == this.EHSyEbniIe)
+                        if (columnP == this.colTotalQuantity)
                         {
                             xls.CreateCellString(MCj871d3yI.Text, -1, ExcelWriter.EnumStyle.NotStyle, "");
                         }
-                        else if (columnP == this.aUuyPmpN0J)
+                        else if (columnP == this.colTotalWeight)
                         {
                             xls.CreateCellString(zf08HPLVLj.Text, -1, ExcelWriter.EnumStyle.NotStyle, "");
                         }
-                        else if (columnP == this.xkuylN0Tki)
+                        else if (columnP == this.colTotalVolume)
                         {
                             xls.CreateCellString(yYUyUyGxE7.Text, -1, ExcelWriter.EnumStyle.NotStyle, "");
                         }
-                        else if (columnP == this.htvyMr69V8)
+                        else if (columnP == this.colBasicFreightFee)
                         {
                             xls.CreateCellString(kP0yGma7WR.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.WXXySJc3Ia)
+                        else if (columnP == this.colPickUpFee)
                         {
                             xls.CreateCellString(kpdyDR3k5T.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.Jv6yxBF8ji)
+                        else if (columnP == this.colDeliveryFee)
                         {
                             xls.CreateCellString(WTPys4K0uq.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.dbjy0oBkS2)
+                        else if (columnP == this.colOtherFee)
                         {
                             xls.CreateCellString(SsEy2GyN9i.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.FoLyz1cbQU)
+                        else if (columnP == this.colTotalPayment)
                         {
                             xls.CreateCellString(sCSydQ3Vqc.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.CywXtWNKPc)
+                        else if (columnP == this.colSpotPay)
                         {
                             xls.CreateCellString(Jmry5QX8hD.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.l12Xw2Ua8T)
+                        else if (columnP == this.colGetReceiptPay)
                         {
                             xls.CreateCellString(sX7yB41KCt.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.HtYXcxbQf9)
+                        else if (columnP == this.colMonthlyStatement)
                         {
                             xls.CreateCellString(QmZy9NEySf.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.DJ1XKKdXVC)
+                        else if (columnP == this.colPickUpPay)
                         {
                             xls.CreateCellString(dMwyTAg7r6.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.WcZXFbPSnD)
+                        else if (columnP == this.colDebtPay)
                         {
                             xls.CreateCellString(Fd6yFGe1sC.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.dApXTxdQCL)
+                        else if (columnP == this.colCollectionGoodsPayment)
                         {
                             xls.CreateCellString(eIjyKpdsys.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.F4QX9Tq00p)
+                        else if (columnP == this.colIntermediaryFee)
                         {
                             xls.CreateCellString(iTtywZPxKm.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.elvXsWSNaM)
+                        else if (columnP == this.colServiceCharge)
                         {
                             xls.CreateCellString(Of58zi9Ebf.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.BIXXB5rSJd)
+                        else if (columnP == this.colTotalFreightInsurance)
                         {
                             xls.CreateCellString(NBK8x3C20t.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
@@ -416,43 +416,43 @@ namespace evverel
                         {
                             xls.CreateCellString(sSsycgoexh.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.ITUXG2hYXx)
+                        else if (columnP == this.colOtherExpenses)
                         {
                             xls.CreateCellString(ySWytCf2Ga.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.EphXdC6hBr)
+                        else if (columnP == this.colOtherCharges1)
                         {
                             xls.CreateCellString(gkL80clqCM.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.PSrXUkiCmj)
+                        else if (columnP == this.colTotalValueInsuredTransport)
                         {
                             xls.CreateCellString(RvH8SwDUZp.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.zHiX2FrPcm)
+                        else if (columnP == this.colTotalDeclaredValue)
                         {
                             xls.CreateCellString(i9v83kbLXV.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.qHRXv9N8pB)
+                        else if (columnP == this.colInvoiceAmount)
                         {
                             xls.CreateCellString(w8W8mDcgFN.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.YLFXu5wKjM)
+                        else if (columnP == this.colArrivalPickUpPay)
                         {
                             xls.CreateCellString(P7t8fcmdGr.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.rghXIT1CFV)
+                        else if (columnP == this.colArrivalCollectionGoodsPayment)
                         {
                             xls.CreateCellString(RRS8WJL1QL.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.KDpX8kGdLN)
+                        else if (columnP == this.colSpotPayCheck)
                         {
                             xls.CreateCellString(aac84LXbaJ.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.TfGXybLrwH)
+                        else if (columnP == this.colPickUpPayCheck)
                         {
                             xls.CreateCellString(Vdn8iEkIxv.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
-                        else if (columnP == this.XwCXo2bAsT)
+                        else if (columnP == this.colReceiptQuantity)
                         {
                             xls.CreateCellString(EBtyvvvqIG.Text, -1, ExcelWriter.EnumStyle.UnpInputPrice, "");
                         }
@@ -463,15 +463,15 @@ namespace evverel
                     }
                     else
                     {
-                        if (columnP == this.cILybZYZ2t)
+                        if (columnP == this.colHeadTotalQuantity)
                         {
                             xls.CreateCellString(MCj871d3yI.Text, -1, ExcelWriter.EnumStyle.NotStyle, "");
                         }
-                        else if (columnP == this.o6gye4TOOq)
+                        else if (columnP == this.colHeadTotalWeight)
                         {
                             xls.CreateCellString(zf08HPLVLj.Text, -1, ExcelWriter.EnumStyle.NotStyle, "");
                         }
-                        else if (columnP == this.MDdyqqFIZl)
+                        else if (columnP == this.colHeadTotalVolume)
                         {
                             xls.CreateCellString(yYUyUyGxE7.Text, -1, ExcelWriter.EnumStyle.NotStyle, "");
                         }
@@ -546,7 +546,7 @@ namespace evverel
 
                     if (listDynamicColumn.Count > 0)
                     {
-                        this.Q4s8a4rBbM.SetCheckedColumn(listDynamicColumn);
+                        this.mdgvLoadingNotes.SetCheckedColumn(listDynamicColumn);
                     }
                 }
             }
@@ -557,7 +557,7 @@ namespace evverel
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SaveDynamicSetting()
         {
-            List<int[]> listIndex = this.Q4s8a4rBbM.AddorDelColumnIndexByDynamic;
+            List<int[]> listIndex = this.mdgvLoadingNotes.AddorDelColumnIndexByDynamic;
             if (listIndex == null || listIndex.Count == 0)
             {
                 return;
@@ -571,7 +571,7 @@ namespace evverel
                 {
                     foreach (int intTmp in array)
                     {
-                        if (this.Q4s8a4rBbM.IsColumnCheckBoxChecked(intTmp))
+                        if (this.mdgvLoadingNotes.IsColumnCheckBoxChecked(intTmp))
                         {
                             builderSettingValue.AppendFormat("*{0}", intTmp);
                         }
@@ -591,8 +591,8 @@ namespace evverel
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitDetailGridColumns()
         {
-            od8XgbmgIX.DataPropertyName = "NotInvComPri";
-            f9DXV5DAy1.DataPropertyName = "NotInvComAppTax";
+            colConsignmentNoteNumber.DataPropertyName = "NotInvComPri";
+            colSplitNumber.DataPropertyName = "NotInvComAppTax";
             BiFyYpJEs0.DataPropertyName = "NotInvComApp";
             mA2yCHY1p9.DataPropertyName = "PlannedPriceAppTax";
             hFayjI2ZL7.DataPropertyName = "PlannedPriceApp";
@@ -603,12 +603,12 @@ namespace evverel
             HKKyrFROvQ.DataPropertyName = "invQsDeficit";
             LYVyNwHdAU.DataPropertyName = "GoodsCost";
             Ft6ypJjYiS.DataPropertyName = "GoodsTaxRate";
-            XwCXo2bAsT.DataPropertyName = "GoodsTaxConsPri";
+            colReceiptQuantity.DataPropertyName = "GoodsTaxConsPri";
             i7Cyay8Acs.DataPropertyName = "InvPriceApp";
-            EHSyEbniIe.DataPropertyName = "BillGoodsPrice";
-            aUuyPmpN0J.DataPropertyName = "ChaPrice";
-            xkuylN0Tki.DataPropertyName = "InvPrice";
-            htvyMr69V8.DataPropertyName = "InvPriceTax";
+            colTotalQuantity.DataPropertyName = "BillGoodsPrice";
+            colTotalWeight.DataPropertyName = "ChaPrice";
+            colTotalVolume.DataPropertyName = "InvPrice";
+            colBasicFreightFee.DataPropertyName = "InvPriceTax";
             XgWyZPq5op.DataPropertyName = "InvComPri";
             wEay7br2WG.DataPropertyName = "InvComPriTax";
             dfhyHOcppT.DataPropertyName = "BillGoodsPriceNoPoint";
@@ -619,54 +619,54 @@ namespace evverel
             w91yiW3VuR.DataPropertyName = "defy";
             d0xy4rC5QI.DataPropertyName = "Area";
             utGyONF0qU.DataPropertyName = "GoodsBuyWayNoDefy";
-            WXXySJc3Ia.DataPropertyName = "invqsDeficit";//无差价补款
-            Jv6yxBF8ji.DataPropertyName = "PayWordsPrice";
+            colPickUpFee.DataPropertyName = "invqsDeficit";//无差价补款
+            colDeliveryFee.DataPropertyName = "PayWordsPrice";
 
             
-            dbjy0oBkS2.DataPropertyName = "SingleQsTax";
-            FoLyz1cbQU.DataPropertyName = "InvPriceCapTax";
-            CywXtWNKPc.DataPropertyName = "BillPrice";
-            l12Xw2Ua8T.DataPropertyName = "GoodsNomPri";
-            HtYXcxbQf9.DataPropertyName = "invReFee";
-            DJ1XKKdXVC.DataPropertyName = "invLargess";
-            WcZXFbPSnD.DataPropertyName = "Sum_OverLoss";
-            dApXTxdQCL.DataPropertyName = "LossRate";
-            F4QX9Tq00p.DataPropertyName = "";
-            elvXsWSNaM.DataPropertyName = "";
-            BIXXB5rSJd.DataPropertyName = "";
+            colOtherFee.DataPropertyName = "SingleQsTax";
+            colTotalPayment.DataPropertyName = "InvPriceCapTax";
+            colSpotPay.DataPropertyName = "BillPrice";
+            colGetReceiptPay.DataPropertyName = "GoodsNomPri";
+            colMonthlyStatement.DataPropertyName = "invReFee";
+            colPickUpPay.DataPropertyName = "invLargess";
+            colDebtPay.DataPropertyName = "Sum_OverLoss";
+            colCollectionGoodsPayment.DataPropertyName = "LossRate";
+            colIntermediaryFee.DataPropertyName = "";
+            colServiceCharge.DataPropertyName = "";
+            colTotalFreightInsurance.DataPropertyName = "";
             opeX58BIUO.DataPropertyName = "";
-            EphXdC6hBr.DataPropertyName = "";
-            PSrXUkiCmj.DataPropertyName = "";
-            zHiX2FrPcm.DataPropertyName = "";
-            qHRXv9N8pB.DataPropertyName = "";
-            YLFXu5wKjM.DataPropertyName = "";
-            rghXIT1CFV.DataPropertyName = "DebitPrice";
-            KDpX8kGdLN.DataPropertyName = "QsPriceTax";
-            TfGXybLrwH.DataPropertyName = "NoErrPayTax";
+            colOtherCharges1.DataPropertyName = "";
+            colTotalValueInsuredTransport.DataPropertyName = "";
+            colTotalDeclaredValue.DataPropertyName = "";
+            colInvoiceAmount.DataPropertyName = "";
+            colArrivalPickUpPay.DataPropertyName = "";
+            colArrivalCollectionGoodsPayment.DataPropertyName = "DebitPrice";
+            colSpotPayCheck.DataPropertyName = "QsPriceTax";
+            colPickUpPayCheck.DataPropertyName = "NoErrPayTax";
             WZHXXfFyjn.DataPropertyName = "printcount";
-            WcKXbiTPgE.DataPropertyName = "PriceInBuyNoWage";
+            colDeliveryTime.DataPropertyName = "PriceInBuyNoWage";
             f08XeWwfe7.DataPropertyName = "WageWithHide";
             NuVXqJ4b15.DataPropertyName = "BuyFee";
             Ty1XRqIUAj.DataPropertyName = "FixedWages";
             EEwXQGuuLV.DataPropertyName = "bugeNoQs";
             GqcXJjpKu5.DataPropertyName = "";
-            GX7XY9WNdA.DataPropertyName = "";
-            ITUXG2hYXx.DataPropertyName = "invBuyCoff";
-            vJtXjhcQQd.DataPropertyName = "goodsSqlin";
-            ApGXn9cpX3.DataPropertyName = "signboardID";
-            J1yXhOE55v.DataPropertyName = "payModel";
-            VXZX6milrb.DataPropertyName = "Compensation";
-            VxAXCkBc8w.DataPropertyName = "";
-            KRjX1XyYon.DataPropertyName = "";
+            colConsignmentState.DataPropertyName = "";
+            colOtherExpenses.DataPropertyName = "invBuyCoff";
+            colReceiptConfirmType.DataPropertyName = "goodsSqlin";
+            colLogisticsLabel.DataPropertyName = "signboardID";
+            colBusinessType.DataPropertyName = "payModel";
+            colGoodsDeliveryWay.DataPropertyName = "Compensation";
+            colReceiptTime.DataPropertyName = "";
+            colStatisticsTime.DataPropertyName = "";
             
 
             //动态列表总体属性
             List<int> ListSortableColumnIndex = new List<int>();
-            foreach (DataGridViewColumn columnP in Q4s8a4rBbM.Columns)
+            foreach (DataGridViewColumn columnP in mdgvLoadingNotes.Columns)
             {
                 ListSortableColumnIndex.Add(columnP.Index);
             }
-            this.Q4s8a4rBbM.ListSortableColumnIndex = ListSortableColumnIndex;
+            this.mdgvLoadingNotes.ListSortableColumnIndex = ListSortableColumnIndex;
         }
         #endregion
         
@@ -678,22 +678,22 @@ namespace evverel
         private void InitSumGridColumns()
         {
             gqSyI8pYPb.DataPropertyName = "NotInvComPri";
-            Qkpy8jlqfK.DataPropertyName = "NotInvComApp";
+            colHeadNoteNumberLink.DataPropertyName = "NotInvComApp";
             DFbyyHbbEX.DataPropertyName = "BillPrice";
             Y6vyXBysXR.DataPropertyName = "GoodsTaxRate";
-            cILybZYZ2t.DataPropertyName = "Sum_Num";
-            o6gye4TOOq.DataPropertyName = "Sum_Weight";
-            MDdyqqFIZl.DataPropertyName = "Sum_Amount";
+            colHeadTotalQuantity.DataPropertyName = "Sum_Num";
+            colHeadTotalWeight.DataPropertyName = "Sum_Weight";
+            colHeadTotalVolume.DataPropertyName = "Sum_Amount";
             uXUykDw07T.DataPropertyName = "Sum_Subsidy";
-            Qq0yodIPVr.DataPropertyName = "Sum_QsAmount";
+            colHeadInputTimeValue.DataPropertyName = "Sum_QsAmount";
             He7yRSVlLs.DataPropertyName = "Sum_ReFee";
             //动态列表总体属性
             List<int> ListSortableColumnIndex = new List<int>();
-            foreach (DataGridViewColumn columnP in Q4s8a4rBbM.Columns)
+            foreach (DataGridViewColumn columnP in mdgvLoadingNotes.Columns)
             {
                 ListSortableColumnIndex.Add(columnP.Index);
             }
-            this.Hxt8PDhDQN.ListSortableColumnIndex = ListSortableColumnIndex;
+            this.mdgvPickUpNotes.ListSortableColumnIndex = ListSortableColumnIndex;
         }
         #endregion
     }

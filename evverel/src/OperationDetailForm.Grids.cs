@@ -12,47 +12,47 @@ namespace evverel
     {
         private void OperationDetailForm_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
-            foreach (DataGridViewRow row in Q4s8a4rBbM.Rows)
+            foreach (DataGridViewRow row in mdgvLoadingNotes.Rows)
             {
                 // The link column shows this value when present and falls back to the code column
                 // otherwise. The click handler always opens by the code column.
-                if (row.Cells[f9DXV5DAy1.Name].Value != null)
+                if (row.Cells[colSplitNumber.Name].Value != null)
                 {
-                    row.Cells[BeHyLLNBg0.Name].Value = row.Cells[f9DXV5DAy1.Name].Value;
+                    row.Cells[BeHyLLNBg0.Name].Value = row.Cells[colSplitNumber.Name].Value;
                 }
                 else
                 {
-                    row.Cells[BeHyLLNBg0.Name].Value = row.Cells[od8XgbmgIX.Name].Value;
+                    row.Cells[BeHyLLNBg0.Name].Value = row.Cells[colConsignmentNoteNumber.Name].Value;
                 }
 
 
-                if (row.Cells[J1yXhOE55v.Name].Value != null)
+                if (row.Cells[colBusinessType.Name].Value != null)
                 {
                     // The stored value is compared as text against the enum's numeric value. Any
                     // value not listed shows as "正常".
-                    if (row.Cells[J1yXhOE55v.Name].Value.ToString() == StateEnum.BusinessType.IncompleteCharge.GetHashCode().ToString())
+                    if (row.Cells[colBusinessType.Name].Value.ToString() == StateEnum.BusinessType.IncompleteCharge.GetHashCode().ToString())
                     {
-                        row.Cells[gsoy6QN3eu.Name].Value = "不完整计费";
+                        row.Cells[colBusinessTypeText.Name].Value = "不完整计费";
                     }
-                    else if (row.Cells[J1yXhOE55v.Name].Value.ToString() == StateEnum.BusinessType.SplitOrder.GetHashCode().ToString())
+                    else if (row.Cells[colBusinessType.Name].Value.ToString() == StateEnum.BusinessType.SplitOrder.GetHashCode().ToString())
                     {
-                        row.Cells[gsoy6QN3eu.Name].Value = "拆单";
+                        row.Cells[colBusinessTypeText.Name].Value = "拆单";
                     }
                     else
                     {
-                        row.Cells[gsoy6QN3eu.Name].Value = "正常";
+                        row.Cells[colBusinessTypeText.Name].Value = "正常";
                     }
                 }
 
                 // For pending-fee notes, a value in this cell marks the row as charged, whatever
                 // the consignment state is.
-                if (NoteType == EnumNoteType.PendingFeeDetails && row.Cells[KRjX1XyYon.Name].Value != null)
+                if (NoteType == EnumNoteType.PendingFeeDetails && row.Cells[colStatisticsTime.Name].Value != null)
                 {
                     row.Cells[GvuyhSlUsM.Name].Value = "已计";
                 }
-                else if (row.Cells[GX7XY9WNdA.Name].Value != null)
+                else if (row.Cells[colConsignmentState.Name].Value != null)
                 {
-                    string consignmentStateValue = row.Cells[GX7XY9WNdA.Name].Value.ToString();
+                    string consignmentStateValue = row.Cells[colConsignmentState.Name].Value.ToString();
                     //已签收、待收货、自提货
                     if (consignmentStateValue == StateEnum.ConsignmentState.Signed.GetHashCode().ToString() ||
                         consignmentStateValue == StateEnum.ConsignmentState.Receipt.GetHashCode().ToString() ||
@@ -66,7 +66,7 @@ namespace evverel
                     {
                         // Sender-fee notes that already have this value count as charged even
                         // before loading. All other rows in these states show "计费前".
-                        if (NoteType == EnumNoteType.SenderFee && row.Cells[KRjX1XyYon.Name].Value != null)
+                        if (NoteType == EnumNoteType.SenderFee && row.Cells[colStatisticsTime.Name].Value != null)
                         {
                             row.Cells[GvuyhSlUsM.Name].Value = "已计";
                         }
@@ -90,27 +90,27 @@ namespace evverel
                     }
                 }
 
-                if (row.Cells[VXZX6milrb.Name].Value != null)
+                if (row.Cells[colGoodsDeliveryWay.Name].Value != null)
                 {
-                    if (row.Cells[VXZX6milrb.Name].Value.ToString() == StateEnum.GoodsDeliveryWay.Logistics.GetHashCode().ToString())
+                    if (row.Cells[colGoodsDeliveryWay.Name].Value.ToString() == StateEnum.GoodsDeliveryWay.Logistics.GetHashCode().ToString())
                     {
-                        row.Cells[QlhygBKZIA.Name].Value = "物流";
+                        row.Cells[colDeliveryWayText.Name].Value = "物流";
                     }
                     else
                     {
-                        row.Cells[QlhygBKZIA.Name].Value = "陆运";
+                        row.Cells[colDeliveryWayText.Name].Value = "陆运";
                     }
                 }
 
-                if (row.Cells[vJtXjhcQQd.Name].Value != null)
+                if (row.Cells[colReceiptConfirmType.Name].Value != null)
                 {
-                    if (row.Cells[vJtXjhcQQd.Name].Value.ToString() == StateEnum.ReceiptConfirmType.PaperConfirm.GetHashCode().ToString())
+                    if (row.Cells[colReceiptConfirmType.Name].Value.ToString() == StateEnum.ReceiptConfirmType.PaperConfirm.GetHashCode().ToString())
                     {
-                        row.Cells[TgDXkWEaLI.Name].Value = "纸单确认";
+                        row.Cells[colReceiptConfirmText.Name].Value = "纸单确认";
                     }
-                    else if (row.Cells[vJtXjhcQQd.Name].Value.ToString() == StateEnum.ReceiptConfirmType.SmsConfirm.GetHashCode().ToString())
+                    else if (row.Cells[colReceiptConfirmType.Name].Value.ToString() == StateEnum.ReceiptConfirmType.SmsConfirm.GetHashCode().ToString())
                     {
-                        row.Cells[TgDXkWEaLI.Name].Value = "短信确认";
+                        row.Cells[colReceiptConfirmText.Name].Value = "短信确认";
                     }
                 }
                 else
@@ -119,27 +119,27 @@ namespace evverel
                     // first time gives "否", equal times give "否", and a later first time gives
                     // "是". An earlier first time, or a null second time, leaves the cell
                     // unchanged.
-                    if (row.Cells[VxAXCkBc8w.Name].Value == null)
+                    if (row.Cells[colReceiptTime.Name].Value == null)
                     {
-                        row.Cells[TgDXkWEaLI.Name].Value = "否";
+                        row.Cells[colReceiptConfirmText.Name].Value = "否";
                     }
                     else
                     {
-                        if (row.Cells[VxAXCkBc8w.Name].Value != null && row.Cells[WcKXbiTPgE.Name].Value != null)
+                        if (row.Cells[colReceiptTime.Name].Value != null && row.Cells[colDeliveryTime.Name].Value != null)
                         {
-                            if (row.Cells[VxAXCkBc8w.Name].Value.Equals(row.Cells[WcKXbiTPgE.Name].Value))
+                            if (row.Cells[colReceiptTime.Name].Value.Equals(row.Cells[colDeliveryTime.Name].Value))
                             {
-                                row.Cells[TgDXkWEaLI.Name].Value = "否";
+                                row.Cells[colReceiptConfirmText.Name].Value = "否";
                             }
-                            else if ((DateTime)row.Cells[VxAXCkBc8w.Name].Value > (DateTime)row.Cells[WcKXbiTPgE.Name].Value)
+                            else if ((DateTime)row.Cells[colReceiptTime.Name].Value > (DateTime)row.Cells[colDeliveryTime.Name].Value)
                             {
-                                row.Cells[TgDXkWEaLI.Name].Value = "是";
+                                row.Cells[colReceiptConfirmText.Name].Value = "是";
                             }
                         }
                     }
                 }
 
-                if (row.Cells[ApGXn9cpX3.Name].Value != null)
+                if (row.Cells[colLogisticsLabel.Name].Value != null)
                 {
                     // The flag string must have at least 5 characters. A shorter value makes
                     // Substring throw. Each position set to "1" turns one label on; for example
@@ -147,7 +147,7 @@ namespace evverel
                     string[] arrayString = new string[5];
                     for (int i = 0; i < 5; i++)
                     {
-                        arrayString[i] = row.Cells[ApGXn9cpX3.Name].Value.ToString().Substring(i, 1);
+                        arrayString[i] = row.Cells[colLogisticsLabel.Name].Value.ToString().Substring(i, 1);
                     }
                     // The five flags are passed in positional order, so the character order in the
                     // source value must match the parameter order of GetLabelSet.
@@ -164,8 +164,8 @@ namespace evverel
                 // cells must hold decimal or null, or the casts throw.
                 decimal? totalServiceFee = null;
                 totalServiceFee = SetControlStyle.CalculateToDecimal((decimal?)row.Cells[opeX58BIUO.Name].Value, totalServiceFee);
-                totalServiceFee = SetControlStyle.CalculateToDecimal((decimal?)row.Cells[ITUXG2hYXx.Name].Value, totalServiceFee);
-                totalServiceFee = SetControlStyle.CalculateToDecimal((decimal?)row.Cells[EphXdC6hBr.Name].Value, totalServiceFee);
+                totalServiceFee = SetControlStyle.CalculateToDecimal((decimal?)row.Cells[colOtherExpenses.Name].Value, totalServiceFee);
+                totalServiceFee = SetControlStyle.CalculateToDecimal((decimal?)row.Cells[colOtherCharges1.Name].Value, totalServiceFee);
                 row.Cells[jYoXDVZD5h.Name].Value = totalServiceFee;
             }
         }
@@ -173,11 +173,11 @@ namespace evverel
         private void dgv1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             //把该单号对应的详细面单显示给用户看
-            if (e.ColumnIndex != -1 && e.RowIndex != -1 && e.ColumnIndex == Qkpy8jlqfK.Index)
+            if (e.ColumnIndex != -1 && e.RowIndex != -1 && e.ColumnIndex == colHeadNoteNumberLink.Index)
             {
                 // Single quotes are doubled so the code stays inside the quoted literal; for
                 // example O'B becomes O''B.
-                string condition = string.Format("ConsignmentCode='{0}'", Convert.ToString(Hxt8PDhDQN.Rows[e.RowIndex].Cells[Qkpy8jlqfK.Name].Value).Replace("'", "''"));
+                string condition = string.Format("ConsignmentCode='{0}'", Convert.ToString(mdgvPickUpNotes.Rows[e.RowIndex].Cells[colHeadNoteNumberLink.Name].Value).Replace("'", "''"));
                 ConsignmentNoteForm frm = new ConsignmentNoteForm(true, condition);
                 //设置弹出窗口的位置
                 if (StaticDatas.CurrentMainForm != null)
@@ -199,7 +199,7 @@ namespace evverel
         {
             if (e.ColumnIndex != -1 && e.RowIndex != -1 && e.ColumnIndex == BeHyLLNBg0.Index)
             {
-                string condition = string.Format("ConsignmentCode='{0}'", Convert.ToString(Q4s8a4rBbM.Rows[e.RowIndex].Cells[od8XgbmgIX.Name].Value).Replace("'", "''"));
+                string condition = string.Format("ConsignmentCode='{0}'", Convert.ToString(mdgvLoadingNotes.Rows[e.RowIndex].Cells[colConsignmentNoteNumber.Name].Value).Replace("'", "''"));
                 ConsignmentNoteForm frm = new ConsignmentNoteForm(true, condition);
                 //设置弹出窗口的位置
                 if (StaticDatas.CurrentMainForm != null)
@@ -217,19 +217,19 @@ namespace evverel
         {
             // Only the header of this one column reacts. It is sorted by a different underlying
             // column, so the order follows raw values, not the displayed text.
-            if (e.ColumnIndex != -1 && e.RowIndex == -1 && e.ColumnIndex == kn4yuR6CHZ.Index)
+            if (e.ColumnIndex != -1 && e.RowIndex == -1 && e.ColumnIndex == colHeadInputTime.Index)
             {
-                Hxt8PDhDQN.SortedColumnIndex = e.ColumnIndex;
+                mdgvPickUpNotes.SortedColumnIndex = e.ColumnIndex;
                 // This flips the direction against the current order. Ascending turns descending;
                 // anything else, including unsorted, turns ascending.
-                Hxt8PDhDQN.IsDescendingSorted = Hxt8PDhDQN.SortOrder == SortOrder.Ascending;
-                if (Hxt8PDhDQN.SortOrder == SortOrder.Ascending)
+                mdgvPickUpNotes.IsDescendingSorted = mdgvPickUpNotes.SortOrder == SortOrder.Ascending;
+                if (mdgvPickUpNotes.SortOrder == SortOrder.Ascending)
                 {
-                    Hxt8PDhDQN.Sort(Hxt8PDhDQN.Columns[Qq0yodIPVr.Index], ListSortDirection.Descending);
+                    mdgvPickUpNotes.Sort(mdgvPickUpNotes.Columns[colHeadInputTimeValue.Index], ListSortDirection.Descending);
                 }
                 else
                 {
-                    Hxt8PDhDQN.Sort(Hxt8PDhDQN.Columns[Qq0yodIPVr.Index], ListSortDirection.Ascending);
+                    mdgvPickUpNotes.Sort(mdgvPickUpNotes.Columns[colHeadInputTimeValue.Index], ListSortDirection.Ascending);
                 }
             }
         }
@@ -240,44 +240,44 @@ namespace evverel
             {
                 // This clears the sort marker first, so a click on a column without a mapping
                 // shows no sort glyph.
-                Q4s8a4rBbM.SortedColumnIndex = -1;
+                mdgvLoadingNotes.SortedColumnIndex = -1;
                 if (e.ColumnIndex == BeHyLLNBg0.Index ||
                     e.ColumnIndex == GvuyhSlUsM.Index ||
                     e.ColumnIndex == MfpXLHyYkb.Index ||
-                    e.ColumnIndex == gsoy6QN3eu.Index ||
-                    e.ColumnIndex == QlhygBKZIA.Index ||
-                    e.ColumnIndex == TgDXkWEaLI.Index ||
+                    e.ColumnIndex == colBusinessTypeText.Index ||
+                    e.ColumnIndex == colDeliveryWayText.Index ||
+                    e.ColumnIndex == colReceiptConfirmText.Index ||
                     e.ColumnIndex == jYoXDVZD5h.Index)
                 {
-                    Q4s8a4rBbM.SortedColumnIndex = e.ColumnIndex;
+                    mdgvLoadingNotes.SortedColumnIndex = e.ColumnIndex;
                     // The direction alternates on each click, starting from whatever the previous
                     // state was.
-                    Q4s8a4rBbM.IsDescendingSorted = !Q4s8a4rBbM.IsDescendingSorted;
+                    mdgvLoadingNotes.IsDescendingSorted = !mdgvLoadingNotes.IsDescendingSorted;
                     // The default sort source is the code column; this applies to the link column.
                     // The other display columns are mapped to the raw columns they are derived
                     // from.
-                    int columnIndex = od8XgbmgIX.Index;
+                    int columnIndex = colConsignmentNoteNumber.Index;
                     if (e.ColumnIndex == GvuyhSlUsM.Index)
                     {
-                        columnIndex = GX7XY9WNdA.Index;
+                        columnIndex = colConsignmentState.Index;
                     }
                     else if (e.ColumnIndex == MfpXLHyYkb.Index)
                     {
-                        columnIndex = ApGXn9cpX3.Index;
+                        columnIndex = colLogisticsLabel.Index;
                     }
-                    else if (e.ColumnIndex == gsoy6QN3eu.Index)
+                    else if (e.ColumnIndex == colBusinessTypeText.Index)
                     {
-                        columnIndex = J1yXhOE55v.Index;
+                        columnIndex = colBusinessType.Index;
                     }
-                    else if (e.ColumnIndex == QlhygBKZIA.Index)
+                    else if (e.ColumnIndex == colDeliveryWayText.Index)
                     {
-                        columnIndex = VXZX6milrb.Index;
+                        columnIndex = colGoodsDeliveryWay.Index;
                     }
-                    else if (e.ColumnIndex == TgDXkWEaLI.Index)
+                    else if (e.ColumnIndex == colReceiptConfirmText.Index)
                     {
                         //Sort该列会按照所看到的排序: 1,1,11,11,11,11,2,23,27...
                         //下面是根据内存List<T>中对象对应的属性排序
-                        SortableBindingList<StatisticsConsignmentDTO> bindingList = Q4s8a4rBbM.DataSource as SortableBindingList<StatisticsConsignmentDTO>;
+                        SortableBindingList<StatisticsConsignmentDTO> bindingList = mdgvLoadingNotes.DataSource as SortableBindingList<StatisticsConsignmentDTO>;
                         if (bindingList != null)
                         {
                             //排序整个List<T>
@@ -317,7 +317,7 @@ namespace evverel
                                     return leftLong.CompareTo(rightLong);
                                 });
                             //构造新BindList
-                            P9F8JqVsQV = new SortableBindingList<StatisticsConsignmentDTO>(sortedList);
+                            SortedBindingList = new SortableBindingList<StatisticsConsignmentDTO>(sortedList);
                             //延迟到空闲时赋值，否则排序后还是之前的值
                             Application.Idle += new EventHandler(EndLoad);
                             // Return here so the column-based Sort below does not run and override
@@ -330,7 +330,7 @@ namespace evverel
                     {
                         //Sort该列会按照所看到的排序: 1,1,11,11,11,11,2,23,27...
                         //强制转换为decimal的排序
-                        SortableBindingList<StatisticsConsignmentDTO> bindingList = Q4s8a4rBbM.DataSource as SortableBindingList<StatisticsConsignmentDTO>;
+                        SortableBindingList<StatisticsConsignmentDTO> bindingList = mdgvLoadingNotes.DataSource as SortableBindingList<StatisticsConsignmentDTO>;
                         if (bindingList != null)
                         {
                             //排序整个List<T>
@@ -351,7 +351,7 @@ namespace evverel
                                 return leftDecimal == null ? 0 : (rightDecimal == null ? 0 : leftDecimal.Value.CompareTo(rightDecimal.Value));
                             });
                             //构造新BindList
-                            P9F8JqVsQV = new SortableBindingList<StatisticsConsignmentDTO>(sortedList);
+                            SortedBindingList = new SortableBindingList<StatisticsConsignmentDTO>(sortedList);
                             //延迟到空闲时赋值，否则排序后还是之前的值
                             Application.Idle += new EventHandler(EndLoad);
                             // As above, skip the grid Sort; the new list is applied on idle.
@@ -360,13 +360,13 @@ namespace evverel
                     }
                     
                     //均要填充数据
-                    if (Q4s8a4rBbM.IsDescendingSorted)
+                    if (mdgvLoadingNotes.IsDescendingSorted)
                     {
-                        Q4s8a4rBbM.Sort(Q4s8a4rBbM.Columns[columnIndex], ListSortDirection.Descending);
+                        mdgvLoadingNotes.Sort(mdgvLoadingNotes.Columns[columnIndex], ListSortDirection.Descending);
                     }
                     else
                     {
-                        Q4s8a4rBbM.Sort(Q4s8a4rBbM.Columns[columnIndex], ListSortDirection.Ascending);
+                        mdgvLoadingNotes.Sort(mdgvLoadingNotes.Columns[columnIndex], ListSortDirection.Ascending);
                     }
                 }
             }
@@ -377,13 +377,13 @@ namespace evverel
             // Unsubscribe first so this handler runs on a single idle pass only; otherwise it
             // would rebind the grid on every later idle event.
             Application.Idle -= new EventHandler(EndLoad);
-            if (P9F8JqVsQV != null)
+            if (SortedBindingList != null)
             {
                 // Binding an empty list first forces the grid to drop its current rows and rebind
                 // fully. Assigning only the sorted list can leave the grid showing the previous
                 // order.
-                this.Q4s8a4rBbM.DataSource = new List<object>();
-                this.Q4s8a4rBbM.DataSource = P9F8JqVsQV;
+                this.mdgvLoadingNotes.DataSource = new List<object>();
+                this.mdgvLoadingNotes.DataSource = SortedBindingList;
             }
         }
 
@@ -400,14 +400,14 @@ namespace evverel
             string fileName = string.Empty;
             // The big-customer grid is chosen by whether it is visible, so exporting depends on
             // which grid is on screen.
-            bool isBigCustomer = Hxt8PDhDQN.Visible;
+            bool isBigCustomer = mdgvPickUpNotes.Visible;
 
             string grandSummationColumn = null;
             string summationColumn = null;
             if (NoteType == EnumNoteType.PendingFeeDetails)
             {
-                fileName = string.Format("费用明细表(挂账欠款){0}", (jL18epr1VL ? "(大客户)" : "(普通客户)"));
-                if (jL18epr1VL)
+                fileName = string.Format("费用明细表(挂账欠款){0}", (IsBigCustomer ? "(大客户)" : "(普通客户)"));
+                if (IsBigCustomer)
                 {
                     grandSummationColumn = string.Format("合计:{0} 只, 0票, {1}卡车, {2}张, 付款金额合计:{3} 元", INH8pmV5kp.Text, VnV8N11jFW.Text, cve8rXr0LV.Text, LaW8A9Fqs0.Text);
                     summationColumn = string.Format("合计:{0} 只, {1}票, {2}卡车, 实收运费合计:{3} 元，其中不完整计费:{4} 单", M5L8VWOXX2.Text, Rmi8gEZ036.Text, e9b817Kjxe.Text, qYB8nsLLyM.Text, VwW8jBssLk.Text);
@@ -420,8 +420,8 @@ namespace evverel
             }
             else if (NoteType == EnumNoteType.SenderFee)
             {
-                fileName = string.Format("费用明细表(月结欠款){0}", (jL18epr1VL ? "(大客户)" : "(普通客户)"));
-                if (jL18epr1VL)
+                fileName = string.Format("费用明细表(月结欠款){0}", (IsBigCustomer ? "(大客户)" : "(普通客户)"));
+                if (IsBigCustomer)
                 {
                     grandSummationColumn = string.Format("合计:{0} 只, 0票, {1}卡车, {2}张, 付款金额合计:{3} 元", INH8pmV5kp.Text, VnV8N11jFW.Text, cve8rXr0LV.Text, LaW8A9Fqs0.Text);
                     summationColumn = string.Format("合计:{0} 只, {1}票, {2}卡车, 实收运费合计:{3} 元，其中不完整计费:{4} 单", M5L8VWOXX2.Text, Rmi8gEZ036.Text, e9b817Kjxe.Text, qYB8nsLLyM.Text, VwW8jBssLk.Text);
@@ -459,7 +459,7 @@ namespace evverel
             // Export goes ahead only on OK with a non-blank file name.
             if (!string.IsNullOrEmpty(fileDlg.FileName.Trim()) && result == DialogResult.OK)
             {
-                MergerDataGridView mdgvExport = isBigCustomer ? Hxt8PDhDQN : Q4s8a4rBbM;
+                MergerDataGridView mdgvExport = isBigCustomer ? mdgvPickUpNotes : mdgvLoadingNotes;
                 ExcelWriter excelWriter = new ExcelWriter();
                 //创建工作表
                 excelWriter.CreateSheet(fileName);
@@ -479,7 +479,7 @@ namespace evverel
                         else
                         {
                             //MergerDataGridView多个hide方法，用户可主动隐藏
-                            if (mdgvExport == Q4s8a4rBbM && (mdgvExport as MergerDataGridView).IsColumnDefaultVisible(dgvColumn.Index))
+                            if (mdgvExport == mdgvLoadingNotes && (mdgvExport as MergerDataGridView).IsColumnDefaultVisible(dgvColumn.Index))
                             {
                                 listColumn.Add(dgvColumn);
                             }
@@ -503,7 +503,7 @@ namespace evverel
                 this.CreateExcelHeader(excelWriter, listColumn, isBigCustomer);
 
                 this.CreateExportDataRows(excelWriter, listColumn, mdgvExport);
-                this.CreateExportSumRow(excelWriter, listColumn, (mdgvExport == Q4s8a4rBbM));
+                this.CreateExportSumRow(excelWriter, listColumn, (mdgvExport == mdgvLoadingNotes));
 
                 //保存工作簿
                 excelWriter.Save(fileDlg.FileName);
@@ -531,7 +531,7 @@ namespace evverel
             else
             {
                 excelWriter.CreateRow();
-                IDictionary<string, List<string>> tmp = Q4s8a4rBbM.ColNameDictionary;
+                IDictionary<string, List<string>> tmp = mdgvLoadingNotes.ColNameDictionary;
 
                 List<string> summaryList = new List<string>();
                 List<string> layNameList = new List<string>();

@@ -271,9 +271,9 @@ namespace evverel
         /// <summary>提送货结算单号</summary>
         private String CurrentPickUpSettlementNoteNumber;
         /// <summary>大客户</summary>
-        private Boolean jL18epr1VL;
+        private Boolean IsBigCustomer;
         /// <summary>排序后待绑定的列表</summary>
-        private SortableBindingList<StatisticsConsignmentDTO> P9F8JqVsQV;
+        private SortableBindingList<StatisticsConsignmentDTO> SortedBindingList;
 
         #endregion
 
@@ -300,13 +300,13 @@ namespace evverel
         private void InitPickUpView()
         {
             SetControlStyle.SetBasicDataGridViewStyle(this.gv_Head);
-            SetControlStyle.SetDataGridViewLinkColumnStyle(this.Qkpy8jlqfK);
+            SetControlStyle.SetDataGridViewLinkColumnStyle(this.colHeadNoteNumberLink);
         }
 
         /// <summary>装货、外协单：可排序的列，清空原数据</summary>
         private void InitLoadingData()
         {
-            this.gv_Body.ListSortableColumnIndex = new List<int>() { BeHyLLNBg0.Index, GvuyhSlUsM.Index, MfpXLHyYkb.Index, gsoy6QN3eu.Index, QlhygBKZIA.Index, TgDXkWEaLI.Index, jYoXDVZD5h.Index };
+            this.gv_Body.ListSortableColumnIndex = new List<int>() { BeHyLLNBg0.Index, GvuyhSlUsM.Index, MfpXLHyYkb.Index, colBusinessTypeText.Index, colDeliveryWayText.Index, colReceiptConfirmText.Index, jYoXDVZD5h.Index };
             this.gv_Body.SortedColumnIndex = -1;
             this.gv_Body.DataSource = null;
         }
@@ -316,8 +316,8 @@ namespace evverel
         {
             this.gv_Body.ColNameDictionary = new Dictionary<string, List<string>>()
             {
-                { "运费", new List<string>() { htvyMr69V8.Name, WXXySJc3Ia.Name, Jv6yxBF8ji.Name, dbjy0oBkS2.Name, FoLyz1cbQU.Name } },
-                { "付款方式", new List<string>() { CywXtWNKPc.Name, l12Xw2Ua8T.Name, HtYXcxbQf9.Name, DJ1XKKdXVC.Name, WcZXFbPSnD.Name } }
+                { "运费", new List<string>() { colBasicFreightFee.Name, colPickUpFee.Name, colDeliveryFee.Name, colOtherFee.Name, colTotalPayment.Name } },
+                { "付款方式", new List<string>() { colSpotPay.Name, colGetReceiptPay.Name, colMonthlyStatement.Name, colPickUpPay.Name, colDebtPay.Name } }
             };
         }
 
@@ -325,7 +325,7 @@ namespace evverel
         private void InitOutsourcingViewGridHeader()
         {
             this.InitLoadingViewGridHeader();
-            this.gv_Body.ColNameDictionary.Add("到站收款", new List<string>() { YLFXu5wKjM.Name, rghXIT1CFV.Name });
+            this.gv_Body.ColNameDictionary.Add("到站收款", new List<string>() { colArrivalPickUpPay.Name, colArrivalCollectionGoodsPayment.Name });
         }
 
         /// <summary>提送货单：列宽随表宽</summary>
@@ -399,7 +399,7 @@ namespace evverel
         /// <summary>
         /// 显示一张运单
         /// </summary>
-        private void uHf8KcgmdX(StatisticsConsignmentDTO consignment)
+        private void ShowConsignmentNote(StatisticsConsignmentDTO consignment)
         {
             using (ConsignmentNoteForm frm = new ConsignmentNoteForm(true, consignment.ConsignmentNoteNumber))
             {
