@@ -587,7 +587,7 @@ namespace evverel
 			{
 				// Walks only visible columns, in display order, so the saved order follows what
 				// the user sees.
-				DataGridViewColumn dataGridViewColumn = this.vLySfxU5GMs.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+				DataGridViewColumn dataGridViewColumn = this.dG_DataTableStatic.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
 				while (dataGridViewColumn != null)
 				{
 					string text2 = string.Empty;
@@ -600,7 +600,7 @@ namespace evverel
 						// index, not by display order, so a pair of columns saves as one token.
 						if (dataGridViewColumn.Name.EndsWith(i8GWlXU5OlJR7vGGeX.Gi1QfLGlTZRaRqtjNP.aGwVId65Ndo(908152)) && dataGridViewColumn.Index > 0)
 						{
-							string name = this.vLySfxU5GMs.Columns[dataGridViewColumn.Index - 1].Name;
+							string name = this.dG_DataTableStatic.Columns[dataGridViewColumn.Index - 1].Name;
 							text2 = name.Substring(name.Length - 2);
 						}
 						else
@@ -617,7 +617,7 @@ namespace evverel
 						// one. Loading tolerates this by skipping empty pieces.
 						text = text + text2 + i8GWlXU5OlJR7vGGeX.Gi1QfLGlTZRaRqtjNP.aGwVId65Ndo(908168);
 					}
-					dataGridViewColumn = this.vLySfxU5GMs.Columns.GetNextColumn(dataGridViewColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
+					dataGridViewColumn = this.dG_DataTableStatic.Columns.GetNextColumn(dataGridViewColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
 				}
 			}
 			catch (Exception ex)
@@ -636,7 +636,7 @@ namespace evverel
 			string text = string.Empty;
 			try
 			{
-				DataGridViewColumn dataGridViewColumn = this.vLySfxU5GMs.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+				DataGridViewColumn dataGridViewColumn = this.dG_DataTableStatic.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
 				while (dataGridViewColumn != null)
 				{
 					string text2 = string.Empty;
@@ -649,7 +649,7 @@ namespace evverel
 					{
 						text = text + text2 + i8GWlXU5OlJR7vGGeX.Gi1QfLGlTZRaRqtjNP.aGwVId65Ndo(908330);
 					}
-					dataGridViewColumn = this.vLySfxU5GMs.Columns.GetNextColumn(dataGridViewColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
+					dataGridViewColumn = this.dG_DataTableStatic.Columns.GetNextColumn(dataGridViewColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
 				}
 			}
 			catch (Exception ex)
@@ -665,7 +665,7 @@ namespace evverel
 			string text = "";
 			try
 			{
-				DataGridViewColumn dataGridViewColumn = this.vLySfxU5GMs.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+				DataGridViewColumn dataGridViewColumn = this.dG_DataTableStatic.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
 				while (dataGridViewColumn != null)
 				{
 					string text2 = string.Empty;
@@ -680,7 +680,7 @@ namespace evverel
 					{
 						text = text + text2 + i8GWlXU5OlJR7vGGeX.Gi1QfLGlTZRaRqtjNP.aGwVId65Ndo(908490);
 					}
-					dataGridViewColumn = this.vLySfxU5GMs.Columns.GetNextColumn(dataGridViewColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
+					dataGridViewColumn = this.dG_DataTableStatic.Columns.GetNextColumn(dataGridViewColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
 				}
 			}
 			catch (Exception ex)
@@ -696,7 +696,7 @@ namespace evverel
 			string text = string.Empty;
 			try
 			{
-				DataGridViewColumn dataGridViewColumn = this.vLySfxU5GMs.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+				DataGridViewColumn dataGridViewColumn = this.dG_DataTableStatic.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
 				while (dataGridViewColumn != null)
 				{
 					string text2 = string.Empty;
@@ -709,7 +709,7 @@ namespace evverel
 					{
 						text = text + text2 + i8GWlXU5OlJR7vGGeX.Gi1QfLGlTZRaRqtjNP.aGwVId65Ndo(908648);
 					}
-					dataGridViewColumn = this.vLySfxU5GMs.Columns.GetNextColumn(dataGridViewColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
+					dataGridViewColumn = this.dG_DataTableStatic.Columns.GetNextColumn(dataGridViewColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
 				}
 			}
 			catch (Exception ex)
@@ -733,9 +733,9 @@ namespace evverel
 				this.agWSfRSBHwG.Text = i8GWlXU5OlJR7vGGeX.Gi1QfLGlTZRaRqtjNP.aGwVId65Ndo(908780);
 				this.ybeSfyHp966.Image = global::galdalor.Client.PublicResource.Properties.Resources.btn_WaitingCar_up_default;
 				// Binding an empty list clears the grid rows while the selection panels are shown.
-				// The children of uIsScPcusCi are also disposed.
-				this.vLySfxU5GMs.DataSource = new List<object>();
-				DisposeManager.ClearChildControls(this.uIsScPcusCi);
+				// The children of pnlGridHeader are also disposed.
+				this.dG_DataTableStatic.DataSource = new List<object>();
+				DisposeManager.ClearChildControls(this.pnlGridHeader);
 				// At most one panel is made visible, chosen by tab and, for two tabs, by screen
 				// mode. The other panels keep their current visibility.
 				if (this.my1SfOOh4Ny.IsSelected || this.OvvSfsTxM15.IsSelected)

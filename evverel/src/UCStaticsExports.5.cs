@@ -45,13 +45,13 @@ namespace evverel
             }
             // Binding an empty list drops rows from the previous report type before the new type's
             // columns are chosen.
-            this.vLySfxU5GMs.DataSource = new List<object>();
-            DisposeManager.ClearChildControls(uIsScPcusCi);
-            uIsScPcusCi.Visible = false;
+            this.dG_DataTableStatic.DataSource = new List<object>();
+            DisposeManager.ClearChildControls(pnlGridHeader);
+            pnlGridHeader.Visible = false;
             LoadTypeData();
             // Every column is hidden here; only the branches below that switch on specific columns
             // make any visible, so other report types show no columns.
-            foreach (DataGridViewColumn column in this.vLySfxU5GMs.Columns)
+            foreach (DataGridViewColumn column in this.dG_DataTableStatic.Columns)
             {
                 column.Visible = false;
             }
@@ -309,12 +309,12 @@ namespace evverel
         {
             if (string.IsNullOrEmpty(pqaSfM1ONRY.Text))
             {
-                vLySfxU5GMs.IsShowLoading = false;
+                dG_DataTableStatic.IsShowLoading = false;
                 return;
             }
             else
             {
-                this.uIsScPcusCi.Visible = true;
+                this.pnlGridHeader.Visible = true;
                 cbAllCheck(false);
                 initStationCombobox();
                 LoadLocoList();

@@ -7,10 +7,10 @@ namespace evverel
     public partial class UCStaticsExports : UCContentControl
     {
 
-        private void panel1_Paint(object sender, PaintEventArgs e) {
+        private void pnlGridHeader_Paint(object sender, PaintEventArgs e) {
             Pen pen = new Pen(Color.Gray);
             // The gray line sits one pixel from the top and spans the header panel's width.
-            e.Graphics.DrawLine(pen, 0, 1, uIsScPcusCi.Width, 1);
+            e.Graphics.DrawLine(pen, 0, 1, pnlGridHeader.Width, 1);
         }
 
         /// <summary>
@@ -19,7 +19,7 @@ namespace evverel
         /// neither when both miss, so those cells keep their bound values.
         /// </summary>
         private void dG_DataTableStatic_BindingComplete(object sender, DataGridViewBindingCompleteEventArgs e) {
-            foreach (DataGridViewRow row in vLySfxU5GMs.Rows){
+            foreach (DataGridViewRow row in dG_DataTableStatic.Rows){
                 // Equals is called on the station id, so a null cell value compares as no match
                 // rather than throwing.
                 if (StaticDatas.InputStationId.Equals(row.Cells[B1VSc30cRLw.Name].Value)) {
@@ -53,7 +53,7 @@ namespace evverel
         private void dG_DataTableStatic_Scroll(object sender, ScrollEventArgs e) {
             // The header panel moves left by the grid's sideways scroll offset, so its columns
             // stay over the grid's columns.
-            this.uIsScPcusCi.Left = -vLySfxU5GMs.HorizontalScrollingOffset;
+            this.pnlGridHeader.Left = -dG_DataTableStatic.HorizontalScrollingOffset;
         }
     }
 }

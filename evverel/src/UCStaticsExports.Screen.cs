@@ -24,8 +24,8 @@ namespace evverel
         private XShadowButton btnQuery, btnExport;
         private Label lblResult;
         /// <summary>表格与合计行（.GridEvents 用的名字）</summary>
-        private XDataGridViewBase vLySfxU5GMs;
-        private FlowLayoutPanel uIsScPcusCi;
+        private XDataGridViewBase dG_DataTableStatic;
+        private FlowLayoutPanel pnlGridHeader;
         /// <summary>
         /// .GridEvents 按本站是发站还是到站填写的列：这里绑定的列表都不带它们的来源字段，所以不显示
         /// </summary>
@@ -110,8 +110,8 @@ namespace evverel
                 this.qTISdbLdrdJ = new DataGridViewTextBoxColumn { Name = "qTISdbLdrdJ", Visible = false },
                 this.RPoScWyy41V = new DataGridViewTextBoxColumn { Name = "RPoScWyy41V", Visible = false },
                 this.UjpSchoATOm = new DataGridViewTextBoxColumn { Name = "UjpSchoATOm", Visible = false } });
-            this.vLySfxU5GMs = this.dgvData;
-            this.uIsScPcusCi = this.flowLayoutPanel;
+            this.dG_DataTableStatic = this.dgvData;
+            this.pnlGridHeader = this.flowLayoutPanel;
             this.Controls.Add(this.dgvData);
             this.Controls.Add(this.pnlQuery);
             this.Name = "UCStaticsExports";
@@ -122,7 +122,7 @@ namespace evverel
             this.dgvData.DataBindingComplete += (sender, e) => this.CalculateHeader();
             this.dgvData.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(this.dG_DataTableStatic_BindingComplete);
             this.dgvData.Scroll += new ScrollEventHandler(this.dG_DataTableStatic_Scroll);
-            this.flowLayoutPanel.Paint += new PaintEventHandler(this.panel1_Paint);
+            this.flowLayoutPanel.Paint += new PaintEventHandler(this.pnlGridHeader_Paint);
         }
 
         #region 查询
