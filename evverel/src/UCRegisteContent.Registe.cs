@@ -44,14 +44,14 @@ namespace evverel
         private List<StationStaffDTO> stationStaffDtoList = new List<StationStaffDTO>();
 
         /// <summary>
-        /// 网点员工的岗位名称（BaseData 取得）
+        /// 网点员工的岗位名称（BuildStationStaffPostNames 取得）
         /// </summary>
         private string[] staffPostNames = new string[0];
 
         /// <summary>
-        /// 公司员工的岗位名称（BaseConsignData 取得）
+        /// 公司员工的岗位名称（BuildCompanyStaffPostNames 取得）
         /// </summary>
-        private string[] consigntList = new string[0];
+        private string[] companyStaffPostNames = new string[0];
 
         private XToolTip toolTip;
 
@@ -83,7 +83,7 @@ namespace evverel
         {
             get
             {
-                this.BaseData();
+                this.BuildStationStaffPostNames();
                 return this.staffPostNames;
             }
         }
@@ -161,9 +161,9 @@ namespace evverel
         /// <summary>
         /// 公司员工的岗位名称，按出现的先后、不重复
         /// </summary>
-        private void BaseConsignData()
+        private void BuildCompanyStaffPostNames()
         {
-            this.consigntList = this.staffDtoList.Select(s => s.StaffPostName).Where(p => !string.IsNullOrEmpty(p)).Distinct().ToArray();
+            this.companyStaffPostNames = this.staffDtoList.Select(s => s.StaffPostName).Where(p => !string.IsNullOrEmpty(p)).Distinct().ToArray();
         }
 
         /// <summary>

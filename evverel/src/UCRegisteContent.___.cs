@@ -17,7 +17,7 @@ namespace evverel
         /// Builds the distinct list of staff post names from stationStaffDtoList in first-seen
         /// order; duplicates are kept once.
         /// </summary>
-        private void BaseData()
+        private void BuildStationStaffPostNames()
         {
             List<string> list = new List<string>();
 
@@ -44,11 +44,11 @@ namespace evverel
         /// Refreshes the choice lists of every editor row hosted in the given grid. The grid is
         /// matched by its Name, so renaming dgvLeft or dgvCenter silently disables this.
         /// </summary>
-        private void Skin_EnabledSkinEffect_TabControl(XDataGridViewBase baseControl)
+        private void RefreshEditorRowItems(XDataGridViewBase baseControl)
         {
             if (baseControl.Name == "dgvLeft")
             {
-                BaseData();
+                BuildStationStaffPostNames();
 
                 foreach (UCBriefOutletsRegistion current in baseControl.Controls.OfType<UCBriefOutletsRegistion>())
                 {
@@ -59,11 +59,11 @@ namespace evverel
             }
             if (baseControl.Name == "dgvCenter")
             {
-                BaseConsignData();
+                BuildCompanyStaffPostNames();
 
                 foreach (UCBriefOperateRegistion current2 in baseControl.Controls.OfType<UCBriefOperateRegistion>())
                 {
-                    current2.SetItem(consigntList, string.Format("{0}", dgvCenter.Rows[(int)current2.Tag].Cells["ColStaffUserName"].Value));
+                    current2.SetItem(companyStaffPostNames, string.Format("{0}", dgvCenter.Rows[(int)current2.Tag].Cells["ColStaffUserName"].Value));
                 }
             }
         }
@@ -73,11 +73,11 @@ namespace evverel
         /// height, and then every editor row is moved to its cell's new top, because rows below the
         /// resized one shift.
         /// </summary>
-        private void ChangeRowHeight(Control A_0)
+        private void ChangeRowHeight(Control editorRow)
         {
-            if (A_0.GetType() == typeof(UCBriefOutletsRegistion))
+            if (editorRow.GetType() == typeof(UCBriefOutletsRegistion))
             {
-                UCBriefOutletsRegistion uCBriefOutletsRegistion = A_0 as UCBriefOutletsRegistion;
+                UCBriefOutletsRegistion uCBriefOutletsRegistion = editorRow as UCBriefOutletsRegistion;
                 // Tag is parsed through its string form, so a null Tag gives an empty string and
                 // int.Parse throws.
                 int num = int.Parse(string.Format("{0}", uCBriefOutletsRegistion.Tag));
@@ -119,9 +119,9 @@ namespace evverel
             }
             else
             {
-                if (A_0.GetType() == typeof(UCBriefOperateRegistion))
+                if (editorRow.GetType() == typeof(UCBriefOperateRegistion))
                 {
-                    UCBriefOperateRegistion uCBriefOperateRegistion = A_0 as UCBriefOperateRegistion;
+                    UCBriefOperateRegistion uCBriefOperateRegistion = editorRow as UCBriefOperateRegistion;
                     int num = int.Parse(string.Format("{0}", uCBriefOperateRegistion.Tag));
                     // Unlike the dgvLeft branch, this one does not rescroll when the last row
                     // grows.
@@ -336,7 +336,7 @@ namespace evverel
             }
         }
 
-        private void ShowBottomTip(Control xdataGridViewBase_0, int int_0, int int_1)
+        private void ShowBottomTip(Control owner, int cellX, int cellY)
         {
             if (this.toolTip == null)
             {
@@ -352,10 +352,10 @@ namespace evverel
             this.toolTip.Text = "\t请先到<act id=\"staffmng\">用户管理</act>整理号码";
             // Shifted right 20 and up 40 from the cell's corner, so the tip sits clear of the cell
             // rather than under the pointer.
-            this.toolTip.Show(xdataGridViewBase_0, int_0 + 20, int_1 - 40);
+            this.toolTip.Show(owner, cellX + 20, cellY - 40);
         }
 
-        private void ShowLeftTip(Control xdataGridViewBase_0, int int_0, int int_1)
+        private void ShowLeftTip(Control owner, int cellX, int cellY)
         {
             if (this.toolTip == null)
             {
@@ -368,7 +368,7 @@ namespace evverel
             this.toolTip.Text = "\t请先到\r\n\t<act id=\"staffmng\">用户管理</act>\r\n\t点击手机信箱设置";
             // Left-pointing tip: shifted 130 left of the cell so the wider three-line text ends
             // beside the cell.
-            this.toolTip.Show(xdataGridViewBase_0, int_0 - 130, int_1 + 20);
+            this.toolTip.Show(owner, cellX - 130, cellY + 20);
         }
 
         /// <summary>
@@ -539,7 +539,7 @@ namespace evverel
                     this.isNewRowAdded = true;
                     this.dgvCenter.Controls.Add(uCBriefOperateRegistion);
                     uCBriefOperateRegistion.OnChangeRowHeight += new UCBriefBaseRegistionRow.ChangeRowHeightHandle(this.ChangeRowHeight);
-                    uCBriefOperateRegistion.SetItem(this.consigntList, staffDTO.StaffPostName);
+                    uCBriefOperateRegistion.SetItem(this.companyStaffPostNames, staffDTO.StaffPostName);
                     uCBriefOperateRegistion.State = ControlState.Modify;
                     uCBriefOperateRegistion.ChangeBtnText(ControlState.Modify);
                     uCBriefOperateRegistion.BringToFront();
