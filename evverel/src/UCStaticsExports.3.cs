@@ -25,7 +25,7 @@ namespace evverel
 			// PlanInfo is the fallback whenever no tab or combo text matches, so unmatched states
 			// share one stored record.
 			EnumExportRecordType enumExportRecordType = EnumExportRecordType.PlanInfo;
-			if (this.ngaSc0avB57 == EnumFunctionUIType.FrmExportStaticReport)
+			if (this._functionType == EnumFunctionUIType.FrmExportStaticReport)
 			{
 				if (this.my1SfOOh4Ny.IsSelected)
 				{
@@ -90,7 +90,7 @@ namespace evverel
 					enumExportRecordType = EnumExportRecordType.WorkList;
 				}
 			}
-			else if (this.ngaSc0avB57 == EnumFunctionUIType.FrmExportCheckingReport)
+			else if (this._functionType == EnumFunctionUIType.FrmExportCheckingReport)
 			{
 				if (this.my1SfOOh4Ny.IsSelected)
 				{
@@ -138,7 +138,7 @@ namespace evverel
 			// itself (e.g. value 7 gives "7"). Renumbering the enum therefore orphans previously
 			// saved selections.
 			string text = historyStaticExport.GetRecordByAcountObjectAndCompanyName(((int)enumExportRecordType).GetHashCode().ToString(), string.Empty);
-			if (this.ngaSc0avB57 == EnumFunctionUIType.FrmExportStaticReport)
+			if (this._functionType == EnumFunctionUIType.FrmExportStaticReport)
 			{
 				if (this.my1SfOOh4Ny.IsSelected)
 				{
@@ -255,7 +255,7 @@ namespace evverel
 					}
 				}
 			}
-			else if (this.ngaSc0avB57 == EnumFunctionUIType.FrmExportCheckingReport)
+			else if (this._functionType == EnumFunctionUIType.FrmExportCheckingReport)
 			{
 				if (this.my1SfOOh4Ny.IsSelected)
 				{
@@ -513,7 +513,7 @@ namespace evverel
 			// Left empty when no tab matches, which makes the save below a no-op.
 			string text = string.Empty;
 			EnumExportRecordType enumExportRecordType = GetExportRecordType();
-			if (this.ngaSc0avB57 == EnumFunctionUIType.FrmExportStaticReport)
+			if (this._functionType == EnumFunctionUIType.FrmExportStaticReport)
 			{
 				if (this.my1SfOOh4Ny.IsSelected)
 				{
@@ -549,7 +549,7 @@ namespace evverel
 					}
 				}
 			}
-			else if (this.ngaSc0avB57 == EnumFunctionUIType.FrmExportCheckingReport)
+			else if (this._functionType == EnumFunctionUIType.FrmExportCheckingReport)
 			{
 				if (this.my1SfOOh4Ny.IsSelected)
 				{
@@ -748,22 +748,22 @@ namespace evverel
 				}
 				else if (this.QeHSfEJxUL2.IsSelected)
 				{
-					if (this.ngaSc0avB57 == EnumFunctionUIType.FrmExportStaticReport)
+					if (this._functionType == EnumFunctionUIType.FrmExportStaticReport)
 					{
 						this.ST3SYhGjeEm.Visible = true;
 					}
-					else if (this.ngaSc0avB57 == EnumFunctionUIType.FrmExportCheckingReport)
+					else if (this._functionType == EnumFunctionUIType.FrmExportCheckingReport)
 					{
 						this.FGuSY27Tj9n.Visible = true;
 					}
 				}
 				else if (this.FN4SfGe3LRb.IsSelected)
 				{
-					if (this.ngaSc0avB57 == EnumFunctionUIType.FrmExportStaticReport)
+					if (this._functionType == EnumFunctionUIType.FrmExportStaticReport)
 					{
 						this.yN2S49RtuDc.Visible = true;
 					}
-					else if (this.ngaSc0avB57 == EnumFunctionUIType.FrmExportCheckingReport)
+					else if (this._functionType == EnumFunctionUIType.FrmExportCheckingReport)
 					{
 						this.BDCSWUjpmcM.Visible = true;
 					}

@@ -34,11 +34,11 @@ namespace evverel
             YplSf1BH51M.SelectDate = new DateTime(WiJSfBoIuKd.SelectDate.Year, WiJSfBoIuKd.SelectDate.Month, 1);
             pqaSfM1ONRY.clearItems();
             pqaSfM1ONRY.Text = LocalizationStr1.getSourceStr("Choose_Att_Depot"); 
-            if (ngaSc0avB57 == EnumFunctionUIType.交付分析表导出)
+            if (_functionType == EnumFunctionUIType.交付分析表导出)
             {
 
             }
-            else if (ngaSc0avB57 == EnumFunctionUIType.收发存数据导出)
+            else if (_functionType == EnumFunctionUIType.收发存数据导出)
             {
                     iEiSfoV93gb.Text = LocalizationStr1.getSourceStr("Placeholder_281");
                     pqaSfM1ONRY.Text="";
@@ -71,9 +71,9 @@ namespace evverel
                 this.LQXSf2wOcKp.Checked = false;
                 this.H1TSfTkFoxG.Visible = this.KC6SfAK1X9E.Visible = false;
 
-                if (ngaSc0avB57 == EnumFunctionUIType.交付分析表导出)
+                if (_functionType == EnumFunctionUIType.交付分析表导出)
                 {
-                    RWOScEap4FB = ReconciliationNoteType.起运站之间调配量表;
+                    _reconciliationNoteType = ReconciliationNoteType.起运站之间调配量表;
                     BUbSfzroMPn.Text = LocalizationStr1.getSourceStr("Placeholder_282");
 
                     List<string> elist = new List<string>();
@@ -85,9 +85,9 @@ namespace evverel
                     elist.Add(LocalizationStr1.getSourceStr("Delivery_By_Stations"));
                     list = elist;
                 }
-                else if (ngaSc0avB57 == EnumFunctionUIType.收发存数据导出)
+                else if (_functionType == EnumFunctionUIType.收发存数据导出)
                 {
-                    RWOScEap4FB = ReconciliationNoteType.收发存生产入库汇总;
+                    _reconciliationNoteType = ReconciliationNoteType.收发存生产入库汇总;
                     BUbSfzroMPn.Text = LocalizationStr1.getSourceStr("Att_Depot");
                     iEiSfoV93gb.Text = LocalizationStr1.getSourceStr("Placeholder_283");
                 }
@@ -96,9 +96,9 @@ namespace evverel
             {
                 YG8SfFGsBCT.Visible = false;
                 this.ybeSfyHp966.Visible = this.agWSfRSBHwG.Visible = true;
-                if (ngaSc0avB57 == EnumFunctionUIType.交付分析表导出)
+                if (_functionType == EnumFunctionUIType.交付分析表导出)
                 {
-                    RWOScEap4FB = ReconciliationNoteType.起运站库存结存统计;
+                    _reconciliationNoteType = ReconciliationNoteType.起运站库存结存统计;
                     BUbSfzroMPn.Text = LocalizationStr1.getSourceStr("Placeholder_285");
                     controlShow(false);
                 }
@@ -107,15 +107,15 @@ namespace evverel
             {
                 YG8SfFGsBCT.Visible = false;
                 this.ybeSfyHp966.Visible = this.agWSfRSBHwG.Visible = true;
-                if (ngaSc0avB57 == EnumFunctionUIType.交付分析表导出)
+                if (_functionType == EnumFunctionUIType.交付分析表导出)
                 {
-                    RWOScEap4FB = ReconciliationNoteType.起运站产品俩月汇总;
+                    _reconciliationNoteType = ReconciliationNoteType.起运站产品俩月汇总;
                     BUbSfzroMPn.Text = LocalizationStr1.getSourceStr("Placeholder_286");
                     controlShow(false);
                 }
-                else if (ngaSc0avB57 == EnumFunctionUIType.收发存数据导出)
+                else if (_functionType == EnumFunctionUIType.收发存数据导出)
                 {
-                    RWOScEap4FB = ReconciliationNoteType.收发存库存数据;
+                    _reconciliationNoteType = ReconciliationNoteType.收发存库存数据;
                     BUbSfzroMPn.Text = LocalizationStr1.getSourceStr("Placeholder_287");
                     iEiSfoV93gb.Text = LocalizationStr1.getSourceStr("Placeholder_288");
                     controlShow(true);
@@ -129,9 +129,9 @@ namespace evverel
             {
                 YG8SfFGsBCT.Visible = false;
                 this.ybeSfyHp966.Visible = this.agWSfRSBHwG.Visible = true;
-                if (ngaSc0avB57 == EnumFunctionUIType.交付分析表导出)
+                if (_functionType == EnumFunctionUIType.交付分析表导出)
                 {
-                    RWOScEap4FB = ReconciliationNoteType.交付点汇总月结明细表;
+                    _reconciliationNoteType = ReconciliationNoteType.交付点汇总月结明细表;
                     BUbSfzroMPn.Text = LocalizationStr1.getSourceStr("Placeholder_289");
                     controlShow(false);
                     List<string> elist = new List<string>();
@@ -140,9 +140,9 @@ namespace evverel
                     elist.Add(LocalizationStr1.getSourceStr("Receive_By_Varieties"));
                     list = elist;
                 }
-                else if (ngaSc0avB57 == EnumFunctionUIType.收发存数据导出)
+                else if (_functionType == EnumFunctionUIType.收发存数据导出)
                 {
-                    RWOScEap4FB = ReconciliationNoteType.收发存调运管存数据;
+                    _reconciliationNoteType = ReconciliationNoteType.收发存调运管存数据;
                     BUbSfzroMPn.Text = LocalizationStr1.getSourceStr("Placeholder_290");
                     controlShow(true);
                     iEiSfoV93gb.Text = LocalizationStr1.getSourceStr("Placeholder_291");
@@ -154,9 +154,9 @@ namespace evverel
             {
                 YG8SfFGsBCT.Visible = false;
                 this.ybeSfyHp966.Visible = this.agWSfRSBHwG.Visible = false;
-                if (ngaSc0avB57 == EnumFunctionUIType.交付分析表导出)
+                if (_functionType == EnumFunctionUIType.交付分析表导出)
                 {
-                    RWOScEap4FB = ReconciliationNoteType.交付点调配差额处理单月结导出;
+                    _reconciliationNoteType = ReconciliationNoteType.交付点调配差额处理单月结导出;
                     BUbSfzroMPn.Text = LocalizationStr1.getSourceStr("Placeholder_292");
                     controlShow(false);
                     List<string> elist = new List<string>();
@@ -193,14 +193,14 @@ namespace evverel
                 this.LQXSf2wOcKp.Checked = false;
                 this.H1TSfTkFoxG.Visible = this.KC6SfAK1X9E.Visible = false;
 
-                if (ngaSc0avB57 == EnumFunctionUIType.交付分析表导出)
+                if (_functionType == EnumFunctionUIType.交付分析表导出)
                 {
-                    RWOScEap4FB = ReconciliationNoteType.起运站调配差额处理单底账;
+                    _reconciliationNoteType = ReconciliationNoteType.起运站调配差额处理单底账;
                     BUbSfzroMPn.Text = LocalizationStr1.getSourceStr("Placeholder_282");
                 }
-                else if (ngaSc0avB57 == EnumFunctionUIType.收发存数据导出)
+                else if (_functionType == EnumFunctionUIType.收发存数据导出)
                 {
-                    RWOScEap4FB = ReconciliationNoteType.收发存生产统计数据;
+                    _reconciliationNoteType = ReconciliationNoteType.收发存生产统计数据;
                     BUbSfzroMPn.Text = LocalizationStr1.getSourceStr("Att_Depot");
                     iEiSfoV93gb.Text = LocalizationStr1.getSourceStr("Placeholder_284");
                 }
@@ -209,9 +209,9 @@ namespace evverel
             {
                 YG8SfFGsBCT.Visible = false;
                 this.ybeSfyHp966.Visible = this.agWSfRSBHwG.Visible = false;
-                if (ngaSc0avB57 == EnumFunctionUIType.交付分析表导出)
+                if (_functionType == EnumFunctionUIType.交付分析表导出)
                 {
-                    RWOScEap4FB = ReconciliationNoteType.起运站泵站总存统计;
+                    _reconciliationNoteType = ReconciliationNoteType.起运站泵站总存统计;
                     BUbSfzroMPn.Text = LocalizationStr1.getSourceStr("Placeholder_293");
                     controlShow(false);
                     List<string> elist = new List<string>();
@@ -239,7 +239,7 @@ namespace evverel
             {
                 pqaSfM1ONRY.setItems(list);
             }
-            else if (ngaSc0avB57 == EnumFunctionUIType.收发存数据导出)
+            else if (_functionType == EnumFunctionUIType.收发存数据导出)
             {
                 List<Control> cList = new List<Control>();
                 if (StaticDatas.listStation != null)
@@ -285,7 +285,7 @@ namespace evverel
         /// </summary>
         private void lb_TupleMainMsg_MouseClick(object sender, EventArgs e)
         {
-            if (ngaSc0avB57 == EnumFunctionUIType.收发存数据导出)
+            if (_functionType == EnumFunctionUIType.收发存数据导出)
             {
                 if (QeHSfEJxUL2.IsSelected || FN4SfGe3LRb.IsSelected)
                 {
@@ -351,7 +351,7 @@ namespace evverel
         private void cb_Station_SuggestionsClearBtnChanged(object sender, EventArgs e)
         {
             iH2SfuVHcY0.clearItems();
-            if (ngaSc0avB57 == EnumFunctionUIType.交付分析表导出)
+            if (_functionType == EnumFunctionUIType.交付分析表导出)
             {
                 initStationCombobox(null);
             }
