@@ -75,7 +75,7 @@ namespace evverel
 
                 }
     else if (e.ColumnIndex == colTodayView.Index
-                     || (int)_NoteType == (int)NoteType.PlanConsignmentNote
+                     || _NoteType == NoteType.PlanConsignmentNote
          && e.ColumnIndex == colTodayNoteNumber.Index
                      && LAZwHsOLn52.Rows[e.RowIndex].Cells[e.ColumnIndex].GetType() == typeof(DataGridViewLinkCell))
 
@@ -84,10 +84,10 @@ namespace evverel
                     {
     // A plan note opens only once its state cell reads "已审核". Other note types open only for the
     // matching state text, and never while no note type has been chosen.
-    if ((int)_NoteType == (int)NoteType.PlanConsignmentNote
+    if (_NoteType == NoteType.PlanConsignmentNote
                             && LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayPlanState.Name].Value != null
                             && LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayPlanState.Name].Value.ToString() == "已审核"
-                            || (int)_NoteType != (int)NoteType.PlanConsignmentNote && _NoteType != NoteType.UnClick
+                            || _NoteType != NoteType.PlanConsignmentNote && _NoteType != NoteType.UnClick
                             && LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayState.Name].Value != null
                             && LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayState.Name].Value.ToString() == "STATE_PLACEHOLDER")
    {
@@ -132,7 +132,7 @@ namespace evverel
 
                             LAZwHsOLn52.Rows[e.RowIndex].Cells[colTodayNoteId.Name].Value != null ||
 
-                            (int)_NoteType == (int)NoteType.PlanConsignmentNote)
+                            _NoteType == NoteType.PlanConsignmentNote)
 
   {
     // The id cell must be non-null on this path, because a plan note reaches it without the id
@@ -223,7 +223,7 @@ namespace evverel
     if (m_LayoutType == EnumFunctionUIType.IndexView)
                 {
                     //超链接状态
-                    if ((int)_NoteType == (int)NoteType.PlanConsignmentNote)
+                    if (_NoteType == NoteType.PlanConsignmentNote)
                     {
      // In plan view the state cell must be non-null here, because ToString is called on it without
      // a check. The plan state is compared as its plain integer text, with no padding.
