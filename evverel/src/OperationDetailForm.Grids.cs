@@ -479,7 +479,7 @@ namespace evverel
                         else
                         {
                             //MergerDataGridView多个hide方法，用户可主动隐藏
-                            if (mdgvExport == mdgvLoadingNotes && (mdgvExport as MergerDataGridView).IsColumnDefaultVisible(dgvColumn.Index))
+                            if (mdgvExport == mdgvLoadingNotes && mdgvExport.IsColumnDefaultVisible(dgvColumn.Index))
                             {
                                 listColumn.Add(dgvColumn);
                             }
