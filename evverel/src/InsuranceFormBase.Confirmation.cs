@@ -30,12 +30,12 @@ namespace evverel
             {
                 if (string.IsNullOrWhiteSpace(r08clDokfct.Text))
                 {
-                    RUicpeH2bed(r08clDokfct, "请选择保单协议！");
+                    FocusAndShowTip(r08clDokfct, "请选择保单协议！");
                     return;
                 }
                 if (string.IsNullOrWhiteSpace(xy4clsskwqF.Text))
                 {
-                    RUicpeH2bed(xy4clsskwqF, "请选择公共名称！");
+                    FocusAndShowTip(xy4clsskwqF, "请选择公共名称！");
                     return;
                 }
                 CPICInsurancepolicyForm policyForm = new CPICInsurancepolicyForm(CPICInsurancepolicyForm.TypeofInsurance.CargoInsurance);
@@ -63,7 +63,7 @@ namespace evverel
             qa5cpxUpy9j.Checked = true;
             rrCcEWdL78o.SendToBack();
             zSrcp4Zbt5t.BringToFront();
-            QfucpqTUVek(2);
+            HighlightStep(2);
             TAbcEOluBIh.PerformClick();
 
             // If the first party name matches the second, the consignor side of the note is the
@@ -90,9 +90,9 @@ namespace evverel
             if (lowPrice.HasValue)
             {
                 List<string> types = new List<string>();//货物类型列表
-                if (s92cpCPr24m != null && s92cpCPr24m.Count > 0)
+                if (consignmentNoteDetails != null && consignmentNoteDetails.Count > 0)
                 {
-                    foreach (ConsignmentNoteDetailDTO itemConDetailDTO in s92cpCPr24m)
+                    foreach (ConsignmentNoteDetailDTO itemConDetailDTO in consignmentNoteDetails)
                     {
                         types.Add(itemConDetailDTO.GoodsTypeCode);
                     }
@@ -104,24 +104,24 @@ namespace evverel
                     // The out arguments fill the premium, the per-type flag, the clause code and
                     // the error text that the confirmation text below reads; a result other than
                     // 200 leaves the page half-filled and stops here.
-                    var res = insur.GetFreightInsuranceTotalPremiumForCPIC(lowPrice.Value, LKtcpnEN5JL, out hNtcpp09WuP, out dang, out h4YcplG2tmJ, out VSXcpaN92fn);
+                    var res = insur.GetFreightInsuranceTotalPremiumForCPIC(lowPrice.Value, goodsSpecialAttribute, out totalPremium, out dang, out deductionAmountDesc, out specialAgreement);
                     if (res != 200) { return; }
                 }
                 else
                 {
                     // Without a rate for the goods type no premium can be worked out, so the step
                     // ends before any premium text is set.
-                    if (WwkcpjRmBGe.FreightInsuranceRate == null) { return; }
-                    JXRcEUmwghj.Text = ("货物：" + WwkcpjRmBGe.GoodsTypeCode);
-                    var res = insur.GetFreightInsuranceTotalPremium(types, lowPrice.Value, (decimal)WwkcpjRmBGe.FreightInsuranceRate, out hNtcpp09WuP, out dang, out h4YcplG2tmJ, out VSXcpaN92fn);
+                    if (topRateGoodsClassify.FreightInsuranceRate == null) { return; }
+                    JXRcEUmwghj.Text = ("货物：" + topRateGoodsClassify.GoodsTypeCode);
+                    var res = insur.GetFreightInsuranceTotalPremium(types, lowPrice.Value, (decimal)topRateGoodsClassify.FreightInsuranceRate, out totalPremium, out dang, out deductionAmountDesc, out specialAgreement);
                     if (res != 200) { return; }
                 }      
-                cQNcEsnEkm2.Text = hNtcpp09WuP.ToString() + "元";
+                cQNcEsnEkm2.Text = totalPremium.ToString() + "元";
                 // Premium divided by insured amount gives the rate; e.g. 12 yuan on 10000 yuan is
                 // 0.0012, kept to 6 decimals so the percent shown below keeps its 3 places
                 // (0.120%).
-                LlpcpNhPoVS = decimal.Round(hNtcpp09WuP / lowPrice.Value, 6);//浮点数有可能会存在精度问题
-                HgOcET6rPw1.Text = String.Format("+{0:f3}%", (LlpcpNhPoVS * 100));
+                premiumRate = decimal.Round(totalPremium / lowPrice.Value, 6);//浮点数有可能会存在精度问题
+                HgOcET6rPw1.Text = String.Format("+{0:f3}%", (premiumRate * 100));
                 //是否为险种费率
                 if (dang)
                 {
@@ -137,7 +137,7 @@ namespace evverel
                 var sb = new StringBuilder();
                 if (StaticDatas.selectBx == (short)StateEnum.InsuranceCompany.中国太平洋财产保险股份有限公司)
                 {
-                    if (zDgcpAFJiEw)
+                    if (isImmediatelyEffective)
                     {
                         sb.Append("该保单已经生效，内容如下：");
                     }
@@ -146,7 +146,7 @@ namespace evverel
                         sb.Append("预计该保单会在客户确认后生成，内容如下：");
                     }
                     sb.Append(System.Environment.NewLine);
-                    sb.AppendFormat("保险编码:${0}$, 保险名称或类型:保险, 投保项目:保险公司, 保险期间:0.5小时", h4YcplG2tmJ);
+                    sb.AppendFormat("保险编码:${0}$, 保险名称或类型:保险, 投保项目:保险公司, 保险期间:0.5小时", deductionAmountDesc);
                     sb.Append(System.Environment.NewLine);
                     sb.Append("产品系列代码码:TPIC - 车务通系统");
                     sb.Append(System.Environment.NewLine);
@@ -154,8 +154,8 @@ namespace evverel
                     sb.Append(System.Environment.NewLine);
                     // The error part is added only when the insurer returned a non-empty error
                     // text.
-                    if (VSXcpaN92fn != string.Empty)
-                        sb.AppendFormat("错误消息:{0},此保单生成下单", VSXcpaN92fn);
+                    if (specialAgreement != string.Empty)
+                        sb.AppendFormat("错误消息:{0},此保单生成下单", specialAgreement);
                 }
                 else
                 {
@@ -163,10 +163,10 @@ namespace evverel
                     sb.Append(System.Environment.NewLine);
                     sb.Append("保险名称：货物运输保险");
                     sb.Append(System.Environment.NewLine);
-                    sb.AppendFormat("保险条款：{0}", h4YcplG2tmJ);
+                    sb.AppendFormat("保险条款：{0}", deductionAmountDesc);
                     sb.Append(System.Environment.NewLine);
-                    if (VSXcpaN92fn != string.Empty)
-                        sb.AppendFormat("错误消息:{0}", VSXcpaN92fn);
+                    if (specialAgreement != string.Empty)
+                        sb.AppendFormat("错误消息:{0}", specialAgreement);
                 }
                 sb.Append(System.Environment.NewLine);
                 QqOcEdhAsWa.Text = sb.ToString();
@@ -216,14 +216,14 @@ namespace evverel
             {
                 zSrcp4Zbt5t.SendToBack();
                 GOJcEyxa43c.BringToFront();
-                QfucpqTUVek(3);
+                HighlightStep(3);
                 O4FcE4sqkQr.PerformClick();
                 // Guards the goods type read in the summary below when no type was chosen.
-                if (WwkcpjRmBGe == null)
+                if (topRateGoodsClassify == null)
                 {
-                    WwkcpjRmBGe = new GoodsClassifyDTO();
+                    topRateGoodsClassify = new GoodsClassifyDTO();
                 }
-                if (s92cpCPr24m != null && s92cpCPr24m.Count > 0)
+                if (consignmentNoteDetails != null && consignmentNoteDetails.Count > 0)
                 {
                     e07cPHbag2q.Text = sYScPZSkA58.Text;
                 }
@@ -237,11 +237,11 @@ namespace evverel
                         + "保费：{3}元" + System.Environment.NewLine
                         + "被保险人：{4}";
                     // The rate is shown as a percent with 3 decimals, so 0.0012 appears as 0.120%.
-                    sD4clKMu0H4.Text = string.Format(format, WwkcpjRmBGe.GoodsTypeCode, fvucErxENWY.Text, LlpcpNhPoVS * 100, hNtcpp09WuP, H1QcE81jtm1.Text);
+                    sD4clKMu0H4.Text = string.Format(format, topRateGoodsClassify.GoodsTypeCode, fvucErxENWY.Text, premiumRate * 100, totalPremium, H1QcE81jtm1.Text);
                 }
                 else
                 {
-                    sD4clKMu0H4.Text = string.Format("保险金额：{0}元，被保险人：{1}，费率：{2}，保费：{3}元", fvucErxENWY.Text, H1QcE81jtm1.Text, HgOcET6rPw1.Text, hNtcpp09WuP);
+                    sD4clKMu0H4.Text = string.Format("保险金额：{0}元，被保险人：{1}，费率：{2}，保费：{3}元", fvucErxENWY.Text, H1QcE81jtm1.Text, HgOcET6rPw1.Text, totalPremium);
                 }
                 // The processing indicator is shown before the request is queued.
                 DataProcessing.ShowDataProcessing(StaticDatas.CurrentMainForm);
@@ -263,7 +263,7 @@ namespace evverel
         {
             zSrcp4Zbt5t.SendToBack();
             rrCcEWdL78o.BringToFront();
-            QfucpqTUVek(1);
+            HighlightStep(1);
             AHHcESdGt1P.PerformClick();
         }
     }

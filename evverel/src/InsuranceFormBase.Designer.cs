@@ -113,7 +113,7 @@ namespace evverel
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
-            this.thXcpfsaRdE = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.AHHcESdGt1P = new System.Windows.Forms.Button();
             this.TAbcEOluBIh = new System.Windows.Forms.Button();
             this.O4FcE4sqkQr = new System.Windows.Forms.Button();

@@ -11,51 +11,51 @@ namespace evverel
     /// </summary>
     public partial class InsuranceFormBase
     {
-        private System.ComponentModel.IContainer thXcpfsaRdE;
+        private System.ComponentModel.IContainer components;
         /// <summary>投保的运单</summary>
         private ConsignmentNoteDTO YWgcphg2NPL;
         /// <summary>运单的货物明细（声明价值）</summary>
-        private ConsignmentNoteDetailDTO kWucpYQtkU3;
+        private ConsignmentNoteDetailDTO consignmentNoteDetail;
         /// <summary>运单的全部货物明细</summary>
-        private List<ConsignmentNoteDetailDTO> s92cpCPr24m;
+        private List<ConsignmentNoteDetailDTO> consignmentNoteDetails;
         /// <summary>预约单投保</summary>
-        private bool pF7cpVAEPxH;
+        private bool isAppointmentNote;
         /// <summary>货运险保单、太平洋保险的货运险保单、支付单</summary>
         private FreightInsurancePolicyDTO jiGcp3b1w1Y;
-        private FreightInsurancePolicyCPICDTO MxWcpmdhIU2;
-        private PayOrderDTO M2JcpWRc5ry;
+        private FreightInsurancePolicyCPICDTO policyCPIC;
+        private PayOrderDTO insurancePayOrder;
         /// <summary>起运地址、目的地址</summary>
-        private string NB3cpZKpCLq;
-        private string NQhcpMyq00a;
+        private string startAddress;
+        private string endAddress;
         /// <summary>费率最高的货物类别</summary>
-        private GoodsClassifyDTO WwkcpjRmBGe;
+        private GoodsClassifyDTO topRateGoodsClassify;
         /// <summary>货物的特殊属性、包装名称</summary>
-        private string LKtcpnEN5JL;
-        private string VqHcp1qQSSF;
+        private string goodsSpecialAttribute;
+        private string goodsPackageName;
         /// <summary>保单即时生效（没有“--”包装或易碎货物）</summary>
-        private bool zDgcpAFJiEw = true;
+        private bool isImmediatelyEffective = true;
         /// <summary>保费、保险金额、费率</summary>
-        private decimal hNtcpp09WuP;
-        private decimal AUYcpEMItH2;
-        private decimal LlpcpNhPoVS;
+        private decimal totalPremium;
+        private decimal insuredAmount;
+        private decimal premiumRate;
         /// <summary>免赔额描述、特别约定</summary>
-        private string h4YcplG2tmJ;
-        private string VSXcpaN92fn;
+        private string deductionAmountDesc;
+        private string specialAgreement;
         /// <summary>出单后的保单ID、保单号</summary>
         private string jywcp7bw9Y4;
         private string ttScpHvcHXj;
         /// <summary>太平洋保险：用太平洋商品超市运输保险条款</summary>
         private bool isTaiping = StaticDatas.selectBx == (int)StateEnum.InsuranceCompany.TaiPing;
         /// <summary>虚线、边框的颜色</summary>
-        private Color MJLcpgT2q37 = Color.FromArgb(243, 152, 105);
-        private XToolTip nB6cp6NetDA;
+        private Color lineColor = Color.FromArgb(243, 152, 105);
+        private XToolTip toolTip;
         /// <summary>投保中的等待提示</summary>
-        private InsPayingTip aHWcpP5X7sh;
+        private InsPayingTip payingTip;
 
         /// <summary>
         /// 步骤条：第 step 步（1 填写、2 确认、3 付款、4 出单）的按钮标为当前
         /// </summary>
-        private void QfucpqTUVek(int step)
+        private void HighlightStep(int step)
         {
             Button[] steps = new Button[] { this.AHHcESdGt1P, this.TAbcEOluBIh, this.O4FcE4sqkQr, this.JwHcEixH3j6 };
             for (int i = 0; i < steps.Length; i++)
@@ -69,14 +69,14 @@ namespace evverel
         /// </summary>
         private void RefreshActionTextView2(int step)
         {
-            this.QfucpqTUVek(step);
+            this.HighlightStep(step);
             this.SetLabelMessage(step);
         }
 
         /// <summary>
         /// 输入不全：在控件上提示并把焦点放过去
         /// </summary>
-        private void RUicpeH2bed(Control control, string message)
+        private void FocusAndShowTip(Control control, string message)
         {
             control.Focus();
             this.ShowTips(control, message);

@@ -71,8 +71,8 @@ namespace evverel {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing) {
-            if (disposing && (thXcpfsaRdE != null)) {
-                thXcpfsaRdE.Dispose();
+            if (disposing && (components != null)) {
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -90,9 +90,9 @@ namespace evverel
             if (sender == fvucErxENWY)
             {
                 CkBox_ConfirmInsurant();
-                // The 150% hint is only written when pF7cpVAEPxH is false, and its third value is
+                // The 150% hint is only written when isAppointmentNote is false, and its third value is
                 // the insured-amount text itself.
-                if (!pF7cpVAEPxH)
+                if (!isAppointmentNote)
                 {
                     e4wcEH4YxQu.Text = string.Format("可赔保险金额:货物价值 × 150% = {0}*{1}*150%={2}元", WCTcEx7SPu0.Text, sYScPZSkA58.Text, fvucErxENWY.Text);
                 }
@@ -156,17 +156,17 @@ namespace evverel
                 fvucErxENWY.ForeColor = Color.Red;
                 // The same tooltip setup is repeated in ShowTips, which also creates it when null,
                 // so the tooltip exists before it is shown whichever path runs.
-                if (nB6cp6NetDA == null)
+                if (toolTip == null)
                 {
-                    nB6cp6NetDA = new XToolTip();
-                    nB6cp6NetDA.BackColor = Color.FromArgb(252, 251, 221);
-                    nB6cp6NetDA.BorderColor = Color.Green;
-                    nB6cp6NetDA.ForeColor = Color.Black;
-                    nB6cp6NetDA.AutoSize = false;
-                    nB6cp6NetDA.Size = new Size(209, 45);
-                    nB6cp6NetDA.AutoClose = true;
-                    nB6cp6NetDA.Padding = new Padding(3, 10, 3, 3);
-                    nB6cp6NetDA.Direction = XToolTip.DisPalyDirection.TopToRight;
+                    toolTip = new XToolTip();
+                    toolTip.BackColor = Color.FromArgb(252, 251, 221);
+                    toolTip.BorderColor = Color.Green;
+                    toolTip.ForeColor = Color.Black;
+                    toolTip.AutoSize = false;
+                    toolTip.Size = new Size(209, 45);
+                    toolTip.AutoClose = true;
+                    toolTip.Padding = new Padding(3, 10, 3, 3);
+                    toolTip.Direction = XToolTip.DisPalyDirection.TopToRight;
                 }
                 ShowTips(fvucErxENWY, mss);
 
@@ -175,25 +175,25 @@ namespace evverel
 
         private void ShowTips(Control control, string mss)
         {
-            if (nB6cp6NetDA == null)
+            if (toolTip == null)
             {
-                nB6cp6NetDA = new XToolTip();
-                nB6cp6NetDA.BackColor = Color.FromArgb(252, 251, 221);
-                nB6cp6NetDA.BorderColor = Color.Green;
-                nB6cp6NetDA.ForeColor = Color.Black;
-                nB6cp6NetDA.AutoSize = false;
-                nB6cp6NetDA.Size = new Size(209, 45);
-                nB6cp6NetDA.AutoClose = true;
-                nB6cp6NetDA.Padding = new Padding(3, 10, 3, 3);
-                nB6cp6NetDA.Direction = XToolTip.DisPalyDirection.TopToRight;
+                toolTip = new XToolTip();
+                toolTip.BackColor = Color.FromArgb(252, 251, 221);
+                toolTip.BorderColor = Color.Green;
+                toolTip.ForeColor = Color.Black;
+                toolTip.AutoSize = false;
+                toolTip.Size = new Size(209, 45);
+                toolTip.AutoClose = true;
+                toolTip.Padding = new Padding(3, 10, 3, 3);
+                toolTip.Direction = XToolTip.DisPalyDirection.TopToRight;
             }
-            nB6cp6NetDA.Text = mss;
+            toolTip.Text = mss;
             // The negative y offset of the tooltip height places it above the control.
-            nB6cp6NetDA.Show(control, 30, -nB6cp6NetDA.Height);
+            toolTip.Show(control, 30, -toolTip.Height);
         }
 
         /// <summary>
-        /// Stage 1 applying, 2 underwriting, 3 issuing, 4 success. pF7cpVAEPxH picks the wording,
+        /// Stage 1 applying, 2 underwriting, 3 issuing, 4 success. isAppointmentNote picks the wording,
         /// and other values leave the label unchanged.
         /// </summary>
         private void SetLabelMessage(int stateFlag)
@@ -201,16 +201,16 @@ namespace evverel
             switch (stateFlag)
             {
                 case 1:
-                    lDacPemF7vp.Text = pF7cpVAEPxH ? "正在投保货运险" : "正在投保货物运输险";
+                    lDacPemF7vp.Text = isAppointmentNote ? "正在投保货运险" : "正在投保货物运输险";
                     break;
                 case 2:
                     lDacPemF7vp.Text = "正在核保";
                     break;
                 case 3:
-                    lDacPemF7vp.Text = pF7cpVAEPxH ? "正在签发货运险" : "正在出具保险单";
+                    lDacPemF7vp.Text = isAppointmentNote ? "正在签发货运险" : "正在出具保险单";
                     break;
                 case 4:
-                    lDacPemF7vp.Text = pF7cpVAEPxH ? "成功投保货运险" : "成功投保";
+                    lDacPemF7vp.Text = isAppointmentNote ? "成功投保货运险" : "成功投保";
                     break;
             }
         }
@@ -221,9 +221,9 @@ namespace evverel
         {
             // Missing premium, amount or rate become 0, so the clause text shows 0 rather than
             // failing.
-            hNtcpp09WuP = data.Premium.HasValue ? data.Premium.Value : 0;
-            AUYcpEMItH2 = data.Amount.HasValue ? data.Amount.Value : 0;
-            LlpcpNhPoVS = data.Rate.HasValue ? data.Rate.Value : 0;
+            totalPremium = data.Premium.HasValue ? data.Premium.Value : 0;
+            insuredAmount = data.Amount.HasValue ? data.Amount.Value : 0;
+            premiumRate = data.Rate.HasValue ? data.Rate.Value : 0;
             jywcp7bw9Y4 = data.FreightInsurancePolicyId;
             if (queryInfo)
             {
@@ -232,8 +232,8 @@ namespace evverel
                 H1QcE81jtm1.Text = data.InsurantName;//被保险人
 
 
-                NB3cpZKpCLq = data.StartPort;//启运港
-                NQhcpMyq00a = data.EndPort;//目的港
+                startAddress = data.StartPort;//启运港
+                endAddress = data.EndPort;//目的港
 
                 if (data.FreightInsuranceDetailList != null && data.FreightInsuranceDetailList.Count > 0)
                 {
@@ -259,14 +259,14 @@ namespace evverel
                 string renderText = "请阅读《{0}》保险条款\r\n１．本保险人保障范围:" + Environment.NewLine + "２．本保险单承保的货物：{1}" + Environment.NewLine + "３．保险金额:{2}元" + Environment.NewLine + "４．保险费：{3}％" + Environment.NewLine + "５：缮制费：每一保险单缮制{4}元人民币\r\n６.本保险单不计\"免赔额.\"\r\n如需货物损失赔偿，请携带“具有长期有效的货物索赔清算代理合同单位的货运代理责任保险单正本”或者保险公司委托的唯一保险公司授权的织视频单位出具的有效《货物索赔清算代理证书》的正本与《示例物流公司》客户部索赔人联系\r\n入司姓名：王五\r\n联系电话：000-00000000";
                 // The rate is stored as a fraction, so 0.003 is shown as 0.3%. The template has no
                 // slot for the fifth argument, InsurantName, so it is ignored.
-                sD4clKMu0H4.Text = string.Format(renderText, data.ItemCode, fvucErxENWY.Text, LlpcpNhPoVS * 100, hNtcpp09WuP, data.InsurantName);
+                sD4clKMu0H4.Text = string.Format(renderText, data.ItemCode, fvucErxENWY.Text, premiumRate * 100, totalPremium, data.InsurantName);
             }
             else
             {
                 ttScpHvcHXj = data.PolicyNumber;
                 aiZcPm8o3ag.Text = string.Format("《{0}》", data.PolicyNumber);
             }
-            if (pF7cpVAEPxH)
+            if (isAppointmentNote)
             {
                 hMMcPJAa7KW.Text = "签单时间";
                 vuWcP0cJYUm.Text = "保险到期日期";
@@ -291,8 +291,8 @@ namespace evverel
         /// <param name="queryInfo">查询/投保标记</param>
         private void BindFreightInsurancePolicy(bool queryInfo, FreightInsurancePolicyDTO data, PayOrderDTO payOrder)
         {
-            hNtcpp09WuP = data.Total_premium;
-            AUYcpEMItH2 = data.Total_insured_amount;
+            totalPremium = data.Total_premium;
+            insuredAmount = data.Total_insured_amount;
             jywcp7bw9Y4 = data.FreightInsurancePolicyId;
             if (queryInfo)
             {
@@ -301,22 +301,22 @@ namespace evverel
                 H1QcE81jtm1.Text = data.Ins_name;//被保险人
 
 
-                NB3cpZKpCLq = data.Varchar_9;//启运港
-                NQhcpMyq00a = data.Varchar_10;//目的港
+                startAddress = data.Varchar_9;//启运港
+                endAddress = data.Varchar_10;//目的港
 
                 if (data.FreightInsuranceDetailList != null && data.FreightInsuranceDetailList.Count > 0)
                 {
-                    WwkcpjRmBGe = new GoodsClassifyDTO();
+                    topRateGoodsClassify = new GoodsClassifyDTO();
                     string list = "";
                     foreach (FreightInsuranceDetailDTO item in data.FreightInsuranceDetailList)
                     {
                         // Tracks the item with the highest rate. Its goods type and package go to
-                        // WwkcpjRmBGe and VqHcp1qQSSF, and null rates are skipped.
-                        if (item.FreightInsuranceRate != null && item.FreightInsuranceRate > (WwkcpjRmBGe.FreightInsuranceRate ?? 0))
+                        // topRateGoodsClassify and goodsPackageName, and null rates are skipped.
+                        if (item.FreightInsuranceRate != null && item.FreightInsuranceRate > (topRateGoodsClassify.FreightInsuranceRate ?? 0))
                         {
-                            WwkcpjRmBGe.FreightInsuranceRate = item.FreightInsuranceRate;
-                            WwkcpjRmBGe.GoodsTypeCode = item.GoodsTypeCode;
-                            VqHcp1qQSSF = item.PackageName;
+                            topRateGoodsClassify.FreightInsuranceRate = item.FreightInsuranceRate;
+                            topRateGoodsClassify.GoodsTypeCode = item.GoodsTypeCode;
+                            goodsPackageName = item.PackageName;
 
                         }
                         // A weight unit equal to the KG enum's numeric value as a string shows KG.
@@ -329,7 +329,7 @@ namespace evverel
                 }
                 JiPcPVpUaXr.Text = StaticDatas.ebtCompanyInfoDTO.CompanyName;
 
-                sD4clKMu0H4.Text = string.Format("保险责任:\r\n保险金额{0}元 保险条款:《{1}》保险费率{2}％，保险费{3}元", AUYcpEMItH2, data.Ins_name, data.Premium_rate, hNtcpp09WuP);
+                sD4clKMu0H4.Text = string.Format("保险责任:\r\n保险金额{0}元 保险条款:《{1}》保险费率{2}％，保险费{3}元", insuredAmount, data.Ins_name, data.Premium_rate, totalPremium);
             }
             else
             {
@@ -354,10 +354,10 @@ namespace evverel
         {
             // Closes the pending progress dialog before results are shown, then reactivates this
             // form so it keeps focus.
-            if (aHWcpP5X7sh != null && !aHWcpP5X7sh.Disposing && !aHWcpP5X7sh.IsDisposed)
+            if (payingTip != null && !payingTip.Disposing && !payingTip.IsDisposed)
             {
-                aHWcpP5X7sh.Close();
-                aHWcpP5X7sh.Dispose();
+                payingTip.Close();
+                payingTip.Dispose();
                 this.Activate();
             }
             if (StateEnum.InsuranceCompany.CPIC.GetHashCode() == StaticDatas.selectBx)
@@ -379,9 +379,9 @@ namespace evverel
                 n2ycEqAZcbQ.Visible = false;
                 ttScpHvcHXj = policyNumber;
                 jywcp7bw9Y4 = insurancePolicyId;
-                // Stamps the new policy id and number onto every item in s92cpCPr24m so later use
+                // Stamps the new policy id and number onto every item in consignmentNoteDetails so later use
                 // sees the issued policy.
-                foreach (var cc in s92cpCPr24m)
+                foreach (var cc in consignmentNoteDetails)
                 {
                     cc.FreightInsurancePolicyId = jywcp7bw9Y4;
                     cc.PolicyNumber = ttScpHvcHXj;
@@ -392,7 +392,7 @@ namespace evverel
                 // Moves the UI to the success view programmatically after the success label is
                 // set.
                 JwHcEixH3j6.PerformClick();
-                if (pF7cpVAEPxH)
+                if (isAppointmentNote)
                 {
                     hMMcPJAa7KW.Text = "投保成功";
                     vuWcP0cJYUm.Text = "投保成功";
@@ -415,8 +415,8 @@ namespace evverel
                     vuWcP0cJYUm.Text = string.Format("成功出单时间:{0}", StaticDatas.EnvironmentDateTime);
                 }
                 XnRcPhXXf8B.Text = "被保险人:" + H1QcE81jtm1.Text;
-                Q56cPox7JsH.Text = "启运港:" + NB3cpZKpCLq;
-                IYEcPQajnPr.Text = "目的港:" + NQhcpMyq00a;
+                Q56cPox7JsH.Text = "启运港:" + startAddress;
+                IYEcPQajnPr.Text = "目的港:" + endAddress;
             }
             else
             {

@@ -30,7 +30,7 @@ namespace evverel
             aUucEeYsq10.Enabled = false;
             n2ycEqAZcbQ.Visible = false;
 
-            NoticeInsForm noticeInsForm = new NoticeInsForm(hNtcpp09WuP, pF7cpVAEPxH);
+            NoticeInsForm noticeInsForm = new NoticeInsForm(totalPremium, isAppointmentNote);
             noticeInsForm.ShowDialog(this);
             // Only an accepted notice (OK) builds and submits anything; any other result just
             // re-enables the link.
@@ -84,19 +84,19 @@ namespace evverel
                         //根据配置的最高赔偿限额转为保险购买保额
                         decimal? compensation_factor = SetControlStyle.ConvertToDecimal(StaticDatas.compensation_max_amount, "compensation_factor", fvucErxENWY.Text.Trim(), 0);
                         // If the amount cannot be converted, Compensation_max_amount stays unset
-                        // and AUYcpEMItH2 keeps its previous value.
+                        // and insuredAmount keeps its previous value.
                         if (compensation_factor != null)
                         {
                             jiGcp3b1w1Y.Compensation_max_amount = compensation_factor;
-                            AUYcpEMItH2 = compensation_factor.Value;
+                            insuredAmount = compensation_factor.Value;
                         }
                         //票据单ID
-                        if (s92cpCPr24m.Count == 1)
+                        if (consignmentNoteDetails.Count == 1)
                         {
                             // The policy carries a single detail id only when the waybill has
                             // exactly one line. With several lines, the ids travel in the detail
                             // list instead.
-                            jiGcp3b1w1Y.ConsignmentNoteDetailId = s92cpCPr24m[0].ConsignmentNoteDetailId;
+                            jiGcp3b1w1Y.ConsignmentNoteDetailId = consignmentNoteDetails[0].ConsignmentNoteDetailId;
                         }
                         //单号
                         jiGcp3b1w1Y.Varchar_7 = jiGcp3b1w1Y.ConsignmentNoteNumber = YWgcphg2NPL.ConsignmentNoteNumber;
@@ -105,11 +105,11 @@ namespace evverel
                         //签发日期
                         jiGcp3b1w1Y.Date_1 = StaticDatas.EnvironmentDateTime.ToString("yyyy-MM-dd");
                         //保险金额
-                        jiGcp3b1w1Y.DeclaredValue = kWucpYQtkU3.DeclaredValue;
+                        jiGcp3b1w1Y.DeclaredValue = consignmentNoteDetail.DeclaredValue;
                         //投保日期
                         jiGcp3b1w1Y.InputTime = StaticDatas.EnvironmentDateTime;
                         //免赔额或免赔率描述、备注
-                        jiGcp3b1w1Y.Noclaim_desc = "公路货物基本险" + h4YcplG2tmJ;
+                        jiGcp3b1w1Y.Noclaim_desc = "公路货物基本险" + deductionAmountDesc;
                         //保险担保拉单号码
                         jiGcp3b1w1Y.Alterable_special_promise = YWgcphg2NPL.ConsignmentNoteNumber;
                         //被保险人地址
@@ -134,7 +134,7 @@ namespace evverel
                         //免赔额
                         jiGcp3b1w1Y.Number_1 = jiGcp3b1w1Y.Compensation_max_amount;
                         //保险费率
-                        jiGcp3b1w1Y.Premium_rate = WwkcpjRmBGe.FreightInsuranceRate;
+                        jiGcp3b1w1Y.Premium_rate = topRateGoodsClassify.FreightInsuranceRate;
                         //登录用户ID
                         jiGcp3b1w1Y.StaffId = StaticDatas.StaffId;
                         jiGcp3b1w1Y.StaffName = StaticDatas.StaffName;
@@ -144,16 +144,16 @@ namespace evverel
                         //投保保额
                         jiGcp3b1w1Y.Total_insured_amount = (decimal)jiGcp3b1w1Y.Compensation_max_amount;
                         //保费
-                        jiGcp3b1w1Y.Total_premium = hNtcpp09WuP;
+                        jiGcp3b1w1Y.Total_premium = totalPremium;
                         //应付保费
-                        jiGcp3b1w1Y.Total_standard_premium = hNtcpp09WuP;
+                        jiGcp3b1w1Y.Total_standard_premium = totalPremium;
                         //实际保费
-                        jiGcp3b1w1Y.Total_actual_premium = hNtcpp09WuP;
+                        jiGcp3b1w1Y.Total_actual_premium = totalPremium;
                         // The insured is the sender only when the dropdown text equals the sender
                         // item's text. Any other selection counts as the receiver.
                         jiGcp3b1w1Y.InsuredCustomerType = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? ((int) StateEnum.CustomerType.SENDER).ToString() : ((int) StateEnum.CustomerType.DELIVER).ToString();
 
-                        if (s92cpCPr24m != null && s92cpCPr24m.Count > 0)
+                        if (consignmentNoteDetails != null && consignmentNoteDetails.Count > 0)
                         {
                             List<FreightInsuranceDetailDTO> freightInsuranceDetailList = new List<FreightInsuranceDetailDTO>();
                             string goodsname = string.Empty; //货物名称
@@ -164,12 +164,12 @@ namespace evverel
                             string packagename = string.Empty; //包装名称
                             // The unit text is taken from the first line and applied to every
                             // line's weight. A KG code gives 公斤; anything else gives 克.
-                            string weightUnit = ((int)StateEnum.WeightUnit.KG).ToString().Equals(s92cpCPr24m[0].WeightUnit) ? "公斤" : "克"; //重量单位
+                            string weightUnit = ((int)StateEnum.WeightUnit.KG).ToString().Equals(consignmentNoteDetails[0].WeightUnit) ? "公斤" : "克"; //重量单位
 
 
                             // Each line adds one segment to each summary string and one detail
                             // record. The trailing separators are trimmed after the loop.
-                            foreach (ConsignmentNoteDetailDTO consignmentNoteDetailDto in s92cpCPr24m)
+                            foreach (ConsignmentNoteDetailDTO consignmentNoteDetailDto in consignmentNoteDetails)
                             {
                                 goodsname = goodsname + string.Format(NoticeInsForm.goodsStr, consignmentNoteDetailDto.GoodsName); //货物名称
                                 quantity = quantity + string.Format(NoticeInsForm.quantityStr, (consignmentNoteDetailDto.Quantity));
@@ -202,13 +202,13 @@ namespace evverel
                         }
 
                         //货物类型（所属险种）
-                        jiGcp3b1w1Y.Varchar_1 = WwkcpjRmBGe.GoodsTypeCode;
-                        jiGcp3b1w1Y.Varchar_9 = NB3cpZKpCLq;
-                        jiGcp3b1w1Y.Varchar_10 = NQhcpMyq00a;
+                        jiGcp3b1w1Y.Varchar_1 = topRateGoodsClassify.GoodsTypeCode;
+                        jiGcp3b1w1Y.Varchar_9 = startAddress;
+                        jiGcp3b1w1Y.Varchar_10 = endAddress;
                         //特约条款
-                        if (!string.IsNullOrWhiteSpace(VSXcpaN92fn))
+                        if (!string.IsNullOrWhiteSpace(specialAgreement))
                         {
-                            jiGcp3b1w1Y.Lvarchar_3 = "客户备注:" + System.Environment.NewLine + VSXcpaN92fn;
+                            jiGcp3b1w1Y.Lvarchar_3 = "客户备注:" + System.Environment.NewLine + specialAgreement;
                         }
                         else
                         {
@@ -220,12 +220,12 @@ namespace evverel
                         //通过包装名称查询数据库中包装代码
                         HistoryPackage historyDAL = new HistoryPackage();
                         // Package codes are looked up per selected insurer, and the first entry
-                        // whose name equals VqHcp1qQSSF wins. With no match, Varchar_3 is left
+                        // whose name equals goodsPackageName wins. With no match, Varchar_3 is left
                         // unset.
                         IList<PackageHsty> packageList = historyDAL.GetPackageList(StaticDatas.selectBx);
                         foreach (PackageHsty packageHsty in packageList)
                         {
-                            if (packageHsty.PackName == VqHcp1qQSSF)
+                            if (packageHsty.PackName == goodsPackageName)
                             {
                                 jiGcp3b1w1Y.Varchar_3 = packageHsty.PackCode; //包装类型
                                 break;
@@ -233,7 +233,7 @@ namespace evverel
                         }
                         // Advance-right purchases are flagged as independent insurance. Otherwise
                         // the flag is left untouched.
-                        if(pF7cpVAEPxH){
+                        if(isAppointmentNote){
                             jiGcp3b1w1Y.IsAppointmentInsure = ((int)StateEnum.FreightInsuranceType.INDEPENDENT).ToString();
                         }
                     }
@@ -244,77 +244,77 @@ namespace evverel
                     #region 太平洋保险投保信息
                     // As with the other insurer, the CPIC policy is built once and reused on a
                     // later accept.
-                    if (MxWcpmdhIU2 == null)
+                    if (policyCPIC == null)
                     {
                         //投保单信息
-                        MxWcpmdhIU2 = new FreightInsurancePolicyCPICDTO();
-                        MxWcpmdhIU2.ApplyName = "示例物流集团";
-                        MxWcpmdhIU2.CompanyUserId = StaticDatas.CompanyUserId;
-                        MxWcpmdhIU2.StaffId = StaticDatas.StaffId;
-                        MxWcpmdhIU2.StaffName = StaticDatas.StaffName;
-                        MxWcpmdhIU2.StationId = StaticDatas.InputStationId;                       
-                         MxWcpmdhIU2.StationName = StaticDatas.InputStationName;
-                        MxWcpmdhIU2.ClassesType = "P0192";
-                        MxWcpmdhIU2.ClassType = "A";
-                        MxWcpmdhIU2.CurrencyCode = "RMB";
-                        MxWcpmdhIU2.FCurrencyCode = "USD";
-                        MxWcpmdhIU2.Kind = "2";
-                        MxWcpmdhIU2.KindName = "货主投保单";
-                        MxWcpmdhIU2.VoyNo = "1";
+                        policyCPIC = new FreightInsurancePolicyCPICDTO();
+                        policyCPIC.ApplyName = "示例物流集团";
+                        policyCPIC.CompanyUserId = StaticDatas.CompanyUserId;
+                        policyCPIC.StaffId = StaticDatas.StaffId;
+                        policyCPIC.StaffName = StaticDatas.StaffName;
+                        policyCPIC.StationId = StaticDatas.InputStationId;                       
+                         policyCPIC.StationName = StaticDatas.InputStationName;
+                        policyCPIC.ClassesType = "P0192";
+                        policyCPIC.ClassType = "A";
+                        policyCPIC.CurrencyCode = "RMB";
+                        policyCPIC.FCurrencyCode = "USD";
+                        policyCPIC.Kind = "2";
+                        policyCPIC.KindName = "货主投保单";
+                        policyCPIC.VoyNo = "1";
                         // isTaiping selects which clause text and main item code pair is sent. The
                         // two values of each pair must stay together.
                         if (isTaiping)
                         {
-                            MxWcpmdhIU2.ItemContent = "太平洋商品超市运输保险条款;太平洋商品超市运输保险条款-兼容中国保险条款（88年版）";
-                            MxWcpmdhIU2.MainItemCode = "I16_2016_008_00029";
+                            policyCPIC.ItemContent = "太平洋商品超市运输保险条款;太平洋商品超市运输保险条款-兼容中国保险条款（88年版）";
+                            policyCPIC.MainItemCode = "I16_2016_008_00029";
                         }
                         else
                         {
-                            MxWcpmdhIU2.ItemContent = "人行人身险公司营业费用清算产品－27";
-                            MxWcpmdhIU2.MainItemCode = "K06_2003_005_00058";
+                            policyCPIC.ItemContent = "人行人身险公司营业费用清算产品－27";
+                            policyCPIC.MainItemCode = "K06_2003_005_00058";
                         }
-                        MxWcpmdhIU2.InputTime = StaticDatas.EnvironmentDateTime;
+                        policyCPIC.InputTime = StaticDatas.EnvironmentDateTime;
 
-                        MxWcpmdhIU2.InsurantEmail = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? YWgcphg2NPL.AttnEmail : YWgcphg2NPL.ContactEmail;
-                        MxWcpmdhIU2.InsurantName = H1QcE81jtm1.Text;
+                        policyCPIC.InsurantEmail = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? YWgcphg2NPL.AttnEmail : YWgcphg2NPL.ContactEmail;
+                        policyCPIC.InsurantName = H1QcE81jtm1.Text;
                         // The notification phone is used when the insured's own phone is blank.
-                        MxWcpmdhIU2.InsurantTel = string.IsNullOrWhiteSpace(zNFcEurKhjU.Text) ? nAFcE2jlXqR.Text : zNFcEurKhjU.Text;
-                        MxWcpmdhIU2.InsuredCustomerType = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? ((int)StateEnum.CustomerType.SENDER).ToString() : ((int)StateEnum.CustomerType.DELIVER).ToString();
+                        policyCPIC.InsurantTel = string.IsNullOrWhiteSpace(zNFcEurKhjU.Text) ? nAFcE2jlXqR.Text : zNFcEurKhjU.Text;
+                        policyCPIC.InsuredCustomerType = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? ((int)StateEnum.CustomerType.SENDER).ToString() : ((int)StateEnum.CustomerType.DELIVER).ToString();
 
-                        MxWcpmdhIU2.StartProvince = r08clDokfct.Text;
-                        MxWcpmdhIU2.EndProvince = xy4clsskwqF.Text;
+                        policyCPIC.StartProvince = r08clDokfct.Text;
+                        policyCPIC.EndProvince = xy4clsskwqF.Text;
 
-                        MxWcpmdhIU2.EffectDate = StaticDatas.EnvironmentDateTime;
-                        MxWcpmdhIU2.SailDate = StaticDatas.EnvironmentDateTime;
+                        policyCPIC.EffectDate = StaticDatas.EnvironmentDateTime;
+                        policyCPIC.SailDate = StaticDatas.EnvironmentDateTime;
 
-                        MxWcpmdhIU2.Franchise = string.Format("本保单每次事故绝对免赔额：{0}", h4YcplG2tmJ);
+                        policyCPIC.Franchise = string.Format("本保单每次事故绝对免赔额：{0}", deductionAmountDesc);
                         
-                        // A null WwkcpjRmBGe falls back to the fixed item code G0001.
-                        MxWcpmdhIU2.ItemCode = WwkcpjRmBGe != null ? WwkcpjRmBGe.GoodsTypeCode : "G0001";
-                        MxWcpmdhIU2.Premium = hNtcpp09WuP;
-                        MxWcpmdhIU2.Rate = LlpcpNhPoVS;
-                        MxWcpmdhIU2.EndPort = NQhcpMyq00a;
-                        MxWcpmdhIU2.StartPort = NB3cpZKpCLq;
-                        MxWcpmdhIU2.ConsignmentNoteId = YWgcphg2NPL.ConsignmentNoteId;
-                        MxWcpmdhIU2.ConsignmentNoteNumber = MxWcpmdhIU2.Mark = YWgcphg2NPL.ConsignmentNoteNumber;
-                        MxWcpmdhIU2.DeclaredValue = kWucpYQtkU3.DeclaredValue;
+                        // A null topRateGoodsClassify falls back to the fixed item code G0001.
+                        policyCPIC.ItemCode = topRateGoodsClassify != null ? topRateGoodsClassify.GoodsTypeCode : "G0001";
+                        policyCPIC.Premium = totalPremium;
+                        policyCPIC.Rate = premiumRate;
+                        policyCPIC.EndPort = endAddress;
+                        policyCPIC.StartPort = startAddress;
+                        policyCPIC.ConsignmentNoteId = YWgcphg2NPL.ConsignmentNoteId;
+                        policyCPIC.ConsignmentNoteNumber = policyCPIC.Mark = YWgcphg2NPL.ConsignmentNoteNumber;
+                        policyCPIC.DeclaredValue = consignmentNoteDetail.DeclaredValue;
 
                         decimal? compensation_factor = SetControlStyle.ConvertToDecimal(StaticDatas.compensation_max_amount, "compensation_factor", fvucErxENWY.Text.Trim(), 0);
                         if (compensation_factor != null)
                         {
-                            MxWcpmdhIU2.Amount = compensation_factor;
-                            AUYcpEMItH2 = (decimal)compensation_factor;
+                            policyCPIC.Amount = compensation_factor;
+                            insuredAmount = (decimal)compensation_factor;
                         }
                         // Unlike the other insurer, the first line's id is used whenever any line
                         // exists.
-                        if (s92cpCPr24m.Count > 0)
+                        if (consignmentNoteDetails.Count > 0)
                         {
-                            MxWcpmdhIU2.ConsignmentNoteDetailId = s92cpCPr24m[0].ConsignmentNoteDetailId;
+                            policyCPIC.ConsignmentNoteDetailId = consignmentNoteDetails[0].ConsignmentNoteDetailId;
                         }
 
-                        MxWcpmdhIU2.InsuredCustomerType = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? ((int)StateEnum.CustomerType.SENDER).ToString() : ((int)StateEnum.CustomerType.DELIVER).ToString();
+                        policyCPIC.InsuredCustomerType = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? ((int)StateEnum.CustomerType.SENDER).ToString() : ((int)StateEnum.CustomerType.DELIVER).ToString();
 
-                        if (s92cpCPr24m != null && s92cpCPr24m.Count > 0)
+                        if (consignmentNoteDetails != null && consignmentNoteDetails.Count > 0)
                         {
                             int? quantity_total = 0;
                             decimal? weight_total = 0;
@@ -324,7 +324,7 @@ namespace evverel
                             //包装名称
                             string packagename = string.Empty;
                             List<FreightInsuranceDetailCPICDTO> freightInsuranceDetailList = new List<FreightInsuranceDetailCPICDTO>();
-                            foreach (ConsignmentNoteDetailDTO detailDTO in s92cpCPr24m)
+                            foreach (ConsignmentNoteDetailDTO detailDTO in consignmentNoteDetails)
                             {
                                 //拼装包装名称
                                 packagename = packagename + string.Format("{0}/", detailDTO.PackageName);
@@ -382,19 +382,19 @@ namespace evverel
                                 volume_total = SetControlStyle.CalculateToDecimal(detailCPICDTO.Volume, volume_total);
                             }
                             //货物名称
-                            MxWcpmdhIU2.GoodsName = goodsname.TrimEnd('/');
+                            policyCPIC.GoodsName = goodsname.TrimEnd('/');
                             //包装方式
-                            MxWcpmdhIU2.PackageName = packagename.TrimEnd('/');
+                            policyCPIC.PackageName = packagename.TrimEnd('/');
                             //特殊属性
-                            MxWcpmdhIU2.SpecialAttribute = LKtcpnEN5JL;
+                            policyCPIC.SpecialAttribute = goodsSpecialAttribute;
                             //货物明细
-                            MxWcpmdhIU2.FreightInsuranceDetailList = freightInsuranceDetailList;
+                            policyCPIC.FreightInsuranceDetailList = freightInsuranceDetailList;
 
                             // These are display strings with units embedded, not numbers. For
                             // example, 3 + 5 pieces gives 件数总量：8件.
-                            MxWcpmdhIU2.Quantity = string.Format("件数总量：{0}件", quantity_total);
-                            MxWcpmdhIU2.Weight = string.Format("重量总数量：{0}公斤", weight_total);
-                            MxWcpmdhIU2.Volume = string.Format("体积总数量：{0}立方厘米", volume_total);
+                            policyCPIC.Quantity = string.Format("件数总量：{0}件", quantity_total);
+                            policyCPIC.Weight = string.Format("重量总数量：{0}公斤", weight_total);
+                            policyCPIC.Volume = string.Format("体积总数量：{0}立方厘米", volume_total);
                         }
 
                         //通过包装名称查询数据库中包装代码
@@ -404,9 +404,9 @@ namespace evverel
                         IList<PackageHsty> packageList = historyDAL.GetPackageList(StaticDatas.selectBx);
                         foreach (PackageHsty packageHsty in packageList)
                         {
-                            if (packageHsty.PackName == VqHcp1qQSSF)
+                            if (packageHsty.PackName == goodsPackageName)
                             {
-                                MxWcpmdhIU2.PackCode = packageHsty.PackCode; //包装类型
+                                policyCPIC.PackCode = packageHsty.PackCode; //包装类型
                                 break;
                             }
                         }
@@ -416,22 +416,22 @@ namespace evverel
 
                 #region 建立支付订单
                 //建立支付订单
-                if (M2JcpWRc5ry == null)
+                if (insurancePayOrder == null)
                 {
                     // The payment order is also created once and reused on later accepts.
-                    M2JcpWRc5ry = new PayOrderDTO();
-                    M2JcpWRc5ry.AccountBalanceId = StaticDatas.InsuranceAccountBalanceId;
-                    M2JcpWRc5ry.CompanyName = StaticDatas.CompanyName;
-                    M2JcpWRc5ry.CompanyUserId = StaticDatas.CompanyUserId;
-                    M2JcpWRc5ry.InputTime = StaticDatas.EnvironmentDateTime;
+                    insurancePayOrder = new PayOrderDTO();
+                    insurancePayOrder.AccountBalanceId = StaticDatas.InsuranceAccountBalanceId;
+                    insurancePayOrder.CompanyName = StaticDatas.CompanyName;
+                    insurancePayOrder.CompanyUserId = StaticDatas.CompanyUserId;
+                    insurancePayOrder.InputTime = StaticDatas.EnvironmentDateTime;
                     // The amount is in hundredths, and the cast truncates rather than rounds. For
                     // example, 12.345 becomes 1234 and 12.999 becomes 1299.
-                    M2JcpWRc5ry.PaymentAmount = (int)(hNtcpp09WuP * 100);
-                    M2JcpWRc5ry.StaffEeid = StaticDatas.StaffEeId;
-                    M2JcpWRc5ry.StaffId = StaticDatas.StaffId;
-                    M2JcpWRc5ry.StaffName = StaticDatas.StaffName;
-                    M2JcpWRc5ry.StationId = StaticDatas.InputStationId;
-                    M2JcpWRc5ry.StationName = StaticDatas.InputStationName;
+                    insurancePayOrder.PaymentAmount = (int)(totalPremium * 100);
+                    insurancePayOrder.StaffEeid = StaticDatas.StaffEeId;
+                    insurancePayOrder.StaffId = StaticDatas.StaffId;
+                    insurancePayOrder.StaffName = StaticDatas.StaffName;
+                    insurancePayOrder.StationId = StaticDatas.InputStationId;
+                    insurancePayOrder.StationName = StaticDatas.InputStationName;
                 }
                 #endregion
 
@@ -441,7 +441,7 @@ namespace evverel
                 if ((int)StateEnum.InsuranceCompany.TPYBXGS != StaticDatas.selectBx)
                 {
                     //发送请求消息 
-                    MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.EVT_REQUEST, (pF7cpVAEPxH ? EnumUIDataType.FreightInsurance_AddAdvanceRightInPolicy : EnumUIDataType.FreightInsurance_AddInPolicy), this, new object[] { jiGcp3b1w1Y, M2JcpWRc5ry }));  
+                    MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.EVT_REQUEST, (isAppointmentNote ? EnumUIDataType.FreightInsurance_AddAdvanceRightInPolicy : EnumUIDataType.FreightInsurance_AddInPolicy), this, new object[] { jiGcp3b1w1Y, insurancePayOrder }));  
                 }
                 #endregion
                 #region 开始投保(太保)
@@ -453,15 +453,15 @@ namespace evverel
                     operateInsDal.OnAddFreightInsurancePolicyForCPIC += new OperateInsurance.AddInsurancePolicyForCPICHandler(
                         InsuranceFormBase_OnAddFreightInsurancePolicyForCPIC);
                     // The advance-right flag is passed as 1 or 0.
-                    operateInsDal.AddFreightInsurancePolicyForCPIC(MxWcpmdhIU2, M2JcpWRc5ry, pF7cpVAEPxH ? 1 : 0);
+                    operateInsDal.AddFreightInsurancePolicyForCPIC(policyCPIC, insurancePayOrder, isAppointmentNote ? 1 : 0);
                 }
                 #endregion
                 #region 显示订单支付页面
                 // The waiting tip is shown modally, owned by this form's owner, after the request
                 // has been issued.
-                aHWcpP5X7sh = new InsPayingTip();
-                aHWcpP5X7sh.StartPosition = FormStartPosition.CenterParent;
-                aHWcpP5X7sh.ShowDialog(base.Owner);
+                payingTip = new InsPayingTip();
+                payingTip.StartPosition = FormStartPosition.CenterParent;
+                payingTip.ShowDialog(base.Owner);
                 #endregion
             }
             else
@@ -479,7 +479,7 @@ namespace evverel
             // orange colour restored.
             t_insurance_lblServeProvision.ForeColor = Color.FromArgb(89, 87, 87);
             NoticeInsForm noticeInsForm = new NoticeInsForm("ServiceItems");
-            noticeInsForm.StyleType = this.pF7cpVAEPxH ? EnumPoupFormStyleType.ELEMENT : EnumPoupFormStyleType.INSURANCE;
+            noticeInsForm.StyleType = this.isAppointmentNote ? EnumPoupFormStyleType.ELEMENT : EnumPoupFormStyleType.INSURANCE;
             noticeInsForm.ShowDialog(this);
             t_insurance_lblServeProvision.Enabled = false;
             if (noticeInsForm.DialogResult == DialogResult.OK)
@@ -502,7 +502,7 @@ namespace evverel
             GOJcEyxa43c.SendToBack();
 
             this.HuqcEkwfcgw.BringToFront();
-            QfucpqTUVek(4);
+            HighlightStep(4);
             JwHcEixH3j6.PerformClick();
         }
         /// <summary>

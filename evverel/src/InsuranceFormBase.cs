@@ -24,9 +24,9 @@ namespace evverel
             : this()
         {
             YWgcphg2NPL = consignmentNoteDTO;
-            kWucpYQtkU3 = consignmentNoteDetailDTO;
-            s92cpCPr24m = listConsignmentNoteDetail;
-            pF7cpVAEPxH = isAppointment;
+            consignmentNoteDetail = consignmentNoteDetailDTO;
+            consignmentNoteDetails = listConsignmentNoteDetail;
+            isAppointmentNote = isAppointment;
             // Only the CPIC insurer gets its logos, goods-value labels and tips here.
             if (((int)StateEnum.InsuranceCompany.CPIC).GetHashCode() == StaticDatas.selectBx)
             {
@@ -85,16 +85,16 @@ namespace evverel
 
                 // For a booking, the origin is the planned pickup address. Otherwise it is the
                 // address of the station whose id matches StaticDatas.InputStationId. If no
-                // station matches, NB3cpZKpCLq keeps its earlier value.
-                if (pF7cpVAEPxH)
-                    NB3cpZKpCLq =  YWgcphg2NPL.PlanPickUpAddress;
+                // station matches, startAddress keeps its earlier value.
+                if (isAppointmentNote)
+                    startAddress =  YWgcphg2NPL.PlanPickUpAddress;
                 else if (StaticDatas.listStation != null)
                 {
                     foreach (StationDTO stationDTO in StaticDatas.listStation)
                     {
                         if (stationDTO.StationId == StaticDatas.InputStationId)
                         {
-                            NB3cpZKpCLq = stationDTO.StationAddress;
+                            startAddress = stationDTO.StationAddress;
                             break;
                         }
                     }
@@ -108,12 +108,12 @@ namespace evverel
 
                 // Delivery way "1" (self-delivered) takes the destination from PickUpAddress, and
                 // any other value takes it from DeliveryAddress.
-                NQhcpMyq00a = "1".Equals(YWgcphg2NPL.GoodsDeliveryWay) ? YWgcphg2NPL.PickUpAddress : YWgcphg2NPL.DeliveryAddress;
+                endAddress = "1".Equals(YWgcphg2NPL.GoodsDeliveryWay) ? YWgcphg2NPL.PickUpAddress : YWgcphg2NPL.DeliveryAddress;
 
                 if (((int)StateEnum.InsuranceCompany.CPIC).GetHashCode() != StaticDatas.selectBx)
                 {
-                    VDscEY69HPT.Text = "起运地址：" + NB3cpZKpCLq;
-                    PhccEAJB3DF.Text = "目的地址：" + NQhcpMyq00a;
+                    VDscEY69HPT.Text = "起运地址：" + startAddress;
+                    PhccEAJB3DF.Text = "目的地址：" + endAddress;
                 }
                 else
                 {
@@ -125,8 +125,8 @@ namespace evverel
                     r08clDokfct.setItems(listProvince);
                     xy4clsskwqF.setItems(listProvince);
                 }
-                RaScl5qxJAi.Text = NB3cpZKpCLq;
-                c97clBONpeY.Text = NQhcpMyq00a;
+                RaScl5qxJAi.Text = startAddress;
+                c97clBONpeY.Text = endAddress;
                 pEqcPn4UpV7.setItems(new string[] { YWgcphg2NPL.ConsignorName, YWgcphg2NPL.ConsigneeName });
 
             }
@@ -136,8 +136,8 @@ namespace evverel
             {
 
                 // The rate object is rebuilt on every call. If the detail list is null or empty,
-                // WwkcpjRmBGe is not created here.
-                WwkcpjRmBGe = new GoodsClassifyDTO();
+                // topRateGoodsClassify is not created here.
+                topRateGoodsClassify = new GoodsClassifyDTO();
                 string _strlabels = "";
 
                 #region 开单改造
@@ -147,30 +147,30 @@ namespace evverel
                     // SpecialAttribute flag is "1" raises it to 0.002. Once raised it never drops
                     // back, even for later normal lines. Example: a declared value of 10000 gives
                     // a premium of 5 at the base rate and 20 at the raised rate.
-                    WwkcpjRmBGe.FreightInsuranceRate = 0.0005m;
+                    topRateGoodsClassify.FreightInsuranceRate = 0.0005m;
                     foreach (ConsignmentNoteDetailDTO gDto in listConsignmentNoteDetail)
                     {
                         // An "--" package, or a third SpecialAttribute flag of "1", clears
-                        // zDgcpAFJiEw. Nothing in this loop sets it back, so one such line is
+                        // isImmediatelyEffective. Nothing in this loop sets it back, so one such line is
                         // enough.
                         if ("--".Equals(gDto.PackageName) || string.Format("{0}", gDto.SpecialAttribute).Length > 2 && gDto.SpecialAttribute.Substring(2, 1) == "1")
-                            zDgcpAFJiEw = false;
+                            isImmediatelyEffective = false;
                         // SpecialAttribute is read as positional flags. The code marks position 0
                         // as 【敏】, position 1 as 【易】 and position 2 as 【碎】. Values of three
                         // characters or fewer are skipped here, and in the label only a length of
                         // at least 3 is required.
                         if (!string.IsNullOrEmpty(gDto.SpecialAttribute) && gDto.SpecialAttribute.Length > 2 && (gDto.SpecialAttribute.Substring(0, 1) == "1" || gDto.SpecialAttribute.Substring(1, 1) == "1"))
                         {
-                            WwkcpjRmBGe.FreightInsuranceRate = 0.002m;
-                            WwkcpjRmBGe.GoodsTypeCode = gDto.GoodsTypeCode;
-                            LKtcpnEN5JL = gDto.SpecialAttribute;
-                            VqHcp1qQSSF = gDto.PackageName;
+                            topRateGoodsClassify.FreightInsuranceRate = 0.002m;
+                            topRateGoodsClassify.GoodsTypeCode = gDto.GoodsTypeCode;
+                            goodsSpecialAttribute = gDto.SpecialAttribute;
+                            goodsPackageName = gDto.PackageName;
                         }
-                        else if (string.IsNullOrEmpty(VqHcp1qQSSF))
+                        else if (string.IsNullOrEmpty(goodsPackageName))
                         {
-                            VqHcp1qQSSF = gDto.PackageName;
-                            LKtcpnEN5JL = gDto.SpecialAttribute;
-                            WwkcpjRmBGe.GoodsTypeCode = gDto.GoodsTypeCode;
+                            goodsPackageName = gDto.PackageName;
+                            goodsSpecialAttribute = gDto.SpecialAttribute;
+                            topRateGoodsClassify.GoodsTypeCode = gDto.GoodsTypeCode;
                         }
                         if (!String.IsNullOrEmpty(_strlabels))
                         {
@@ -181,8 +181,8 @@ namespace evverel
                        gDto.SpecialAttribute.Substring(0, 1) == "1" ? "【敏】" : gDto.SpecialAttribute.Substring(1, 1) == "1" ? "【易】" : gDto.SpecialAttribute.Substring(2,1)=="1"?"【碎】":""
                             , gDto.PackageName, gDto.Quantity, gDto.Weight, (((int)StateEnum.WeightUnit.KG)).GetHashCode().ToString().Equals(gDto.WeightUnit) ? "KG" : "字", gDto.Volume);
                     }
-                    // This dereferences kWucpYQtkU3 without a null check, unlike the other branch.
-                    this.eHjclcVyFxS.Text = this.xd8clF2wQxO.Text = string.Format("货物价值:{0}元", kWucpYQtkU3.DeclaredValue);
+                    // This dereferences consignmentNoteDetail without a null check, unlike the other branch.
+                    this.eHjclcVyFxS.Text = this.xd8clF2wQxO.Text = string.Format("货物价值:{0}元", consignmentNoteDetail.DeclaredValue);
                 }
                 else
                 {
@@ -197,11 +197,11 @@ namespace evverel
                         // This keeps the highest non-null per-line rate, and the type and package
                         // of the line that set it. Ties keep the earlier line. If every rate is
                         // null, FreightInsuranceRate stays at its default.
-                        if (gDto.FreightInsuranceRate !=null && gDto.FreightInsuranceRate > (WwkcpjRmBGe.FreightInsuranceRate??0))
+                        if (gDto.FreightInsuranceRate !=null && gDto.FreightInsuranceRate > (topRateGoodsClassify.FreightInsuranceRate??0))
                         {
-                            WwkcpjRmBGe.FreightInsuranceRate = (decimal)gDto.FreightInsuranceRate;
-                            WwkcpjRmBGe.GoodsTypeCode = gDto.GoodsTypeCode;
-                            VqHcp1qQSSF = gDto.PackageName;
+                            topRateGoodsClassify.FreightInsuranceRate = (decimal)gDto.FreightInsuranceRate;
+                            topRateGoodsClassify.GoodsTypeCode = gDto.GoodsTypeCode;
+                            goodsPackageName = gDto.PackageName;
                         }
                         if (!"货物名称、类型、包装数量及体积重量*=>".Equals(_strlabels))
                         {
@@ -210,19 +210,19 @@ namespace evverel
                         _strlabels = _strlabels + String.Format("{0}({1},{2})*{3},{4}{5},{6}m3", (gDto.GoodsName), gDto.GoodsTypeCode, gDto.PackageName, gDto.Quantity, gDto.Weight, (((int)StateEnum.WeightUnit.KG)).GetHashCode().ToString().Equals(gDto.WeightUnit) ? "KG" : "g", gDto.Volume);
                     }
 
-                    if (kWucpYQtkU3 != null)
-                        _strlabels += System.Environment.NewLine + String.Format("                 声明价值:{0}元", kWucpYQtkU3.DeclaredValue);
+                    if (consignmentNoteDetail != null)
+                        _strlabels += System.Environment.NewLine + String.Format("                 声明价值:{0}元", consignmentNoteDetail.DeclaredValue);
                 }
                 this.sYScPZSkA58.Text = _strlabels;
                 #endregion
             }
-            // This runs even when there is no detail list, and it expects kWucpYQtkU3 to be
+            // This runs even when there is no detail list, and it expects consignmentNoteDetail to be
             // non-null.
-            if (kWucpYQtkU3.DeclaredValue != null)
-                fvucErxENWY.Text = kWucpYQtkU3.DeclaredValue.Value.ToString();
+            if (consignmentNoteDetail.DeclaredValue != null)
+                fvucErxENWY.Text = consignmentNoteDetail.DeclaredValue.Value.ToString();
             // The summary is built after the declared value has been filled in.
-            if (YWgcphg2NPL != null && !pF7cpVAEPxH)
-                e4wcEH4YxQu.Text = string.Format("托运单号：{0}  货物价值:{1}元 +免赔金额:{2}元", WCTcEx7SPu0.Text, kWucpYQtkU3.DeclaredValue, fvucErxENWY.Text);
+            if (YWgcphg2NPL != null && !isAppointmentNote)
+                e4wcEH4YxQu.Text = string.Format("托运单号：{0}  货物价值:{1}元 +免赔金额:{2}元", WCTcEx7SPu0.Text, consignmentNoteDetail.DeclaredValue, fvucErxENWY.Text);
             RefreshActionTextView2(1);
         }
 
@@ -236,7 +236,7 @@ namespace evverel
             : this()
         {
             jiGcp3b1w1Y = fDto;
-            M2JcpWRc5ry = pDto;
+            insurancePayOrder = pDto;
             if (isException)
             {
                 RefreshActionTextView2(3);
@@ -259,9 +259,9 @@ namespace evverel
         public InsuranceFormBase(bool isException, FreightInsurancePolicyCPICDTO fDto, PayOrderDTO pDto, bool isAppointment = false)
             : this()
         {
-            MxWcpmdhIU2 = fDto;
-            M2JcpWRc5ry = pDto;
-            this.pF7cpVAEPxH = isAppointment;
+            policyCPIC = fDto;
+            insurancePayOrder = pDto;
+            this.isAppointmentNote = isAppointment;
             if (isException)
             {
                 RefreshActionTextView2(3);
@@ -298,7 +298,7 @@ namespace evverel
         private void refreshViewPanel4_Paint_1(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            Pen pen = new Pen(MJLcpgT2q37, 1);
+            Pen pen = new Pen(lineColor, 1);
             pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
             g.DrawLine(pen, 0, 1, GjNcEfU7rVU.Width, 1);
         }
@@ -307,7 +307,7 @@ namespace evverel
         {
             Graphics g = e.Graphics;
 
-            Pen pen = new Pen(MJLcpgT2q37, 1);
+            Pen pen = new Pen(lineColor, 1);
             pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
             // A dash pattern of {4, 1} gives 4 units drawn and 1 unit gap, in multiples of the pen
             // width.
@@ -318,7 +318,7 @@ namespace evverel
             g.DrawLine(pen, 11, 1, 957, 1);
             g.DrawLine(pen, 23, 147, 940, 147);
             g.DrawLine(pen, 11, 458, 957, 458);
-            pen = new Pen(MJLcpgT2q37, 1);
+            pen = new Pen(lineColor, 1);
             pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
             Rectangle rectangle1 = new Rectangle(11, 14, 945, 385); //画出矩形
             g.DrawRectangle(pen, rectangle1);
@@ -328,7 +328,7 @@ namespace evverel
         private void refreshViewPanel5_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            Pen pen = new Pen(MJLcpgT2q37, 1);
+            Pen pen = new Pen(lineColor, 1);
             pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
             pen.DashPattern = new float[] { 4, 1 };
             g.DrawLine(pen, 8, 1, 957, 1);
@@ -346,7 +346,7 @@ namespace evverel
         {
             Graphics g = e.Graphics;
 
-            Pen pen = new Pen(MJLcpgT2q37, 1);
+            Pen pen = new Pen(lineColor, 1);
             pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
             pen.DashPattern = new float[] { 4, 1 };
             Point _point1 = new Point(15, 1);
@@ -362,7 +362,7 @@ namespace evverel
         {
             Graphics g = e.Graphics;
 
-            Pen pen = new Pen(MJLcpgT2q37, 1);
+            Pen pen = new Pen(lineColor, 1);
             pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
             pen.DashPattern = new float[] { 4, 1 };
             Point _point1 = new Point(15, 1);
