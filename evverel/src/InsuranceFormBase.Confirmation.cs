@@ -28,14 +28,14 @@ namespace evverel
             // return OK.
             if (StaticDatas.selectBx == (short)StateEnum.InsuranceCompany.中国太平洋财产保险股份有限公司)
             {
-                if (string.IsNullOrWhiteSpace(r08clDokfct.Text))
+                if (string.IsNullOrWhiteSpace(xddlStartProvince.Text))
                 {
-                    FocusAndShowTip(r08clDokfct, "请选择保单协议！");
+                    FocusAndShowTip(xddlStartProvince, "请选择保单协议！");
                     return;
                 }
-                if (string.IsNullOrWhiteSpace(xy4clsskwqF.Text))
+                if (string.IsNullOrWhiteSpace(xddlEndProvince.Text))
                 {
-                    FocusAndShowTip(xy4clsskwqF, "请选择公共名称！");
+                    FocusAndShowTip(xddlEndProvince, "请选择公共名称！");
                     return;
                 }
                 CPICInsurancepolicyForm policyForm = new CPICInsurancepolicyForm(CPICInsurancepolicyForm.TypeofInsurance.CargoInsurance);
@@ -60,23 +60,23 @@ namespace evverel
             }
             // Only after the terms are accepted is the box checked; the payment step refuses to go
             // on while it is unchecked.
-            qa5cpxUpy9j.Checked = true;
-            rrCcEWdL78o.SendToBack();
-            zSrcp4Zbt5t.BringToFront();
+            chkAgreeTerms.Checked = true;
+            pnlFill.SendToBack();
+            pnlConfirm.BringToFront();
             HighlightStep(2);
-            TAbcEOluBIh.PerformClick();
+            btnStepConfirm.PerformClick();
 
             // If the first party name matches the second, the consignor side of the note is the
             // insured party; otherwise the consignee side is used.
-            bool isConsignor = pEqcPn4UpV7.Text == amIcEJqcFdo.Text;
+            bool isConsignor = pEqcPn4UpV7.Text == lblConsignorName.Text;
             H1QcE81jtm1.Text = isConsignor ? YWgcphg2NPL.ConsignorName : YWgcphg2NPL.ConsigneeName;
-            DHKcEvndKeY.Text = isConsignor ? YWgcphg2NPL.AttnName : YWgcphg2NPL.ContactName;
-            zNFcEurKhjU.Text = isConsignor ? YWgcphg2NPL.AttnMobile : YWgcphg2NPL.ContactMobile;
-            LiDcEI2gTeo.Text = isConsignor ? YWgcphg2NPL.AttnAddress : YWgcphg2NPL.ContactAddress;
-            nAFcE2jlXqR.Text = isConsignor ? YWgcphg2NPL.AttnPhone : YWgcphg2NPL.ContactPhone;
-            P3TcP7WDT4K.Text = sYScPZSkA58.Text;
-            this.aeHcP9xPgnV.Text = "保险编码: " + RaScl5qxJAi.Text;
-            SIgcPcwM11j.Text = "运单编码" + c97clBONpeY.Text;
+            lblInsuredLinkman.Text = isConsignor ? YWgcphg2NPL.AttnName : YWgcphg2NPL.ContactName;
+            lblInsuredMobile.Text = isConsignor ? YWgcphg2NPL.AttnMobile : YWgcphg2NPL.ContactMobile;
+            lblInsuredAddress.Text = isConsignor ? YWgcphg2NPL.AttnAddress : YWgcphg2NPL.ContactAddress;
+            lblInsuredPhone.Text = isConsignor ? YWgcphg2NPL.AttnPhone : YWgcphg2NPL.ContactPhone;
+            lblConfirmGoodsInfo.Text = lblGoodsInfo.Text;
+            this.aeHcP9xPgnV.Text = "保险编码: " + txtStartAddress.Text;
+            SIgcPcwM11j.Text = "运单编码" + txtEndAddress.Text;
             g11cE9qVNuU.Text = StaticDatas.EnvironmentDateTime.ToString("yyyy年MM月dd日 启运");
             ScwcED5m8RR.Text = this.fvucErxENWY.Text + "元  保费";
             
@@ -112,7 +112,7 @@ namespace evverel
                     // Without a rate for the goods type no premium can be worked out, so the step
                     // ends before any premium text is set.
                     if (topRateGoodsClassify.FreightInsuranceRate == null) { return; }
-                    JXRcEUmwghj.Text = ("货物：" + topRateGoodsClassify.GoodsTypeCode);
+                    lblGoodsType.Text = ("货物：" + topRateGoodsClassify.GoodsTypeCode);
                     var res = insur.GetFreightInsuranceTotalPremium(types, lowPrice.Value, (decimal)topRateGoodsClassify.FreightInsuranceRate, out totalPremium, out dang, out deductionAmountDesc, out specialAgreement);
                     if (res != 200) { return; }
                 }      
@@ -121,18 +121,18 @@ namespace evverel
                 // 0.0012, kept to 6 decimals so the percent shown below keeps its 3 places
                 // (0.120%).
                 premiumRate = decimal.Round(totalPremium / lowPrice.Value, 6);//浮点数有可能会存在精度问题
-                HgOcET6rPw1.Text = String.Format("+{0:f3}%", (premiumRate * 100));
+                lblRate.Text = String.Format("+{0:f3}%", (premiumRate * 100));
                 //是否为险种费率
                 if (dang)
                 {
                     cQNcEsnEkm2.Text += "(险种费)";
-                    eqkcPKk5TfX.Visible = false;
-                    HgOcET6rPw1.Visible = false;
+                    lblRateCaption.Visible = false;
+                    lblRate.Visible = false;
                 }
                 else
                 {
-                    eqkcPKk5TfX.Visible = true;
-                    HgOcET6rPw1.Visible = true;
+                    lblRateCaption.Visible = true;
+                    lblRate.Visible = true;
                 }
                 var sb = new StringBuilder();
                 if (StaticDatas.selectBx == (short)StateEnum.InsuranceCompany.中国太平洋财产保险股份有限公司)
@@ -169,7 +169,7 @@ namespace evverel
                         sb.AppendFormat("错误消息:{0}", specialAgreement);
                 }
                 sb.Append(System.Environment.NewLine);
-                QqOcEdhAsWa.Text = sb.ToString();
+                lblPolicyContent.Text = sb.ToString();
             }
             // If no consumption point is found for the current loading place, the company contact
             // fields below are left unfilled.
@@ -182,21 +182,21 @@ namespace evverel
             // company's own details.
             if (StaticDatas.selectBx == (short)StateEnum.InsuranceCompany.中国太平洋财产保险股份有限公司)
             {
-                zyTcEF1m0rD.Text = "联系人：示例供应链有限公司";
-                Y8kcEwWvcpu.Text = "联系人：示例";
-                KtncpztmVdG.Text = "委托人Email地址：consignment@example.com";
-                w53cEcshJV9.Text = "联系电话：000-00000000";
-                aYucEtErtZY.Text = "联系电话：000-00000001";
-                sxwcEKqo3b4.Text = "收货人地址：示例市示例区示例大街1号";
+                lblApplicantName.Text = "联系人：示例供应链有限公司";
+                lblApplicantLinkman.Text = "联系人：示例";
+                lblApplicantEmail.Text = "委托人Email地址：consignment@example.com";
+                lblApplicantMobile.Text = "联系电话：000-00000000";
+                lblApplicantTelephone.Text = "联系电话：000-00000001";
+                lblApplicantAddress.Text = "收货人地址：示例市示例区示例大街1号";
             }
             else
             {
-                zyTcEF1m0rD.Text = StaticDatas.ebtCompanyInfoDTO.CompanyName;
-                Y8kcEwWvcpu.Text = StaticDatas.ebtCompanyInfoDTO.Name;
-                KtncpztmVdG.Text = StaticDatas.ebtCompanyInfoDTO.Email;
-                sxwcEKqo3b4.Text = StaticDatas.ebtCompanyInfoDTO.RegisterAddress;
-                w53cEcshJV9.Text = StaticDatas.ebtCompanyInfoDTO.MobilePhone;
-                aYucEtErtZY.Text = StaticDatas.ebtCompanyInfoDTO.Telephone;
+                lblApplicantName.Text = StaticDatas.ebtCompanyInfoDTO.CompanyName;
+                lblApplicantLinkman.Text = StaticDatas.ebtCompanyInfoDTO.Name;
+                lblApplicantEmail.Text = StaticDatas.ebtCompanyInfoDTO.Email;
+                lblApplicantAddress.Text = StaticDatas.ebtCompanyInfoDTO.RegisterAddress;
+                lblApplicantMobile.Text = StaticDatas.ebtCompanyInfoDTO.MobilePhone;
+                lblApplicantTelephone.Text = StaticDatas.ebtCompanyInfoDTO.Telephone;
             }
         }
         #endregion
@@ -212,12 +212,12 @@ namespace evverel
             {
                 return;
             }
-            if (qa5cpxUpy9j.Checked)
+            if (chkAgreeTerms.Checked)
             {
-                zSrcp4Zbt5t.SendToBack();
-                GOJcEyxa43c.BringToFront();
+                pnlConfirm.SendToBack();
+                pnlPay.BringToFront();
                 HighlightStep(3);
-                O4FcE4sqkQr.PerformClick();
+                btnStepPay.PerformClick();
                 // Guards the goods type read in the summary below when no type was chosen.
                 if (topRateGoodsClassify == null)
                 {
@@ -225,9 +225,9 @@ namespace evverel
                 }
                 if (consignmentNoteDetails != null && consignmentNoteDetails.Count > 0)
                 {
-                    e07cPHbag2q.Text = sYScPZSkA58.Text;
+                    lblGoodsList.Text = lblGoodsInfo.Text;
                 }
-                JiPcPVpUaXr.Text = StaticDatas.ebtCompanyInfoDTO.CompanyName;
+                lblPayApplicantName.Text = StaticDatas.ebtCompanyInfoDTO.CompanyName;
                 if (StaticDatas.selectBx == (short)StateEnum.InsuranceCompany.中国太平洋财产保险股份有限公司)
                 {
                     mxYcPg1AMDK.Text = "货物运输保险";
@@ -237,11 +237,11 @@ namespace evverel
                         + "保费：{3}元" + System.Environment.NewLine
                         + "被保险人：{4}";
                     // The rate is shown as a percent with 3 decimals, so 0.0012 appears as 0.120%.
-                    sD4clKMu0H4.Text = string.Format(format, topRateGoodsClassify.GoodsTypeCode, fvucErxENWY.Text, premiumRate * 100, totalPremium, H1QcE81jtm1.Text);
+                    lblPolicySummary.Text = string.Format(format, topRateGoodsClassify.GoodsTypeCode, fvucErxENWY.Text, premiumRate * 100, totalPremium, H1QcE81jtm1.Text);
                 }
                 else
                 {
-                    sD4clKMu0H4.Text = string.Format("保险金额：{0}元，被保险人：{1}，费率：{2}，保费：{3}元", fvucErxENWY.Text, H1QcE81jtm1.Text, HgOcET6rPw1.Text, totalPremium);
+                    lblPolicySummary.Text = string.Format("保险金额：{0}元，被保险人：{1}，费率：{2}，保费：{3}元", fvucErxENWY.Text, H1QcE81jtm1.Text, lblRate.Text, totalPremium);
                 }
                 // The processing indicator is shown before the request is queued.
                 DataProcessing.ShowDataProcessing(StaticDatas.CurrentMainForm);
@@ -261,10 +261,10 @@ namespace evverel
         /// </summary>
         private void BackToContract_Click(object sender, EventArgs e)
         {
-            zSrcp4Zbt5t.SendToBack();
-            rrCcEWdL78o.BringToFront();
+            pnlConfirm.SendToBack();
+            pnlFill.BringToFront();
             HighlightStep(1);
-            AHHcESdGt1P.PerformClick();
+            btnStepFill.PerformClick();
         }
     }
 }

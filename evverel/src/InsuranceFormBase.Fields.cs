@@ -57,7 +57,7 @@ namespace evverel
         /// </summary>
         private void HighlightStep(int step)
         {
-            Button[] steps = new Button[] { this.AHHcESdGt1P, this.TAbcEOluBIh, this.O4FcE4sqkQr, this.JwHcEixH3j6 };
+            Button[] steps = new Button[] { this.btnStepFill, this.btnStepConfirm, this.btnStepPay, this.btnStepPolicy };
             for (int i = 0; i < steps.Length; i++)
             {
                 steps[i].ForeColor = i + 1 == step ? Color.FromArgb(234, 85, 4) : Color.FromArgb(89, 87, 87);

@@ -39,7 +39,7 @@ namespace evverel {
                     // Both values must be present. Equal values do not count, so a balance of 50
                     // against a level of 50 leaves the control hidden.
                     if (balance.HasValue && warning.HasValue && balance.Value < warning.Value) {
-                        EwTcPq6D817.Visible = true;
+                        lblBalanceWarning.Visible = true;
                     }
                 }
             } else if (msg.BussinessType == EnumUIDataType.AddInsuranceSessionEnd || msg.BussinessType == EnumUIDataType.QueryValidateInsurance) {
@@ -59,7 +59,7 @@ namespace evverel {
                 } else {
                     n2ycEqAZcbQ.Text = "付款异常，请刷卡缴费！";
                     n2ycEqAZcbQ.Visible = true;
-                    EwTcPq6D817.Visible = false;
+                    lblBalanceWarning.Visible = false;
                 }
             } else if (msg.BussinessType == EnumUIDataType.RefundAccountBalance) {
                 // A successful refund needs no action here.

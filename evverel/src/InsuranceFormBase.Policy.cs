@@ -26,7 +26,7 @@ namespace evverel
                 cpicMf.ShowDialog(this);
                 // The CPIC clause dialog counts as agreement only when it returns Yes. Any other
                 // result unchecks the box.
-                this.qa5cpxUpy9j.Checked = cpicMf.DialogResult == DialogResult.Yes;
+                this.chkAgreeTerms.Checked = cpicMf.DialogResult == DialogResult.Yes;
             }
             else
             {
@@ -36,7 +36,7 @@ namespace evverel
             }
         }
 
-        private void copy_bt_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             // Without a policy id, the notice dialog decides whether the form closes. In that case
             // DialogResult is never set to OK.
@@ -94,7 +94,7 @@ namespace evverel
                 // the insured-amount text itself.
                 if (!isAppointmentNote)
                 {
-                    e4wcEH4YxQu.Text = string.Format("可赔保险金额:货物价值 × 150% = {0}*{1}*150%={2}元", WCTcEx7SPu0.Text, sYScPZSkA58.Text, fvucErxENWY.Text);
+                    lblInsuredAmountTip.Text = string.Format("可赔保险金额:货物价值 × 150% = {0}*{1}*150%={2}元", lblConsignmentNoteNumber.Text, lblGoodsInfo.Text, fvucErxENWY.Text);
                 }
                 // CkBox_ConfirmInsurant runs again here once the amount is valid, after the red
                 // colour is reset.
@@ -201,16 +201,16 @@ namespace evverel
             switch (stateFlag)
             {
                 case 1:
-                    lDacPemF7vp.Text = isAppointmentNote ? "正在投保货运险" : "正在投保货物运输险";
+                    lblInsureState.Text = isAppointmentNote ? "正在投保货运险" : "正在投保货物运输险";
                     break;
                 case 2:
-                    lDacPemF7vp.Text = "正在核保";
+                    lblInsureState.Text = "正在核保";
                     break;
                 case 3:
-                    lDacPemF7vp.Text = isAppointmentNote ? "正在签发货运险" : "正在出具保险单";
+                    lblInsureState.Text = isAppointmentNote ? "正在签发货运险" : "正在出具保险单";
                     break;
                 case 4:
-                    lDacPemF7vp.Text = isAppointmentNote ? "成功投保货运险" : "成功投保";
+                    lblInsureState.Text = isAppointmentNote ? "成功投保货运险" : "成功投保";
                     break;
             }
         }
@@ -227,7 +227,7 @@ namespace evverel
             jywcp7bw9Y4 = data.FreightInsurancePolicyId;
             if (queryInfo)
             {
-                JiPcPVpUaXr.Text = data.ApplyName;
+                lblPayApplicantName.Text = data.ApplyName;
 
                 H1QcE81jtm1.Text = data.InsurantName;//被保险人
 
@@ -250,16 +250,16 @@ namespace evverel
                         // battery.
                         list += string.Format("品 名:{0}        {1}   {2}   件数{3}   {4}{5}   {6}立方", item.GoodsName, string.IsNullOrEmpty(item.SpecialAttribute) || item.SpecialAttribute.Length < 3 ? "" : item.SpecialAttribute.Substring(0, 1) == "1" ? "液体" : item.SpecialAttribute.Substring(1, 1) == "1" ? "带电池" : item.SpecialAttribute.Substring(2, 1) == "1" ? "带磁" : "", item.PackageName, item.Quantity, item.Weight, "", item.Volume);
                     }
-                    e07cPHbag2q.Text = list;
+                    lblGoodsList.Text = list;
                 }
                 // Overwrites the applicant name set above with the company name.
-                JiPcPVpUaXr.Text = StaticDatas.ebtCompanyInfoDTO.CompanyName;
+                lblPayApplicantName.Text = StaticDatas.ebtCompanyInfoDTO.CompanyName;
                 mxYcPg1AMDK.Text = "保险责任:";
 
                 string renderText = "请阅读《{0}》保险条款\r\n１．本保险人保障范围:" + Environment.NewLine + "２．本保险单承保的货物：{1}" + Environment.NewLine + "３．保险金额:{2}元" + Environment.NewLine + "４．保险费：{3}％" + Environment.NewLine + "５：缮制费：每一保险单缮制{4}元人民币\r\n６.本保险单不计\"免赔额.\"\r\n如需货物损失赔偿，请携带“具有长期有效的货物索赔清算代理合同单位的货运代理责任保险单正本”或者保险公司委托的唯一保险公司授权的织视频单位出具的有效《货物索赔清算代理证书》的正本与《示例物流公司》客户部索赔人联系\r\n入司姓名：王五\r\n联系电话：000-00000000";
                 // The rate is stored as a fraction, so 0.003 is shown as 0.3%. The template has no
                 // slot for the fifth argument, InsurantName, so it is ignored.
-                sD4clKMu0H4.Text = string.Format(renderText, data.ItemCode, fvucErxENWY.Text, premiumRate * 100, totalPremium, data.InsurantName);
+                lblPolicySummary.Text = string.Format(renderText, data.ItemCode, fvucErxENWY.Text, premiumRate * 100, totalPremium, data.InsurantName);
             }
             else
             {
@@ -268,20 +268,20 @@ namespace evverel
             }
             if (isAppointmentNote)
             {
-                hMMcPJAa7KW.Text = "签单时间";
-                vuWcP0cJYUm.Text = "保险到期日期";
+                lblPolicyHeadline.Text = "签单时间";
+                lblPolicyDate.Text = "保险到期日期";
                 aiZcPm8o3ag.Visible = false;
             }
             else
             {
-                vuWcP0cJYUm.Text = "签单日期: " + data.EffectDate;
+                lblPolicyDate.Text = "签单日期: " + data.EffectDate;
             }
             // With no consignment-note number, the bare label is shown in place of a value.
-            WCTcEx7SPu0.Text = string.IsNullOrWhiteSpace(data.ConsignmentNoteNumber) ? "运单号:" : data.ConsignmentNoteNumber;
+            lblConsignmentNoteNumber.Text = string.IsNullOrWhiteSpace(data.ConsignmentNoteNumber) ? "运单号:" : data.ConsignmentNoteNumber;
 
-            XnRcPhXXf8B.Text = "被保险人:" + data.InsurantName;
-            Q56cPox7JsH.Text = "启运港:" + data.StartPort;
-            IYEcPQajnPr.Text = "目的港:" + data.EndPort;
+            lblPolicyInsuredName.Text = "被保险人:" + data.InsurantName;
+            lblPolicyStartPort.Text = "启运港:" + data.StartPort;
+            lblPolicyEndPort.Text = "目的港:" + data.EndPort;
         }
 
 
@@ -296,7 +296,7 @@ namespace evverel
             jywcp7bw9Y4 = data.FreightInsurancePolicyId;
             if (queryInfo)
             {
-                JiPcPVpUaXr.Text = data.App_name;
+                lblPayApplicantName.Text = data.App_name;
 
                 H1QcE81jtm1.Text = data.Ins_name;//被保险人
 
@@ -325,24 +325,24 @@ namespace evverel
                     }
                     // Varchar_1 is appended after a blank line under the goods list.
                     list += string.Format("\r\n{0}", data.Varchar_1);
-                    e07cPHbag2q.Text = list;
+                    lblGoodsList.Text = list;
                 }
-                JiPcPVpUaXr.Text = StaticDatas.ebtCompanyInfoDTO.CompanyName;
+                lblPayApplicantName.Text = StaticDatas.ebtCompanyInfoDTO.CompanyName;
 
-                sD4clKMu0H4.Text = string.Format("保险责任:\r\n保险金额{0}元 保险条款:《{1}》保险费率{2}％，保险费{3}元", insuredAmount, data.Ins_name, data.Premium_rate, totalPremium);
+                lblPolicySummary.Text = string.Format("保险责任:\r\n保险金额{0}元 保险条款:《{1}》保险费率{2}％，保险费{3}元", insuredAmount, data.Ins_name, data.Premium_rate, totalPremium);
             }
             else
             {
                 ttScpHvcHXj = data.PolicyNumber;
                 aiZcPm8o3ag.Text = string.Format("《{0}》", data.PolicyNumber);
             }
-            WCTcEx7SPu0.Text = string.IsNullOrWhiteSpace(data.ConsignmentNoteNumber) ? "运单号:" : data.ConsignmentNoteNumber;
+            lblConsignmentNoteNumber.Text = string.IsNullOrWhiteSpace(data.ConsignmentNoteNumber) ? "运单号:" : data.ConsignmentNoteNumber;
 
-            vuWcP0cJYUm.Text = "保险到期日期:" + data.Insurance_begin_date;
+            lblPolicyDate.Text = "保险到期日期:" + data.Insurance_begin_date;
 
-            XnRcPhXXf8B.Text = "被保险人:" + data.Ins_name;
-            Q56cPox7JsH.Text = "启运港:" + data.Varchar_9;
-            IYEcPQajnPr.Text = "目的港:" + data.Varchar_10;
+            lblPolicyInsuredName.Text = "被保险人:" + data.Ins_name;
+            lblPolicyStartPort.Text = "启运港:" + data.Varchar_9;
+            lblPolicyEndPort.Text = "目的港:" + data.Varchar_10;
         }
 
 
@@ -362,15 +362,15 @@ namespace evverel
             }
             if (StateEnum.InsuranceCompany.CPIC.GetHashCode() == StaticDatas.selectBx)
             {
-                lEacPbKFt7S.Visible = FCKcP41Wxgs.Visible = true;
+                lblInvitationCode.Visible = FCKcP41Wxgs.Visible = true;
             }
             else
             {
-                lEacPbKFt7S.Visible = HoHcEb115wc.Visible = true;
+                lblInvitationCode.Visible = HoHcEb115wc.Visible = true;
             }
             wqDcEZ98mjK.Focus();
-            aUucEeYsq10.Enabled = true;
-            aUucEeYsq10.ForeColor = Color.FromArgb(89, 87, 87);
+            t_insurance_lblPayNow.Enabled = true;
+            t_insurance_lblPayNow.ForeColor = Color.FromArgb(89, 87, 87);
             // 200 is success. Other codes show a matching error text, and any unlisted code falls
             // to the generic server-error text.
             int result = m.Resut;
@@ -386,16 +386,16 @@ namespace evverel
                     cc.FreightInsurancePolicyId = jywcp7bw9Y4;
                     cc.PolicyNumber = ttScpHvcHXj;
                 }
-                GOJcEyxa43c.SendToBack();
-                HuqcEkwfcgw.BringToFront();
+                pnlPay.SendToBack();
+                pnlPolicy.BringToFront();
                 SetLabelMessage(4);
                 // Moves the UI to the success view programmatically after the success label is
                 // set.
-                JwHcEixH3j6.PerformClick();
+                btnStepPolicy.PerformClick();
                 if (isAppointmentNote)
                 {
-                    hMMcPJAa7KW.Text = "投保成功";
-                    vuWcP0cJYUm.Text = "投保成功";
+                    lblPolicyHeadline.Text = "投保成功";
+                    lblPolicyDate.Text = "投保成功";
                 }
                 else
                 {
@@ -403,20 +403,20 @@ namespace evverel
                     // showing empty brackets.
                     if (string.IsNullOrEmpty(ttScpHvcHXj))
                     {
-                        hMMcPJAa7KW.Text = "投保成功";
+                        lblPolicyHeadline.Text = "投保成功";
                         aiZcPm8o3ag.Visible = kbgcEoc6WVU.Visible = false;
                     }
                     else
                     {
-                        hMMcPJAa7KW.Text = "投保申请已提交到保险公司，保险公司受理核保后将出具保险单";
+                        lblPolicyHeadline.Text = "投保申请已提交到保险公司，保险公司受理核保后将出具保险单";
                         aiZcPm8o3ag.Visible = kbgcEoc6WVU.Visible = true;
                         aiZcPm8o3ag.Text = string.Format("《{0}》", ttScpHvcHXj);
                     }
-                    vuWcP0cJYUm.Text = string.Format("成功出单时间:{0}", StaticDatas.EnvironmentDateTime);
+                    lblPolicyDate.Text = string.Format("成功出单时间:{0}", StaticDatas.EnvironmentDateTime);
                 }
-                XnRcPhXXf8B.Text = "被保险人:" + H1QcE81jtm1.Text;
-                Q56cPox7JsH.Text = "启运港:" + startAddress;
-                IYEcPQajnPr.Text = "目的港:" + endAddress;
+                lblPolicyInsuredName.Text = "被保险人:" + H1QcE81jtm1.Text;
+                lblPolicyStartPort.Text = "启运港:" + startAddress;
+                lblPolicyEndPort.Text = "目的港:" + endAddress;
             }
             else
             {
@@ -427,7 +427,7 @@ namespace evverel
                     MessageService.GetInstant().PutMessage(new CMessage(EnumMsgType.Out, EnumUIDataType.UnconfirmedFreightInsurancePolicyPV, this, new object[] { StaticDatas.CompanyUserId, StaticDatas.InputStationId, insurancePolicyId, "投保代理人姓名" }));
                 }
                 n2ycEqAZcbQ.Visible = true;
-                EwTcPq6D817.Visible = false;
+                lblBalanceWarning.Visible = false;
                 if (result == 403)
                 {
                     n2ycEqAZcbQ.Text = "您不在当前公司操作人员列表中";
@@ -459,7 +459,7 @@ namespace evverel
 
                 else if (result == 0)
                 {
-                    lEacPbKFt7S.Visible = HoHcEb115wc.Visible = FCKcP41Wxgs.Visible = false;
+                    lblInvitationCode.Visible = HoHcEb115wc.Visible = FCKcP41Wxgs.Visible = false;
                     n2ycEqAZcbQ.Text = "操作失败,请重试\r\n如果一直失败请联系客服";
                     DataProcessing.ShowErrorTips(m.ErrorTips, m.BussinessType, m.Resut, m.ContactMsg);
                 }

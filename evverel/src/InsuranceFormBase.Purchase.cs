@@ -27,7 +27,7 @@ namespace evverel
             // Disabled before the notice dialog opens so a second click cannot start another
             // purchase. Only the cancel path re-enables it, so after a submit or a failed
             // permission check it stays disabled.
-            aUucEeYsq10.Enabled = false;
+            t_insurance_lblPayNow.Enabled = false;
             n2ycEqAZcbQ.Visible = false;
 
             NoticeInsForm noticeInsForm = new NoticeInsForm(totalPremium, isAppointmentNote);
@@ -113,17 +113,17 @@ namespace evverel
                         //保险担保拉单号码
                         jiGcp3b1w1Y.Alterable_special_promise = YWgcphg2NPL.ConsignmentNoteNumber;
                         //被保险人地址
-                        jiGcp3b1w1Y.Ins_address = LiDcEI2gTeo.Text;
+                        jiGcp3b1w1Y.Ins_address = lblInsuredAddress.Text;
                         //被保险人联系人姓名
-                        jiGcp3b1w1Y.Ins_linkman = DHKcEvndKeY.Text;
+                        jiGcp3b1w1Y.Ins_linkman = lblInsuredLinkman.Text;
                         //被保险人移动电话
-                        jiGcp3b1w1Y.Ins_mobile_tel = zNFcEurKhjU.Text;
+                        jiGcp3b1w1Y.Ins_mobile_tel = lblInsuredMobile.Text;
                         //被保险人姓名
                         jiGcp3b1w1Y.Ins_name = H1QcE81jtm1.Text;
                         //被保险人联系电话
-                        jiGcp3b1w1Y.Ins_office_tel = nAFcE2jlXqR.Text;
+                        jiGcp3b1w1Y.Ins_office_tel = lblInsuredPhone.Text;
                         //被保险人E-mail
-                        jiGcp3b1w1Y.Ins_email = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? YWgcphg2NPL.AttnEmail : YWgcphg2NPL.ContactEmail;
+                        jiGcp3b1w1Y.Ins_email = this.pEqcPn4UpV7.Text == lblConsignorName.Text ? YWgcphg2NPL.AttnEmail : YWgcphg2NPL.ContactEmail;
                             
                         //保险起期
                         jiGcp3b1w1Y.Insurance_begin_date = StaticDatas.EnvironmentDateTime.ToString("yyyy-MM-dd");
@@ -151,7 +151,7 @@ namespace evverel
                         jiGcp3b1w1Y.Total_actual_premium = totalPremium;
                         // The insured is the sender only when the dropdown text equals the sender
                         // item's text. Any other selection counts as the receiver.
-                        jiGcp3b1w1Y.InsuredCustomerType = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? ((int) StateEnum.CustomerType.SENDER).ToString() : ((int) StateEnum.CustomerType.DELIVER).ToString();
+                        jiGcp3b1w1Y.InsuredCustomerType = this.pEqcPn4UpV7.Text == lblConsignorName.Text ? ((int) StateEnum.CustomerType.SENDER).ToString() : ((int) StateEnum.CustomerType.DELIVER).ToString();
 
                         if (consignmentNoteDetails != null && consignmentNoteDetails.Count > 0)
                         {
@@ -275,14 +275,14 @@ namespace evverel
                         }
                         policyCPIC.InputTime = StaticDatas.EnvironmentDateTime;
 
-                        policyCPIC.InsurantEmail = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? YWgcphg2NPL.AttnEmail : YWgcphg2NPL.ContactEmail;
+                        policyCPIC.InsurantEmail = this.pEqcPn4UpV7.Text == lblConsignorName.Text ? YWgcphg2NPL.AttnEmail : YWgcphg2NPL.ContactEmail;
                         policyCPIC.InsurantName = H1QcE81jtm1.Text;
                         // The notification phone is used when the insured's own phone is blank.
-                        policyCPIC.InsurantTel = string.IsNullOrWhiteSpace(zNFcEurKhjU.Text) ? nAFcE2jlXqR.Text : zNFcEurKhjU.Text;
-                        policyCPIC.InsuredCustomerType = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? ((int)StateEnum.CustomerType.SENDER).ToString() : ((int)StateEnum.CustomerType.DELIVER).ToString();
+                        policyCPIC.InsurantTel = string.IsNullOrWhiteSpace(lblInsuredMobile.Text) ? lblInsuredPhone.Text : lblInsuredMobile.Text;
+                        policyCPIC.InsuredCustomerType = this.pEqcPn4UpV7.Text == lblConsignorName.Text ? ((int)StateEnum.CustomerType.SENDER).ToString() : ((int)StateEnum.CustomerType.DELIVER).ToString();
 
-                        policyCPIC.StartProvince = r08clDokfct.Text;
-                        policyCPIC.EndProvince = xy4clsskwqF.Text;
+                        policyCPIC.StartProvince = xddlStartProvince.Text;
+                        policyCPIC.EndProvince = xddlEndProvince.Text;
 
                         policyCPIC.EffectDate = StaticDatas.EnvironmentDateTime;
                         policyCPIC.SailDate = StaticDatas.EnvironmentDateTime;
@@ -312,7 +312,7 @@ namespace evverel
                             policyCPIC.ConsignmentNoteDetailId = consignmentNoteDetails[0].ConsignmentNoteDetailId;
                         }
 
-                        policyCPIC.InsuredCustomerType = this.pEqcPn4UpV7.Text == amIcEJqcFdo.Text ? ((int)StateEnum.CustomerType.SENDER).ToString() : ((int)StateEnum.CustomerType.DELIVER).ToString();
+                        policyCPIC.InsuredCustomerType = this.pEqcPn4UpV7.Text == lblConsignorName.Text ? ((int)StateEnum.CustomerType.SENDER).ToString() : ((int)StateEnum.CustomerType.DELIVER).ToString();
 
                         if (consignmentNoteDetails != null && consignmentNoteDetails.Count > 0)
                         {
@@ -466,7 +466,7 @@ namespace evverel
             }
             else
             {
-                aUucEeYsq10.Enabled = true;
+                t_insurance_lblPayNow.Enabled = true;
             }
         }
 
@@ -499,11 +499,11 @@ namespace evverel
         private void btnInsuranceLeft_Click(object sender, System.EventArgs e) {
             // Switches the view back to the payment-type panel, sets the pay node to step 4, then
             // triggers the import button as if it were clicked.
-            GOJcEyxa43c.SendToBack();
+            pnlPay.SendToBack();
 
-            this.HuqcEkwfcgw.BringToFront();
+            this.pnlPolicy.BringToFront();
             HighlightStep(4);
-            JwHcEixH3j6.PerformClick();
+            btnStepPolicy.PerformClick();
         }
         /// <summary>
         /// 跳转责任险协议条款

@@ -17,7 +17,7 @@ namespace evverel
         /// <summary>
         /// Builds the insurance view from a consignment note. The insurer-specific layout is
         /// applied first, then the booking or normal-shipment labels, then the note's data is
-        /// filled in. Labels like AHHcESdGt1P and O4FcE4sqkQr are set in both branches, so the
+        /// filled in. Labels like btnStepFill and btnStepPay are set in both branches, so the
         /// later branch decides their final text.
         /// </summary>
         public InsuranceFormBase(ConsignmentNoteDTO consignmentNoteDTO, ConsignmentNoteDetailDTO consignmentNoteDetailDTO, List<ConsignmentNoteDetailDTO> listConsignmentNoteDetail, bool isAppointment)
@@ -34,24 +34,24 @@ namespace evverel
                 this.Y5CcPzqqyJX.Image = galdalor.Client.PublicResource.Properties.Resources.ico_insurance_smjz_2;
                 this.mR0cltPxDdX.Visible = this.Y5CcPzqqyJX.Visible = true;
                 this.eHjclcVyFxS.Visible = this.xd8clF2wQxO.Visible = true;
-                this.P3TcP7WDT4K.Location = new System.Drawing.Point(95, 55);
-                this.P3TcP7WDT4K.Height = 51;
-                this.sYScPZSkA58.Size = new System.Drawing.Size(685, 68);
-                this.JXRcEUmwghj.Visible = false;
+                this.lblConfirmGoodsInfo.Location = new System.Drawing.Point(95, 55);
+                this.lblConfirmGoodsInfo.Height = 51;
+                this.lblGoodsInfo.Size = new System.Drawing.Size(685, 68);
+                this.lblGoodsType.Visible = false;
                 this.FCKcP41Wxgs.Visible = this.k36cPOyddvT.Visible = true;
-                this.aUucEeYsq10.Visible = this.HoHcEb115wc.Visible = false;
+                this.t_insurance_lblPayNow.Visible = this.HoHcEb115wc.Visible = false;
                 this.pCWcE7UEnKZ.Location = new System.Drawing.Point(95, 405);
                 this.pCWcE7UEnKZ.Text = "1、为保证保单的准确性，请仔细检查投保单信息！" + Environment.NewLine + "2、请确认客户投保金额是否充足，正确投保可免赔最坏损失！" + Environment.NewLine + "3、请尽量不要变更保险公司默认保险单路径，否则可能造成保险单无法生成！";
             }
             if (isAppointment)
             {
-                this.Wndcl971hn4.Text = "预约单号：";
-                this.AHHcESdGt1P.Text = "预约单号：";
-                this.O4FcE4sqkQr.Text = "目的网点：";
-                this.JwHcEixH3j6.Text = "开单站点：";
+                this.lblNoteNumberCaption.Text = "预约单号：";
+                this.btnStepFill.Text = "预约单号：";
+                this.btnStepPay.Text = "目的网点：";
+                this.btnStepPolicy.Text = "开单站点：";
                 this.odacPfruyJU.Visible = this.MmicPWmaTr2.Visible = this.vTkcP36QV4U.Visible = true;
-                this.e4wcEH4YxQu.Text = "预约单号：";
-                this.e4wcEH4YxQu.ForeColor = System.Drawing.Color.Red;
+                this.lblInsuredAmountTip.Text = "预约单号：";
+                this.lblInsuredAmountTip.ForeColor = System.Drawing.Color.Red;
                 this.VBUcPi2hkyO.Visible = true;
                 this.aiZcPm8o3ag.Visible = this.kbgcEoc6WVU.Visible = false;
                 this.aZ3cEQpeG31.Location = new System.Drawing.Point(140, 264);
@@ -60,9 +60,9 @@ namespace evverel
             }
             else
             {
-                this.AHHcESdGt1P.Text = "运费支付方式：";
-                this.O4FcE4sqkQr.Text = "保           费：";
-                this.JwHcEixH3j6.Text = "保    险     费：";
+                this.btnStepFill.Text = "运费支付方式：";
+                this.btnStepPay.Text = "保           费：";
+                this.btnStepPolicy.Text = "保    险     费：";
                 this.odacPfruyJU.Visible = this.MmicPWmaTr2.Visible = this.vTkcP36QV4U.Visible = false;
                 this.VBUcPi2hkyO.Visible = false;
                 this.k36cPOyddvT.Text = "投保";
@@ -77,11 +77,11 @@ namespace evverel
             {
                 // An empty consignment note number means the note has not been saved yet, so a
                 // placeholder is shown instead of a blank.
-                WCTcEx7SPu0.Text = string.IsNullOrWhiteSpace(YWgcphg2NPL.ConsignmentNoteNumber) ? "【系统生成】" : YWgcphg2NPL.ConsignmentNoteNumber;
-                amIcEJqcFdo.Text = YWgcphg2NPL.ConsignorName;
-                sFjcELKp42X.Text = YWgcphg2NPL.AttnName;
-                IoRcE6vKYN7.Text = "手机：" + YWgcphg2NPL.AttnMobile;
-                UpscEhRVyqm.Text = "地址：" + YWgcphg2NPL.AttnAddress;
+                lblConsignmentNoteNumber.Text = string.IsNullOrWhiteSpace(YWgcphg2NPL.ConsignmentNoteNumber) ? "【系统生成】" : YWgcphg2NPL.ConsignmentNoteNumber;
+                lblConsignorName.Text = YWgcphg2NPL.ConsignorName;
+                lblAttnName.Text = YWgcphg2NPL.AttnName;
+                lblAttnMobile.Text = "手机：" + YWgcphg2NPL.AttnMobile;
+                lblAttnAddress.Text = "地址：" + YWgcphg2NPL.AttnAddress;
 
                 // For a booking, the origin is the planned pickup address. Otherwise it is the
                 // address of the station whose id matches StaticDatas.InputStationId. If no
@@ -99,12 +99,12 @@ namespace evverel
                         }
                     }
                 }
-                Vc5cEjpgqDF.Text = "提货方式：" + (YWgcphg2NPL.GoodsDeliveryWay == "1" ? "自送" : "上门提货");
+                lblDeliveryWay.Text = "提货方式：" + (YWgcphg2NPL.GoodsDeliveryWay == "1" ? "自送" : "上门提货");
 
-                JYicEnn7v8e.Text = "收件人：" + YWgcphg2NPL.ConsigneeName;
-                PcWcE1WBfrX.Text = "收货人：" + YWgcphg2NPL.ContactName;
-                TvYcEgqFJn1.Text = "手机：" + YWgcphg2NPL.ContactMobile;
-                gBucEVdgoNJ.Text = "地址：" + YWgcphg2NPL.ContactAddress;
+                lblConsigneeName.Text = "收件人：" + YWgcphg2NPL.ConsigneeName;
+                lblContactName.Text = "收货人：" + YWgcphg2NPL.ContactName;
+                lblContactMobile.Text = "手机：" + YWgcphg2NPL.ContactMobile;
+                lblContactAddress.Text = "地址：" + YWgcphg2NPL.ContactAddress;
 
                 // Delivery way "1" (self-delivered) takes the destination from PickUpAddress, and
                 // any other value takes it from DeliveryAddress.
@@ -112,21 +112,21 @@ namespace evverel
 
                 if (((int)StateEnum.InsuranceCompany.CPIC).GetHashCode() != StaticDatas.selectBx)
                 {
-                    VDscEY69HPT.Text = "起运地址：" + startAddress;
-                    PhccEAJB3DF.Text = "目的地址：" + endAddress;
+                    lblStartAddress.Text = "起运地址：" + startAddress;
+                    lblEndAddress.Text = "目的地址：" + endAddress;
                 }
                 else
                 {
                     // For the configured insurer the addresses go into editable fields, with
                     // province lists, instead of read-only labels. Both paths still copy the
-                    // addresses into RaScl5qxJAi and c97clBONpeY below.
-                    c97clBONpeY.Visible = xy4clsskwqF.Visible = RaScl5qxJAi.Visible = r08clDokfct.Visible = true;
+                    // addresses into txtStartAddress and txtEndAddress below.
+                    txtEndAddress.Visible = xddlEndProvince.Visible = txtStartAddress.Visible = xddlStartProvince.Visible = true;
                     List<string> listProvince = CityListManager.GetProvinceList();
-                    r08clDokfct.setItems(listProvince);
-                    xy4clsskwqF.setItems(listProvince);
+                    xddlStartProvince.setItems(listProvince);
+                    xddlEndProvince.setItems(listProvince);
                 }
-                RaScl5qxJAi.Text = startAddress;
-                c97clBONpeY.Text = endAddress;
+                txtStartAddress.Text = startAddress;
+                txtEndAddress.Text = endAddress;
                 pEqcPn4UpV7.setItems(new string[] { YWgcphg2NPL.ConsignorName, YWgcphg2NPL.ConsigneeName });
 
             }
@@ -213,7 +213,7 @@ namespace evverel
                     if (consignmentNoteDetail != null)
                         _strlabels += System.Environment.NewLine + String.Format("                 声明价值:{0}元", consignmentNoteDetail.DeclaredValue);
                 }
-                this.sYScPZSkA58.Text = _strlabels;
+                this.lblGoodsInfo.Text = _strlabels;
                 #endregion
             }
             // This runs even when there is no detail list, and it expects consignmentNoteDetail to be
@@ -222,7 +222,7 @@ namespace evverel
                 fvucErxENWY.Text = consignmentNoteDetail.DeclaredValue.Value.ToString();
             // The summary is built after the declared value has been filled in.
             if (YWgcphg2NPL != null && !isAppointmentNote)
-                e4wcEH4YxQu.Text = string.Format("托运单号：{0}  货物价值:{1}元 +免赔金额:{2}元", WCTcEx7SPu0.Text, consignmentNoteDetail.DeclaredValue, fvucErxENWY.Text);
+                lblInsuredAmountTip.Text = string.Format("托运单号：{0}  货物价值:{1}元 +免赔金额:{2}元", lblConsignmentNoteNumber.Text, consignmentNoteDetail.DeclaredValue, fvucErxENWY.Text);
             RefreshActionTextView2(1);
         }
 
@@ -240,14 +240,14 @@ namespace evverel
             if (isException)
             {
                 RefreshActionTextView2(3);
-                O4FcE4sqkQr.PerformClick();
-                GOJcEyxa43c.BringToFront();
+                btnStepPay.PerformClick();
+                pnlPay.BringToFront();
             }
             else
             {
                 RefreshActionTextView2(4);
-                JwHcEixH3j6.PerformClick();
-                HuqcEkwfcgw.BringToFront();
+                btnStepPolicy.PerformClick();
+                pnlPolicy.BringToFront();
             }
             _InitForm(isException, fDto, pDto);
         }
@@ -265,14 +265,14 @@ namespace evverel
             if (isException)
             {
                 RefreshActionTextView2(3);
-                O4FcE4sqkQr.PerformClick();
-                GOJcEyxa43c.BringToFront();
+                btnStepPay.PerformClick();
+                pnlPay.BringToFront();
             }
             else
             {
                 RefreshActionTextView2(4);
-                JwHcEixH3j6.PerformClick();
-                HuqcEkwfcgw.BringToFront();
+                btnStepPolicy.PerformClick();
+                pnlPolicy.BringToFront();
             }
             _InitForm(isException, fDto, pDto);
         }
