@@ -13,28 +13,28 @@ namespace evverel
     public partial class PickUpArrangementForm : PopupTipFormBase
     {
         /// <summary>预约单</summary>
-        private PickUpAppointmentNoteDTO dQVeQGQvob;
+        private PickUpAppointmentNoteDTO m_appointmentNote;
         /// <summary>界面上最近一次取值后的预约单（含任务状态）</summary>
-        private PickUpAppointmentNoteDTO ALText;
+        private PickUpAppointmentNoteDTO m_collectedNote;
         /// <summary>安排信息（否则为只看的任务）</summary>
         private bool isArrange;
         /// <summary>集团客户端的预约单</summary>
-        private bool AALArrangeInfo;
+        private bool m_isGroupClientNote;
         /// <summary>面单排班（自派）的预约单：保存只打印自派提货单</summary>
-        private bool sdmeCECfVn;
+        private bool m_isNoteScheduled;
         /// <summary>已安排（已排班）</summary>
-        private bool nbAeYxuVEU;
+        private bool m_isScheduled;
         /// <summary>修改中</summary>
-        private bool jSIehtX15e;
+        private bool m_isModifying;
         /// <summary>显示确认送达/完成送货按钮（预约单已被本站占用）</summary>
-        private bool hMUe6ZQu1X;
+        private bool m_hasOccupied;
         /// <summary>送货任务</summary>
         private bool m_isDeliveryTask;
         /// <summary>公司的司机</summary>
-        private List<DriverDTO> BMveJILwWr;
+        private List<DriverDTO> m_drivers;
         /// <summary>可选的车辆</summary>
-        private List<VehicleDTO> MWWeoPJhw0;
-        private XToolTip HfWeRytHPt;
+        private List<VehicleDTO> m_vehicles;
+        private XToolTip m_toolTip;
 
         /// <param name="pickUpAppointmentNote">预约单</param>
         /// <param name="hasOccupied">预约单已被本站占用</param>
@@ -43,13 +43,13 @@ namespace evverel
         public PickUpArrangementForm(PickUpAppointmentNoteDTO pickUpAppointmentNote, bool hasOccupied, bool isDeliveryTask, bool isArrange)
         {
             InitializeComponent();
-            this.dQVeQGQvob = this.ALText = pickUpAppointmentNote;
-            this.hMUe6ZQu1X = hasOccupied;
+            this.m_appointmentNote = this.m_collectedNote = pickUpAppointmentNote;
+            this.m_hasOccupied = hasOccupied;
             this.m_isDeliveryTask = isDeliveryTask;
             this.isArrange = isArrange;
-            this.nbAeYxuVEU = pickUpAppointmentNote.SchedulingTime.HasValue;
-            this.sdmeCECfVn = pickUpAppointmentNote.SchedulingType == ((int)StateEnum.SchedulingType.NoteScheduled).ToString();
-            this.AALArrangeInfo = pickUpAppointmentNote.PickUpAppointmentNoteType == ((int)StateEnum.PickUpAppointmentNoteType.集团客户端).ToString();
+            this.m_isScheduled = pickUpAppointmentNote.SchedulingTime.HasValue;
+            this.m_isNoteScheduled = pickUpAppointmentNote.SchedulingType == ((int)StateEnum.SchedulingType.NoteScheduled).ToString();
+            this.m_isGroupClientNote = pickUpAppointmentNote.PickUpAppointmentNoteType == ((int)StateEnum.PickUpAppointmentNoteType.集团客户端).ToString();
             // 选中的车辆：框内为车牌号，Tag 为车辆ID
             this.txtVchVehilceNumber.SetControlDataEventHandler += () => this.txtVchVehilceNumber.Tag = this.txtVchVehilceNumber.ReturnControl.Tag;
             if (!isArrange)
@@ -62,17 +62,17 @@ namespace evverel
         private void PickUpArrangementForm_Load(object sender, EventArgs e)
         {
             this.UpdateOperateState(this.m_isDeliveryTask);
-            this.SetArrangementInitBll(this.dQVeQGQvob);
+            this.SetArrangementInitBll(this.m_appointmentNote);
             OperatePickUpNote vehicles = new OperatePickUpNote();
             vehicles.OnGetVehicleList += this.InitTextBoxDropDown_VehicleNumber;
             vehicles.GetVehicleList(StaticDatas.CompanyUserId);
-            this.a9MeKgoxTx();
+            this.LoadDrivers();
         }
 
         /// <summary>
         /// 取公司的司机，填入司机下拉框
         /// </summary>
-        private void a9MeKgoxTx()
+        private void LoadDrivers()
         {
             OperatePickUpNote drivers = new OperatePickUpNote();
             drivers.OnGetDriverList += this.InitTextBoxDropDown_DriverName;
@@ -82,14 +82,14 @@ namespace evverel
         /// <summary>
         /// 选中司机（框内为“姓名(电话)”）时框内留姓名，填入司机ID和电话；手输的姓名不对应司机
         /// </summary>
-        private void iAhbVFec9C(object sender, EventArgs e)
+        private void dtxtVchDriver_TextChanged(object sender, EventArgs e)
         {
-            DriverDTO driver = this.BMveJILwWr == null ? null : this.BMveJILwWr.Find(d => this.dtxtVchDriver.Text == string.Format("{0}({1})", d.DriverName, d.ContactPhone));
+            DriverDTO driver = this.m_drivers == null ? null : this.m_drivers.Find(d => this.dtxtVchDriver.Text == string.Format("{0}({1})", d.DriverName, d.ContactPhone));
             if (driver != null)
             {
-                this.dtxtVchDriver.TextChanged -= this.iAhbVFec9C;
+                this.dtxtVchDriver.TextChanged -= this.dtxtVchDriver_TextChanged;
                 this.dtxtVchDriver.Text = driver.DriverName;
-                this.dtxtVchDriver.TextChanged += this.iAhbVFec9C;
+                this.dtxtVchDriver.TextChanged += this.dtxtVchDriver_TextChanged;
                 this.dtxtVchDriver.Tag = driver.DriverId;
                 this.txtVchDrivierMobile.Text = driver.ContactPhone;
             }
@@ -102,7 +102,7 @@ namespace evverel
         /// <summary>
         /// 投保前检查：企业要有保险账户
         /// </summary>
-        private bool oZPbOgk9Zt()
+        private bool HasInsuranceAccount()
         {
             if (string.IsNullOrEmpty(StaticDatas.InsuranceAccountBalanceId))
             {
@@ -117,7 +117,7 @@ namespace evverel
         /// <summary>
         /// 排班：保存安排（schedulingType 为 StateEnum.SchedulingType 的值的文字），通知客户时带上短信；成功后 isPrint 时打印提货单
         /// </summary>
-        private void DndeTr66Op(PickUpAppointmentNoteDTO note, List<SmsRecordDTO> smsRecordDTOList, string schedulingType, bool isPrint)
+        private void SchedulePickUpNote(PickUpAppointmentNoteDTO note, List<SmsRecordDTO> smsRecordDTOList, string schedulingType, bool isPrint)
         {
             note.SchedulingType = schedulingType;
             this.u3MeNIE5Tm.Enabled = this.ljAerUT2AB.Enabled = this.vVNepUNIig.Enabled = this.wKJeVGmSsy.Enabled = false;
@@ -137,7 +137,7 @@ namespace evverel
         /// <summary>
         /// 保存修改
         /// </summary>
-        private void xuXes6BjX4(PickUpAppointmentNoteDTO note)
+        private void ModifyPickUpNote(PickUpAppointmentNoteDTO note)
         {
             this.ljAerUT2AB.Enabled = this.vVNepUNIig.Enabled = this.wKJeVGmSsy.Enabled = false;
             OperatePickUpNote op = new OperatePickUpNote();
@@ -148,7 +148,7 @@ namespace evverel
         /// <summary>
         /// 修改中可改提货安排（送货方式、时间、车辆、司机）
         /// </summary>
-        private void NDcbxdvw6M(bool isModify)
+        private void SetArrangementEnabled(bool isModify)
         {
             this.FlZe4D9utB.Enabled = isModify;
             this.txtVchVehilceNumber.Enabled = this.dtxtVchDriver.Enabled = this.kkIkdxuaVB.Enabled = isModify;
@@ -158,9 +158,9 @@ namespace evverel
         /// <summary>
         /// 取预约单的责任险保单（按保单号，未给时用预约单的保单号）；没有保单号时结果为空
         /// </summary>
-        private void lO7eDqOoNt(string liabilityInsurancePolicyId, string consignmentNoteNumber, string policyNumber)
+        private void QueryLiabilityInsurancePolicy(string liabilityInsurancePolicyId, string consignmentNoteNumber, string policyNumber)
         {
-            string number = policyNumber ?? this.dQVeQGQvob.PolicyNumber;
+            string number = policyNumber ?? this.m_appointmentNote.PolicyNumber;
             if (string.IsNullOrWhiteSpace(number))
             {
                 this.GetLiabilityInsurancePolicyCPIC(true, null, null);
@@ -184,7 +184,7 @@ namespace evverel
         /// <summary>
         /// 重做：撤去预约单的安排（送货任务）
         /// </summary>
-        private void oYee9aTrkJ(string pickUpAppointmentNoteId, string schedulingType)
+        private void ReschedulePickUpNote(string pickUpAppointmentNoteId, string schedulingType)
         {
             OperatePickUpNote op = new OperatePickUpNote();
             op.OnModifyPickUpAppointmentNoteForRescheduling += this.ModifyForScheduling;
@@ -194,7 +194,7 @@ namespace evverel
         /// <summary>
         /// 打印责任险保单；isConfirmed 为这次刚确认的保单，打印后改为已打印
         /// </summary>
-        private void D12ettXB3y(bool isConfirmed, LiabilityInsurancePolicyCPICDTO liabilityInsurancePolicy, PayOrderDTO payOrder)
+        private void PrintLiabilityInsurancePolicy(bool isConfirmed, LiabilityInsurancePolicyCPICDTO liabilityInsurancePolicy, PayOrderDTO payOrder)
         {
             Dictionary<string, object> printData = new Dictionary<string, object>();
             printData.Add("datasourse", new List<object> { liabilityInsurancePolicy, payOrder });

@@ -68,7 +68,7 @@ namespace evverel
 
 
                 //所有任务时间显示
-                if (ALText.PickUpAppointmentTaskStateList != null)
+                if (m_collectedNote.PickUpAppointmentTaskStateList != null)
                 {
                     ttTaskTime.FlowDirection = FlowDirection.TopDown;
                     List<string> labList1 = new List<string>();
@@ -78,10 +78,10 @@ namespace evverel
                     string HasReturn = ((int)StateEnum.AppTaskState.退货).GetHashCode().ToString();
                     string HasDirect = ((int)StateEnum.AppTaskState.直送).GetHashCode().ToString();
                     string HasCommissioned = ((int)StateEnum.AppTaskState.受托方收件).GetHashCode().ToString();
-                    if (ALText.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasScheduled) != null)
+                    if (m_collectedNote.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasScheduled) != null)
                     {
                         Label lbl = new Label(); lbl.AutoSize = true;
-                        lbl.Text = string.Format("指派任务接收时间：{0}", ALText.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasScheduled).TaskSendTime);
+                        lbl.Text = string.Format("指派任务接收时间：{0}", m_collectedNote.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasScheduled).TaskSendTime);
                         // labList1 is created fresh on each call and only prevents identical lines
                         // within a single call. Labels already in ttTaskTime from an earlier call
                         // are not removed, so filling the form twice adds them again.
@@ -91,50 +91,50 @@ namespace evverel
                             labList1.Add(lbl.Text);
                         }
                     }
-                    if (ALText.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasReceived) != null)
+                    if (m_collectedNote.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasReceived) != null)
                     {
                         Label lbl2 = new Label(); lbl2.AutoSize = true;
-                        lbl2.Text = string.Format("指派调度接收任务时间：{0}", ALText.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasReceived).TaskTime);
+                        lbl2.Text = string.Format("指派调度接收任务时间：{0}", m_collectedNote.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasReceived).TaskTime);
                         if (!labList1.Contains((lbl2.Text)))
                         {
                             ttTaskTime.Controls.Add(lbl2);
                             labList1.Add(lbl2.Text);
                         }
                     }
-                    if (ALText.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasPiackUp) != null)
+                    if (m_collectedNote.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasPiackUp) != null)
                     {
                         Label lbl3 = new Label(); lbl3.AutoSize = true;
-                        lbl3.Text = string.Format("揽件完成时间：{0}", ALText.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasPiackUp).CompletePickUpTime);
+                        lbl3.Text = string.Format("揽件完成时间：{0}", m_collectedNote.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasPiackUp).CompletePickUpTime);
                         if (!labList1.Contains((lbl3.Text)))
                         {
                             ttTaskTime.Controls.Add(lbl3);
                             labList1.Add(lbl3.Text);
                         }
                     }
-                    if (ALText.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasReturn) != null)
+                    if (m_collectedNote.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasReturn) != null)
                     {
                         Label lbl5 = new Label(); lbl5.AutoSize = true;
-                        lbl5.Text = string.Format("退货完成时间：{0}", ALText.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasReturn).CompleteDeliveryTime);
+                        lbl5.Text = string.Format("退货完成时间：{0}", m_collectedNote.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasReturn).CompleteDeliveryTime);
                         if (!labList1.Contains((lbl5.Text)))
                         {
                             ttTaskTime.Controls.Add(lbl5);
                             labList1.Add(lbl5.Text);
                         }
                     }
-                    if (ALText.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasDirect) != null)
+                    if (m_collectedNote.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasDirect) != null)
                     {
                         Label lbl6 = new Label(); lbl6.AutoSize = true;
-                        lbl6.Text = string.Format("直送完成时间：{0}", ALText.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasDirect).CompleteDeliveryTime);
+                        lbl6.Text = string.Format("直送完成时间：{0}", m_collectedNote.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasDirect).CompleteDeliveryTime);
                         if (!labList1.Contains((lbl6.Text)))
                         {
                             ttTaskTime.Controls.Add(lbl6);
                             labList1.Add(lbl6.Text);
                         }
                     }
-                    if (ALText.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasCommissioned) != null)
+                    if (m_collectedNote.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasCommissioned) != null)
                     {
                         Label lbl7 = new Label(); lbl7.AutoSize = true;
-                        lbl7.Text = string.Format("受托方收件完成时间：{0}", ALText.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasCommissioned).CompleteDeliveryTime);
+                        lbl7.Text = string.Format("受托方收件完成时间：{0}", m_collectedNote.PickUpAppointmentTaskStateList.Find(a => a.TaskState == HasCommissioned).CompleteDeliveryTime);
                         if (!labList1.Contains((lbl7.Text)))
                         {
                             ttTaskTime.Controls.Add(lbl7);
@@ -269,7 +269,7 @@ namespace evverel
         /// </summary>
         private PickUpAppointmentNoteDTO GetPickUpAppointmentNoteDtoNew(PickUpAppointmentNoteDTO ppointmentNoteDTOs)
         {
-            // A null input is returned unchanged and ALText is left untouched.
+            // A null input is returned unchanged and m_collectedNote is left untouched.
             if (ppointmentNoteDTOs != null)
             {
                 // Only the branch for the checked radio button writes its plan fields. Fields
@@ -346,12 +346,12 @@ namespace evverel
                 ppointmentNoteDTOs.SchedulingStaffId = StaticDatas.StaffId;
                 ppointmentNoteDTOs.SchedulingStaffName = StaticDatas.StaffName;
                 ppointmentNoteDTOs.AppointmentRemark = txtVchTaskDescr.Text;//备注信息
-                // When AALArrangeInfo is set, the record is stamped as a group-client note. Its
-                // consignor is taken from ALText instead of the consignor text box, and its
+                // When m_isGroupClientNote is set, the record is stamped as a group-client note. Its
+                // consignor is taken from m_collectedNote instead of the consignor text box, and its
                 // station, staff and company user come from the logged-in session.
-                if (AALArrangeInfo)
+                if (m_isGroupClientNote)
                 {
-                    ppointmentNoteDTOs.ConsignorName = ALText.ConsignorName;
+                    ppointmentNoteDTOs.ConsignorName = m_collectedNote.ConsignorName;
                     ppointmentNoteDTOs.PickUpAppointmentNoteType = ((int)StateEnum.PickUpAppointmentNoteType.集团客户端).GetHashCode().ToString();
                     ppointmentNoteDTOs.StationId = StaticDatas.InputStationId;
                     ppointmentNoteDTOs.StationName = StaticDatas.InputStationName;
@@ -365,9 +365,9 @@ namespace evverel
                     ppointmentNoteDTOs.PickUpAppointmentNoteType = ((int)StateEnum.PickUpAppointmentNoteType.普通客户端).GetHashCode().ToString();
                 }
 
-                // ALText is replaced with the edited record, so later reads of ALText, such as its
+                // m_collectedNote is replaced with the edited record, so later reads of m_collectedNote, such as its
                 // task state list, see this object.
-                ALText = ppointmentNoteDTOs;
+                m_collectedNote = ppointmentNoteDTOs;
             }
 
             return ppointmentNoteDTOs;

@@ -68,12 +68,12 @@ namespace evverel
             if (checkResult)
             {
                 //车辆类型为空或普通车的显示，其他类型过滤
-                this.MWWeoPJhw0 = list.FindAll(a => string.IsNullOrEmpty(a.VehicleType) || a.VehicleType == ((int)StateEnum.VehicleType.Common).ToString());
+                this.m_vehicles = list.FindAll(a => string.IsNullOrEmpty(a.VehicleType) || a.VehicleType == ((int)StateEnum.VehicleType.Common).ToString());
 
                 var ControlList = new List<Control>();
-                if (this.MWWeoPJhw0 != null)
+                if (this.m_vehicles != null)
                 {
-                    foreach (var item in this.MWWeoPJhw0)
+                    foreach (var item in this.m_vehicles)
                     {
                         ControlList.Add(new Label() { Text = item.VehicleNumber, Tag = item.VehicleId });
                     }
@@ -104,12 +104,12 @@ namespace evverel
         {
             if (checkResult)
             {
-                this.BMveJILwWr = list;
+                this.m_drivers = list;
 
                 var ControlList = new List<Control>();
-                if (this.BMveJILwWr != null)
+                if (this.m_drivers != null)
                 {
-                    foreach (var item in this.BMveJILwWr)
+                    foreach (var item in this.m_drivers)
                     {
                         // Drivers whose mobile state is Lock are left out, and so are drivers
                         // missing a name or a phone, since the entry is shown as "name(phone)".
@@ -122,17 +122,17 @@ namespace evverel
                 }
 
                 dtxtVchDriver.DropDownSize = new Size(dtxtVchDriver.Width + 20, 100);
-                this.dtxtVchDriver.TextChanged -= this.iAhbVFec9C;
+                this.dtxtVchDriver.TextChanged -= this.dtxtVchDriver_TextChanged;
                 dtxtVchDriver.setItems(ControlList);
 
                 // Detaching the TextChanged handler first means putting back the saved driver name
                 // here does not fire that handler; it is attached again right after, so only user
                 // edits reach it.
-                this.dtxtVchDriver.Text = this.txtVchDrivierName2.Text = dQVeQGQvob.DriverName;
-                this.dtxtVchDriver.TextChanged += this.iAhbVFec9C;
+                this.dtxtVchDriver.Text = this.txtVchDrivierName2.Text = m_appointmentNote.DriverName;
+                this.dtxtVchDriver.TextChanged += this.dtxtVchDriver_TextChanged;
                 // The tag is set after the handler is attached again, so setting it does not go
                 // through that text handler.
-                this.dtxtVchDriver.Tag = dQVeQGQvob.DriverId;
+                this.dtxtVchDriver.Tag = m_appointmentNote.DriverId;
             }
             else
             {
@@ -205,17 +205,17 @@ namespace evverel
                         return;
                     }
 
-                    this.jSIehtX15e = false;
+                    this.m_isModifying = false;
 
                     // 设置投保按键
-                    this.NDcbxdvw6M(false);
+                    this.SetArrangementEnabled(false);
 
                     // 设置投保按键文字
                     this.wKJeVGmSsy.Text = MultiLanguage.GetLanguageValue("InsureStar");
 
-                    // jSIehtX15e was set to false just above, so this comes down to the check on
+                    // m_isModifying was set to false just above, so this comes down to the check on
                     // the scheduling type: xybeiJxnwx is hidden only for quick-book orders.
-                    this.xybeiJxnwx.Visible = !this.jSIehtX15e && this.dQVeQGQvob.SchedulingType != ((int)StateEnum.SchedulingType.IsQuickBook).ToString();
+                    this.xybeiJxnwx.Visible = !this.m_isModifying && this.m_appointmentNote.SchedulingType != ((int)StateEnum.SchedulingType.IsQuickBook).ToString();
                 }
             }
             else
@@ -233,15 +233,15 @@ namespace evverel
 
             if (isSuccessful)
             {
-                this.jSIehtX15e = false;
+                this.m_isModifying = false;
 
                 // 设置投保按键
-                this.NDcbxdvw6M(false);
+                this.SetArrangementEnabled(false);
 
                 // 设置投保按键文字
                 this.wKJeVGmSsy.Text = MultiLanguage.GetLanguageValue("InsureStar");
 
-                this.xybeiJxnwx.Visible = this.dQVeQGQvob.SchedulingType != ((int)StateEnum.SchedulingType.IsQuickBook).ToString();
+                this.xybeiJxnwx.Visible = this.m_appointmentNote.SchedulingType != ((int)StateEnum.SchedulingType.IsQuickBook).ToString();
 
                 // Any one condition counts as insured: a non-blank policy number, or a state of
                 // Insured, Confirmed or Printed. A null result leaves the pickup fields editable.
@@ -273,9 +273,9 @@ namespace evverel
             // indicator is closed and the form is left as it was; a failed call shows its error.
             if (isSuccessful && liabilityInsurancePolicyCPICDTO != null && payOrderDTO != null && pickUpAppointmentNoteDto != null)
             {
-                // The returned note replaces the form's copy, so later reads of dQVeQGQvob see the
+                // The returned note replaces the form's copy, so later reads of m_appointmentNote see the
                 // vehicle and driver data from this response.
-                this.dQVeQGQvob = pickUpAppointmentNoteDto;
+                this.m_appointmentNote = pickUpAppointmentNoteDto;
                 this.txtVchVehilceNumber.Text = this.txtVchVehilceNumber2.Text = pickUpAppointmentNoteDto.VehicleNumber;
                 this.txtVchDrivierMobile.Text = this.txtvchDriverPhone.Text = pickUpAppointmentNoteDto.DriverMobile;
                 this.SetArrangementInitBll(pickUpAppointmentNoteDto);
@@ -294,10 +294,10 @@ namespace evverel
                     {
                         if (isModified)
                         {
-                            this.D12ettXB3y(true, liabilityInsurancePolicyCPICDTO, payOrderDTO);
+                            this.PrintLiabilityInsurancePolicy(true, liabilityInsurancePolicyCPICDTO, payOrderDTO);
                         }
                     };
-                    // The policy moves from Insured to Confirmed on the server first; D12ettXB3y
+                    // The policy moves from Insured to Confirmed on the server first; PrintLiabilityInsurancePolicy
                     // runs only when that change succeeds, so a failed update prints nothing and
                     // leaves the state unchanged.
                     operateInsurance.ModifyInsuranceState(liabilityInsurancePolicyCPICDTO.LiabilityInsurancePolicyId, ((int)StateEnum.InsuranceState.Confirmed).ToString());
@@ -310,8 +310,8 @@ namespace evverel
                         return;
 
                     // A policy that is already Confirmed or Printed skips the state change and
-                    // goes straight to D12ettXB3y with false instead of true.
-                    this.D12ettXB3y(false, liabilityInsurancePolicyCPICDTO, payOrderDTO);
+                    // goes straight to PrintLiabilityInsurancePolicy with false instead of true.
+                    this.PrintLiabilityInsurancePolicy(false, liabilityInsurancePolicyCPICDTO, payOrderDTO);
                 }
             }
             else

@@ -268,7 +268,7 @@ namespace evverel
             this.dtxtVchDriver.Location = new Point(150, 150);
             this.dtxtVchDriver.Name = "dtxtVchDriver";
             this.dtxtVchDriver.Size = new Size(130, 24);
-            this.dtxtVchDriver.TextChanged += new EventHandler(this.iAhbVFec9C);
+            this.dtxtVchDriver.TextChanged += new EventHandler(this.dtxtVchDriver_TextChanged);
             this.OO7egTRuYU.Controls.Add(this.dtxtVchDriver);
             // txtVchDrivierMobile
             this.txtVchDrivierMobile.Location = new Point(290, 150);

@@ -15,14 +15,14 @@ namespace evverel
 			// texts assigned in UpdateOperateState.
 			if (this.xybeiJxnwx.Text == "完成送货")
 			{
-				if (this.dQVeQGQvob.CompleteDeliveryTime != null || this.dQVeQGQvob.CompleteTime != null)
+				if (this.m_appointmentNote.CompleteDeliveryTime != null || this.m_appointmentNote.CompleteTime != null)
 				{
 					DataProcessing.ShowErrorTips("请先完善送达时间，完成送货任务", EnumUIDataType.PickUpArrangement, 400, null);
 					return;
 				}
 				// Redoing is refused once the accepted task's liability insurance policy has been
 				// used.
-				if (this.nbAeYxuVEU && this.dQVeQGQvob.LiabilityInsurancePolicyId != null)
+				if (this.m_isScheduled && this.m_appointmentNote.LiabilityInsurancePolicyId != null)
 				{
 					OperateTipForm operateTipForm = new OperateTipForm("提示", "本次任务受理的保险单已被使用，不允许重做！", false, true);
 					operateTipForm.ShowDialog(this);
@@ -34,7 +34,7 @@ namespace evverel
 				// The redo runs only on Yes. Any other answer leaves the task unchanged.
 				if (dialogResult == DialogResult.Yes)
 				{
-					this.oYee9aTrkJ(this.dQVeQGQvob.PickUpAppointmentNoteId, this.dQVeQGQvob.SchedulingType);
+					this.ReschedulePickUpNote(this.m_appointmentNote.PickUpAppointmentNoteId, this.m_appointmentNote.SchedulingType);
 					return;
 				}
 			}
@@ -44,11 +44,11 @@ namespace evverel
 				// an enum returns its underlying integer (a member with value 2 compares as "2").
 				// Every type check in this form relies on that encoding.
 				string text = StateEnum.PlanDeliveryType.ValueAddedService.GetHashCode().ToString();
-				if (text.Equals(this.dQVeQGQvob.PlanDeliveryType))
+				if (text.Equals(this.m_appointmentNote.PlanDeliveryType))
 				{
-					ConsignmentNoteForm consignmentNoteForm = new ConsignmentNoteForm("费用外包", ConsignmentNoteForm.PlanNoteOperateEnum.Outsoring, string.Format("确定要将“发货委托书”运单号：{0}的受理任务进行“费用外包”吗？", this.dQVeQGQvob.ConsignmentNoteId));
-					consignmentNoteForm.PickUpAppointmentNoteDto = this.dQVeQGQvob;
-					consignmentNoteForm.PickUpNoteId = this.dQVeQGQvob.PickUpAppointmentNoteId;
+					ConsignmentNoteForm consignmentNoteForm = new ConsignmentNoteForm("费用外包", ConsignmentNoteForm.PlanNoteOperateEnum.Outsoring, string.Format("确定要将“发货委托书”运单号：{0}的受理任务进行“费用外包”吗？", this.m_appointmentNote.ConsignmentNoteId));
+					consignmentNoteForm.PickUpAppointmentNoteDto = this.m_appointmentNote;
+					consignmentNoteForm.PickUpNoteId = this.m_appointmentNote.PickUpAppointmentNoteId;
 					if (consignmentNoteForm.ShowDialog(this) == DialogResult.OK)
 					{
 						// Setting DialogResult on a modal form closes it. Ignore tells the caller
@@ -63,11 +63,11 @@ namespace evverel
 				else
 				{
 					string text2 = StateEnum.PlanDeliveryType.ConsignmentNoteReceipt.GetHashCode().ToString();
-					if (text2.Equals(this.dQVeQGQvob.PlanDeliveryType))
+					if (text2.Equals(this.m_appointmentNote.PlanDeliveryType))
 					{
-						ConsignmentNoteForm consignmentNoteForm2 = new ConsignmentNoteForm("确认送达", ConsignmentNoteForm.PlanNoteOperateEnum.Delivery, string.Format("确定要将“发货委托书”运单号：{0}的受理任务进行“确认送达”吗？", this.dQVeQGQvob.ConsignmentNoteId));
-						consignmentNoteForm2.PickUpAppointmentNoteDto = this.dQVeQGQvob;
-						consignmentNoteForm2.PickUpNoteId = this.dQVeQGQvob.PickUpAppointmentNoteId;
+						ConsignmentNoteForm consignmentNoteForm2 = new ConsignmentNoteForm("确认送达", ConsignmentNoteForm.PlanNoteOperateEnum.Delivery, string.Format("确定要将“发货委托书”运单号：{0}的受理任务进行“确认送达”吗？", this.m_appointmentNote.ConsignmentNoteId));
+						consignmentNoteForm2.PickUpAppointmentNoteDto = this.m_appointmentNote;
+						consignmentNoteForm2.PickUpNoteId = this.m_appointmentNote.PickUpAppointmentNoteId;
 						if (consignmentNoteForm2.ShowDialog(this) == DialogResult.OK)
 						{
 							base.DialogResult = DialogResult.Ignore;
@@ -80,11 +80,11 @@ namespace evverel
 						string value = StateEnum.PlanDeliveryType.RepairService.GetHashCode().ToString();
 						// Come-back delivery and repair service share the return-to-warehouse
 						// confirmation. Any other type matches no branch and does nothing.
-						if (text3.Equals(this.dQVeQGQvob.PlanDeliveryType) || value.Equals(this.dQVeQGQvob.PlanDeliveryType))
+						if (text3.Equals(this.m_appointmentNote.PlanDeliveryType) || value.Equals(this.m_appointmentNote.PlanDeliveryType))
 						{
-							ConsignmentNoteForm consignmentNoteForm3 = new ConsignmentNoteForm("确认接返修方回仓", ConsignmentNoteForm.PlanNoteOperateEnum.InStorage, string.Format("确定要将“发货委托书”运单号：{0}的受理任务进行“确认返修接回”吗？", this.dQVeQGQvob.ConsignmentNoteId));
-							consignmentNoteForm3.PickUpAppointmentNoteDto = this.dQVeQGQvob;
-							consignmentNoteForm3.PickUpNoteId = this.dQVeQGQvob.PickUpAppointmentNoteId;
+							ConsignmentNoteForm consignmentNoteForm3 = new ConsignmentNoteForm("确认接返修方回仓", ConsignmentNoteForm.PlanNoteOperateEnum.InStorage, string.Format("确定要将“发货委托书”运单号：{0}的受理任务进行“确认返修接回”吗？", this.m_appointmentNote.ConsignmentNoteId));
+							consignmentNoteForm3.PickUpAppointmentNoteDto = this.m_appointmentNote;
+							consignmentNoteForm3.PickUpNoteId = this.m_appointmentNote.PickUpAppointmentNoteId;
 							if (consignmentNoteForm3.ShowDialog(this) == DialogResult.OK)
 							{
 								base.DialogResult = DialogResult.Ignore;
@@ -151,13 +151,13 @@ namespace evverel
 			// service.
 			if (string.IsNullOrWhiteSpace(this.txtNomineeName.Text))
 			{
-				if (this.dQVeQGQvob.PlanDeliveryType == StateEnum.PlanDeliveryType.ConsignmentNoteReceipt.GetHashCode().ToString())
+				if (this.m_appointmentNote.PlanDeliveryType == StateEnum.PlanDeliveryType.ConsignmentNoteReceipt.GetHashCode().ToString())
 				{
 					this.ShowTip(this.txtNomineeName, "请输入送货地址！");
 					return false;
 				}
 			}
-			else if (string.IsNullOrWhiteSpace(this.txtVchNomineeName.Text) && this.dQVeQGQvob.PlanDeliveryType == StateEnum.PlanDeliveryType.ValueAddedService.GetHashCode().ToString())
+			else if (string.IsNullOrWhiteSpace(this.txtVchNomineeName.Text) && this.m_appointmentNote.PlanDeliveryType == StateEnum.PlanDeliveryType.ValueAddedService.GetHashCode().ToString())
 			{
 				this.ShowTip(this.txtVchNomineeName, "请输入接返修人姓名！");
 				return false;
@@ -168,26 +168,26 @@ namespace evverel
 		private void ShowTip(Control control, string msgStr)
 		{
 			// The tooltip is created on first use and then reused for every later message.
-			if (this.HfWeRytHPt == null)
+			if (this.m_toolTip == null)
 			{
-				this.HfWeRytHPt = new XToolTip();
-				this.HfWeRytHPt.AutoClose = true;
-				this.HfWeRytHPt.AutoSize = true;
-				this.HfWeRytHPt.BorderColor = Color.FromArgb(0, 151, 146);
-				this.HfWeRytHPt.ForeColor = Color.Black;
-				this.HfWeRytHPt.BackColor = Color.FromArgb(251, 252, 221);
+				this.m_toolTip = new XToolTip();
+				this.m_toolTip.AutoClose = true;
+				this.m_toolTip.AutoSize = true;
+				this.m_toolTip.BorderColor = Color.FromArgb(0, 151, 146);
+				this.m_toolTip.ForeColor = Color.Black;
+				this.m_toolTip.BackColor = Color.FromArgb(251, 252, 221);
 			}
-			this.HfWeRytHPt.Text = msgStr;
-			this.HfWeRytHPt.Direction = XToolTip.DisPalyDirection.Upon;
+			this.m_toolTip.Text = msgStr;
+			this.m_toolTip.Direction = XToolTip.DisPalyDirection.Upon;
 			// The negative offset of the tooltip's own height places it just above the control.
-			this.HfWeRytHPt.Show(control, 0, -this.HfWeRytHPt.Height);
+			this.m_toolTip.Show(control, 0, -this.m_toolTip.Height);
 		}
 
 		private void UpdateOperateState(bool isDeliveryTask)
 		{
-			this.xybeiJxnwx.Visible = this.hMUe6ZQu1X;
+			this.xybeiJxnwx.Visible = this.m_hasOccupied;
 			// For delivery tasks this caption is overwritten with the delivery-task text below.
-			this.RuRkBSM0XG.Text = (this.nbAeYxuVEU ? "取消安排送货" : "安排送货");
+			this.RuRkBSM0XG.Text = (this.m_isScheduled ? "取消安排送货" : "安排送货");
 			if (isDeliveryTask)
 			{
 				this.OO7egTRuYU.Visible = false;
@@ -196,13 +196,13 @@ namespace evverel
 				this.vVNepUNIig.Visible = false;
 				this.u3MeNIE5Tm.Visible = false;
 				this.RuRkBSM0XG.Text = "送货任务";
-				if (this.nbAeYxuVEU)
+				if (this.m_isScheduled)
 				{
 					this.xybeiJxnwx.Text = "完成送货";
 					this.xybeiJxnwx.Visible = true;
 					return;
 				}
-				// The button keeps its visibility from hMUe6ZQu1X here; only its caption changes.
+				// The button keeps its visibility from m_hasOccupied here; only its caption changes.
 				this.xybeiJxnwx.Text = "安排送货";
 				return;
 			}
@@ -210,7 +210,7 @@ namespace evverel
 			{
 				this.OO7egTRuYU.Visible = true;
 				this.DjnqkRh90s.Visible = false;
-				if (this.sdmeCECfVn)
+				if (this.m_isNoteScheduled)
 				{
 					this.vVNepUNIig.Visible = (this.u3MeNIE5Tm.Visible = true);
 					// Puts this button 10 pixels to the left of vVNepUNIig.
@@ -218,7 +218,7 @@ namespace evverel
 					this.ljAerUT2AB.Visible = false;
 					this.u3MeNIE5Tm.Text = "更改提货时间";
 				}
-				else if (this.nbAeYxuVEU)
+				else if (this.m_isScheduled)
 				{
 					this.ljAerUT2AB.Visible = (this.vVNepUNIig.Visible = false);
 				}
@@ -230,7 +230,7 @@ namespace evverel
 				// Editing is disabled by default and re-enabled only in the two note states
 				// checked below.
 				this.wKJeVGmSsy.Enabled = false;
-				if (this.dQVeQGQvob.PickUpAppointmentNoteState == StateEnum.PickUpAppointmentNoteState.收可以安排送货.GetHashCode().ToString() || this.dQVeQGQvob.PickUpAppointmentNoteState == StateEnum.PickUpAppointmentNoteState.送货完成.GetHashCode().ToString())
+				if (this.m_appointmentNote.PickUpAppointmentNoteState == StateEnum.PickUpAppointmentNoteState.收可以安排送货.GetHashCode().ToString() || this.m_appointmentNote.PickUpAppointmentNoteState == StateEnum.PickUpAppointmentNoteState.送货完成.GetHashCode().ToString())
 				{
 					this.wKJeVGmSsy.Enabled = true;
 				}

@@ -29,7 +29,7 @@ namespace evverel
             }
             if (driverManagementForm.DialogResult == DialogResult.Yes)
             {
-                a9MeKgoxTx();
+                LoadDrivers();
             }
             driverManagementForm.Dispose();
         }
@@ -43,7 +43,7 @@ namespace evverel
         {
             // The note is refreshed from the form before validating, so the later save and print
             // both use what is on screen.
-            dQVeQGQvob = GetPickUpAppointmentNoteDtoNew(dQVeQGQvob);
+            m_appointmentNote = GetPickUpAppointmentNoteDtoNew(m_appointmentNote);
             if (string.IsNullOrWhiteSpace(txtVchVehilceNumber.Text))
             {
                 ShowTip(txtVchVehilceNumber, UIWordHelper.SearchUIWord(UIWordHelper.CommonInputErrWordKey));
@@ -60,12 +60,12 @@ namespace evverel
             }
             // When this flag is set, Save only prints the self-dispatched note and never calls the
             // save routine.
-            if (sdmeCECfVn)
+            if (m_isNoteScheduled)
             {
                 PrintSelfPickUpNote();
                 return;
             }
-            if (nbAeYxuVEU)
+            if (m_isScheduled)
             {
                 if (!CanRefreshFreightInsurance(null, StateEnum.SchedulingType.Modify, true))
                 {
@@ -74,7 +74,7 @@ namespace evverel
             }
             // The scheduling type is sent as the enum's integer value in text form; GetHashCode on
             // an enum returns that underlying value.
-            DndeTr66Op(dQVeQGQvob, null, StateEnum.SchedulingType.Modify.GetHashCode().ToString(), true);
+            SchedulePickUpNote(m_appointmentNote, null, StateEnum.SchedulingType.Modify.GetHashCode().ToString(), true);
         }
 
 
@@ -86,12 +86,12 @@ namespace evverel
         {
             if (OperateAccount.CanBuyInsurance())
             {
-                if (dQVeQGQvob.TotalFreightInsurance.HasValue && 
-                    dQVeQGQvob.TotalFreightInsurance > 0 &&
+                if (m_appointmentNote.TotalFreightInsurance.HasValue && 
+                    m_appointmentNote.TotalFreightInsurance > 0 &&
                     null != StaticDatas.selectBx && StaticDatas.selectBx == StateEnum.InsuranceCompany.TaiPing.GetHashCode() &&
-                    string.IsNullOrWhiteSpace(dQVeQGQvob.LiabilityInsurancePolicyId))
+                    string.IsNullOrWhiteSpace(m_appointmentNote.LiabilityInsurancePolicyId))
                 {
-                    InsuranceBuyTipForm ibtf = new InsuranceBuyTipForm(dQVeQGQvob, true);
+                    InsuranceBuyTipForm ibtf = new InsuranceBuyTipForm(m_appointmentNote, true);
                     ibtf.ShowDialog(this);
                     if (ibtf.DialogResult == DialogResult.OK)
                     {
@@ -99,7 +99,7 @@ namespace evverel
 
                         // Returning false here leaves the caller stopped, so a failed check aborts
                         // the whole save, notice or dispatch.
-                        if (!oZPbOgk9Zt())
+                        if (!HasInsuranceAccount())
                         {
                             return false;
                         }
@@ -118,9 +118,9 @@ namespace evverel
                                     // The returned policy id and fee are copied onto the note
                                     // before saving, so the save carries the insurance that was
                                     // just bought.
-                                    dQVeQGQvob.LiabilityInsurancePolicyId = vh_nl.LiabilityInsurancePolicyId;
-                                    dQVeQGQvob.LiabilityInsuranceFee = vh_nl.LiabilityInsuranceFee;
-                                    DndeTr66Op(dQVeQGQvob, smsRecordDTOList, schedulingType.GetHashCode().ToString(), isPrint);
+                                    m_appointmentNote.LiabilityInsurancePolicyId = vh_nl.LiabilityInsurancePolicyId;
+                                    m_appointmentNote.LiabilityInsuranceFee = vh_nl.LiabilityInsuranceFee;
+                                    SchedulePickUpNote(m_appointmentNote, smsRecordDTOList, schedulingType.GetHashCode().ToString(), isPrint);
                                 }
                                 else
                                 {
@@ -129,7 +129,7 @@ namespace evverel
                             };
                         // The handler is attached before this call so that a result raised during
                         // the call is not missed.
-                        op.AddPickUpAppointmentNote(dQVeQGQvob);
+                        op.AddPickUpAppointmentNote(m_appointmentNote);
                         return false;
                     }
                     else if (ibtf.DialogResult == DialogResult.No)
@@ -166,7 +166,7 @@ namespace evverel
             List<PickUpAppointmentNoteDTO> pickUpAppointmentNoteDTOList = new List<PickUpAppointmentNoteDTO>();
             // The print layout reads a list under the key "PickUpNote", so the single note is
             // wrapped in a one-item list.
-            pickUpAppointmentNoteDTOList.Add(dQVeQGQvob);
+            pickUpAppointmentNoteDTOList.Add(m_appointmentNote);
 
             printData.Add("PickUpNote", pickUpAppointmentNoteDTOList);
             // With no printer chosen for this print type, the user must first set print arguments.
@@ -256,7 +256,7 @@ namespace evverel
             }
             // A note with a delivery completion time and no refuse time counts as signed for. It
             // is locked from both notice and dispatch.
-            if (!dQVeQGQvob.RefuseTime.HasValue && dQVeQGQvob.CompleteDeliveryTime.HasValue)
+            if (!m_appointmentNote.RefuseTime.HasValue && m_appointmentNote.CompleteDeliveryTime.HasValue)
             {
                 DataProcessing.ShowErrorTips("运单已签收，不能再操作！", EnumUIDataType.DataBaseOpera, 400, null);
                 return;
@@ -271,8 +271,8 @@ namespace evverel
                 List<SmsRecordDTO> smrList = null;
                 // The note is refreshed before the message window opens, so the SMS text is built
                 // from what is currently on screen.
-                dQVeQGQvob = GetPickUpAppointmentNoteDtoNew(dQVeQGQvob);
-                SendShortMessageSelectedForm ssmsf = new SendShortMessageSelectedForm(SMSType.预约提货短信, dQVeQGQvob);
+                m_appointmentNote = GetPickUpAppointmentNoteDtoNew(m_appointmentNote);
+                SendShortMessageSelectedForm ssmsf = new SendShortMessageSelectedForm(SMSType.预约提货短信, m_appointmentNote);
                 ssmsf.ShowDialog(this);
                 if (ssmsf.DialogResult == DialogResult.Yes)
                 {
@@ -284,11 +284,11 @@ namespace evverel
                 }
                 // The chosen SMS records are passed through the insurance check, so the deferred
                 // save after buying insurance still sends them.
-                if (nbAeYxuVEU && !CanRefreshFreightInsurance(smrList, StateEnum.SchedulingType.Sms, false))
+                if (m_isScheduled && !CanRefreshFreightInsurance(smrList, StateEnum.SchedulingType.Sms, false))
                 {
                     return;
                 }
-                DndeTr66Op(dQVeQGQvob, smrList, StateEnum.SchedulingType.Sms.GetHashCode().ToString(), false);
+                SchedulePickUpNote(m_appointmentNote, smrList, StateEnum.SchedulingType.Sms.GetHashCode().ToString(), false);
                 return;
             }
             if (sender == vVNepUNIig)
@@ -310,7 +310,7 @@ namespace evverel
                 // The cast to int and GetHashCode both give the enum's numeric value, which is
                 // then compared as text with the driver's mobile state.
                 string driverOnLine = ((int)StateEnum.DriverMobileState.OnLine).GetHashCode().ToString();
-                var driver = this.BMveJILwWr.Find(vh => vh.DriverId == dtxtVchDriver.SelectID);
+                var driver = this.m_drivers.Find(vh => vh.DriverId == dtxtVchDriver.SelectID);
                 // An offline driver is rejected before the missing-driver check. A null driver
                 // falls through to the next branch.
                 if(null !=driver && driver.MobileState != driverOnLine)
@@ -326,15 +326,15 @@ namespace evverel
                     return;
                 }
                 #region 调度
-                dQVeQGQvob = GetPickUpAppointmentNoteDtoNew(dQVeQGQvob);
-                SchedulingPickUpTipForm schedulingPickUpTipForm = new SchedulingPickUpTipForm(dQVeQGQvob
+                m_appointmentNote = GetPickUpAppointmentNoteDtoNew(m_appointmentNote);
+                SchedulingPickUpTipForm schedulingPickUpTipForm = new SchedulingPickUpTipForm(m_appointmentNote
                     .ConsignmentNoteNumber, this.dtxtVchDriver.Text + ","
                     + this.txtVchDrivierMobile.Text);
                     if (schedulingPickUpTipForm.ShowDialog(this) == DialogResult.OK)
                     {
                         // When this flag is set, the shared insurance check handles buying. It
                         // returns false only when that check saves by itself or is cancelled.
-                        if (nbAeYxuVEU)
+                        if (m_isScheduled)
                         {
                             if (!CanRefreshFreightInsurance(null, StateEnum.SchedulingType.Scheduling))
                             {
@@ -348,19 +348,19 @@ namespace evverel
                             // than one character and starts with "Y", even with no insurance
                             // amount. It never offers insurance once the note has a completion
                             // time.
-                            if (!dQVeQGQvob.CompleteTime.HasValue && ((dQVeQGQvob.TotalFreightInsurance.HasValue && dQVeQGQvob.TotalFreightInsurance > 0) || (!string.IsNullOrWhiteSpace(dQVeQGQvob.LogisticsLabel) && dQVeQGQvob.LogisticsLabel.Length > 1 && dQVeQGQvob.LogisticsLabel.Substring(0, 1) == "Y")) &&
+                            if (!m_appointmentNote.CompleteTime.HasValue && ((m_appointmentNote.TotalFreightInsurance.HasValue && m_appointmentNote.TotalFreightInsurance > 0) || (!string.IsNullOrWhiteSpace(m_appointmentNote.LogisticsLabel) && m_appointmentNote.LogisticsLabel.Length > 1 && m_appointmentNote.LogisticsLabel.Substring(0, 1) == "Y")) &&
                                 (null != StaticDatas.selectBx && StaticDatas.selectBx == StateEnum.InsuranceCompany.TaiPing.GetHashCode() &&
-                                string.IsNullOrWhiteSpace(dQVeQGQvob.LiabilityInsurancePolicyId)))
+                                string.IsNullOrWhiteSpace(m_appointmentNote.LiabilityInsurancePolicyId)))
                             {
-                                InsuranceBuyTipForm ibtf = new InsuranceBuyTipForm(dQVeQGQvob,false);
+                                InsuranceBuyTipForm ibtf = new InsuranceBuyTipForm(m_appointmentNote,false);
                                 ibtf.ShowDialog(this);
                                 if (ibtf.DialogResult == DialogResult.OK)
                                 {
-                                    if (!oZPbOgk9Zt())
+                                    if (!HasInsuranceAccount())
                                     {
                                         return;
                                     }
-                                    InsuranceBuyForm ibf = new InsuranceBuyForm(dQVeQGQvob, false);
+                                    InsuranceBuyForm ibf = new InsuranceBuyForm(m_appointmentNote, false);
                                     ibf.StartPosition = FormStartPosition.CenterParent;
                                     ibf.ShowDialog(this);
                                     // If the purchase window does not end in OK, the user must
@@ -379,8 +379,8 @@ namespace evverel
                                     {
                                         // The new policy id and total premium overwrite the note's
                                         // values before the dispatch is saved.
-                                        dQVeQGQvob.LiabilityInsurancePolicyId = ibf.LiabilityInsurancePolicyId;
-                                        dQVeQGQvob.LiabilityInsuranceFee = ibf.Total_premium;
+                                        m_appointmentNote.LiabilityInsurancePolicyId = ibf.LiabilityInsurancePolicyId;
+                                        m_appointmentNote.LiabilityInsuranceFee = ibf.Total_premium;
                                     }
 
                                 }
@@ -395,7 +395,7 @@ namespace evverel
 
                             }                       
                         }
-                        DndeTr66Op(dQVeQGQvob, null, StateEnum.SchedulingType.Scheduling.GetHashCode().ToString(), false);
+                        SchedulePickUpNote(m_appointmentNote, null, StateEnum.SchedulingType.Scheduling.GetHashCode().ToString(), false);
                     }
                     // The tip form is disposed only on the path that reaches this line. Any
                     // earlier return skips the call.
@@ -418,25 +418,25 @@ namespace evverel
             // committed, and "Save" shown means the edit mode is being toggled.
             if (wKJeVGmSsy.Text == FormUITextHelper.GetButtonTextValue("NodeDetails_btnModify"))
             {
-                dQVeQGQvob = GetPickUpAppointmentNoteDtoNew(dQVeQGQvob);
-                xuXes6BjX4(dQVeQGQvob);
+                m_appointmentNote = GetPickUpAppointmentNoteDtoNew(m_appointmentNote);
+                ModifyPickUpNote(m_appointmentNote);
                 return; 
             }
             if (wKJeVGmSsy.Text == FormUITextHelper.GetButtonTextValue("NodeDetails_btnSave"))
             {
-                if (jSIehtX15e)
+                if (m_isModifying)
                 {
-                    if (null != dQVeQGQvob )
+                    if (null != m_appointmentNote )
                     {
                         // In edit mode, a note with a nonzero insurance amount may only leave edit
                         // mode when both the liability policy id and the policy number exist.
                         // Otherwise the call below is made with the consignment number and the
                         // form stays in edit mode.
-                        if(dQVeQGQvob.TotalFreightInsurance.GetValueOrDefault()!=0){
-                            if (!string.IsNullOrWhiteSpace(dQVeQGQvob.LiabilityInsurancePolicyId) && !string.IsNullOrWhiteSpace(dQVeQGQvob.PolicyNumber))
+                        if(m_appointmentNote.TotalFreightInsurance.GetValueOrDefault()!=0){
+                            if (!string.IsNullOrWhiteSpace(m_appointmentNote.LiabilityInsurancePolicyId) && !string.IsNullOrWhiteSpace(m_appointmentNote.PolicyNumber))
                             {
-                                jSIehtX15e = false;
-                                NDcbxdvw6M(false);
+                                m_isModifying = false;
+                                SetArrangementEnabled(false);
                                 wKJeVGmSsy.Text = FormUITextHelper.GetButtonTextValue("NodeDetails_btnModify");
                                 // Once insurance is in place these two controls stay disabled, so
                                 // the insured fields cannot be changed again.
@@ -446,14 +446,14 @@ namespace evverel
                             }
                             else
                             {
-                                lO7eDqOoNt(null, dQVeQGQvob.ConsignmentNoteNumber, null);
+                                QueryLiabilityInsurancePolicy(null, m_appointmentNote.ConsignmentNoteNumber, null);
                                 return;
                             }
                         }
                         else
                         {
-                            jSIehtX15e = false;
-                            NDcbxdvw6M(false);
+                            m_isModifying = false;
+                            SetArrangementEnabled(false);
                             wKJeVGmSsy.Text = FormUITextHelper.GetButtonTextValue("NodeDetails_btnModify");
 
                         }
@@ -462,13 +462,13 @@ namespace evverel
                 }
                 else
                 {
-                    jSIehtX15e = true;
-                    NDcbxdvw6M(true);
+                    m_isModifying = true;
+                    SetArrangementEnabled(true);
                     wKJeVGmSsy.Text = FormUITextHelper.GetButtonTextValue("NodeDetails_btnSave");
                 }
                 // This control is shown only outside edit mode and only when the note's scheduling
                 // type is not Modify.
-                xybeiJxnwx.Visible =!jSIehtX15e && dQVeQGQvob.SchedulingType != StateEnum.SchedulingType.Modify.GetHashCode().ToString();
+                xybeiJxnwx.Visible =!m_isModifying && m_appointmentNote.SchedulingType != StateEnum.SchedulingType.Modify.GetHashCode().ToString();
                 
             }
            
@@ -512,9 +512,9 @@ namespace evverel
                 this.txtVchAddress3.Location = new System.Drawing.Point(544, 108);
                 // Pickup mode fills the shared contact fields from the planned return contact.
                 // Switching modes overwrites any text typed there.
-                this.txtVchContactName3.Text = dQVeQGQvob.PlanReturnContactName;
-                this.txtVchAddress3.Text = dQVeQGQvob.PlanReturnAddress;
-                txtVchContactPhone3.Text = dQVeQGQvob.PlanReturnContactPhone;
+                this.txtVchContactName3.Text = m_appointmentNote.PlanReturnContactName;
+                this.txtVchAddress3.Text = m_appointmentNote.PlanReturnAddress;
+                txtVchContactPhone3.Text = m_appointmentNote.PlanReturnContactPhone;
             }
             else if (sender == radMessenger)
             {
@@ -529,13 +529,13 @@ namespace evverel
                 this.txtVchAddress3.Location = new System.Drawing.Point(544, 108);
                 this.TfkeSZT7H7.Location = new System.Drawing.Point(486, 172);
                 this.txtMoney3.Location = new System.Drawing.Point(544, 168);
-                this.txtNomineeName.Text = dQVeQGQvob.ConsigneeName;
-                this.txtVchContactName3.Text = dQVeQGQvob.PlanDeliveryContactName;
-                this.txtVchContactPhone3.Text = dQVeQGQvob.PlanDeliveryContactPhone;
-                this.txtVchAddress3.Text = dQVeQGQvob.PlanDeliveryAddress;
+                this.txtNomineeName.Text = m_appointmentNote.ConsigneeName;
+                this.txtVchContactName3.Text = m_appointmentNote.PlanDeliveryContactName;
+                this.txtVchContactPhone3.Text = m_appointmentNote.PlanDeliveryContactPhone;
+                this.txtVchAddress3.Text = m_appointmentNote.PlanDeliveryAddress;
                 // The arrival station service charge is put into the label template taken from the
                 // UI text resources.
-                this.BQ5qQsC8RN.Text = string.Format(FormUITextHelper.GetLabelTextValue("FreightNoteDetail_ArrivalStationService"), dQVeQGQvob.ServiceCharge);            
+                this.BQ5qQsC8RN.Text = string.Format(FormUITextHelper.GetLabelTextValue("FreightNoteDetail_ArrivalStationService"), m_appointmentNote.ServiceCharge);            
             }
             else if (sender == radCommissioned)
             {
@@ -552,14 +552,14 @@ namespace evverel
                 this.txtNomineeName.Visible = false;
             	this.txtVchNomineeName.Visible=this.ScUqtNeCTO.Visible = this.txtVchReceivingStation.Visible = this.grFe0KMLXy.Visible = this.ScUqtNeCTO.Visible = this.txtVchReceivingStation.Visible = this.grFe0KMLXy.Visible =
             	this.txtVchRetreatFee.Visible = this.txtVchRetreatFee.Visible=true;
-            	this.txtVchNomineeName.Text = dQVeQGQvob.CarrierPartnerName;
+            	this.txtVchNomineeName.Text = m_appointmentNote.CarrierPartnerName;
                 // In transit mode the same control that ValidateText checks shows the planned
                 // reconsignment fee text. That check then applies only while this mode is active.
-                txtVchRetreatFee.Text = string.Format(FormUITextHelper.GetLabelTextValue("FreightNoteDetail_StartStationService"), dQVeQGQvob.PlanReconsignmentFee); 
-                this.txtVchContactName3.Text = dQVeQGQvob.PlanCommissionedContactName;
-                this.txtVchContactPhone3.Text = dQVeQGQvob.PlanCommissionedContactPhone;
-                this.txtVchAddress3.Text = dQVeQGQvob.PlanCommissionedAddress;
-                this.txtVchReceivingStation.Text = dQVeQGQvob.ReceiveStationName;
+                txtVchRetreatFee.Text = string.Format(FormUITextHelper.GetLabelTextValue("FreightNoteDetail_StartStationService"), m_appointmentNote.PlanReconsignmentFee); 
+                this.txtVchContactName3.Text = m_appointmentNote.PlanCommissionedContactName;
+                this.txtVchContactPhone3.Text = m_appointmentNote.PlanCommissionedContactPhone;
+                this.txtVchAddress3.Text = m_appointmentNote.PlanCommissionedAddress;
+                this.txtVchReceivingStation.Text = m_appointmentNote.ReceiveStationName;
             }
         }
         #endregion
