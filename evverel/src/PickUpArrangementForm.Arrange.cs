@@ -120,11 +120,11 @@ namespace evverel
         private void SchedulePickUpNote(PickUpAppointmentNoteDTO note, List<SmsRecordDTO> smsRecordDTOList, string schedulingType, bool isPrint)
         {
             note.SchedulingType = schedulingType;
-            this.u3MeNIE5Tm.Enabled = this.ljAerUT2AB.Enabled = this.vVNepUNIig.Enabled = this.wKJeVGmSsy.Enabled = false;
+            this.btnSave.Enabled = this.ljAerUT2AB.Enabled = this.btnScheduling.Enabled = this.btnModify.Enabled = false;
             OperatePickUpNote op = new OperatePickUpNote();
             op.OnSchedulingPickUpAppointmentNote += (isSuccessful, msg) =>
             {
-                this.u3MeNIE5Tm.Enabled = true;
+                this.btnSave.Enabled = true;
                 if (isSuccessful && isPrint)
                 {
                     this.PrintSelfPickUpNote();
@@ -139,7 +139,7 @@ namespace evverel
         /// </summary>
         private void ModifyPickUpNote(PickUpAppointmentNoteDTO note)
         {
-            this.ljAerUT2AB.Enabled = this.vVNepUNIig.Enabled = this.wKJeVGmSsy.Enabled = false;
+            this.ljAerUT2AB.Enabled = this.btnScheduling.Enabled = this.btnModify.Enabled = false;
             OperatePickUpNote op = new OperatePickUpNote();
             op.OnModifyPickUpAppointmentNote += this.ModifyForSpotChecks;
             op.ModifyPickUpAppointmentNote(note);
@@ -150,8 +150,8 @@ namespace evverel
         /// </summary>
         private void SetArrangementEnabled(bool isModify)
         {
-            this.FlZe4D9utB.Enabled = isModify;
-            this.txtVchVehilceNumber.Enabled = this.dtxtVchDriver.Enabled = this.kkIkdxuaVB.Enabled = isModify;
+            this.pnlPlanDeliveryType.Enabled = isModify;
+            this.txtVchVehilceNumber.Enabled = this.dtxtVchDriver.Enabled = this.btnAddDriver.Enabled = isModify;
             this.dpSelectTime.Enabled = this.dptDate.Enabled = isModify;
         }
 
@@ -166,7 +166,7 @@ namespace evverel
                 this.GetLiabilityInsurancePolicyCPIC(true, null, null);
                 return;
             }
-            this.wKJeVGmSsy.Enabled = false;
+            this.btnModify.Enabled = false;
             OperatePickUpNote op = new OperatePickUpNote();
             op.OnGetLiabilityInsurancePolicy += (isSuccessful, msg, policy) =>
                 this.GetLiabilityInsurancePolicyCPIC(isSuccessful, msg, policy == null ? null : new LiabilityInsurancePolicyCPICDTO

@@ -145,7 +145,7 @@ namespace evverel
         {
             // These three controls are enabled again whether or not the change succeeded, so the
             // user can retry after an error.
-            this.ljAerUT2AB.Enabled = this.vVNepUNIig.Enabled = this.wKJeVGmSsy.Enabled = true;
+            this.ljAerUT2AB.Enabled = this.btnScheduling.Enabled = this.btnModify.Enabled = true;
             if (isSuccessful)
             {
                 DialogResult = DialogResult.Yes;
@@ -160,7 +160,7 @@ namespace evverel
         //描述：修改完成后的操作
         private void ModifyForSpotChecks(bool isSuccessful, CMessage msg)
         {
-            this.ljAerUT2AB.Enabled = this.vVNepUNIig.Enabled = this.wKJeVGmSsy.Enabled = true;
+            this.ljAerUT2AB.Enabled = this.btnScheduling.Enabled = this.btnModify.Enabled = true;
             if (isSuccessful)
             {
                 // Ignore, unlike the Yes set by ModifyForScheduling, lets the caller tell a
@@ -185,7 +185,7 @@ namespace evverel
         {
             // The insure button is enabled again before the result is checked, so it becomes
             // usable even when the query failed.
-            this.wKJeVGmSsy.Enabled = true;
+            this.btnModify.Enabled = true;
 
             if (isSuccessful)
             {
@@ -211,7 +211,7 @@ namespace evverel
                     this.SetArrangementEnabled(false);
 
                     // 设置投保按键文字
-                    this.wKJeVGmSsy.Text = MultiLanguage.GetLanguageValue("InsureStar");
+                    this.btnModify.Text = MultiLanguage.GetLanguageValue("InsureStar");
 
                     // m_isModifying was set to false just above, so this comes down to the check on
                     // the scheduling type: xybeiJxnwx is hidden only for quick-book orders.
@@ -229,7 +229,7 @@ namespace evverel
         /// </summary>
         private void GetFreightInsurancePolicyCPIC(bool isSuccessful, CMessage msg, FreightInsurancePolicyCPICDTO data)
         {
-            this.wKJeVGmSsy.Enabled = true;
+            this.btnModify.Enabled = true;
 
             if (isSuccessful)
             {
@@ -239,7 +239,7 @@ namespace evverel
                 this.SetArrangementEnabled(false);
 
                 // 设置投保按键文字
-                this.wKJeVGmSsy.Text = MultiLanguage.GetLanguageValue("InsureStar");
+                this.btnModify.Text = MultiLanguage.GetLanguageValue("InsureStar");
 
                 this.xybeiJxnwx.Visible = this.m_appointmentNote.SchedulingType != ((int)StateEnum.SchedulingType.IsQuickBook).ToString();
 
@@ -252,8 +252,8 @@ namespace evverel
                         || ((int)StateEnum.InsuranceState.Printed).ToString().Equals(data.InsuranceState)))
                 {
                     //已投保时提货安排不可修改
-                    this.FlZe4D9utB.Enabled = false;
-                    // The vehicle box and FlZe4D9utB are locked only when a policy exists; nothing
+                    this.pnlPlanDeliveryType.Enabled = false;
+                    // The vehicle box and pnlPlanDeliveryType are locked only when a policy exists; nothing
                     // in this method unlocks them again.
                     this.txtVchVehilceNumber.Enabled = false;
                 }

@@ -98,21 +98,21 @@ namespace evverel
 
 		private void EditTask_Shown(object sender, EventArgs e)
 		{
-			this.OO7egTRuYU.Visible = true;
-			this.DjnqkRh90s.Visible = false;
+			this.pnlArrange.Visible = true;
+			this.pnlTask.Visible = false;
 			this.SetTextBoxReadOnly(this.hMXqdTsGRL);
 			this.SetTextBoxReadOnly(this.lVmqGwrM1c);
 			this.SetTextBoxReadOnly(this.y2jq5gZ1nb);
 			this.SetTextBoxReadOnly(this.POOkKdxgi5);
-			this.kkIkdxuaVB.Visible = (this.MnTkGNLwcT.Visible = false);
+			this.btnAddDriver.Visible = (this.lnkSelfPrintSetting.Visible = false);
 			this.SetDropDownReadOnly(this.dtxtVchDriver);
 			this.SetDropDownReadOnly(this.txtVchVehilceNumber);
 			this.xpAqqNYFGg.Enabled = false;
 			this.xpAqqNYFGg.ShowUpDown = false;
 			this.NweqbB9CHF.IsEnabled = false;
 			this.NweqbB9CHF.BorderStyle = BorderStyle.None;
-			this.vVNepUNIig.Visible = true;
-			this.smkkUHcsY1.Visible = (this.xybeiJxnwx.Visible = false);
+			this.btnScheduling.Visible = true;
+			this.btnClose.Visible = (this.xybeiJxnwx.Visible = false);
 		}
 
 		private void SetDropDownReadOnly(XTextBoxDropDownList xtbddl)
@@ -187,15 +187,15 @@ namespace evverel
 		{
 			this.xybeiJxnwx.Visible = this.m_hasOccupied;
 			// For delivery tasks this caption is overwritten with the delivery-task text below.
-			this.RuRkBSM0XG.Text = (this.m_isScheduled ? "取消安排送货" : "安排送货");
+			this.lblTaskTitle.Text = (this.m_isScheduled ? "取消安排送货" : "安排送货");
 			if (isDeliveryTask)
 			{
-				this.OO7egTRuYU.Visible = false;
-				this.DjnqkRh90s.Visible = true;
+				this.pnlArrange.Visible = false;
+				this.pnlTask.Visible = true;
 				this.ljAerUT2AB.Visible = false;
-				this.vVNepUNIig.Visible = false;
-				this.u3MeNIE5Tm.Visible = false;
-				this.RuRkBSM0XG.Text = "送货任务";
+				this.btnScheduling.Visible = false;
+				this.btnSave.Visible = false;
+				this.lblTaskTitle.Text = "送货任务";
 				if (this.m_isScheduled)
 				{
 					this.xybeiJxnwx.Text = "完成送货";
@@ -208,34 +208,34 @@ namespace evverel
 			}
 			else
 			{
-				this.OO7egTRuYU.Visible = true;
-				this.DjnqkRh90s.Visible = false;
+				this.pnlArrange.Visible = true;
+				this.pnlTask.Visible = false;
 				if (this.m_isNoteScheduled)
 				{
-					this.vVNepUNIig.Visible = (this.u3MeNIE5Tm.Visible = true);
-					// Puts this button 10 pixels to the left of vVNepUNIig.
-					this.u3MeNIE5Tm.Left = this.vVNepUNIig.Left - 10 - this.u3MeNIE5Tm.Width;
+					this.btnScheduling.Visible = (this.btnSave.Visible = true);
+					// Puts this button 10 pixels to the left of btnScheduling.
+					this.btnSave.Left = this.btnScheduling.Left - 10 - this.btnSave.Width;
 					this.ljAerUT2AB.Visible = false;
-					this.u3MeNIE5Tm.Text = "更改提货时间";
+					this.btnSave.Text = "更改提货时间";
 				}
 				else if (this.m_isScheduled)
 				{
-					this.ljAerUT2AB.Visible = (this.vVNepUNIig.Visible = false);
+					this.ljAerUT2AB.Visible = (this.btnScheduling.Visible = false);
 				}
 				else
 				{
 					this.ljAerUT2AB.Visible = true;
-					this.vVNepUNIig.Visible = true;
+					this.btnScheduling.Visible = true;
 				}
 				// Editing is disabled by default and re-enabled only in the two note states
 				// checked below.
-				this.wKJeVGmSsy.Enabled = false;
+				this.btnModify.Enabled = false;
 				if (this.m_appointmentNote.PickUpAppointmentNoteState == StateEnum.PickUpAppointmentNoteState.收可以安排送货.GetHashCode().ToString() || this.m_appointmentNote.PickUpAppointmentNoteState == StateEnum.PickUpAppointmentNoteState.送货完成.GetHashCode().ToString())
 				{
-					this.wKJeVGmSsy.Enabled = true;
+					this.btnModify.Enabled = true;
 				}
 				this.xybeiJxnwx.Text = "确认送达";
-				this.wKJeVGmSsy.Text = "修改";
+				this.btnModify.Text = "修改";
 				return;
 			}
 		}

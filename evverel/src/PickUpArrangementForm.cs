@@ -110,7 +110,7 @@ namespace evverel
                         // The four action buttons stay disabled while the insured save is pending.
                         // Only the null callback branch below enables them again; the success
                         // branch leaves re-enabling to the save routine.
-                        u3MeNIE5Tm.Enabled = ljAerUT2AB.Enabled = vVNepUNIig.Enabled = wKJeVGmSsy.Enabled = false;
+                        btnSave.Enabled = ljAerUT2AB.Enabled = btnScheduling.Enabled = btnModify.Enabled = false;
                         op.OnAddPickUpAppointmentNote += (vh_nl) =>
                             {
                                 if (null != vh_nl)
@@ -124,7 +124,7 @@ namespace evverel
                                 }
                                 else
                                 {
-                                    u3MeNIE5Tm.Enabled = ljAerUT2AB.Enabled = vVNepUNIig.Enabled = wKJeVGmSsy.Enabled = true;
+                                    btnSave.Enabled = ljAerUT2AB.Enabled = btnScheduling.Enabled = btnModify.Enabled = true;
                                 }
                             };
                         // The handler is attached before this call so that a result raised during
@@ -291,7 +291,7 @@ namespace evverel
                 SchedulePickUpNote(m_appointmentNote, smrList, StateEnum.SchedulingType.Sms.GetHashCode().ToString(), false);
                 return;
             }
-            if (sender == vVNepUNIig)
+            if (sender == btnScheduling)
             {
                 if (!StaticDatas.CanUseTLCompany)
                 {
@@ -416,13 +416,13 @@ namespace evverel
             }
             // The button's caption holds the state: "Modify" shown means edits are being
             // committed, and "Save" shown means the edit mode is being toggled.
-            if (wKJeVGmSsy.Text == FormUITextHelper.GetButtonTextValue("NodeDetails_btnModify"))
+            if (btnModify.Text == FormUITextHelper.GetButtonTextValue("NodeDetails_btnModify"))
             {
                 m_appointmentNote = GetPickUpAppointmentNoteDtoNew(m_appointmentNote);
                 ModifyPickUpNote(m_appointmentNote);
                 return; 
             }
-            if (wKJeVGmSsy.Text == FormUITextHelper.GetButtonTextValue("NodeDetails_btnSave"))
+            if (btnModify.Text == FormUITextHelper.GetButtonTextValue("NodeDetails_btnSave"))
             {
                 if (m_isModifying)
                 {
@@ -437,10 +437,10 @@ namespace evverel
                             {
                                 m_isModifying = false;
                                 SetArrangementEnabled(false);
-                                wKJeVGmSsy.Text = FormUITextHelper.GetButtonTextValue("NodeDetails_btnModify");
+                                btnModify.Text = FormUITextHelper.GetButtonTextValue("NodeDetails_btnModify");
                                 // Once insurance is in place these two controls stay disabled, so
                                 // the insured fields cannot be changed again.
-                                this.FlZe4D9utB.Enabled = false;
+                                this.pnlPlanDeliveryType.Enabled = false;
                                 this.txtVchVehilceNumber.Enabled = false;
                                 return;
                             }
@@ -454,7 +454,7 @@ namespace evverel
                         {
                             m_isModifying = false;
                             SetArrangementEnabled(false);
-                            wKJeVGmSsy.Text = FormUITextHelper.GetButtonTextValue("NodeDetails_btnModify");
+                            btnModify.Text = FormUITextHelper.GetButtonTextValue("NodeDetails_btnModify");
 
                         }
                         
@@ -464,7 +464,7 @@ namespace evverel
                 {
                     m_isModifying = true;
                     SetArrangementEnabled(true);
-                    wKJeVGmSsy.Text = FormUITextHelper.GetButtonTextValue("NodeDetails_btnSave");
+                    btnModify.Text = FormUITextHelper.GetButtonTextValue("NodeDetails_btnSave");
                 }
                 // This control is shown only outside edit mode and only when the note's scheduling
                 // type is not Modify.
@@ -496,19 +496,19 @@ namespace evverel
             // row, so the other mode's controls must be hidden first.
             if (sender == radDirectlyDeliver)
             {
-                this.RnhqKqPEFr.Text = FormUITextHelper.GetLabelTextValue("FreightNoteDetail_PickupContact");
+                this.lblContactTitle.Text = FormUITextHelper.GetLabelTextValue("FreightNoteDetail_PickupContact");
                 this.txtNomineeName.Visible =
-                    this.txtVchNomineeName.Visible= this.ScUqtNeCTO.Visible = txtVchReceivingStation.Visible =
-                    TfkeSZT7H7.Visible = txtMoney3.Visible =
-                    txtVchRetreatFee.Visible = txtVchRetreatFee.Visible= this.grFe0KMLXy.Visible = false;
+                    this.txtVchNomineeName.Visible= this.lblReceivingStation.Visible = txtVchReceivingStation.Visible =
+                    lblServiceFee.Visible = txtMoney3.Visible =
+                    txtVchRetreatFee.Visible = txtVchRetreatFee.Visible= this.lblRetreatFee.Visible = false;
                 this.txtReceivingStation.Visible = true;
 
-                this.qk8qDLBIqq.Location = new System.Drawing.Point(486, 79);
+                this.lblContactName.Location = new System.Drawing.Point(486, 79);
                 this.txtVchContactName3.Location = new System.Drawing.Point(544, 74);
-                this.h9mqscyFuF.Location = new System.Drawing.Point(681, 79);
+                this.lblContactPhone.Location = new System.Drawing.Point(681, 79);
                 txtVchContactPhone3.Location = new System.Drawing.Point(726, 74);
 
-                this.cn6qBDjKXW.Location = new System.Drawing.Point(486, 113);
+                this.lblAddress.Location = new System.Drawing.Point(486, 113);
                 this.txtVchAddress3.Location = new System.Drawing.Point(544, 108);
                 // Pickup mode fills the shared contact fields from the planned return contact.
                 // Switching modes overwrites any text typed there.
@@ -518,16 +518,16 @@ namespace evverel
             }
             else if (sender == radMessenger)
             {
-                this.RnhqKqPEFr.Text = FormUITextHelper.GetLabelTextValue("FreightNoteDetail_DelivereContact");
-                this.txtReceivingStation.Visible = this.txtVchNomineeName.Visible= this.ScUqtNeCTO.Visible = txtVchReceivingStation.Visible = this.txtVchRetreatFee.Visible= this.grFe0KMLXy.Visible = false;
-                this.txtNomineeName.Visible = txtMoney3.Visible = TfkeSZT7H7.Visible = true;
-                this.qk8qDLBIqq.Location = new System.Drawing.Point(486, 79);
+                this.lblContactTitle.Text = FormUITextHelper.GetLabelTextValue("FreightNoteDetail_DelivereContact");
+                this.txtReceivingStation.Visible = this.txtVchNomineeName.Visible= this.lblReceivingStation.Visible = txtVchReceivingStation.Visible = this.txtVchRetreatFee.Visible= this.lblRetreatFee.Visible = false;
+                this.txtNomineeName.Visible = txtMoney3.Visible = lblServiceFee.Visible = true;
+                this.lblContactName.Location = new System.Drawing.Point(486, 79);
                 this.txtVchContactName3.Location = new System.Drawing.Point(544, 74);
-                this.h9mqscyFuF.Location = new System.Drawing.Point(681, 79);
+                this.lblContactPhone.Location = new System.Drawing.Point(681, 79);
                 this.txtVchContactPhone3.Location = new System.Drawing.Point(726, 74);
-                this.cn6qBDjKXW.Location = new System.Drawing.Point(486, 113);
+                this.lblAddress.Location = new System.Drawing.Point(486, 113);
                 this.txtVchAddress3.Location = new System.Drawing.Point(544, 108);
-                this.TfkeSZT7H7.Location = new System.Drawing.Point(486, 172);
+                this.lblServiceFee.Location = new System.Drawing.Point(486, 172);
                 this.txtMoney3.Location = new System.Drawing.Point(544, 168);
                 this.txtNomineeName.Text = m_appointmentNote.ConsigneeName;
                 this.txtVchContactName3.Text = m_appointmentNote.PlanDeliveryContactName;
@@ -535,22 +535,22 @@ namespace evverel
                 this.txtVchAddress3.Text = m_appointmentNote.PlanDeliveryAddress;
                 // The arrival station service charge is put into the label template taken from the
                 // UI text resources.
-                this.BQ5qQsC8RN.Text = string.Format(FormUITextHelper.GetLabelTextValue("FreightNoteDetail_ArrivalStationService"), m_appointmentNote.ServiceCharge);            
+                this.lblArrivalStationService.Text = string.Format(FormUITextHelper.GetLabelTextValue("FreightNoteDetail_ArrivalStationService"), m_appointmentNote.ServiceCharge);            
             }
             else if (sender == radCommissioned)
             {
-                this.ScUqtNeCTO.Location = new System.Drawing.Point(486, 172);
+                this.lblReceivingStation.Location = new System.Drawing.Point(486, 172);
                 this.txtVchReceivingStation.Location = new System.Drawing.Point(544, 168);
-                this.grFe0KMLXy.Location = new System.Drawing.Point(681, 172);
+                this.lblRetreatFee.Location = new System.Drawing.Point(681, 172);
                 this.txtVchRetreatFee.Location = new System.Drawing.Point(760, 168);
-                this.qk8qDLBIqq.Location = new System.Drawing.Point(486, 79);
+                this.lblContactName.Location = new System.Drawing.Point(486, 79);
                 this.txtVchContactName3.Location = new System.Drawing.Point(544, 74);
-                this.h9mqscyFuF.Location = new System.Drawing.Point(681, 79);
+                this.lblContactPhone.Location = new System.Drawing.Point(681, 79);
                 this.txtVchContactPhone3.Location = new System.Drawing.Point(726, 74);
-                RnhqKqPEFr.Text = FormUITextHelper.GetLabelTextValue("FreightNoteDetail_TransitContact");
-                this.txtReceivingStation.Visible = this.TfkeSZT7H7.Visible = this.txtMoney3.Visible = false;
+                lblContactTitle.Text = FormUITextHelper.GetLabelTextValue("FreightNoteDetail_TransitContact");
+                this.txtReceivingStation.Visible = this.lblServiceFee.Visible = this.txtMoney3.Visible = false;
                 this.txtNomineeName.Visible = false;
-            	this.txtVchNomineeName.Visible=this.ScUqtNeCTO.Visible = this.txtVchReceivingStation.Visible = this.grFe0KMLXy.Visible = this.ScUqtNeCTO.Visible = this.txtVchReceivingStation.Visible = this.grFe0KMLXy.Visible =
+            	this.txtVchNomineeName.Visible=this.lblReceivingStation.Visible = this.txtVchReceivingStation.Visible = this.lblRetreatFee.Visible = this.lblReceivingStation.Visible = this.txtVchReceivingStation.Visible = this.lblRetreatFee.Visible =
             	this.txtVchRetreatFee.Visible = this.txtVchRetreatFee.Visible=true;
             	this.txtVchNomineeName.Text = m_appointmentNote.CarrierPartnerName;
                 // In transit mode the same control that ValidateText checks shows the planned
