@@ -77,7 +77,7 @@ namespace evverel
             lblConfirmGoodsInfo.Text = lblGoodsInfo.Text;
             this.aeHcP9xPgnV.Text = "保险编码: " + txtStartAddress.Text;
             SIgcPcwM11j.Text = "运单编码" + txtEndAddress.Text;
-            g11cE9qVNuU.Text = StaticDatas.EnvironmentDateTime.ToString("yyyy年MM月dd日 启运");
+            lblSailDate.Text = StaticDatas.EnvironmentDateTime.ToString("yyyy年MM月dd日 启运");
             ScwcED5m8RR.Text = this.fvucErxENWY.Text + "元  保费";
             
             // The insured amount must parse as a decimal greater than zero; if it does not,

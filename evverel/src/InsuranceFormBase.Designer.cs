@@ -61,7 +61,7 @@ namespace evverel
         private System.Windows.Forms.Label lblConfirmGoodsInfo;
         private System.Windows.Forms.Label aeHcP9xPgnV;
         private System.Windows.Forms.Label SIgcPcwM11j;
-        private System.Windows.Forms.Label g11cE9qVNuU;
+        private System.Windows.Forms.Label lblSailDate;
         private System.Windows.Forms.Label ScwcED5m8RR;
         private System.Windows.Forms.Label cQNcEsnEkm2;
         private System.Windows.Forms.Label lblRateCaption;
@@ -171,7 +171,7 @@ namespace evverel
             this.lblConfirmGoodsInfo = new System.Windows.Forms.Label();
             this.aeHcP9xPgnV = new System.Windows.Forms.Label();
             this.SIgcPcwM11j = new System.Windows.Forms.Label();
-            this.g11cE9qVNuU = new System.Windows.Forms.Label();
+            this.lblSailDate = new System.Windows.Forms.Label();
             this.ScwcED5m8RR = new System.Windows.Forms.Label();
             this.cQNcEsnEkm2 = new System.Windows.Forms.Label();
             this.lblRateCaption = new System.Windows.Forms.Label();
@@ -496,11 +496,11 @@ namespace evverel
             this.SIgcPcwM11j.Size = new System.Drawing.Size(280, 18);
             this.SIgcPcwM11j.AutoSize = false;
             this.pnlConfirm.Controls.Add(this.SIgcPcwM11j);
-            this.g11cE9qVNuU.Name = "g11cE9qVNuU";
-            this.g11cE9qVNuU.Location = new System.Drawing.Point(600, 130);
-            this.g11cE9qVNuU.Size = new System.Drawing.Size(280, 18);
-            this.g11cE9qVNuU.AutoSize = false;
-            this.pnlConfirm.Controls.Add(this.g11cE9qVNuU);
+            this.lblSailDate.Name = "g11cE9qVNuU";
+            this.lblSailDate.Location = new System.Drawing.Point(600, 130);
+            this.lblSailDate.Size = new System.Drawing.Size(280, 18);
+            this.lblSailDate.AutoSize = false;
+            this.pnlConfirm.Controls.Add(this.lblSailDate);
             this.ScwcED5m8RR.Name = "ScwcED5m8RR";
             this.ScwcED5m8RR.Location = new System.Drawing.Point(10, 160);
             this.ScwcED5m8RR.Size = new System.Drawing.Size(280, 18);
