@@ -713,7 +713,7 @@ namespace evverel
             this.btnSave.Enabled = false;//保存按钮默认为不可用
             // The note list is requested asynchronously, keyed by the signed-in staff id. The grid
             // fills only when HandleRecievedMsg receives the GetStaffLogList reply.
-            CMessage msg = new CMessage(EnumMsgType.request, EnumUIDataType.GetStaffLogList, (IMessageControl)this, StaticDatas.StaffId);
+            CMessage msg = new CMessage(EnumMsgType.request, EnumUIDataType.GetStaffLogList, this, StaticDatas.StaffId);
             MessageService.GetInstant().PutMessage(msg);
             dgvLogs.DataBindingComplete += dgvLogs_DataBindingComplete;
         }
@@ -829,7 +829,7 @@ namespace evverel
             staffLog.CompanyUserId = StaticDatas.CompanyUserId;
             staffLog.StaffId = StaticDatas.StaffId;
             staffLog.StationId = StaticDatas.InputStationId;
-            CMessage msg = new CMessage(EnumMsgType.request, EnumUIDataType.AddStaffLog, (IMessageControl)this, staffLog);
+            CMessage msg = new CMessage(EnumMsgType.request, EnumUIDataType.AddStaffLog, this, staffLog);
             MessageService.GetInstant().PutMessage(msg);
         }
 
@@ -945,7 +945,7 @@ namespace evverel
                     }
                     else
                     {
-                        DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, (CMessage)null);
+                        DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut);
                     }
                 }
             }
@@ -958,12 +958,12 @@ namespace evverel
                     this.pnlWriteLog.Visible = false;
                     this.txtLogTitle.Text = "";
                     this.txtLogContent.Text = "";
-                    CMessage listMsg = new CMessage(EnumMsgType.request, EnumUIDataType.GetStaffLogList, (IMessageControl)this, StaticDatas.StaffId);
+                    CMessage listMsg = new CMessage(EnumMsgType.request, EnumUIDataType.GetStaffLogList, this, StaticDatas.StaffId);
                     MessageService.GetInstant().PutMessage(listMsg);
                 }
                 else
                 {
-                    DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, (CMessage)null);
+                    DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut);
                 }
             }
             

@@ -220,7 +220,7 @@ namespace evverel
             }
             else
             {
-                DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, (CMessage)null, this);
+                DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, null, this);
             }
         }
 
@@ -260,7 +260,7 @@ namespace evverel
             }
             else
             {
-                DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, (CMessage)null, this);
+                DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, null, this);
             }
         }
 
@@ -318,7 +318,7 @@ namespace evverel
             {
                 DataProcessing.CloseDataProcessing();
                 if (!isSuccessful)
-                    DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, (CMessage)null, this);
+                    DataProcessing.ShowErrorTips(msg.ErrorTips, msg.BussinessType, msg.Resut, null, this);
             }
         }
 

@@ -69,7 +69,7 @@ namespace evverel
             {
                 // When the call fails, the labels are left unchanged and only the error tips are
                 // shown. This line reads message, so message must not be null here.
-                DataProcessing.ShowErrorTips(message.ErrorTips, message.BussinessType, message.Resut, (CMessage)null);
+                DataProcessing.ShowErrorTips(message.ErrorTips, message.BussinessType, message.Resut);
             }
         }
 
@@ -119,7 +119,7 @@ namespace evverel
             {
                 // Failure shows error tips from message and leaves the labels unchanged. This
                 // needs message to be non-null.
-                DataProcessing.ShowErrorTips(message.ErrorTips, message.BussinessType, message.Resut, (CMessage)null);
+                DataProcessing.ShowErrorTips(message.ErrorTips, message.BussinessType, message.Resut);
             }
         }
     }
