@@ -154,9 +154,9 @@ namespace evverel
             if (isSuccessful)
             {
                 // On success the loading panel is raised and the cash makeup view is rebuilt from
-                // the control's state.
+                // the returned reports.
                 panLoading.BringToFront();
-                QueryData();
+                StationCashReportGetCompleted(isSuccessful, msg, cashReportList);
                 return;
             }
 

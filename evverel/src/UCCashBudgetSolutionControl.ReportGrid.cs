@@ -143,7 +143,7 @@ namespace evverel
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		private void dgvData_CellMouseLeave(object sender, DataGridViewCellEventArgs e)
 		{
-			if (!dgvStatisticalReports.Columns[e.ColumnIndex].HeaderText.Contains(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196690)))
+			if (e.ColumnIndex != -1 && !dgvStatisticalReports.Columns[e.ColumnIndex].HeaderText.Contains(tsOq4ruI5gNAZ7X2uf.aOxcETOthettnQ82ha.qJeFDQoJ309(196690)))
 			{
 				dgvStatisticalReports.Cursor = Cursors.Hand;
 			}

@@ -132,6 +132,16 @@ namespace Evverel.Tests
                 StationCashReportDTO stored = StubServer.Server.Data.StationCashReports.Single(r => r.StationId == "c18a" && r.ReportDate == Day);
                 Assert.Equal(150m, stored.ConsignmentSpotPayCheck);
                 Assert.Equal(150m, stored.CurrentBalance);
+                // the pointer leaving a row's header cell (column -1) is no error
+                Call(screen, "dgvData_CellMouseLeave", null, new DataGridViewCellEventArgs(-1, 0));
+                // a report search's reply is shown from the reports it returns (the query empties dateDic before it asks)
+                DateTime searched = Day.AddMonths(-3);
+                Field<Dictionary<string, List<StationCashReportDTO>>>(screen, "dateDic").Clear();
+                Call(screen, "onReportSearched", true, null, new List<StationCashReportDTO> { new StationCashReportDTO { StationId = "c18a", ReportDate = searched, ConsignmentSpotPayCheck = 70m } });
+                string key = Field<Dictionary<string, List<StationCashReportDTO>>>(screen, "dateDic").Where(d => d.Value[0].ReportDate == searched).Select(d => d.Key).SingleOrDefault();
+                Assert.NotNull(key);
+                DataGridViewRow income = Grid(screen).Rows.Cast<DataGridViewRow>().Single(r => "UCCashBudgetSolutionControl_StationCashReportGetCompleted_今日收入".Equals(r.Cells["NCStationName"].Value));
+                Assert.Equal(string.Format("{0:N}", 70m), income.Cells[Grid(screen).Columns.Cast<DataGridViewColumn>().Single(c => c.Visible && c.DataPropertyName == key).Index].Value);
             }
         }
 
