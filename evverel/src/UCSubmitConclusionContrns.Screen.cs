@@ -228,12 +228,11 @@ namespace evverel
                 time = time.AddDays((double)(-time2.Day)+ 1.0);
                 time2 = this.calendarPicker2.SelectDate;
                 DateTime time3 =  new DateTime(time2.Year, this.calendarPicker2.SelectDate.Month, this.calendarPicker2.SelectDate.Day, 0, 0, 0);
-                // AddMonths runs before the day shift on purpose. Shifting first would land on the
-                // 1st, and AddMonths clamps only day overflow, so this order also holds for the
-                // 31st: Jan 31 becomes Feb 28 (29 in a leap year), then steps back 27 (28) days to
-                // Feb 1.
+                // AddMonths runs before the day shift and clamps the day to the next month's length,
+                // so the shift goes by the day it landed on, not the selected day: Jan 31 becomes
+                // Feb 28 (29 in a leap year), then steps back 27 (28) days to Feb 1.
                 time3 = time3.AddMonths(1);
-                time3 = time3.AddDays((double) -this.calendarPicker2.SelectDate.Day+ 1);
+                time3 = time3.AddDays((double) -time3.Day+ 1);
                 if ((this.tabItemButton1.IsSelected && !string.IsNullOrEmpty(this.searchTextBoxDropDown.Text)) && !string.IsNullOrEmpty(this.searchTextBoxDropDown.Text))
                 {
                     // Each tab passes the search text only in the slot matching the selected
