@@ -21,8 +21,8 @@ namespace evverel
         /// <param name="e"></param>
         private void OrderTypeTabButtenClick(object sender, EventArgs e)
         {
-            // The tab shown before the click is kept so that the lock and the search text are only
-            // reset when the user actually moves to a different document type.
+            // The tab shown before the click is kept so that the search text is only reset when the
+            // user actually moves to a different document type.
             CheckType oldCheckType = checkType;
             // The lock on the current list is released before anything else, so this user does not
             // keep another list locked while looking at a new tab.
@@ -108,15 +108,14 @@ namespace evverel
                 });
             }
             lblSearchType.Text = EepStringUtils.GetResourceString("Operation.UCSubmitConclusionContrns.lblSearchType");
-            // Clicking the tab that is already open only reloads the list; the search text and the
-            // lock stay as they were.
+            // Clicking the tab that is already open reloads the list and keeps the search text.
             if (oldCheckType != checkType)
             {
                 SelectClear();                      //搜索关键字匹配            
-                // The lock is requested only after the search state is cleared, and always for the
-                // check type that is now selected.
-                GetResourcesOccupied(checkType);  //资源占用 锁定资源
             }
+            // The lock released above is requested again, also for the tab that was already open,
+            // after the search state is cleared and always for the check type now selected.
+            GetResourcesOccupied(checkType);  //资源占用 锁定资源
         }
 
         /// <summary>

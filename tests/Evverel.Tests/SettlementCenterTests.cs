@@ -214,6 +214,20 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void ClickingTheOpenTabAgainKeepsTheListLocked()
+        {
+            SignInCompany(2105);
+            UCSubmitConclusionContrns screen;
+            using (Form host = Open(EnumFunctionUIType.Manager_FinancialCenter_ConsignmentConcluded, out screen))
+            {
+                WaitFor(() => !Field<bool>(screen, "stateFlag"));
+                Field<TabItemButton>(screen, "tabItemButton1").PerformClick();
+                WaitFor(() => !Field<bool>(screen, "stateFlag"));
+                Assert.False(Field<bool>(screen, "stateFlag"));
+            }
+        }
+
+        [Fact]
         public void AListLockedByAnotherUserCannotBeConcluded()
         {
             SignInCompany(2104);
