@@ -155,7 +155,7 @@ namespace evverel
                     if (taskflowStateValue == ConsignmentState.PartSelfStore.GetHashCode().ToString("d") ||
                         taskflowStateValue == ConsignmentState.NoNotify.GetHashCode().ToString("d") ||
                         taskflowStateValue == ConsignmentState.WaitNotify.GetHashCode().ToString("d") ||
-                        taskflowStateValue == ConsignmentState.PartSelfStore.GetHashCode().ToString("d"))
+                        taskflowStateValue == ConsignmentState.PartOwnStore.GetHashCode().ToString("d"))
                     {
                         row.Cells[this.g60KEs0LFeA.Name].Value = "已发通知";
                         return;
