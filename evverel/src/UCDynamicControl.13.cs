@@ -572,9 +572,7 @@ namespace evverel
                     // A null pageIndex keeps the current page. The requested page becomes current
                     // before the cache is written, so the cache key matches what the pager shows.
                     int currentPage = pageIndex ?? this.pagination.CurrentPage;
-                    // The callback's first argument is stored both as the page size for the next
-                    // request and as the total page count.
-                    this.pageSize = pageCount;
+                    // The callback's first argument is the total page count.
                     if (this.pagination.CurrentPage != currentPage)
                     {
                         this.pagination.CurrentPage = currentPage;
@@ -609,7 +607,7 @@ namespace evverel
                 this.dataGridViewDynamic.DataSource = new List<object>();
                 this.dataGridViewDynamic.IsShowLoading = true;
             }
-            // The first request sends pageSize 0 until a callback has set it.
+            // Every request sends pageSize 0; no callback changes it.
             operate.GetTodayConsignmentListByPage(queryType, queryKey, pageIndex, this.pageSize, null, null, orderList);
         }
 
@@ -659,7 +657,6 @@ namespace evverel
                     // Same page and cache handling as the consignment query. The result is shown
                     // through the same loading-note grouping.
                     int currentPage = pageIndex ?? this.pagination.CurrentPage;
-                    this.pageSize = pageCount;
                     if (this.pagination.CurrentPage != currentPage)
                     {
                         this.pagination.CurrentPage = currentPage;
