@@ -25,7 +25,7 @@ namespace evverel
                     lblTotalWeight.Text = string.Format("重量：{0}kg", tempTableEntity.TotalWeight??0);
                     lblTotalVolume.Text = string.Format("体积：{0}m³", tempTableEntity.TotalVolume??0);
                     lblTotalDeclaredValue.Text = string.Format("保价费：{0}元", tempTableEntity.TotalDeclaredValue??0);
-                    GRqKrXX6cfN.Text = string.Format("回单费：{0}元", tempTableEntity.TotalPayment??0);
+                    GRqKrXX6cfN.Text = string.Format("回单费：{0}元", tempTableEntity.GetReceiptPay??0);
                     lblTotalPayment.Text = string.Format("代收货款：{0}元", tempTableEntity.TotalPayment??0);
                     lblBasicFreightFee.Text = string.Format("运费：{0}元", tempTableEntity.BasicFreightFee??0);
                     lblPickUpFee.Text = string.Format("提货费：{0}元", tempTableEntity.PickUpFee??0);
@@ -45,7 +45,7 @@ namespace evverel
                     // Cheque total is the sum of the three cheque amounts shown just above, with
                     // null taken as 0, so 200 + 0 + 50 = 250. It has no unit suffix.
                     lblCheckTotal.Text = ((tempTableEntity.SpotPayCheck??0) + (tempTableEntity.PickUpPayCheck??0) + (tempTableEntity.SupplementCheck??0)).ToString();
-                    lblServiceChargeCheck.Text = string.Format("服务费：{0}元", tempTableEntity.PayServiceCharge??0);
+                    lblServiceChargeCheck.Text = string.Format("服务费：{0}元", tempTableEntity.ServiceChargeCheck??0);
                     lblIntermediaryFee.Text = string.Format("中转费：{0}元", tempTableEntity.IntermediaryFee??0);
                     lblIntermediaryFeePaidCheck.Text = string.Format("中转费：{0}元", tempTableEntity.IntermediaryFeePaid??0);
                     lblCollectionGoodsPayment.Text = string.Format("代收货款现付：{0}元", tempTableEntity.CollectionGoodsPayment??0);

@@ -118,6 +118,17 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void ShipmentTotalsShowTheReceiptFeeAndTheServiceChargeCheque()
+        {
+            using (UCDynamicControl screen = (UCDynamicControl)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_FinancialManage_ReceiveStatistics]())
+            {
+                Call(screen, "FillCompanySattistics", true, null, new StatisticsConsignmentDTO { TotalPayment = 500, GetReceiptPay = 12, PayServiceCharge = 30, ServiceChargeCheck = 7 });
+                Assert.Equal("回单费：12元", Field<Label>(screen, "GRqKrXX6cfN").Text);
+                Assert.Equal("服务费：7元", Field<Label>(screen, "lblServiceChargeCheck").Text);
+            }
+        }
+
+        [Fact]
         public void ManageDataListsAllNotesOfTheStationWhateverTheirDay()
         {
             Billed("stats5", "SD1", 1, 10, DateTime.Now.AddYears(-1));
