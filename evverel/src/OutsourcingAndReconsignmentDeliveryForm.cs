@@ -1032,7 +1032,7 @@ namespace evverel
                             colDifferenceQuantity.Visible = false;
                         }
                         lblOutsourcingNoteNumber.Text = "外发接单单号：" + outsourcingNoteList[0].OutsourcingNoteNumber;
-                        lblPlannerCode.Text = "计划单号：" + outsourcingNoteList[0].OutsourcingFreightFee;
+                        lblPlannerCode.Text = "计划单号：" + outsourcingNoteList[0].BatchNumber;
                         labelTransportFee.Text = string.Format("运费：{0}", _isArravalPlat.HasValue && _isArravalPlat.Value ? outsourcingNoteList[0].ArrivalPayFreightFee : outsourcingNoteList[0].DeparturePayFreightFee);
                         lblCarrierPartnerName.Text = "承运商：" + outsourcingNoteList[0].CarrierPartnerName;
                         lblStationName.Text = _isArravalPlat.HasValue && _isArravalPlat.Value ? string.Format("线路：{0}", outsourcingNoteList[0].StationName) : string.Format("线路：{0}", outsourcingNoteList[0].ArrivalStationName);

@@ -135,5 +135,28 @@ namespace Evverel.Tests
             }
             Assert.Equal(states, new[] { Stored("SH0003").ConsignmentState, Stored("SH0004").ConsignmentState });
         }
+
+        [Fact]
+        public void OpeningAnOutsourcingNoteShowsItsPlanNumber()
+        {
+            StaticDatas.CompanyUserId = 1;
+            StaticDatas.InputStationId = "12";
+            OutsourcingNoteDTO note = new OutsourcingNoteDTO { CompanyUserId = 1, OutsourcingNoteNumber = "OS-P1", StationId = "12", BatchNumber = "PLAN-7", OutsourcingFreightFee = 80, DepartureTime = System.DateTime.Now,
+                OutsourcingNoteState = ((int)StateEnum.OutsourcingNoteState.Received).ToString(), OutsourcingNoteDetailList = new System.Collections.Generic.List<OutsourcingNoteDetailDTO> { new OutsourcingNoteDetailDTO { ConsignmentNoteNumber = "CP1", StatusColor = "00000" } } };
+            Assert.Equal(200, Dispatch(EnumUIDataType.AddOutsourcingNote, new object[] { note, 1 }).Resut);
+            using (Form host = new Form())
+            {
+                Form screen = (Form)WorkForm.contentUIs[EnumFunctionUIType.WorkCenter_DeliveryPlatform_Outsourcing]();
+                host.Controls.Add(screen);
+                host.Show();
+                DataGridView list = Field<DataGridView>(screen, "dataGriView");
+                WaitFor(() => list.Rows.Cast<DataGridViewRow>().Any(r => "OS-P1".Equals(r.Cells["outsourceNote"].Value)));
+                int row = list.Rows.Cast<DataGridViewRow>().Single(r => "OS-P1".Equals(r.Cells["outsourceNote"].Value)).Index;
+                Call(screen, "dataGirdView_CellContentClick", list, new DataGridViewCellEventArgs(list.Columns["outsourceNote"].Index, row));
+                Label planNumber = Field<Label>(screen, "lblPlannerCode");
+                WaitFor(() => planNumber.Text != "计划单号：");
+                Assert.Equal("计划单号：PLAN-7", planNumber.Text);
+            }
+        }
     }
 }
