@@ -274,10 +274,8 @@ namespace evverel
             frm.ShowDialog(this);
             if (frm.DialogResult == DialogResult.Yes)
             {
-                // The selected tab's Tag is wrapped in parentheses: a Tag of 15 gives "(15)", and
-                // a null Tag gives "()". A tab must have been clicked first, or
-                // currentSelectButton is null here.
-                string orderId = string.Format("({0})", currentSelectButton.Tag);
+                // The displayed order's id is wrapped in parentheses: an OrderId of 15 gives "(15)".
+                string orderId = string.Format("({0})", cohKk0ZrJ9o[0].OrderId);
                 var onlineOrderOperator = new galdalor.Client.BLL.Operate.OperateOnlineOrder();
                 onlineOrderOperator.OnModifyOrderStatu += OperateOnlineOrderOP_OnModifyOrderStatu;
                 onlineOrderOperator.ModifyOrderStatu(orderId, -1, (int)(OnlineOrderDTO.StatusEnum.交易关闭));
