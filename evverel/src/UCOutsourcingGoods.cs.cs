@@ -137,13 +137,7 @@ namespace evverel
                             // 列表没数据时，删除左边委托面板内容
                             batchOutsourcingList.Remove(batchOutsourcingList.Find((delegate(BatchOutsourcingDTO o)
                             {
-                                // When the list empties, the left-panel batch is matched on the
-                                // note's own outsourcing number against BatchNumber,
-                                // while the chase-order branch below matches on
-                                // BatchNumber. Find returns null on no match and
-                                // Remove(null) on a List just returns false, so no entry is
-                                // removed in that case.
-                                return o.BatchNumber == dto.OutsourcingNoteNumber;
+                                return o.BatchNumber == dto.BatchNumber;
                             })));
 
                             // 重新绘制分类树
