@@ -649,7 +649,7 @@ namespace evverel
                                 // fetched.
                                 return;
                             }
-                            else if (pickUpAppointmentNoteDTO.CombineState.Equals(((int)StateEnum.CombineState.PlanHasCreateConsignmentNote).GetHashCode().ToString()))
+                            else
                             {
                                 GetStationContactInfo(pickUpAppointmentNoteDTO, dto.ArrivalCompanyUserId, dto.ArrivalStationId, string.Empty, dto.CurrentStationId, dto.CurrentStationName);
                                 return;
