@@ -631,11 +631,11 @@ namespace evverel
                         pickUpAppointmentNoteDTO.NoteStationName = dto.StationName;
                         if (dto.ArrivalStorageTime.HasValue)
                         {
-                            dto.ArrivalStorageTime = dto.ArrivalStorageTime;
+                            pickUpAppointmentNoteDTO.ArrivalStorageTime = dto.ArrivalStorageTime;
                         }
                         else
                         {
-                            dto.ArrivalStorageTime = dto.ConsignmentSubmitTime;
+                            pickUpAppointmentNoteDTO.ArrivalStorageTime = dto.ConsignmentSubmitTime;
                         }
                         pickUpAppointmentNoteDTO.PlanDeliveryType = ((int)StateEnum.PlanDeliveryType.ArrivalDelivery).GetHashCode().ToString();
                         if (!string.IsNullOrEmpty(dto.CombineState))
