@@ -361,7 +361,7 @@ namespace evverel
                                 if (detailDTO.Weight != null)
                                 {
                                     //判断重量单位
-                                    if ( ((int)StateEnum.WeightUnit.KG).ToString().Equals(detailDTO.WeightUnit))
+                                    if (!((int)StateEnum.WeightUnit.KG).ToString().Equals(detailDTO.WeightUnit))
                                     {
                                         //换算单位
                                         detailCPICDTO.Weight = detailDTO.Weight == null ? null : detailDTO.Weight / 1000;

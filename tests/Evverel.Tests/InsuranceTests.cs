@@ -115,6 +115,22 @@ namespace Evverel.Tests
         }
 
         [Fact]
+        public void TheSecondInsurersPolicyKeepsKilogramLinesAndTheirTotalInKilograms()
+        {
+            Timer answer = AnswerInsuranceDialogs();
+            InsuranceFormBase form = Filled("INS-CPIC1", "10000");
+            foreach (ConsignmentNoteDetailDTO line in Field<System.Collections.Generic.List<ConsignmentNoteDetailDTO>>(form, "consignmentNoteDetails"))
+                line.WeightUnit = ((int)StateEnum.WeightUnit.KG).ToString();
+            StaticDatas.selectBx = (int)StateEnum.InsuranceCompany.TPYBXGS;
+            Call(form, "t_insurance_lblPayNowClick", null, EventArgs.Empty);
+            answer.Stop();
+            FreightInsurancePolicyCPICDTO policy = Field<FreightInsurancePolicyCPICDTO>(form, "policyCPIC");
+            Assert.Equal(30m, policy.FreightInsuranceDetailList[0].Weight);
+            Assert.Equal("重量总数量：50公斤", policy.Weight);
+            form.Dispose();
+        }
+
+        [Fact]
         public void InsuredAmountOutOfRangeOrNoInsurerStopsThePurchase()
         {
             Timer answer = AnswerInsuranceDialogs();

@@ -16,7 +16,7 @@ namespace EvveRel.Application.MainBoundedContext.DTO
         public string PackageName { get; set; }
         public int? Quantity { get; set; }
         /// <summary>
-        /// 重量（吨）
+        /// 重量（公斤）
         /// </summary>
         public decimal? Weight { get; set; }
         public decimal? Volume { get; set; }
