@@ -906,17 +906,16 @@ namespace evverel
 						dr.Cells[备注.Name] = new DataGridViewTextBoxCell { Value = "" };
 						dr.Cells[确认.Name] = new DataGridViewTextBoxCell { Value = "" };
 						excludedRowCount++;
-						// This excluded row is subtracted twice here and then added once by the
-						// common summing block below. Its net effect on each total is minus its
-						// value. Example: running total 100, row fee 30: 100 - 60 + 30 = 70.
-						yyyfContntRow -= 2 * SetControlStyle.ConvertToInt( this.Name + "DataGridViewtAIntransport", "AIntransport", dr.Cells[原应收运费.Name].Value, 0 );
-						lqfContentTotal -= 2 * SetControlStyle.ConvertToInt( this.Name + "DataGridViewtAIDispatchCharge", "DispatchCharge", dr.Cells[提货费.Name].Value, 0 );
-						dgfContentTotal -= 2 * SetControlStyle.ConvertToInt( this.Name + "DataGridViewtAIDFreightCollectionPickup", "FreightCollectionPickup", dr.Cells[声明价值.Name].Value, 0 );
-						shfContentRow -= 2 * SetControlStyle.ConvertToInt( this.Name + "DataGridViewtAIDeliveryCharge", "DeliveryCharge", dr.Cells[退运费.Name].Value, 0 );
-						jkfContentRow -= 2 * SetControlStyle.ConvertToInt( this.Name + "DataGridViewtAIOtherFee", "OtherFee", dr.Cells[其他费用.Name].Value, 0 );
-						bjfContentRow -= 2 * SetControlStyle.ConvertToInt( this.Name + "DataGridViewtAIAccountPaid", "AccountPaid", dr.Cells[保价费.Name].Value, 0 );
-						jsContentTotal -= 2 * SetControlStyle.ConvertToInt( this.Name + "DataGridViewPieces", "Pieces", dr.Cells[件数.Name].Value, 0 );
-						tyfContentRow -= 2 * SetControlStyle.ConvertToInt( this.Name + "DataGridViewtAICancellingMoney", "CancellingMoney", dr.Cells[退运过程费.Name].Value, 0 );
+						// This excluded row is subtracted here and then added once by the common
+						// summing block below, so it adds nothing to the totals.
+						yyyfContntRow -= SetControlStyle.ConvertToInt( this.Name + "DataGridViewtAIntransport", "AIntransport", dr.Cells[原应收运费.Name].Value, 0 );
+						lqfContentTotal -= SetControlStyle.ConvertToInt( this.Name + "DataGridViewtAIDispatchCharge", "DispatchCharge", dr.Cells[提货费.Name].Value, 0 );
+						dgfContentTotal -= SetControlStyle.ConvertToInt( this.Name + "DataGridViewtAIDFreightCollectionPickup", "FreightCollectionPickup", dr.Cells[声明价值.Name].Value, 0 );
+						shfContentRow -= SetControlStyle.ConvertToInt( this.Name + "DataGridViewtAIDeliveryCharge", "DeliveryCharge", dr.Cells[退运费.Name].Value, 0 );
+						jkfContentRow -= SetControlStyle.ConvertToInt( this.Name + "DataGridViewtAIOtherFee", "OtherFee", dr.Cells[其他费用.Name].Value, 0 );
+						bjfContentRow -= SetControlStyle.ConvertToInt( this.Name + "DataGridViewtAIAccountPaid", "AccountPaid", dr.Cells[保价费.Name].Value, 0 );
+						jsContentTotal -= SetControlStyle.ConvertToInt( this.Name + "DataGridViewPieces", "Pieces", dr.Cells[件数.Name].Value, 0 );
+						tyfContentRow -= SetControlStyle.ConvertToInt( this.Name + "DataGridViewtAICancellingMoney", "CancellingMoney", dr.Cells[退运过程费.Name].Value, 0 );
 					}
 				}
 
