@@ -30,7 +30,7 @@ namespace evverel
             dgvAppointment.DefaultCellStyle.Font = FontManager.GetDefineFont(12F);
             txtSearch.BorderColor = Color.FromArgb(206, 206, 206);
             txtSearch.WaterMarkForeColor = ColorManager.WaterMarkForeColor;
-            colBookingTime.DefaultCellStyle.Format = "#,##0.00";
+            colBookingTime.DefaultCellStyle.Format = "MM-dd HH:mm";
             // A one-pixel image replaces the image column's default, so rows that get no combine
             // icon or label show a blank cell instead of the grid's missing-image glyph.
             colCombineIcon.Image = new Bitmap(1, 1);
@@ -40,7 +40,7 @@ namespace evverel
             // note-number link column has no binding and is copied from this hidden column in
             // DataBindingComplete.
             colHiddenConsignmentNoteNumber.DataPropertyName = "ConsignmentNoteNumber";
-            colBookingTime.DataPropertyName = "BookingTime";
+            colBookingTime.DataPropertyName = "PickUpAppointmentTime";
             colStationName.DataPropertyName = "StationName";
             colQuantity.DataPropertyName = "TotalQuantity";
             colWeight.DataPropertyName = "TotalWeight";

@@ -99,6 +99,7 @@ namespace Evverel.Tests
             Assert.Equal("待完善", row.Cells["colState"].Value);
             Assert.Equal("补送货地址", row.Cells["colSelectCarrier"].Value);
             Assert.Equal("Gpa-1", row.Cells["colGoodsName"].Value);
+            Assert.Equal("08-10 09:30", row.Cells["colBookingTime"].FormattedValue);
             host.Dispose();
         }
 
