@@ -214,10 +214,10 @@ namespace evverel
                 for (int j = 0; j < strs.Length; j++)
                 {
                     string columnName = strs[j];
-                    // Only four-character entries have a matching LABEL column; longer names such
-                    // as 收件人公司 or bracketed ones like [公司名] are skipped, so a missing column never
+                    // Only entries with a matching LABEL column are shown; names without one, such
+                    // as 收件人公司 or bracketed ones like [公司名], are skipped, so a missing column never
                     // throws here.
-                    if (columnName.Length == 4)
+                    if (dgvStatement.Columns.Contains(string.Format("LABEL{0}", columnName)))
                     {
                         dgvStatement.Columns[string.Format("LABEL{0}", columnName)].Visible = true;
                         // Display order follows the order in the template string, offset by 3
