@@ -210,9 +210,10 @@ namespace evverel
             {
                 if (row.Cells[this.UH1KpEagj4X.Name].Value != null)
                 {
-                    // Boxed DateTime equality compares ticks exactly, so a completion time that
-                    // differs from the planned time by any fraction of a second is not "on time".
-                    if (row.Cells[this.UH1KpEagj4X.Name].Value.Equals(row.Cells[this.dHQKpKQlEvW.Name].Value))
+                    // A completion at or before the planned time is "on time"; boxed DateTime
+                    // equality compares ticks exactly.
+                    if (row.Cells[this.UH1KpEagj4X.Name].Value.Equals(row.Cells[this.dHQKpKQlEvW.Name].Value) ||
+                        (row.Cells[this.dHQKpKQlEvW.Name].Value is DateTime && (DateTime)row.Cells[this.UH1KpEagj4X.Name].Value < (DateTime)row.Cells[this.dHQKpKQlEvW.Name].Value))
                     {
                         row.Cells[this.PERKp9p0ElY.Name].Value = "按时完成";
                     }
@@ -220,8 +221,8 @@ namespace evverel
                     {
                         // Only the planned value is type-checked; the actual value is cast
                         // directly, so it must hold a DateTime here or the cast throws. A
-                        // completion earlier than planned, or a planned value that is not a
-                        // DateTime, writes nothing and leaves the cell as it was.
+                        // planned value that is not a DateTime writes nothing and leaves the
+                        // cell as it was.
                         if (row.Cells[this.dHQKpKQlEvW.Name].Value is DateTime &&
                             (DateTime)row.Cells[this.UH1KpEagj4X.Name].Value > (DateTime)row.Cells[this.dHQKpKQlEvW.Name].Value)
                         {
