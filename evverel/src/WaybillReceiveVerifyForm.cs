@@ -864,9 +864,10 @@ namespace evverel
 				_txgcf = SetControlStyle.ConvertToInt( this.Name + "DataGridViewrefundProcessFee", "RefundProcess", dr.Cells[修改价格.Name].Value, _txgcf );
 				dr.Cells[退运费.Name].Value = _txj + _txgcf;
 
-				// Rows in the returning-goods state, unless NoteState equals the GoDeparture code (a null one does not),
-				// show the disable icon and have their fee cells blanked. 其他费用 is then filled with
-				// the termination pick-up fee plus the termination other fee of the matching DTO.
+				// Rows in the returning-goods state, unless NoteState equals the GoDeparture code (a null
+				// NoteState does not), show the disable icon and have their fee cells blanked. 其他费用 is
+				// then filled with the termination pick-up fee plus the termination other fee of the
+				// matching DTO.
 				// Example: a pick-up fee of 10 and an other fee of 5 put 15 in the cell.
 				if( dr.Cells[ConsignmentState.Name].Value.ToString() == ( (int)StateEnum.ConsignmentState.ReturningGoods ).ToString() && ( dr.Cells[有无货物.Name].Value == null || dr.Cells[有无货物.Name].Value.ToString() != ( (int)StateEnum.ConsignmentState.GoDeparture ).ToString() ) )
 				{
